@@ -1,0 +1,14 @@
+using Zalneren.Infra;
+using Zalneren.Persistencia;
+using Zalneren.Tabelas;
+
+namespace Zalneren.Business
+{
+  public class LayerLeadHistoricoFase : LayerModel<LeadHistoricoFase>
+  {
+    public LayerLeadHistoricoFase() : base()
+    {
+
+    }
+  }
+}

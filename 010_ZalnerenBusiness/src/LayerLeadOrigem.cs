@@ -1,0 +1,12 @@
+using Zalneren.Tabelas;
+
+namespace Zalneren.Business
+{
+  public class LayerLeadOrigem : LayerModel<LeadOrigem>
+  {
+    public LayerLeadOrigem() : base()
+    {
+
+    }
+  }
+}

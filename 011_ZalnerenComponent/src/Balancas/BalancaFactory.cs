@@ -1,0 +1,49 @@
+namespace Zalneren.Component.Balancas
+{
+    public enum BalancaEnum
+    {
+        Fisica = 0,
+        Fake = 1,
+        FakeSemPeso = 2,
+    }
+
+    /// <summary>
+    /// Builds the scale for the type chosen at construction. Each Criar call creates a new instance
+    /// and also keeps it in _balanca.
+    /// </summary>
+    public class BalancaFactory
+    {
+        private IBalanca _balanca;
+        private readonly BalancaEnum _tipo;
+
+        public BalancaFactory(BalancaEnum tipo)
+        {
+            _tipo = tipo;
+        }
+
+        public IBalanca Criar(string porta, int baudRate, int dataBits, int parity, int stopBits, decimal capacidadeBalanca, int tempoExtraEspera, string modeloBalanca = "")
+        {
+            switch (_tipo)
+            {
+                case BalancaEnum.Fisica:
+                    // Only the exact name "Urano.bll" selects BalancaUrano, which takes no
+                    // tempoExtraEspera. Any other name gets Balanca.
+                    if(modeloBalanca == "Urano.bll")
+                        _balanca = new BalancaUrano(porta, baudRate, dataBits, parity, stopBits, capacidadeBalanca);
+                    else
+                        _balanca = new Balanca(porta, baudRate, dataBits, parity, stopBits, capacidadeBalanca,  tempoExtraEspera);
+                    break;
+                case BalancaEnum.Fake:
+                    _balanca = new BalancaFake(porta, baudRate, dataBits, parity, stopBits, capacidadeBalanca, tempoExtraEspera);
+                    break;
+                case BalancaEnum.FakeSemPeso:
+                    _balanca = new BalancaFakeSemPeso(porta, baudRate, dataBits, parity, stopBits, capacidadeBalanca,  tempoExtraEspera);
+                    break;
+            }
+
+            // A tipo outside the three cases returns the previous instance, or null on the first
+            // call.
+            return _balanca;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace Zalneren.Component.Boleto.Bancos.Sicredi
+{
+    /// <summary>
+    /// Códigos qua retornam no arquivo de retorno
+    /// </summary>
+    public enum EnumOcorrenciaRetorno
+    {
+        /// <summary>
+        /// Values are read straight from the return file, so numbering must match the bank's codes,
+        /// including the jump from 35 to 78.
+        /// </summary>
+        EntradaConfirmada = 2,
+        EntradaRejeitada = 3,
+        LiquidacaoNormal = 6,
+        BaixadoAutomaticamenteViaArquivo = 9,
+        BaixadoConformeInstrucoesCooperativa = 10,
+        AbatimentoConcedido = 12,
+        AbatimentoCancelado = 13,
+        VencimentoAlterado = 14,
+        LiquidacaoCartorio = 15,
+        LiquidacaoAposBaixa = 17,
+        ConfirmacaoRecebimentoInstrucaoProtesto = 19,
+        ConfirmacaoRecebimentoInstrucaoSustProtesto = 20,
+        EntradaTituloCartorio = 23,
+        EntradaRejeitadaCepIrregular = 24,
+        BaixaRejeitada = 27,
+        Tarifa = 28,
+        RejeicaoPagador = 29,
+        AlteracaoRejeitada = 30,
+        InstrucaoRejeitada = 32,
+        ConfirmacaoPedidoAlteracaoOutrosDados = 33,
+        RetiradoCartorioManutencaoCarteira = 34,
+        AceitePagador = 35,
+        /// <summary>
+        /// Codes 78 to 85 cover negativação requests sent as occurrences 45, 75 and 76.
+        /// </summary>
+        ConfirmacaoRecebimentoPedidoNegativacao = 78,
+        ConfirmacaoRecebimentoPedidoExcNegativacao = 79,
+        ConfirmacaoEntradaNegativacao = 80,
+        EntradaNegativacaoRejeitada = 81,
+        ConfirmacaoExclusaoNegativacao = 82,
+        ExclusaoNegativacaoRejeitada = 83,
+        ExclusaoNegativacaoOutrosMotivos = 84,
+        OcorrenciaInformacionalOutrosMotivos = 85
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace Zalneren.Component.Infra.Extensions
+{
+    public static class ConverterInt32Extension
+    {
+        public static int ConverterInt32(this string text)
+        {
+            // Null, non-numeric or out-of-range text all return 0, so 0 cannot signal failure.
+            try
+            {
+                return Convert.ToInt32(text);
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+    }
+}

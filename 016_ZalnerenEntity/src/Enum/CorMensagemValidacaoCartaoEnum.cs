@@ -1,0 +1,14 @@
+using System;
+
+namespace Zalneren.Entity.Enum
+{
+    /// <summary>
+    /// Colour used for the card validation message.
+    /// </summary>
+    public enum CorMensagemValidacaoCartaoEnum
+    {
+        Vermelho = 0,
+        Verde = 1,
+        Preto = 2
+    }
+}

@@ -1,0 +1,16 @@
+namespace Zalneren.Entity.Foods.Infra
+{
+    /// <summary>
+    /// Stored as numbers, so add new platforms at the end instead of reordering.
+    /// </summary>
+    public enum TipoIntegracaoEnum
+    {
+        PedidoOnLine2Go = 0,
+        IFood = 1,
+        IFoodGestor = 2,
+        DeliveryDireto = 3,
+        IFoodMerchant = 4,
+        AcconDelivery = 5,
+        anotaAI = 6
+    }
+}

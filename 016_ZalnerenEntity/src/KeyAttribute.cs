@@ -1,0 +1,29 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>
+    /// Marks a key member. It may be repeated and can be placed on classes, constructors, fields,
+    /// methods or properties.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Constructor |
+ AttributeTargets.Field | AttributeTargets.Method | AttributeTargets.Property,
+ AllowMultiple = true)]
+    public class KeyAttribute : Attribute
+    {
+        public KeyAttribute()
+        {
+        }
+
+        /// <summary>
+        /// FieldName stays null when the parameterless constructor is used.
+        /// </summary>
+        public KeyAttribute(string fieldName)
+        {
+            FieldName = fieldName;
+        }
+
+        public string FieldName { get; set; }
+    
+    }
+}

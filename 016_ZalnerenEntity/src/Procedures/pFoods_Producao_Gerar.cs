@@ -1,0 +1,18 @@
+using System;
+using Zalneren.Component.Database;
+
+namespace Zalneren.Entity.Procedures
+{
+    /// <summary>
+    /// Has no fields or parameters, so an instance carries no data of its own.
+    /// </summary>
+    [Serializable]
+    public class pFoods_Producao_Gerar
+    {
+        public pFoods_Producao_Gerar
+        (
+		)
+        {
+        }
+    }
+}

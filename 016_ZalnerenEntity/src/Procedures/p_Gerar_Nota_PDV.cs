@@ -1,0 +1,29 @@
+using Zalneren.Component.Database;
+
+namespace Zalneren.Entity.Procedures
+{
+    /// <summary>
+    /// Carries one invoice handle for the PDV invoice routine. It is not marked Serializable.
+    /// </summary>
+    public class p_Gerar_Nota_PDV
+    {
+        private int _handleNota;
+
+        public virtual int HANDLE_NOTA
+        {
+            get { return _handleNota; }
+            set { _handleNota = value; }
+        }
+
+        /// <summary>
+        /// The handle is stored unchecked, so zero or a negative value passes through unchanged.
+        /// </summary>
+        public p_Gerar_Nota_PDV
+        (
+			int p_handle
+		)
+        {
+            _handleNota = p_handle;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Zalneren.Entity.Procedures 
+{
+/// <summary>
+/// Parameterless marker that only names its procedure.
+/// </summary>
+[Serializable]
+public class p_ImpLoteNFSeMaringa 
+{
+public p_ImpLoteNFSeMaringa() {}
+
+}
+
+}

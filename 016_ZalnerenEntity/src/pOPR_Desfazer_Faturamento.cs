@@ -1,0 +1,15 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>
+    /// Holds no fields; every instance is empty and carries no values.
+    /// </summary>
+    [Serializable]
+    public class pOPR_Desfazer_Faturamento
+    {
+        public pOPR_Desfazer_Faturamento()
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>
+    /// Holds no fields; every instance is empty and carries no values.
+    /// </summary>
+    [Serializable]
+    public class p_Excluir_Tesouraria
+    {
+        /// <summary>
+        /// Parâmetros da Procedure p_Excluir_Tesouraria
+        /// </summary>
+        public p_Excluir_Tesouraria()
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>
+    /// Holds no fields; every instance is empty and carries no values.
+    /// </summary>
+    [Serializable]
+    public class p_Gerar_Anomalias_Pedido
+    {
+        /// <summary>
+        /// Parâmetros da procedure p_Gerar_Anomalias_Pedido
+        /// </summary>
+        public p_Gerar_Anomalias_Pedido()
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>
+    /// Holds no fields; every instance is empty and carries no values.
+    /// </summary>
+    [Serializable]
+    public class p_Gerar_Nota_Balanco
+    {
+        /// <summary>
+        /// Parâmetros da procedure [p_Gerar_Nota_Balanco]
+        /// </summary>
+        public p_Gerar_Nota_Balanco()
+        {
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
+{
+    using System;
+    using System.Collections.Generic;
+
+    public class Credenciais
+    {
+        public Credenciais()
+        {
+            ContentType = "json";
+        }
+
+        public string Login { get; set; }
+        public string Senha { get; set; }
+
+        public string Token { get; set; }
+
+        public string IdLoja { get; set; }
+
+        public string ContentType { get; set; }
+
+        public DateTime? Data { get; set; }
+
+        public string CodigoPedido { get; set; }
+
+        /// <summary>
+        /// Builds the login query string. Values are joined as given, not URL-encoded, so
+        /// characters like &amp; or = in them would split the parameters.
+        /// </summary>
+        public string GetQueryBuilder()
+        {
+            List<string> querys = new List<string>();
+            querys.Add($"login={Login}");
+            querys.Add($"senha={Senha}");
+            querys.Add($"key={Token}");
+            querys.Add($"idFrn={IdLoja}");
+            querys.Add($"contentType={ContentType}");
+            // Date and order code are appended only when present; the date is sent as
+            // year-month-day.
+            if (Data.HasValue)
+                querys.Add($"data={Data:yyyy-MM-dd}");
+            if (!String.IsNullOrEmpty(CodigoPedido))
+                querys.Add($"codPedido={CodigoPedido}");
+
+            return String.Join("&", querys);
+        }
+    }
+}

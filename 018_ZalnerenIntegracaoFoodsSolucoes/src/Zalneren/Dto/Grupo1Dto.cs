@@ -1,0 +1,28 @@
+using Newtonsoft.Json;
+
+namespace Zalneren.Integracao.Foods.Solucoes.Zalneren.Dto
+{ 
+	/// <summary>
+	/// Menu group of the first level, the simplest of the group shapes.
+	/// </summary>
+	public class Grupo1Dto
+	{
+        [JsonProperty(PropertyName = "HandleIntegracao")]
+        public int HandleIntegracao {get;set;}
+
+        [JsonProperty(PropertyName = "Codigo")]
+        public string Codigo {get;set;}
+
+        [JsonProperty(PropertyName = "Nome")]
+        public string Nome {get;set;}
+
+        [JsonProperty(PropertyName = "NomeReduzido")]
+        public string NomeReduzido {get;set;}
+
+        /// <summary>
+        /// Nullable so a missing user handle stays null instead of becoming zero.
+        /// </summary>
+        [JsonProperty(PropertyName = "HandleUsuario")]
+        public int? HandleUsuario { get; set; }
+    }
+}

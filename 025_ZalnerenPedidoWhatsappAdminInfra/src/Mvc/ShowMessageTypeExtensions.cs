@@ -1,0 +1,36 @@
+namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
+{
+    public static class ShowMessageTypeExtensions
+    {
+
+        /// <summary>
+        /// Convert Enum para string.
+        /// </summary>
+        /// <param name="showmessage">Enum Show Type.</param>
+        /// <returns>extensao Show type.</returns>
+        public static string ToString(this ShowMessageType showmessage)
+        {
+            string messagetype;
+            switch (showmessage)
+            {
+                case ShowMessageType.Success:
+                    messagetype = "alert-success";
+                    break;
+                case ShowMessageType.Warning:
+                    messagetype = "alert-danger";
+                    break;
+                case ShowMessageType.Error:
+                    messagetype = "alert-danger";
+                    break;
+                case ShowMessageType.Info:
+                    messagetype = "alert-info";
+                    break;
+                default:
+                    messagetype = "alert-info";
+                    break;
+            }
+
+            return messagetype;
+        }
+    }
+}

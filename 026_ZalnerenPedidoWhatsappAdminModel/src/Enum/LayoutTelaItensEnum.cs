@@ -1,0 +1,18 @@
+using System.ComponentModel;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Model.Enum
+{
+    /// <summary>
+    /// Explicit values make the stored number independent of member order, so reordering keeps
+    /// saved layouts intact.
+    /// </summary>
+    public enum LayoutTelaItensEnum
+    {
+        [Description("Somente Itens")]
+        SomenteItens = 0,
+        [Description("Itens e Grupos")]
+        ItensGrupos = 1,
+        [Description("Itens e Grupos Filtro")]
+        ItensGruposFiltro = 2
+    }
+}

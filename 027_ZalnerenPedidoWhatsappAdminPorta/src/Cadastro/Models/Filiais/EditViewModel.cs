@@ -1,0 +1,21 @@
+using Zalneren.PedidoWhatsapp.Admin.Model;
+using Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Models;
+using System.Collections.Generic;
+using System.Web.Mvc;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Models.Filiais
+{
+    /// <summary>
+    /// Edit form data for a Filial with its GrupoFilial dropdown options.
+    /// </summary>
+    public class EditViewModel
+    {
+        public Filial Entidade { get; set; }
+
+        /// <summary>
+        /// Refill this on a failed post, or the dropdown renders with no options.
+        /// </summary>
+        public IList<SelectListItem> ListaGrupoFilial { get; set; }
+
+    }
+}

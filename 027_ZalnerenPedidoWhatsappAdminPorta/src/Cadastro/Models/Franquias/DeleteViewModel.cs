@@ -1,0 +1,15 @@
+using Zalneren.PedidoWhatsapp.Admin.BusinessLayer;
+using Zalneren.PedidoWhatsapp.Admin.Model;
+using System.Data.Entity;
+using System.Web;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Models.Franquias
+{
+    /// <summary>
+    /// Delete confirmation data holding the Franquia that is about to be removed.
+    /// </summary>
+    public class DeleteViewModel
+    {
+        public Franquia Entidade { get; set; }
+    }
+}

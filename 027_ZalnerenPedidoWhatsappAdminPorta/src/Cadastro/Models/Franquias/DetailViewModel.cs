@@ -1,0 +1,25 @@
+using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
+using Zalneren.PedidoWhatsapp.Admin.Model;
+using System.Collections.Generic;
+using System.Web.Mvc;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Models.Franquias
+{
+    /// <summary>
+    /// Detail screen data for a Franquia, plus the options for its GrupoFilial dropdown.
+    /// </summary>
+    public class DetailViewModel
+    {
+        public Franquia Entidade { get; set; }
+
+        public RotaCadastroEnum? Rota { get; set; }
+
+        public int? Origem { get; set; }
+
+        /// <summary>
+        /// Options are not posted back, so they must be filled again before the view is
+        /// re-rendered.
+        /// </summary>
+        public IList<SelectListItem> ListaGrupoFilial { get; set; }
+    }
+}

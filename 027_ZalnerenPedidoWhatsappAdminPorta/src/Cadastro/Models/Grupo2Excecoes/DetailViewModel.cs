@@ -1,0 +1,17 @@
+using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
+using Zalneren.PedidoWhatsapp.Admin.Model;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Models.Grupo2Excecoes
+{
+    /// <summary>
+    /// Detail screen data for a Grupo2Excecao, with nullable values for how it was reached.
+    /// </summary>
+    public class DetailViewModel
+    {
+        public Grupo2Excecao Entidade { get; set; }
+
+        public RotaCadastroEnum? Rota { get; set; }
+
+        public int? Origem { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using Zalneren.PedidoWhatsapp.Admin.Model;
+using System.Collections.Generic;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Models.Grupo2s
+{
+    /// <summary>
+    /// List screen data; Resultado stays null unless the controller assigns it.
+    /// </summary>
+    public class IndexViewModel
+    {
+        public IList<Grupo2> Resultado { get; set; }
+    }
+}

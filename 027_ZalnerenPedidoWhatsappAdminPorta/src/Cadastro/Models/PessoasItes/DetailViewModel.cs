@@ -1,0 +1,16 @@
+using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
+using Zalneren.PedidoWhatsapp.Admin.Model;
+namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Models.PessoasItes
+{
+    /// <summary>
+    /// Detail screen data for a PessoasItens, with nullable values for how it was reached.
+    /// </summary>
+    public class DetailViewModel
+    {
+        public PessoasItens Entidade { get; set; }
+
+        public RotaCadastroEnum? Rota { get; set; }
+
+        public int? Origem { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Models.Pessoas
+{
+    /// <summary>
+    /// Filter fields for the customer list, labelled through Description.
+    /// </summary>
+    public class IndexFilterViewModel
+    {
+        [Description("Código")]
+        public string Codigo { get; set; }
+        [Description("Descrição")]
+        public string Descricao { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using Zalneren.PedidoWhatsapp.Admin.Model;
+using System.Collections.Generic;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Models.Pessoas
+{
+    /// <summary>
+    /// Customer list page with results and the active filter.
+    /// </summary>
+    public class IndexViewModel
+    {
+        public IList<Pessoa> Resultado { get; set; }
+        public IndexFilterViewModel Filtro { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Zalneren.Tabelas.Enum
+{
+    /// <summary>
+    /// Selects the persistence layer: Entity Framework or NHibernate.
+    /// </summary>
+    public enum TipoPersistenciaEnum
+    {
+        EntiFramework,
+        nHibernate
+    }
+}

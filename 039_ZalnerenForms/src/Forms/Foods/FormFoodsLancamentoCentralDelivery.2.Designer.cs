@@ -1,0 +1,818 @@
+namespace Zalneren.Forms.Forms.Foods
+{
+    partial class FormFoodsLancamentoCentralDelivery
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormFoodsLancamentoCentralDelivery));
+            this.pnlBotoesOperacoes = new System.Windows.Forms.Panel();
+            this.btnFinalizarPedido = new DevExpress.XtraEditors.SimpleButton();
+            this.btnExcluirPedido = new DevExpress.XtraEditors.SimpleButton();
+            this.pnlDadosCliente = new System.Windows.Forms.Panel();
+            this.btnClienteImg = new DevExpress.XtraEditors.SimpleButton();
+            this.btnClienteEmailGerar = new DevExpress.XtraEditors.SimpleButton();
+            this.btnClienteEmailAdicionar = new DevExpress.XtraEditors.SimpleButton();
+            this.edtClienteEmail = new DevExpress.XtraEditors.TextEdit();
+            this.lkpClienteEntrega = new DevExpress.XtraEditors.LookUpEdit();
+            this.lkpClienteEmail = new DevExpress.XtraEditors.LookUpEdit();
+            this.edtClienteEnderecoComplemento = new DevExpress.XtraEditors.TextEdit();
+            this.lblEnderecoComplemento = new DevExpress.XtraEditors.LabelControl();
+            this.edtClienteEntrega = new DevExpress.XtraEditors.TextEdit();
+            this.lblDadosEntrega = new DevExpress.XtraEditors.LabelControl();
+            this.edtPGTrocoPara = new DevExpress.XtraEditors.TextEdit();
+            this.lblPGTrocoPara = new DevExpress.XtraEditors.LabelControl();
+            this.lblNumeroCupomFiscal = new DevExpress.XtraEditors.LabelControl();
+            this.edtNumeroCupomFiscal = new DevExpress.XtraEditors.TextEdit();
+            this.sbAdicionarCheckList = new DevExpress.XtraEditors.SimpleButton();
+            this.cbTipoPagamento = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lkpClientePerfil = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblClientePerfilFiscal = new DevExpress.XtraEditors.LabelControl();
+            this.lkpClienteNome = new DevExpress.XtraEditors.ButtonEdit();
+            this.gcPerfilCliente = new DevExpress.XtraEditors.GroupControl();
+            this.edtClienteEnderecoCompleto = new DevExpress.XtraEditors.MemoEdit();
+            this.lblCliSaldoCC = new DevExpress.XtraEditors.LabelControl();
+            this.lblCliSaldoCR = new DevExpress.XtraEditors.LabelControl();
+            this.lblClienteSaldoCC = new DevExpress.XtraEditors.LabelControl();
+            this.lblClienteSaldoCR = new DevExpress.XtraEditors.LabelControl();
+            this.lblClienteCpf = new DevExpress.XtraEditors.LabelControl();
+            this.lblCliCPF = new DevExpress.XtraEditors.LabelControl();
+            this.lblClienteNome = new DevExpress.XtraEditors.LabelControl();
+            this.btnClienteProcurar = new DevExpress.XtraEditors.SimpleButton();
+            this.lkpClienteTelefone = new DevExpress.XtraEditors.ButtonEdit();
+            this.lblCliente = new DevExpress.XtraEditors.LabelControl();
+            this.lblNumero = new DevExpress.XtraEditors.LabelControl();
+            this.edtNumero = new DevExpress.XtraEditors.TextEdit();
+            this.cbEDoc = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lkpEmpresaFinalizador = new DevExpress.XtraEditors.LookUpEdit();
+            this.cbTipo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lkpEmpresa = new DevExpress.XtraEditors.LookUpEdit();
+            this.lkpEmpresaDocumentoModelo = new DevExpress.XtraEditors.LookUpEdit();
+            this.lkpEmpresaDocumentoSerie = new DevExpress.XtraEditors.LookUpEdit();
+            this.edtTransferido = new DevExpress.XtraEditors.TextEdit();
+            this.lblTransferido = new DevExpress.XtraEditors.LabelControl();
+            this.lblData = new DevExpress.XtraEditors.LabelControl();
+            this.edtPreVendaUltimoItem = new DevExpress.XtraEditors.TextEdit();
+            this.edtPreVendaDataEntrada = new DevExpress.XtraEditors.TextEdit();
+            this.repositoryItemAlterar = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.repositoryItemExcluir = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.pnlItensTotais = new DevExpress.XtraEditors.XtraScrollableControl();
+            this.pnlDelivery = new DevExpress.XtraEditors.XtraScrollableControl();
+            this.lblPrevisao = new DevExpress.XtraEditors.LabelControl();
+            this.lblDataPrevisao = new DevExpress.XtraEditors.LabelControl();
+            this.lblDeliveryNomeEntregador = new DevExpress.XtraEditors.LabelControl();
+            this.cbDeliveryNomeEntregador = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.btnEnderecoEntrega = new DevExpress.XtraEditors.SimpleButton();
+            this.edtID = new DevExpress.XtraEditors.TextEdit();
+            this.lblID = new DevExpress.XtraEditors.LabelControl();
+            this.pnlItens = new System.Windows.Forms.Panel();
+            this.pnlItemCenter = new System.Windows.Forms.Panel();
+            this.pnlItensGrid = new DevExpress.XtraEditors.XtraScrollableControl();
+            this.grdItens = new DevExpress.XtraGrid.GridControl();
+            this.bsPedidoItem = new System.Windows.Forms.BindingSource(this.components);
+            this.cmsGridItens = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.mniGridItensSalvarLayout = new System.Windows.Forms.ToolStripMenuItem();
+            this.mniGridItensRestaurarLayout = new System.Windows.Forms.ToolStripMenuItem();
+            this.grdvwItens = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnItemAlterar = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemDescricao = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.repositoryItemCancelar = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.gridColumnItemExcluir = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnItemCancelar = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnItemSequencia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnItemCodigo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnItemDescricao = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnItemQuant = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnItemValor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnItemDesconto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnItemAcrescimo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnItemTotal = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnItemCancelado = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnItemHandle = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+        }
+
+        private void InitializeComponentPart2()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormFoodsLancamentoCentralDelivery));
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions2 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject5 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject6 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject7 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject8 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions3 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject9 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject10 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject11 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject12 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions4 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject13 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject14 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject15 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject16 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions5 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject17 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject18 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject19 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject20 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions6 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject21 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject22 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject23 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject24 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions7 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject25 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject26 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject27 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject28 = new DevExpress.Utils.SerializableAppearanceObject();
+            // 
+            // lblPrevisao
+            // 
+            this.lblPrevisao.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblPrevisao.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.lblPrevisao.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblPrevisao.Appearance.Options.UseFont = true;
+            this.lblPrevisao.Appearance.Options.UseForeColor = true;
+            this.lblPrevisao.Location = new System.Drawing.Point(141, 9);
+            this.lblPrevisao.Name = "lblPrevisao";
+            this.lblPrevisao.Size = new System.Drawing.Size(65, 19);
+            this.lblPrevisao.TabIndex = 20;
+            this.lblPrevisao.Text = "Previsão:";
+            // 
+            // btnEnderecoEntrega
+            // 
+            this.btnEnderecoEntrega.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnEnderecoEntrega.Appearance.BackColor = System.Drawing.Color.FromArgb(235, 236, 239);
+            this.btnEnderecoEntrega.Appearance.BackColor2 = System.Drawing.Color.FromArgb(235, 236, 239);
+            this.btnEnderecoEntrega.Appearance.BorderColor = System.Drawing.Color.FromArgb(235, 236, 239);
+            this.btnEnderecoEntrega.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnEnderecoEntrega.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.btnEnderecoEntrega.Appearance.Options.UseBackColor = true;
+            this.btnEnderecoEntrega.Appearance.Options.UseBorderColor = true;
+            this.btnEnderecoEntrega.Appearance.Options.UseFont = true;
+            this.btnEnderecoEntrega.Appearance.Options.UseForeColor = true;
+            this.btnEnderecoEntrega.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.btnEnderecoEntrega.Location = new System.Drawing.Point(8, 8);
+            this.btnEnderecoEntrega.Margin = new System.Windows.Forms.Padding(0);
+            this.btnEnderecoEntrega.Name = "btnEnderecoEntrega";
+            this.btnEnderecoEntrega.Size = new System.Drawing.Size(117, 22);
+            this.btnEnderecoEntrega.TabIndex = 8;
+            this.btnEnderecoEntrega.Tag = "-1";
+            this.btnEnderecoEntrega.Text = "Endereço de entrega:";
+            this.btnEnderecoEntrega.ToolTip = "Informar o endereço de entrega";
+            this.btnEnderecoEntrega.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
+            this.btnEnderecoEntrega.Click += new System.EventHandler(this.btnEnderecoEntrega_Click);
+            // 
+            // edtClienteEnderecoCompleto
+            // 
+            this.edtClienteEnderecoCompleto.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.edtClienteEnderecoCompleto.EditValue = "RUA EXEMPLO, 100, SALA 1\r \n00000-000 - CENTRO\r\nCIDADE EXEMPLO - XX";
+            this.edtClienteEnderecoCompleto.Location = new System.Drawing.Point(8, 35);
+            this.edtClienteEnderecoCompleto.Name = "edtClienteEnderecoCompleto";
+            this.edtClienteEnderecoCompleto.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.edtClienteEnderecoCompleto.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.edtClienteEnderecoCompleto.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.edtClienteEnderecoCompleto.Properties.Appearance.Options.UseBackColor = true;
+            this.edtClienteEnderecoCompleto.Properties.Appearance.Options.UseFont = true;
+            this.edtClienteEnderecoCompleto.Properties.Appearance.Options.UseForeColor = true;
+            this.edtClienteEnderecoCompleto.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.edtClienteEnderecoCompleto.Properties.ReadOnly = true;
+            this.edtClienteEnderecoCompleto.Properties.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.edtClienteEnderecoCompleto.Size = new System.Drawing.Size(353, 47);
+            this.edtClienteEnderecoCompleto.TabIndex = 1;
+            this.edtClienteEnderecoCompleto.TabStop = false;
+            // 
+            // lblCliSaldoCC
+            // 
+            this.lblCliSaldoCC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblCliSaldoCC.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblCliSaldoCC.Appearance.Options.UseForeColor = true;
+            this.lblCliSaldoCC.Location = new System.Drawing.Point(8, 82);
+            this.lblCliSaldoCC.Name = "lblCliSaldoCC";
+            this.lblCliSaldoCC.Size = new System.Drawing.Size(79, 13);
+            this.lblCliSaldoCC.TabIndex = 14;
+            this.lblCliSaldoCC.Text = "Conta Corrente:";
+            this.lblCliSaldoCC.Visible = false;
+            // 
+            // lblCliSaldoCR
+            // 
+            this.lblCliSaldoCR.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblCliSaldoCR.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblCliSaldoCR.Appearance.Options.UseForeColor = true;
+            this.lblCliSaldoCR.Location = new System.Drawing.Point(198, 82);
+            this.lblCliSaldoCR.Name = "lblCliSaldoCR";
+            this.lblCliSaldoCR.Size = new System.Drawing.Size(90, 13);
+            this.lblCliSaldoCR.TabIndex = 15;
+            this.lblCliSaldoCR.Text = "Contas a Receber:";
+            this.lblCliSaldoCR.Visible = false;
+            // 
+            // lblClienteSaldoCC
+            // 
+            this.lblClienteSaldoCC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblClienteSaldoCC.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lblClienteSaldoCC.Appearance.ForeColor = System.Drawing.Color.Green;
+            this.lblClienteSaldoCC.Appearance.Options.UseFont = true;
+            this.lblClienteSaldoCC.Appearance.Options.UseForeColor = true;
+            this.lblClienteSaldoCC.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblClienteSaldoCC.Location = new System.Drawing.Point(93, 82);
+            this.lblClienteSaldoCC.Name = "lblClienteSaldoCC";
+            this.lblClienteSaldoCC.Size = new System.Drawing.Size(62, 13);
+            this.lblClienteSaldoCC.TabIndex = 18;
+            this.lblClienteSaldoCC.Text = "000.000,00";
+            this.lblClienteSaldoCC.Visible = false;
+            // 
+            // lblClienteSaldoCR
+            // 
+            this.lblClienteSaldoCR.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblClienteSaldoCR.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lblClienteSaldoCR.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.lblClienteSaldoCR.Appearance.Options.UseFont = true;
+            this.lblClienteSaldoCR.Appearance.Options.UseForeColor = true;
+            this.lblClienteSaldoCR.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblClienteSaldoCR.Location = new System.Drawing.Point(294, 82);
+            this.lblClienteSaldoCR.Name = "lblClienteSaldoCR";
+            this.lblClienteSaldoCR.Size = new System.Drawing.Size(62, 13);
+            this.lblClienteSaldoCR.TabIndex = 19;
+            this.lblClienteSaldoCR.Text = "000.000,00";
+            this.lblClienteSaldoCR.Visible = false;
+            // 
+            // lblClienteCpf
+            // 
+            this.lblClienteCpf.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblClienteCpf.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblClienteCpf.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblClienteCpf.Appearance.Options.UseFont = true;
+            this.lblClienteCpf.Appearance.Options.UseForeColor = true;
+            this.lblClienteCpf.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblClienteCpf.Location = new System.Drawing.Point(295, 25);
+            this.lblClienteCpf.Name = "lblClienteCpf";
+            this.lblClienteCpf.Size = new System.Drawing.Size(350, 13);
+            this.lblClienteCpf.TabIndex = 6;
+            this.lblClienteCpf.Text = "00.000.000/0000-00";
+            // 
+            // lblCliCPF
+            // 
+            this.lblCliCPF.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.lblCliCPF.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblCliCPF.Appearance.Options.UseFont = true;
+            this.lblCliCPF.Appearance.Options.UseForeColor = true;
+            this.lblCliCPF.Location = new System.Drawing.Point(231, 24);
+            this.lblCliCPF.Name = "lblCliCPF";
+            this.lblCliCPF.Size = new System.Drawing.Size(60, 16);
+            this.lblCliCPF.TabIndex = 5;
+            this.lblCliCPF.Text = "CPF/CNPJ:";
+            // 
+            // lblClienteNome
+            // 
+            this.lblClienteNome.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblClienteNome.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblClienteNome.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblClienteNome.Appearance.Options.UseFont = true;
+            this.lblClienteNome.Appearance.Options.UseForeColor = true;
+            this.lblClienteNome.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblClienteNome.Location = new System.Drawing.Point(278, 7);
+            this.lblClienteNome.Name = "lblClienteNome";
+            this.lblClienteNome.Size = new System.Drawing.Size(367, 16);
+            this.lblClienteNome.TabIndex = 4;
+            this.lblClienteNome.Text = "ZALNEREN INFORMÁTICA LTDA";
+            // 
+            // lkpClienteNome
+            // 
+            this.lkpClienteNome.EditValue = this.hintClienteNome;
+            this.lkpClienteNome.Location = new System.Drawing.Point(7, 64);
+            this.lkpClienteNome.Name = "lkpClienteNome";
+            this.lkpClienteNome.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.lkpClienteNome.Properties.Appearance.ForeColor = System.Drawing.Color.DimGray;
+            this.lkpClienteNome.Properties.Appearance.Options.UseFont = true;
+            this.lkpClienteNome.Properties.Appearance.Options.UseForeColor = true;
+            this.lkpClienteNome.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Search, "", -1, true, false, false, editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close, "", -1, true, false, false, editorButtonImageOptions2, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F5), serializableAppearanceObject5, serializableAppearanceObject6, serializableAppearanceObject7, serializableAppearanceObject8, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.lkpClienteNome.Properties.MaxLength = 60;
+            this.lkpClienteNome.Size = new System.Drawing.Size(145, 26);
+            this.lkpClienteNome.TabIndex = 1;
+            this.lkpClienteNome.ToolTip = "Busca o cliente pelo nome ou cpf";
+            this.lkpClienteNome.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
+            this.lkpClienteNome.Enter += new System.EventHandler(this.lkpClienteNome_Enter);
+            this.lkpClienteNome.Validated += new System.EventHandler(this.lkpClienteNome_Validated);
+            // 
+            // btnClienteProcurar
+            // 
+            this.btnClienteProcurar.Appearance.BackColor = System.Drawing.Color.FromArgb(0, 206, 157);
+            this.btnClienteProcurar.Appearance.BackColor2 = System.Drawing.Color.FromArgb(0, 206, 157);
+            this.btnClienteProcurar.Appearance.BorderColor = System.Drawing.Color.FromArgb(20, 106, 79);
+            this.btnClienteProcurar.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.btnClienteProcurar.Appearance.ForeColor = System.Drawing.Color.White;
+            this.btnClienteProcurar.Appearance.Options.UseBackColor = true;
+            this.btnClienteProcurar.Appearance.Options.UseBorderColor = true;
+            this.btnClienteProcurar.Appearance.Options.UseFont = true;
+            this.btnClienteProcurar.Appearance.Options.UseForeColor = true;
+            this.btnClienteProcurar.Appearance.Options.UseTextOptions = true;
+            this.btnClienteProcurar.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.btnClienteProcurar.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.btnClienteProcurar.ImageOptions.Image = Zalneren.Forms.Properties.Resources.food_procurar;
+            this.btnClienteProcurar.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.btnClienteProcurar.Location = new System.Drawing.Point(158, 27);
+            this.btnClienteProcurar.Margin = new System.Windows.Forms.Padding(0);
+            this.btnClienteProcurar.Name = "btnClienteProcurar";
+            this.btnClienteProcurar.Size = new System.Drawing.Size(70, 65);
+            this.btnClienteProcurar.TabIndex = 2;
+            this.btnClienteProcurar.Tag = "-1";
+            this.btnClienteProcurar.Text = "Procurar";
+            this.btnClienteProcurar.ToolTip = "Procurar o cliente";
+            this.btnClienteProcurar.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
+            this.btnClienteProcurar.Click += new System.EventHandler(this.btnClienteProcurar_Click);
+            // 
+            // lkpClienteTelefone
+            // 
+            this.lkpClienteTelefone.EditValue = this.hintClienteTelefone;
+            this.lkpClienteTelefone.Location = new System.Drawing.Point(7, 32);
+            this.lkpClienteTelefone.Name = "lkpClienteTelefone";
+            this.lkpClienteTelefone.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.lkpClienteTelefone.Properties.Appearance.ForeColor = System.Drawing.Color.DimGray;
+            this.lkpClienteTelefone.Properties.Appearance.Options.UseFont = true;
+            this.lkpClienteTelefone.Properties.Appearance.Options.UseForeColor = true;
+            this.lkpClienteTelefone.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Search, "", -1, true, false, false, editorButtonImageOptions3, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject9, serializableAppearanceObject10, serializableAppearanceObject11, serializableAppearanceObject12, "", null, null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close, "", -1, true, false, false, editorButtonImageOptions4, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F5), serializableAppearanceObject13, serializableAppearanceObject14, serializableAppearanceObject15, serializableAppearanceObject16, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.lkpClienteTelefone.Properties.MaxLength = 20;
+            this.lkpClienteTelefone.Size = new System.Drawing.Size(145, 26);
+            this.lkpClienteTelefone.TabIndex = 0;
+            this.lkpClienteTelefone.ToolTip = "Busca o cliente pelo telefone";
+            this.lkpClienteTelefone.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
+            this.lkpClienteTelefone.Enter += new System.EventHandler(this.lkpClienteTelefone_Enter);
+            this.lkpClienteTelefone.Validated += new System.EventHandler(this.lkpClienteTelefone_Validated);
+            // 
+            // lblCliente
+            // 
+            this.lblCliente.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.lblCliente.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblCliente.Appearance.Options.UseFont = true;
+            this.lblCliente.Appearance.Options.UseForeColor = true;
+            this.lblCliente.Location = new System.Drawing.Point(231, 7);
+            this.lblCliente.Name = "lblCliente";
+            this.lblCliente.Size = new System.Drawing.Size(44, 16);
+            this.lblCliente.TabIndex = 3;
+            this.lblCliente.Text = "Cliente:";
+            // 
+            // pnlItens
+            // 
+            this.pnlItens.Controls.Add(this.pnlItemCenter);
+            this.pnlItens.Controls.Add(this.pnlUltimosPedidos);
+            this.pnlItens.Controls.Add(this.pnlItemTop);
+            this.pnlItens.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlItens.Location = new System.Drawing.Point(0, 129);
+            this.pnlItens.Name = "pnlItens";
+            this.pnlItens.Size = new System.Drawing.Size(1019, 441);
+            this.pnlItens.TabIndex = 9;
+            // 
+            // pnlItemCenter
+            // 
+            this.pnlItemCenter.Controls.Add(this.pnlItensGrid);
+            this.pnlItemCenter.Controls.Add(this.pnlItensTotais);
+            this.pnlItemCenter.Controls.Add(this.pnlBotoesOperacoes);
+            this.pnlItemCenter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlItemCenter.Location = new System.Drawing.Point(2, 48);
+            this.pnlItemCenter.Name = "pnlItemCenter";
+            this.pnlItemCenter.Size = new System.Drawing.Size(815, 391);
+            this.pnlItemCenter.TabIndex = 1;
+            // 
+            // pnlItensGrid
+            // 
+            this.pnlItensGrid.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pnlItensGrid.Controls.Add(this.grdItens);
+            this.pnlItensGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlItensGrid.Location = new System.Drawing.Point(2, 2);
+            this.pnlItensGrid.Name = "pnlItensGrid";
+            this.pnlItensGrid.Size = new System.Drawing.Size(811, 275);
+            this.pnlItensGrid.TabIndex = 24;
+            // 
+            // grdItens
+            // 
+            this.grdItens.ContextMenuStrip = this.cmsGridItens;
+            this.grdItens.Cursor = System.Windows.Forms.Cursors.Default;
+            this.grdItens.DataSource = this.bsPedidoItem;
+            this.grdItens.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grdItens.EmbeddedNavigator.Buttons.Append.Enabled = false;
+            this.grdItens.EmbeddedNavigator.Buttons.Append.Visible = false;
+            this.grdItens.EmbeddedNavigator.Buttons.CancelEdit.Enabled = false;
+            this.grdItens.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.grdItens.EmbeddedNavigator.Buttons.Edit.Enabled = false;
+            this.grdItens.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.grdItens.EmbeddedNavigator.Buttons.EndEdit.Enabled = false;
+            this.grdItens.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+            this.grdItens.EmbeddedNavigator.Buttons.Remove.Enabled = false;
+            this.grdItens.EmbeddedNavigator.Buttons.Remove.Visible = false;
+            this.grdItens.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.grdItens.Location = new System.Drawing.Point(0, 0);
+            this.grdItens.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.grdItens.MainView = this.grdvwItens;
+            this.grdItens.Name = "grdItens";
+            this.grdItens.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemAlterar,
+            this.repositoryItemDescricao,
+            this.repositoryItemExcluir,
+            this.repositoryItemCancelar});
+            this.grdItens.Size = new System.Drawing.Size(811, 275);
+            this.grdItens.TabIndex = 0;
+            this.grdItens.TabStop = false;
+            this.grdItens.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.grdvwItens});
+            this.grdItens.DoubleClick += new System.EventHandler(this.grdItens_DoubleClick);
+            // 
+            // cmsGridItens
+            // 
+            this.cmsGridItens.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mniGridItensSalvarLayout,
+            this.mniGridItensRestaurarLayout});
+            this.cmsGridItens.Name = "cmsGridItens1";
+            this.cmsGridItens.Size = new System.Drawing.Size(206, 48);
+            // 
+            // mniGridItensSalvarLayout
+            // 
+            this.mniGridItensSalvarLayout.Name = "mniGridItensSalvarLayout";
+            this.mniGridItensSalvarLayout.Size = new System.Drawing.Size(205, 22);
+            this.mniGridItensSalvarLayout.Text = "Salvar Layout da Lista";
+            this.mniGridItensSalvarLayout.Click += new System.EventHandler(this.mniGridItensSalvarLayout_Click);
+            // 
+            // mniGridItensRestaurarLayout
+            // 
+            this.mniGridItensRestaurarLayout.Name = "mniGridItensRestaurarLayout";
+            this.mniGridItensRestaurarLayout.Size = new System.Drawing.Size(205, 22);
+            this.mniGridItensRestaurarLayout.Text = "Restaurar Layout da Lista";
+            this.mniGridItensRestaurarLayout.Click += new System.EventHandler(this.mniGridItensRestaurarLayout_Click);
+            // 
+            // grdvwItens
+            // 
+            this.grdvwItens.Appearance.HeaderPanel.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.grdvwItens.Appearance.HeaderPanel.Options.UseFont = true;
+            this.grdvwItens.Appearance.HideSelectionRow.BackColor = System.Drawing.Color.MidnightBlue;
+            this.grdvwItens.Appearance.HideSelectionRow.BackColor2 = System.Drawing.Color.MidnightBlue;
+            this.grdvwItens.Appearance.HideSelectionRow.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.grdvwItens.Appearance.HideSelectionRow.ForeColor = System.Drawing.Color.White;
+            this.grdvwItens.Appearance.HideSelectionRow.Options.UseBackColor = true;
+            this.grdvwItens.Appearance.HideSelectionRow.Options.UseBorderColor = true;
+            this.grdvwItens.Appearance.HideSelectionRow.Options.UseForeColor = true;
+            this.grdvwItens.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
+            this.grdvwItens.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnItemAlterar,
+            this.gridColumnItemExcluir,
+            this.gridColumnItemCancelar,
+            this.gridColumnItemSequencia,
+            this.gridColumnItemCodigo,
+            this.gridColumnItemDescricao,
+            this.gridColumnItemQuant,
+            this.gridColumnItemValor,
+            this.gridColumnItemDesconto,
+            this.gridColumnItemAcrescimo,
+            this.gridColumnItemTotal,
+            this.gridColumnItemCancelado,
+            this.gridColumnItemHandle,
+            this.gridColumn1});
+            this.grdvwItens.GridControl = this.grdItens;
+            this.grdvwItens.GroupFormat = "{0} : [#image]{1} {2}";
+            this.grdvwItens.Name = "grdvwItens";
+            this.grdvwItens.OptionsBehavior.AllowIncrementalSearch = true;
+            this.grdvwItens.OptionsBehavior.AutoExpandAllGroups = true;
+            this.grdvwItens.OptionsCustomization.AllowColumnMoving = false;
+            this.grdvwItens.OptionsMenu.EnableFooterMenu = false;
+            this.grdvwItens.OptionsPrint.ExpandAllDetails = true;
+            this.grdvwItens.OptionsSelection.EnableAppearanceFocusedRow = false;
+            this.grdvwItens.OptionsSelection.EnableAppearanceHideSelection = false;
+            this.grdvwItens.OptionsView.RowAutoHeight = true;
+            this.grdvwItens.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.grdvwItens.OptionsView.ShowGroupPanel = false;
+            this.grdvwItens.OptionsView.ShowIndicator = false;
+            this.grdvwItens.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.grdvwItens_RowStyle);
+            // 
+            // gridColumnItemAlterar
+            // 
+            this.gridColumnItemAlterar.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemAlterar.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemAlterar.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemAlterar.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemAlterar.ColumnEdit = this.repositoryItemAlterar;
+            this.gridColumnItemAlterar.Name = "gridColumnItemAlterar";
+            this.gridColumnItemAlterar.OptionsColumn.AllowEdit = false;
+            this.gridColumnItemAlterar.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumnItemAlterar.OptionsColumn.ShowInCustomizationForm = false;
+            this.gridColumnItemAlterar.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemAlterar.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemAlterar.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            this.gridColumnItemAlterar.Visible = true;
+            this.gridColumnItemAlterar.VisibleIndex = 0;
+            this.gridColumnItemAlterar.Width = 24;
+            // 
+            // repositoryItemAlterar
+            // 
+            this.repositoryItemAlterar.AutoHeight = false;
+            editorButtonImageOptions5.Image = ((System.Drawing.Image)(resources.GetObject("editorButtonImageOptions3.Image")));
+            this.repositoryItemAlterar.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, editorButtonImageOptions5, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject17, serializableAppearanceObject18, serializableAppearanceObject19, serializableAppearanceObject20, "Alterar o item posicionado", "Alterar", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.repositoryItemAlterar.Name = "repositoryItemAlterar";
+            this.repositoryItemAlterar.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.repositoryItemAlterar.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemAlterar_ButtonClick);
+            // 
+            // gridColumnItemExcluir
+            // 
+            this.gridColumnItemExcluir.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemExcluir.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemExcluir.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemExcluir.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemExcluir.ColumnEdit = this.repositoryItemExcluir;
+            this.gridColumnItemExcluir.Name = "gridColumnItemExcluir";
+            this.gridColumnItemExcluir.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumnItemExcluir.OptionsColumn.ShowInCustomizationForm = false;
+            this.gridColumnItemExcluir.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemExcluir.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemExcluir.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            this.gridColumnItemExcluir.Visible = true;
+            this.gridColumnItemExcluir.VisibleIndex = 1;
+            this.gridColumnItemExcluir.Width = 25;
+            // 
+            // repositoryItemExcluir
+            // 
+            this.repositoryItemExcluir.AutoHeight = false;
+            editorButtonImageOptions6.Image = Zalneren.Forms.Properties.Resources.food_deletar;
+            this.repositoryItemExcluir.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, editorButtonImageOptions6, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.Delete), serializableAppearanceObject21, serializableAppearanceObject22, serializableAppearanceObject23, serializableAppearanceObject24, "Excluir o produto posicionado", "Excluir", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.repositoryItemExcluir.Name = "repositoryItemExcluir";
+            this.repositoryItemExcluir.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.repositoryItemExcluir.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemExcluir_ButtonClick);
+            // 
+            // gridColumnItemCancelar
+            // 
+            this.gridColumnItemCancelar.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemCancelar.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemCancelar.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemCancelar.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemCancelar.ColumnEdit = this.repositoryItemCancelar;
+            this.gridColumnItemCancelar.Name = "gridColumnItemCancelar";
+            this.gridColumnItemCancelar.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumnItemCancelar.OptionsColumn.ShowInCustomizationForm = false;
+            this.gridColumnItemCancelar.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemCancelar.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemCancelar.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            this.gridColumnItemCancelar.Visible = true;
+            this.gridColumnItemCancelar.VisibleIndex = 2;
+            this.gridColumnItemCancelar.Width = 25;
+            // 
+            // repositoryItemCancelar
+            // 
+            this.repositoryItemCancelar.AutoHeight = false;
+            editorButtonImageOptions7.Image = Zalneren.Forms.Properties.Resources.hide;
+            this.repositoryItemCancelar.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, editorButtonImageOptions7, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject25, serializableAppearanceObject26, serializableAppearanceObject27, serializableAppearanceObject28, "Cancelar o produto posicionado", "Cancelar", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.repositoryItemCancelar.Name = "repositoryItemCancelar";
+            this.repositoryItemCancelar.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.repositoryItemCancelar.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemCancelar_ButtonClick);
+            // 
+            // gridColumnItemSequencia
+            // 
+            this.gridColumnItemSequencia.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemSequencia.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemSequencia.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemSequencia.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemSequencia.Caption = "Seq";
+            this.gridColumnItemSequencia.FieldName = "_ItemSequencia";
+            this.gridColumnItemSequencia.Name = "gridColumnItemSequencia";
+            this.gridColumnItemSequencia.OptionsColumn.AllowEdit = false;
+            this.gridColumnItemSequencia.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemSequencia.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemSequencia.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            this.gridColumnItemSequencia.Visible = true;
+            this.gridColumnItemSequencia.VisibleIndex = 3;
+            this.gridColumnItemSequencia.Width = 39;
+            // 
+            // gridColumnItemCodigo
+            // 
+            this.gridColumnItemCodigo.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemCodigo.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemCodigo.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemCodigo.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemCodigo.Caption = "Produto";
+            this.gridColumnItemCodigo.FieldName = "IteHandle.Codigo";
+            this.gridColumnItemCodigo.Name = "gridColumnItemCodigo";
+            this.gridColumnItemCodigo.OptionsColumn.AllowEdit = false;
+            this.gridColumnItemCodigo.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumnItemCodigo.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemCodigo.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemCodigo.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            this.gridColumnItemCodigo.Visible = true;
+            this.gridColumnItemCodigo.VisibleIndex = 4;
+            this.gridColumnItemCodigo.Width = 52;
+            // 
+            // gridColumnItemDescricao
+            // 
+            this.gridColumnItemDescricao.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemDescricao.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemDescricao.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemDescricao.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemDescricao.Caption = "Descrição";
+            this.gridColumnItemDescricao.ColumnEdit = this.repositoryItemDescricao;
+            this.gridColumnItemDescricao.FieldName = "_FoodsItemDescricao";
+            this.gridColumnItemDescricao.Name = "gridColumnItemDescricao";
+            this.gridColumnItemDescricao.OptionsColumn.AllowEdit = false;
+            this.gridColumnItemDescricao.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumnItemDescricao.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemDescricao.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemDescricao.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            this.gridColumnItemDescricao.Visible = true;
+            this.gridColumnItemDescricao.VisibleIndex = 5;
+            this.gridColumnItemDescricao.Width = 125;
+            // 
+            // repositoryItemDescricao
+            // 
+            this.repositoryItemDescricao.Appearance.Options.UseTextOptions = true;
+            this.repositoryItemDescricao.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.repositoryItemDescricao.Name = "repositoryItemDescricao";
+            // 
+            // gridColumnItemQuant
+            // 
+            this.gridColumnItemQuant.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemQuant.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemQuant.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemQuant.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemQuant.Caption = "Qtde";
+            this.gridColumnItemQuant.DisplayFormat.FormatString = "N03";
+            this.gridColumnItemQuant.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnItemQuant.FieldName = "_FoodsItemQuant";
+            this.gridColumnItemQuant.GroupFormat.FormatString = "N03";
+            this.gridColumnItemQuant.GroupFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnItemQuant.Name = "gridColumnItemQuant";
+            this.gridColumnItemQuant.OptionsColumn.AllowEdit = false;
+            this.gridColumnItemQuant.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumnItemQuant.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemQuant.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemQuant.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            this.gridColumnItemQuant.Visible = true;
+            this.gridColumnItemQuant.VisibleIndex = 6;
+            this.gridColumnItemQuant.Width = 37;
+            // 
+            // gridColumnItemValor
+            // 
+            this.gridColumnItemValor.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemValor.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemValor.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemValor.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemValor.Caption = "Vlr. Unitário";
+            this.gridColumnItemValor.DisplayFormat.FormatString = "N02";
+            this.gridColumnItemValor.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnItemValor.FieldName = "ItemValor";
+            this.gridColumnItemValor.GroupFormat.FormatString = "N02";
+            this.gridColumnItemValor.GroupFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnItemValor.Name = "gridColumnItemValor";
+            this.gridColumnItemValor.OptionsColumn.AllowEdit = false;
+            this.gridColumnItemValor.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumnItemValor.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemValor.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemValor.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            this.gridColumnItemValor.Visible = true;
+            this.gridColumnItemValor.VisibleIndex = 7;
+            this.gridColumnItemValor.Width = 66;
+            // 
+            // gridColumnItemDesconto
+            // 
+            this.gridColumnItemDesconto.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemDesconto.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemDesconto.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemDesconto.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemDesconto.Caption = "Desconto";
+            this.gridColumnItemDesconto.DisplayFormat.FormatString = "N02";
+            this.gridColumnItemDesconto.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnItemDesconto.FieldName = "_FoodsItemDesconto";
+            this.gridColumnItemDesconto.GroupFormat.FormatString = "N02";
+            this.gridColumnItemDesconto.GroupFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnItemDesconto.Name = "gridColumnItemDesconto";
+            this.gridColumnItemDesconto.OptionsColumn.AllowEdit = false;
+            this.gridColumnItemDesconto.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumnItemDesconto.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemDesconto.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemDesconto.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            this.gridColumnItemDesconto.Visible = true;
+            this.gridColumnItemDesconto.VisibleIndex = 8;
+            this.gridColumnItemDesconto.Width = 61;
+            // 
+            // gridColumnItemAcrescimo
+            // 
+            this.gridColumnItemAcrescimo.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemAcrescimo.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemAcrescimo.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemAcrescimo.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemAcrescimo.Caption = "Acréscimo";
+            this.gridColumnItemAcrescimo.DisplayFormat.FormatString = "N02";
+            this.gridColumnItemAcrescimo.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnItemAcrescimo.FieldName = "_FoodsItemAcrescimo";
+            this.gridColumnItemAcrescimo.GroupFormat.FormatString = "N02";
+            this.gridColumnItemAcrescimo.GroupFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnItemAcrescimo.Name = "gridColumnItemAcrescimo";
+            this.gridColumnItemAcrescimo.OptionsColumn.AllowEdit = false;
+            this.gridColumnItemAcrescimo.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumnItemAcrescimo.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemAcrescimo.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemAcrescimo.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            this.gridColumnItemAcrescimo.Visible = true;
+            this.gridColumnItemAcrescimo.VisibleIndex = 9;
+            this.gridColumnItemAcrescimo.Width = 55;
+            // 
+            // gridColumnItemTotal
+            // 
+            this.gridColumnItemTotal.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemTotal.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemTotal.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemTotal.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemTotal.Caption = this.hintItemTotal;
+            this.gridColumnItemTotal.DisplayFormat.FormatString = "N02";
+            this.gridColumnItemTotal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnItemTotal.FieldName = "_FoodsItemTotal";
+            this.gridColumnItemTotal.GroupFormat.FormatString = "N02";
+            this.gridColumnItemTotal.GroupFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnItemTotal.Name = "gridColumnItemTotal";
+            this.gridColumnItemTotal.OptionsColumn.AllowEdit = false;
+            this.gridColumnItemTotal.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumnItemTotal.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemTotal.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemTotal.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            this.gridColumnItemTotal.Visible = true;
+            this.gridColumnItemTotal.VisibleIndex = 10;
+            this.gridColumnItemTotal.Width = 65;
+            // 
+            // gridColumnItemCancelado
+            // 
+            this.gridColumnItemCancelado.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemCancelado.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemCancelado.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemCancelado.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemCancelado.Caption = "Cancelado";
+            this.gridColumnItemCancelado.DisplayFormat.FormatString = "N03";
+            this.gridColumnItemCancelado.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnItemCancelado.FieldName = "_Cancelado";
+            this.gridColumnItemCancelado.Name = "gridColumnItemCancelado";
+            this.gridColumnItemCancelado.OptionsColumn.AllowEdit = false;
+            this.gridColumnItemCancelado.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumnItemCancelado.OptionsColumn.ShowInCustomizationForm = false;
+            this.gridColumnItemCancelado.OptionsFilter.AllowAutoFilter = false;
+            this.gridColumnItemCancelado.OptionsFilter.AllowFilter = false;
+            this.gridColumnItemCancelado.OptionsFilter.ImmediateUpdateAutoFilter = false;
+            // 
+            // gridColumnItemHandle
+            // 
+            this.gridColumnItemHandle.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemHandle.AppearanceCell.Options.UseFont = true;
+            this.gridColumnItemHandle.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumnItemHandle.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnItemHandle.Caption = "Controle";
+            this.gridColumnItemHandle.FieldName = "Handle";
+            this.gridColumnItemHandle.Name = "gridColumnItemHandle";
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "Vendedor";
+            this.gridColumn1.FieldName = "NomeVendedor";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 11;
+            // 
+            // pnlItensTotais
+            // 
+            this.pnlItensTotais.Appearance.BackColor = System.Drawing.Color.FromArgb(235, 236, 239);
+            this.pnlItensTotais.Appearance.BackColor2 = System.Drawing.Color.FromArgb(235, 236, 239);
+            this.pnlItensTotais.Appearance.Options.UseBackColor = true;
+            this.pnlItensTotais.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pnlItensTotais.Controls.Add(this.pnlDelivery);
+            this.pnlItensTotais.Controls.Add(this.pnlBalcao);
+            this.pnlItensTotais.Controls.Add(this.pnlTotais);
+        }
+
+        #endregion
+    }
+}

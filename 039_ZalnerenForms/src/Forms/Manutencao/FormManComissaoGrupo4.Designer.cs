@@ -1,0 +1,251 @@
+namespace Zalneren.Forms.Forms.Manutencao {
+    partial class FormManComissaoGrupo4 {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject5 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject6 = new DevExpress.Utils.SerializableAppearanceObject();
+            this.lkpGrupos4 = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblGrupo1 = new DevExpress.XtraEditors.LabelControl();
+            this.edtValorComissao = new DevExpress.XtraEditors.SpinEdit();
+            this.lblComissao = new System.Windows.Forms.Label();
+            this.lblFaixa = new DevExpress.XtraEditors.LabelControl();
+            this.lkpFaixaAcr = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.bsComissaoGrupo4 = new System.Windows.Forms.BindingSource(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.dxValidationProvider)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlLinhaBottom)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBarra)).BeginInit();
+            this.panelControlBarra.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTitulo)).BeginInit();
+            this.pnlTitulo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpGrupos4.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edtValorComissao.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpFaixaAcr.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsComissaoGrupo4)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btnConfirmar
+            // 
+            this.btnConfirmar.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.btnConfirmar.Appearance.Options.UseFont = true;
+            this.btnConfirmar.Location = new System.Drawing.Point(277, 5);
+            // 
+            // btnFechar
+            // 
+            this.btnFechar.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.btnFechar.Appearance.Options.UseFont = true;
+            this.btnFechar.Location = new System.Drawing.Point(357, 5);
+            // 
+            // panelControlLinhaBottom
+            // 
+            this.panelControlLinhaBottom.Location = new System.Drawing.Point(0, 123);
+            this.panelControlLinhaBottom.Size = new System.Drawing.Size(442, 2);
+            this.panelControlLinhaBottom.TabIndex = 7;
+            // 
+            // lblTitulo
+            // 
+            this.lblTitulo.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblTitulo.Size = new System.Drawing.Size(0, 16);
+            // 
+            // panelControlBarra
+            // 
+            this.panelControlBarra.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(249)))), ((int)(((byte)(251)))));
+            this.panelControlBarra.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControlBarra.Appearance.Options.UseBackColor = true;
+            this.panelControlBarra.Appearance.Options.UseForeColor = true;
+            this.panelControlBarra.Location = new System.Drawing.Point(0, 125);
+            this.panelControlBarra.Size = new System.Drawing.Size(442, 36);
+            // 
+            // pnlTitulo
+            // 
+            this.pnlTitulo.Appearance.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.pnlTitulo.Appearance.BackColor2 = System.Drawing.SystemColors.Control;
+            this.pnlTitulo.Appearance.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.pnlTitulo.Appearance.Options.UseBackColor = true;
+            this.pnlTitulo.Appearance.Options.UseForeColor = true;
+            this.pnlTitulo.Size = new System.Drawing.Size(442, 28);
+            // 
+            // styleController
+            // 
+            this.styleController.AppearanceDisabled.BackColor = System.Drawing.Color.Azure;
+            this.styleController.AppearanceDisabled.BackColor2 = System.Drawing.Color.Azure;
+            this.styleController.AppearanceDisabled.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.styleController.AppearanceDisabled.Options.UseBackColor = true;
+            this.styleController.AppearanceDisabled.Options.UseFont = true;
+            this.styleController.AppearanceFocused.BackColor = System.Drawing.Color.Yellow;
+            this.styleController.AppearanceFocused.BackColor2 = System.Drawing.Color.Yellow;
+            this.styleController.AppearanceFocused.Options.UseBackColor = true;
+            this.styleController.AppearanceReadOnly.BackColor = System.Drawing.Color.Azure;
+            this.styleController.AppearanceReadOnly.BackColor2 = System.Drawing.Color.LightGray;
+            this.styleController.AppearanceReadOnly.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.styleController.AppearanceReadOnly.Options.UseBackColor = true;
+            this.styleController.AppearanceReadOnly.Options.UseBorderColor = true;
+            this.styleController.AppearanceReadOnly.Options.UseFont = true;
+            // 
+            // lkpGrupos4
+            // 
+            this.lkpGrupos4.Location = new System.Drawing.Point(122, 43);
+            this.lkpGrupos4.Name = "lkpGrupos4";
+            this.lkpGrupos4.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F5), serializableAppearanceObject1, "", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.Delete), serializableAppearanceObject3, "", null, null, true)});
+            this.lkpGrupos4.Size = new System.Drawing.Size(308, 20);
+            this.lkpGrupos4.StyleController = this.styleController;
+            this.lkpGrupos4.TabIndex = 1;
+            this.lkpGrupos4.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lkpGrupos4_ButtonClick);
+            this.lkpGrupos4.Leave += new System.EventHandler(this.lkpGrupos4_Leave);
+            // 
+            // lblGrupo1
+            // 
+            this.lblGrupo1.Location = new System.Drawing.Point(12, 46);
+            this.lblGrupo1.Name = "lblGrupo1";
+            this.lblGrupo1.Size = new System.Drawing.Size(45, 13);
+            this.lblGrupo1.TabIndex = 0;
+            this.lblGrupo1.Text = "Grupo 4 :";
+            // 
+            // edtValorComissao
+            // 
+            this.edtValorComissao.EditValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.edtValorComissao.Location = new System.Drawing.Point(122, 69);
+            this.edtValorComissao.Name = "edtValorComissao";
+            this.edtValorComissao.Properties.Appearance.BackColor = System.Drawing.Color.White;
+            this.edtValorComissao.Properties.Appearance.Options.UseBackColor = true;
+            this.edtValorComissao.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject4, "", null, null, true)});
+            this.edtValorComissao.Properties.DisplayFormat.FormatString = "N02";
+            this.edtValorComissao.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.edtValorComissao.Properties.EditFormat.FormatString = "N02";
+            this.edtValorComissao.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.edtValorComissao.Properties.Mask.EditMask = "N02";
+            this.edtValorComissao.Properties.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+            this.edtValorComissao.Size = new System.Drawing.Size(100, 20);
+            this.edtValorComissao.StyleController = this.styleController;
+            this.edtValorComissao.TabIndex = 3;
+            // 
+            // lblComissao
+            // 
+            this.lblComissao.AutoSize = true;
+            this.lblComissao.Location = new System.Drawing.Point(9, 72);
+            this.lblComissao.Name = "lblComissao";
+            this.lblComissao.Size = new System.Drawing.Size(59, 13);
+            this.lblComissao.TabIndex = 2;
+            this.lblComissao.Text = "Comissão :";
+            // 
+            // lblFaixa
+            // 
+            this.lblFaixa.Location = new System.Drawing.Point(12, 98);
+            this.lblFaixa.Name = "lblFaixa";
+            this.lblFaixa.Size = new System.Drawing.Size(101, 13);
+            this.lblFaixa.TabIndex = 5;
+            this.lblFaixa.Text = "Faixa Acr.Desconto :";
+            // 
+            // lkpFaixaAcr
+            // 
+            this.lkpFaixaAcr.Location = new System.Drawing.Point(122, 95);
+            this.lkpFaixaAcr.Name = "lkpFaixaAcr";
+            this.lkpFaixaAcr.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F5), serializableAppearanceObject5, "", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.Delete), serializableAppearanceObject6, "", null, null, true)});
+            this.lkpFaixaAcr.Size = new System.Drawing.Size(308, 20);
+            this.lkpFaixaAcr.StyleController = this.styleController;
+            this.lkpFaixaAcr.TabIndex = 6;
+            this.lkpFaixaAcr.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lkpFaixaAcr_ButtonClick);
+            this.lkpFaixaAcr.Leave += new System.EventHandler(this.lkpFaixaAcr_Leave);
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(228, 72);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(11, 13);
+            this.labelControl2.TabIndex = 4;
+            this.labelControl2.Text = "%";
+            // 
+            // FormManComissaoGrupo4
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(442, 161);
+            this.Controls.Add(this.labelControl2);
+            this.Controls.Add(this.lkpFaixaAcr);
+            this.Controls.Add(this.lblFaixa);
+            this.Controls.Add(this.edtValorComissao);
+            this.Controls.Add(this.lblComissao);
+            this.Controls.Add(this.lkpGrupos4);
+            this.Controls.Add(this.lblGrupo1);
+            this.Name = "FormManComissaoGrupo4";
+            this.nameForm = "FormMan";
+            this.Text = "Tabela de Comissões do Grupo 4";
+            this.Controls.SetChildIndex(this.panelControlBarra, 0);
+            this.Controls.SetChildIndex(this.panelControlLinhaBottom, 0);
+            this.Controls.SetChildIndex(this.pnlTitulo, 0);
+            this.Controls.SetChildIndex(this.lblGrupo1, 0);
+            this.Controls.SetChildIndex(this.lkpGrupos4, 0);
+            this.Controls.SetChildIndex(this.lblComissao, 0);
+            this.Controls.SetChildIndex(this.edtValorComissao, 0);
+            this.Controls.SetChildIndex(this.lblFaixa, 0);
+            this.Controls.SetChildIndex(this.lkpFaixaAcr, 0);
+            this.Controls.SetChildIndex(this.labelControl2, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.dxValidationProvider)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlLinhaBottom)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBarra)).EndInit();
+            this.panelControlBarra.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTitulo)).EndInit();
+            this.pnlTitulo.ResumeLayout(false);
+            this.pnlTitulo.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpGrupos4.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edtValorComissao.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpFaixaAcr.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsComissaoGrupo4)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.ComboBoxEdit lkpGrupos4;
+        private DevExpress.XtraEditors.LabelControl lblGrupo1;
+        protected DevExpress.XtraEditors.SpinEdit edtValorComissao;
+        private System.Windows.Forms.Label lblComissao;
+        private DevExpress.XtraEditors.LabelControl lblFaixa;
+        private DevExpress.XtraEditors.ComboBoxEdit lkpFaixaAcr;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        public System.Windows.Forms.BindingSource bsComissaoGrupo4;
+    }
+}

@@ -1,0 +1,232 @@
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    partial class FormManGrupos5
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.lblCodigo = new DevExpress.XtraEditors.LabelControl();
+            this.edtCodigo = new DevExpress.XtraEditors.TextEdit();
+            this.lblNome = new DevExpress.XtraEditors.LabelControl();
+            this.edtNome = new DevExpress.XtraEditors.TextEdit();
+            this.lblReduzido = new DevExpress.XtraEditors.LabelControl();
+            this.edtReduzido = new DevExpress.XtraEditors.TextEdit();
+            this.lblOrdem = new DevExpress.XtraEditors.LabelControl();
+            this.edtOrdem = new DevExpress.XtraEditors.SpinEdit();
+            this.bsGrupos5 = new System.Windows.Forms.BindingSource();
+            ((System.ComponentModel.ISupportInitialize)(this.dxValidationProvider)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlLinhaBottom)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBarra)).BeginInit();
+            this.panelControlBarra.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTitulo)).BeginInit();
+            this.pnlTitulo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edtCodigo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edtNome.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edtReduzido.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edtOrdem.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsGrupos5)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btnConfirmar
+            // 
+            this.btnConfirmar.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnConfirmar.Appearance.Options.UseFont = true;
+            this.btnConfirmar.Location = new System.Drawing.Point(268, 5);
+            // 
+            // btnFechar
+            // 
+            this.btnFechar.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnFechar.Appearance.Options.UseFont = true;
+            this.btnFechar.Location = new System.Drawing.Point(348, 5);
+            // 
+            // panelControlLinhaBottom
+            // 
+            this.panelControlLinhaBottom.Location = new System.Drawing.Point(0, 120);
+            this.panelControlLinhaBottom.Size = new System.Drawing.Size(433, 2);
+            this.panelControlLinhaBottom.TabIndex = 8;
+            // 
+            // lblTitulo
+            // 
+            this.lblTitulo.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // panelControlBarra
+            // 
+            this.panelControlBarra.Appearance.BackColor = System.Drawing.Color.FromArgb(249, 249, 251);
+            this.panelControlBarra.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControlBarra.Appearance.Options.UseBackColor = true;
+            this.panelControlBarra.Appearance.Options.UseForeColor = true;
+            this.panelControlBarra.Location = new System.Drawing.Point(0, 122);
+            this.panelControlBarra.Size = new System.Drawing.Size(433, 36);
+            // 
+            // pnlTitulo
+            // 
+            this.pnlTitulo.Appearance.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.pnlTitulo.Appearance.BackColor2 = System.Drawing.SystemColors.Control;
+            this.pnlTitulo.Appearance.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.pnlTitulo.Appearance.Options.UseBackColor = true;
+            this.pnlTitulo.Appearance.Options.UseForeColor = true;
+            this.pnlTitulo.Size = new System.Drawing.Size(433, 28);
+            // 
+            // styleController
+            // 
+            this.styleController.AppearanceDisabled.BackColor = System.Drawing.Color.Azure;
+            this.styleController.AppearanceDisabled.BackColor2 = System.Drawing.Color.Azure;
+            this.styleController.AppearanceDisabled.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.styleController.AppearanceDisabled.Options.UseBackColor = true;
+            this.styleController.AppearanceDisabled.Options.UseFont = true;
+            this.styleController.AppearanceFocused.BackColor = System.Drawing.Color.Yellow;
+            this.styleController.AppearanceFocused.BackColor2 = System.Drawing.Color.Yellow;
+            this.styleController.AppearanceFocused.Options.UseBackColor = true;
+            this.styleController.AppearanceReadOnly.BackColor = System.Drawing.Color.Azure;
+            this.styleController.AppearanceReadOnly.BackColor2 = System.Drawing.Color.LightGray;
+            this.styleController.AppearanceReadOnly.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.styleController.AppearanceReadOnly.Options.UseBackColor = true;
+            this.styleController.AppearanceReadOnly.Options.UseBorderColor = true;
+            this.styleController.AppearanceReadOnly.Options.UseFont = true;
+            // 
+            // lblCodigo
+            // 
+            this.lblCodigo.Location = new System.Drawing.Point(17, 41);
+            this.lblCodigo.Name = "lblCodigo";
+            this.lblCodigo.Size = new System.Drawing.Size(43, 13);
+            this.lblCodigo.TabIndex = 0;
+            this.lblCodigo.Text = "Código : ";
+            // 
+            // edtCodigo
+            // 
+            this.edtCodigo.Location = new System.Drawing.Point(74, 37);
+            this.edtCodigo.Name = "edtCodigo";
+            this.edtCodigo.Properties.MaxLength = 5;
+            this.edtCodigo.Size = new System.Drawing.Size(69, 20);
+            this.edtCodigo.StyleController = this.styleController;
+            this.edtCodigo.TabIndex = 1;
+            // 
+            // lblNome
+            // 
+            this.lblNome.Location = new System.Drawing.Point(17, 67);
+            this.lblNome.Name = "lblNome";
+            this.lblNome.Size = new System.Drawing.Size(37, 13);
+            this.lblNome.TabIndex = 2;
+            this.lblNome.Text = "Nome : ";
+            // 
+            // edtNome
+            // 
+            this.edtNome.Location = new System.Drawing.Point(74, 63);
+            this.edtNome.Name = "edtNome";
+            this.edtNome.Properties.MaxLength = 50;
+            this.edtNome.Size = new System.Drawing.Size(342, 20);
+            this.edtNome.StyleController = this.styleController;
+            this.edtNome.TabIndex = 3;
+            // 
+            // lblReduzido
+            // 
+            this.lblReduzido.Location = new System.Drawing.Point(17, 93);
+            this.lblReduzido.Name = "lblReduzido";
+            this.lblReduzido.Size = new System.Drawing.Size(54, 13);
+            this.lblReduzido.TabIndex = 4;
+            this.lblReduzido.Text = "Reduzido : ";
+            // 
+            // edtReduzido
+            // 
+            this.edtReduzido.Location = new System.Drawing.Point(74, 89);
+            this.edtReduzido.Name = "edtReduzido";
+            this.edtReduzido.Properties.MaxLength = 10;
+            this.edtReduzido.Size = new System.Drawing.Size(171, 20);
+            this.edtReduzido.StyleController = this.styleController;
+            this.edtReduzido.TabIndex = 5;
+            // 
+            // lblOrdem
+            // 
+            this.lblOrdem.Location = new System.Drawing.Point(259, 93);
+            this.lblOrdem.Name = "lblOrdem";
+            this.lblOrdem.Size = new System.Drawing.Size(39, 13);
+            this.lblOrdem.TabIndex = 6;
+            this.lblOrdem.Text = "Ordem :";
+            // 
+            // edtOrdem
+            // 
+            this.edtOrdem.EditValue = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.edtOrdem.Location = new System.Drawing.Point(302, 89);
+            this.edtOrdem.Name = "edtOrdem";
+            this.edtOrdem.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.edtOrdem.Properties.IsFloatValue = false;
+            this.edtOrdem.Properties.Mask.EditMask = "N00";
+            this.edtOrdem.Properties.MaxValue = new decimal(new int[] {
+            2147483647,
+            0,
+            0,
+            0});
+            this.edtOrdem.Size = new System.Drawing.Size(61, 20);
+            this.edtOrdem.StyleController = this.styleController;
+            this.edtOrdem.TabIndex = 7;
+            // 
+            // FormManGrupos5
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(433, 158);
+            this.Controls.Add(this.edtOrdem);
+            this.Controls.Add(this.lblOrdem);
+            this.Controls.Add(this.edtReduzido);
+            this.Controls.Add(this.lblReduzido);
+            this.Controls.Add(this.edtNome);
+            this.Controls.Add(this.lblNome);
+            this.Controls.Add(this.edtCodigo);
+            this.Controls.Add(this.lblCodigo);
+            this.Name = "FormManGrupos5";
+            this.Text = "Grupos 5";
+            this.Shown += new System.EventHandler(this.FormManGrupos5_Shown);
+            this.Controls.SetChildIndex(this.panelControlBarra, 0);
+            this.Controls.SetChildIndex(this.pnlTitulo, 0);
+            this.Controls.SetChildIndex(this.panelControlLinhaBottom, 0);
+            this.Controls.SetChildIndex(this.lblCodigo, 0);
+            this.Controls.SetChildIndex(this.edtCodigo, 0);
+            this.Controls.SetChildIndex(this.lblNome, 0);
+            this.Controls.SetChildIndex(this.edtNome, 0);
+            this.Controls.SetChildIndex(this.lblReduzido, 0);
+            this.Controls.SetChildIndex(this.edtReduzido, 0);
+            this.Controls.SetChildIndex(this.lblOrdem, 0);
+            this.Controls.SetChildIndex(this.edtOrdem, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.dxValidationProvider)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlLinhaBottom)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBarra)).EndInit();
+            this.panelControlBarra.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTitulo)).EndInit();
+            this.pnlTitulo.ResumeLayout(false);
+            this.pnlTitulo.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edtCodigo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edtNome.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edtReduzido.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edtOrdem.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsGrupos5)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private DevExpress.XtraEditors.LabelControl lblCodigo;
+        private DevExpress.XtraEditors.TextEdit edtCodigo;
+        private DevExpress.XtraEditors.LabelControl lblNome;
+        private DevExpress.XtraEditors.TextEdit edtNome;
+        private DevExpress.XtraEditors.LabelControl lblReduzido;
+        private DevExpress.XtraEditors.TextEdit edtReduzido;
+        private DevExpress.XtraEditors.LabelControl lblOrdem;
+        private DevExpress.XtraEditors.SpinEdit edtOrdem;
+        private System.Windows.Forms.BindingSource bsGrupos5;
+    }
+}

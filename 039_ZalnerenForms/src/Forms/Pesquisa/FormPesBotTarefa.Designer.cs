@@ -1,0 +1,300 @@
+namespace Zalneren.Forms.Forms.Pesquisa
+{
+    partial class FormPesBotTarefa
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormPesBotTarefa));
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btnMensagens = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDuplicar = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBarra)).BeginInit();
+            this.panelControlBarra.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewPes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlFiltro)).BeginInit();
+            this.panelControlFiltro.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCarregarAuto.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlPes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barReport)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popReport)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panelControlBarra
+            // 
+            this.panelControlBarra.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(249)))), ((int)(((byte)(251)))));
+            this.panelControlBarra.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControlBarra.Appearance.Options.UseBackColor = true;
+            this.panelControlBarra.Appearance.Options.UseForeColor = true;
+            this.panelControlBarra.Controls.Add(this.btnDuplicar);
+            this.panelControlBarra.Controls.Add(this.btnMensagens);
+            this.panelControlBarra.Location = new System.Drawing.Point(0, 434);
+            this.panelControlBarra.Size = new System.Drawing.Size(797, 40);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnInsert, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnEdit, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnDelete, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnView, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnFiltro, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnReport, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnClose, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnMensagens, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnDuplicar, 0);
+            // 
+            // btnDelete
+            // 
+            this.btnDelete.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.ImageOptions.Image")));
+            this.btnDelete.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            // 
+            // btnEdit
+            // 
+            this.btnEdit.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnEdit.ImageOptions.Image")));
+            this.btnEdit.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            // 
+            // btnInsert
+            // 
+            this.btnInsert.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.ImageOptions.Image")));
+            this.btnInsert.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            // 
+            // gridViewPes
+            // 
+            this.gridViewPes.Appearance.HideSelectionRow.BackColor = System.Drawing.Color.MidnightBlue;
+            this.gridViewPes.Appearance.HideSelectionRow.BackColor2 = System.Drawing.Color.MidnightBlue;
+            this.gridViewPes.Appearance.HideSelectionRow.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.gridViewPes.Appearance.HideSelectionRow.ForeColor = System.Drawing.Color.White;
+            this.gridViewPes.Appearance.HideSelectionRow.Options.UseBackColor = true;
+            this.gridViewPes.Appearance.HideSelectionRow.Options.UseBorderColor = true;
+            this.gridViewPes.Appearance.HideSelectionRow.Options.UseForeColor = true;
+            this.gridViewPes.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn1,
+            this.gridColumn2,
+            this.gridColumn3,
+            this.gridColumn7});
+            this.gridViewPes.OptionsBehavior.AllowIncrementalSearch = true;
+            this.gridViewPes.OptionsBehavior.AutoExpandAllGroups = true;
+            this.gridViewPes.OptionsBehavior.Editable = false;
+            this.gridViewPes.OptionsPrint.ExpandAllDetails = true;
+            this.gridViewPes.OptionsView.ColumnAutoWidth = false;
+            this.gridViewPes.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gridViewPes.OptionsView.ShowGroupedColumns = true;
+            this.gridViewPes.OptionsView.ShowGroupPanel = false;
+            // 
+            // panelControlFiltro
+            // 
+            this.panelControlFiltro.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.panelControlFiltro.Appearance.Options.UseBackColor = true;
+            this.panelControlFiltro.Size = new System.Drawing.Size(797, 57);
+            // 
+            // btnFiltrar
+            // 
+            this.btnFiltrar.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnFiltrar.ImageOptions.Image")));
+            // 
+            // txtCarregarAuto
+            // 
+            this.txtCarregarAuto.Properties.Appearance.Options.UseFont = true;
+            this.txtCarregarAuto.Size = new System.Drawing.Size(51, 22);
+            // 
+            // btnView
+            // 
+            this.btnView.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnView.ImageOptions.Image")));
+            this.btnView.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            // 
+            // lblStatusFiltro
+            // 
+            this.lblStatusFiltro.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lblStatusFiltro.Appearance.ForeColor = System.Drawing.Color.Blue;
+            this.lblStatusFiltro.Appearance.Options.UseFont = true;
+            this.lblStatusFiltro.Appearance.Options.UseForeColor = true;
+            // 
+            // gridControlPes
+            // 
+            // 
+            // gridControlPes.EmbeddedNavigator
+            // 
+            this.gridControlPes.EmbeddedNavigator.Buttons.Append.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Append.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.CancelEdit.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Edit.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.EndEdit.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Remove.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Remove.Visible = false;
+            this.gridControlPes.LookAndFeel.UseWindowsXPTheme = true;
+            this.gridControlPes.Size = new System.Drawing.Size(797, 377);
+            // 
+            // btnClose
+            // 
+            this.btnClose.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnClose.ImageOptions.Image")));
+            this.btnClose.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            this.btnClose.Location = new System.Drawing.Point(762, 5);
+            // 
+            // btnReport
+            // 
+            this.btnReport.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnReport.ImageOptions.Image")));
+            this.btnReport.Location = new System.Drawing.Point(155, 5);
+            // 
+            // btnFiltro
+            // 
+            this.btnFiltro.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnFiltro.ImageOptions.Image")));
+            this.btnFiltro.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            // 
+            // btnSalvarLayoutGrid
+            // 
+            this.btnSalvarLayoutGrid.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnSalvarLayoutGrid.ImageOptions.Image")));
+            this.btnSalvarLayoutGrid.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            // 
+            // btnRestaurarLayoutGrid
+            // 
+            this.btnRestaurarLayoutGrid.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnRestaurarLayoutGrid.ImageOptions.Image")));
+            this.btnRestaurarLayoutGrid.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            // 
+            // btnFavorito
+            // 
+            this.btnFavorito.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnFavorito.ImageOptions.Image")));
+            this.btnFavorito.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            // 
+            // styleController
+            // 
+            this.styleController.AppearanceDisabled.BackColor = System.Drawing.Color.Azure;
+            this.styleController.AppearanceDisabled.BackColor2 = System.Drawing.Color.Azure;
+            this.styleController.AppearanceDisabled.Options.UseBackColor = true;
+            this.styleController.AppearanceDisabled.Options.UseFont = true;
+            this.styleController.AppearanceFocused.BackColor = System.Drawing.Color.Yellow;
+            this.styleController.AppearanceFocused.BackColor2 = System.Drawing.Color.Yellow;
+            this.styleController.AppearanceFocused.Options.UseBackColor = true;
+            this.styleController.AppearanceReadOnly.BackColor = System.Drawing.Color.Azure;
+            this.styleController.AppearanceReadOnly.BackColor2 = System.Drawing.Color.LightGray;
+            this.styleController.AppearanceReadOnly.Options.UseBackColor = true;
+            this.styleController.AppearanceReadOnly.Options.UseBorderColor = true;
+            this.styleController.AppearanceReadOnly.Options.UseFont = true;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "Controle";
+            this.gridColumn1.FieldName = "handle";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 0;
+            this.gridColumn1.Width = 66;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.Caption = "Nome";
+            this.gridColumn2.FieldName = "nome";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 1;
+            this.gridColumn2.Width = 156;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.Caption = "Data Inicial";
+            this.gridColumn3.FieldName = "dtainicial";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 2;
+            this.gridColumn3.Width = 255;
+            // 
+            // gridColumn7
+            // 
+            this.gridColumn7.Caption = "Data Final";
+            this.gridColumn7.FieldName = "dtafinal";
+            this.gridColumn7.Name = "gridColumn7";
+            this.gridColumn7.Visible = true;
+            this.gridColumn7.VisibleIndex = 3;
+            this.gridColumn7.Width = 223;
+            // 
+            // btnMensagens
+            // 
+            this.btnMensagens.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnMensagens.ImageOptions.Image = global::Zalneren.Forms.Properties.Resources.geraped;
+            this.btnMensagens.Location = new System.Drawing.Point(673, 5);
+            this.btnMensagens.Margin = new System.Windows.Forms.Padding(0);
+            this.btnMensagens.Name = "btnMensagens";
+            this.btnMensagens.Size = new System.Drawing.Size(89, 30);
+            this.btnMensagens.TabIndex = 53;
+            this.btnMensagens.Tag = "-1";
+            this.btnMensagens.Text = "Mensagens";
+            this.btnMensagens.ToolTip = "Botão de visualizar o cadastro de mensagens desta tarefa";
+            this.btnMensagens.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.btnMensagens.Click += new System.EventHandler(this.btnMensagens_Click);
+            // 
+            // btnDuplicar
+            // 
+            this.btnDuplicar.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnDuplicar.Location = new System.Drawing.Point(584, 5);
+            this.btnDuplicar.Margin = new System.Windows.Forms.Padding(0);
+            this.btnDuplicar.Name = "btnDuplicar";
+            this.btnDuplicar.Size = new System.Drawing.Size(89, 30);
+            this.btnDuplicar.TabIndex = 54;
+            this.btnDuplicar.Tag = "-1";
+            this.btnDuplicar.Text = "Duplicar";
+            this.btnDuplicar.ToolTip = "Botão de visualizar o cadastro de mensagens desta tarefa";
+            this.btnDuplicar.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.btnDuplicar.Click += new System.EventHandler(this.btnDuplicar_Click);
+            // 
+            // FormPesBotTarefa
+            // 
+            this.Appearance.Options.UseBackColor = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(797, 474);
+            this.IconOptions.ShowIcon = false;
+            this.Name = "FormPesBotTarefa";
+            this.nameForm = "FormPes";
+            this.Text = "Pesquisa de BotTarefa";
+            this.Controls.SetChildIndex(this.panelControlBarra, 0);
+            this.Controls.SetChildIndex(this.panelControlFiltro, 0);
+            this.Controls.SetChildIndex(this.gridControlPes, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBarra)).EndInit();
+            this.panelControlBarra.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewPes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlFiltro)).EndInit();
+            this.panelControlFiltro.ResumeLayout(false);
+            this.panelControlFiltro.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCarregarAuto.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlPes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barReport)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popReport)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        public DevExpress.XtraEditors.SimpleButton btnMensagens;
+        public DevExpress.XtraEditors.SimpleButton btnDuplicar;
+    }
+}

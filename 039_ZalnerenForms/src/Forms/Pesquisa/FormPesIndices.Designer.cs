@@ -1,0 +1,216 @@
+namespace Zalneren.Forms.Forms.Pesquisa
+{
+    partial class FormPesIndices
+    {
+        /// <summary>
+        /// Variável de designer necessária.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Limpar os recursos que estão sendo usados.
+        /// </summary>
+        /// <param name="disposing">true se for necessário descartar os recursos gerenciados; caso contrário, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Código gerado pelo Windows Form Designer
+
+        /// <summary>
+        /// Método necessário para suporte do Designer - não modifique 
+        /// o conteúdo deste método com o editor de código.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btnVigencias = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBarra)).BeginInit();
+            this.panelControlBarra.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewPes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlFiltro)).BeginInit();
+            this.panelControlFiltro.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCarregarAuto.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlPes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barReport)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popReport)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panelControlBarra
+            // 
+            this.panelControlBarra.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(249)))), ((int)(((byte)(251)))));
+            this.panelControlBarra.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControlBarra.Appearance.Options.UseBackColor = true;
+            this.panelControlBarra.Appearance.Options.UseForeColor = true;
+            this.panelControlBarra.Controls.Add(this.btnVigencias);
+            this.panelControlBarra.Location = new System.Drawing.Point(0, 374);
+            this.panelControlBarra.Size = new System.Drawing.Size(694, 40);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnInsert, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnEdit, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnDelete, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnView, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnFiltro, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnReport, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnClose, 0);
+            this.panelControlBarra.Controls.SetChildIndex(this.btnVigencias, 0);
+            // 
+            // gridViewPes
+            // 
+            this.gridViewPes.Appearance.HideSelectionRow.BackColor = System.Drawing.Color.MidnightBlue;
+            this.gridViewPes.Appearance.HideSelectionRow.BackColor2 = System.Drawing.Color.MidnightBlue;
+            this.gridViewPes.Appearance.HideSelectionRow.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.gridViewPes.Appearance.HideSelectionRow.ForeColor = System.Drawing.Color.White;
+            this.gridViewPes.Appearance.HideSelectionRow.Options.UseBackColor = true;
+            this.gridViewPes.Appearance.HideSelectionRow.Options.UseBorderColor = true;
+            this.gridViewPes.Appearance.HideSelectionRow.Options.UseForeColor = true;
+            this.gridViewPes.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn3,
+            this.gridColumn1,
+            this.gridColumn2});
+            this.gridViewPes.OptionsBehavior.AllowIncrementalSearch = true;
+            this.gridViewPes.OptionsBehavior.AutoExpandAllGroups = true;
+            this.gridViewPes.OptionsBehavior.Editable = false;
+            this.gridViewPes.OptionsPrint.ExpandAllDetails = true;
+            this.gridViewPes.OptionsView.ColumnAutoWidth = false;
+            this.gridViewPes.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.ShowAlways;
+            this.gridViewPes.OptionsView.ShowGroupedColumns = true;
+            this.gridViewPes.OptionsView.ShowGroupPanel = false;
+            // 
+            // panelControlFiltro
+            // 
+            this.panelControlFiltro.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.panelControlFiltro.Appearance.Options.UseBackColor = true;
+            this.panelControlFiltro.LookAndFeel.UseWindowsXPTheme = true;
+            this.panelControlFiltro.Size = new System.Drawing.Size(694, 57);
+            // 
+            // txtCarregarAuto
+            // 
+            this.txtCarregarAuto.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtCarregarAuto.Properties.Appearance.Options.UseFont = true;
+            // 
+            // lblStatusFiltro
+            // 
+            this.lblStatusFiltro.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lblStatusFiltro.Appearance.ForeColor = System.Drawing.Color.Blue;
+            // 
+            // gridControlPes
+            // 
+            this.gridControlPes.EmbeddedNavigator.Buttons.Append.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Append.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.CancelEdit.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Edit.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.EndEdit.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Remove.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Remove.Visible = false;
+            this.gridControlPes.LookAndFeel.UseWindowsXPTheme = true;
+            this.gridControlPes.Size = new System.Drawing.Size(694, 317);
+            // 
+            // btnClose
+            // 
+            this.btnClose.Location = new System.Drawing.Point(659, 5);
+            // 
+            // btnReport
+            // 
+            this.btnReport.Location = new System.Drawing.Point(155, 5);
+            // 
+            // styleController
+            // 
+            this.styleController.AppearanceDisabled.BackColor = System.Drawing.Color.Azure;
+            this.styleController.AppearanceDisabled.BackColor2 = System.Drawing.Color.Azure;
+            this.styleController.AppearanceDisabled.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.styleController.AppearanceDisabled.Options.UseBackColor = true;
+            this.styleController.AppearanceDisabled.Options.UseFont = true;
+            this.styleController.AppearanceFocused.BackColor = System.Drawing.Color.Yellow;
+            this.styleController.AppearanceFocused.BackColor2 = System.Drawing.Color.Yellow;
+            this.styleController.AppearanceFocused.Options.UseBackColor = true;
+            this.styleController.AppearanceReadOnly.BackColor = System.Drawing.Color.Azure;
+            this.styleController.AppearanceReadOnly.BackColor2 = System.Drawing.Color.LightGray;
+            this.styleController.AppearanceReadOnly.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.styleController.AppearanceReadOnly.Options.UseBackColor = true;
+            this.styleController.AppearanceReadOnly.Options.UseBorderColor = true;
+            this.styleController.AppearanceReadOnly.Options.UseFont = true;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "Descrição";
+            this.gridColumn1.FieldName = "descricao";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 1;
+            this.gridColumn1.Width = 319;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.Caption = "Desc. Reduzida";
+            this.gridColumn2.FieldName = "desc_reduzida";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 2;
+            this.gridColumn2.Width = 162;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.Caption = "Controle";
+            this.gridColumn3.FieldName = "handle";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 0;
+            // 
+            // btnVigencias
+            // 
+            this.btnVigencias.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnVigencias.Image = global::Zalneren.Forms.Properties.Resources.detail;
+            this.btnVigencias.Location = new System.Drawing.Point(567, 5);
+            this.btnVigencias.Margin = new System.Windows.Forms.Padding(0);
+            this.btnVigencias.Name = "btnVigencias";
+            this.btnVigencias.Size = new System.Drawing.Size(92, 30);
+            this.btnVigencias.TabIndex = 51;
+            this.btnVigencias.Tag = "-1";
+            this.btnVigencias.Text = "&Vigências";
+            this.btnVigencias.ToolTip = "Vigências do Índice";
+            this.btnVigencias.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.btnVigencias.Click += new System.EventHandler(this.btnVigencias_Click);
+            // 
+            // FormPesIndices
+            // 
+            this.Appearance.Options.UseBackColor = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(694, 414);
+            this.Name = "FormPesIndices";
+            this.Text = "Pesquisa de Índices";
+            this.Controls.SetChildIndex(this.panelControlBarra, 0);
+            this.Controls.SetChildIndex(this.panelControlFiltro, 0);
+            this.Controls.SetChildIndex(this.gridControlPes, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBarra)).EndInit();
+            this.panelControlBarra.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewPes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlFiltro)).EndInit();
+            this.panelControlFiltro.ResumeLayout(false);
+            this.panelControlFiltro.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCarregarAuto.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlPes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barReport)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popReport)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        public DevExpress.XtraEditors.SimpleButton btnVigencias;
+    }
+}

@@ -1,0 +1,179 @@
+namespace Zalneren.Forms.Forms.Pesquisa
+{
+    using System;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+    using System.Drawing;
+
+    using Zalneren.Forms.Pesquisa;
+
+    using Zalneren.Entity;
+    using Zalneren.Util;
+    using Zalneren.BLL;
+    using Zalneren.Forms.Forms.Manutencao;
+
+    public class FormPesPerfil : FormPes
+    {
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private System.ComponentModel.IContainer components = null;
+
+        public FormPesPerfil()
+        {
+            this.InitializeComponent();
+
+            this.Key = "handle";
+            this.Chave = "pesperfil";
+
+            this.ClassForm = typeof(FormManPerfil);
+        }
+
+        #region "Dispose"
+
+        protected override void Delete(Object value)
+        {
+            new EntityManagerBLL().DeleteAutoTransaction<Perfil>((int)value);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion
+
+        private void InitializeComponent()
+        {
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBarra)).BeginInit();
+            this.panelControlBarra.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewPes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlFiltro)).BeginInit();
+            this.panelControlFiltro.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCarregarAuto.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlPes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panelControlBarra
+            // 
+            this.panelControlBarra.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.panelControlBarra.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControlBarra.Appearance.Options.UseBackColor = true;
+            this.panelControlBarra.Appearance.Options.UseForeColor = true;
+            this.panelControlBarra.Location = new System.Drawing.Point(0, 374);
+            this.panelControlBarra.Size = new System.Drawing.Size(692, 40);
+            // 
+            // gridViewPes
+            // 
+            this.gridViewPes.Appearance.HideSelectionRow.BackColor = System.Drawing.Color.MidnightBlue;
+            this.gridViewPes.Appearance.HideSelectionRow.BackColor2 = System.Drawing.Color.MidnightBlue;
+            this.gridViewPes.Appearance.HideSelectionRow.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.gridViewPes.Appearance.HideSelectionRow.ForeColor = System.Drawing.Color.White;
+            this.gridViewPes.Appearance.HideSelectionRow.Options.UseBackColor = true;
+            this.gridViewPes.Appearance.HideSelectionRow.Options.UseBorderColor = true;
+            this.gridViewPes.Appearance.HideSelectionRow.Options.UseForeColor = true;
+            this.gridViewPes.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn1});
+            this.gridViewPes.OptionsBehavior.AllowIncrementalSearch = true;
+            this.gridViewPes.OptionsBehavior.AutoExpandAllGroups = true;
+            this.gridViewPes.OptionsBehavior.Editable = false;
+            this.gridViewPes.OptionsPrint.ExpandAllDetails = true;
+            this.gridViewPes.OptionsView.ColumnAutoWidth = false;
+            this.gridViewPes.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.ChangeFilterIcon;
+            this.gridViewPes.OptionsView.ShowGroupedColumns = true;
+            this.gridViewPes.OptionsView.ShowGroupPanel = false;
+            // 
+            // panelControlFiltro
+            // 
+            this.panelControlFiltro.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.panelControlFiltro.Appearance.Options.UseBackColor = true;
+            this.panelControlFiltro.LookAndFeel.UseWindowsXPTheme = true;
+            this.panelControlFiltro.Size = new System.Drawing.Size(692, 57);
+            // 
+            // txtCarregarAuto
+            // 
+            this.txtCarregarAuto.Properties.Appearance.Options.UseFont = true;
+            // 
+            // lblStatusFiltro
+            // 
+            this.lblStatusFiltro.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lblStatusFiltro.Appearance.ForeColor = System.Drawing.Color.Blue;
+            // 
+            // gridControlPes
+            // 
+            this.gridControlPes.EmbeddedNavigator.Buttons.Append.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Append.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.CancelEdit.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Edit.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.EndEdit.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Remove.Enabled = false;
+            this.gridControlPes.EmbeddedNavigator.Buttons.Remove.Visible = false;
+            this.gridControlPes.LookAndFeel.UseWindowsXPTheme = true;
+            this.gridControlPes.Size = new System.Drawing.Size(692, 317);
+            // 
+            // btnClose
+            // 
+            this.btnClose.Location = new System.Drawing.Point(657, 5);
+            // 
+            // btnReport
+            // 
+            this.btnReport.Location = new System.Drawing.Point(155, 5);
+            // 
+            // styleController
+            // 
+            this.styleController.AppearanceDisabled.BackColor = System.Drawing.Color.Azure;
+            this.styleController.AppearanceDisabled.BackColor2 = System.Drawing.Color.Azure;
+            this.styleController.AppearanceDisabled.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.styleController.AppearanceDisabled.Options.UseBackColor = true;
+            this.styleController.AppearanceDisabled.Options.UseFont = true;
+            this.styleController.AppearanceFocused.BackColor = System.Drawing.Color.Yellow;
+            this.styleController.AppearanceFocused.BackColor2 = System.Drawing.Color.Yellow;
+            this.styleController.AppearanceFocused.Options.UseBackColor = true;
+            this.styleController.AppearanceReadOnly.BackColor = System.Drawing.Color.Azure;
+            this.styleController.AppearanceReadOnly.BackColor2 = System.Drawing.Color.LightGray;
+            this.styleController.AppearanceReadOnly.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.styleController.AppearanceReadOnly.Options.UseBackColor = true;
+            this.styleController.AppearanceReadOnly.Options.UseBorderColor = true;
+            this.styleController.AppearanceReadOnly.Options.UseFont = true;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "Nome";
+            this.gridColumn1.FieldName = "nome";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 0;
+            this.gridColumn1.Width = 250;
+            // 
+            // FormPesPerfil
+            // 
+            this.Appearance.Options.UseBackColor = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(692, 414);
+            this.Name = "FormPesPerfil";
+            this.Text = "Perfil";
+            this.Controls.SetChildIndex(this.panelControlBarra, 0);
+            this.Controls.SetChildIndex(this.panelControlFiltro, 0);
+            this.Controls.SetChildIndex(this.gridControlPes, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBarra)).EndInit();
+            this.panelControlBarra.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewPes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlFiltro)).EndInit();
+            this.panelControlFiltro.ResumeLayout(false);
+            this.panelControlFiltro.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCarregarAuto.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlPes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+    }
+}

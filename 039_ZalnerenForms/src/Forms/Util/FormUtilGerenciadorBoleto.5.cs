@@ -1,0 +1,37 @@
+using System.Windows.Forms;
+using Newtonsoft.Json;
+using Zalneren.Componentes.eDoc;
+using Zalneren.Controller;
+using Zalneren.DAL;
+using Zalneren.EDoc.Transmissao.QArquivo;
+using Zalneren.Entity;
+using Zalneren.Entity.BoletoCobranca;
+using Zalneren.Entity.DTO.ImpBoleto;
+using Zalneren.Entity.DTO.QArquivos;
+using Zalneren.Entity.DTO.Transacoes;
+using Zalneren.Entity.Eventos;
+using Zalneren.Forms.Classes;
+using Zalneren.Forms.UI.Util;
+using Zalneren.NHibernate.Handlers;
+using Zalneren.Util;
+
+namespace Zalneren.Forms.Forms.Util
+{
+    public partial class FormUtilGerenciadorBoleto : FormBase
+    {
+    }
+
+    /// <summary>
+    /// Pairs an invoice document model code with its status text; carries no behaviour, so any
+    /// rules on valid values come from whoever fills it.
+    /// </summary>
+    public class StatusNotaDto
+    {
+        /// <summary>
+        /// Plain int, so an unset model reads as zero.
+        /// </summary>
+        public int ModeloDocto { get; set; }
+
+        public string Status { get; set; }
+    }
+}

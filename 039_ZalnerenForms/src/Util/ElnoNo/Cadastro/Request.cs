@@ -1,0 +1,28 @@
+using Zalneren.Component.Infra;
+using System;
+using System.Xml.Serialization;
+
+namespace Zalneren.Forms.Util.ElnoNo.Cadastro
+{
+    /// <summary>
+    /// Request block sent to or echoed by the registration endpoint; "cod" selects the record.
+    /// </summary>
+    [Serializable]
+    public class Request
+    {
+        [XmlElement("controller")]
+        public string Controller { get; set; }
+
+        [XmlElement("action")]
+        public string Action { get; set; }
+
+        [XmlElement("module")]
+        public string Module { get; set; }
+
+        [XmlElement("token")]
+        public string Token { get; set; }
+
+        [XmlElement("cod")]
+        public string Codigo { get; set; }
+    }
+}

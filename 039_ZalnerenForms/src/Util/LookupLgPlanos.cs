@@ -1,0 +1,72 @@
+using System;
+using DevExpress.XtraEditors;
+using Nucleo.Forms.Util;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using System.Collections.Generic;
+using NHibernate.Criterion;
+using System.Data.SqlClient;
+using Zalneren.DAL;
+
+namespace Zalneren.Forms.Util
+{
+    public class LookupLgPlanos : LookupBase
+    {
+        public const string Descricao = "CDsPlano";
+        public const string Handle = "Handle";
+        public const string Codigo = "NCdPlano";
+
+
+        public T LookupPlanos<T>(ComboBoxEdit edit, string displayMember) where T : class, new()
+        {
+
+
+            ItemLookUpValue v;
+            if (edit.SelectedIndex != -1)
+            {
+                v = (ItemLookUpValue)edit.SelectedItem;
+                return (T)v.Item;
+            }
+            else
+            {
+                if (!string.IsNullOrEmpty(edit.Text))
+                {
+                    IList<LgPlanos> listLog = new List<LgPlanos>();
+                    int codigo;
+
+                    var dadosLookup = edit.Text.Split(new Char[] { '|' });
+                    if (int.TryParse(dadosLookup[0], out codigo))
+                    {
+                        listLog = new EntityManagerBLL().List<LgPlanos>(Restrictions.Eq(Handle, codigo));
+                        if (listLog.Count == 0)
+                            listLog = new EntityManagerBLL().List<LgPlanos>(Restrictions.Eq(Codigo, codigo));
+                    }
+
+                    if (listLog.Count == 0)
+                        listLog = new EntityManagerBLL().List<LgPlanos>(Restrictions.Like(Descricao, edit.Text + "%"));
+
+                    edit.Properties.Items.Clear();
+                    foreach (var item in listLog)
+                    {
+                        edit.Properties.Items.Add(new ItemLookUpValue { Item = item, Display = item.GetType().GetProperty(displayMember).GetValue(item, null).ToString() });
+                    }
+                    if (listLog.Count == 1)
+                        return (T)(object)listLog[0];
+                    else
+                    {
+                        edit.Text = "";
+                        edit.Focus();
+                        edit.ShowPopup();
+                        return null;
+                    }
+                }
+                else
+                    return null;
+            }
+
+
+
+        }
+
+    }
+}
