@@ -2,7 +2,7 @@ using System.Text;
 using Xunit;
 using Zalneren.Pagamento.OnLine.Infra;
 
-namespace Zalneren.Tests.PagamentoOnLine
+namespace Zalneren.PagamentoOnLine.Tests
 {
     public class StringExtensionsTests
     {
