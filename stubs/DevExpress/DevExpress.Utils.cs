@@ -1,0 +1,93 @@
+// Stand-in for DevExpress.Utils, written from the project's calls (not the vendor's code):
+// appearance settings, format info, default booleans and small helpers on top of System.Windows.Forms.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { True, False, Default }
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum FormatType { None, Numeric, DateTime, Custom }
+
+    public partial class AppearanceOptions
+    {
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseBackColor { get; set; }
+        public bool UseBorderColor { get; set; }
+        public bool UseTextOptions { get; set; }
+        public bool UseImage { get; set; }
+    }
+
+    public partial class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+        public WordWrap WordWrap { get; set; }
+        public Trimming Trimming { get; set; }
+    }
+
+    public partial class AppearanceObject
+    {
+        readonly AppearanceOptions options = new AppearanceOptions();
+        readonly TextOptions textOptions = new TextOptions();
+        Color backColor, foreColor, borderColor;
+        Font font;
+        /// <summary>Raised when a value changes, so the control using this appearance can apply it.</summary>
+        public event EventHandler Changed;
+        void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+
+        public Color BackColor { get { return backColor; } set { backColor = value; options.UseBackColor = true; OnChanged(); } }
+        public Color BackColor2 { get; set; }
+        public Color ForeColor { get { return foreColor; } set { foreColor = value; options.UseForeColor = true; OnChanged(); } }
+        public Color BorderColor { get { return borderColor; } set { borderColor = value; options.UseBorderColor = true; OnChanged(); } }
+        public Font Font { get { return font ?? Control.DefaultFont; } set { font = value; options.UseFont = true; OnChanged(); } }
+        public Image Image { get; set; }
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
+        public AppearanceOptions Options { get { return options; } }
+        public TextOptions TextOptions { get { return textOptions; } }
+        public void Reset() { backColor = foreColor = borderColor = Color.Empty; font = null; OnChanged(); }
+        public void Assign(AppearanceObject source)
+        {
+            if (source == null) return;
+            backColor = source.backColor; foreColor = source.foreColor; borderColor = source.borderColor; font = source.font;
+            BackColor2 = source.BackColor2; Image = source.Image;
+            OnChanged();
+        }
+    }
+
+    public partial class FormatInfo
+    {
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; } = "";
+        public IFormatProvider Format { get; set; }
+
+        /// <summary>Formats a value the way the format type and string ask.</summary>
+        public string GetDisplayText(object value)
+        {
+            if (value == null || value == DBNull.Value) return "";
+            if (!string.IsNullOrEmpty(FormatString) && value is IFormattable f)
+            {
+                string fmt = FormatString;
+                if (fmt.Contains("{0")) return string.Format(fmt, value);
+                return f.ToString(fmt, null);
+            }
+            return value.ToString();
+        }
+    }
+
+    public partial class ImageCollection : Component
+    {
+        readonly ImageList list = new ImageList();
+        public ImageCollection() { }
+        public ImageCollection(IContainer container) { container?.Add(this); }
+        public ImageList.ImageCollection Images { get { return list.Images; } }
+        public Size ImageSize { get { return list.ImageSize; } set { list.ImageSize = value; } }
+        public object ImageStream { get; set; }
+    }
+}
