@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="TaskManager.Api.WebApiApplication" Language="C#" %>
