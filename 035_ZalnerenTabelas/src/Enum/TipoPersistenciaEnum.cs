@@ -7,7 +7,7 @@ namespace Zalneren.Tabelas.Enum
     /// </summary>
     public enum TipoPersistenciaEnum
     {
-        EntiFramework,
+        Frankwork,
         nHibernate
     }
 }

@@ -1,0 +1,138 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Threading;
+using Ionic.Zip;
+using Xunit;
+using Zalneren.EvdeNix;
+using Zalneren.Tabelas;
+using Zalneren.Tabelas.Dto;
+
+namespace Zalneren.EvdeNix.Tests
+{
+    /// <summary>
+    /// The backup program's jobs, run behind its licence check: the archive of the database
+    /// backup file, the backup log and the FTP upload. Backslash paths of the program need
+    /// MONO_IOMAP=all on Mono (set by .ci/run).
+    /// </summary>
+    public class BackupTests : IDisposable
+    {
+        private readonly string pasta;
+
+        public BackupTests()
+        {
+            pasta = Path.Combine(Path.GetTempPath(), "evdenix-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+
+            // The program reads the database name from Trade.exe.config one folder above its own.
+            var configTrade = Zalneren.Infra.AppConfig.getArquivoConfigTrade();
+            File.WriteAllText(configTrade,
+                "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><appSettings>" +
+                "<add key=\"connection_string_native\" value=\"Data Source=127.0.0.1;Initial Catalog=ZALNEREN_TESTE;User ID=sa;Password=x\" />" +
+                "</appSettings></configuration>");
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(pasta, true);
+        }
+
+        private static int PortaLivre()
+        {
+            var listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var porta = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return porta;
+        }
+
+        [Fact]
+        public void UpLoadApi_CompactaOBackupETestaOArquivo()
+        {
+            var licenca = new ConfigLicenca { CnpjCpfCliente = "12.345.678/0001-90", BackupAutomatico = "Ambos" };
+            // Nothing listens on the API port, so every upload fails and no status or e-mail is sent.
+            var backup = new TaskBackup(licenca, pasta, "ftp://127.0.0.1/", "http://127.0.0.1:" + PortaLivre() + "/");
+            var conteudo = Enumerable.Range(0, 50000).Select(i => (byte)(i % 251)).ToArray();
+            File.WriteAllBytes(backup.GetNomeArquivoBackupBak, conteudo);
+
+            backup.UpLoadApi("pbl-backup", new FilialDto { Nome = "Filial Teste" }, pasta);
+
+            var arquivoZip = Path.ChangeExtension(backup.GetNomeArquivoBackupBak, ".zip");
+            Assert.True(File.Exists(arquivoZip));
+            using (var zip = ZipFile.Read(arquivoZip))
+            {
+                var entrada = Assert.Single(zip.Entries);
+                Assert.Equal(Path.GetFileName(backup.GetNomeArquivoBackupBak.Replace('\\', '/')), entrada.FileName);
+                using (var lido = new MemoryStream())
+                {
+                    entrada.Extract(lido);
+                    Assert.Equal(conteudo, lido.ToArray());
+                }
+            }
+            Assert.Empty(Directory.GetFiles(Path.Combine(pasta, "TesteBackup")));
+        }
+
+        [Fact]
+        public void Gravar_AcrescentaORegistroNoLogDoMes()
+        {
+            var mensagem = "Backup do banco " + Guid.NewGuid().ToString("N");
+
+            LogBackup.Gravar("backup", mensagem);
+
+            var log = Path.Combine(Arquivo.GetAssemblyDirectory(), "LOG-EvdeNix", string.Format("{0:yyyy-MM}-log-zalneren-backup.txt", DateTime.Today));
+            var texto = File.ReadAllText(log);
+            Assert.Contains("Acao: backup" + Environment.NewLine + "Mensagem: " + mensagem, texto);
+        }
+
+        [Fact]
+        public void Upload_EnviaOArquivoAoServidorFtp()
+        {
+            var raiz = Path.Combine(pasta, "ftp");
+            Directory.CreateDirectory(raiz);
+            var porta = PortaLivre();
+            // Debian's python3-pyftpdlib, on this machine only.
+            var servidor = Process.Start(new ProcessStartInfo("/usr/bin/python3",
+                string.Format("-m pyftpdlib -i 127.0.0.1 -p {0} -w -d \"{1}\" -u evdenix -P senha", porta, raiz))
+            { UseShellExecute = false, RedirectStandardError = true });
+            servidor.ErrorDataReceived += (s, e) => { };
+            servidor.BeginErrorReadLine();
+            try
+            {
+                EsperarPorta(porta);
+                var local = Path.Combine(pasta, "backup.zip");
+                File.WriteAllBytes(local, Enumerable.Range(0, 10000).Select(i => (byte)i).ToArray());
+
+                new FtpUtil("ftp://127.0.0.1:" + porta, "evdenix", "senha").Upload("backup.zip", local);
+
+                var remoto = Path.Combine(raiz, "backup.zip");
+                for (int i = 0; i < 50 && (!File.Exists(remoto) || new FileInfo(remoto).Length < 10000); i++)
+                    Thread.Sleep(100);
+                Assert.Equal(File.ReadAllBytes(local), File.ReadAllBytes(remoto));
+            }
+            finally
+            {
+                servidor.Kill();
+                servidor.WaitForExit();
+            }
+        }
+
+        private static void EsperarPorta(int porta)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    using (new TcpClient("127.0.0.1", porta))
+                        return;
+                }
+                catch (SocketException)
+                {
+                    Thread.Sleep(100);
+                }
+            }
+            throw new TimeoutException("Servidor FTP não respondeu na porta " + porta);
+        }
+    }
+}
