@@ -13,6 +13,17 @@ namespace TaskManager.Api
     {
         public static void Register(HttpConfiguration config)
         {
+            config.DependencyResolver = new NinjectDependencyResolver(CriarKernel());
+
+            config.MessageHandlers.Add(new TokenHandler());
+
+            config.MapHttpAttributeRoutes();
+            config.Routes.MapHttpRoute("Token", "token");
+            config.Routes.MapHttpRoute("DefaultApi", "api/{controller}/{action}/{id}", new { id = RouteParameter.Optional });
+        }
+
+        public static IKernel CriarKernel()
+        {
             // One data context of each database per request, shared by its repositories.
             var kernel = new StandardKernel();
             kernel.Bind<ApiDataContext>().ToSelf().InRequestScope();
@@ -20,13 +31,7 @@ namespace TaskManager.Api
             kernel.Bind(typeof(IRepository<>)).To(typeof(Repository<>));
             kernel.Bind(typeof(IRepositoryTrade<>)).To(typeof(RepositoryTrade<>));
             kernel.Bind<IUsuarioBo>().To<UsuarioBo>();
-            config.DependencyResolver = new NinjectDependencyResolver(kernel);
-
-            config.MessageHandlers.Add(new TokenHandler());
-
-            config.MapHttpAttributeRoutes();
-            config.Routes.MapHttpRoute("Token", "token");
-            config.Routes.MapHttpRoute("DefaultApi", "api/{controller}/{action}/{id}", new { id = RouteParameter.Optional });
+            return kernel;
         }
     }
 }
