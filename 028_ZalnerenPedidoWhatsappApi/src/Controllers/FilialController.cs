@@ -466,7 +466,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
                     return retorno;
                 }
 
-                var licenca = Licenca.GetLicenca(aparelho.Filial.CnpjCpf, "http://app.licencas.example:8092/");
+                var licenca = Licenca.GetLicenca(aparelho.Filial.CnpjCpf, ConfigurationManager.AppSettings["UrlApiLicenca"]);
                 if (!licenca.Item2.LicencaAtiva == true)
                 {
                     var listaaparelhos = repositoryAparelho.Consultar(c => c.HandleFilial == aparelho.Filial.Handle).ToList();

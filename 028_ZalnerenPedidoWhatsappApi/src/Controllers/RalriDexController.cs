@@ -1,7 +1,6 @@
 using Zalneren.PedidoWhatsapp.Api.Infra;
 using Zalneren.PedidoWhatsapp.Api.Models;
 using Zalneren.PedidoWhatsapp.Api.Models.Dto.RalriDex;
-using Zalneren.PedidoWhatsapp.Admin.Infra;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -173,17 +172,17 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
                     Descricao = s.Descricao,
                     DescLonga = s.DescLonga,
                     DescReduzida = s.DescReduzida,
-                    Grupo1 = new Grupo1()
+                    Grupo1 = new Models.Dto.RalriDex.Grupo1()
                     {
                         Handle = s.Grupo1 != null ? s.Grupo1.Handle : 0,
                         Nome = s.Grupo1 != null ? s.Grupo1.Nome : "",
                     },
-                    Grupo2 = new Grupo2()
+                    Grupo2 = new Models.Dto.RalriDex.Grupo2()
                     {
                         Handle = s.Grupo2 != null ? s.Grupo2.Handle : 0,
                         Nome = s.Grupo2 != null ? s.Grupo2.Nome : "",
                     },
-                    Grupo3 = new Grupo3()
+                    Grupo3 = new Models.Dto.RalriDex.Grupo3()
                     {
                         Handle = s.Grupo3 != null ? s.Grupo3.Handle : 0,
                         Nome = s.Grupo3 != null ? s.Grupo3.Nome : "",

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Zalneren.PedidoWhatsapp.Api.Models;
-using Zalneren.PedidoWhatsapp.Admin.Infra;
 using System.Linq.Expressions;
 using Zalneren.PedidoWhatsapp.Api.Models.Dto;
 using Zalneren.PedidoWhatsapp.Api.Infra.Util;

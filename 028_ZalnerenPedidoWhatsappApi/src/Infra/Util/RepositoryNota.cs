@@ -1,8 +1,6 @@
 using Zalneren.Pagamento.OnLine;
 using Zalneren.PedidoWhatsapp.Api.Contexto;
-using Zalneren.PedidoWhatsapp.Api.Extensions;
 using Zalneren.PedidoWhatsapp.Api.Models;
-using Zalneren.PedidoWhatsapp.Api.Models.DTO;
 using System;
 using System.Collections.Generic;
 using System.Linq;

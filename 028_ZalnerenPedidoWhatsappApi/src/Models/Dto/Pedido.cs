@@ -1,4 +1,3 @@
-using Zalneren.Pagamento.OnLine.Infra.Dto;
 using System;
 using System.Collections.Generic;
 
