@@ -15,6 +15,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using Cedente = Zalneren.Component.Boleto.Zalneren.Dto.Cedente;
+using Banco = ACBrLib.Boleto.Banco;
 namespace Zalneren.Component.Boleto.ACBr
 {
     /// <summary>

@@ -155,6 +155,25 @@ namespace Zalneren.Component.Boleto.Zalneren
         }
 
         /// <summary>
+        /// Asks the bank to write the slips off: each one takes the remittance occurrence "02"
+        /// (pedido de baixa) of its cedente's bank and a remittance file is written for the batch.
+        /// </summary>
+        public IList<BoletosDTO> CancelarBoleto()
+        {
+            if (!_boletosGerados)
+            {
+                _gerenciarBoleto.Executar(_listaBoleto);
+                _boletosGerados = true;
+            }
+
+            foreach (var boleto in _listaBoleto)
+                boleto.Ocorrencia = new Ocorrencia(boleto.Cedente.Banco.Codigo, "02");
+
+            _gerenciarRemessa.Executar(_listaBoleto);
+            return _listaBoleto;
+        }
+
+        /// <summary>
         /// Blocks until wkhtmltopdf exits. The PDF path is built from the lowercased HTML path.
         /// </summary>
         private void HtmlToPdf(string pathHtml, int zoom)

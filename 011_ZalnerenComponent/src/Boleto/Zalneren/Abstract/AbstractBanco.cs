@@ -1,6 +1,4 @@
-using Zalneren.Component.Boleto.Zalneren.Exception;
 using Zalneren.Component.Boleto.Zalneren.Dto;
-using Zalneren.Component.Boleto.Zalneren.Service;
 using Zalneren.Component.Boleto.Zalneren.Interface;
 using Zalneren.Component.Boleto.Zalneren.Extensions;
 using Microsoft.VisualBasic;
@@ -155,9 +153,21 @@ namespace Zalneren.Component.Boleto.Zalneren.Abstract
             }
         }
 
+        /// <summary>
+        /// General check digit of the barcode (Febraban): weights 2..b from the right, restarting
+        /// at 2; 11 minus the remainder, where 0, 10 and 11 become 1.
+        /// </summary>
         public virtual int Mod11(String seq, int b)
         {
-            return 0;
+            var soma = 0;
+            var peso = 2;
+            for (var posicao = seq.Length; posicao > 0; posicao--)
+            {
+                soma += Convert.ToInt32(Strings.Mid(seq, posicao, 1)) * peso;
+                peso = peso == b ? 2 : peso + 1;
+            }
+            var digito = 11 - (soma % 11);
+            return digito > 9 || digito == 0 ? 1 : digito;
         }
 
         public virtual int Mod11Base9(String seq)

@@ -1,5 +1,6 @@
 using Zalneren.Component.Boleto.Zalneren;
 using Zalneren.Component.Boleto.Zalneren.Dto;
+using Zalneren.Component.Boleto.Dto;
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Zalneren.Component.Boleto.Zalneren.Abstract;
-using Zalneren.Component.Boleto.Zalneren.Helpers.Util;
 using Zalneren.Component.Boleto.Zalneren.Interface;
 
 #endregion

@@ -2,8 +2,6 @@ using Zalneren.Component.Boleto.Zalneren.Abstract;
 using Zalneren.Component.Boleto.Zalneren.Bancos.Caixa.Remessa.Modelo240;
 using Zalneren.Component.Boleto.Zalneren.Dto;
 using Zalneren.Component.Boleto.Zalneren.Dto.Remessa;
-using Zalneren.Component.Boleto.Zalneren.Utils;
-using Zalneren.Component.Infra.Componente;
 using Zalneren.Component.Infra.Extensions;
 using System;
 using System.Collections.Generic;

@@ -4,8 +4,6 @@ using FileHelpers;
 using Zalneren.Component.Boleto.Zalneren.Abstract;
 using Zalneren.Component.Boleto.Zalneren.Dto;
 using Zalneren.Component.Boleto.Zalneren.Dto.Remessa;
-using Zalneren.Component.Boleto.Zalneren.Enum;
-using Zalneren.Component.Boleto.Zalneren.Util;
 using Zalneren.Component.Infra.Extensions;
 using RemessaHeader = Zalneren.Component.Boleto.Zalneren.Bancos.Sicredi.Remessa.Modelo400.Header;
 using RemessaDetalhe = Zalneren.Component.Boleto.Zalneren.Bancos.Sicredi.Remessa.Modelo400.Detalhe;

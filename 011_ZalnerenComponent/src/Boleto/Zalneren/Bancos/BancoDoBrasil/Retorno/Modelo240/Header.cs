@@ -4,7 +4,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.BancoDoBrasil.Retorno.Modelo
 
     using System;
     using FileHelpers;
-    using Zalneren.Component.Boleto.Zalneren.Dto.Remessa;
+    using global::Zalneren.Component.Boleto.Zalneren.Dto.Remessa;
 
     #endregion
 

@@ -1,9 +1,7 @@
 using FileHelpers;
 using Zalneren.Component.Boleto.Zalneren.Abstract;
 using Zalneren.Component.Boleto.Zalneren.Dto.Remessa;
-using Zalneren.Component.Boleto.Zalneren.Enumerador;
 using Zalneren.Component.Boleto.Zalneren.Interface;
-using Zalneren.Component.Boleto.Zalneren.Util;
 using System;
 
 namespace Zalneren.Component.Boleto.Zalneren.Bancos.Caixa.Remessa.Modelo240

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Zalneren.Component.Boleto.Interface;
+using Zalneren.Component.Boleto.Zalneren.Interface;
 
-namespace Zalneren.Component.Boleto.Bancos.Bradesco
+namespace Zalneren.Component.Boleto.Zalneren.Bancos.Bradesco
 {
     /// <summary>
     /// Event code reported by the bank in a return file, for example liquidation, rejection or

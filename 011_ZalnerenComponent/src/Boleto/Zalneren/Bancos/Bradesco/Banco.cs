@@ -1,12 +1,12 @@
-namespace Zalneren.Component.Boleto.Bancos.Bradesco
+namespace Zalneren.Component.Boleto.Zalneren.Bancos.Bradesco
 {
     using System;
     using System.Collections.Generic;
-    using Zalneren.Component.Boleto.Abstract;
-    using Zalneren.Component.Boleto.Dto.Remessa;
-    using Zalneren.Component.Infra.Extensions;
+    using global::Zalneren.Component.Boleto.Zalneren.Abstract;
+    using global::Zalneren.Component.Boleto.Zalneren.Dto.Remessa;
+    using global::Zalneren.Component.Infra.Extensions;
     using FileHelpers;
-    using Modelo400 = Zalneren.Component.Boleto.Bancos.Bradesco.Retorno.Modelo400;
+    using Modelo400 = global::Zalneren.Component.Boleto.Zalneren.Bancos.Bradesco.Retorno.Modelo400;
 
     /// <summary>
     /// Bank 237. It fills the slip's barcode, typeable line and formatted numbers, writes the
@@ -50,7 +50,7 @@ namespace Zalneren.Component.Boleto.Bancos.Bradesco
         /// barcode assume fixed widths (agency 4, account 7, nosso número 11). Any failure is
         /// wrapped in "Erro ao validar boleto."
         /// </summary>
-        public override void ValidaBoleto(Dto.Boleto boleto)
+        public override void ValidaBoleto(Dto.BoletosDTO boleto)
         {
             try
             {
@@ -95,7 +95,7 @@ namespace Zalneren.Component.Boleto.Bancos.Bradesco
             }
         }
 
-        public override void FormataCodigoBarra(Dto.Boleto boleto)
+        public override void FormataCodigoBarra(Dto.BoletosDTO boleto)
         {
             base.FormataCodigoBarra(boleto);
 
@@ -122,7 +122,7 @@ namespace Zalneren.Component.Boleto.Bancos.Bradesco
                     boleto.Cedente.InformacaoConta.Conta,
                     0);
 
-                _dvBoleto = Mod11(boleto.CodigoBarra);
+                _dvBoleto = Mod11(boleto.CodigoBarra, 9);
                 // The general check digit goes in at position 5, which makes the 44-digit barcode.
                 boleto.CodigoBarra = boleto.CodigoBarra.Substring(0, 4) + _dvBoleto + boleto.CodigoBarra.Substring(4, 39);
             }
@@ -132,7 +132,7 @@ namespace Zalneren.Component.Boleto.Bancos.Bradesco
             }
         }
 
-        public override void FormataLinhaDigitavel(Dto.Boleto boleto)
+        public override void FormataLinhaDigitavel(Dto.BoletosDTO boleto)
         {
             base.FormataLinhaDigitavel(boleto);
 
@@ -175,7 +175,7 @@ namespace Zalneren.Component.Boleto.Bancos.Bradesco
             }
         }
 
-        public override void FormataNumeroDocumento(Dto.Boleto boleto)
+        public override void FormataNumeroDocumento(Dto.BoletosDTO boleto)
         {
             base.FormataNumeroDocumento(boleto);
 
@@ -189,7 +189,7 @@ namespace Zalneren.Component.Boleto.Bancos.Bradesco
             }
         }
 
-        public override void FormataNossoNumero(Dto.Boleto boleto)
+        public override void FormataNossoNumero(Dto.BoletosDTO boleto)
         {
             base.FormataNossoNumero(boleto);
 
@@ -358,7 +358,7 @@ namespace Zalneren.Component.Boleto.Bancos.Bradesco
             }
         }
 
-        public override void GerarArquivo240(IList<Dto.Boleto> listaBoleto, Dto.Cedente cedente)
+        public override void GerarArquivo240(IList<Dto.BoletosDTO> listaBoleto, Dto.Cedente cedente)
         {
             throw new NotImplementedException("Método não Implementado.");
         }
@@ -367,7 +367,7 @@ namespace Zalneren.Component.Boleto.Bancos.Bradesco
         /// Sequence numbers run from 1 for the header, then 2 to n+1 for the n slips, then n+2 for
         /// the trailer. With no slips the file holds only a header (1) and a trailer (2).
         /// </summary>
-        public override void GerarArquivo400(IList<Dto.Boleto> listaBoleto, Dto.Cedente cedente)
+        public override void GerarArquivo400(IList<Dto.BoletosDTO> listaBoleto, Dto.Cedente cedente)
         {
             var listaRemessa = new List<IModelo>();
             var numeroSequencialGeralRegistro = 1;
@@ -445,7 +445,7 @@ namespace Zalneren.Component.Boleto.Bancos.Bradesco
             };
         }
 
-        private IModelo GerarRemessa400Detalhe(Dto.Boleto boleto, long numeroSequencial)
+        private IModelo GerarRemessa400Detalhe(Dto.BoletosDTO boleto, long numeroSequencial)
         {
             var detalhe = new Remessa.Modelo400.Detalhe()
             {

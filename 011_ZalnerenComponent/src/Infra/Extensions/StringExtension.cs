@@ -1,0 +1,111 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+
+namespace Zalneren.Component.Infra.Extensions
+{
+    public static class StringExtension
+    {
+        /// <summary>
+        /// Pads with zeros on the left up to tamanho; longer text is kept whole. Null counts as "".
+        /// </summary>
+        public static string CompletarZerosEsquerda(this string texto, int tamanho)
+        {
+            return (texto ?? string.Empty).PadLeft(tamanho, '0');
+        }
+
+        /// <summary>
+        /// The first tamanho characters, or the whole text when shorter. Null counts as "".
+        /// </summary>
+        public static string Copiar(this string texto, int tamanho)
+        {
+            texto = texto ?? string.Empty;
+            return texto.Length > tamanho ? texto.Substring(0, tamanho) : texto;
+        }
+
+        /// <summary>
+        /// The text before the first separador; the whole text when it has none.
+        /// </summary>
+        public static string Antes(this string texto, string separador)
+        {
+            var posicao = texto.IndexOf(separador, StringComparison.Ordinal);
+            return posicao < 0 ? texto : texto.Substring(0, posicao);
+        }
+
+        /// <summary>
+        /// The text after the first separador; empty when it has none.
+        /// </summary>
+        public static string Depois(this string texto, string separador)
+        {
+            var posicao = texto.IndexOf(separador, StringComparison.Ordinal);
+            return posicao < 0 ? string.Empty : texto.Substring(posicao + separador.Length);
+        }
+
+        /// <summary>
+        /// Number part of a "number/digit" or "number-digit" value, e.g. carteira "17/019" gives "17".
+        /// </summary>
+        public static string Numero(this string texto)
+        {
+            var posicao = texto.IndexOfAny(new[] { '/', '-' });
+            return posicao < 0 ? texto : texto.Substring(0, posicao);
+        }
+
+        /// <summary>
+        /// Digit part of a "number/digit" or "number-digit" value, e.g. carteira "17/019" gives "019".
+        /// </summary>
+        public static string Digito(this string texto)
+        {
+            var posicao = texto.IndexOfAny(new[] { '/', '-' });
+            return posicao < 0 ? string.Empty : texto.Substring(posicao + 1);
+        }
+
+        /// <summary>
+        /// Drops the punctuation of a CNPJ, CPF, CEP or phone number (. - / \ ( ) and spaces).
+        /// </summary>
+        public static string RemoverFormatacao(this string texto)
+        {
+            return texto.Replace(".", "").Replace("-", "").Replace("/", "").Replace("\\", "")
+                .Replace("(", "").Replace(")", "").Replace(" ", "");
+        }
+
+        /// <summary>
+        /// Keeps the digits 0 to 9 and puts substituto in place of every other character, so ""
+        /// (the default) drops them: "12.345-6" gives "123456".
+        /// </summary>
+        public static string RemoverNaoNumericos(this string texto, string substituto = "")
+        {
+            var sb = new StringBuilder();
+            foreach (var c in texto ?? string.Empty)
+                sb.Append(c >= '0' && c <= '9' ? c.ToString() : substituto);
+            return sb.ToString();
+        }
+
+        public static string RetornaSomenteNumeros(this string texto)
+        {
+            return texto.RemoverNaoNumericos();
+        }
+
+        /// <summary>
+        /// True when the text is not empty and holds digits only.
+        /// </summary>
+        public static bool SomenteNumeros(this string texto)
+        {
+            return !string.IsNullOrEmpty(texto) && texto.All(c => c >= '0' && c <= '9');
+        }
+
+        /// <summary>
+        /// Replaces accented letters by their plain letter, e.g. "São João" gives "Sao Joao".
+        /// </summary>
+        public static string RemoverAcentos(this string texto)
+        {
+            if (string.IsNullOrEmpty(texto))
+                return texto;
+            var sb = new StringBuilder();
+            foreach (var c in texto.Normalize(NormalizationForm.FormD))
+                if (CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark)
+                    sb.Append(c);
+            return sb.ToString().Normalize(NormalizationForm.FormC);
+        }
+    }
+}
