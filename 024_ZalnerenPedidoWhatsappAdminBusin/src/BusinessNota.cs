@@ -1,5 +1,4 @@
 using DevExpress.DataAccess.Json;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
 using Zalneren.PedidoWhatsapp.Admin.Model;
@@ -46,7 +45,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
                 pedido.HandleUsuario = GlobalAcesso.UsuarioLogado.UsuarioId;
 
                 pedido.Numero = _repositoryPedido.Consultar(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial).Select(s => new { s.Numero }).Max(m => m.Numero) + 1 ?? 0;
-                pedido.Plataforma = "Sow";
+                pedido.Plataforma = Model.Enum.PlataformaEnum.SowZalneren;
                 var retorno = _repositoryPedido.Insert(pedido);
 
                 if (!retorno.IsValid)
@@ -62,7 +61,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
                     item.HandleFilial = pedido.HandleFilial;
                     item.Combo = null;
                     item.HandleCombo = null;
-                    item.Plataforma = "Sow";
+                    item.Plataforma = Model.Enum.PlataformaEnum.SowZalneren;
                     var retornoItem = _repositoryPedidoItem.Insert(item);
 
                     if (!retornoItem.IsValid)
@@ -78,7 +77,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
                             HandlePedidoItem = item.Handle,
                             HandleGrupo2Excecao = item.HandleGrupo2Excecao,
                             HandleFilial = item.HandleFilial,
-                            Plataforma = "Sow",
+                            Plataforma = Model.Enum.PlataformaEnum.SowZalneren,
                             Quantidade = contadorExc,
                             ExcComposicao = false,
                             Valor = grupoexcecao.Valor,
@@ -151,7 +150,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
                             HandlePedidoItem = item.Handle,
                             HandleGrupo2Excecao = item.HandleGrupo2Excecao,
                             HandleFilial = item.HandleFilial,
-                            Plataforma = "Sow",
+                            Plataforma = Model.Enum.PlataformaEnum.SowZalneren,
                             Quantidade = contadorExc,
                             ExcComposicao = false,
                             Valor = grupoexcecao.Valor,

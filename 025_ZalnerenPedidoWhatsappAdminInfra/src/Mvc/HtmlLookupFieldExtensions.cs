@@ -305,7 +305,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                          .Replace("{validDependencia}", string.Empty)
                          .Replace("{controller}", controller);
 
-            return MvcHtmlString.Create(string.Format(EditorFieldLookup, size, label, hidden + text, foreignKeyAttribute.Name) + script + scriptValue);
+            return MvcHtmlString.Create(string.Format(EditorFieldLookup, size, label, hidden.ToString() + text, foreignKeyAttribute.Name) + script + scriptValue);
 
         }
         /// <summary>
@@ -436,7 +436,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                          .Replace("{dependencia}", dependencia);
 
 
-            return MvcHtmlString.Create(string.Format(EditorFieldLookup, size, label, hidden + text, foreignKeyAttribute.Name) + script + scriptValue);
+            return MvcHtmlString.Create(string.Format(EditorFieldLookup, size, label, hidden.ToString() + text, foreignKeyAttribute.Name) + script + scriptValue);
         }
     }
 }

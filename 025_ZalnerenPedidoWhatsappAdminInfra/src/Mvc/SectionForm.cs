@@ -21,18 +21,6 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
         Combo
     }
 
-    /// <summary>
-    /// Flags: values combine. Example: Inserir|Editar = 3 shows the insert and edit buttons but not
-    /// delete.
-    /// </summary>
-    [Flags]
-    public enum CrudAction
-    {
-        Nenhum = 0,
-        Inserir = 1,
-        Editar = 2,
-        Excluir = 4
-    }
     #endregion
 
     /// <summary>

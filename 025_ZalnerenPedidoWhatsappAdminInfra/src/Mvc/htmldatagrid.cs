@@ -16,7 +16,7 @@ using System.Reflection;
 namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc {
     #region interface class ActionGrid
 
-    interface IHtmlDataGrid<TViewModel, TModel> where TModel : class
+    public interface IHtmlDataGrid<TViewModel, TModel> where TModel : class
     {
         IHtmlDataGrid<TViewModel,TModel> Title(string title);
         IHtmlDataGrid<TViewModel, TModel> Id(string id);
@@ -496,7 +496,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc {
         /// that name, not through MVC route generation. If no route has that name, no node is
         /// added. If several share the name, one node is added per match.
         /// </summary>
-        public void AddNode(string description, string route, string action, string controller, object routeValues = null)
+        public void AddNode(string description, string route, string actionName, string controllerName, object routeValues = null)
         {
             if (this.finalized)
             {
@@ -504,8 +504,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc {
             }
 
             var rotaTemp = new RouteValueDictionary(routeValues);
-            rotaTemp.Add("controller", controller);
-            rotaTemp.Add("action", action);
+            rotaTemp.Add("controller", controllerName);
+            rotaTemp.Add("action", actionName);
             string Caminho = string.Empty;
             foreach (var item in this.urlHelper.RouteCollection)
             {

@@ -5,7 +5,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Rotas
 {
     public static class RouteCollectionExtensions
     {
-        public static void MapRoute(this RouteCollection routes, string areaName, string routeName, string controllersNamespace, string url, object defaults, object constraints)
+        public static void MapRoute(this RouteCollection routes, string areaName, string routeName, string controllersNamespace, string url, object defaults, object constraints = null)
         {
             // The three-argument constructor leaves Defaults, Constraints and DataTokens null, so
             // the checks below always create them.

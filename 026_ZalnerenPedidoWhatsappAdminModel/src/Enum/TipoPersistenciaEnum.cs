@@ -5,7 +5,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Model.Enum
     /// </summary>
     public enum TipoPersistenciaEnum
     {
-        EntiFramework,
-        nHibernate
+        EntityFramework,
+        nHibernate,
+        Default
     }
 }

@@ -1,11 +1,8 @@
 // Stand-in for the DevExpress report types the admin portal's business layer uses (BusinessNota):
 // written from those calls, not from the vendor's code. No report renderer: the report binds its data
-// source and ExportToPdf writes the bound values as plain text lines to the file asked for.
+// source and ExportToPdf writes the bound values (the JSON text filled in) plainly to the file asked for.
 using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Linq;
-using Newtonsoft.Json.Linq;
 
 namespace DevExpress.DataAccess.Json
 {
@@ -23,16 +20,12 @@ namespace DevExpress.DataAccess.Json
     {
         public CustomJsonSource JsonSource { get; set; }
 
-        /// <summary>The values read by Fill, one "path: value" a line.</summary>
-        public IList<string> Values { get; private set; } = new List<string>();
+        /// <summary>The bound values, as Fill read them from the source.</summary>
+        public string Values { get; private set; }
 
         public void Fill()
         {
-            Values = JToken.Parse(JsonSource?.Json ?? "null")
-                .SelectTokens("$..*")
-                .Where(t => t is JValue)
-                .Select(t => t.Path + ": " + ((JValue)t).Value)
-                .ToList();
+            Values = JsonSource?.Json;
         }
     }
 }
@@ -56,13 +49,13 @@ namespace DevExpress.XtraReports.UI
 
         public void ExportToPdf(string path)
         {
-            var linhas = DataSource is DevExpress.DataAccess.Json.JsonDataSource json
+            var valores = DataSource is DevExpress.DataAccess.Json.JsonDataSource json
                 ? json.Values
-                : new List<string> { Convert.ToString(DataSource) };
+                : Convert.ToString(DataSource);
             var pasta = Path.GetDirectoryName(path);
             if (!string.IsNullOrEmpty(pasta))
                 Directory.CreateDirectory(pasta);
-            File.WriteAllLines(path, linhas);
+            File.WriteAllText(path, valores);
         }
     }
 }

@@ -9,8 +9,6 @@ using Zalneren.PedidoWhatsapp.Admin.BusinessLayer;
 using Zalneren.PedidoWhatsapp.Admin.Infra;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Mvc;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers;
-using Zalneren.PedidoWhatsapp.Admin.Infra.ExtensionMethods;
-using Zalneren.PedidoWhatsapp.Admin.Infra.ExtensionMethods.Collections;
 
 using Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Admin.Models.ItemClassificacaos;
 using Zalneren.PedidoWhatsapp.Admin.Portal.Security;
@@ -131,7 +129,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Admin.Controllers
                 if (retorno.IsValid)
                     return RedirectToAction("Details", new { id = viewModel.Entidade.Handle });
                 else
-                   this.ShowMessage(MessageType.Erro, retorno.Msg, true);
+                   this.ShowMessage(MessageType.Error, retorno.Msg, true);
             }
 
             // Passing null leaves out the Details node, so a failed edit shows only the list node
@@ -176,7 +174,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Admin.Controllers
                 if (retorno.IsValid)
                     return RedirectToAction("Details", new { origem, id = viewModel.Entidade.Handle });
                 else
-                    this.ShowMessage(MessageType.Erro, retorno.Msg, true);
+                    this.ShowMessage(MessageType.Error, retorno.Msg, true);
             }
 
             // Reached when validation or the insert fails; the posted entity is shown again with
@@ -220,7 +218,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Admin.Controllers
                 if (retorno.IsValid)
                     return RedirectToAction("Index");
                 else
-                    this.ShowMessage(MessageType.Erro, retorno.Msg, true);
+                    this.ShowMessage(MessageType.Error, retorno.Msg, true);
             }
 
             GerarBreadcrumb(viewModel.Entidade, "Deletando Registro");

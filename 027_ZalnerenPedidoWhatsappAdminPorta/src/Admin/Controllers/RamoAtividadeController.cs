@@ -98,7 +98,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Admin.Controllers
                     return RedirectToAction("Details", new { id = viewModel.Entidade.Handle });
 
                 // Exibir mensagem de erro ao usuário
-                ShowMessage(MessageType.Error, resultado.Msg);
+                this.ShowMessage(MessageType.Error, resultado.Msg);
             }
 
             // Gerar o breadcrumb
@@ -150,7 +150,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Admin.Controllers
                     return RedirectToAction("Details", new { fechou = origem, id = viewModel.Entidade.Handle });
 
                 // Exibir mensagem de erro ao usuário
-                ShowMessage(MessageType.Error, resultado.Msg);
+                this.ShowMessage(MessageType.Error, resultado.Msg);
             }
 
             // Gerar o breadcrumb
@@ -205,7 +205,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Admin.Controllers
                     return RedirectToAction("Index");
 
                 // Exibir mensagem de erro ao usuário
-                ShowMessage(MessageType.Error, resultado.Msg);
+                this.ShowMessage(MessageType.Error, resultado.Msg);
             }
 
             // Gerar o breadcrumb

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web.Mvc;
 
 using Zalneren.PedidoWhatsapp.Admin.BusinessLayer;
-using Zalneren.PedidoWhatsapp.Admin.Infra.Contracts;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
 using Zalneren.PedidoWhatsapp.Admin.Model;

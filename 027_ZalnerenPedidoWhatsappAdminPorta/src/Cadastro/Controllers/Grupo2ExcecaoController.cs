@@ -154,7 +154,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                 }
                 else
                 {
-                    this.ShowMessage(MessageType.Error, retorno.Msg, persistsUntilClosed: true);
+                    this.ShowMessage(MessageType.Error, retorno.Msg);
                 }
             }
 

@@ -83,7 +83,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                 if (retorno.IsValid)
                     return RedirectToAction("Details", new { rota, origem, id = viewModel.Entidade.Handle });
                 else
-                    this.ShowMessage(MessageType.Error, retorno.Msg, escaparHtml: true);
+                    this.ShowMessage(MessageType.Error, System.Web.HttpUtility.HtmlEncode(retorno.Msg));
             }
 
             // Reached when validation or the insert fails; the posted view model is shown again so
@@ -122,7 +122,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                 if (retorno.IsValid)
                     return RedirectToAction("Details", new { rota, origem, id = viewModel.Entidade.Handle });
                 else
-                    this.ShowMessage(MessageType.Error, retorno.Msg, escaparHtml: true);
+                    this.ShowMessage(MessageType.Error, System.Web.HttpUtility.HtmlEncode(retorno.Msg));
             }
 
             // Unlike the GET Edit, no entity is passed here, so after a failed save the breadcrumb
@@ -185,7 +185,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
             if (retorno.IsValid)
                 return RedirectToAction("Index");
             else
-                this.ShowMessage(MessageType.Error, retorno.Msg, escaparHtml: true);
+                this.ShowMessage(MessageType.Error, System.Web.HttpUtility.HtmlEncode(retorno.Msg));
 
             var viewModel = new DeleteViewModel()
             {

@@ -149,7 +149,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                 }
                 else
                 {
-                    this.ShowMessage(MessageType.Warning, msg.Msg, flashMessage: true);
+                    this.ShowMessage(MessageType.Warning, msg.Msg, showAfterRedirect: true);
                 }
             }
 

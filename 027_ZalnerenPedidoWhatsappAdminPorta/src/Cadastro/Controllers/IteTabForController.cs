@@ -148,7 +148,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                     return RedirectToAction(nameof(Details), new { rota, origem , id = viewModel.Entidade.Handle });
 
                 // Uma mensagem amigável indicando o sucesso ou não das ações realizadas no servidor,  por primeiro parâmetro  é passada a instância do Controller, por segundo  o tipo da mensagem  e terceiro  o conteúdo da mensagem.
-                this.ShowMessage(MessageType.Danger, retorno.Msg, true);
+                this.ShowMessage(MessageType.Error, retorno.Msg, true);
             }
 
             // The trail is built without the entity, so it ends with the listing node followed by

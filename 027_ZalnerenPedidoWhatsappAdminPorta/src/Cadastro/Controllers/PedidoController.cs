@@ -129,7 +129,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
             // enumerated twice.
             if(resultado.Count() > 250)
             {
-                this.ShowMessage(MessageType.Info, "Pesquisa com mais de 250 registros. Por favor, refine sua pesquisa.");
+                this.ShowMessage(MessageType.Information, "Pesquisa com mais de 250 registros. Por favor, refine sua pesquisa.");
             }
 
             // At most 250 rows reach the view; the message above tells the user when more matched.
@@ -154,7 +154,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
             // so the user is warned before editing.
             if (entidade.HandleTrade > 0)
             {
-                this.ShowMessage(MessageType.Alert, "O pedido já está na base do cliente, qualquer alteração afetará diretamente o cliente.", keepDialogClosed: true);
+                this.ShowMessage(MessageType.Warning, "O pedido já está na base do cliente, qualquer alteração afetará diretamente o cliente.");
             }
 
             var viewModel = new EditViewModel()
@@ -188,7 +188,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                 }
                 else
                 {
-                    this.ShowMessage(MessageType.Alert, response.Msg, keepDialogClosed: true);
+                    this.ShowMessage(MessageType.Warning, response.Msg);
                 }
             }
 

@@ -3,7 +3,6 @@ using Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
 using Zalneren.PedidoWhatsapp.Admin.Model;
 using Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Models.PromocaoItens;
-using Zalneren.PedidoWhatsapp.Admin.Portal.LogDB;
 using Zalneren.PedidoWhatsapp.Admin.Portal.Security;
 using System;
 using System.Linq;

@@ -5,7 +5,6 @@ using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
 using Zalneren.PedidoWhatsapp.Admin.Model;
 using Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Models.Tabelas;
 using Zalneren.PedidoWhatsapp.Admin.Portal.Security;
-using Zalneren.PedidoWhatsapp.Admin.Portal.Utils;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;

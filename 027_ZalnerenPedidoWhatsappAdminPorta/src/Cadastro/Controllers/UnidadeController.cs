@@ -1,8 +1,10 @@
 using Zalneren.PedidoWhatsapp.Admin.BusinessLayer;
+using Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Consts;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
 using Zalneren.PedidoWhatsapp.Admin.Model;
 using Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Models.Unidades;
+using Zalneren.PedidoWhatsapp.Admin.Portal.Consts;
 using Zalneren.PedidoWhatsapp.Admin.Portal.Security;
 using System;
 using System.Linq;

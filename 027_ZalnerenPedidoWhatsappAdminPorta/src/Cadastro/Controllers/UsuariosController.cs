@@ -123,7 +123,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
 				}
 				else
 				{
-					this.ShowMessage(MessageType.Danger, retornoApi.Msg, true);
+					this.ShowMessage(MessageType.Error, retornoApi.Msg, true);
 				}
 			}
 

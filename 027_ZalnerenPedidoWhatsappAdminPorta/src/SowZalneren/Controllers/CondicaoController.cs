@@ -92,7 +92,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         {
             // The identity name holds the user's access data serialized as JSON; the branch
             // filters below depend on it.
-            Acesso acesso = JsonConvert.DeserializeObject<Acesso>(HttpContext.Current.User.Identity.Name);
+            Acesso acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
 
             var entidadeVM = new IndexViewModel();
 
@@ -132,7 +132,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [AuthorizeFilter(Roles = "Zalneren, Administrador, Gerente, Operador, Consulta")]
         public ActionResult Details(RotaCadastroEnum? rota, int? origem, int id)
         {
-            Acesso acesso = JsonConvert.DeserializeObject<Acesso>(HttpContext.Current.User.Identity.Name);
+            Acesso acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
 
             var entidadeVM = new DetailViewModel();
 

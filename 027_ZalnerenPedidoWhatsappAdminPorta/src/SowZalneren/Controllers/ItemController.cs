@@ -104,7 +104,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (query.Count() > 250)
             {
-                this.ShowMessage(MessageType.Info, "Pesquisa com mais de 250 registros. Por favor, refine sua pesquisa.", false);
+                this.ShowMessage(MessageType.Information, "Pesquisa com mais de 250 registros. Por favor, refine sua pesquisa.", false);
             }
 
             var queryItemGeral = @"SELECT dbo._CalcPrecoItemGeral({0}, {1}, {2}, 4) AS Valor";

@@ -217,29 +217,29 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             };
 
             
-            viewModel.ListaTipoPedido = _businessLayerTipoPedido.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+            viewModel.ListaTipoPedido = _businessLayerTipoPedido.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             viewModel.Entidade.HandleTipoPedido = (long?) (usuarioLogado.TipoPedido == null ? 0  : usuarioLogado.TipoPedido.Handle);
-            viewModel.ListaTabela = _businessLayerTabela.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+            viewModel.ListaTabela = _businessLayerTabela.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             viewModel.Entidade.HandleTabela = (long?) (usuarioLogado.TipoPedido == null || usuarioLogado.TipoPedido.TabelaPreco == null ? 0  : usuarioLogado.TipoPedido.TabelaPreco.Handle);
             viewModel.PrimeiroPedido = (long?) 0;
 
-            viewModel.ListaPessoa = _businessLayerPessoa.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos) && (c.HandleUsuario == GlobalAcesso.UsuarioLogado.UsuarioId || c.HandleUsuario == null || string.IsNullOrEmpty(c.HandleUsuario.Value.ToString())), "");
-            viewModel.ListaCondicaoPagamento = _businessLayerCondicao.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
-            viewModel.ListaUnidades = _businessLayerUnidade.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+            viewModel.ListaPessoa = _businessLayerPessoa.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas) && (c.HandleUsuario == GlobalAcesso.UsuarioLogado.UsuarioId || c.HandleUsuario == null || string.IsNullOrEmpty(c.HandleUsuario.Value.ToString())), "");
+            viewModel.ListaCondicaoPagamento = _businessLayerCondicao.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
+            viewModel.ListaUnidades = _businessLayerUnidade.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
 
             if (filial.LayoutTelaItensSowZalneren != null && filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo1)
             {
-                viewModel.ListaGrupos1 = _businessLayerGrupos1.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+                viewModel.ListaGrupos1 = _businessLayerGrupos1.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             }
 
             if (filial.LayoutTelaItensSowZalneren != null && (filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo2 || filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo1))
             {
-                viewModel.ListaGrupos2 = _businessLayerGrupos2.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+                viewModel.ListaGrupos2 = _businessLayerGrupos2.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             }
 
             if (filial.LayoutTelaItensSowZalneren != null && (filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.Agrupado || filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo1))
             {
-                viewModel.ListaItens = _businessLayerItem.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+                viewModel.ListaItens = _businessLayerItem.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             }
             
             GerarBreadcrumb(rota, origem, null, "Novo Registro");
@@ -320,26 +320,26 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
                 ite.HandleGrupo2Excecao = excecao == null ? 0 : excecao.HandleGrupo2Excecao;
             }
 
-            editViewModel.ListaTipoPedido = _businessLayerTipoPedido.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
-            editViewModel.ListaTabela = _businessLayerTabela.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+            editViewModel.ListaTipoPedido = _businessLayerTipoPedido.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
+            editViewModel.ListaTabela = _businessLayerTabela.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             editViewModel.ListaTabela.RemoveAt(0);
-            editViewModel.ListaPessoa = _businessLayerPessoa.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos) && (c.HandleUsuario == GlobalAcesso.UsuarioLogado.UsuarioId || c.HandleUsuario == null || string.IsNullOrEmpty(c.HandleUsuario.Value.ToString())), "");
-            editViewModel.ListaCondicaoPagamento = _businessLayerCondicao.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
-            editViewModel.ListaUnidades = _businessLayerUnidade.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+            editViewModel.ListaPessoa = _businessLayerPessoa.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas) && (c.HandleUsuario == GlobalAcesso.UsuarioLogado.UsuarioId || c.HandleUsuario == null || string.IsNullOrEmpty(c.HandleUsuario.Value.ToString())), "");
+            editViewModel.ListaCondicaoPagamento = _businessLayerCondicao.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
+            editViewModel.ListaUnidades = _businessLayerUnidade.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
 
             if (filial.LayoutTelaItensSowZalneren != null && filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo1)
             {
-                editViewModel.ListaGrupos1 = _businessLayerGrupos1.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+                editViewModel.ListaGrupos1 = _businessLayerGrupos1.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             }
 
             if (filial.LayoutTelaItensSowZalneren != null && (filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo2 || filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo1))
             {
-                editViewModel.ListaGrupos2 = _businessLayerGrupos2.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+                editViewModel.ListaGrupos2 = _businessLayerGrupos2.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             }
 
             if (filial.LayoutTelaItensSowZalneren != null && (filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.Agrupado || filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo1))
             {
-                editViewModel.ListaItens = _businessLayerItem.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+                editViewModel.ListaItens = _businessLayerItem.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             }
             
             GerarBreadcrumb(rota, origem, pedido, "Alterar Registro");
@@ -509,26 +509,26 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
                 ite.HandleGrupo2Excecao = excecao == null ? 0 : excecao.HandleGrupo2Excecao;
             }
 
-            editViewModel.ListaTipoPedido = _businessLayerTipoPedido.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
-            editViewModel.ListaTabela = _businessLayerTabela.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+            editViewModel.ListaTipoPedido = _businessLayerTipoPedido.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
+            editViewModel.ListaTabela = _businessLayerTabela.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             editViewModel.ListaTabela.RemoveAt(0);
-            editViewModel.ListaPessoa = _businessLayerPessoa.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos) && (c.HandleUsuario == GlobalAcesso.UsuarioLogado.UsuarioId || c.HandleUsuario == null || string.IsNullOrEmpty(c.HandleUsuario.Value.ToString())), "");
-            editViewModel.ListaCondicaoPagamento = _businessLayerCondicao.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
-            editViewModel.ListaUnidades = _businessLayerUnidade.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+            editViewModel.ListaPessoa = _businessLayerPessoa.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas) && (c.HandleUsuario == GlobalAcesso.UsuarioLogado.UsuarioId || c.HandleUsuario == null || string.IsNullOrEmpty(c.HandleUsuario.Value.ToString())), "");
+            editViewModel.ListaCondicaoPagamento = _businessLayerCondicao.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
+            editViewModel.ListaUnidades = _businessLayerUnidade.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
 
             if (filial.LayoutTelaItensSowZalneren != null && filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo1)
             {
-                editViewModel.ListaGrupos1 = _businessLayerGrupos1.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+                editViewModel.ListaGrupos1 = _businessLayerGrupos1.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             }
 
             if (filial.LayoutTelaItensSowZalneren != null && (filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo2 || filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo1))
             {
-                editViewModel.ListaGrupos2 = _businessLayerGrupos2.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+                editViewModel.ListaGrupos2 = _businessLayerGrupos2.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             }
 
             if (filial.LayoutTelaItensSowZalneren != null && (filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.Agrupado || filial.LayoutTelaItensSowZalneren == LayoutTelaItensEnum.PorGrupo1))
             {
-                editViewModel.ListaItens = _businessLayerItem.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambos), "");
+                editViewModel.ListaItens = _businessLayerItem.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas), "");
             }
 
             GerarBreadcrumb(rota, origem, pedido, "Duplicar Registro");

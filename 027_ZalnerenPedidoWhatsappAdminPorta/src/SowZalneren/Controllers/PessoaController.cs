@@ -76,7 +76,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             }
             if (result.Count() > 250)
             {
-                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Alert, String.Format("Pesquisa com mais de 250 registros. Por favor, refine sua pesquisa.", result.Count(), 250), false);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Warning, String.Format("Pesquisa com mais de 250 registros. Por favor, refine sua pesquisa.", result.Count(), 250), false);
             }
             var viewModel = new IndexViewModel()
             {
@@ -119,7 +119,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             };
             if (viewModel.Entidade.HandleTrade != null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Não será possível editar esta pessoa pois ela já está sincronizada com o Trade.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Não será possível editar esta pessoa pois ela já está sincronizada com o Trade.", true);
                 return RedirectToAction("Details", new { rota = rota, origem = origem, viewModel.Entidade.Handle });
             }
             GerarBreadcrumb(entidade, "Alterando Registro");
@@ -141,7 +141,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             #region Validações específicas
             if (viewModel.Entidade.Nome == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Nome.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Nome.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -149,7 +149,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.CnpjCpf == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Documento.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Documento.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -159,7 +159,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             {
                 if (!ValidaCnpjCpf(viewModel.Entidade.CnpjCpf))
                 {
-                    ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "CPF/CNPJ inválido.", true);
+                    this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "CPF/CNPJ inválido.", true);
                     GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                     isValid = false;
                     return View(viewModel);
@@ -169,7 +169,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
                 Pessoa pUsuario = businessLayer.Consultar(c => c.CnpjCpf == viewModel.Entidade.CnpjCpf && c.HandleFilial == acessofilial.HandleFilial && c.Handle != viewModel.Entidade.Handle).FirstOrDefault();
                 if (pUsuario != null)
                 {
-                    ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Já existe uma pessoa cadastrada com este CNPJ/CPF.", true);
+                    this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Já existe uma pessoa cadastrada com este CNPJ/CPF.", true);
                     GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                     isValid = false;
                     return View(viewModel);
@@ -178,7 +178,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.Telefone == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Telefone.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Telefone.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -186,7 +186,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.Cep == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Cep.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Cep.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -194,7 +194,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.Cidade == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento da Cidade.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento da Cidade.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -202,7 +202,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.Uf == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Estado.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Estado.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -210,7 +210,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.Bairro == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Bairro.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Bairro.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -233,14 +233,14 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
                     }
                     else
                     {
-                        ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "CPF/CNPJ inválido.", true);
+                        this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "CPF/CNPJ inválido.", true);
                         GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                         isValid = false;
                         return View(viewModel);
                     }
                     #region Code here
 
-                    if (viewModel.Entidade.TipoEnum == Model.Enum.TipoPessoaEnum.PessoaFisica)
+                    if (viewModel.Entidade.TipoEnum == Model.Enum.TipoPessoaEnum.Fisica)
                     {
                         viewModel.Entidade.Tipo = "F";
                     }
@@ -295,7 +295,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.Nome == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Nome.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Nome.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -303,7 +303,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.CnpjCpf == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Documento.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Documento.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -313,7 +313,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             {
                 if (!ValidaCnpjCpf(viewModel.Entidade.CnpjCpf))
                 {
-                    ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "CPF/CNPJ inválido.", true);
+                    this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "CPF/CNPJ inválido.", true);
                     GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                     isValid = false;
                     return View(viewModel);
@@ -322,7 +322,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
                 Pessoa pUsuario = businessLayer.Consultar(c => c.CnpjCpf == viewModel.Entidade.CnpjCpf).FirstOrDefault();
                 if (pUsuario != null)
                 {
-                    ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Já existe uma pessoa cadastrada com este CNPJ/CPF.", true);
+                    this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Já existe uma pessoa cadastrada com este CNPJ/CPF.", true);
                     GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                     isValid = false;
                     return View(viewModel);
@@ -331,7 +331,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.Telefone == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Telefone.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Telefone.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -339,7 +339,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.Cep == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Cep.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Cep.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -347,7 +347,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.Cidade == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento da Cidade.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento da Cidade.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -355,7 +355,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.Uf == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Estado.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Estado.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -363,7 +363,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             if (viewModel.Entidade.Bairro == null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Bairro.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Obrigatório o preenchimento do Bairro.", true);
                 GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                 isValid = false;
                 return View(viewModel);
@@ -383,13 +383,13 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
                     }
                     else
                     {
-                        ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "CPF/CNPJ inválido.", true);
+                        this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "CPF/CNPJ inválido.", true);
                         GerarBreadcrumb(viewModel.Entidade, "Incluindo Registro");
                         isValid = false;
                         return View(viewModel);
                     }
                     #region Code here
-                    if (viewModel.Entidade.TipoEnum == Model.Enum.TipoPessoaEnum.PessoaFisica)
+                    if (viewModel.Entidade.TipoEnum == Model.Enum.TipoPessoaEnum.Fisica)
                     {
                         viewModel.Entidade.Tipo = "F";
                     }
@@ -430,7 +430,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             };
             if (viewModel.Entidade.HandleTrade != null)
             {
-                ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Não será possível excluir esta pessoa pois ela já está sincronizada com o Trade.", true);
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Não será possível excluir esta pessoa pois ela já está sincronizada com o Trade.", true);
                 return RedirectToAction("Details", new { rota = rota, origem = origem, viewModel.Entidade.Handle });
             }
             GerarBreadcrumb(entidade, "Deletando Registro");

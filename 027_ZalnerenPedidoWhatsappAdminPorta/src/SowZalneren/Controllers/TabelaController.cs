@@ -9,8 +9,6 @@ using System.Web;
 using System.Web.Mvc;
 using Newtonsoft.Json;
 using Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Models.Tabelas;
-using Zalneren.PedidoWhatsapp.Admin.Infra.Linq;
-using Zalneren.PedidoWhatsapp.Admin.Comum;
 
 namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 {

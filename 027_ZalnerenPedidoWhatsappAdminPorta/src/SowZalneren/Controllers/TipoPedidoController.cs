@@ -67,7 +67,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             var _usuario = businessLayerUsuario.Consultar(c => c.Handle == _appIdentity.UsuarioId && c.HandleFilial == _appIdentity.HandleFilial).FirstOrDefault();
             //busca o resultado pelo filtro
             var result = businessLayer.Consultar(c => c.Handle > 0 && c.HandleFilial == _appIdentity.HandleFilial
-            && (c.Plataforma == TipoPlataformaEnum.Ambos || c.Plataforma == TipoPlataformaEnum.Geek) && c.HandleFilialPedido == _usuario.HandleFilialTrade);
+            && (c.Plataforma == TipoPlataformaEnum.Ambas || c.Plataforma == TipoPlataformaEnum.Geek) && c.HandleFilialPedido == _usuario.HandleFilialTrade);
 
             // Comparing both sides in lower case keeps the description filter case-insensitive.
             if (!String.IsNullOrEmpty(filtro.Descricao))
@@ -128,7 +128,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             var _usuario = businessLayerUsuario.Consultar(c => c.Handle == GlobalAcesso.UsuarioLogado.UsuarioId && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial).FirstOrDefault();
 
             result = result.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial 
-                                  && (w.Plataforma == TipoPlataformaEnum.Ambos 
+                                  && (w.Plataforma == TipoPlataformaEnum.Ambas 
                                   || w.Plataforma == TipoPlataformaEnum.Geek)
                                   && w.HandleFilialPedido == _usuario.HandleFilialTrade);
 

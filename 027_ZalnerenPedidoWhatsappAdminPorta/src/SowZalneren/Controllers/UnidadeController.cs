@@ -8,9 +8,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Models.Unidades;
-using Zalneren.PedidoWhatsapp.Admin.Infra.Linq;
 using Newtonsoft.Json;
-using Zalneren.PedidoWhatsapp.Admin.Comum;
 
 namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 {

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
+using Zalneren.PedidoWhatsapp.Admin.DataLayer;
 using Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
 

@@ -13,8 +13,8 @@ using Zalneren.PedidoWhatsapp.Admin.Model.Interface;
 
 using WebActivatorEx;
 
-[assembly: PreApplicationStartMethod(typeof(Zalneren.PedidoWhatsapp.Admin.Portal.App_Start.NinjectWebCommon), "Start")]
-[assembly: ApplicationShutdownMethod(typeof(Zalneren.PedidoWhatsapp.Admin.Portal.App_Start.NinjectWebCommon), "Stop")]
+[assembly: WebActivatorEx.PreApplicationStartMethod(typeof(Zalneren.PedidoWhatsapp.Admin.Portal.App_Start.NinjectWebCommon), "Start")]
+[assembly: WebActivatorEx.ApplicationShutdownMethod(typeof(Zalneren.PedidoWhatsapp.Admin.Portal.App_Start.NinjectWebCommon), "Stop")]
 
 namespace Zalneren.PedidoWhatsapp.Admin.Portal.App_Start
 {

@@ -44,7 +44,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Controllers
 
             if (user.Role.ToLower().Contains("api"))
             {
-                this.ShowMessage(MessageType.Danger, "Usuário não habilitado para usar este painel. Verifique.");
+                this.ShowMessage(MessageType.Error, "Usuário não habilitado para usar este painel. Verifique.");
                 return View(viewModel);
             }
 

@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Model
+{
+    /// <summary>
+    /// Table CaixaMovimentos as the admin's DataContext maps it; the portal reads none of its own columns.
+    /// </summary>
+    [Table("CaixaMovimentos")]
+    public class CaixaMovimentos : BaseEntity
+    {
+    }
+}

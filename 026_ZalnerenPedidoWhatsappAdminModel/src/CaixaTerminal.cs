@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Model
+{
+    /// <summary>
+    /// Table CaixaTerminal as the admin's DataContext maps it; the portal reads none of its own columns.
+    /// </summary>
+    [Table("CaixaTerminal")]
+    public class CaixaTerminal : BaseEntity
+    {
+    }
+}
