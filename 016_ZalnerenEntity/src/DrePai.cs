@@ -1,4 +1,3 @@
-using Zalneren.Component.Library;
 using System;
 using Newtonsoft.Json;
 

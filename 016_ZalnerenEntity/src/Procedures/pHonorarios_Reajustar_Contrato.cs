@@ -1,5 +1,4 @@
 using System;
-using Zalneren.Component.Database;
 
 namespace Zalneren.Entity.Procedures
 {

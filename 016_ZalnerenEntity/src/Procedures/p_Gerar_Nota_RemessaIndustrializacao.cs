@@ -1,4 +1,3 @@
-using Zalneren.Component.Database;
 
 namespace Zalneren.Entity.Procedures
 {

@@ -1,0 +1,11 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class Operacoes
+    {
+        public virtual int Handle { get; set; }
+        public virtual int Codigo { get; set; }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class PessoasComplemento
+    {
+        public virtual int Handle { get; set; }
+        public virtual DateTime AData { get; set; }
+        public virtual DateTime AHora { get; set; }
+        public virtual string AUsu { get; set; }
+        public virtual int? BaiHandle { get; set; }
+        public virtual string Bairro { get; set; }
+        public virtual string CadProRural { get; set; }
+        public virtual string Cep { get; set; }
+        public virtual string CgcCpf { get; set; }
+        public virtual Cidades CidHandle { get; set; }
+        public virtual string Classificacao { get; set; }
+        public virtual int Cobranca { get; set; }
+        public virtual string Complemento { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual string Endereco { get; set; }
+        public virtual DateTime IData { get; set; }
+        public virtual DateTime IHora { get; set; }
+        public virtual string IUsu { get; set; }
+        public virtual int Inativo { get; set; }
+        public virtual string Insc { get; set; }
+        public virtual int Km { get; set; }
+        public virtual int? Numero { get; set; }
+        public virtual int NumeroCompl { get; set; }
+        public virtual Pessoas PesHandle { get; set; }
+        public virtual string Proximidade { get; set; }
+        public virtual string Rg { get; set; }
+        public virtual int? SigHandle { get; set; }
+        public virtual string _EnderecoBoleto { get; set; }
+        public virtual string _EnderecoCompleto { get; set; }
+        public virtual string _EnderecoCompletoGoogleApi { get; set; }
+        public virtual string _EnderecoNumeroBoleto { get; set; }
+        public virtual string _Handle_Endereco { get { return string.Format("{0} | {1}", Handle, Endereco); } }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class Portadores
+    {
+        public virtual int Handle { get; set; }
+        public virtual int Handle_Nome { get; set; }
+        public virtual string Nome { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class TipoAbatimento
+    {
+        public virtual int Handle { get; set; }
+        public virtual decimal Aliquota { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual bool EhAcrescimo { get; set; }
+        public virtual int GerarDocto { get; set; }
+        public virtual Impostos HandleImposto { get; set; }
+        public virtual int Handle_Descricao { get; set; }
+        public virtual Historicos HisHandle { get; set; }
+        public virtual LgPlanoctas LgPctaHandle { get; set; }
+        public virtual LgPlanoctas LgPctaHandleFin { get; set; }
+        public virtual LgPlanoctas LgPctaHandlePessoa { get; set; }
+        public virtual string MensagemF { get; set; }
+        public virtual string MensagemV { get; set; }
+        public virtual Pessoas PesHandle { get; set; }
+        public virtual string PrefixoHistorico { get; set; }
+        public virtual TipoDocumento TpdocHandle { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class TipoDocumento
+    {
+        public virtual int Handle { get; set; }
+        public virtual int? AcrHandle { get; set; }
+        public virtual Bancos BanHandle { get; set; }
+        public virtual bool Cartao { get; set; }
+        public virtual string Cheque { get; set; }
+        public virtual Condicoes CndHandle { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual int Handle_Descricao { get; set; }
+        public virtual Historicos HisHandle { get; set; }
+        public virtual LgPlanoctas LgPctaHandleFin { get; set; }
+        public virtual Pessoas PesHandle { get; set; }
+        public virtual Portadores PorHandle { get; set; }
+        public virtual bool SacadorAvalista { get; set; }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class Tiponota
+    {
+        public virtual int Handle { get; set; }
+        public virtual DateTime AData { get; set; }
+        public virtual DateTime AHora { get; set; }
+        public virtual string AUsu { get; set; }
+        public virtual int AcrHandle { get; set; }
+        public virtual int AcuHandle { get; set; }
+        public virtual int AtualizaPedido { get; set; }
+        public virtual Bancos Banco { get; set; }
+        public virtual Condicoes CndHandle { get; set; }
+        public virtual int Comissao { get; set; }
+        public virtual decimal ComissaoTipo { get; set; }
+        public virtual string Condicao { get; set; }
+        public virtual Impressoras DestinoImpressao { get; set; }
+        public virtual bool EstoqueVisualizar { get; set; }
+        public virtual SigFiliais FilHandle { get; set; }
+        public virtual Fmtnota Formato { get; set; }
+        public virtual bool HabilitarInformacoesImportacao { get; set; }
+        public virtual bool HabilitarNotasReferenciadas { get; set; }
+        public virtual Historicos HisHandle { get; set; }
+        public virtual DateTime IData { get; set; }
+        public virtual DateTime IHora { get; set; }
+        public virtual string IUsu { get; set; }
+        public virtual LgPlanoctas IcmsArecCta { get; set; }
+        public virtual LgPlanoctas IcmsArecCtaFin { get; set; }
+        public virtual LgPlanoctas IcmsCta { get; set; }
+        public virtual LgPlanoctas IcmsCtaFin { get; set; }
+        public virtual int ImportacaoCampoBuscaItem { get; set; }
+        public virtual short IndicadorPresenca { get; set; }
+        public virtual bool ItemAplicarAlteracoes { get; set; }
+        public virtual int ItemPercDescontoPermitido { get; set; }
+        public virtual int ItensMax { get; set; }
+        public virtual LgCentcust LgCcHandle { get; set; }
+        public virtual LgPlanoctas LgPctaCusto { get; set; }
+        public virtual LgPlanoctas LgPctaHandleAp { get; set; }
+        public virtual LgPlanoctas LgPctaHandleAv { get; set; }
+        public virtual LgPlanoctas LgPctaHandleFinAp { get; set; }
+        public virtual LgPlanoctas LgPctaHandleFinAv { get; set; }
+        public virtual Modelos Modelo { get; set; }
+        public virtual int ModeloDocto { get; set; }
+        public virtual string NfOrigem { get; set; }
+        public virtual decimal PercReducao { get; set; }
+        public virtual bool PermiteSelectItens { get; set; }
+        public virtual bool PermitirEditarImpostos { get; set; }
+        public virtual Portadores PorHandle { get; set; }
+        public virtual string Preco { get; set; }
+        public virtual int RpConfirma { get; set; }
+        public virtual int RpGera { get; set; }
+        public virtual int? SnfHandle { get; set; }
+        public virtual string SnfHandleScan { get; set; }
+        public virtual bool TipoNotaPadraoImportacao { get; set; }
+        public virtual TipoDocumento TpdocHandle { get; set; }
+        public virtual string TransfFrete { get; set; }
+        public virtual Tiponota TransfTiponota { get; set; }
+        public virtual int Transporte { get; set; }
+        public virtual int? TribAplicHandle { get; set; }
+        public virtual int UtilizaCc { get; set; }
+        public virtual bool UtilizarPrecoPessoa { get; set; }
+        public virtual string _EntSai { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
+    }
+}

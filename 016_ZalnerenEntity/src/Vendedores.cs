@@ -1,0 +1,28 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class Vendedores
+    {
+        public virtual int Handle { get; set; }
+        public virtual string Apelido { get; set; }
+        public virtual decimal Comissao1 { get; set; }
+        public virtual string CtaCtb { get; set; }
+        public virtual string CtaFin { get; set; }
+        public virtual SigFiliais FilHandle { get; set; }
+        public virtual Historicos HisHandle { get; set; }
+        public virtual int Inativo { get; set; }
+        public virtual string Nome { get; set; }
+        public virtual bool PermiteVisualizarUltimoCusto { get; set; }
+        public virtual int PesHandle { get; set; }
+        public virtual string PesPcta { get; set; }
+        public virtual string SenhaPlugSales { get; set; }
+        public virtual Tipopedido Tipopedido { get; set; }
+        public virtual string VisualizarTodasPessoasSowZalneren { get; set; }
+        public virtual string Vendedor { get; set; }
+        public virtual string SowZalneren { get; set; }
+        public virtual string Handle_Nome { get { return string.Format("{0} | {1}", Handle, Nome); } }
+        public virtual string Vendedor_SowZalneren { get { return string.Format("{0} | {1}", Vendedor, SowZalneren); } }
+    }
+}
