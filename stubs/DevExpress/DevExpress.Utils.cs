@@ -91,3 +91,69 @@ namespace DevExpress.Utils
         public object ImageStream { get; set; }
     }
 }
+
+namespace DevExpress.Utils
+{
+    /// <summary>Tooltip controller: shows tooltips through a System.Windows.Forms.ToolTip.</summary>
+    public partial class ToolTipController : Component
+    {
+        readonly ToolTip tip = new ToolTip();
+        public ToolTipController() { }
+        public ToolTipController(IContainer container) { container?.Add(this); }
+        public static ToolTipController DefaultController { get; } = new ToolTipController();
+        public int InitialDelay { get { return tip.InitialDelay; } set { tip.InitialDelay = value; } }
+        public int AutoPopDelay { get { return tip.AutoPopDelay; } set { tip.AutoPopDelay = value; } }
+        public bool Rounded { get; set; }
+        public bool ShowBeak { get; set; }
+        public void SetToolTip(Control control, string text) { tip.SetToolTip(control, text); }
+        public void ShowHint(string text, Point location) { }
+        public void HideHint() { }
+    }
+}
+
+namespace DevExpress.Utils
+{
+    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+}
+
+namespace DevExpress.Utils
+{
+    public enum ToolTipAnchor { Default, Object, Cursor }
+
+    public partial class SerializableAppearanceObject : AppearanceObject { }
+
+    /// <summary>A key combination that triggers a button or item.</summary>
+    public partial class KeyShortcut
+    {
+        public KeyShortcut() { }
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; private set; }
+        public bool IsExist { get { return Key != Keys.None; } }
+        public static KeyShortcut Empty { get { return new KeyShortcut(Keys.None); } }
+        public override string ToString() { return Key == Keys.None ? "" : Key.ToString(); }
+    }
+
+    public partial class ToolTipItem
+    {
+        public string Text { get; set; }
+        public Image Image { get; set; }
+    }
+    public partial class ToolTipTitleItem : ToolTipItem { }
+    public partial class SuperToolTip
+    {
+        public System.Collections.Generic.List<ToolTipItem> Items { get; } = new System.Collections.Generic.List<ToolTipItem>();
+    }
+}
+
+namespace DevExpress.Utils
+{
+    public enum Locations { Default, Top, Bottom, Left, Right }
+
+    public partial class HyperlinkClickEventArgs : EventArgs
+    {
+        public string Text { get; set; }
+        public string Link { get; set; }
+        public MouseEventArgs MouseArgs { get; set; }
+    }
+    public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
+}

@@ -4,6 +4,8 @@
 using System;
 using System.ComponentModel;
 using System.Globalization;
+using System.Collections;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -52,6 +54,14 @@ namespace DevExpress.XtraEditors.Repository
         public virtual object ParseEditText(string text) { return text; }
     }
 
+    public partial class RepositoryItemCollection : System.Collections.Generic.List<RepositoryItem>
+    {
+        public void AddRange(RepositoryItem[] items) { base.AddRange(items); }
+    }
+
+    public enum TimeEditStyle { SpinButtons, TouchUI }
+    public enum ExportMode { Default, Value, DisplayText }
+
     public partial class RepositoryItemTextEdit : RepositoryItem
     {
         int maxLength;
@@ -59,15 +69,374 @@ namespace DevExpress.XtraEditors.Repository
         char passwordChar;
         bool useSystemPasswordChar;
 
+        public RepositoryItemTextEdit() { Mask.Changed += (s, e) => OnPropertiesChanged(); }
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
         public CharacterCasing CharacterCasing { get { return casing; } set { casing = value; OnPropertiesChanged(); } }
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
         public bool UseSystemPasswordChar { get { return useSystemPasswordChar; } set { useSystemPasswordChar = value; OnPropertiesChanged(); } }
+        public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
+        public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+        public string NullValuePrompt { get; set; }
+        public bool NullValuePromptShowForEmptyValue { get; set; }
+        public bool ValidateOnEnterKey { get; set; }
+        public int EditValueChangedDelay { get; set; }
+        public ContextMenuStrip ContextMenuStrip { get; set; }
+        public bool HideSelection { get; set; } = true;
+        public BorderStyles BorderStyle { get; set; }
+        public bool Enabled { get; set; } = true;
+        public event EventHandler Leave;
+        internal void RaiseLeave(object sender) { Leave?.Invoke(sender, EventArgs.Empty); }
 
-        /// <summary>Typed text becomes a value: a string, or with a numeric / date mask a decimal / DateTime (null when empty or unparsable).</summary>
+        /// <summary>Typed text to a value by the mask type: numbers become decimal, dates DateTime, empty text null.</summary>
         public override object ParseEditText(string text)
         {
+            switch (Mask.MaskType)
+            {
+                case DevExpress.XtraEditors.Mask.MaskType.Numeric:
+                    decimal d;
+                    if (string.IsNullOrWhiteSpace(text)) return null;
+                    return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? (object)d : null;
+                case DevExpress.XtraEditors.Mask.MaskType.DateTime:
+                case DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret:
+                    DateTime dt;
+                    if (string.IsNullOrWhiteSpace(text)) return null;
+                    if (!string.IsNullOrEmpty(Mask.EditMask) && DateTime.TryParseExact(text, Mask.EditMask, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
+                    return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt) ? (object)dt : null;
+                default:
+                    return text;
+            }
+        }
+    }
+
+    public partial class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    {
+        public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
+        public bool WordWrap { get; set; } = true;
+        public bool AcceptsReturn { get; set; } = true;
+        public bool AcceptsTab { get; set; }
+        public int LinesCount { get; set; }
+    }
+
+    public partial class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        public RepositoryItemButtonEdit()
+        {
+            Buttons.Add(new EditorButton(DefaultButtonKind));
+            Buttons.Changed += (s, e) => OnPropertiesChanged();
+        }
+        protected virtual ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.Ellipsis; } }
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        TextEditStyles textEditStyle;
+        public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
+        public BorderStyles ButtonsStyle { get; set; }
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+        internal void RaiseButtonPressed(object sender, EditorButton button)
+        {
+            ButtonPressed?.Invoke(sender, new ButtonPressedEventArgs(button));
+            ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(button));
+        }
+    }
+
+    public partial class RepositoryItemPopupBase : RepositoryItemButtonEdit
+    {
+        protected override ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.Combo; } }
+        public bool ImmediatePopup { get; set; }
+        public int DropDownRows { get; set; } = 7;
+        public int PopupWidth { get; set; }
+        public Size PopupFormMinSize { get; set; }
+        public Size PopupFormSize { get; set; }
+        public bool ShowPopupShadow { get; set; }
+        public PopupBorderStyles PopupBorderStyle { get; set; }
+        public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
+        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+        public event CloseUpEventHandler CloseUp;
+        public event EventHandler Popup;
+        public event CancelEventHandler QueryPopUp;
+        internal void RaiseCloseUp(object sender, CloseUpEventArgs e) { CloseUp?.Invoke(sender, e); }
+        internal void RaisePopup(object sender) { Popup?.Invoke(sender, EventArgs.Empty); }
+        internal bool RaiseQueryPopUp(object sender) { var e = new CancelEventArgs(); QueryPopUp?.Invoke(sender, e); return !e.Cancel; }
+    }
+
+    public partial class RepositoryItemComboBox : RepositoryItemPopupBase
+    {
+        public RepositoryItemComboBox() { Items.Changed += (s, e) => OnPropertiesChanged(); }
+        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public bool AutoComplete { get; set; } = true;
+        public bool CaseSensitiveSearch { get; set; }
+        public bool Sorted { get; set; }
+        public bool UseCtrlScroll { get; set; }
+        public event EventHandler SelectedIndexChanged;
+        internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
+        public override object ParseEditText(string text)
+        {
+            foreach (var item in Items) if (Convert.ToString(item) == text) return item;
             return text;
         }
+    }
+
+    public partial class RepositoryItemImageComboBox : RepositoryItemComboBox
+    {
+        public object SmallImages { get; set; }
+        public object LargeImages { get; set; }
+        public override string GetDisplayText(object value)
+        {
+            foreach (var item in Items) if (item is DevExpress.XtraEditors.Controls.ImageComboBoxItem ic && Equals(ic.Value, value)) return ic.Description;
+            return base.GetDisplayText(value);
+        }
+    }
+
+    public partial class RepositoryItemDateEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemDateEdit()
+        {
+            DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "d";
+            EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "d";
+            Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
+        }
+        public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
+        public DateTime MinValue { get; set; } = DateTime.MinValue;
+        public DateTime MaxValue { get; set; } = DateTime.MinValue;
+        public bool ShowToday { get; set; } = true;
+        public bool ShowClear { get; set; } = true;
+        public object NullDate { get; set; }
+        public override object ParseEditText(string text)
+        {
+            if (string.IsNullOrWhiteSpace(text)) return null;
+            DateTime dt;
+            if (!string.IsNullOrEmpty(Mask.EditMask) && DateTime.TryParseExact(text, Mask.EditMask, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
+            return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt) ? (object)dt : null;
+        }
+    }
+
+    public partial class RepositoryItemBaseSpinEdit : RepositoryItemButtonEdit
+    {
+        protected override ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.SpinUp; } }
+    }
+
+    public partial class RepositoryItemTimeEdit : RepositoryItemBaseSpinEdit
+    {
+        public RepositoryItemTimeEdit()
+        {
+            DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "T";
+            EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "T";
+        }
+        public TimeEditStyle TimeEditStyle { get; set; }
+        public override object ParseEditText(string text)
+        {
+            if (string.IsNullOrWhiteSpace(text)) return null;
+            DateTime dt;
+            return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out dt) ? (object)dt : null;
+        }
+    }
+
+    public partial class RepositoryItemTimeSpanEdit : RepositoryItemTimeEdit
+    {
+        public bool AllowEditDays { get; set; } = true;
+        public bool AllowEditSeconds { get; set; } = true;
+        public override object ParseEditText(string text)
+        {
+            TimeSpan ts;
+            return TimeSpan.TryParse(text, CultureInfo.CurrentCulture, out ts) ? (object)ts : null;
+        }
+    }
+
+    public partial class RepositoryItemSpinEdit : RepositoryItemBaseSpinEdit
+    {
+        public RepositoryItemSpinEdit() { Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric; }
+        public decimal MinValue { get; set; }
+        public decimal MaxValue { get; set; }
+        public decimal Increment { get; set; } = 1m;
+        public bool IsFloatValue { get; set; } = true;
+        public bool AllowMouseWheel { get; set; } = true;
+        public SpinStyles SpinStyle { get; set; }
+        /// <summary>Keeps a number within MinValue..MaxValue (no limit when both are 0).</summary>
+        internal decimal Clamp(decimal v)
+        {
+            if (MinValue == 0 && MaxValue == 0) return v;
+            return Math.Max(MinValue, Math.Min(MaxValue, v));
+        }
+        public override object ParseEditText(string text)
+        {
+            decimal d;
+            if (string.IsNullOrWhiteSpace(text)) return AllowNullInput == DevExpress.Utils.DefaultBoolean.True ? null : (object)0m;
+            if (!decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return null;
+            if (!IsFloatValue) d = Math.Truncate(d);
+            return Clamp(d);
+        }
+    }
+    public enum SpinStyles { Vertical, Horizontal }
+
+    public partial class RepositoryItemCalcEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemCalcEdit() { Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric; }
+        public int Precision { get; set; } = 6;
+        public override object ParseEditText(string text)
+        {
+            decimal d;
+            if (string.IsNullOrWhiteSpace(text)) return 0m;
+            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? (object)d : null;
+        }
+    }
+
+    public partial class RepositoryItemColorEdit : RepositoryItemPopupBase
+    {
+        public System.Drawing.Color AutomaticColor { get; set; } = System.Drawing.Color.Black;
+        public bool ShowSystemColors { get; set; } = true;
+        public bool ShowWebColors { get; set; } = true;
+        public override string GetDisplayText(object value) { return value is System.Drawing.Color c ? c.Name : base.GetDisplayText(value); }
+    }
+    public partial class RepositoryItemColorPickEdit : RepositoryItemColorEdit { }
+
+    /// <summary>Lookup over a data source: ValueMember is stored in EditValue, DisplayMember is shown.</summary>
+    public partial class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
+    {
+        object dataSource;
+        public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
+        public string ValueMember { get; set; } = "";
+        public string DisplayMember { get; set; } = "";
+        public bool ShowFooter { get; set; }
+        public bool ShowHeader { get; set; } = true;
+        public bool ShowLines { get; set; } = true;
+        public SearchMode SearchMode { get; set; }
+        public bool CaseSensitiveSearch { get; set; }
+
+        internal IList List { get { return dataSource == null ? null : ListBindingHelper.GetList(dataSource) as IList; } }
+
+        public object GetDataSourceRowByKeyValue(object keyValue)
+        {
+            var list = List;
+            if (list == null || keyValue == null) return null;
+            foreach (var row in list)
+            {
+                var v = string.IsNullOrEmpty(ValueMember) ? row : DevExpress.Data.DataHelper.GetValue(row, ValueMember);
+                if (Equals(v, keyValue) || (v != null && v.ToString() == keyValue.ToString())) return row;
+            }
+            return null;
+        }
+        public object GetDataSourceRowByDisplayValue(object displayValue)
+        {
+            var list = List;
+            if (list == null || displayValue == null) return null;
+            foreach (var row in list) if (Convert.ToString(RowDisplay(row)) == displayValue.ToString()) return row;
+            return null;
+        }
+        public object GetKeyValueByDisplayValue(object displayValue)
+        {
+            var row = GetDataSourceRowByDisplayValue(displayValue);
+            return row == null ? null : (string.IsNullOrEmpty(ValueMember) ? row : DevExpress.Data.DataHelper.GetValue(row, ValueMember));
+        }
+        internal object RowDisplay(object row) { return string.IsNullOrEmpty(DisplayMember) ? row : DevExpress.Data.DataHelper.GetValue(row, DisplayMember); }
+        public object GetDisplayValueByKeyValue(object keyValue) { var row = GetDataSourceRowByKeyValue(keyValue); return row == null ? null : RowDisplay(row); }
+        public override string GetDisplayText(object value)
+        {
+            if (value == null || value == DBNull.Value) return NullText ?? "";
+            var row = GetDataSourceRowByKeyValue(value);
+            return row == null ? (List == null ? Convert.ToString(value) : "") : Convert.ToString(RowDisplay(row));
+        }
+        public override object ParseEditText(string text) { return string.IsNullOrEmpty(text) ? null : GetKeyValueByDisplayValue(text); }
+    }
+    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
+
+    public partial class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public bool AutoSearchColumnIndex { get; set; }
+        public BestFitMode BestFitMode { get; set; }
+        public void PopulateColumns()
+        {
+            var list = List;
+            if (list == null) return;
+            foreach (System.ComponentModel.PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(list)) Columns.Add(new LookUpColumnInfo(pd.Name, pd.DisplayName));
+        }
+    }
+    public enum BestFitMode { None, BestFit, BestFitResizePopup }
+
+    public partial class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
+    {
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridView();
+    }
+    public partial class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase { }
+    public partial class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase { }
+
+    public partial class BaseRepositoryItemCheckEdit : RepositoryItem
+    {
+        string caption;
+        public string Caption { get { return caption; } set { caption = value; OnPropertiesChanged(); } }
+        public bool AllowGrayed { get; set; }
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
+        public object ValueGrayed { get; set; }
+        public DevExpress.XtraEditors.Controls.CheckBoxStyle CheckStyle { get; set; }
+        public StyleIndeterminate NullStyle { get; set; }
+        public int RadioGroupIndex { get; set; } = -1;
+        public HorzAlignment GlyphAlignment { get; set; }
+        public bool FullFocusRect { get; set; }
+        public bool EnableFocusRect { get; set; }
+        public override string GetDisplayText(object value) { return Equals(value, ValueChecked) ? "Sim" : "Não"; }
+    }
+    public partial class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit { }
+
+    public partial class RepositoryItemRadioGroup : RepositoryItem
+    {
+        public RepositoryItemRadioGroup() { Items.Changed += (s, e) => OnPropertiesChanged(); }
+        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public int Columns { get; set; }
+        public bool EnableFocusRect { get; set; }
+        public override string GetDisplayText(object value)
+        {
+            int i = Items.GetItemIndexByValue(value);
+            return i < 0 ? base.GetDisplayText(value) : Items[i].Description;
+        }
+    }
+
+    public partial class RepositoryItemPictureEdit : RepositoryItem
+    {
+        public PictureSizeMode SizeMode { get; set; }
+        public bool ShowMenu { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean ShowZoomSubMenu { get; set; }
+        public System.Drawing.Image ErrorImage { get; set; }
+        public System.Drawing.Image InitialImage { get; set; }
+        public PictureStoreMode PictureStoreMode { get; set; }
+        public override string GetDisplayText(object value) { return ""; }
+    }
+    public enum PictureStoreMode { Default, Image, ByteArray }
+    public partial class RepositoryItemImageEdit : RepositoryItemPopupBase
+    {
+        public PictureSizeMode SizeMode { get; set; }
+    }
+
+    public partial class RepositoryItemProgressBar : RepositoryItem
+    {
+        int maximum = 100, minimum;
+        public int Maximum { get { return maximum; } set { maximum = value; OnPropertiesChanged(); } }
+        public int Minimum { get { return minimum; } set { minimum = value; OnPropertiesChanged(); } }
+        public int Step { get; set; } = 10;
+        public bool ShowTitle { get; set; }
+        public bool PercentView { get; set; } = true;
+        public System.Drawing.Color StartColor { get; set; }
+        public System.Drawing.Color EndColor { get; set; }
+    }
+    public partial class RepositoryItemMarqueeProgressBar : RepositoryItemProgressBar { }
+
+    public partial class RepositoryItemRichTextEdit : RepositoryItem { }
+
+    public partial class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit { }
+
+    public partial class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
+    {
+        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+        public char SeparatorChar { get; set; } = ',';
+    }
+    public partial class CheckedListBoxItemCollection : System.Collections.Generic.List<CheckedListBoxItem>
+    {
+        public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
+        public void Add(object value, string description, CheckState state, bool enabled) { Add(new CheckedListBoxItem(value, description, state, enabled)); }
+        public void AddRange(CheckedListBoxItem[] items) { base.AddRange(items); }
     }
 }

@@ -66,7 +66,13 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
+        public IStyleController StyleController { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public bool EnterMoveNextControl { get; set; }
     }
+
+    public enum FindMode { Default, Always, FindClick }
 
     public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
 
@@ -129,6 +135,23 @@ namespace DevExpress.XtraEditors
         public RepositoryItem Properties { get { return properties; } }
 
         public event EventHandler EditValueChanged;
+        public event ConvertEditValueEventHandler ParseEditValue;
+        public event ConvertEditValueEventHandler FormatEditValue;
+        public bool IsEditorActive { get { return ContainsFocus; } }
+        public object OldEditValue { get; private set; }
+        public DevExpress.XtraBars.BarManager MenuManager { get; set; }
+
+        /// <summary>Typed text to value: ParseEditValue may convert it, else the repository item parses it.</summary>
+        protected object ParseText(string text)
+        {
+            if (ParseEditValue != null)
+            {
+                var e = new ConvertEditValueEventArgs(text);
+                ParseEditValue(this, e);
+                if (e.Handled) return e.Value;
+            }
+            return properties.ParseEditText(text);
+        }
         public event ChangingEventHandler EditValueChanging;
         public event EventHandler Modified;
         public bool IsModified { get; set; }
@@ -152,6 +175,7 @@ namespace DevExpress.XtraEditors
             settingValue = true;
             try
             {
+                OldEditValue = editValue;
                 editValue = changing.NewValue;
                 if (refreshDisplay) UpdateDisplay();
             }
@@ -173,7 +197,19 @@ namespace DevExpress.XtraEditors
         /// <summary>Called when a property of Properties changes.</summary>
         protected internal virtual void OnPropertiesChanged() { }
 
-        public virtual string DisplayText { get { return properties.GetDisplayText(editValue); } }
+        public virtual string DisplayText
+        {
+            get
+            {
+                if (FormatEditValue != null)
+                {
+                    var e = new ConvertEditValueEventArgs(editValue);
+                    FormatEditValue(this, e);
+                    if (e.Handled) return Convert.ToString(e.Value);
+                }
+                return properties.GetDisplayText(editValue);
+            }
+        }
 
         public override string Text
         {
@@ -235,7 +271,7 @@ namespace DevExpress.XtraEditors
         protected virtual void OnTextBoxChanged()
         {
             base.OnTextChanged(EventArgs.Empty);
-            SetEditValue(Properties.ParseEditText(textBox.Text), false);
+            SetEditValue(ParseText(textBox.Text), false);
         }
 
         public override string Text
@@ -273,5 +309,715 @@ namespace DevExpress.XtraEditors
         public void DeselectAll() { textBox.DeselectAll(); }
         public void ScrollToCaret() { textBox.ScrollToCaret(); }
         internal TextBox InnerTextBox { get { return textBox; } }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum LabelLineOrientation { Default, Horizontal, Vertical }
+    public enum LineLocation { Default, Top, Bottom, Center, Left, Right }
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
+
+    public interface IStyleController
+    {
+        AppearanceObject Appearance { get; }
+    }
+
+    public partial class StyleController : Component, IStyleController
+    {
+        public StyleController() { }
+        public StyleController(IContainer container) { container?.Add(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public BorderStyles BorderStyle { get; set; }
+        public BorderStyles ButtonsStyle { get; set; }
+        public BorderStyles PopupBorderStyle { get; set; }
+    }
+
+    /// <summary>Text box with buttons; a click on a button (or its shortcut key) raises ButtonClick / ButtonPressed.</summary>
+    public partial class ButtonEdit : TextEdit
+    {
+        readonly FlowLayoutPanel buttonPanel;
+
+        public ButtonEdit()
+        {
+            buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
+            Controls.Add(buttonPanel);
+            textBox.KeyDown += OnTextBoxKeyDown;
+            RebuildButtons();
+        }
+
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemButtonEdit(); }
+        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
+
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+
+        /// <summary>Presses a button as a click would.</summary>
+        public void PerformClick(EditorButton button)
+        {
+            if (button == null || !button.Enabled || !Enabled) return;
+            ButtonPressed?.Invoke(this, new ButtonPressedEventArgs(button));
+            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
+            Properties.RaiseButtonPressed(this, button);
+            OnButtonPressed(button);
+        }
+        protected virtual void OnButtonPressed(EditorButton button) { }
+
+        void OnTextBoxKeyDown(object sender, KeyEventArgs e)
+        {
+            foreach (EditorButton b in Properties.Buttons)
+                if (b.Visible && b.Shortcut != null && b.Shortcut.IsExist && b.Shortcut.Key == e.KeyData) { PerformClick(b); e.Handled = true; return; }
+            OnEditorKeyDown(e);
+        }
+        protected virtual void OnEditorKeyDown(KeyEventArgs e) { }
+
+        protected internal override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (buttonPanel == null) return;
+            textBox.ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
+            textBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
+            RebuildButtons();
+        }
+
+        void RebuildButtons()
+        {
+            if (buttonPanel == null) return;
+            buttonPanel.Controls.Clear();
+            foreach (EditorButton b in Properties.Buttons)
+            {
+                if (!b.Visible) continue;
+                var eb = b;
+                var btn = new Button { Text = ButtonText(b), Width = b.Width > 0 ? b.Width : 22, Height = 20, Margin = Padding.Empty, Enabled = b.Enabled, TabStop = false, Image = b.Image, FlatStyle = FlatStyle.Flat };
+                btn.Click += (s, e) => { PerformClick(eb); };
+                buttonPanel.Controls.Add(btn);
+            }
+        }
+
+        static string ButtonText(EditorButton b)
+        {
+            if (!string.IsNullOrEmpty(b.Caption)) return b.Caption;
+            switch (b.Kind)
+            {
+                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown: return "▾";
+                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return "▴";
+                case ButtonPredefines.Close: case ButtonPredefines.Delete: case ButtonPredefines.Clear: return "×";
+                case ButtonPredefines.Plus: return "+";
+                case ButtonPredefines.Minus: return "-";
+                case ButtonPredefines.Search: return "?";
+                case ButtonPredefines.OK: return "OK";
+                case ButtonPredefines.Glyph: return b.Image == null ? "•" : "";
+                default: return "…";
+            }
+        }
+    }
+
+    /// <summary>An editor with a drop-down: a Combo button opens the popup, CloseUp reports the chosen value.</summary>
+    public partial class PopupBaseEdit : ButtonEdit
+    {
+        ToolStripDropDown dropDown;
+        public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupBase(); }
+        public event CloseUpEventHandler CloseUp;
+        public event EventHandler Popup;
+        public event CancelEventHandler QueryPopUp;
+        public bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
+
+        protected override void OnButtonPressed(EditorButton button)
+        {
+            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); }
+        }
+        protected override void OnEditorKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Alt | Keys.Down) || e.KeyData == Keys.F4) { ShowPopup(); e.Handled = true; }
+        }
+
+        /// <summary>The control shown in the popup; null for no popup.</summary>
+        protected virtual Control CreatePopupControl() { return null; }
+
+        public void ShowPopup()
+        {
+            if (Properties.ReadOnly) return;
+            var q = new CancelEventArgs();
+            QueryPopUp?.Invoke(this, q);
+            if (q.Cancel || !Properties.RaiseQueryPopUp(this)) return;
+            var content = CreatePopupControl();
+            if (content == null) return;
+            content.Width = Math.Max(content.Width, Math.Max(Width, Properties.PopupWidth));
+            dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+            dropDown.Items.Add(new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size });
+            Popup?.Invoke(this, EventArgs.Empty);
+            Properties.RaisePopup(this);
+            if (IsHandleCreated) dropDown.Show(this, new Point(0, Height));
+        }
+
+        /// <summary>Closes the popup; a chosen value goes through CloseUp and becomes EditValue when accepted.</summary>
+        protected void ClosePopup(object value, bool accept)
+        {
+            if (dropDown != null) { dropDown.Close(); dropDown = null; }
+            var e = new CloseUpEventArgs(value, accept);
+            CloseUp?.Invoke(this, e);
+            Properties.RaiseCloseUp(this, e);
+            if (e.AcceptValue) EditValue = e.Value;
+        }
+        public void ClosePopup() { if (dropDown != null) { dropDown.Close(); dropDown = null; } }
+        public void CancelPopup() { ClosePopup(); }
+    }
+
+    /// <summary>Combo box over Properties.Items; EditValue is the chosen item (or typed text).</summary>
+    public partial class ComboBoxEdit : PopupBaseEdit
+    {
+        public ComboBoxEdit() { }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
+        public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged;
+        int lastIndex = -1;
+
+        public int SelectedIndex
+        {
+            get { return Properties.Items.IndexOf(EditValue); }
+            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
+        }
+        public object SelectedItem { get { return SelectedIndex >= 0 ? EditValue : null; } set { EditValue = value; } }
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            int i = SelectedIndex;
+            if (i != lastIndex)
+            {
+                lastIndex = i;
+                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                Properties.RaiseSelectedIndexChanged(this);
+            }
+            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override Control CreatePopupControl()
+        {
+            var list = new ListBox { IntegralHeight = false, Height = Math.Min(Properties.Items.Count, Math.Max(Properties.DropDownRows, 1)) * 16 + 4 };
+            foreach (var item in Properties.Items) list.Items.Add(item);
+            list.SelectedIndex = SelectedIndex;
+            list.Click += (s, e) => { if (list.SelectedIndex >= 0) ClosePopup(list.SelectedItem, true); };
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0) ClosePopup(list.SelectedItem, true); };
+            return list;
+        }
+
+        protected override void OnEditorKeyDown(KeyEventArgs e)
+        {
+            base.OnEditorKeyDown(e);
+            if (e.Handled || Properties.Items.Count == 0) return;
+            if (e.KeyCode == Keys.Down) { SelectedIndex = Math.Min(SelectedIndex + 1, Properties.Items.Count - 1); e.Handled = true; }
+            else if (e.KeyCode == Keys.Up) { SelectedIndex = Math.Max(SelectedIndex - 1, 0); e.Handled = true; }
+        }
+    }
+
+    public partial class ImageComboBoxEdit : ComboBoxEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemImageComboBox(); }
+        public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
+    }
+
+    /// <summary>Date editor: EditValue is a DateTime (or null); the popup is a month calendar.</summary>
+    public partial class DateEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemDateEdit(); }
+        public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
+        public DateTime DateTime
+        {
+            get { return EditValue is DateTime d ? d : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
+        protected override Control CreatePopupControl()
+        {
+            var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            if (EditValue is DateTime d && d > cal.MinDate && d < cal.MaxDate) cal.SetDate(d);
+            cal.DateSelected += (s, e) =>
+            {
+                var cur = EditValue is DateTime c ? c : DateTime.MinValue;
+                ClosePopup(e.Start.Date + cur.TimeOfDay, true);
+            };
+            return cal;
+        }
+    }
+
+    /// <summary>Number editor with up/down buttons: EditValue and Value are decimal.</summary>
+    public partial class BaseSpinEdit : ButtonEdit { }
+
+    public partial class SpinEdit : BaseSpinEdit
+    {
+        public SpinEdit() { EditValue = 0m; }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSpinEdit(); }
+        public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
+        public event EventHandler ValueChanged;
+        public decimal Value
+        {
+            get { return EditValue == null || EditValue == DBNull.Value ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); }
+            set { EditValue = Properties.Clamp(value); }
+        }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnButtonPressed(EditorButton button)
+        {
+            if (Properties.ReadOnly) return;
+            if (button.Kind == ButtonPredefines.SpinUp || button.Kind == ButtonPredefines.Up) Value += Properties.Increment;
+            else if (button.Kind == ButtonPredefines.SpinDown || button.Kind == ButtonPredefines.Down) Value -= Properties.Increment;
+        }
+        protected override void OnEditorKeyDown(KeyEventArgs e)
+        {
+            if (Properties.ReadOnly) return;
+            if (e.KeyCode == Keys.Up) { Value += Properties.Increment; e.Handled = true; }
+            else if (e.KeyCode == Keys.Down) { Value -= Properties.Increment; e.Handled = true; }
+        }
+    }
+
+    /// <summary>Time editor: EditValue is a DateTime whose time part is edited.</summary>
+    public partial class TimeEdit : BaseSpinEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeEdit(); }
+        public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
+        public DateTime Time { get { return EditValue is DateTime d ? d : DateTime.MinValue; } set { EditValue = value; } }
+    }
+
+    public partial class TimeSpanEdit : TimeEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeSpanEdit(); }
+        public new RepositoryItemTimeSpanEdit Properties { get { return (RepositoryItemTimeSpanEdit)base.Properties; } }
+        public TimeSpan TimeSpan { get { return EditValue is TimeSpan t ? t : TimeSpan.Zero; } set { EditValue = value; } }
+    }
+
+    public partial class CalcEdit : PopupBaseEdit
+    {
+        public CalcEdit() { EditValue = 0m; }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCalcEdit(); }
+        public new RepositoryItemCalcEdit Properties { get { return (RepositoryItemCalcEdit)base.Properties; } }
+        public decimal Value { get { return EditValue == null || EditValue == DBNull.Value ? 0m : Convert.ToDecimal(EditValue); } set { EditValue = value; } }
+    }
+
+    public partial class ColorEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemColorEdit(); }
+        public new RepositoryItemColorEdit Properties { get { return (RepositoryItemColorEdit)base.Properties; } }
+        public Color Color { get { return EditValue is Color c ? c : Color.Empty; } set { EditValue = value; } }
+        protected override void OnButtonPressed(EditorButton button)
+        {
+            using (var dlg = new ColorDialog { Color = Color })
+                if (dlg.ShowDialog() == DialogResult.OK) ClosePopup(dlg.Color, true);
+        }
+    }
+    public partial class ColorPickEdit : ColorEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemColorPickEdit(); }
+        public new RepositoryItemColorPickEdit Properties { get { return (RepositoryItemColorPickEdit)base.Properties; } }
+    }
+
+    /// <summary>Lookup: EditValue holds the ValueMember of the chosen row, the text shows its DisplayMember.</summary>
+    public partial class LookUpEditBase : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEditBase(); }
+        public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
+        public object GetSelectedDataRow() { return Properties.GetDataSourceRowByKeyValue(EditValue); }
+        public object GetColumnValue(string fieldName) { return DevExpress.Data.DataHelper.GetValue(GetSelectedDataRow(), fieldName); }
+        public int ItemIndex
+        {
+            get { var l = Properties.List; var r = GetSelectedDataRow(); return l == null || r == null ? -1 : l.IndexOf(r); }
+            set
+            {
+                var l = Properties.List;
+                if (l == null || value < 0 || value >= l.Count) { EditValue = null; return; }
+                EditValue = string.IsNullOrEmpty(Properties.ValueMember) ? l[value] : DevExpress.Data.DataHelper.GetValue(l[value], Properties.ValueMember);
+            }
+        }
+        protected internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); if (textBox != null && !textBox.Focused) UpdateDisplay(); }
+
+        protected override Control CreatePopupControl()
+        {
+            var list = Properties.List;
+            if (list == null) return null;
+            var grid = new DataGridView { ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false, AutoGenerateColumns = false, VirtualMode = true, Width = Math.Max(Width, 250), Height = 180 };
+            var cols = PopupColumns();
+            grid.ColumnHeadersVisible = Properties is RepositoryItemLookUpEdit lu ? lu.ShowHeader : true;
+            foreach (var c in cols) grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = c.Caption ?? c.FieldName, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
+            grid.CellValueNeeded += (s, e) =>
+            {
+                var c = cols[e.ColumnIndex];
+                var v = DevExpress.Data.DataHelper.GetValue(list[e.RowIndex], c.FieldName);
+                e.Value = v is IFormattable f && !string.IsNullOrEmpty(c.FormatString) ? f.ToString(c.FormatString, null) : Convert.ToString(v);
+            };
+            grid.RowCount = list.Count;
+            Action choose = () =>
+            {
+                if (grid.CurrentRow == null) return;
+                var row = list[grid.CurrentRow.Index];
+                ClosePopup(string.IsNullOrEmpty(Properties.ValueMember) ? row : DevExpress.Data.DataHelper.GetValue(row, Properties.ValueMember), true);
+            };
+            grid.CellDoubleClick += (s, e) => choose();
+            grid.CellClick += (s, e) => choose();
+            grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { choose(); e.Handled = true; } };
+            return grid;
+        }
+
+        protected virtual System.Collections.Generic.List<LookUpColumnInfo> PopupColumns()
+        {
+            var r = new System.Collections.Generic.List<LookUpColumnInfo>();
+            if (Properties is RepositoryItemLookUpEdit lu) foreach (LookUpColumnInfo c in lu.Columns) if (c.Visible) r.Add(c);
+            if (r.Count == 0) r.Add(new LookUpColumnInfo(Properties.DisplayMember, Properties.DisplayMember));
+            return r;
+        }
+    }
+
+    public partial class LookUpEdit : LookUpEditBase
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEdit(); }
+        public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
+    }
+
+    public partial class GridLookUpEditBase : LookUpEditBase
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEditBase(); }
+        public new RepositoryItemGridLookUpEditBase Properties { get { return (RepositoryItemGridLookUpEditBase)base.Properties; } }
+        protected override System.Collections.Generic.List<LookUpColumnInfo> PopupColumns()
+        {
+            var r = new System.Collections.Generic.List<LookUpColumnInfo>();
+            foreach (DevExpress.XtraGrid.Columns.GridColumn c in Properties.View.Columns) if (c.Visible) r.Add(new LookUpColumnInfo(c.FieldName, c.Caption));
+            return r.Count > 0 ? r : base.PopupColumns();
+        }
+    }
+    public partial class GridLookUpEdit : GridLookUpEditBase
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEdit(); }
+        public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)base.Properties; } }
+    }
+    public partial class SearchLookUpEdit : GridLookUpEditBase
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSearchLookUpEdit(); }
+        public new RepositoryItemSearchLookUpEdit Properties { get { return (RepositoryItemSearchLookUpEdit)base.Properties; } }
+    }
+
+    /// <summary>Multi-line text editor.</summary>
+    public partial class MemoEdit : TextEdit
+    {
+        public MemoEdit() { textBox.Multiline = true; OnPropertiesChanged(); }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
+        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
+        public string[] Lines { get { return textBox.Lines; } set { EditValue = string.Join(Environment.NewLine, value ?? new string[0]); } }
+        protected internal override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (textBox == null) return;
+            textBox.Multiline = true;
+            textBox.ScrollBars = Properties.ScrollBars;
+            textBox.WordWrap = Properties.WordWrap;
+            textBox.AcceptsReturn = Properties.AcceptsReturn;
+            textBox.AcceptsTab = Properties.AcceptsTab;
+        }
+    }
+    public partial class MemoExEdit : MemoEdit { }
+
+    /// <summary>Check box: EditValue is ValueChecked / ValueUnchecked (true / false by default).</summary>
+    public partial class CheckEdit : BaseEdit
+    {
+        readonly CheckBox box;
+        bool syncing;
+        public CheckEdit()
+        {
+            box = new CheckBox { Dock = DockStyle.Fill, AutoSize = false };
+            Controls.Add(box);
+            Size = new Size(100, 20);
+            box.CheckStateChanged += (s, e) =>
+            {
+                if (syncing) return;
+                object v = box.CheckState == CheckState.Checked ? Properties.ValueChecked : box.CheckState == CheckState.Unchecked ? Properties.ValueUnchecked : Properties.ValueGrayed;
+                if (!SetEditValue(v, false)) UpdateDisplay();
+            };
+            box.Click += (s, e) => OnClick(e);
+            box.KeyDown += (s, e) => OnKeyDown(e);
+            box.KeyPress += (s, e) => OnKeyPress(e);
+            box.Enter += (s, e) => OnEnter(e);
+            box.Leave += (s, e) => OnLeave(e);
+            SetEditValue(Properties.ValueUnchecked, true);
+            OnPropertiesChanged();
+        }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
+        public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)base.Properties; } }
+        public event EventHandler CheckedChanged;
+        public event EventHandler CheckStateChanged;
+
+        public bool Checked { get { return CheckState == CheckState.Checked; } set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; } }
+        public CheckState CheckState
+        {
+            get { return Equals(EditValue, Properties.ValueChecked) ? CheckState.Checked : (Properties.AllowGrayed && Equals(EditValue, Properties.ValueGrayed) ? CheckState.Indeterminate : CheckState.Unchecked); }
+            set { EditValue = value == CheckState.Checked ? Properties.ValueChecked : value == CheckState.Unchecked ? Properties.ValueUnchecked : Properties.ValueGrayed; }
+        }
+        protected override void UpdateDisplay()
+        {
+            if (box == null) return;
+            syncing = true;
+            try { box.CheckState = CheckState; }
+            finally { syncing = false; }
+        }
+        protected override void OnEditValueChanged()
+        {
+            UpdateDisplay();
+            base.OnEditValueChanged();
+            CheckedChanged?.Invoke(this, EventArgs.Empty);
+            CheckStateChanged?.Invoke(this, EventArgs.Empty);
+        }
+        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
+        protected internal override void OnPropertiesChanged()
+        {
+            if (box == null) return;
+            box.Text = Properties.Caption ?? "";
+            box.ThreeState = Properties.AllowGrayed;
+            box.Enabled = !Properties.ReadOnly;
+            if (Properties.Appearance.Options.UseFont) box.Font = Properties.Appearance.Font;
+            if (Properties.Appearance.Options.UseForeColor) box.ForeColor = Properties.Appearance.ForeColor;
+            if (Properties.Appearance.Options.UseBackColor) box.BackColor = Properties.Appearance.BackColor;
+            UpdateDisplay();
+        }
+    }
+
+    /// <summary>Radio buttons for Properties.Items; EditValue is the chosen item's Value.</summary>
+    public partial class RadioGroup : BaseEdit
+    {
+        readonly FlowLayoutPanel panel;
+        bool syncing;
+        public RadioGroup()
+        {
+            panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+            Controls.Add(panel);
+            Size = new Size(100, 60);
+            OnPropertiesChanged();
+        }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemRadioGroup(); }
+        public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)base.Properties; } }
+        public event EventHandler SelectedIndexChanged;
+        public int SelectedIndex
+        {
+            get { return Properties.Items.GetItemIndexByValue(EditValue); }
+            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+        }
+        protected override void OnEditValueChanged() { UpdateDisplay(); base.OnEditValueChanged(); SelectedIndexChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void UpdateDisplay()
+        {
+            if (panel == null) return;
+            syncing = true;
+            try { int i = SelectedIndex; for (int k = 0; k < panel.Controls.Count; k++) ((RadioButton)panel.Controls[k]).Checked = k == i; }
+            finally { syncing = false; }
+        }
+        protected internal override void OnPropertiesChanged()
+        {
+            if (panel == null) return;
+            panel.Controls.Clear();
+            panel.FlowDirection = Properties.Columns == 1 ? FlowDirection.TopDown : FlowDirection.LeftToRight;
+            for (int k = 0; k < Properties.Items.Count; k++)
+            {
+                var item = Properties.Items[k];
+                var rb = new RadioButton { Text = item.Description, AutoSize = true, Enabled = item.Enabled && !Properties.ReadOnly };
+                rb.CheckedChanged += (s, e) => { if (!syncing && rb.Checked) EditValue = item.Value; };
+                panel.Controls.Add(rb);
+            }
+            UpdateDisplay();
+        }
+    }
+
+    public partial class PictureEdit : BaseEdit
+    {
+        readonly PictureBox picture;
+        public PictureEdit()
+        {
+            picture = new PictureBox { Dock = DockStyle.Fill };
+            Controls.Add(picture);
+            picture.Click += (s, e) => OnClick(e);
+            picture.DoubleClick += (s, e) => OnDoubleClick(e);
+        }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPictureEdit(); }
+        public new RepositoryItemPictureEdit Properties { get { return (RepositoryItemPictureEdit)base.Properties; } }
+        /// <summary>EditValue may be an Image or the bytes of one.</summary>
+        public Image Image
+        {
+            get
+            {
+                if (EditValue is Image img) return img;
+                if (EditValue is byte[] b && b.Length > 0) using (var ms = new System.IO.MemoryStream(b)) return Image.FromStream(ms);
+                return null;
+            }
+            set { EditValue = value; }
+        }
+        protected override void UpdateDisplay()
+        {
+            if (picture == null) return;
+            try { picture.Image = Image; } catch (ArgumentException) { picture.Image = null; }
+            picture.SizeMode = Properties.SizeMode == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : Properties.SizeMode == PictureSizeMode.Zoom || Properties.SizeMode == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.Normal;
+        }
+        protected internal override void OnPropertiesChanged() { UpdateDisplay(); }
+    }
+
+    public partial class ProgressBarControl : BaseEdit
+    {
+        readonly ProgressBar bar;
+        public ProgressBarControl()
+        {
+            bar = new ProgressBar { Dock = DockStyle.Fill };
+            Controls.Add(bar);
+            EditValue = 0;
+            OnPropertiesChanged();
+        }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemProgressBar(); }
+        public new RepositoryItemProgressBar Properties { get { return (RepositoryItemProgressBar)base.Properties; } }
+        public event EventHandler PositionChanged;
+        public int Position
+        {
+            get { return EditValue == null ? 0 : Convert.ToInt32(EditValue); }
+            set { EditValue = Math.Max(Properties.Minimum, Math.Min(Properties.Maximum, value)); }
+        }
+        public void PerformStep() { Position += Properties.Step; }
+        public void Increment(int value) { Position += value; }
+        protected override void OnEditValueChanged() { UpdateDisplay(); base.OnEditValueChanged(); PositionChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void UpdateDisplay() { if (bar != null) bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, Position)); }
+        protected internal override void OnPropertiesChanged()
+        {
+            if (bar == null) return;
+            bar.Minimum = Properties.Minimum;
+            bar.Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
+            UpdateDisplay();
+        }
+    }
+    public partial class MarqueeProgressBarControl : ProgressBarControl { }
+
+    /// <summary>Panel with a caption drawn across its top.</summary>
+    public partial class GroupControl : PanelControl
+    {
+        public GroupControl() { Padding = new Padding(2, 20, 2, 2); ResizeRedraw = true; }
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        bool showCaption = true;
+        public bool ShowCaption { get { return showCaption; } set { showCaption = value; Padding = new Padding(2, value ? 20 : 2, 2, 2); Invalidate(); } }
+        public DevExpress.Utils.Locations CaptionLocation { get; set; }
+        public ButtonPanel.BaseButtonCollection CustomHeaderButtons { get; } = new ButtonPanel.BaseButtonCollection();
+        public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!showCaption) return;
+            var font = AppearanceCaption.Options.UseFont ? AppearanceCaption.Font : Font;
+            var color = AppearanceCaption.Options.UseForeColor ? AppearanceCaption.ForeColor : ForeColor;
+            e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
+            e.Graphics.FillRectangle(SystemBrushes.ControlLight, 1, 1, Width - 2, 18);
+            TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(4, 1, Width - 8, 18), color, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+        }
+    }
+
+    /// <summary>Two panels with a movable splitter (a SplitContainer).</summary>
+    public partial class SplitContainerControl : SplitContainer
+    {
+        public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
+        public int SplitterPosition { get { return SplitterDistance; } set { try { SplitterDistance = value; } catch (Exception) { } } }
+        public new SplitFixedPanel FixedPanel
+        {
+            get { return (SplitFixedPanel)(int)base.FixedPanel; }
+            set { base.FixedPanel = (System.Windows.Forms.FixedPanel)(int)value; }
+        }
+        public SplitPanelVisibility PanelVisibility
+        {
+            get { return Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; }
+            set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
+        }
+        public bool Collapsed { get; set; }
+        public SplitCollapsePanel CollapsePanel { get; set; }
+        public bool ShowCaption { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+    public enum SplitCollapsePanel { None, Panel1, Panel2 }
+
+    public partial class SplitterControl : Splitter
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    /// <summary>Button with an arrow that opens its DropDownControl (a popup menu).</summary>
+    public partial class DropDownButton : SimpleButton
+    {
+        public object DropDownControl { get; set; }
+        public bool ShowArrowButton { get; set; } = true;
+        public bool ActAsDropDown { get; set; }
+        public event EventHandler ArrowButtonClick;
+        public void ShowDropDown()
+        {
+            ArrowButtonClick?.Invoke(this, EventArgs.Empty);
+            if (DropDownControl is DevExpress.XtraBars.PopupMenu pm) pm.ShowPopup(PointToScreen(new Point(0, Height)));
+            else if (DropDownControl is ContextMenuStrip cms) cms.Show(this, new Point(0, Height));
+        }
+        protected override void OnClick(EventArgs e) { if (ActAsDropDown) ShowDropDown(); else base.OnClick(e); }
+    }
+
+    public partial class CheckButton : SimpleButton
+    {
+        bool isChecked;
+        public event EventHandler CheckedChanged;
+        public bool Checked { get { return isChecked; } set { if (isChecked == value) return; isChecked = value; CheckedChanged?.Invoke(this, EventArgs.Empty); Invalidate(); } }
+        public int GroupIndex { get; set; } = -1;
+        protected override void OnClick(EventArgs e) { Checked = GroupIndex < 0 ? !Checked : true; base.OnClick(e); }
+    }
+
+    public partial class HyperlinkLabelControl : LabelControl
+    {
+        public event DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
+        protected override void OnClick(EventArgs e) { base.OnClick(e); HyperlinkClick?.Invoke(this, new DevExpress.Utils.HyperlinkClickEventArgs { Text = Text }); }
+    }
+
+    public partial class SidePanel : Panel
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool AllowResize { get; set; } = true;
+    }
+
+    public partial class XtraScrollableControl : ScrollableControl
+    {
+        public XtraScrollableControl() { AutoScroll = true; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public partial class SeparatorControl : Control
+    {
+        public Orientation LineOrientation { get; set; }
+        public int LineThickness { get; set; } = 1;
+        protected override void OnPaint(PaintEventArgs e) { e.Graphics.DrawLine(SystemPens.ControlDark, 0, Height / 2, Width, Height / 2); }
+    }
+
+    public partial class BaseListBoxControl : ListBox
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public IStyleController StyleController { get; set; }
+    }
+    public partial class ListBoxControl : BaseListBoxControl { }
+
+    /// <summary>List of items with check boxes (a CheckedListBox).</summary>
+    public partial class CheckedListBoxControl : CheckedListBox
+    {
+        public CheckedListBoxControl() { CheckOnClick = true; base.ItemCheck += (s, e) => ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(e.Index, e.NewValue)); }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
+        public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
+        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
+    }
+
+    public partial class FilterControl : Control
+    {
+        public object SourceControl { get; set; }
+        public string FilterString { get; set; }
     }
 }

@@ -1,0 +1,380 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid, written from the project's calls (not the vendor's code).
+// GridView is the table view: rows shown in the grid's DataGridView (see ColumnView), RowStyle/RowCellStyle
+// colour the rows, RowClick/RowCellClick/PopupMenuShowing fire, footer summaries are computed from the rows.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum GridMenuType { User, Summary, Column, Group, Row }
+    public enum NewItemRowPosition { None, Top, Bottom }
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum GridGroupSummaryItemCollectionMode { Default }
+
+    public partial class GridViewAppearances
+    {
+        public AppearanceObject ColumnFilterButton { get; } = new AppearanceObject();
+        public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
+        public AppearanceObject CustomizationFormHint { get; } = new AppearanceObject();
+        public AppearanceObject DetailTip { get; } = new AppearanceObject();
+        public AppearanceObject Empty { get; } = new AppearanceObject();
+        public AppearanceObject EvenRow { get; } = new AppearanceObject();
+        public AppearanceObject FilterCloseButton { get; } = new AppearanceObject();
+        public AppearanceObject FilterPanel { get; } = new AppearanceObject();
+        public AppearanceObject FixedLine { get; } = new AppearanceObject();
+        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
+        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
+        public AppearanceObject GroupButton { get; } = new AppearanceObject();
+        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
+        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
+        public AppearanceObject GroupRow { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
+        public AppearanceObject HorzLine { get; } = new AppearanceObject();
+        public AppearanceObject OddRow { get; } = new AppearanceObject();
+        public AppearanceObject Preview { get; } = new AppearanceObject();
+        public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject RowSeparator { get; } = new AppearanceObject();
+        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
+        public AppearanceObject TopNewRow { get; } = new AppearanceObject();
+        public AppearanceObject VertLine { get; } = new AppearanceObject();
+        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
+    }
+
+    public partial class GridOptionsView : ColumnViewOptionsView
+    {
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowIndicator { get; set; } = true;
+        public bool ShowGroupedColumns { get; set; }
+        public bool ShowFooter { get; set; }
+        public bool ShowColumnHeaders { get; set; } = true;
+        public bool ShowDetailButtons { get; set; } = true;
+        public bool ShowViewCaption { get; set; }
+        public bool ShowAutoFilterRow { get; set; }
+        public DefaultBoolean ShowHorizontalLines { get; set; }
+        public DefaultBoolean ShowVerticalLines { get; set; }
+        public bool ShowGroupExpandCollapseButtons { get; set; } = true;
+        public bool ShowPreview { get; set; }
+        public bool ColumnAutoWidth { get; set; } = true;
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+        public bool RowAutoHeight { get; set; }
+        public bool AllowCellMerge { get; set; }
+        public bool AutoCalcPreviewLineCount { get; set; }
+        public NewItemRowPosition NewItemRowPosition { get; set; }
+        public DevExpress.XtraEditors.Controls.FilterButtonShowMode HeaderFilterButtonShowMode { get; set; }
+    }
+
+    public partial class GridOptionsBehavior : ColumnViewOptionsBehavior
+    {
+        public bool AllowPartialRedrawOnScrolling { get; set; }
+        public bool CopyToClipboardWithColumnHeaders { get; set; }
+        public bool SmartVertScrollBar { get; set; }
+    }
+
+    public partial class GridOptionsCustomization
+    {
+        public bool AllowColumnMoving { get; set; } = true;
+        public bool AllowColumnResizing { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowGroup { get; set; } = true;
+        public bool AllowQuickHideColumns { get; set; } = true;
+        public bool AllowRowSizing { get; set; }
+        public bool AllowSort { get; set; } = true;
+    }
+
+    public partial class GridOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+        public bool EnableFooterMenu { get; set; } = true;
+        public bool EnableFormatRulesMenu { get; set; }
+        public bool EnableGroupPanelMenu { get; set; } = true;
+        public bool ShowGroupSummaryEditorItem { get; set; }
+        public bool ShowAutoFilterRowItem { get; set; } = true;
+    }
+
+    public partial class GridOptionsNavigation
+    {
+        public bool AutoMoveRowFocus { get; set; }
+        public bool EnterMoveNextColumn { get; set; }
+        public bool AutoFocusNewRow { get; set; }
+        public bool UseTabKey { get; set; } = true;
+    }
+
+    public partial class GridOptionsSelection : ColumnViewOptionsSelection
+    {
+        public DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; }
+        public bool InvertSelection { get; set; }
+        public GridMultiSelectMode MultiSelectMode { get; set; }
+        public int CheckBoxSelectorColumnWidth { get; set; }
+    }
+    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+
+    public partial class GridOptionsPrint : ViewPrintOptionsBase { }
+
+    public partial class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem() { }
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
+        public GridColumn ShowInGroupColumnFooter { get; set; }
+    }
+    public partial class GridGroupSummaryItemCollection : List<GridGroupSummaryItem>
+    {
+        public GridGroupSummaryItem Add(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
+        { var i = new GridGroupSummaryItem(summaryType, fieldName, showInGroupColumnFooter, displayFormat); Add(i); return i; }
+        public GridGroupSummaryItem Add(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter)
+        { return Add(summaryType, fieldName, showInGroupColumnFooter, null); }
+        public void AddRange(GridSummaryItem[] items) { foreach (var i in items) if (i is GridGroupSummaryItem g) Add(g); }
+    }
+
+    public partial class RowStyleEventArgs : EventArgs
+    {
+        public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
+        public int RowHandle { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
+        public bool HighPriority { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridRowCellState State { get { return GridRowCellState.Default; } }
+    }
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+    [Flags] public enum GridRowCellState { Default = 0, Focused = 1, Selected = 2, FocusedCell = 4 }
+
+    public partial class RowCellStyleEventArgs : EventArgs
+    {
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; Appearance = appearance; }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
+        public object CellValue { get; internal set; }
+    }
+    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
+
+    public partial class RowClickEventArgs : MouseEventArgs
+    {
+        public RowClickEventArgs(MouseEventArgs e, int rowHandle) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; }
+        public int RowHandle { get; private set; }
+        public bool Handled { get; set; }
+    }
+    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+
+    public partial class RowCellClickEventArgs : MouseEventArgs
+    {
+        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, GridColumn column, object cellValue) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public object CellValue { get; private set; }
+        public bool Handled { get; set; }
+    }
+    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+
+    public partial class PopupMenuShowingEventArgs : EventArgs
+    {
+        public PopupMenuShowingEventArgs(GridMenuType menuType, DevExpress.XtraGrid.Menu.GridViewMenu menu, GridHitInfo hitInfo, Point point)
+        { MenuType = menuType; Menu = menu; HitInfo = hitInfo; Point = point; }
+        public GridMenuType MenuType { get; private set; }
+        public DevExpress.XtraGrid.Menu.GridViewMenu Menu { get; set; }
+        public GridHitInfo HitInfo { get; private set; }
+        public Point Point { get; private set; }
+        public bool Allow { get; set; } = true;
+    }
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+
+    public partial class RowIndicatorCustomDrawEventArgs : EventArgs
+    {
+        public int RowHandle { get; internal set; }
+        public bool Handled { get; set; }
+        public IndicatorObjectInfoArgs Info { get; } = new IndicatorObjectInfoArgs();
+    }
+    public partial class IndicatorObjectInfoArgs { public string DisplayText { get; set; } }
+    public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
+
+    public partial class GridView : ColumnView
+    {
+        public GridView() { }
+        public GridView(GridControl grid) : base(grid) { }
+
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
+        public new GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public new GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+        public new GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public new GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
+        public int RowHeight { get; set; } = -1;
+        public int RowSeparatorHeight { get; set; }
+        public int LevelIndent { get; set; } = -1;
+        public int PreviewIndent { get; set; } = -1;
+        public int IndicatorWidth { get; set; } = -1;
+        public int HorzScrollStep { get; set; }
+        public ScrollVisibility HorzScrollVisibility { get; set; }
+        public ScrollVisibility VertScrollVisibility { get; set; }
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public string GroupPanelText { get; set; }
+        public string PreviewFieldName { get; set; }
+        public string NewItemRowText { get; set; }
+        public int GroupCount { get { return Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0); } }
+        public List<GridColumn> GroupedColumns { get { return Columns.Cast<GridColumn>().Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList(); } }
+
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event RowClickEventHandler RowClick;
+        public event RowCellClickEventHandler RowCellClick;
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
+        public event CustomSummaryEventHandler CustomSummaryCalculate;
+
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public void BestFitColumns() { }
+        public void BestFitColumns(bool fast) { }
+        public void ShowCustomization() { }
+        public void HideCustomization() { }
+        public void UpdateTotalSummary() { Invalidate(); }
+        public void UpdateGroupSummary() { }
+        public void ClearGrouping() { foreach (GridColumn c in Columns) c.GroupIndex = -1; }
+        public void ExpandMasterRow(int rowHandle) { }
+        public void CollapseMasterRow(int rowHandle) { }
+        public bool GetRowExpanded(int rowHandle) { return false; }
+        public void SetRowExpanded(int rowHandle, bool expanded) { }
+        public int GetRowLevel(int rowHandle) { return 0; }
+        public int GetParentRowHandle(int rowHandle) { return GridControl.InvalidRowHandle; }
+        public int GetChildRowHandle(int rowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
+        public int GetChildRowCount(int rowHandle) { return 0; }
+        public object GetGroupRowValue(int rowHandle) { return null; }
+        public void CopyToClipboard()
+        {
+            var t = GetTextTable(false);
+            var sel = GetSelectedRows();
+            var lines = sel.Where(h => h < t.Count).Select(h => string.Join("\t", t[h]));
+            Clipboard.SetText(string.Join(Environment.NewLine, lines));
+        }
+
+        /// <summary>Which part of the grid a point (in grid client coordinates) is over.</summary>
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            var info = new GridHitInfo { HitPoint = pt };
+            var g = GridControl?.InnerGrid;
+            if (g == null) return info;
+            var h = g.HitTest(pt.X, pt.Y);
+            info.Column = ColumnAt(h.ColumnIndex);
+            info.RowHandle = h.RowIndex >= 0 ? h.RowIndex : GridControl.InvalidRowHandle;
+            info.HitTest = h.Type == DataGridViewHitTestType.Cell ? GridHitTest.RowCell : h.Type == DataGridViewHitTestType.ColumnHeader ? GridHitTest.Column : h.Type == DataGridViewHitTestType.RowHeader ? GridHitTest.RowIndicator : GridHitTest.None;
+            return info;
+        }
+        public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
+
+        protected override object CalcCustomSummary(GridSummaryItem item)
+        {
+            if (CustomSummaryCalculate == null) return null;
+            var start = new CustomSummaryEventArgs(GridControl.InvalidRowHandle, null, item, CustomSummaryProcess.Start);
+            CustomSummaryCalculate(this, start);
+            object total = start.TotalValue;
+            for (int h = 0; h < RowCount; h++)
+            {
+                var e = new CustomSummaryEventArgs(h, GetRowCellValue(h, item.FieldName), item, CustomSummaryProcess.Calculate) { TotalValue = total, Row = GetRow(h) };
+                CustomSummaryCalculate(this, e);
+                total = e.TotalValue;
+            }
+            var fin = new CustomSummaryEventArgs(GridControl.InvalidRowHandle, null, item, CustomSummaryProcess.Finalize) { TotalValue = total };
+            CustomSummaryCalculate(this, fin);
+            return fin.TotalValue;
+        }
+
+        protected override void ApplyViewOptions(DataGridView g)
+        {
+            g.RowHeadersVisible = OptionsView.ShowIndicator;
+            g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            g.MultiSelect = OptionsSelection.MultiSelect;
+            if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
+            if (Appearance.Row.Options.UseFont) g.DefaultCellStyle.Font = Appearance.Row.Font;
+            if (Appearance.HeaderPanel.Options.UseFont) g.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
+            if (Appearance.FocusedRow.Options.UseBackColor) g.DefaultCellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;
+            if (Appearance.FocusedRow.Options.UseForeColor) g.DefaultCellStyle.SelectionForeColor = Appearance.FocusedRow.ForeColor;
+        }
+
+        /// <summary>Row colours: even/odd appearances, then the column's cell appearance, then RowStyle and RowCellStyle.</summary>
+        protected override void FormatCell(int rowHandle, GridColumn column, DataGridViewCellStyle style)
+        {
+            var app = new AppearanceObject();
+            if (Appearance.Row.Options.UseBackColor) app.BackColor = Appearance.Row.BackColor;
+            if (Appearance.Row.Options.UseForeColor) app.ForeColor = Appearance.Row.ForeColor;
+            var alt = rowHandle % 2 == 0 ? (OptionsView.EnableAppearanceEvenRow ? Appearance.EvenRow : null) : (OptionsView.EnableAppearanceOddRow ? Appearance.OddRow : null);
+            if (alt != null && alt.Options.UseBackColor) app.BackColor = alt.BackColor;
+            if (column != null && column.AppearanceCell.Options.UseBackColor) app.BackColor = column.AppearanceCell.BackColor;
+            if (column != null && column.AppearanceCell.Options.UseForeColor) app.ForeColor = column.AppearanceCell.ForeColor;
+            if (column != null && column.AppearanceCell.Options.UseFont) app.Font = column.AppearanceCell.Font;
+            RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, app));
+            if (column != null && RowCellStyle != null) RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, app) { CellValue = GetRowCellValue(rowHandle, column) });
+            if (app.Options.UseBackColor && !app.BackColor.IsEmpty) style.BackColor = app.BackColor;
+            if (app.Options.UseForeColor && !app.ForeColor.IsEmpty) style.ForeColor = app.ForeColor;
+            if (app.Options.UseFont) style.Font = app.Font;
+        }
+
+        protected override bool PaintCell(DataGridViewCellPaintingEventArgs e)
+        {
+            if (CustomDrawCell == null) return false;
+            var col = ColumnAt(e.ColumnIndex);
+            var app = new AppearanceObject();
+            var args = new RowCellCustomDrawEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col), Convert.ToString(e.FormattedValue), e.CellBounds, e.Graphics, app);
+            CustomDrawCell(this, args);
+            if (app.Options.UseBackColor) e.CellStyle.BackColor = app.BackColor;
+            if (app.Options.UseForeColor) e.CellStyle.ForeColor = app.ForeColor;
+            if (!args.Handled && args.DisplayText != Convert.ToString(e.FormattedValue))
+            {
+                e.PaintBackground(e.CellBounds, true);
+                TextRenderer.DrawText(e.Graphics, args.DisplayText, e.CellStyle.Font, e.CellBounds, e.CellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+                return true;
+            }
+            return args.Handled;
+        }
+
+        protected override void OnGridCellClick(int rowHandle, GridColumn column)
+        {
+            var pos = GridControl.InnerGrid.PointToClient(Control.MousePosition);
+            var me = new MouseEventArgs(Control.MouseButtons == MouseButtons.None ? MouseButtons.Left : Control.MouseButtons, 1, pos.X, pos.Y, 0);
+            if (rowHandle < 0) return;
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, rowHandle, column, GetRowCellValue(rowHandle, column)));
+            RowClick?.Invoke(this, new RowClickEventArgs(me, rowHandle));
+        }
+
+        protected override void OnGridControlAttached()
+        {
+            base.OnGridControlAttached();
+            var g = GridControl.InnerGrid;
+            g.ColumnHeaderMouseClick += (s, e) =>
+            {
+                if (GridControl.MainView != this || e.Button != MouseButtons.Right || PopupMenuShowing == null) return;
+                var col = ColumnAt(e.ColumnIndex);
+                var menu = new DevExpress.XtraGrid.Menu.GridViewColumnMenu(this) { Column = col };
+                var hit = new GridHitInfo { Column = col, HitTest = GridHitTest.Column, HitPoint = e.Location };
+                var args = new PopupMenuShowingEventArgs(GridMenuType.Column, menu, hit, e.Location);
+                PopupMenuShowing(this, args);
+                if (args.Allow && args.Menu != null && args.Menu.Items.Count > 0) args.Menu.Show(g, g.PointToClient(Control.MousePosition));
+            };
+            g.CellMouseClick += (s, e) =>
+            {
+                if (GridControl.MainView != this || e.Button != MouseButtons.Right || e.RowIndex < 0 || PopupMenuShowing == null) return;
+                var menu = new DevExpress.XtraGrid.Menu.GridViewMenu(this);
+                var hit = new GridHitInfo { Column = ColumnAt(e.ColumnIndex), RowHandle = e.RowIndex, HitTest = GridHitTest.RowCell };
+                var args = new PopupMenuShowingEventArgs(GridMenuType.Row, menu, hit, g.PointToClient(Control.MousePosition));
+                PopupMenuShowing(this, args);
+                if (args.Allow && args.Menu != null && args.Menu.Items.Count > 0) args.Menu.Show(g, args.Point);
+            };
+        }
+    }
+}

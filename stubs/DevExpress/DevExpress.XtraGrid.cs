@@ -1,0 +1,165 @@
+// Stand-in for DevExpress.XtraGrid, written from the project's calls (not the vendor's code).
+// GridControl is a real control: it hosts a System.Windows.Forms.DataGridView that shows and edits the rows of
+// its DataSource through its MainView (see DevExpress.XtraGrid.Views.Base.ColumnView).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+
+    public partial class GridControlViewCollection : List<BaseView>
+    {
+        public void AddRange(BaseView[] views) { base.AddRange(views); }
+    }
+
+    public partial class GridLevelNode
+    {
+        public GridLevelNode() { }
+        public string RelationName { get; set; }
+        public BaseView LevelTemplate { get; set; }
+        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
+    }
+    public partial class GridLevelNodeCollection : List<GridLevelNode>
+    {
+        public void AddRange(GridLevelNode[] nodes) { base.AddRange(nodes); }
+    }
+
+    public partial class ControlNavigatorButton
+    {
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public string Hint { get; set; }
+    }
+    public partial class ControlNavigatorButtons
+    {
+        public ControlNavigatorButton Append { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton Remove { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton Edit { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton EndEdit { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton CancelEdit { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton First { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton Last { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton Next { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton Prev { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton NextPage { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton PrevPage { get; } = new ControlNavigatorButton();
+    }
+    public partial class GridControlNavigator
+    {
+        public ControlNavigatorButtons Buttons { get; } = new ControlNavigatorButtons();
+        public string TextStringFormat { get; set; }
+    }
+
+    public partial class GridControl : UserControl, ISupportInitialize
+    {
+        readonly DataGridView grid;
+        BaseView mainView;
+        object dataSource;
+        string dataMember = "";
+        readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
+
+        public GridControl()
+        {
+            grid = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                AutoGenerateColumns = false,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                RowHeadersWidth = 24,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false,
+                BackgroundColor = SystemColors.Window,
+            };
+            Controls.Add(grid);
+            Size = new Size(400, 200);
+        }
+
+        internal DataGridView InnerGrid { get { return grid; } }
+        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+        public GridControlViewCollection ViewCollection { get; } = new GridControlViewCollection();
+        public GridLevelNode LevelTree { get; } = new GridLevelNode();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public bool UseEmbeddedNavigator { get; set; }
+        public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set
+            {
+                mainView = value;
+                if (value != null)
+                {
+                    value.GridControl = this;
+                    if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                    value.OnDataSourceSet();
+                }
+            }
+        }
+        public BaseView DefaultView { get { return mainView; } }
+        public BaseView FocusedView { get { return mainView; } set { } }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; mainView?.OnDataSourceSet(); }
+        }
+        public string DataMember
+        {
+            get { return dataMember; }
+            set { dataMember = value ?? ""; mainView?.OnDataSourceSet(); }
+        }
+
+        /// <summary>The rows of the data source as a list (DataTable -> its DataView, DataSet + DataMember -> that table).</summary>
+        internal IList GetList()
+        {
+            if (dataSource == null) return null;
+            return ListBindingHelper.GetList(dataSource, dataMember) as IList;
+        }
+
+        public void RefreshDataSource() { mainView?.RefreshData(); }
+        public void ForceInitialize() { }
+        public void BeginUpdate() { grid.SuspendLayout(); }
+        public void EndUpdate() { grid.ResumeLayout(); mainView?.LayoutChanged(); }
+        public void BeginInit() { }
+        public void EndInit() { mainView?.LayoutChanged(); }
+
+        public bool IsPrintingAvailable { get { return true; } }
+        public void ShowPrintPreview() { (mainView as ColumnView)?.ShowPrintPreview(); }
+        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
+        public void Print() { (mainView as ColumnView)?.Print(); }
+        public void ExportToXls(string filePath) { (mainView as ColumnView)?.ExportToXls(filePath); }
+        public void ExportToXlsx(string filePath) { (mainView as ColumnView)?.ExportToXlsx(filePath); }
+        public void ExportToPdf(string filePath) { (mainView as ColumnView)?.ExportToPdf(filePath); }
+        public void ExportToHtml(string filePath) { (mainView as ColumnView)?.ExportToHtml(filePath); }
+        public void ExportToText(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
+        public void ExportToCsv(string filePath) { (mainView as ColumnView)?.ExportToCsv(filePath); }
+        public void ExportToRtf(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
+    }
+
+    public static partial class GridControlConst
+    {
+        public const int InvalidRowHandle = -2147483648;
+        public const int NewItemRowHandle = -2147483647;
+        public const int AutoFilterRowHandle = -2147483646;
+    }
+
+    public partial class GridControl
+    {
+        public const int InvalidRowHandle = GridControlConst.InvalidRowHandle;
+        public const int NewItemRowHandle = GridControlConst.NewItemRowHandle;
+        public const int AutoFilterRowHandle = GridControlConst.AutoFilterRowHandle;
+    }
+}
