@@ -386,9 +386,9 @@ namespace Zalneren.Bi.Business
             _repository.ExecuteSqlCommand(connectionString, sql, parameters);
         }
 
-        public virtual IQueryable<T1> ExecuteSqlDataAdapter<T1>(string connectionString, string sql, params object[] parameters) where T1 : class
+        public virtual IQueryable<T1> ExecuteSqlDataAdapter<T1>(string conectionString, string nameStoredProcedure, params object[] parms) where T1 : class
         {
-            return _repository.ExecuteSqlDataAdapter<T1>(connectionString, sql, parameters);
+            return _repository.ExecuteSqlDataAdapter<T1>(conectionString, nameStoredProcedure, parms);
         }
 
         #region Method Lookup

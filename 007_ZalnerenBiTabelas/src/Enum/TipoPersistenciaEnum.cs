@@ -1,11 +1,12 @@
 namespace Zalneren.Bi.Tabelas.Enum
 {
     /// <summary>
-    /// Chooses between the two persistence back ends listed below.
+    /// Chooses the persistence back end (the BI business factories open Entity Framework for each).
     /// </summary>
     public enum TipoPersistenciaEnum
     {
-        EntiFramework,
-        nHibernate
+        EntityFramework,
+        nHibernate,
+        ADONET
     }
 }
