@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Zalneren.Bi.Infra;
 using Zalneren.Bi.Tabelas.Dto;
 using Zalneren.Bi.Util;
-using Zalneren.QuabeRo;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
