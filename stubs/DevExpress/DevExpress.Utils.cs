@@ -13,6 +13,7 @@ namespace DevExpress.Utils
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
 
     public partial class AppearanceOptions
     {
@@ -50,6 +51,21 @@ namespace DevExpress.Utils
         public Image Image { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public AppearanceOptions Options { get { return options; } }
+        /// <summary>A style added to the font (e.g. bold).</summary>
+        public FontStyle FontStyleDelta { get { return Font.Style; } set { Font = new Font(Font, Font.Style | value); } }
+        public Font GetFont() { return Font; }
+        public Color GetForeColor() { return foreColor.IsEmpty ? SystemColors.ControlText : foreColor; }
+        public Color GetBackColor() { return backColor; }
+        /// <summary>Draws a text with this appearance's font, colour and horizontal alignment.</summary>
+        public void DrawString(DevExpress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
+        {
+            var flags = TextFormatFlags.VerticalCenter | (textOptions.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right : textOptions.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
+            TextRenderer.DrawText(cache.Graphics, text ?? "", Font, bounds, GetForeColor(), flags);
+        }
+        public void FillRectangle(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds)
+        {
+            if (!backColor.IsEmpty) using (var b = new SolidBrush(backColor)) cache.Graphics.FillRectangle(b, bounds);
+        }
         public TextOptions TextOptions { get { return textOptions; } }
         public void Reset() { backColor = foreColor = borderColor = Color.Empty; font = null; OnChanged(); }
         public void Assign(AppearanceObject source)

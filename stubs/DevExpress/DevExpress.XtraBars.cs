@@ -97,7 +97,7 @@ namespace DevExpress.XtraBars
         /// <summary>The ToolStrip item that shows this bar item.</summary>
         internal virtual ToolStripItem CreateView(bool inMenu)
         {
-            var b = inMenu ? (ToolStripItem)new ToolStripMenuItem(caption) : new ToolStripButton(caption);
+            var b = inMenu ? (ToolStripItem)new ToolStripMenuItem(caption) : new ToolStripButton(caption) { DisplayStyle = ImageOptions.Image != null && PaintStyle != BarItemPaintStyle.Caption ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Text };
             b.Image = ImageOptions.Image;
             b.ToolTipText = Hint;
             b.Click += (s, e) => PerformClick();
@@ -355,7 +355,7 @@ namespace DevExpress.XtraBars
             foreach (var bar in Bars)
             {
                 if (!bar.Visible) continue;
-                ToolStrip strip = bar == MainMenu ? new MenuStrip() : bar == StatusBar ? (ToolStrip)new StatusStrip() : new ToolStrip();
+                var strip = new DevExpress.XtraBars.Controls.DockedBarControl { Manager = this, Bar = bar };
                 strip.Dock = DockStyle.Fill;
                 strip.GripStyle = ToolStripGripStyle.Hidden;
                 foreach (var link in bar.AllLinks)

@@ -18,6 +18,8 @@ namespace DevExpress.XtraEditors
     {
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
         public XtraForm() { }
+        public FormIconOptions IconOptions { get; } = new FormIconOptions();
+        public FormBorderEffect FormBorderEffect { get; set; }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
@@ -65,7 +67,7 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
-        public ToolTipIconType ToolTipIconType { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public IStyleController StyleController { get; set; }
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
@@ -73,10 +75,51 @@ namespace DevExpress.XtraEditors
     }
 
     public enum FindMode { Default, Always, FindClick }
+    public enum FormBorderEffect { Default, None, Shadow, Glow }
 
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+    public partial class FormIconOptions
+    {
+        public bool ShowIcon { get; set; } = true;
+        public System.Drawing.Icon Icon { get; set; }
+        public Image Image { get; set; }
+    }
 
-    public partial class SimpleButton : Button
+    public partial class SimpleButtonImageOptions
+    {
+        readonly Button owner;
+        internal SimpleButtonImageOptions(Button owner) { this.owner = owner; }
+        Image image;
+        ImageLocation location;
+        public Image Image { get { return image; } set { image = value; owner.Image = value; } }
+        public ImageLocation Location
+        {
+            get { return location; }
+            set
+            {
+                location = value;
+                owner.ImageAlign = value == ImageLocation.MiddleLeft || value == ImageLocation.BeforeText ? ContentAlignment.MiddleLeft : value == ImageLocation.MiddleRight || value == ImageLocation.AfterText ? ContentAlignment.MiddleRight : value == ImageLocation.TopCenter ? ContentAlignment.TopCenter : ContentAlignment.MiddleCenter;
+                owner.TextImageRelation = value == ImageLocation.MiddleLeft || value == ImageLocation.BeforeText ? TextImageRelation.ImageBeforeText : value == ImageLocation.MiddleRight || value == ImageLocation.AfterText ? TextImageRelation.TextBeforeImage : value == ImageLocation.TopCenter ? TextImageRelation.ImageAboveText : TextImageRelation.Overlay;
+            }
+        }
+        public int ImageIndex { get; set; } = -1;
+        public object ImageList { get; set; }
+        public ImageAlignToText ImageToTextAlignment { get; set; }
+        public int ImageToTextIndent { get; set; }
+        public object SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+    }
+
+    public partial class BaseButton : Button
+    {
+        public BaseButton() { ImageOptions = new SimpleButtonImageOptions(this); }
+        public SimpleButtonImageOptions ImageOptions { get; private set; }
+        public BorderStyles ButtonStyle { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public IStyleController StyleController { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+    }
+
+    public partial class SimpleButton : BaseButton
     {
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
         public SimpleButton() { }
@@ -98,6 +141,11 @@ namespace DevExpress.XtraEditors
         }
         public AppearanceObject Appearance { get { return appearance; } }
         public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
+        public LabelLineOrientation LineOrientation { get; set; }
+        public LineLocation LineLocation { get; set; }
+        public bool LineVisible { get; set; }
+        public IStyleController StyleController { get; set; }
+        public string ToolTip { get; set; }
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         void ApplyAppearance()
@@ -218,6 +266,17 @@ namespace DevExpress.XtraEditors
         }
 
         public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
+
+        /// <summary>The name of the editor kind: the first DevExpress class up the hierarchy.</summary>
+        public virtual string EditorTypeName
+        {
+            get
+            {
+                var t = GetType();
+                while (t != null && !(t.Namespace ?? "").StartsWith("DevExpress")) t = t.BaseType;
+                return t?.Name ?? GetType().Name;
+            }
+        }
         public virtual void SelectAll() { }
         public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
         public void Reset() { EditValue = null; }
@@ -314,7 +373,7 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, BeforeText, AfterText }
     public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
     public enum LabelLineOrientation { Default, Horizontal, Vertical }
     public enum LineLocation { Default, Top, Bottom, Center, Left, Right }

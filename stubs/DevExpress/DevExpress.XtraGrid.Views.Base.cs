@@ -286,7 +286,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsSelection OptionsSelection { get; } = new ColumnViewOptionsSelection();
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
         public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
-        public FormatInfo GroupFormat { get; } = new FormatInfo();
+        public string GroupFormat { get; set; } = "{0}: [#image]{1} {2}";
         public string ActiveFilterString { get; set; } = "";
         public bool ActiveFilterEnabled { get; set; } = true;
         public GridColumnSortInfoCollection SortInfo { get { return new GridColumnSortInfoCollection(this); } }

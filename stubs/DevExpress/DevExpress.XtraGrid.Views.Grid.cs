@@ -121,7 +121,13 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
 
-    public partial class GridOptionsPrint : ViewPrintOptionsBase { }
+    public partial class GridOptionsPrint : ViewPrintOptionsBase
+    {
+        public string RtfPageHeader { get; set; }
+        public string RtfPageFooter { get; set; }
+        public string RtfReportHeader { get; set; }
+        public string RtfReportFooter { get; set; }
+    }
 
     public partial class GridGroupSummaryItem : GridSummaryItem
     {

@@ -1,0 +1,155 @@
+// Stand-in for DevExpress.XtraTab, written from the project's calls (not the vendor's code).
+// XtraTabControl is a System.Windows.Forms.TabControl; a page's PageVisible takes it out of / puts it back into
+// the tab strip at its place, SelectedPageChanging/SelectedPageChanged fire with the previous and new page.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraTab
+{
+    public enum TabHeaderLocation { Top, Bottom, Left, Right }
+    public enum TabOrientation { Default, Horizontal, Vertical }
+    public enum TabButtonShowMode { Default, Always, Never, WhenNeeded }
+    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InTabControlHeader, InActiveTabPageHeaderAndOnMouseHover, InAllTabPagesAndTabControlHeader }
+
+    public partial class PageAppearance
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
+        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
+        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
+        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
+        public AppearanceObject PageClient { get; } = new AppearanceObject();
+    }
+
+    public partial class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
+        public XtraTabPage PrevPage { get; private set; }
+        public XtraTabPage Page { get; private set; }
+    }
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
+
+    public partial class TabPageChangingEventArgs : TabPageChangedEventArgs
+    {
+        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { }
+        public bool Cancel { get; set; }
+    }
+    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
+
+    public partial class TabPageEventArgs : EventArgs
+    {
+        public TabPageEventArgs(XtraTabPage page) { Page = page; }
+        public XtraTabPage Page { get; private set; }
+    }
+    public delegate void TabPageEventHandler(object sender, TabPageEventArgs e);
+
+    public partial class XtraTabPage : TabPage
+    {
+        internal XtraTabControl owner;
+        bool pageVisible = true;
+        public XtraTabPage() { }
+        public XtraTabPage(string text) : base(text) { }
+        public PageAppearance Appearance { get; } = new PageAppearance();
+        public Image Image { get; set; }
+        public DevExpress.XtraEditors.Controls.EditorButtonImageOptions ImageOptions { get; } = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+        public string Tooltip { get; set; }
+        public DefaultBoolean ShowCloseButton { get; set; }
+        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
+        public bool PageVisible
+        {
+            get { return pageVisible; }
+            set { if (pageVisible == value) return; pageVisible = value; owner?.ApplyPageVisible(this); }
+        }
+        public XtraTabControl TabControl { get { return owner; } }
+    }
+
+    public partial class XtraTabControl : TabControl
+    {
+        readonly List<XtraTabPage> allPages = new List<XtraTabPage>();
+        XtraTabPage lastPage;
+        bool changingVisibility;
+
+        public XtraTabControl()
+        {
+            Size = new Size(300, 200);
+        }
+
+        public PageAppearance AppearancePage { get; } = new PageAppearance();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public DefaultBoolean ShowTabHeader { get; set; }
+        public TabOrientation HeaderOrientation { get; set; }
+        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
+        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
+        public string PaintStyleName { get; set; }
+        public event TabPageChangedEventHandler SelectedPageChanged;
+        public event TabPageChangingEventHandler SelectedPageChanging;
+        public event EventHandler CloseButtonClick;
+
+        public TabHeaderLocation HeaderLocation
+        {
+            get { return Alignment == TabAlignment.Bottom ? TabHeaderLocation.Bottom : Alignment == TabAlignment.Left ? TabHeaderLocation.Left : Alignment == TabAlignment.Right ? TabHeaderLocation.Right : TabHeaderLocation.Top; }
+            set { Alignment = value == TabHeaderLocation.Bottom ? TabAlignment.Bottom : value == TabHeaderLocation.Left ? TabAlignment.Left : value == TabHeaderLocation.Right ? TabAlignment.Right : TabAlignment.Top; }
+        }
+
+        public XtraTabPage SelectedTabPage
+        {
+            get { return SelectedTab as XtraTabPage; }
+            set { if (value != null && TabPages.Contains(value)) SelectedTab = value; }
+        }
+        public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is XtraTabPage p)
+            {
+                p.owner = this;
+                if (!allPages.Contains(p)) allPages.Add(p);
+                if (lastPage == null) lastPage = SelectedTabPage;
+                if (!p.PageVisible && !changingVisibility) ApplyPageVisible(p);
+            }
+        }
+
+
+        /// <summary>Removes a hidden page from the strip, or puts a shown one back at its place.</summary>
+        internal void ApplyPageVisible(XtraTabPage page)
+        {
+            changingVisibility = true;
+            try
+            {
+                if (!page.PageVisible) { if (TabPages.Contains(page)) TabPages.Remove(page); }
+                else if (!TabPages.Contains(page))
+                {
+                    int pos = 0;
+                    foreach (var p in allPages) { if (p == page) break; if (TabPages.Contains(p)) pos++; }
+                    TabPages.Insert(pos, page);
+                }
+            }
+            finally { changingVisibility = false; }
+        }
+
+        protected override void OnSelecting(TabControlCancelEventArgs e)
+        {
+            base.OnSelecting(e);
+            if (changingVisibility || SelectedPageChanging == null) return;
+            var args = new TabPageChangingEventArgs(lastPage, e.TabPage as XtraTabPage);
+            SelectedPageChanging(this, args);
+            e.Cancel = args.Cancel;
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            var prev = lastPage;
+            lastPage = SelectedTabPage;
+            if (prev != lastPage) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, lastPage));
+        }
+    }
+}
