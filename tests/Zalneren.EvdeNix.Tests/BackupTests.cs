@@ -90,17 +90,9 @@ namespace Zalneren.EvdeNix.Tests
         public void Upload_EnviaOArquivoAoServidorFtp()
         {
             var raiz = Path.Combine(pasta, "ftp");
-            Directory.CreateDirectory(raiz);
-            var porta = PortaLivre();
-            // Debian's python3-pyftpdlib, on this machine only.
-            var servidor = Process.Start(new ProcessStartInfo("/usr/bin/python3",
-                string.Format("-m pyftpdlib -i 127.0.0.1 -p {0} -w -d \"{1}\" -u evdenix -P senha", porta, raiz))
-            { UseShellExecute = false, RedirectStandardError = true });
-            servidor.ErrorDataReceived += (s, e) => { };
-            servidor.BeginErrorReadLine();
-            try
+            int porta;
+            using (var servidor = IniciarServidorFtp(raiz, out porta))
             {
-                EsperarPorta(porta);
                 var local = Path.Combine(pasta, "backup.zip");
                 File.WriteAllBytes(local, Enumerable.Range(0, 10000).Select(i => (byte)i).ToArray());
 
@@ -111,10 +103,59 @@ namespace Zalneren.EvdeNix.Tests
                     Thread.Sleep(100);
                 Assert.Equal(File.ReadAllBytes(local), File.ReadAllBytes(remoto));
             }
-            finally
+        }
+
+        [Fact]
+        public void Upload_SenhaRecusadaViraErroDeUpload()
+        {
+            var raiz = Path.Combine(pasta, "ftp");
+            int porta;
+            using (var servidor = IniciarServidorFtp(raiz, out porta))
             {
-                servidor.Kill();
-                servidor.WaitForExit();
+                var local = Path.Combine(pasta, "backup.zip");
+                File.WriteAllBytes(local, new byte[100]);
+
+                var erro = Assert.Throws<Exception>(() => new FtpUtil("ftp://127.0.0.1:" + porta, "evdenix", "errada").Upload("backup.zip", local));
+
+                Assert.StartsWith("Ocorreu um erro ao efetuar Upload no FTP.", erro.Message);
+                Assert.False(File.Exists(Path.Combine(raiz, "backup.zip")));
+            }
+        }
+
+        /// <summary>
+        /// Debian's python3-pyftpdlib on 127.0.0.1, user "evdenix", password "senha"; disposing
+        /// the result stops it.
+        /// </summary>
+        private static ServidorFtp IniciarServidorFtp(string raiz, out int porta)
+        {
+            Directory.CreateDirectory(raiz);
+            porta = PortaLivre();
+            var processo = Process.Start(new ProcessStartInfo("/usr/bin/python3",
+                string.Format("-m pyftpdlib -i 127.0.0.1 -p {0} -w -d \"{1}\" -u evdenix -P senha", porta, raiz))
+            { UseShellExecute = false, RedirectStandardError = true });
+            processo.ErrorDataReceived += (s, e) => { };
+            processo.BeginErrorReadLine();
+            var servidor = new ServidorFtp(processo);
+            try
+            {
+                EsperarPorta(porta);
+            }
+            catch
+            {
+                servidor.Dispose();
+                throw;
+            }
+            return servidor;
+        }
+
+        private sealed class ServidorFtp : IDisposable
+        {
+            private readonly Process processo;
+            public ServidorFtp(Process processo) { this.processo = processo; }
+            public void Dispose()
+            {
+                processo.Kill();
+                processo.WaitForExit();
             }
         }
 
