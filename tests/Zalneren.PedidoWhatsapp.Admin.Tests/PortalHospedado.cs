@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Web;
+using System.Web.Hosting;
+using System.Web.Security;
+using Newtonsoft.Json;
+using Ninject;
+using Ninject.Web.Common;
+using Zalneren.PedidoWhatsapp.Admin.BusinessLayer;
+using Zalneren.PedidoWhatsapp.Admin.Model;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Tests
+{
+    /// <summary>
+    /// The portal folder (Web.config, Global.asax, Views, bin) started by ASP.NET in its own
+    /// application domain, as the web server starts it; requests go through HttpRuntime.
+    /// </summary>
+    public sealed class PortalHospedado : IDisposable
+    {
+        public PortalHospedado()
+        {
+            var raiz = AppDomain.CurrentDomain.BaseDirectory;
+            while (raiz != null && !Directory.Exists(Path.Combine(raiz, "027_ZalnerenPedidoWhatsappAdminPorta")))
+                raiz = Path.GetDirectoryName(raiz.TrimEnd(Path.DirectorySeparatorChar));
+            raiz = Path.Combine(raiz, "027_ZalnerenPedidoWhatsappAdminPorta");
+            // ASP.NET loads the host class from the application's bin folder.
+            File.Copy(typeof(PortalHospedado).Assembly.Location, Path.Combine(raiz, "bin", Path.GetFileName(typeof(PortalHospedado).Assembly.Location)), true);
+            Dominio = (DominioPortal)ApplicationHost.CreateApplicationHost(typeof(DominioPortal), "/", raiz);
+            // The first request starts the application (NinjectWebCommon, Application_Start).
+            Dominio.Requisitar("GET", "/Usuario/LogOn", null, null);
+        }
+
+        public DominioPortal Dominio { get; }
+
+        public void Dispose() => Dominio.Encerrar();
+    }
+
+    [Serializable]
+    public class Resposta
+    {
+        public int Status;
+        public Dictionary<string, string> Cabecalhos = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        public string Corpo;
+    }
+
+    /// <summary>Lives in the portal's application domain.</summary>
+    public class DominioPortal : MarshalByRefObject
+    {
+        public override object InitializeLifetimeService() => null;
+
+        public static List<Bairro> Bairros = new List<Bairro>();
+        public static List<Bairro> Atualizados = new List<Bairro>();
+
+        /// <summary>The bairros the business layer answers with, in place of the database.</summary>
+        public void UsarBairros(long[] handles, string[] nomes)
+        {
+            Bairros = handles.Select((h, i) => new Bairro { Handle = h, Nome = nomes[i] }).ToList();
+            Atualizados.Clear();
+            if (!ligado)
+            {
+                new Bootstrapper().Kernel.Bind<BusinessLayerModel<Bairro>>().ToMethod(c => new BairrosDoTeste());
+                ligado = true;
+            }
+        }
+
+        private static bool ligado;
+
+        public string[] BairrosAtualizados() => Atualizados.Select(b => b.Handle + "|" + b.Nome + "|" + b.Valor + "|" + b.Ordem).ToArray();
+
+        /// <summary>The sign-in cookie that UsuarioController.LogOn would give this user.</summary>
+        public string CookieDeAcesso(string login, string role)
+        {
+            var acesso = JsonConvert.SerializeObject(new Acesso { UsuarioId = 1, UsuarioLogin = login, UsuarioNome = login, Role = role, HandleFilial = 1 });
+            return FormsAuthentication.FormsCookieName + "=" + FormsAuthentication.Encrypt(new FormsAuthenticationTicket(acesso, false, 30));
+        }
+
+        public Resposta Requisitar(string metodo, string caminho, string cookies, string formulario)
+        {
+            var saida = new StringWriter();
+            var requisicao = new Requisicao(metodo, caminho, cookies, formulario, saida);
+            HttpRuntime.ProcessRequest(requisicao);
+            requisicao.Concluida.WaitOne(TimeSpan.FromSeconds(60));
+            requisicao.Resposta.Corpo = Encoding.UTF8.GetString(requisicao.Corpo.ToArray());
+            return requisicao.Resposta;
+        }
+
+        public void Encerrar() => HttpRuntime.UnloadAppDomain();
+
+        private class BairrosDoTeste : BusinessLayerModel<Bairro>
+        {
+            public override IQueryable<Bairro> Consultar(System.Linq.Expressions.Expression<Func<Bairro, bool>> filter = null)
+            {
+                var lista = Bairros.AsQueryable();
+                return filter == null ? lista : lista.Where(filter);
+            }
+
+            public override RetornoApi Update(Bairro entity)
+            {
+                Atualizados.Add(entity);
+                return new RetornoApi(true);
+            }
+        }
+    }
+
+    internal class Requisicao : SimpleWorkerRequest
+    {
+        private readonly string metodo, cookies;
+        private readonly byte[] formulario;
+
+        public Requisicao(string metodo, string caminho, string cookies, string formulario, TextWriter saida)
+            : base(caminho.Split('?')[0].TrimStart('/'), caminho.Contains("?") ? caminho.Split('?')[1] : "", saida)
+        {
+            this.metodo = metodo;
+            this.cookies = cookies;
+            this.formulario = formulario == null ? null : Encoding.UTF8.GetBytes(formulario);
+        }
+
+        public Resposta Resposta { get; } = new Resposta();
+        public MemoryStream Corpo { get; } = new MemoryStream();
+        public System.Threading.ManualResetEvent Concluida { get; } = new System.Threading.ManualResetEvent(false);
+
+        public override string GetHttpVerbName() => metodo;
+
+        public override string GetKnownRequestHeader(int index)
+        {
+            if (index == HeaderCookie)
+                return cookies;
+            if (index == HeaderContentType && formulario != null)
+                return "application/x-www-form-urlencoded";
+            if (index == HeaderContentLength && formulario != null)
+                return formulario.Length.ToString();
+            return base.GetKnownRequestHeader(index);
+        }
+
+        public override byte[] GetPreloadedEntityBody() => formulario;
+        public override bool IsEntireEntityBodyIsPreloaded() => formulario != null;
+        public override int GetTotalEntityBodyLength() => formulario?.Length ?? 0;
+        public override int GetPreloadedEntityBodyLength() => formulario?.Length ?? 0;
+
+        public override void SendStatus(int statusCode, string statusDescription) => Resposta.Status = statusCode;
+        public override void SendKnownResponseHeader(int index, string value) => SendUnknownResponseHeader(GetKnownResponseHeaderName(index), value);
+        public override void SendUnknownResponseHeader(string name, string value)
+        {
+            Resposta.Cabecalhos[name] = Resposta.Cabecalhos.TryGetValue(name, out var antes) ? antes + "; " + value : value;
+        }
+        public override void SendResponseFromMemory(byte[] data, int length) => Corpo.Write(data, 0, length);
+        public override void EndOfRequest() => Concluida.Set();
+    }
+}

@@ -1,0 +1,68 @@
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Web;
+using Xunit;
+
+namespace Zalneren.PedidoWhatsapp.Admin.Tests
+{
+    public class PortalTests : IClassFixture<PortalHospedado>
+    {
+        private readonly DominioPortal portal;
+
+        public PortalTests(PortalHospedado hospedado)
+        {
+            portal = hospedado.Dominio;
+            portal.UsarBairros(new long[] { 5, 7 }, new[] { "Centro", "Jardim América" });
+        }
+
+        [Fact]
+        public void Cadastro_sem_login_e_levado_ao_logon()
+        {
+            var resposta = portal.Requisitar("GET", "/Cadastro/Bairro", null, null);
+
+            Assert.Equal(302, resposta.Status);
+            Assert.StartsWith("/Usuario/LogOn?ReturnUrl=", resposta.Cabecalhos["Location"]);
+            Assert.DoesNotContain("Centro", resposta.Corpo);
+        }
+
+        [Fact]
+        public void Perfil_fora_das_roles_e_negado()
+        {
+            var resposta = portal.Requisitar("GET", "/Cadastro/Bairro", portal.CookieDeAcesso("api", "Api"), null);
+
+            Assert.Equal(302, resposta.Status);
+            Assert.Contains("/Usuario/", resposta.Cabecalhos["Location"]);
+            Assert.DoesNotContain("Centro", resposta.Corpo);
+        }
+
+        [Fact]
+        public void Index_de_bairros_mostra_a_lista_da_camada_de_negocio()
+        {
+            var resposta = portal.Requisitar("GET", "/Cadastro/Bairro", portal.CookieDeAcesso("ana", "Administrador"), null);
+
+            Assert.Equal(200, resposta.Status);
+            Assert.Contains("<table id=\"Resultado\">", resposta.Corpo);
+            Assert.Contains("<td>Centro</td>", resposta.Corpo);
+            Assert.Contains(HttpUtility.HtmlEncode("Jardim América"), resposta.Corpo);
+            Assert.Contains("/Cadastro/Bairro/Edit/7", resposta.Corpo);
+        }
+
+        [Fact]
+        public void Edit_postado_preenche_o_view_model_e_atualiza()
+        {
+            var cookie = portal.CookieDeAcesso("ana", "Administrador");
+            var formulario = portal.Requisitar("GET", "/Cadastro/Bairro/Edit/5", cookie, null);
+            Assert.Equal(200, formulario.Status);
+            Assert.Contains("name=\"Entidade.Nome\"", formulario.Corpo);
+            var token = Regex.Match(formulario.Corpo, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            var cookieToken = Regex.Match(formulario.Cabecalhos["Set-Cookie"], "(__RequestVerificationToken[^=]*=[^;]+)").Groups[1].Value;
+
+            var resposta = portal.Requisitar("POST", "/Cadastro/Bairro/Edit/5", cookie + "; " + cookieToken,
+                "__RequestVerificationToken=" + HttpUtility.UrlEncode(token) + "&Entidade.Handle=5&Entidade.Nome=Centro+Novo&Entidade.Valor=" + HttpUtility.UrlEncode("R$ 12,50") + "&Entidade.Ordem=3");
+
+            Assert.Equal(302, resposta.Status);
+            Assert.Equal("/Cadastro/Bairro/Details/5", resposta.Cabecalhos["Location"]);
+            Assert.Equal(new[] { "5|Centro Novo|12,50|3" }, portal.BairrosAtualizados());
+        }
+    }
+}
