@@ -7,7 +7,6 @@ using QuaviLor.Negocio.Cartoes;
 using QuaviLor.Negocio.Pedidos;
 using QuaviLor.Models.Dto;
 using System.Transactions;
-using QuaviLor.Negocio.Contas;
 
 namespace QuaviLor.Controllers
 {

@@ -2,7 +2,6 @@ namespace QuaviLor.Controllers {
     using QuaviLor.Infra;
     using QuaviLor.Models;
     using QuaviLor.Models.Dto;
-    using Zalneren.Component.Foods.Impressao.Chain;
     using System;
     using System.Collections.Generic;
     using System.Data.SqlClient;

@@ -8,7 +8,6 @@ using QuaviLor.Models.Dto;
 using System;
 using System.Data;
 using QuaviLor.Controllers;
-using QuaviLor.Negocio.Gracoms;
 
 namespace QuaviLor.Controllers
 {

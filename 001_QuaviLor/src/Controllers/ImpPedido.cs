@@ -6,7 +6,6 @@ using QuaviLor.Models;
 using QuaviLor.Negocio.Cartoes;
 using QuaviLor.Negocio.Pedidos;
 using Ninject;
-using QuaviLor.Negocio.Contas;
 using QuaviLor.Models.Dto;
 using System.Transactions;
 using Ninject.Infrastructure.Language;

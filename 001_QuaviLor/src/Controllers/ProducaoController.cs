@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Web.Http;
-using System.Web.Http.Cors;
 using QuaviLor.Infra;
 using QuaviLor.Models;
 using QuaviLor.Models.Dto;

@@ -3,7 +3,6 @@ using QuaviLor.Models;
 using System.Web.Http;
 using QuaviLor.Models.Dto;
 using System.Linq;
-using System.Web.Http.Cors;
 using System.Web.Http.Hosting;
 using System.Web.Http.ModelBinding.Binders;
 using Ninject.Infrastructure.Language;

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace QuaviLor.Infra
 {
@@ -46,6 +49,65 @@ namespace QuaviLor.Infra
                     num += texto[i];
 
             return num;
+        }
+
+        /// <summary>
+        /// Joins the text and the value with the separator; an empty side is left out, so
+        /// "CEBOLA".Add("", ",") gives "CEBOLA".
+        /// </summary>
+        public static string Add(this string texto, string valor, string separador)
+        {
+            if (string.IsNullOrEmpty(valor))
+                return texto ?? string.Empty;
+
+            return string.IsNullOrEmpty(texto) ? valor : texto + separador + valor;
+        }
+
+        /// <summary>
+        /// The file name at the end of a path or URL, for example "fotos/pizza.jpg" gives
+        /// "pizza.jpg". Null gives an empty string.
+        /// </summary>
+        public static string GetNomeArquivo(this string caminho)
+        {
+            if (string.IsNullOrEmpty(caminho))
+                return string.Empty;
+
+            return caminho.Substring(caminho.LastIndexOfAny(new[] { '/', '\\' }) + 1);
+        }
+
+        /// <summary>
+        /// The code as a number, for example " 0042" gives 42; a code that is not a number gives 0.
+        /// </summary>
+        public static long ConverterParaLong(this string texto)
+        {
+            return long.TryParse(texto?.Trim(), out var numero) ? numero : 0;
+        }
+
+        /// <summary>
+        /// The first word of a name, cut to at most tamanho characters. Null gives an empty string.
+        /// </summary>
+        public static string PegarPrimeiroNome(this string nome, int tamanho)
+        {
+            var primeiro = (nome ?? string.Empty).Trim().Split(' ')[0];
+            return primeiro.Length > tamanho ? primeiro.Substring(0, tamanho) : primeiro;
+        }
+
+        /// <summary>
+        /// The numbers of a separated list, for example "3,,5" gives [3, 5]. Null gives an empty
+        /// list.
+        /// </summary>
+        public static List<int> TransformarListInt(this string lista, char separador)
+        {
+            return (lista ?? string.Empty).Split(new[] { separador }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(s => Convert.ToInt32(s.Trim())).ToList();
+        }
+
+        /// <summary>
+        /// Keeps letters, digits and spaces, for the label printers. Null gives an empty string.
+        /// </summary>
+        public static string RemoverCaracteresEspeciais(this string texto)
+        {
+            return Regex.Replace(texto ?? string.Empty, @"[^\p{L}\p{Nd}\s]", string.Empty);
         }
     }
 }

@@ -201,7 +201,7 @@ namespace QuaviLor.Negocio.Cartoes
 
                 _repositoryCartao.Update(objCartao);
 
-                if (imprimirExtrato == ImprimirExtratoEnum.Nao)
+                if (imprimirExtrato == ImprimirExtratoEnum.NaoImprimir)
                 {
                     return new RetornoApi(true);
                 }

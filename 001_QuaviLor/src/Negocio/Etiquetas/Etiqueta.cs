@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Collections.Generic;
 using Zalneren.Component.Foods.Impressao;
 using QuaviLor.Models;
+using QuaviLor.Infra;
 using Zalneren.Component.Foods.Impressao.Model;
 using Zalneren.Component.Infra.Extensions;
 

@@ -34,9 +34,9 @@ namespace QuaviLor.Negocio.Etiquetas
                 throw new Exception("Não foi definido um tipo de impressora para impressão de etiquetas.");
             }
             
-            // Only TXT creates a label generator. Any other type keeps the one from an earlier
+            // Only Argox creates a label generator. Any other type keeps the one from an earlier
             // call.
-            if (TipoImpressora == TipoImpressoaEnum.TXT)
+            if (TipoImpressora == TipoImpressoaEnum.Argox)
             {
                 _etiqueta = new Etiqueta();
             }

@@ -350,7 +350,7 @@ namespace QuaviLor.Negocio.Mesas
                 _repositoryMesa.Update(objMesa);
 
                 // When printing is off, the call succeeds right after the table is saved.
-                if (imprimirExtratoEnum == ImprimirExtratoEnum.Nao)
+                if (imprimirExtratoEnum == ImprimirExtratoEnum.NaoImprimir)
                     return new RetornoApi(true);
 
                 // The statement uses the waiter from the request, not the one stored on the table.

@@ -12,7 +12,7 @@ namespace QuaviLor.Negocio.Pedidos
         /// <summary>
         /// The price column defaults to "1" when none is given.
         /// </summary>
-        RetornoApi BuscarPrecoDeUmProduto(int handleItem, int handleFilial, TipoPedido tipoPedido, string origem, string preco = "1");
+        RetornoApi BuscarPrecoDeUmProduto(int handleItem, int handleFilial, TipoPedido tipoPedido = null, string tipo = "Mesa", string preco = "1");
         Pedido GetByNumeroCartao(string numeroCartao);
         /// <summary>
         /// mesaPrincipal is optional and null by default.

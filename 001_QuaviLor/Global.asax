@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="QuaviLor.WebApiApplication" Language="C#" %>
