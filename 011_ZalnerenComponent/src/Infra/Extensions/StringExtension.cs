@@ -107,5 +107,48 @@ namespace Zalneren.Component.Infra.Extensions
                     sb.Append(c);
             return sb.ToString().Normalize(NormalizationForm.FormC);
         }
+
+        /// <summary>
+        /// Cuts or pads the text to tamanho: on the left with caractere ('0' by default), or on the
+        /// right when completarDireita is true. Null counts as "".
+        /// </summary>
+        public static string FormatarTexto(this string texto, int tamanho, char caractere = '0', bool completarDireita = false)
+        {
+            texto = (texto ?? string.Empty).Copiar(tamanho);
+            return completarDireita ? texto.PadRight(tamanho, caractere) : texto.PadLeft(tamanho, caractere);
+        }
+
+        /// <summary>
+        /// The first tamanho characters, or the whole text when shorter.
+        /// </summary>
+        public static string RetornarSubstring(this string texto, int tamanho)
+        {
+            return texto.Copiar(tamanho);
+        }
+
+        /// <summary>
+        /// Escapes &amp;, &lt;, &gt;, quotes and apostrophes for an XML text; null gives "".
+        /// </summary>
+        public static string RetornarEscapeXml(this string texto)
+        {
+            return System.Security.SecurityElement.Escape(texto ?? string.Empty);
+        }
+
+        /// <summary>
+        /// Keeps only the letters, e.g. "123A" gives "A".
+        /// </summary>
+        public static string RetornaSomenteLetras(this string texto)
+        {
+            return new string((texto ?? string.Empty).Where(char.IsLetter).ToArray());
+        }
+
+        /// <summary>
+        /// A mobile number: 9 digits starting with 9, or DDD plus those 9 digits (11 digits).
+        /// </summary>
+        public static bool EhTelefoneCelular(this string telefone)
+        {
+            var numero = telefone.RemoverNaoNumericos();
+            return (numero.Length == 11 && numero[2] == '9') || (numero.Length == 9 && numero[0] == '9');
+        }
     }
 }
