@@ -288,6 +288,11 @@ namespace Zalneren.Bi.Base
             }
         }
 
+        private void selectedAll(object sender, EventArgs e)
+        {
+            (sender as BaseEdit)?.SelectAll();
+        }
+
         #endregion Funcoes de Propriedade
 
         #region Eventos

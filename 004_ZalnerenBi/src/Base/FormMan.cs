@@ -353,6 +353,14 @@ namespace Zalneren.Bi.Base
         }
 
         /// <summary>
+        /// Applies the field's stored tab choice: a skipped field is left out of the tab order.
+        /// </summary>
+        private void SkipControl(System.Windows.Forms.Control control)
+        {
+            control.TabStop = listComponent[control.Name];
+        }
+
+        /// <summary>
         /// Método que devolve o foco para o primeiro controle innválido
         /// </summary>
         private void SetFocusFirsControl()

@@ -268,9 +268,9 @@ namespace Zalneren.Bi.Dashboard
             {
                 // Restoring only deletes the saved layout file. The default layout appears the
                 // next time the form loads and reads the grid configuration.
-                if (File.Exists(string.Format(this._formatNameGrid, GlobalUsuario.PathConfig, nameForm, "GriDREProcesso")))
+                if (File.Exists(string.Format(_formatNameGrid, GlobalUsuario.PathConfig, nameForm, "GriDREProcesso")))
                 {
-                    File.Delete(string.Format(this._formatNameGrid, GlobalUsuario.PathConfig, nameForm, "GriDREProcesso"));
+                    File.Delete(string.Format(_formatNameGrid, GlobalUsuario.PathConfig, nameForm, "GriDREProcesso"));
                 }
             }
             catch (Exception ex)

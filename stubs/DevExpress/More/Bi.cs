@@ -24,3 +24,25 @@ namespace DevExpress.Utils.Menu
         public event EventHandler Click;
     }
 }
+
+// The BI screens' designer code calls BeginInit/EndInit on these through ISupportInitialize.
+namespace DevExpress.XtraEditors
+{
+    public partial class StyleController : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
+    public partial class PanelControl : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItem : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
+}
+
+namespace DevExpress.XtraBars
+{
+    public partial class PopupMenu : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
+}
+
+namespace DevExpress.XtraTab
+{
+    public partial class XtraTabControl : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
+}
