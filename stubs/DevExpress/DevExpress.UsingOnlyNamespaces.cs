@@ -3,4 +3,3 @@
 namespace DevExpress.XtraScheduler { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraScheduler.Services { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraScheduler.Services.Implementation { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }

@@ -164,6 +164,7 @@ namespace DevExpress.Utils
 namespace DevExpress.Utils
 {
     public enum Locations { Default, Top, Bottom, Left, Right }
+    public enum GroupElementLocation { Default, BeforeText, AfterText }
 
     public partial class HyperlinkClickEventArgs : EventArgs
     {

@@ -159,4 +159,9 @@ namespace DevExpress.XtraGrid.Columns
         protected override void OnClearComplete() { view?.LayoutChanged(); }
         IEnumerator<GridColumn> IEnumerable<GridColumn>.GetEnumerator() { foreach (GridColumn c in List) yield return c; }
     }
+
+    public partial class LayoutViewColumn : GridColumn
+    {
+        public DevExpress.XtraGrid.Views.Layout.LayoutViewField LayoutViewField { get; set; }
+    }
 }

@@ -19,4 +19,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InColumnPanel { get { return HitTest == GridHitTest.Column; } }
         public bool IsValid { get { return true; } }
     }
+
+    /// <summary>Named by the project only in a using alias.</summary>
+    public partial class GridViewInfo { }
 }

@@ -1,0 +1,142 @@
+// Stand-in for DevExpress.XtraGrid.Views.Layout, written from the project's calls (not the vendor's code).
+// A LayoutView (cards) is a ColumnView: its rows show in the grid's table like any view; the card settings are
+// kept, CustomDrawCardFieldValue is raised when a cell is painted and CustomCardLayout when the layout is built.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Layout.Events;
+using DevExpress.XtraLayout;
+
+namespace DevExpress.XtraGrid.Views.Layout
+{
+    public enum LayoutViewMode { SingleRecord, Row, Column, MultiRow, MultiColumn, Carousel }
+    public enum LayoutItemDifferenceType { ItemVisibility }
+
+    public partial class LayoutViewField : LayoutControlItem
+    {
+        public int EditorPreferredWidth { get; set; }
+    }
+
+    public partial class LayoutViewCard : LayoutControlGroup
+    {
+        public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
+    }
+
+    public partial class LayoutViewCardDifferences
+    {
+        readonly Dictionary<string, object> differences = new Dictionary<string, object>();
+        public void AddItemDifference(string itemName, LayoutItemDifferenceType type, object value) { differences[itemName + "|" + type] = value; }
+        public object GetItemDifference(string itemName, LayoutItemDifferenceType type) { object v; return differences.TryGetValue(itemName + "|" + type, out v) ? v : null; }
+    }
+
+    public partial class LayoutViewOptionsView : ColumnViewOptionsView
+    {
+        public LayoutViewMode ViewMode { get; set; }
+        public bool ShowCardCaption { get; set; } = true;
+        public bool ShowCardExpandButton { get; set; } = true;
+        public bool ShowCardLines { get; set; } = true;
+        public bool ShowHeaderPanel { get; set; } = true;
+        public bool ShowViewCaption { get; set; }
+        public bool ShowFieldHints { get; set; } = true;
+        public DefaultBoolean PartialCardsSimpleScrolling { get; set; }
+        public ContentAlignment ContentAlignment { get; set; }
+    }
+    public partial class LayoutViewOptionsBehavior : ColumnViewOptionsBehavior
+    {
+        public bool AllowExpandCollapse { get; set; } = true;
+        public bool AllowRuntimeCustomization { get; set; } = true;
+        public bool AllowPanCards { get; set; }
+        public bool AutoFocusNewCard { get; set; }
+        public ScrollVisibility ScrollVisibility { get; set; }
+    }
+    public partial class LayoutViewOptionsCustomization
+    {
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+        public bool ShowGroupCardCaptions { get; set; } = true;
+        public bool ShowGroupCardIndents { get; set; } = true;
+        public bool ShowGroupCards { get; set; } = true;
+        public bool ShowGroupFields { get; set; } = true;
+        public bool ShowGroupHiddenItems { get; set; } = true;
+        public bool ShowGroupLayout { get; set; } = true;
+        public bool ShowGroupLayoutTreeView { get; set; } = true;
+        public bool ShowGroupView { get; set; } = true;
+        public bool ShowResetShrinkButtons { get; set; } = true;
+        public bool ShowSaveLoadLayoutButtons { get; set; } = true;
+    }
+    public partial class LayoutViewOptionsMultiRecordMode
+    {
+        public int MaxCardColumns { get; set; }
+        public int MaxCardRows { get; set; }
+    }
+    public partial class LayoutViewAppearances
+    {
+        public AppearanceObject Card { get; } = new AppearanceObject();
+        public AppearanceObject CardCaption { get; } = new AppearanceObject();
+        public AppearanceObject FieldValue { get; } = new AppearanceObject();
+        public AppearanceObject FocusedCardCaption { get; } = new AppearanceObject();
+        public AppearanceObject SelectedCardCaption { get; } = new AppearanceObject();
+        public AppearanceObject ViewBackground { get; } = new AppearanceObject();
+    }
+
+    public partial class LayoutView : ColumnView
+    {
+        public LayoutView() { }
+        public LayoutView(GridControl grid) : base(grid) { }
+        public string CardCaptionFormat { get; set; }
+        public Size CardMinSize { get; set; }
+        public int CardHorzInterval { get; set; }
+        public int CardVertInterval { get; set; }
+        public LayoutViewCard TemplateCard { get; set; }
+        public LayoutViewOptionsView OptionsView { get; } = new LayoutViewOptionsView();
+        public new LayoutViewOptionsBehavior OptionsBehavior { get; } = new LayoutViewOptionsBehavior();
+        public LayoutViewOptionsCustomization OptionsCustomization { get; } = new LayoutViewOptionsCustomization();
+        public LayoutViewOptionsMultiRecordMode OptionsMultiRecordMode { get; } = new LayoutViewOptionsMultiRecordMode();
+        public LayoutViewAppearances Appearance { get; } = new LayoutViewAppearances();
+        public LayoutGroupItemCollection HiddenItems { get; } = new LayoutGroupItemCollection();
+
+        public event LayoutViewCustomCardLayoutEventHandler CustomCardLayout;
+        public event RowCellCustomDrawEventHandler CustomDrawCardFieldValue;
+        public event RowCellCustomDrawEventHandler CustomDrawCardFieldCaption;
+        public event LayoutViewCustomDrawCardBackgroundEventHandler CustomDrawCardBackground;
+        public event FieldValueClickEventHandler FieldValueClick;
+
+        public void MoveNextPage() { MoveNext(); }
+        public void MovePrevPage() { MovePrev(); }
+        public bool IsFirstRow { get { return FocusedRowHandle == 0; } }
+        public bool IsLastRow { get { return FocusedRowHandle == RowCount - 1; } }
+
+        /// <summary>One card per row, each built through CustomCardLayout.</summary>
+        public object GetViewInfo()
+        {
+            var info = new DevExpress.XtraGrid.Views.Layout.ViewInfo.LayoutViewInfo();
+            for (int h = 0; h < RowCount; h++)
+            {
+                info.VisibleCards.Add(new LayoutViewCard { RowHandle = h, Name = TemplateCard?.Name });
+                CustomCardLayout?.Invoke(this, new LayoutViewCustomCardLayoutEventArgs(h));
+            }
+            return info;
+        }
+
+        protected override bool PaintCell(DataGridViewCellPaintingEventArgs e)
+        {
+            if (CustomDrawCardFieldValue == null) return false;
+            var col = ColumnAt(e.ColumnIndex);
+            var app = new AppearanceObject();
+            var args = new RowCellCustomDrawEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col), Convert.ToString(e.FormattedValue), e.CellBounds, e.Graphics, app);
+            CustomDrawCardFieldValue(this, args);
+            if (app.Options.UseForeColor) e.CellStyle.ForeColor = app.ForeColor;
+            if (app.Options.UseBackColor) e.CellStyle.BackColor = app.BackColor;
+            return args.Handled;
+        }
+
+        protected override void OnGridCellClick(int rowHandle, GridColumn column)
+        {
+            if (rowHandle >= 0 && column != null) FieldValueClick?.Invoke(this, new FieldValueClickEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column)));
+        }
+    }
+}
