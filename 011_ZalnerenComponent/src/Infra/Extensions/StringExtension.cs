@@ -81,6 +81,14 @@ namespace Zalneren.Component.Infra.Extensions
             return sb.ToString();
         }
 
+        /// <summary>
+        /// Drops every white-space character, line breaks included, so a JSON text fits on one log line.
+        /// </summary>
+        public static string RemoverEspacoBrancoQuebraLinha(this string texto)
+        {
+            return new string((texto ?? string.Empty).Where(c => !char.IsWhiteSpace(c)).ToArray());
+        }
+
         public static string RetornaSomenteNumeros(this string texto)
         {
             return texto.RemoverNaoNumericos();

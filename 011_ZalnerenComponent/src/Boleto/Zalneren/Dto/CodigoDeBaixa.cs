@@ -1,16 +1,16 @@
-using Zalneren.Component.Boleto.Abstract;
-using Zalneren.Component.Boleto.Bancos.BancoDoBrasil;
-using Zalneren.Component.Boleto.Bancos.Bradesco;
-using Zalneren.Component.Boleto.Bancos.Caixa;
-using Zalneren.Component.Boleto.Bancos.Itau;
-using Zalneren.Component.Boleto.Bancos.Santander;
-using Zalneren.Component.Boleto.Bancos.Sicoob;
-using Zalneren.Component.Boleto.Bancos.Sicredi;
-using Zalneren.Component.Boleto.Interface;
+using Zalneren.Component.Boleto.Zalneren.Abstract;
+using Zalneren.Component.Boleto.Zalneren.Bancos.BancoDoBrasil;
+using Zalneren.Component.Boleto.Zalneren.Bancos.Bradesco;
+using Zalneren.Component.Boleto.Zalneren.Bancos.Caixa;
+using Zalneren.Component.Boleto.Zalneren.Bancos.Itau;
+using Zalneren.Component.Boleto.Zalneren.Bancos.Santander;
+using Zalneren.Component.Boleto.Zalneren.Bancos.Sicoob;
+using Zalneren.Component.Boleto.Zalneren.Bancos.Sicredi;
+using Zalneren.Component.Boleto.Zalneren.Interface;
 using System;
 using System.Collections.Generic;
 
-namespace Zalneren.Component.Boleto.Dto
+namespace Zalneren.Component.Boleto.Zalneren.Dto
 {
     /// <summary>
     /// Chooses the write-off code class for a bank by its numeric code. Codigo and Descricao read
