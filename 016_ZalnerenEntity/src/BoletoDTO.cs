@@ -54,5 +54,7 @@ namespace Zalneren.Entity
         public virtual string UrlPix { get; set; }
         public virtual decimal ValorDesconto { get; set; }
         public virtual DateTime? VencimentoMaisAntigo { get; set; }
+        public virtual string DocParcela { get; set; }
+        public virtual int RepresentanteHandle { get; set; }
     }
 }

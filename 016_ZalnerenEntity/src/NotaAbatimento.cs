@@ -185,5 +185,7 @@ namespace Zalneren.Entity
 		public NotaAbatimento()
 		{
 		}
+        public virtual decimal PercentualInss { get; set; }
+        public virtual decimal ValorCalculadoInss { get; set; }
 	}
 }

@@ -37,5 +37,8 @@ namespace Zalneren.Entity
         public virtual string _EnderecoCompletoGoogleApi { get; set; }
         public virtual string _EnderecoNumeroBoleto { get; set; }
         public virtual string _Handle_Endereco { get { return string.Format("{0} | {1}", Handle, Endereco); } }
+        public virtual string Obs1 { get; set; }
+        public virtual string Obs2 { get; set; }
+        public virtual string Obs3 { get; set; }
     }
 }

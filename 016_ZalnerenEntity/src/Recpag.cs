@@ -64,5 +64,8 @@ namespace Zalneren.Entity
         public virtual decimal _SaldoBaixar { get; set; }
         public virtual int _SaldoCompensar { get; set; }
         public virtual int _SaldoSubstituir { get; set; }
+        public virtual string LinhaDigitavel { get; set; }
+        public virtual decimal ValorInss { get; set; }
+        public virtual decimal ValorIrrf { get; set; }
     }
 }

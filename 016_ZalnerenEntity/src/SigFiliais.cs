@@ -38,11 +38,11 @@ namespace Zalneren.Entity
         public virtual string DuplicarPedidoSowZalneren { get; set; }
         public virtual string Email { get; set; }
         public virtual string EmailMySuite { get; set; }
-        public virtual char Endereco { get; set; }
+        public virtual string Endereco { get; set; }
         public virtual string Estado { get; set; }
         public virtual string EstoqueNegativoSowZalneren { get; set; }
         public virtual string Fax { get; set; }
-        public virtual char Fone { get; set; }
+        public virtual string Fone { get; set; }
         public virtual string FusoHorario { get; set; }
         public virtual string GatewayPagamento { get; set; }
         public virtual int? GrgHandle { get; set; }
@@ -85,7 +85,7 @@ namespace Zalneren.Entity
         public virtual string PrevisaoRetiraMin { get; set; }
         public virtual int QtdAparelhosLiberadosTeltevoVendas { get; set; }
         public virtual int QuantidadeInteira { get; set; }
-        public virtual char Razao { get; set; }
+        public virtual string Razao { get; set; }
         public virtual string Reduzido { get; set; }
         public virtual string SenhaMySuite { get; set; }
         public virtual string SiteName { get; set; }

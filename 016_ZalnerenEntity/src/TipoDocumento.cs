@@ -18,5 +18,7 @@ namespace Zalneren.Entity
         public virtual Pessoas PesHandle { get; set; }
         public virtual Portadores PorHandle { get; set; }
         public virtual bool SacadorAvalista { get; set; }
+        public virtual bool Adiantamento { get; set; }
+        public virtual string DescReduzida { get; set; }
     }
 }

@@ -65,5 +65,21 @@ namespace Zalneren.Entity
         public virtual string _EntSai { get; set; }
         public virtual string Descricao { get; set; }
         public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
+        public virtual int Estoque { get; set; }
+        public virtual int EstCusto { get; set; }
+        public virtual int EstCustoMedio { get; set; }
+        public virtual string NfEmite { get; set; }
+        public virtual string NfIpi { get; set; }
+        public virtual string NfIrrf { get; set; }
+        public virtual string NfIssqn { get; set; }
+        public virtual string NfServico { get; set; }
+        public virtual string SubstTribSomarParcela1 { get; set; }
+        public virtual int TrocaMerc { get; set; }
+        public virtual int Pessoa { get; set; }
+        public virtual int AvisaData { get; set; }
+        public virtual int CteCargaperigosa { get; set; }
+        public virtual string HisComplemento { get; set; }
+        public virtual int Transferencia { get; set; }
+        public virtual bool ImportacaoSomaIcmsTotalNota { get; set; }
     }
 }

@@ -35,5 +35,22 @@ namespace Zalneren.Entity
         public virtual int VerificaComissao { get; set; }
         public virtual string _EntSai { get; set; }
         public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
+        public virtual bool EhParaImprimirPedidoItem { get; set; }
+        public virtual Impressoras DestinoImpressao { get; set; }
+        public virtual int QtdViasPedidoFoods { get; set; }
+        public virtual string PathModeloPedidoFichaFoods { get; set; }
+        public virtual int QtdViasExtratoFoods { get; set; }
+        public virtual bool UtilizaConferencia { get; set; }
+        public virtual string PathModeloExtratoFoods { get; set; }
+        public virtual int ParcPrazoentrega { get; set; }
+        public virtual string TipoConferencia { get; set; }
+        public virtual int Condicao { get; set; }
+        public virtual int ItemDesc { get; set; }
+        public virtual bool EditarUltimoCusto { get; set; }
+        public virtual bool VerificaValorMinimo { get; set; }
+        public virtual string PedEmite { get; set; }
+        public virtual bool IntegrarComFoodyDelivery { get; set; }
+        public virtual bool BloquearPedidosAgendadosPeriodicamente { get; set; }
+        public virtual int PedeLote { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Zalneren.Entity
         public virtual Pais PaiHandle { get; set; }
         public virtual string Sigla { get; set; }
         public virtual string Sigla_Uf { get { return string.Format("{0} | {1}", Sigla, Nome); } }
+        public virtual string Ibge { get; set; }
     }
 }

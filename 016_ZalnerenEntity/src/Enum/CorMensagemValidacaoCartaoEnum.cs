@@ -9,6 +9,11 @@ namespace Zalneren.Entity.Enum
     {
         Vermelho = 0,
         Verde = 1,
-        Preto = 2
+        Preto = 2,
+        // Other names the screens use for the same colours.
+        VERMELHO = Vermelho,
+        VERDE = Verde,
+        Green = Verde,
+        PRETO = Preto
     }
 }

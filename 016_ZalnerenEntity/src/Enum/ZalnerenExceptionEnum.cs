@@ -6,6 +6,9 @@ namespace Zalneren.Entity.Enum
     public enum ZalnerenExceptionEnum
     {
         Geral = 0,
-        PessoaSemCalculoDistanciaEnd = 1
+        PessoaSemCalculoDistanciaEnd = 1,
+        // Other names the callers use for the same values.
+        Padrao = Geral,
+        FreteNaoCadastrado = PessoaSemCalculoDistanciaEnd
     }
 }

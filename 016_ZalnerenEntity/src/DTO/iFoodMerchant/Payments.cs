@@ -26,6 +26,7 @@ namespace Zalneren.Entity.DTO.iFoodMerchant
         public Cash Cash { get; set; }
 
         public Methods() { }
+        public bool Prepaid { get; set; }
     }
 
     public class Cash

@@ -11,6 +11,16 @@ namespace Zalneren.Entity.Foods.Infra
         DeliveryDireto = 3,
         IFoodMerchant = 4,
         AcconDelivery = 5,
-        anotaAI = 6
+        anotaAI = 6,
+        // Other names the integration code uses for the same platforms.
+        iFood = IFood,
+        IFOOD = IFood,
+        IFOOD_MERCHANT = IFoodMerchant,
+        DELIVERY_DIRETO = DeliveryDireto,
+        ACCON_DELIVERY = AcconDelivery,
+        GESTORI_FOOD = IFoodGestor,
+        Integracao2GO = PedidoOnLine2Go,
+        Integracao2Go = PedidoOnLine2Go,
+        TWOGO = PedidoOnLine2Go
     }
 }

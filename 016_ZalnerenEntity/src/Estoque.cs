@@ -1,0 +1,14 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>
+    /// Stock balance of an item in a branch.
+    /// </summary>
+    [Serializable]
+    public class Estoque
+    {
+        public virtual int Handle { get; set; }
+        public virtual SigFiliais FilHandle { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>
+    /// Item of a WebPedido.
+    /// </summary>
+    [Serializable]
+    public class WebPedidoItem
+    {
+        public virtual int Handle { get; set; }
+        public virtual WebPedido WebPedido { get; set; }
+        public virtual decimal Desconto { get; set; }
+        public virtual string FilCnpj { get; set; }
+        public virtual int FilHandle { get; set; }
+        public virtual int HandleWeb { get; set; }
+        public virtual string ItemPreco { get; set; }
+        public virtual decimal Quantidade { get; set; }
+        public virtual string Observacao { get; set; }
+        public virtual decimal Subtotal { get; set; }
+        public virtual decimal Total { get; set; }
+        public virtual decimal Valor { get; set; }
+    }
+}

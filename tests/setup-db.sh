@@ -1,0 +1,13 @@
+#!/usr/bin/env bash
+# PostgreSQL stand-in for the product's SQL Server (see README): starts Debian's PostgreSQL
+# cluster on 127.0.0.1 and creates the role and database that the tests use
+# (user zalneren, password zalneren, database zalneren). Safe to run again; run as root.
+set -euo pipefail
+ver=$(ls /usr/lib/postgresql | sort -V | tail -1)
+pg_lsclusters -h | awk '{print $1" "$2}' | grep -qx "$ver main" || pg_createcluster "$ver" main >/dev/null
+pg_ctlcluster "$ver" main status >/dev/null 2>&1 || pg_ctlcluster "$ver" main start
+pg() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -qtAc "$1"; }
+for i in $(seq 1 30); do pg "select 1" >/dev/null 2>&1 && break; sleep 1; done
+[ "$(pg "select 1 from pg_roles where rolname = 'zalneren'")" = 1 ] || pg "create role zalneren login password 'zalneren'"
+[ "$(pg "select 1 from pg_database where datname = 'zalneren'")" = 1 ] || pg "create database zalneren owner zalneren"
+echo "PostgreSQL $ver on 127.0.0.1:5432, database zalneren ready"
