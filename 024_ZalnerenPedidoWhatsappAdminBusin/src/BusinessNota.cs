@@ -1,4 +1,5 @@
 using DevExpress.DataAccess.Json;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
 using Zalneren.PedidoWhatsapp.Admin.Model;
