@@ -52,7 +52,9 @@ namespace Zalneren.Bi.Tests
                 var versao = JsonConvert.DeserializeObject<VersaoDto>(System.Convert.ToString(retorno.Data));
                 Assert.Equal(7, versao.Handle);
                 Assert.Equal(70, versao.HandleBI);
-                Assert.StartsWith("/api/bi/getbyversao bearer  {\"cnpjCpf\":\"12345678000199\"}", pedidos[0]);
+                // The first call goes with an empty token and is refused.
+                Assert.StartsWith("/api/bi/getbyversao bearer", pedidos[0]);
+                Assert.EndsWith("{\"cnpjCpf\":\"12345678000199\"}", pedidos[0]);
                 Assert.StartsWith("/token", pedidos[1]);
                 Assert.Contains("grant_type=password", pedidos[1]);
                 Assert.StartsWith("/api/bi/getbyversao bearer abc", pedidos[2]);

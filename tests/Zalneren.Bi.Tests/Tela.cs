@@ -19,8 +19,10 @@ namespace Zalneren.Bi.Tests
             {
                 if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY"))) return;
                 var numero = 90 + Process.GetCurrentProcess().Id % 100;
-                var xvfb = Process.Start(new ProcessStartInfo("Xvfb", $":{numero} -screen 0 1280x800x24 -nolisten tcp") { UseShellExecute = false });
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { xvfb.Kill(); } catch { } };
+                while (File.Exists($"/tmp/.X{numero}-lock")) numero++;
+                // A watchdog shell ends the Xvfb once this test process is gone.
+                var teste = Process.GetCurrentProcess().Id;
+                Process.Start(new ProcessStartInfo("sh", $"-c \"Xvfb :{numero} -screen 0 1280x800x24 -nolisten tcp & x=$!; while kill -0 {teste} 2>/dev/null; do sleep 1; done; kill $x\"") { UseShellExecute = false });
                 for (int i = 0; i < 50 && !File.Exists($"/tmp/.X11-unix/X{numero}"); i++) Thread.Sleep(100);
                 Environment.SetEnvironmentVariable("DISPLAY", $":{numero}");
             }
