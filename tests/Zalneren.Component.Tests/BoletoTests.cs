@@ -187,6 +187,40 @@ namespace Zalneren.Component.Tests
             Assert.Equal("AG. COBRADORA", rejeitado.MotivoOcorrenciaCampo);
             Assert.Equal(string.Empty, rejeitado.OperacaoTrade);
         }
+        [Fact]
+        public void LerRetorno_Cnab240ConfereQuantidadeDoLote()
+        {
+            var arquivo = Path.Combine(Path.GetTempPath(), "retorno-" + Guid.NewGuid().ToString("N") + ".ret");
+            string[] Linhas(string quantidadeLote) => new[]
+            {
+                Febraban.Linha240((1, "00100000"), (143, "2"), (144, "14122026"), (152, "101010")),
+                Febraban.Linha240((1, "00100011"), (9, "T"), (192, "14122026")),
+                Febraban.Linha240((1, "0010001300001T 06"), (18, "012340"), (24, "000000005678"), (38, "12345670000000123   "), (58, "7"),
+                    (59, "123            "), (74, "15012027"), (82, "000000000123456"), (97, "001"), (106, new string(' ', 25)),
+                    (149, "FULANO DE TAL".PadRight(40)), (199, "000000000000250")),
+                Febraban.Linha240((1, "0010001300002U 06"), (18, "000000000000100"), (78, "000000000123556"), (93, "000000000123306"),
+                    (138, "10012027"), (146, "11012027")),
+                Febraban.Linha240((1, "00100015"), (18, quantidadeLote)),
+                Febraban.Linha240((1, "00199999"), (18, "000001"), (24, "000006")),
+            };
+            var gerenciar = new Gerenciar(new Cedente(new Banco(1), new InformacaoConta { Agencia = "1234", Conta = "5678" }) { TipoArquivoRemessa = EnumTipoArquivo.Cnab240 }, new BoletosDTO());
+
+            File.WriteAllLines(arquivo, Linhas("000004"));
+            var pago = gerenciar.LerRetorno(arquivo).Single();
+
+            Assert.Equal(123, pago.NossoNumero);
+            Assert.Equal(new DateTime(2027, 1, 15), pago.DataVencimento);
+            Assert.Equal(new DateTime(2027, 1, 11), pago.DataCredito);
+            Assert.Equal(1234.56m, pago.ValorTitulo);
+            Assert.Equal(1.00m, pago.ValorJuros);
+            Assert.Equal(1233.06m, pago.ValorCredito);
+            Assert.Equal("06", pago.OcorrenciaCodigo);
+            Assert.Equal("03", pago.OperacaoTrade);
+
+            // The batch trailer counts header + 2 segments + trailer; one title less must be refused.
+            File.WriteAllLines(arquivo, Linhas("000006"));
+            Assert.StartsWith("Qtd de documentos lidos não confere", Assert.Throws<Exception>(() => gerenciar.LerRetorno(arquivo)).Message);
+        }
     }
 
     /// <summary>
@@ -222,7 +256,18 @@ namespace Zalneren.Component.Tests
         /// <summary>A 400-column line of fill, with each value written from its 1-based column.</summary>
         public static string Linha(char fill, params (int coluna, string valor)[] campos)
         {
-            var linha = new string(fill, 400).ToCharArray();
+            return Linha(400, fill, campos);
+        }
+
+        /// <summary>A 240-column line of zeros, with each value written from its 1-based column.</summary>
+        public static string Linha240(params (int coluna, string valor)[] campos)
+        {
+            return Linha(240, '0', campos);
+        }
+
+        private static string Linha(int tamanho, char fill, (int coluna, string valor)[] campos)
+        {
+            var linha = new string(fill, tamanho).ToCharArray();
             foreach (var (coluna, valor) in campos)
                 valor.CopyTo(0, linha, coluna - 1, valor.Length);
             return new string(linha);
