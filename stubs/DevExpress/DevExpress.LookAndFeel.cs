@@ -26,6 +26,8 @@ namespace DevExpress.LookAndFeel
         public void SetFlatStyle() { Style = LookAndFeelStyle.Flat; UseDefaultLookAndFeel = false; Changed(); }
         public void SetUltraFlatStyle() { Style = LookAndFeelStyle.UltraFlat; UseDefaultLookAndFeel = false; Changed(); }
         public void SetOfficeStyle() { Style = LookAndFeelStyle.Office2003; UseDefaultLookAndFeel = false; Changed(); }
+        public void SetOffice2003Style() { SetOfficeStyle(); }
+        public void SetStyle3D() { Style = LookAndFeelStyle.Style3D; UseDefaultLookAndFeel = false; Changed(); }
         public void SetWindowsXPStyle() { Style = LookAndFeelStyle.WindowsXP; UseDefaultLookAndFeel = false; Changed(); }
     }
 

@@ -7,5 +7,6 @@ namespace DevExpress.Utils.Drawing
     {
         public GraphicsCache(Graphics graphics) { Graphics = graphics; }
         public Graphics Graphics { get; private set; }
+        public void FillRectangle(Brush brush, Rectangle rect) { Graphics.FillRectangle(brush, rect); }
     }
 }

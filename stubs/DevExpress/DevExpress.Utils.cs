@@ -13,7 +13,7 @@ namespace DevExpress.Utils
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo, Info, ExclamationLarge, RoundedInfo, RoundInformation, Flash }
 
     public partial class AppearanceOptions
     {
@@ -23,6 +23,7 @@ namespace DevExpress.Utils
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseImage { get; set; }
+        public bool UseImageAlign { get; set; }
     }
 
     public partial class TextOptions
@@ -75,6 +76,7 @@ namespace DevExpress.Utils
             BackColor2 = source.BackColor2; Image = source.Image;
             OnChanged();
         }
+        public System.Drawing.ContentAlignment ImageAlign { get; set; }
     }
 
     public partial class FormatInfo
@@ -115,6 +117,8 @@ namespace DevExpress.Utils
     {
         readonly ToolTip tip = new ToolTip();
         public ToolTipController() { }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
         public ToolTipController(IContainer container) { container?.Add(this); }
         public static ToolTipController DefaultController { get; } = new ToolTipController();
         public int InitialDelay { get { return tip.InitialDelay; } set { tip.InitialDelay = value; } }
@@ -149,8 +153,14 @@ namespace DevExpress.Utils
         public override string ToString() { return Key == Keys.None ? "" : Key.ToString(); }
     }
 
+    public partial class ToolTipItemImageOptions
+    {
+        public Image Image { get; set; }
+    }
+
     public partial class ToolTipItem
     {
+        public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();
         public string Text { get; set; }
         public Image Image { get; set; }
     }

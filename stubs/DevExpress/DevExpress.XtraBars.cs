@@ -50,8 +50,28 @@ namespace DevExpress.XtraBars
         public object Images { get; set; }
     }
 
+    public partial class BarItemAppearances
+    {
+        public AppearanceObject Normal { get; } = new AppearanceObject();
+        public AppearanceObject Hovered { get; } = new AppearanceObject();
+        public AppearanceObject Pressed { get; } = new AppearanceObject();
+        public AppearanceObject Disabled { get; } = new AppearanceObject();
+    }
+
+    public partial class MenuAppearance
+    {
+        public AppearanceObject HeaderItemAppearance { get; } = new AppearanceObject();
+        public AppearanceObject Menu { get; } = new AppearanceObject();
+    }
+
+    public partial class OptionsMultiColumn
+    {
+        public int ItemIndent { get; set; }
+    }
+
     public partial class BarItem : Component
     {
+        public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
         string caption;
         bool enabled = true;
         BarItemVisibility visibility;
@@ -147,6 +167,8 @@ namespace DevExpress.XtraBars
         public BarStaticItemSize AutoSize { get; set; }
         public int Width { get; set; }
         internal override ToolStripItem CreateView(bool inMenu) { return Register(new ToolStripLabel(Caption)); }
+        public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
+        public int LeftIndent { get; set; }
     }
     public enum BarStaticItemSize { None, Content, Spring }
 
@@ -207,6 +229,8 @@ namespace DevExpress.XtraBars
         public BarItemLink Add(BarItem item) { var l = new BarItemLink(item); List.Add(l); return l; }
         public BarItemLink Add(BarItem item, bool beginGroup) { var l = Add(item); l.BeginGroup = beginGroup; return l; }
         public void Add(BarItemLink link) { List.Add(link); }
+        /// <summary>Makes this collection a copy of another.</summary>
+        public void Assign(BarItemLinkCollection links) { List.Clear(); foreach (BarItemLink l in links) List.Add(l); }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
     }
 
@@ -383,6 +407,8 @@ namespace DevExpress.XtraBars
 
     public partial class PopupMenuBase : Component
     {
+        public MenuAppearance MenuAppearance { get; } = new MenuAppearance();
+        public OptionsMultiColumn OptionsMultiColumn { get; } = new OptionsMultiColumn();
         public BarManager Manager { get; set; }
         public string Name { get; set; }
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
@@ -421,5 +447,6 @@ namespace DevExpress.XtraBars
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
         public PopupMenu(BarManager manager) { Manager = manager; }
+        public string MenuCaption { get; set; }
     }
 }

@@ -44,7 +44,7 @@ namespace DevExpress.XtraCharts
         public FillStyle FillStyle { get; } = new FillStyle();
     }
     public partial class BarSeriesLabel : SeriesLabelBase { public BarSeriesLabelPosition Position { get; set; } }
-    public partial class SideBySideBarSeriesLabel : BarSeriesLabel { }
+    public partial class SideBySideBarSeriesLabel : BarSeriesLabel { public DevExpress.Utils.DefaultBoolean LineVisibility { get; set; } }
     public partial class PieSeriesLabel : SeriesLabelBase { public PieSeriesLabelPosition Position { get; set; } }
     public partial class PointSeriesLabel : SeriesLabelBase { public PointLabelPosition Position { get; set; } public int Angle { get; set; } }
 

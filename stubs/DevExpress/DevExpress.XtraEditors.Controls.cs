@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum FilterButtonShowMode { Default, Button, SmartTag }
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, DropDown, Plus, Minus, Redo, Undo, Delete, OK, SpinUp, SpinDown, SpinRight, SpinLeft, Search, Clear, Separator }
+    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, DropDown, Plus, Minus, Redo, Undo, Delete, OK, SpinUp, SpinDown, SpinRight, SpinLeft, Search, Clear, Separator, OpenLink }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum CheckBoxStyle { Default, Standard, Radio, Custom, SvgCheckBox1, SvgToggle1, SvgStar1, SvgStar2, SvgHeart1, SvgThumb1, SvgLock1, SvgFlag1, SvgFlag2, SvgRadio1, SvgRadio2 }
@@ -67,6 +67,7 @@ namespace DevExpress.XtraEditors.Controls
         public ImageLocation Location { get; set; }
         public object SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
+        public bool EnableTransparency { get; set; }
     }
 
     /// <summary>A button of a ButtonEdit: kind, caption, visibility; its shortcut key presses it.</summary>

@@ -39,6 +39,19 @@ namespace DevExpress.XtraEditors.Repository
 
         public event EventHandler EditValueChanged;
         internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
+        public bool Enabled { get; set; } = true;
+        public ContextMenuStrip ContextMenuStrip { get; set; }
+        public BorderStyles BorderStyle { get; set; }
+        public event EventHandler Click;
+        public event EventHandler Enter;
+        public event EventHandler Leave;
+        public event KeyEventHandler KeyDown;
+        public event KeyPressEventHandler KeyPress;
+        internal void RaiseClick(object sender) { Click?.Invoke(sender, EventArgs.Empty); }
+        internal void RaiseEnter(object sender) { Enter?.Invoke(sender, EventArgs.Empty); }
+        internal void RaiseLeave(object sender) { Leave?.Invoke(sender, EventArgs.Empty); }
+        internal void RaiseKeyDown(object sender, KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
+        internal void RaiseKeyPress(object sender, KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
 
         /// <summary>Display text of a value: NullText for no value, else the value in DisplayFormat.</summary>
         public virtual string GetDisplayText(object value)
@@ -81,12 +94,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool ValidateOnEnterKey { get; set; }
         public int EditValueChangedDelay { get; set; }
-        public ContextMenuStrip ContextMenuStrip { get; set; }
         public bool HideSelection { get; set; } = true;
-        public BorderStyles BorderStyle { get; set; }
-        public bool Enabled { get; set; } = true;
-        public event EventHandler Leave;
-        internal void RaiseLeave(object sender) { Leave?.Invoke(sender, EventArgs.Empty); }
 
         /// <summary>Typed text to a value by the mask type: numbers become decimal, dates DateTime, empty text null.</summary>
         public override object ParseEditText(string text)
@@ -107,6 +115,7 @@ namespace DevExpress.XtraEditors.Repository
                     return text;
             }
         }
+        public DevExpress.XtraEditors.Repository.ExportMode ExportMode { get; set; }
     }
 
     public partial class RepositoryItemMemoEdit : RepositoryItemTextEdit
@@ -116,6 +125,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
         public int LinesCount { get; set; }
+        public bool UseParentBackground { get; set; }
     }
 
     public partial class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -254,6 +264,8 @@ namespace DevExpress.XtraEditors.Repository
         public decimal Increment { get; set; } = 1m;
         public bool IsFloatValue { get; set; } = true;
         public bool AllowMouseWheel { get; set; } = true;
+        public event EventHandler ValueChanged;
+        internal void RaiseValueChanged(object sender) { ValueChanged?.Invoke(sender, EventArgs.Empty); }
         public SpinStyles SpinStyle { get; set; }
         /// <summary>Keeps a number within MinValue..MaxValue (no limit when both are 0).</summary>
         internal decimal Clamp(decimal v)
@@ -282,6 +294,7 @@ namespace DevExpress.XtraEditors.Repository
             if (string.IsNullOrWhiteSpace(text)) return 0m;
             return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? (object)d : null;
         }
+        public bool ShowCloseButton { get; set; }
     }
 
     public partial class RepositoryItemColorEdit : RepositoryItemPopupBase
@@ -302,6 +315,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; } = "";
         public bool ShowFooter { get; set; }
         public bool ShowHeader { get; set; } = true;
+        public void ForceInitialize() { }
         public bool ShowLines { get; set; } = true;
         public SearchMode SearchMode { get; set; }
         public bool CaseSensitiveSearch { get; set; }
@@ -377,8 +391,16 @@ namespace DevExpress.XtraEditors.Repository
         public int RadioGroupIndex { get; set; } = -1;
         public HorzAlignment GlyphAlignment { get; set; }
         public bool FullFocusRect { get; set; }
+        public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
+        public event EventHandler CheckedChanged;
+        public event EventHandler CheckStateChanged;
+        internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); CheckStateChanged?.Invoke(sender, EventArgs.Empty); }
         public bool EnableFocusRect { get; set; }
         public override string GetDisplayText(object value) { return Equals(value, ValueChecked) ? "Sim" : "Não"; }
+    }
+    public partial class CheckBoxOptions
+    {
+        public CheckBoxStyle Style { get; set; }
     }
     public partial class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit { }
 
@@ -404,11 +426,14 @@ namespace DevExpress.XtraEditors.Repository
         public System.Drawing.Image InitialImage { get; set; }
         public PictureStoreMode PictureStoreMode { get; set; }
         public override string GetDisplayText(object value) { return ""; }
+        public int CustomHeight { get; set; }
     }
     public enum PictureStoreMode { Default, Image, ByteArray }
     public partial class RepositoryItemImageEdit : RepositoryItemPopupBase
     {
         public PictureSizeMode SizeMode { get; set; }
+        public bool PopupSizeable { get; set; }
+        public bool ShowMenu { get; set; }
     }
 
     public partial class RepositoryItemProgressBar : RepositoryItem
@@ -424,7 +449,7 @@ namespace DevExpress.XtraEditors.Repository
     }
     public partial class RepositoryItemMarqueeProgressBar : RepositoryItemProgressBar { }
 
-    public partial class RepositoryItemRichTextEdit : RepositoryItem { }
+    public partial class RepositoryItemRichTextEdit : RepositoryItem { public bool ShowCaretInReadOnly { get; set; } }
 
     public partial class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit { }
 

@@ -114,6 +114,8 @@ namespace DevExpress.XtraEditors
         public BaseButton() { ImageOptions = new SimpleButtonImageOptions(this); }
         public SimpleButtonImageOptions ImageOptions { get; private set; }
         public BorderStyles ButtonStyle { get; set; }
+        public BorderStyles BorderStyle { get { return ButtonStyle; } set { ButtonStyle = value; } }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public IStyleController StyleController { get; set; }
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
@@ -129,6 +131,7 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
         public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
+        public ImageLocation ImageLocation { get { return ImageOptions.Location; } set { ImageOptions.Location = value; } }
     }
 
     public partial class LabelControl : Label
@@ -154,6 +157,8 @@ namespace DevExpress.XtraEditors
             if (appearance.Options.UseForeColor) ForeColor = appearance.ForeColor;
             if (appearance.Options.UseBackColor) BackColor = appearance.BackColor;
         }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 
     public enum LabelAutoSizeMode { None, Default, Horizontal, Vertical }
@@ -164,6 +169,7 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
+        public System.Drawing.ContentAlignment ContentImageAlignment { get; set; }
     }
 
     /// <summary>Base of all editors: holds EditValue, raises EditValueChanging/EditValueChanged and owns Properties.</summary>
@@ -239,6 +245,12 @@ namespace DevExpress.XtraEditors
             Modified?.Invoke(this, EventArgs.Empty);
             properties.RaiseEditValueChanged(this);
         }
+
+        protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this); }
+        protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this); }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this); }
+        protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); properties.RaiseKeyDown(this, e); }
+        protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); properties.RaiseKeyPress(this, e); }
 
         /// <summary>Shows the current EditValue in the inner control.</summary>
         protected virtual void UpdateDisplay() { base.Text = DisplayText; }
@@ -368,6 +380,7 @@ namespace DevExpress.XtraEditors
         public void DeselectAll() { textBox.DeselectAll(); }
         public void ScrollToCaret() { textBox.ScrollToCaret(); }
         internal TextBox InnerTextBox { get { return textBox; } }
+        public bool ShowToolTips { get; set; }
     }
 }
 
@@ -624,7 +637,7 @@ namespace DevExpress.XtraEditors
             get { return EditValue == null || EditValue == DBNull.Value ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); }
             set { EditValue = Properties.Clamp(value); }
         }
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseValueChanged(this); }
         protected override void OnButtonPressed(EditorButton button)
         {
             if (Properties.ReadOnly) return;
@@ -830,6 +843,7 @@ namespace DevExpress.XtraEditors
             base.OnEditValueChanged();
             CheckedChanged?.Invoke(this, EventArgs.Empty);
             CheckStateChanged?.Invoke(this, EventArgs.Empty);
+            Properties.RaiseCheckedChanged(this);
         }
         public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
         protected internal override void OnPropertiesChanged()
@@ -1007,6 +1021,7 @@ namespace DevExpress.XtraEditors
     public partial class DropDownButton : SimpleButton
     {
         public object DropDownControl { get; set; }
+        public DevExpress.XtraBars.BarManager MenuManager { get; set; }
         public bool ShowArrowButton { get; set; } = true;
         public bool ActAsDropDown { get; set; }
         public event EventHandler ArrowButtonClick;
@@ -1017,6 +1032,7 @@ namespace DevExpress.XtraEditors
             else if (DropDownControl is ContextMenuStrip cms) cms.Show(this, new Point(0, Height));
         }
         protected override void OnClick(EventArgs e) { if (ActAsDropDown) ShowDropDown(); else base.OnClick(e); }
+        public DevExpress.XtraEditors.ImageLocation ImageLocation { get; set; }
     }
 
     public partial class CheckButton : SimpleButton
@@ -1032,6 +1048,7 @@ namespace DevExpress.XtraEditors
     {
         public event DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
         protected override void OnClick(EventArgs e) { base.OnClick(e); HyperlinkClick?.Invoke(this, new DevExpress.Utils.HyperlinkClickEventArgs { Text = Text }); }
+        public bool LinkVisited { get; set; }
     }
 
     public partial class SidePanel : Panel
@@ -1061,7 +1078,10 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public IStyleController StyleController { get; set; }
     }
-    public partial class ListBoxControl : BaseListBoxControl { }
+    public partial class ListBoxControl : BaseListBoxControl
+    {
+        public int ItemCount { get { return Items.Count; } }
+    }
 
     /// <summary>List of items with check boxes (a CheckedListBox).</summary>
     public partial class CheckedListBoxControl : CheckedListBox
@@ -1069,9 +1089,12 @@ namespace DevExpress.XtraEditors
         public CheckedListBoxControl() { CheckOnClick = true; base.ItemCheck += (s, e) => ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(e.Index, e.NewValue)); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public IStyleController StyleController { get; set; }
         public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
         public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
         public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
+        public bool IncrementalSearch { get; set; }
+        public int HorzScrollStep { get; set; }
     }
 
     public partial class FilterControl : Control

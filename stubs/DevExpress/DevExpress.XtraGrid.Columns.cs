@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -41,34 +42,10 @@ namespace DevExpress.XtraGrid.Columns
         public bool ImmediateUpdateAutoFilter { get; set; } = true;
         public AutoFilterCondition AutoFilterCondition { get; set; }
         public FilterPopupMode FilterPopupMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowFilterModeChanging { get; set; }
     }
 
-    public partial class GridSummaryItem
-    {
-        public GridSummaryItem() { }
-        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
-        { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
-        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
-        public object Tag { get; set; }
-        public object SummaryValue { get; internal set; }
-        public string Mode { get; set; }
-        /// <summary>The summary value in DisplayFormat.</summary>
-        public string GetDisplayText(object value, bool isFooter)
-        {
-            if (value == null) return "";
-            return string.IsNullOrEmpty(DisplayFormat) ? Convert.ToString(value) : string.Format(DisplayFormat, value);
-        }
-    }
 
-    public partial class GridColumnSummaryItem : GridSummaryItem
-    {
-        public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
-        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
-        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat) { Tag = tag; }
-    }
 
     public partial class GridColumnSummaryItemCollection : List<GridColumnSummaryItem>
     {
@@ -163,5 +140,43 @@ namespace DevExpress.XtraGrid.Columns
     public partial class LayoutViewColumn : GridColumn
     {
         public DevExpress.XtraGrid.Views.Layout.LayoutViewField LayoutViewField { get; set; }
+    }
+
+    public partial class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; private set; }
+        public ColumnSortOrder SortOrder { get; private set; }
+    }
+
+    /// <summary>The sorted columns of a view; changing it re-sorts the rows.</summary>
+    public partial class GridColumnSortInfoCollection : IEnumerable<GridColumnSortInfo>
+    {
+        readonly ColumnView view;
+        internal GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
+        IEnumerable<GridColumn> Sorted { get { return view.Columns.Cast<GridColumn>().Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex); } }
+        public int Count { get { return Sorted.Count(); } }
+        public GridColumnSortInfo this[int index] { get { var c = Sorted.ElementAt(index); return new GridColumnSortInfo(c, c.SortOrder); } }
+        public void Clear() { view.ClearSorting(); }
+        public void AddRange(GridColumnSortInfo[] infos)
+        {
+            int i = Count;
+            foreach (var s in infos) { s.Column.SortOrder = s.SortOrder; s.Column.SortIndex = i++; }
+            view.RefreshData();
+        }
+        public GridColumnSortInfo Add(GridColumn column, ColumnSortOrder sortOrder)
+        {
+            column.SortIndex = Count; column.SortOrder = sortOrder; view.RefreshData();
+            return new GridColumnSortInfo(column, sortOrder);
+        }
+        public void ClearAndAddRange(GridColumnSortInfo[] infos)
+        {
+            foreach (GridColumn c in view.Columns) { c.SortOrder = ColumnSortOrder.None; c.SortIndex = -1; }
+            int i = 0;
+            foreach (var s in infos) { s.Column.SortOrder = s.SortOrder; s.Column.SortIndex = i++; }
+            view.RefreshData();
+        }
+        public IEnumerator<GridColumnSortInfo> GetEnumerator() { return Sorted.Select(c => new GridColumnSortInfo(c, c.SortOrder)).GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 }

@@ -20,7 +20,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never, Always, ActiveFilterString, ActiveAndApplied, ShowAlwaysSearchPanel, ByColumn, ApplyRowFilter, ChangeFilterIcon, ApplyColumnsFilterEditor, DefaultText, ByText }
     public enum ScrollVisibility { Never, Always, Auto }
     public enum GridAnimationType { Default, NeverAnimate, AnimateAllContent, AnimateFocusedItem }
 
@@ -659,14 +659,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 var ce = new CancelEventArgs();
                 ShowingEditor?.Invoke(this, ce);
                 e.Cancel = ce.Cancel;
-                if (!ce.Cancel) ShownEditor?.Invoke(this, EventArgs.Empty);
+                if (!ce.Cancel) { ShownEditor?.Invoke(this, EventArgs.Empty); ColumnAt(e.ColumnIndex)?.ColumnEdit?.RaiseEnter(this); }
             };
             g.CellEndEdit += (s, e) => { if (Active) HiddenEditor?.Invoke(this, EventArgs.Empty); };
             g.ColumnHeaderMouseClick += (s, e) => { if (Active && e.Button == MouseButtons.Left) ToggleSort(ColumnAt(e.ColumnIndex)); };
-            g.CellClick += (s, e) => { if (Active) OnGridCellClick(e.RowIndex, ColumnAt(e.ColumnIndex)); };
+            g.CellClick += (s, e) => { if (Active) { ColumnAt(e.ColumnIndex)?.ColumnEdit?.RaiseClick(this); OnGridCellClick(e.RowIndex, ColumnAt(e.ColumnIndex)); } };
             g.Click += (s, e) => { if (Active) RaiseClick(e); };
             g.DoubleClick += (s, e) => { if (Active) RaiseDoubleClick(e); };
-            g.KeyDown += (s, e) => { if (Active) RaiseKeyDown(e); };
+            g.KeyDown += (s, e) => { if (Active) { RaiseKeyDown(e); if (g.CurrentCell != null) ColumnAt(g.CurrentCell.ColumnIndex)?.ColumnEdit?.RaiseKeyDown(this, e); } };
             g.KeyUp += (s, e) => { if (Active) RaiseKeyUp(e); };
             g.KeyPress += (s, e) => { if (Active) RaiseKeyPress(e); };
             g.MouseDown += (s, e) => { if (Active) RaiseMouseDown(e); };
@@ -713,6 +713,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 parsed = DataHelper.ConvertTo(parsed, type);
             }
             SetRowCellValue(rowHandle, col, parsed);
+            if (col.ColumnEdit is BaseRepositoryItemCheckEdit chk) chk.RaiseCheckedChanged(this);
+            else if (col.ColumnEdit is RepositoryItemSpinEdit spin) spin.RaiseValueChanged(this);
+            col.ColumnEdit?.RaiseEditValueChanged(this);
         }
 
         bool IsCheckColumn(GridColumn col)
@@ -882,38 +885,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
         public void Print() { NewPrintingSystem().Print(); }
         public void PrintDialog() { NewPrintingSystem().PrintDlg(); }
-    }
-
-    public partial class GridColumnSortInfo
-    {
-        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
-        public GridColumn Column { get; private set; }
-        public ColumnSortOrder SortOrder { get; private set; }
-    }
-
-    /// <summary>The sorted columns of a view; changing it re-sorts the rows.</summary>
-    public partial class GridColumnSortInfoCollection : IEnumerable<GridColumnSortInfo>
-    {
-        readonly ColumnView view;
-        internal GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
-        IEnumerable<GridColumn> Sorted { get { return view.Columns.Cast<GridColumn>().Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex); } }
-        public int Count { get { return Sorted.Count(); } }
-        public GridColumnSortInfo this[int index] { get { var c = Sorted.ElementAt(index); return new GridColumnSortInfo(c, c.SortOrder); } }
-        public void Clear() { view.ClearSorting(); }
-        public GridColumnSortInfo Add(GridColumn column, ColumnSortOrder sortOrder)
-        {
-            column.SortIndex = Count; column.SortOrder = sortOrder; view.RefreshData();
-            return new GridColumnSortInfo(column, sortOrder);
-        }
-        public void ClearAndAddRange(GridColumnSortInfo[] infos)
-        {
-            foreach (GridColumn c in view.Columns) { c.SortOrder = ColumnSortOrder.None; c.SortIndex = -1; }
-            int i = 0;
-            foreach (var s in infos) { s.Column.SortOrder = s.SortOrder; s.Column.SortIndex = i++; }
-            view.RefreshData();
-        }
-        public IEnumerator<GridColumnSortInfo> GetEnumerator() { return Sorted.Select(c => new GridColumnSortInfo(c, c.SortOrder)).GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 }
 

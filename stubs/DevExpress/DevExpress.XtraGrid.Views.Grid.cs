@@ -129,12 +129,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string RtfReportFooter { get; set; }
     }
 
-    public partial class GridGroupSummaryItem : GridSummaryItem
-    {
-        public GridGroupSummaryItem() { }
-        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
-    }
     public partial class GridGroupSummaryItemCollection : List<GridGroupSummaryItem>
     {
         public GridGroupSummaryItem Add(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)

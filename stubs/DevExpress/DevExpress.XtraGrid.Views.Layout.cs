@@ -24,6 +24,7 @@ namespace DevExpress.XtraGrid.Views.Layout
     public partial class LayoutViewCard : LayoutControlGroup
     {
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
+        public System.Drawing.Rectangle Bounds { get; internal set; }
     }
 
     public partial class LayoutViewCardDifferences
@@ -98,6 +99,7 @@ namespace DevExpress.XtraGrid.Views.Layout
         public LayoutViewOptionsMultiRecordMode OptionsMultiRecordMode { get; } = new LayoutViewOptionsMultiRecordMode();
         public LayoutViewAppearances Appearance { get; } = new LayoutViewAppearances();
         public LayoutGroupItemCollection HiddenItems { get; } = new LayoutGroupItemCollection();
+        public BaseLayoutItemOptionsItemText OptionsItemText { get; } = new BaseLayoutItemOptionsItemText();
 
         public event LayoutViewCustomCardLayoutEventHandler CustomCardLayout;
         public event RowCellCustomDrawEventHandler CustomDrawCardFieldValue;

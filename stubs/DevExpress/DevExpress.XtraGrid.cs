@@ -9,12 +9,48 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.Data;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }
     public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+
+    public partial class GridSummaryItem
+    {
+        public GridSummaryItem() { }
+        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
+        { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
+        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+        public object Tag { get; set; }
+        public object SummaryValue { get; internal set; }
+        public string Mode { get; set; }
+        /// <summary>The summary value in DisplayFormat.</summary>
+        public string GetDisplayText(object value, bool isFooter)
+        {
+            if (value == null) return "";
+            return string.IsNullOrEmpty(DisplayFormat) ? Convert.ToString(value) : string.Format(DisplayFormat, value);
+        }
+    }
+
+    public partial class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat) { Tag = tag; }
+    }
+
+    public partial class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem() { }
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
+        public GridColumn ShowInGroupColumnFooter { get; set; }
+    }
 
     public partial class GridControlViewCollection : List<BaseView>
     {
@@ -52,11 +88,14 @@ namespace DevExpress.XtraGrid
         public ControlNavigatorButton Prev { get; } = new ControlNavigatorButton();
         public ControlNavigatorButton NextPage { get; } = new ControlNavigatorButton();
         public ControlNavigatorButton PrevPage { get; } = new ControlNavigatorButton();
+        public bool ShowAdvancedButtons { get; set; }
     }
     public partial class GridControlNavigator
     {
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public ControlNavigatorButtons Buttons { get; } = new ControlNavigatorButtons();
         public string TextStringFormat { get; set; }
+        public System.Windows.Forms.Padding Margin { get; set; }
     }
 
     public partial class GridControl : UserControl, ISupportInitialize

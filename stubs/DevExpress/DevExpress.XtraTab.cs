@@ -65,6 +65,7 @@ namespace DevExpress.XtraTab
             set { if (pageVisible == value) return; pageVisible = value; owner?.ApplyPageVisible(this); }
         }
         public XtraTabControl TabControl { get { return owner; } }
+        public bool AlwaysScrollActiveControlIntoView { get; set; }
     }
 
     public partial class XtraTabControl : TabControl
