@@ -3,7 +3,6 @@ using Newtonsoft.Json.Linq;
 using Zalneren.Util.Api;
 using Zalneren.Util.Api.Dto;
 using Zalneren.Util.Api.ServiceTEF.AutoTefAditum;
-using Zalneren.Util.Api.ServiceTEF.AutoTefAditum.Dto;
 using Zalneren.Util.Api.ServiceTEF.AutoTefStone;
 using Zalneren.Util.Api.ServiceTEF.Dto;
 using Zalneren.Util.Api.ServiceTEF.Dto.Aditum;

@@ -260,5 +260,17 @@ namespace Zalneren.Util.Api.ServiceTEF.AutoTefAditum
 
             return await GetAsync("charge/reversal/by-nsu/" + id);
         }
+            #region OPERACOES DE OUTRAS INTEGRACOES
+
+        // Operations of the other integration: GerenciadorTef's payment and cancellation steps
+        // call them only on the integration that has them; called here, they refuse.
+        public override Task<RetornoAuthorization> EnviarAsync(decimal amount, bool hasAlcoholicDrink, string condicao, string schemePix) => throw new NotSupportedException("Operação não suportada pela integração Aditum.");
+        public override Task<RetornoTEF> PayDebitAsync(decimal amount, bool hasAlcoholicDrink) => throw new NotSupportedException("Operação não suportada pela integração Aditum.");
+        public override Task<RetornoCancelation> CancelAsync(decimal amount, string acquirerTransactionKey, string transactionType, string panMask, string recipientIdentification, bool isPDV) => throw new NotSupportedException("Operação não suportada pela integração Aditum.");
+        public override Task<RetornoTEF> PayCreditAsync(decimal amount, bool hasAlcoholicDrink, int installmentNumber, int installmentType) => throw new NotSupportedException("Operação não suportada pela integração Aditum.");
+        public override Task<RetornoTEF> CancelPaymentAsync(decimal amount, string acquirerTransactionKey) => throw new NotSupportedException("Operação não suportada pela integração Aditum.");
+        public override Task<RetornoTEF> CancelPDVPaymentAsync(decimal amount, string acquirerTransactionKey, string transactionType, string panMask, string recipientIdentification) => throw new NotSupportedException("Operação não suportada pela integração Aditum.");
+
+        #endregion
     }
 }

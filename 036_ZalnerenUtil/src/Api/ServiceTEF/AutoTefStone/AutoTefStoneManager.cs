@@ -256,5 +256,33 @@ namespace Zalneren.Util.Api.ServiceTEF.AutoTefStone
             var response = await PostAsync("/api/Cancel", data);
             return response;
         }
+            #region OPERACOES DE OUTRAS INTEGRACOES
+
+        // Operations of the other integration: GerenciadorTef's payment and cancellation steps
+        // call them only on the integration that has them; called here, they refuse.
+        public override Task<RetornoAuthorization> EnviarAsync(decimal amount, bool hasAlcoholicDrink, string condicao, string schemePix) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoCancelation> CancelAsync(decimal amount, string acquirerTransactionKey, string transactionType, string panMask, string recipientIdentification, bool isPDV) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> UpdateTablesAsync() => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> DeactivatePinpadAsync() => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> DisplayMessageAsync(string message) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> RemoveCardAsync() => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> WaitForEventAsync(bool key, bool magneticStripe, bool icc, bool ctls) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> GetDataPickerAsync(DataPickerRequest request) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> GetClearDataAsync(ClearDataRequest request) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> CancelChargeByIdAsync(string chargeId, bool manualEntry = false) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> GetChargeByIdAsync(string chargeId) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> CancelChargeByNsuAsync(string nsu, bool manualEntry = false) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> GetChargeByNsuAsync(string nsu) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> GetPendingChargesAsync(int currentPage = 1, int pageSize = 5) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> CaptureChargeAsync(string nsu, int amount) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoAuthorization> AuthorizeChargeAsync(ChargeAuthorizationRequest request) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> PreauthorizeChargeAsync(ChargePreauthorizationRequest request) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> AbortAuthorizationAsync() => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> GetStatusAsync() => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoMerchant> GetMerchantSettingsAsync() => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> ConfirmationAsync(string id) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+        public override Task<RetornoTEF> ReversalAsync(string id) => throw new NotSupportedException("Operação não suportada pela integração Stone.");
+
+        #endregion
     }
 }

@@ -1,0 +1,11 @@
+namespace Zalneren.Util.Api.ServiceTEF.Enum
+{
+    /// <summary>
+    /// Payment-terminal integration that GerenciadorTef starts.
+    /// </summary>
+    public enum TypeIntegracaoTefEnum
+    {
+        Aditum,
+        Stone
+    }
+}
