@@ -89,6 +89,7 @@ namespace DevExpress.XtraTreeList
             header.Height = 22;
             header.Paint += (s, e) => PaintHeader(e.Graphics);
             view.Dock = DockStyle.Fill;
+            view.Resize += (s, e) => { view.Invalidate(); header.Invalidate(); };
             view.HideSelection = false;
             view.FullRowSelect = true;
             view.DrawMode = TreeViewDrawMode.OwnerDrawText;
@@ -207,6 +208,8 @@ namespace DevExpress.XtraTreeList
         internal void RefreshView()
         {
             view.BeginUpdate();
+            var rowFont = Appearance.Row.Options.UseFont ? Appearance.Row.Font : Font;
+            view.ItemHeight = Math.Max(16, rowFont.Height + 4);
             view.Nodes.Clear();
             shown.Clear();
             foreach (TreeListNode n in Nodes) view.Nodes.Add(Build(n));
@@ -239,15 +242,24 @@ namespace DevExpress.XtraTreeList
 
         TreeListColumn TreeColumn { get { return VisibleColumns().FirstOrDefault(); } }
 
+        /// <summary>The tree column takes the room the other columns leave, at least its own width.</summary>
+        int TreeColumnWidth(List<TreeListColumn> cols)
+        {
+            return Math.Max(cols[0].Width + view.Indent * 2, view.ClientSize.Width - cols.Skip(1).Sum(c => c.Width));
+        }
+
         void PaintHeader(Graphics g)
         {
-            int x = view.Indent * 2;
+            var cols = VisibleColumns();
+            if (cols.Count == 0) return;
             var font = Appearance.HeaderPanel.Options.UseFont ? Appearance.HeaderPanel.Font : Font;
-            foreach (var c in VisibleColumns())
+            header.Height = font.Height + 6;
+            int x = 0;
+            foreach (var c in cols)
             {
-                int w = c == TreeColumn ? c.Width + view.Indent * 2 : c.Width;
-                TextRenderer.DrawText(g, c.Caption ?? c.FieldName, font, new Rectangle(c == TreeColumn ? 0 : x, 2, w, header.Height - 4), ForeColor, TextFormatFlags.Left);
-                x = (c == TreeColumn ? 0 : x) + w;
+                int w = c == cols[0] ? TreeColumnWidth(cols) : c.Width;
+                TextRenderer.DrawText(g, c.Caption ?? c.FieldName, font, new Rectangle(x, 2, w, header.Height - 4), ForeColor, c == cols[0] ? TextFormatFlags.Left : TextFormatFlags.Right);
+                x += w;
             }
         }
 
@@ -260,7 +272,7 @@ namespace DevExpress.XtraTreeList
             var fore = selected ? SystemColors.HighlightText : ForeColor;
             if (selected) e.Graphics.FillRectangle(SystemBrushes.Highlight, new Rectangle(e.Bounds.X, e.Bounds.Y, Math.Max(1, view.ClientSize.Width - e.Bounds.X), e.Bounds.Height));
             if (node == null || cols.Count == 0) { e.DrawDefault = true; return; }
-            int treeWidth = cols[0].Width + view.Indent * 2;
+            int treeWidth = TreeColumnWidth(cols);
             TextRenderer.DrawText(e.Graphics, node.GetDisplayText(cols[0]), font, new Rectangle(e.Bounds.X, e.Bounds.Y, Math.Max(1, treeWidth - e.Bounds.X), e.Bounds.Height), fore, TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
             int x = treeWidth;
             foreach (var c in cols.Skip(1))
