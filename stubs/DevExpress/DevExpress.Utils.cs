@@ -184,3 +184,19 @@ namespace DevExpress.Utils
     }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 }
+
+namespace DevExpress.Utils
+{
+    /// <summary>Holds the images of an ImageCollection as serialized in a form's resources.</summary>
+    [Serializable]
+    public partial class ImageCollectionStreamer { }
+
+    /// <summary>Saves/applies workspaces of a target control; the stand-in keeps the settings only.</summary>
+    public partial class WorkspaceManager : Component
+    {
+        public WorkspaceManager() { }
+        public WorkspaceManager(IContainer container) { container?.Add(this); }
+        public Control TargetControl { get; set; }
+        public DevExpress.Utils.Animation.BaseTransition TransitionType { get; set; }
+    }
+}

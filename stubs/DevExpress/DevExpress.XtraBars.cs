@@ -189,7 +189,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>An item with a sub-menu of links.</summary>
-    public partial class BarCustomContainerItem : BarItem
+    public partial class BarCustomContainerItem : BarItem, BarLinksHolder
     {
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
@@ -214,23 +214,37 @@ namespace DevExpress.XtraBars
     public partial class BarSubItem : BarCustomContainerItem { }
     public partial class BarLinkContainerItem : BarCustomContainerItem { }
 
+    /// <summary>What holds item links: a bar or a sub-menu item.</summary>
+    public interface BarLinksHolder
+    {
+        BarItemLink AddItem(BarItem item);
+        BarItemLinkCollection ItemLinks { get; }
+    }
+
     public partial class BarItemLink
     {
+        bool beginGroup;
+        internal BarItemLinkCollection owner;
         public BarItemLink(BarItem item) { Item = item; }
         public BarItem Item { get; private set; }
-        public bool BeginGroup { get; set; }
+        public bool BeginGroup { get { return beginGroup; } set { beginGroup = value; owner?.OnChanged(); } }
         public bool Visible { get; set; } = true;
         public string Caption { get { return Item?.Caption; } }
     }
     public partial class BarItemLinkCollection : CollectionBase
     {
         public BarItemLinkCollection() { }
+        internal event EventHandler Changed;
+        internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void OnInsertComplete(int index, object value) { ((BarItemLink)value).owner = this; OnChanged(); }
+        protected override void OnRemoveComplete(int index, object value) { OnChanged(); }
+        protected override void OnClearComplete() { OnChanged(); }
         public BarItemLink this[int index] { get { return (BarItemLink)List[index]; } }
         public BarItemLink Add(BarItem item) { var l = new BarItemLink(item); List.Add(l); return l; }
         public BarItemLink Add(BarItem item, bool beginGroup) { var l = Add(item); l.BeginGroup = beginGroup; return l; }
         public void Add(BarItemLink link) { List.Add(link); }
         /// <summary>Makes this collection a copy of another.</summary>
-        public void Assign(BarItemLinkCollection links) { List.Clear(); foreach (BarItemLink l in links) List.Add(l); }
+        public void Assign(BarItemLinkCollection links) { List.Clear(); foreach (BarItemLink l in links) List.Add(new BarItemLink(l.Item) { BeginGroup = l.BeginGroup }); }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
     }
 
@@ -273,10 +287,10 @@ namespace DevExpress.XtraBars
         public bool DrawSizeGrip { get; set; }
     }
 
-    public partial class Bar
+    public partial class Bar : BarLinksHolder
     {
-        public Bar() { }
-        public Bar(BarManager manager) { Manager = manager; manager?.Bars.Add(this); }
+        public Bar() { ItemLinks.Changed += (s, e) => Manager?.RefreshBar(this); }
+        public Bar(BarManager manager) : this() { Manager = manager; manager?.Bars.Add(this); }
         public Bar(BarManager manager, string name) : this(manager) { BarName = name; }
         public BarManager Manager { get; set; }
         public string BarName { get; set; }
@@ -372,24 +386,37 @@ namespace DevExpress.XtraBars
             };
         }
 
+        readonly Dictionary<Bar, DevExpress.XtraBars.Controls.DockedBarControl> strips = new Dictionary<Bar, DevExpress.XtraBars.Controls.DockedBarControl>();
+        bool initialized;
+
         public void BeginInit() { }
         /// <summary>Builds a ToolStrip per bar inside the BarDockControl on the bar's side.</summary>
         public void EndInit()
         {
+            initialized = true;
             foreach (var bar in Bars)
             {
                 if (!bar.Visible) continue;
+                if (bar.Manager == null) bar.Manager = this;
                 var strip = new DevExpress.XtraBars.Controls.DockedBarControl { Manager = this, Bar = bar };
-                strip.Dock = DockStyle.Fill;
-                strip.GripStyle = ToolStripGripStyle.Hidden;
-                foreach (var link in bar.AllLinks)
-                {
-                    if (link.Item == null) continue;
-                    if (link.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
-                    strip.Items.Add(link.Item.CreateView(bar == MainMenu));
-                }
+                strips[bar] = strip;
+                RefreshBar(bar);
                 var dock = FindDock(bar.DockStyle);
                 if (dock != null) { dock.Controls.Add(strip); if (dock.Height < strip.PreferredSize.Height && (bar.DockStyle == BarDockStyle.Top || bar.DockStyle == BarDockStyle.Bottom)) dock.Height = strip.PreferredSize.Height; }
+            }
+        }
+
+        /// <summary>Shows a bar's current links in its strip (after links were added or removed).</summary>
+        internal void RefreshBar(Bar bar)
+        {
+            DevExpress.XtraBars.Controls.DockedBarControl strip;
+            if (!initialized || !strips.TryGetValue(bar, out strip)) return;
+            strip.Items.Clear();
+            foreach (var link in bar.AllLinks)
+            {
+                if (link.Item == null) continue;
+                if (link.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
+                strip.Items.Add(link.Item.CreateView(bar == MainMenu));
             }
         }
 
