@@ -37,4 +37,15 @@ namespace DevExpress.LookAndFeel
         public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
         public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }
     }
+
+    /// <summary>Named colours of the current skin (fixed colours: no skin is drawn).</summary>
+    public static partial class DXSkinColors
+    {
+        public static partial class FillColors
+        {
+            public static System.Drawing.Color Primary { get { return System.Drawing.Color.FromArgb(0, 120, 215); } }
+            public static System.Drawing.Color Success { get { return System.Drawing.Color.FromArgb(16, 124, 16); } }
+            public static System.Drawing.Color Question { get { return System.Drawing.Color.FromArgb(255, 185, 0); } }
+        }
+    }
 }

@@ -15,6 +15,27 @@ namespace DevExpress.Utils
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo, Info, ExclamationLarge, RoundedInfo, RoundInformation, Flash }
 
+    /// <summary>Image settings of a control; Changed lets the control apply them.</summary>
+    public partial class ImageOptions
+    {
+        Image image;
+        internal event EventHandler Changed;
+        protected void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+        public Image Image { get { return image; } set { image = value; OnChanged(); } }
+        public int ImageIndex { get; set; } = -1;
+        public object ImageList { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+    }
+
+    public partial class DXMouseEventArgs : MouseEventArgs
+    {
+        public DXMouseEventArgs(MouseButtons button, int clicks, int x, int y, int delta) : base(button, clicks, x, y, delta) { }
+        public bool Handled { get; set; }
+        /// <summary>The DX form of mouse arguments (the same object when it already is one).</summary>
+        public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e) { return e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta); }
+    }
+
     public partial class AppearanceOptions
     {
         public bool UseFont { get; set; }
@@ -115,7 +136,7 @@ namespace DevExpress.Utils
     /// <summary>Tooltip controller: shows tooltips through a System.Windows.Forms.ToolTip.</summary>
     public partial class ToolTipController : Component
     {
-        readonly ToolTip tip = new ToolTip();
+        readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
         public ToolTipController() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();

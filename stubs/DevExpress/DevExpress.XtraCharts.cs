@@ -166,4 +166,10 @@ namespace DevExpress.XtraCharts
             }
         }
     }
+
+    /// <summary>The names of the chart palettes.</summary>
+    public partial class PaletteRepository
+    {
+        public string[] PaletteNames { get { return new[] { "Default", "Blue", "Green", "Grayscale", "Office", "Red", "Yellow", "Violet", "Orange", "Mixed", "Nature Colors", "Pastel Kit" }; } }
+    }
 }

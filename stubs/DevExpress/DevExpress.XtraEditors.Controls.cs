@@ -220,4 +220,14 @@ namespace DevExpress.XtraEditors.Controls
         public int ImageIndex { get; set; } = -1;
         public override string ToString() { return Description; }
     }
+
+    public enum StringId { MsgButtonOk, MsgButtonCancel, MsgButtonYes, MsgButtonNo, MsgButtonAbort, MsgButtonRetry, MsgButtonIgnore, LabelFormatFindPanelInfo, NavigatorTextInfo, NavigatorTextItemIndex, NavigatorNextPageTip, NavigatorPriorPageTip, NavigatorFirstPageTip, NavigatorLastPageTip }
+
+    /// <summary>Texts of the editors; a program may put its own localizer in Active.</summary>
+    public partial class Localizer
+    {
+        static Localizer active = new Localizer();
+        public static Localizer Active { get { return active; } set { active = value ?? new Localizer(); } }
+        public virtual string GetLocalizedString(StringId id) { return id.ToString(); }
+    }
 }

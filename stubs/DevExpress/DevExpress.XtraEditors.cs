@@ -75,6 +75,8 @@ namespace DevExpress.XtraEditors
     }
 
     public enum FindMode { Default, Always, FindClick }
+    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual }
+    public enum TileItemImageScaleMode { Default, NoScale, Stretch, ZoomInside, ZoomOutside, StretchHorizontal, StretchVertical, Squeeze }
     public enum FormBorderEffect { Default, None, Shadow, Glow }
 
     public partial class FormIconOptions
@@ -84,13 +86,21 @@ namespace DevExpress.XtraEditors
         public Image Image { get; set; }
     }
 
-    public partial class SimpleButtonImageOptions
+    public partial class SimpleButtonImageOptions : DevExpress.Utils.ImageOptions
     {
         readonly Button owner;
-        internal SimpleButtonImageOptions(Button owner) { this.owner = owner; }
-        Image image;
+        internal SimpleButtonImageOptions(Button owner)
+        {
+            this.owner = owner;
+            Changed += (s, e) =>
+            {
+                if (Image != null) owner.Image = Image;
+                else if (ImageList is ImageList il && ImageIndex >= 0 && ImageIndex < il.Images.Count) owner.Image = il.Images[ImageIndex];
+            };
+        }
         ImageLocation location;
-        public Image Image { get { return image; } set { image = value; owner.Image = value; } }
+        public new int ImageIndex { get { return base.ImageIndex; } set { base.ImageIndex = value; OnChanged(); } }
+        public new object ImageList { get { return base.ImageList; } set { base.ImageList = value; OnChanged(); } }
         public ImageLocation Location
         {
             get { return location; }
@@ -101,12 +111,8 @@ namespace DevExpress.XtraEditors
                 owner.TextImageRelation = value == ImageLocation.MiddleLeft || value == ImageLocation.BeforeText ? TextImageRelation.ImageBeforeText : value == ImageLocation.MiddleRight || value == ImageLocation.AfterText ? TextImageRelation.TextBeforeImage : value == ImageLocation.TopCenter ? TextImageRelation.ImageAboveText : TextImageRelation.Overlay;
             }
         }
-        public int ImageIndex { get; set; } = -1;
-        public object ImageList { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; }
-        public object SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
     }
 
     public partial class BaseButton : Button
@@ -494,15 +500,19 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>An editor with a drop-down: a Combo button opens the popup, CloseUp reports the chosen value.</summary>
-    public partial class PopupBaseEdit : ButtonEdit
+    public partial class PopupBaseEdit : ButtonEdit, DevExpress.Utils.Win.IPopupControl
     {
-        ToolStripDropDown dropDown;
+        DevExpress.XtraEditors.Popup.PopupBaseForm popupForm;
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupBase(); }
         public event CloseUpEventHandler CloseUp;
         public event EventHandler Popup;
         public event CancelEventHandler QueryPopUp;
-        public bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
+        public bool IsPopupOpen { get { return popupForm != null && popupForm.Visible; } }
+
+        /// <summary>The window the popup shows in (made on first use).</summary>
+        public Form PopupWindow { get { return popupForm ?? (popupForm = CreatePopupForm()); } }
+        protected virtual DevExpress.XtraEditors.Popup.PopupBaseForm CreatePopupForm() { return new DevExpress.XtraEditors.Popup.PopupBaseForm(this); }
 
         protected override void OnButtonPressed(EditorButton button)
         {
@@ -522,26 +532,33 @@ namespace DevExpress.XtraEditors
             var q = new CancelEventArgs();
             QueryPopUp?.Invoke(this, q);
             if (q.Cancel || !Properties.RaiseQueryPopUp(this)) return;
+            var form = (DevExpress.XtraEditors.Popup.PopupBaseForm)PopupWindow;
             var content = CreatePopupControl();
-            if (content == null) return;
-            content.Width = Math.Max(content.Width, Math.Max(Width, Properties.PopupWidth));
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
-            dropDown.Items.Add(new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size });
+            if (content != null)
+            {
+                content.Width = Math.Max(content.Width, Math.Max(Width, Properties.PopupWidth));
+                content.Dock = DockStyle.Fill;
+                form.Controls.Clear();
+                form.Controls.Add(content);
+                form.ClientSize = content.Size;
+            }
+            else if (form.Controls.Count == 0) return;
             Popup?.Invoke(this, EventArgs.Empty);
             Properties.RaisePopup(this);
-            if (IsHandleCreated) dropDown.Show(this, new Point(0, Height));
+            if (IsHandleCreated) { form.Location = PointToScreen(new Point(0, Height)); form.Show(FindForm()); }
         }
 
         /// <summary>Closes the popup; a chosen value goes through CloseUp and becomes EditValue when accepted.</summary>
-        protected void ClosePopup(object value, bool accept)
+        protected internal void ClosePopup(object value, bool accept) { ClosePopup(value, accept, accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel); }
+        protected internal void ClosePopup(object value, bool accept, PopupCloseMode mode)
         {
-            if (dropDown != null) { dropDown.Close(); dropDown = null; }
-            var e = new CloseUpEventArgs(value, accept);
+            if (popupForm != null && popupForm.Visible) popupForm.Hide();
+            var e = new CloseUpEventArgs(value, accept) { CloseMode = mode };
             CloseUp?.Invoke(this, e);
             Properties.RaiseCloseUp(this, e);
             if (e.AcceptValue) EditValue = e.Value;
         }
-        public void ClosePopup() { if (dropDown != null) { dropDown.Close(); dropDown = null; } }
+        public void ClosePopup() { if (popupForm != null && popupForm.Visible) popupForm.Hide(); }
         public void CancelPopup() { ClosePopup(); }
     }
 
@@ -670,9 +687,11 @@ namespace DevExpress.XtraEditors
     public partial class CalcEdit : PopupBaseEdit
     {
         public CalcEdit() { EditValue = 0m; }
+        protected override DevExpress.XtraEditors.Popup.PopupBaseForm CreatePopupForm() { return new DevExpress.XtraEditors.Popup.PopupCalcEditForm(this); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCalcEdit(); }
         public new RepositoryItemCalcEdit Properties { get { return (RepositoryItemCalcEdit)base.Properties; } }
         public decimal Value { get { return EditValue == null || EditValue == DBNull.Value ? 0m : Convert.ToDecimal(EditValue); } set { EditValue = value; } }
+        internal void ClosePopupValue(decimal value) { ClosePopup(value, true); }
     }
 
     public partial class ColorEdit : PopupBaseEdit
@@ -1102,4 +1121,27 @@ namespace DevExpress.XtraEditors
         public object SourceControl { get; set; }
         public string FilterString { get; set; }
     }
+
+    public partial class NavigatorButton
+    {
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public string Hint { get; set; }
+    }
+    public partial class ControlNavigatorButtons
+    {
+        public NavigatorButton Append { get; } = new NavigatorButton();
+        public NavigatorButton Remove { get; } = new NavigatorButton();
+        public NavigatorButton Edit { get; } = new NavigatorButton();
+        public NavigatorButton EndEdit { get; } = new NavigatorButton();
+        public NavigatorButton CancelEdit { get; } = new NavigatorButton();
+        public NavigatorButton First { get; } = new NavigatorButton();
+        public NavigatorButton Last { get; } = new NavigatorButton();
+        public NavigatorButton Next { get; } = new NavigatorButton();
+        public NavigatorButton Prev { get; } = new NavigatorButton();
+        public NavigatorButton NextPage { get; } = new NavigatorButton();
+        public NavigatorButton PrevPage { get; } = new NavigatorButton();
+        public bool ShowAdvancedButtons { get; set; }
+    }
+
 }

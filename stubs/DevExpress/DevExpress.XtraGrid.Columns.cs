@@ -137,6 +137,8 @@ namespace DevExpress.XtraGrid.Columns
         IEnumerator<GridColumn> IEnumerable<GridColumn>.GetEnumerator() { foreach (GridColumn c in List) yield return c; }
     }
 
+    public partial class TileViewColumn : GridColumn { }
+
     public partial class LayoutViewColumn : GridColumn
     {
         public DevExpress.XtraGrid.Views.Layout.LayoutViewField LayoutViewField { get; set; }

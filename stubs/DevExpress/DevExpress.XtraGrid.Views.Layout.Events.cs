@@ -26,6 +26,22 @@ namespace DevExpress.XtraGrid.Views.Layout.Events
     }
     public delegate void LayoutViewCustomDrawCardBackgroundEventHandler(object sender, LayoutViewCustomDrawCardBackgroundEventArgs e);
 
+    public partial class CardClickEventArgs : EventArgs
+    {
+        public CardClickEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; private set; }
+    }
+    public delegate void CardClickEventHandler(object sender, CardClickEventArgs e);
+
+    public partial class LayoutViewCustomDrawCardCaptionEventArgs : EventArgs
+    {
+        public LayoutViewCustomDrawCardCaptionEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; private set; }
+        public string CardCaption { get; set; }
+        public bool Handled { get; set; }
+    }
+    public delegate void LayoutViewCustomDrawCardCaptionEventHandler(object sender, LayoutViewCustomDrawCardCaptionEventArgs e);
+
     public partial class FieldValueClickEventArgs : EventArgs
     {
         public FieldValueClickEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }

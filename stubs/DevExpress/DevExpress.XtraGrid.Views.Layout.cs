@@ -106,6 +106,8 @@ namespace DevExpress.XtraGrid.Views.Layout
         public event RowCellCustomDrawEventHandler CustomDrawCardFieldCaption;
         public event LayoutViewCustomDrawCardBackgroundEventHandler CustomDrawCardBackground;
         public event FieldValueClickEventHandler FieldValueClick;
+        public event CardClickEventHandler CardClick;
+        public event LayoutViewCustomDrawCardCaptionEventHandler CustomDrawCardCaption;
 
         public void MoveNextPage() { MoveNext(); }
         public void MovePrevPage() { MovePrev(); }
@@ -138,7 +140,9 @@ namespace DevExpress.XtraGrid.Views.Layout
 
         protected override void OnGridCellClick(int rowHandle, GridColumn column)
         {
-            if (rowHandle >= 0 && column != null) FieldValueClick?.Invoke(this, new FieldValueClickEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column)));
+            if (rowHandle < 0) return;
+            if (column != null) FieldValueClick?.Invoke(this, new FieldValueClickEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column)));
+            CardClick?.Invoke(this, new CardClickEventArgs(rowHandle));
         }
     }
 }

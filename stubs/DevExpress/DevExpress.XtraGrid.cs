@@ -69,31 +69,10 @@ namespace DevExpress.XtraGrid
         public void AddRange(GridLevelNode[] nodes) { base.AddRange(nodes); }
     }
 
-    public partial class ControlNavigatorButton
-    {
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
-        public string Hint { get; set; }
-    }
-    public partial class ControlNavigatorButtons
-    {
-        public ControlNavigatorButton Append { get; } = new ControlNavigatorButton();
-        public ControlNavigatorButton Remove { get; } = new ControlNavigatorButton();
-        public ControlNavigatorButton Edit { get; } = new ControlNavigatorButton();
-        public ControlNavigatorButton EndEdit { get; } = new ControlNavigatorButton();
-        public ControlNavigatorButton CancelEdit { get; } = new ControlNavigatorButton();
-        public ControlNavigatorButton First { get; } = new ControlNavigatorButton();
-        public ControlNavigatorButton Last { get; } = new ControlNavigatorButton();
-        public ControlNavigatorButton Next { get; } = new ControlNavigatorButton();
-        public ControlNavigatorButton Prev { get; } = new ControlNavigatorButton();
-        public ControlNavigatorButton NextPage { get; } = new ControlNavigatorButton();
-        public ControlNavigatorButton PrevPage { get; } = new ControlNavigatorButton();
-        public bool ShowAdvancedButtons { get; set; }
-    }
     public partial class GridControlNavigator
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
-        public ControlNavigatorButtons Buttons { get; } = new ControlNavigatorButtons();
+        public DevExpress.XtraEditors.ControlNavigatorButtons Buttons { get; } = new DevExpress.XtraEditors.ControlNavigatorButtons();
         public string TextStringFormat { get; set; }
         public System.Windows.Forms.Padding Margin { get; set; }
     }
