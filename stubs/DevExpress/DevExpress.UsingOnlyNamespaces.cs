@@ -12,10 +12,7 @@ namespace DevExpress.Data.Linq.Helpers { internal static class NamespaceMarker {
 namespace DevExpress.Data.Mask { internal static class NamespaceMarker { } }
 namespace DevExpress.Data.PivotGrid { internal static class NamespaceMarker { } }
 namespace DevExpress.Data.Utils.ServiceIndicators { internal static class NamespaceMarker { } }
-namespace DevExpress.DataAccess.ConnectionParameters { internal static class NamespaceMarker { } }
 namespace DevExpress.DataAccess.Native.Data { internal static class NamespaceMarker { } }
-namespace DevExpress.DataAccess.Sql { internal static class NamespaceMarker { } }
-namespace DevExpress.DataAccess.Wizard.Services { internal static class NamespaceMarker { } }
 namespace DevExpress.Images { internal static class NamespaceMarker { } }
 namespace DevExpress.Office.Layout { internal static class NamespaceMarker { } }
 namespace DevExpress.Printing { internal static class NamespaceMarker { } }
@@ -25,7 +22,6 @@ namespace DevExpress.Utils.Extensions { internal static class NamespaceMarker { 
 namespace DevExpress.Utils.Frames { internal static class NamespaceMarker { } }
 namespace DevExpress.Utils.Gesture { internal static class NamespaceMarker { } }
 namespace DevExpress.Utils.Serializing { internal static class NamespaceMarker { } }
-namespace DevExpress.Utils.Svg { internal static class NamespaceMarker { } }
 namespace DevExpress.Utils.ToolTip { internal static class NamespaceMarker { } }
 namespace DevExpress.Utils.VisualEffects { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraBars.Alerter { internal static class NamespaceMarker { } }
@@ -45,7 +41,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider.Internal { internal static clas
 namespace DevExpress.XtraEditors.Drawing { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraEditors.Filtering { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraEditors.Filtering.Templates { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraEditors.Popup { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraEditors.Registrator { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraEditors.Validation { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraEditors.ViewInfo { internal static class NamespaceMarker { } }
@@ -80,10 +75,8 @@ namespace DevExpress.XtraPrinting.ViewInfo { internal static class NamespaceMark
 namespace DevExpress.XtraPrintingLinks { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports.Extensions { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraReports.Parameters { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports.Service { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports.UI.PivotGrid { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraReports.UserDesigner { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports.Wizard { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRichEdit { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRichEdit.API.Layout { internal static class NamespaceMarker { } }

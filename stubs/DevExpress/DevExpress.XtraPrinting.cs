@@ -17,6 +17,13 @@ namespace DevExpress.XtraPrinting
 {
     public interface IPrintingSystem { }
 
+    public partial class PrintDocumentEventArgs : EventArgs
+    {
+        public PrintDocumentEventArgs(PrintDocument document) { PrintDocument = document; }
+        public PrintDocument PrintDocument { get; private set; }
+    }
+    public delegate void PrintDocumentEventHandler(object sender, PrintDocumentEventArgs e);
+
     public partial class XtraPageSettings
     {
         public PaperKind PaperKind { get; set; } = PaperKind.A4;
@@ -37,6 +44,9 @@ namespace DevExpress.XtraPrinting
         public bool ShowMarginsWarning { get; set; }
         public bool ShowPrintStatusDialog { get; set; }
         public string DocumentName { get; set; }
+        readonly Dictionary<Type, object> services = new Dictionary<Type, object>();
+        public event PrintDocumentEventHandler StartPrint;
+        public void AddService(Type serviceType, object service) { services[serviceType] = service; }
 
         /// <summary>Sets the content: a title and rows of texts (the first row may be the header).</summary>
         public void SetTable(string caption, List<string[]> rows) { title = caption ?? ""; table = rows ?? new List<string[]>(); }
@@ -98,6 +108,7 @@ namespace DevExpress.XtraPrinting
             {
                 if (!string.IsNullOrEmpty(printerName ?? PageSettings.PrinterName)) doc.PrinterSettings.PrinterName = printerName ?? PageSettings.PrinterName;
                 doc.DefaultPageSettings.Landscape = PageSettings.Landscape;
+                StartPrint?.Invoke(this, new PrintDocumentEventArgs(doc));
                 doc.PrintPage += (s, e) =>
                 {
                     using (var font = new Font(FontFamily.GenericMonospace, 9))
