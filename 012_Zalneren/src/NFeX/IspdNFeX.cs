@@ -8,10 +8,10 @@ namespace NFeX
     /// COM import interface: the runtime binds every member to the external component, so its Guid,
     /// the order of members and each DispId must match that component's type library exactly.
     /// Changing any of them breaks late-bound calls or makes them reach a different member.
+    /// Built once, in the component's assembly, so it is no embedded (TypeIdentifier) copy.
     /// </summary>
     [Guid("7B83E236-4BC7-457D-92E7-B9CD2A5E6815")]
     [ComImport]
-    [TypeIdentifier]
     public interface IspdNFeX : IspdCustomNFe
     {
         /// <summary>

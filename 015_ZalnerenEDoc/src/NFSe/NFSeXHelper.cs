@@ -1,4 +1,3 @@
-using Zalneren.Component.Infra.Classes;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Entity.DTO;
 

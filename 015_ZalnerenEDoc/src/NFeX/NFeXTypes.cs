@@ -17,7 +17,7 @@ namespace NFeX
     }
 
     [Guid("5A4DEB43-42C4-46DB-94E8-256A3C136614")]
-    public enum LayoutConv { lkDic, lkTx2, lkRec, lkJson }
+    public enum LayoutConv { lkDic, lkTx2, lkRec, lkJson, loLayoutTX2310 = lkTx2, loLayoutRec400 = lkRec }
 
     [Guid("5ACC5DC0-0E09-49A0-B24F-EA303AEDF21D")]
     public enum TipoCertificado
@@ -37,5 +37,7 @@ namespace NFeX
     {
         nkUltimo,
         nkEspecifico,
+        isUltimoNSU = nkUltimo,
+        isNumeroNSU = nkEspecifico,
     }
 }

@@ -7,7 +7,6 @@ using System.Xml;
 using System.IO;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Util;
-using Zalneren.Entity.Setup;
 using Zalneren.Entity;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity.DTO;

@@ -1,4 +1,3 @@
-using Zalneren.Componentes.eDoc.Defaults;
 using Zalneren.Componentes.eDoc.Dto;
 using System;
 using System.Diagnostics;

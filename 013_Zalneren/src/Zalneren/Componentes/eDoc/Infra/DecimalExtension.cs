@@ -1,5 +1,4 @@
 using Zalneren.Componentes.eDoc.Enum;
-using Zalneren.Componentes.eDoc.Nota;
 using System;
 using System.Security.Cryptography.X509Certificates;
 

@@ -1,5 +1,4 @@
 using Common.Logging;
-using Zalneren.Componentes.eDoc.Cert;
 using Zalneren.Componentes.eDoc.Enum;
 using System;
 using System.IO;

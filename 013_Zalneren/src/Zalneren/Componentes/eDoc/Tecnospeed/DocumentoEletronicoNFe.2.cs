@@ -1,7 +1,6 @@
 using NFeDataSetX;
 using Zalneren.Componentes.eDoc.Dto;
 using Zalneren.Componentes.eDoc.Infra;
-using Zalneren.Componentes.eDoc.Tecnospeed.Receita;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -3,7 +3,6 @@
 using Newtonsoft.Json;
 using Zalneren.Componentes.eDoc.Dto;
 using Zalneren.Componentes.eDoc.Infra;
-using Zalneren.Componentes.eDoc.Transmissor.Receita;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Cryptography.X509Certificates;
@@ -15,11 +14,6 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
 {
     internal partial class DocumentoEletronicoNFe : IDocumentoEletronico, IDisposable
     {
-        /// <summary>
-        /// SetIcms and the value writers read the config passed as a parameter, not this field.
-        /// </summary>
-        private readonly Zalneren.Componentes.eDoc.Dto.Config config;
-
         /// <summary>
         /// Define os dados do ICMS de acordo com o CST
         /// </summary>

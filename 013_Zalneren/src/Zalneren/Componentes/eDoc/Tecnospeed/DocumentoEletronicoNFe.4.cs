@@ -9,11 +9,6 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
 
     internal partial class DocumentoEletronicoNFe : IDocumentoEletronico, IDisposable
     {
-        private NFeX.spdNFeX componente;
-        private ConfigDir configDir;
-        private readonly ResponsavelTecnico responsavelTecnico;
-        private readonly Config config;
-
         /// <summary>
         /// Fills the ICMS-ST fields for CSOSN 201, plus the Simples Nacional credit fields.
         /// </summary>

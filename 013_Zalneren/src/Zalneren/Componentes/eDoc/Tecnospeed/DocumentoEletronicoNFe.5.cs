@@ -13,10 +13,6 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
 {
     internal partial class DocumentoEletronicoNFe : IDocumentoEletronico, IDisposable
     {
-        private NFeX.spdNFeX componente;
-        private ConfigDir configDir;
-        private readonly Config config;
-
         #region component NFe
         /// <summary>
         /// Unrecognised modes fall back to the normal mode.

@@ -2,8 +2,6 @@ using ACBrLib.NFe;
 using Newtonsoft.Json;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.WebAPI.Model.Helper;
-using Zalneren.Component.WebAPI.Model.Ipm;
 using Zalneren.Componentes.eDoc.Dto;
 using System;
 using System.Collections.Generic;
@@ -15,10 +13,8 @@ using System.Xml;
 
 namespace Zalneren.Componentes.eDoc.Tecnospeed
 {
-    internal partial class DocumentoEletronicoNFe : Service.IDocumentoEletronico, IDisposable
+    internal partial class DocumentoEletronicoNFe : IDocumentoEletronico, IDisposable
     {
-        private readonly Dto.Config config;
-
         /// <summary>
         /// Converts an electronic invoice XML file into import records: header, counterpart party,
         /// products, per-item taxes, transport and instalments. Throws when neither the recipient

@@ -13,10 +13,6 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
     {
         #region Metodos
 
-        private NFeX.spdNFeX componente;
-        private ConfigDir configDir;
-        private readonly Config config;
-
         public Retorno EnviarCCe(string modelo, string chave, string texto, string dtHrEvento, string codOrgao, string idLote, int seqEvento, string fusoHorario, string cnpjFilial)
         {
             var retorno = new Retorno(true);

@@ -1,0 +1,16 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>
+    /// Row of the v_CTe_Nota_Carga view (named query "v_CTe_Nota_Carga"), read by the CT-e builder in Zalneren.EDoc.
+    /// </summary>
+    [Serializable]
+    public class v_CTe_Nota_Carga
+    {
+        public virtual string CodigoUnidadeMedida { get; set; }
+        public virtual string TipoMedida { get; set; }
+        public virtual decimal Quantidade { get; set; }
+//MEMBERS
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>
+    /// Row of the v_CTe_Nota_Duplicata view (named query "v_CTe_Nota_Duplicata"), read by the CT-e builder in Zalneren.EDoc.
+    /// </summary>
+    [Serializable]
+    public class v_CTe_Nota_Duplicata
+    {
+        public virtual int Numero { get; set; }
+        public virtual DateTime Vencimento { get; set; }
+        public virtual decimal Valor { get; set; }
+//MEMBERS
+    }
+}

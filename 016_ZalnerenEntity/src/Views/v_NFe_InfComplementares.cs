@@ -1,0 +1,19 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>
+    /// Row of the v_NFe_InfComplementares view (named query "v_NFe_InfComplementares"): the callers copy it by property name into
+    /// Zalneren.Componentes.eDoc.Dto.NotaInfComplementar, so the members are that class's.
+    /// </summary>
+    [Serializable]
+    public class v_NFe_InfComplementares
+    {
+        public virtual Int32 NtaHandle { get; set; }
+        public virtual String Obs1 { get; set; }
+        public virtual String Obs2 { get; set; }
+        public virtual String Obs3 { get; set; }
+        public virtual String Obs4 { get; set; }
+        public virtual String ObsFoods { get; set; }
+    }
+}
