@@ -66,7 +66,6 @@ namespace DevExpress.XtraLayout.Customization { internal static class NamespaceM
 namespace DevExpress.XtraLayout.Customization.Controls { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraLayout.Helpers { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraPdfViewer.Forms { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraPivotGrid { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraPivotGrid.Data { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraPrinting.Caching { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraPrinting.Export.Pdf { internal static class NamespaceMarker { } }

@@ -176,6 +176,7 @@ namespace DevExpress.Utils
 
     public partial class ToolTipItemImageOptions
     {
+        public int ImageToTextDistance { get; set; }
         public Image Image { get; set; }
     }
 

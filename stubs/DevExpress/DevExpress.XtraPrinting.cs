@@ -24,6 +24,13 @@ namespace DevExpress.XtraPrinting
     }
     public delegate void PrintDocumentEventHandler(object sender, PrintDocumentEventArgs e);
 
+    public partial class XlsExportOptionsEx
+    {
+        public DevExpress.Utils.DefaultBoolean AllowGrouping { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowFixedColumnHeaderPanel { get; set; }
+    }
+    public partial class XlsxExportOptionsEx : XlsExportOptionsEx { }
+
     public partial class XtraPageSettings
     {
         public PaperKind PaperKind { get; set; } = PaperKind.A4;

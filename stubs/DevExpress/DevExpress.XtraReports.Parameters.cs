@@ -12,6 +12,7 @@ namespace DevExpress.XtraReports.Parameters
         public Type Type { get; set; } = typeof(string);
         public object Value { get; set; }
         public bool Visible { get; set; } = true;
+        public bool MultiValue { get; set; }
     }
 
     public partial class ParameterCollection : List<Parameter>

@@ -85,9 +85,8 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreview() { SubmitParameters(); CreateDocument(); PrintingSystem.PreviewFormEx.Show(); }
         public void Print() { Print(null); }
         public void Print(string printerName) { SubmitParameters(); CreateDocument(); PrintingSystem.Print(string.IsNullOrEmpty(printerName) ? null : printerName); }
-        /// <summary>Reads a layout from a stream (the layout is kept as read; nothing is rendered).</summary>
-        public void LoadLayout(Stream stream) { using (var r = new StreamReader(stream)) LayoutText = r.ReadToEnd(); }
-        public string LayoutText { get; private set; }
+        /// <summary>Reads a layout from a stream (nothing is rendered from it).</summary>
+        public void LoadLayout(Stream stream) { }
         public void ShowDesigner() { new DevExpress.XtraReports.UserDesigner.XRDesignFormEx().OpenReport(this); }
 
         /// <summary>A report read from a layout file.</summary>

@@ -5,10 +5,16 @@ using DevExpress.XtraReports.UI;
 
 namespace DevExpress.XtraReports.UserDesigner
 {
+    /// <summary>Handles designer commands (e.g. saving).</summary>
+    public interface ICommandHandler { }
+
     public partial class XRDesignPanel : Panel
     {
         public XtraReport Report { get; private set; }
         public void OpenReport(XtraReport report) { Report = report; }
+        public void CloseReport() { Report = null; }
+        readonly System.Collections.Generic.List<ICommandHandler> handlers = new System.Collections.Generic.List<ICommandHandler>();
+        public void AddCommandHandler(ICommandHandler handler) { handlers.Add(handler); }
     }
 
     public partial class XRDesignFormEx : Form
