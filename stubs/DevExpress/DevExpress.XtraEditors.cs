@@ -1130,6 +1130,8 @@ namespace DevExpress.XtraEditors
     }
     public partial class ControlNavigatorButtons
     {
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
         public NavigatorButton Append { get; } = new NavigatorButton();
         public NavigatorButton Remove { get; } = new NavigatorButton();
         public NavigatorButton Edit { get; } = new NavigatorButton();

@@ -29,6 +29,9 @@ namespace DevExpress.XtraPivotGrid
         public PivotArea Area { get; set; }
         public int AreaIndex { get; set; }
         public bool Visible { get; set; } = true;
+        public FormatInfo CellFormat { get; } = new FormatInfo();
+        /// <summary>The type of the field's values in the data source (object until data is bound).</summary>
+        public Type ActualDataType { get; internal set; } = typeof(object);
     }
 
     public partial class PivotGridFieldCollection : List<PivotGridField>
@@ -106,6 +109,8 @@ namespace DevExpress.XtraPivotGrid
             grid.RowCount = 0;
             grid.Columns.Clear();
             if (rows == null) return;
+            var props = ListBindingHelper.GetListItemProperties(rows);
+            foreach (var f in Fields) f.ActualDataType = props.Find(f.FieldName ?? "", true)?.PropertyType ?? typeof(object);
             foreach (var f in ShownFields) grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = f.Caption ?? f.FieldName, Tag = f.FieldName });
             if (grid.Columns.Count > 0) grid.RowCount = rows.Count;
         }

@@ -42,8 +42,9 @@ namespace DevExpress.XtraTab
 
     public partial class TabPageEventArgs : EventArgs
     {
-        public TabPageEventArgs(XtraTabPage page) { Page = page; }
+        public TabPageEventArgs(XtraTabPage page, int pageIndex) { Page = page; PageIndex = pageIndex; }
         public XtraTabPage Page { get; private set; }
+        public int PageIndex { get; private set; }
     }
     public delegate void TabPageEventHandler(object sender, TabPageEventArgs e);
 
@@ -92,6 +93,7 @@ namespace DevExpress.XtraTab
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
         public event EventHandler CloseButtonClick;
+        public new event TabPageEventHandler Selected;
 
         public TabHeaderLocation HeaderLocation
         {
@@ -150,7 +152,11 @@ namespace DevExpress.XtraTab
             base.OnSelectedIndexChanged(e);
             var prev = lastPage;
             lastPage = SelectedTabPage;
-            if (prev != lastPage) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, lastPage));
+            if (prev != lastPage)
+            {
+                SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, lastPage));
+                Selected?.Invoke(this, new TabPageEventArgs(lastPage, SelectedIndex));
+            }
         }
     }
 }
