@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class Atualizacoes
+    {
+        public virtual string Lote { get; set; }
+        public virtual string SqlData { get; set; }
+    }
+}

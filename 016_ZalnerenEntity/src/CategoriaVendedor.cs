@@ -1,0 +1,13 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class CategoriaVendedor
+    {
+        public virtual int Handle { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual decimal PercentualComissao { get; set; }
+        public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class FaturasHono
+    {
+        public virtual int Handle { get; set; }
+        public virtual DateTime AData { get; set; }
+        public virtual DateTime AHora { get; set; }
+        public virtual string AUsu { get; set; }
+        public virtual DateTime? DataVenda { get; set; }
+        public virtual int DiaVencimento { get; set; }
+        public virtual string FiadorBairro { get; set; }
+        public virtual string FiadorCidade { get; set; }
+        public virtual string FiadorEndereco { get; set; }
+        public virtual string FiadorUf { get; set; }
+        public virtual SigFiliais FilHandle { get; set; }
+        public virtual DateTime IData { get; set; }
+        public virtual DateTime IHora { get; set; }
+        public virtual string IUsu { get; set; }
+        public virtual DateTime? LgpdData { get; set; }
+        public virtual Pessoas PesHandle { get; set; }
+        public virtual string TipoVencimento { get; set; }
+        public virtual Tiponota TnoHandle { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Zalneren.Entity.Functions
+{
+    [Serializable]
+    public class f_SaldoBancoEntradas
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class ItensImpressoras
+    {
+        public virtual bool EhBalcao { get; set; }
+        public virtual bool EhCartao { get; set; }
+        public virtual bool EhCartaoApp { get; set; }
+        public virtual bool EhDelivery { get; set; }
+        public virtual bool EhMesa { get; set; }
+        public virtual bool EhMesaApp { get; set; }
+        public virtual bool EhMonitorProducao { get; set; }
+        public virtual bool EhThouch { get; set; }
+        public virtual int Filial { get; set; }
+        public virtual Impressoras Impressora { get; set; }
+        public virtual Itens Item { get; set; }
+        public virtual Usuario Usuario { get; set; }
+    }
+}

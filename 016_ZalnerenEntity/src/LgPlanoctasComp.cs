@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class LgPlanoctasComp
+    {
+        public virtual int CtaCtbHandle { get; set; }
+        public virtual LgPlanoctas CtaHandle { get; set; }
+    }
+}

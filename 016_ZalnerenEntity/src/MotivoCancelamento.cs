@@ -1,0 +1,12 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class MotivoCancelamento
+    {
+        public virtual int Handle { get; set; }
+        public virtual string Codigo { get; set; }
+        public virtual string Descricao { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class NotaTransporteDocNfe
+    {
+        public virtual int Handle { get; set; }
+        public virtual DateTime? DPrev { get; set; }
+        public virtual NotaTransporte NtrHandle { get; set; }
+    }
+}

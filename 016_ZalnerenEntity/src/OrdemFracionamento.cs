@@ -1,0 +1,27 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class OrdemFracionamento
+    {
+        public virtual int Handle { get; set; }
+        public virtual DateTime AData { get; set; }
+        public virtual DateTime AHora { get; set; }
+        public virtual string AUsu { get; set; }
+        public virtual DateTime Data { get; set; }
+        public virtual DateTime? DataValidade { get; set; }
+        public virtual SigFiliais FilHandle { get; set; }
+        public virtual DateTime IData { get; set; }
+        public virtual DateTime IHora { get; set; }
+        public virtual string IUsu { get; set; }
+        public virtual Itens IteHandle { get; set; }
+        public virtual LoteEstoque LteHandle { get; set; }
+        public virtual decimal Quantidade { get; set; }
+        public virtual string Status { get; set; }
+        public virtual int TnoHandleEnt { get; set; }
+        public virtual int TnoHandleSai { get; set; }
+        public virtual decimal Total { get; set; }
+        public virtual decimal Valor { get; set; }
+    }
+}

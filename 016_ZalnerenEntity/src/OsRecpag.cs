@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class OsRecpag
+    {
+        public virtual string HandleNotas { get; set; }
+        public virtual Os HandleOs { get; set; }
+        public virtual string TipoNota { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class OsStatus
+    {
+        public virtual int Handle { get; set; }
+        public virtual string Cor { get; set; }
+        public virtual string CorFonte { get; set; }
+        public virtual string Relatorio { get; set; }
+    }
+}

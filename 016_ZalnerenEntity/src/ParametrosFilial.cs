@@ -1,0 +1,12 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class ParametrosFilial
+    {
+        public virtual int Handle { get; set; }
+        public virtual SigFiliais FilHandle { get; set; }
+        public virtual int ParHandle { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class PdvImpressoraFiscal
+    {
+        public virtual int Handle { get; set; }
+        public virtual DateTime ADataHora { get; set; }
+        public virtual string AUsuario { get; set; }
+        public virtual DateTime DataBaixaEcf { get; set; }
+        public virtual SigFiliais HandleFiliais { get; set; }
+        public virtual DateTime IDataHora { get; set; }
+        public virtual string IUsuario { get; set; }
+        public virtual string NumeroFabricacao { get; set; }
+        public virtual int? Props { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class PdvR04
+    {
+        public virtual int Handle { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class PedidoSolicitacaoItens
+    {
+        public virtual int Handle { get; set; }
+        public virtual bool AuxProc { get; set; }
+        public virtual decimal CustoValor { get; set; }
+        public virtual DateTime DataAlteracao { get; set; }
+        public virtual string GipHandleCompra { get; set; }
+        public virtual GItensPed GipHandleVenda { get; set; }
+        public virtual string InoHandleVenda { get; set; }
+        public virtual Itens IteHandle { get; set; }
+        public virtual int PscHandle { get; set; }
+        public virtual PedidoSolicitacao PsoHandle { get; set; }
+        public virtual int Quantidade { get; set; }
+        public virtual int QuantidadeAtendidaEstoque { get; set; }
+        public virtual string Status { get; set; }
+        public virtual string UsuAlteracao { get; set; }
+        public virtual decimal Valor { get; set; }
+        public virtual int _QuantidadeSolicitar { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class PessoasContato
+    {
+        public virtual int Handle { get; set; }
+        public virtual DateTime AData { get; set; }
+        public virtual DateTime AHora { get; set; }
+        public virtual string AUsu { get; set; }
+        public virtual string Contato { get; set; }
+        public virtual int Handle_Contato { get; set; }
+        public virtual DateTime IData { get; set; }
+        public virtual DateTime IHora { get; set; }
+        public virtual string IUsu { get; set; }
+        public virtual PessoasComplemento PecHandle { get; set; }
+        public virtual Pessoas PesHandle { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class PessoasObs
+    {
+        public virtual Pessoas PesHandle { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Zalneren.Entity.Procedures
+{
+    [Serializable]
+    public class p_DuplicarPedido
+    {
+    }
+}

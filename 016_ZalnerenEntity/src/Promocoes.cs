@@ -1,0 +1,35 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class Promocoes
+    {
+        public virtual int Handle { get; set; }
+        public virtual DateTime AData { get; set; }
+        public virtual DateTime AHora { get; set; }
+        public virtual string AUsu { get; set; }
+        public virtual bool Ativo { get; set; }
+        public virtual bool Balcao { get; set; }
+        public virtual bool Cartao { get; set; }
+        public virtual DateTime DataFim { get; set; }
+        public virtual DateTime DataIni { get; set; }
+        public virtual bool Delivery { get; set; }
+        public virtual string Domingo { get; set; }
+        public virtual SigFiliais FilHandle { get; set; }
+        public virtual DateTime HoraFim { get; set; }
+        public virtual DateTime HoraIni { get; set; }
+        public virtual DateTime IData { get; set; }
+        public virtual DateTime IHora { get; set; }
+        public virtual string IUsu { get; set; }
+        public virtual bool Mesa { get; set; }
+        public virtual string Plataforma { get; set; }
+        public virtual string Quarta { get; set; }
+        public virtual string Quinta { get; set; }
+        public virtual string Sabado { get; set; }
+        public virtual string Segunda { get; set; }
+        public virtual string Sexta { get; set; }
+        public virtual string Terca { get; set; }
+        public virtual string _HandleDescricao { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class RelatoriosIni
+    {
+        public virtual string Caminho { get; set; }
+        public virtual string Identificador { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class RelatoriosTela
+    {
+        public virtual int Handle { get; set; }
+        public virtual Relatorio RelHandle { get; set; }
+        public virtual Tela TelHandle { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class RelatoriosUsuarios
+    {
+        public virtual int Handle { get; set; }
+        public virtual Relatorio RelHandle { get; set; }
+        public virtual int RlgHandle { get; set; }
+        public virtual string UsuarioFirstname { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class TempHonorariosContratos
+    {
+        public virtual int Handle { get; set; }
+        public virtual bool AplicarReajuste { get; set; }
+        public virtual DateTime? Data { get; set; }
+        public virtual DateTime? DataVencimento { get; set; }
+        public virtual int FathHandle { get; set; }
+        public virtual int FathiHandle { get; set; }
+        public virtual int FilHandle { get; set; }
+        public virtual int IndHandle { get; set; }
+        public virtual string IteCodigo { get; set; }
+        public virtual string IteDescricao { get; set; }
+        public virtual int IteHandle { get; set; }
+        public virtual string IteQuantidade { get; set; }
+        public virtual string IteTotal { get; set; }
+        public virtual string IteValor { get; set; }
+        public virtual string PesDocumento { get; set; }
+        public virtual int PesHandle { get; set; }
+        public virtual string PesNome { get; set; }
+        public virtual int ProcessoLote { get; set; }
+        public virtual DateTime ProxReajuste { get; set; }
+        public virtual DateTime? ReajusteData { get; set; }
+        public virtual string ReajustePercentual { get; set; }
+        public virtual string ReajusteValor { get; set; }
+        public virtual string Referencia { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class Transportadoras
+    {
+        public virtual int Handle { get; set; }
+        public virtual string Cep { get; set; }
+        public virtual string CgcCpf { get; set; }
+        public virtual string Cidade { get; set; }
+        public virtual string Email { get; set; }
+        public virtual string Endereco { get; set; }
+        public virtual string Fantasia { get; set; }
+        public virtual string Fone { get; set; }
+        public virtual int Handle_Nome { get; set; }
+        public virtual string Ibge { get; set; }
+        public virtual string InscRg { get; set; }
+        public virtual string Nome { get; set; }
+        public virtual string Uf { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class UsuarioPermissoes
+    {
+        public virtual Tela Htela { get; set; }
+        public virtual Usuario Husuario { get; set; }
+        public virtual string Label { get; set; }
+        public virtual string ModeloTela { get; set; }
+        public virtual string Objeto { get; set; }
+    }
+}

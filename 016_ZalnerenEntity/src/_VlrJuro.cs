@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class _VlrJuro
+    {
+        public virtual decimal Juro { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class fFluxoCaixa_RetornarValidacaoPedidoCompra
+    {
+        public virtual string Retorno { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class fOrcamento_TotalFinanceirosAbertos
+    {
+        public virtual decimal TotalContasPagar { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class vDC_InventarioProdutos
+    {
+    }
+}
