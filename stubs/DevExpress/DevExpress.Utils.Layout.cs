@@ -42,8 +42,10 @@ namespace DevExpress.Utils.Layout
         }
     }
 
-    public partial class TablePanel : TableLayoutPanel
+    public partial class TablePanel : TableLayoutPanel, System.ComponentModel.ISupportInitialize
     {
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+        void System.ComponentModel.ISupportInitialize.EndInit() { }
         public TablePanel() { Rows = new TablePanelRowCollection(this); Columns = new TablePanelColumnCollection(this); }
         public TablePanelRowCollection Rows { get; private set; }
         public TablePanelColumnCollection Columns { get; private set; }

@@ -120,8 +120,10 @@ namespace DevExpress.Utils
         }
     }
 
-    public partial class ImageCollection : Component
+    public partial class ImageCollection : Component, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         readonly ImageList list = new ImageList();
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }

@@ -33,8 +33,10 @@ namespace DevExpress.XtraCharts
     public partial class FillStyle { public FillMode FillMode { get; set; } }
     public partial class ToolTipOptions { public bool ShowForSeries { get; set; } public bool ShowForPoints { get; set; } = true; }
 
-    public partial class SeriesLabelBase
+    public partial class SeriesLabelBase : ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public string TextPattern { get; set; }
         public TextOrientation TextOrientation { get; set; }
         public DefaultBoolean EnableAntialiasing { get; set; }

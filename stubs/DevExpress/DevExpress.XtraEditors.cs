@@ -1009,8 +1009,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Two panels with a movable splitter (a SplitContainer).</summary>
-    public partial class SplitContainerControl : SplitContainer
+    public partial class SplitContainerControl : SplitContainer, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
         public int SplitterPosition { get { return SplitterDistance; } set { try { SplitterDistance = value; } catch (Exception) { } } }
         public new SplitFixedPanel FixedPanel
@@ -1084,15 +1086,19 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
-    public partial class SeparatorControl : Control
+    public partial class SeparatorControl : Control, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public Orientation LineOrientation { get; set; }
         public int LineThickness { get; set; } = 1;
         protected override void OnPaint(PaintEventArgs e) { e.Graphics.DrawLine(SystemPens.ControlDark, 0, Height / 2, Width, Height / 2); }
     }
 
-    public partial class BaseListBoxControl : ListBox
+    public partial class BaseListBoxControl : ListBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public IStyleController StyleController { get; set; }
@@ -1103,8 +1109,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>List of items with check boxes (a CheckedListBox).</summary>
-    public partial class CheckedListBoxControl : CheckedListBox
+    public partial class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public CheckedListBoxControl() { CheckOnClick = true; base.ItemCheck += (s, e) => ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(e.Index, e.NewValue)); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
