@@ -1,6 +1,6 @@
 using System;
 
-namespace Zalneren.Entity
+namespace Zalneren.Entity.Functions
 {
     [Serializable]
     public class _CalcPreco_Valor

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Zalneren.Entity
+namespace Zalneren.Entity.Functions
 {
     [Serializable]
     public class _CalcPrecoCombo
