@@ -215,7 +215,10 @@ namespace Tecnospeed.DataSets
                     }
                 }
                 var e = doc.CreateElement(nome);
-                e.InnerText = c.Value ?? string.Empty;
+                // The project hands in text already escaped for XML ("&amp;"), which is kept as is;
+                // other text is escaped here.
+                try { e.InnerXml = c.Value ?? string.Empty; }
+                catch (XmlException) { e.InnerText = c.Value; }
                 pai.AppendChild(e);
             }
             foreach (var f in r.Filhos)

@@ -30,8 +30,10 @@ namespace Tecnospeed.Servidor
         private static readonly Dictionary<string, DocumentoAutorizado> documentos = new Dictionary<string, DocumentoAutorizado>();
         private static readonly Dictionary<string, List<string>> recibos = new Dictionary<string, List<string>>();
         private static long sequencia = DateTime.Now.Ticks % 1000000;
+        /// <summary>Requests may come from several threads at once, as to a real server.</summary>
+        private static readonly object trava = new object();
 
-        private static string NovoNumero(string prefixo) => prefixo + (++sequencia).ToString().PadLeft(15 - prefixo.Length, '0');
+        private static string NovoNumero(string prefixo) => prefixo + System.Threading.Interlocked.Increment(ref sequencia).ToString().PadLeft(15 - prefixo.Length, '0');
 
         public static string Agora(string fuso = "-03:00") => DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + fuso;
 
@@ -61,6 +63,11 @@ namespace Tecnospeed.Servidor
         {
             var doc = new XmlDocument();
             doc.LoadXml(lote);
+            lock (trava) return AutorizarLote(doc, grupoInfo, prefixoId);
+        }
+
+        private static List<DocumentoAutorizado> AutorizarLote(XmlDocument doc, string grupoInfo, string prefixoId)
+        {
             var autorizados = new List<DocumentoAutorizado>();
             foreach (XmlElement info in doc.GetElementsByTagName(grupoInfo))
             {
@@ -88,18 +95,27 @@ namespace Tecnospeed.Servidor
         public static string GuardarRecibo(IEnumerable<DocumentoAutorizado> docs)
         {
             string recibo = NovoNumero("9");
-            recibos[recibo] = docs.Select(d => d.Chave).ToList();
+            lock (trava) recibos[recibo] = docs.Select(d => d.Chave).ToList();
             return recibo;
         }
 
-        public static IEnumerable<DocumentoAutorizado> DoRecibo(string recibo) =>
-            recibos.TryGetValue(recibo ?? string.Empty, out var chaves) ? chaves.Select(Consultar) : Enumerable.Empty<DocumentoAutorizado>();
+        public static IEnumerable<DocumentoAutorizado> DoRecibo(string recibo)
+        {
+            lock (trava) return recibos.TryGetValue(recibo ?? string.Empty, out var chaves) ? chaves.Select(Consultar).ToList() : new List<DocumentoAutorizado>();
+        }
 
-        public static DocumentoAutorizado Consultar(string chave) =>
-            documentos.TryGetValue(chave ?? string.Empty, out var d) ? d : new DocumentoAutorizado { Chave = chave, cStat = 217, xMotivo = "Rejeição: Documento não consta na base de dados" };
+        public static DocumentoAutorizado Consultar(string chave)
+        {
+            lock (trava) return documentos.TryGetValue(chave ?? string.Empty, out var d) ? d : new DocumentoAutorizado { Chave = chave, cStat = 217, xMotivo = "Rejeição: Documento não consta na base de dados" };
+        }
 
         /// <summary>Registers a cancellation event: 135 when the key and protocol match an authorised document.</summary>
         public static DocumentoAutorizado Cancelar(string chave, string protocolo)
+        {
+            lock (trava) return CancelarDocumento(chave, protocolo);
+        }
+
+        private static DocumentoAutorizado CancelarDocumento(string chave, string protocolo)
         {
             var d = Consultar(chave);
             if (d.cStat != 100) return new DocumentoAutorizado { Chave = chave, cStat = d.cStat == 101 ? 218 : 217, xMotivo = d.cStat == 101 ? "Rejeição: Documento já está cancelado" : d.xMotivo };

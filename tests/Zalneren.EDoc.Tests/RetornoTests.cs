@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using Xunit;
+using Zalneren.EDoc.NFe;
+using Zalneren.Entity;
+using Zalneren.Entity.DTO;
+
+namespace Zalneren.EDoc.Tests
+{
+    public class RetornoTests
+    {
+        [Fact]
+        public void EnviarEConsultar_LeOProtocoloDeAutorizacaoDoRetorno()
+        {
+            var config = Dados.ConfigNfe();
+            var nfe = NFeTests.Nota();
+            nfe.NfeNumero = "777";
+            var helper = new NFeHelper();
+            helper.ConfigurarComponente(config, new ResponsavelTecnico(new List<TradeListas>()));
+
+            var enviado = helper.Enviar(config, nfe, new List<v_NFe_ItemNota> { NFeTests.Item() }, new List<v_NFe_Parcela>(),
+                new List<v_NFe_InfAdicionais>(), new List<v_NFe_InfComplementares>(), new List<v_NFe_Transporte>(),
+                new List<v_NFe_NotaReferenciada>(), new List<v_NFe_NotaEndereco>(), new ResponsavelTecnico(new List<TradeListas>()));
+
+            Assert.True(enviado.Sucesso, enviado.MensagemFalha);
+            Assert.Equal(100, enviado.cStat);
+            Assert.Equal(44, enviado.chave.Length);
+            Assert.False(string.IsNullOrEmpty(enviado.nProt));
+            Assert.Equal(2, enviado.tpAmb);
+
+            var consultado = helper.ConsultarPorChave(enviado.chave);
+            Assert.Equal(100, consultado.cStat);
+            Assert.Equal(enviado.nProt, consultado.nProt);
+
+            var desconhecida = helper.ConsultarPorChave(new string('1', 44));
+            Assert.Equal(217, desconhecida.cStat);
+        }
+    }
+}

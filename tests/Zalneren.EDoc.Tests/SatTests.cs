@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using System.Text;
+using System.Xml;
+using Xunit;
+using Zalneren.EDoc.CFE;
+using Zalneren.Entity;
+
+namespace Zalneren.EDoc.Tests
+{
+    public class SatTests
+    {
+        [Fact]
+        public void GerarXmlVenda_DevolveOCFeComItensEPagamentos()
+        {
+            var nota = NFeTests.Nota(59);
+            var item = NFeTests.Item();
+            item.CodigoGtin = "7891234567895";
+            var parcela = Dados.Linha<v_NFCe_Parcela>();
+            parcela.NFCE_YA02_tPag = "01";
+            parcela.Descricao = "Dinheiro";
+            parcela.Valor = 25m;
+
+            var retorno = FactoryCFe.Create(TipoCFeEnum.MaxFacil).GerarXmlVenda("123.456.789-09", "Consumidor", nota,
+                new List<v_NFe_ItemNota> { item, NFeTests.Item() }, new List<v_NFCe_Parcela> { parcela }, new List<v_NFe_InfAdicionais>());
+
+            Assert.True(retorno.IsValid, retorno.Message);
+            var doc = new XmlDocument();
+            doc.LoadXml(Encoding.UTF8.GetString((byte[])retorno.Object));
+            Assert.Equal(47, ((XmlElement)doc.GetElementsByTagName("infCFe")[0]).GetAttribute("Id").Length);
+            Assert.Equal(2, doc.GetElementsByTagName("det").Count);
+            Assert.Equal("12345678909", doc.GetElementsByTagName("CPF")[0].InnerText);
+            Assert.Equal("7891234567895", doc.GetElementsByTagName("cEAN")[0].InnerText);
+            Assert.Contains("Dinheiro", doc.GetElementsByTagName("xMP")[0].InnerText);
+        }
+    }
+}
