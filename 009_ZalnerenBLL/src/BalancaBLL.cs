@@ -17,6 +17,7 @@ using System.Linq.Expressions;
 using Newtonsoft.Json;
 using Zalneren.Util;
 using System.Data;
+using Zalneren.Entity.Functions;
 
 namespace Zalneren.BLL
 {

@@ -8,8 +8,6 @@ using Zalneren.Component.Infra.Extensions;
 using Zalneren.Util;
 using Zalneren.BLL.PlubliDashSync;
 using System;
-using Zalneren.Componentes.Infra.WEB;
-using Zalneren.Util.Extensions;
 using Zalneren.Entity.DTO;
 using System.Collections;
 using Zalneren.Component.Foods.Report.Model;

@@ -9,6 +9,7 @@ using Zalneren.Util;
 using System.Linq;
 using NHibernate.Transform;
 using Zalneren.Component.Infra.Util;
+using Zalneren.Entity.Functions;
 
 namespace Zalneren.BLL
 {

@@ -1,9 +1,5 @@
-using Zalneren.Component.Ofx.Bll;
-using Zalneren.Component.Ofx.Dto;
-using Zalneren.Component.Ofx.Util;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
-using Zalneren.Entity.EntityFW;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;

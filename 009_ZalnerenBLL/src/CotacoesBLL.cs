@@ -8,19 +8,11 @@ using Zalneren.Entity;
 using Zalneren.DAL;
 using System.Data;
 using Zalneren.Component.Infra.Extensions;
-using Zalneren.BLL.EDOC;
-using Zalneren.Util.Infra;
-using Zalneren.Componentes.Mensagens;
-using Zalneren.Util.ConfiguracaoLayoutFormulario;
-using Zalneren.Mensagem;
 using System.Linq.Expressions;
 using Zalneren.Entity.Procedures;
-using Zalneren.BLL.Relatorios;
 using Zalneren.Util;
 using Zalneren.Componentes.eDoc;
-using Zalneren.Componente.eDoc.Notas.NotaFiscalPdvEletronica;
 using NHibernate.Transform;
-using Zalneren.Util.Relatorios;
 using Zalneren.Component.Infra.Util;
 
 namespace Zalneren.BLL {

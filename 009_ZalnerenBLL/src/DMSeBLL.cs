@@ -11,7 +11,6 @@ using System.Xml;
 using Zalneren.Componentes.eDoc;
 using Zalneren.EDoc;
 using Zalneren.Component.Infra.Util;
-using Zalneren.DAL.Conexao;
 using NHibernate.Stat;
 using NHibernate.Type;
 using System.Linq;

@@ -4,6 +4,7 @@ namespace Zalneren.BLL
     using NHibernate.Transform;
     using Zalneren.DAL;
     using Zalneren.Entity;
+    using Zalneren.Entity.Functions;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -1,4 +1,3 @@
-using Zalneren.Component.Infra.Log;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.Procedures;

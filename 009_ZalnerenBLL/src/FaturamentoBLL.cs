@@ -7,7 +7,6 @@ using Zalneren.Util;
 using System.Collections;
 using System.Data;
 using System.Text.RegularExpressions;
-using Zalneren.Entity.InformacoesCarga;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity.Procedures;
 using System.IO;

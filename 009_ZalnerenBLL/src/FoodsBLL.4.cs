@@ -4,7 +4,6 @@ using Zalneren.Entity;
 using Zalneren.Component.Infra.Util;
 using Zalneren.DAL;
 using FileHelpers;
-using Zalneren.BLL.Facade;
 using System.Windows.Forms;
 using Zalneren.Component;
 using Newtonsoft.Json;

@@ -4,10 +4,6 @@ using System.Linq;
 using Zalneren.Component.Foods.Report.Model;
 using Zalneren.Entity;
 using Zalneren.Component.Infra.Extensions;
-using Zalneren.Componentes.eDoc.Foods;
-using Zalneren.Entity.FoodsTemp;
-using Zalneren.BLL.EDoc;
-using Zalneren.Entity.Interfaces.FoodsDataConvention;
 using Zalneren.Util;
 
 namespace Zalneren.BLL

@@ -2,7 +2,6 @@ using NHibernate;
 using NHibernate.Type;
 using Zalneren.Component.Foods.Report.Model;
 using Zalneren.Component.Infra.Extensions;
-using Zalneren.Component.MarkupItem.Impressao.Model;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;

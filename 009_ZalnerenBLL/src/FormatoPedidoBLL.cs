@@ -7,6 +7,7 @@ using Zalneren.DAL;
 using System.IO;
 using NHibernate.Transform;
 using NHibernate;
+using Zalneren.Entity.Functions;
 
 namespace Zalneren.BLL
 {

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Data;
 using Zalneren.DAL;
 using Zalneren.Entity;
-using Zalneren.BLL.Util;
 using System.Linq;
 using Zalneren.Component.Infra.Util;
 

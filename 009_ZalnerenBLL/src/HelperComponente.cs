@@ -1,4 +1,3 @@
-using Zalneren.BLL.Validacoes;
 using Zalneren.Componentes.eDoc.Enum;
 
 namespace Zalneren.BLL

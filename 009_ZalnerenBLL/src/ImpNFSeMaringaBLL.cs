@@ -1,4 +1,3 @@
-using Zalneren.Component.Infra.Log;
 using Zalneren.Component.Infra.Util;
 using Zalneren.DAL;
 using Zalneren.Entity;

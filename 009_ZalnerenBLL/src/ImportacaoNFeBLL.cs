@@ -3,7 +3,6 @@ using NHibernate.Type;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Componentes.eDoc.Infra;
-using Zalneren.Componentes.eDoc.Infra.Auxiliares;
 using Zalneren.DAL;
 using Zalneren.EDoc.NFe;
 using Zalneren.Entity;

@@ -1,6 +1,5 @@
 using NHibernate;
 using NHibernate.Transform;
-using Zalneren.Componente;
 using Zalneren.Component;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.DAL;

@@ -15,7 +15,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Zalneren.Entity.BaseHistorico;
+using Zalneren.Entity.Functions;
 
 
 namespace Zalneren.BLL

@@ -14,9 +14,9 @@ using Zalneren.Util;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity.DTO;
 using Zalneren.EDoc;
-using Zalneren.Entity.RowCardEntities;
 using DevExpress.XtraReports.UI;
 using Zalneren.Componentes.eDoc;
+using Zalneren.Entity.Functions;
 
 namespace Zalneren.BLL
 {

@@ -4,7 +4,6 @@ using NHibernate.Transform;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.Procedures;
-using Zalneren.Entity.Validation;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;

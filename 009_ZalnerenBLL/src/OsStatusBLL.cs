@@ -1,6 +1,5 @@
 using Zalneren.DAL;
 using Zalneren.Entity;
-using Zalneren.Entity.Validation;
 using Zalneren.Util;
 using System.Collections.Generic;
 using NHibernate.Criterion;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Zalneren.Component.Infra.Patterns;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Entity;
 using Zalneren.DAL;

@@ -8,7 +8,6 @@ using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.Enum;
 using Zalneren.Entity.Functions;
-using Zalneren.Util.Validators;
 
 namespace Zalneren.BLL
 {

@@ -7,7 +7,6 @@ using System.Data;
 using Zalneren.DAL;
 using Zalneren.Util;
 using Zalneren.Component.Foods.Report.Model;
-using Zalneren.Util.TesourariaUtil;
 using Zalneren.Component.Infra.Util;
 
 namespace Zalneren.BLL

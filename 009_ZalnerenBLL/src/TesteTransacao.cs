@@ -2,7 +2,6 @@ using NHibernate;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
-using Zalneren.Entity.DTO.InformativoTerceiros;
 using Zalneren.Entity.Procedures;
 using Zalneren.Util;
 using System;

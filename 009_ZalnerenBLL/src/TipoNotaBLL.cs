@@ -4,9 +4,7 @@ using System.Linq;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using NHibernate.Criterion;
-using Zalneren.Util.CalculoCustoProduto;
 using log4net;
-using Zalneren.CalculoEncargoProduto.CalculoIPI;
 using NHibernate;
 
 namespace Zalneren.BLL

@@ -5,7 +5,6 @@ using Zalneren.Entity.Procedures;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Zalneren.BLL.Estoque;
 using NHibernate.Transform;
 
 namespace Zalneren.BLL

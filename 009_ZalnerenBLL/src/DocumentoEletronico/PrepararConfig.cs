@@ -1,4 +1,3 @@
-using Zalneren.Component.Ambiente;
 using Zalneren.Componentes.eDoc;
 using Zalneren.Componentes.eDoc.Dto;
 using Zalneren.Componentes.eDoc.Infra;

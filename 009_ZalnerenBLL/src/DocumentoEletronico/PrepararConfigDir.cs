@@ -1,4 +1,3 @@
-using Zalneren.Component.Ambiente;
 using Zalneren.Componentes.eDoc;
 using System;
 using System.Windows.Forms;

@@ -1,7 +1,5 @@
 using NHibernate;
 using NHibernate.Transform;
-using Zalneren.Component.Ambiente;
-using Zalneren.Component.Nota;
 using Zalneren.Componentes.eDoc.Dto;
 using Zalneren.Componentes.eDoc.Infra;
 using Zalneren.Entity;

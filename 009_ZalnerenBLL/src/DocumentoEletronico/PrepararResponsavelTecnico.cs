@@ -1,4 +1,3 @@
-using Zalneren.Component.Ambiente;
 using Zalneren.Componentes.eDoc.Dto;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,6 @@ using System.Text;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity.DTO.Financeiro;
 using Zalneren.Entity.Procedures;
-using Zalneren.Util.Enums;
 
 namespace Zalneren.BLL.PagamentoComissao
 {

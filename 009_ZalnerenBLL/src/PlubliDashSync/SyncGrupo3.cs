@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Entity;
-using Zalneren.Entity.Classes;
 using Zalneren.Entity.DTO.CalbeVo;
 using Zalneren.Util;
 using Zalneren.Util.Api;

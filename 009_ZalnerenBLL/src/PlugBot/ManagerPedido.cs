@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using Zalneren.Entity.Functions;
 
 namespace Zalneren.BLL.PlugBot
 {
