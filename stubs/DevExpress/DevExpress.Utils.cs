@@ -89,6 +89,13 @@ namespace DevExpress.Utils
             if (!backColor.IsEmpty) using (var b = new SolidBrush(backColor)) cache.Graphics.FillRectangle(b, bounds);
         }
         public TextOptions TextOptions { get { return textOptions; } }
+        /// <summary>Puts the used font and colours on a control.</summary>
+        public void ApplyTo(Control control)
+        {
+            if (options.UseFont && font != null) control.Font = font;
+            if (options.UseForeColor && !foreColor.IsEmpty) control.ForeColor = foreColor;
+            if (options.UseBackColor && !backColor.IsEmpty) control.BackColor = backColor;
+        }
         public void Reset() { backColor = foreColor = borderColor = Color.Empty; font = null; OnChanged(); }
         public void Assign(AppearanceObject source)
         {

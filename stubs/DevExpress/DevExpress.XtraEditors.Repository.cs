@@ -96,6 +96,16 @@ namespace DevExpress.XtraEditors.Repository
         public int EditValueChangedDelay { get; set; }
         public bool HideSelection { get; set; } = true;
 
+        /// <summary>With UseMaskAsDisplayFormat a number or date shows in the edit mask's format.</summary>
+        public override string GetDisplayText(object value)
+        {
+            if (Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(Mask.EditMask) && Mask.MaskType != DevExpress.XtraEditors.Mask.MaskType.None && DisplayFormat.FormatType == FormatType.None && value is IFormattable f)
+            {
+                try { return f.ToString(Mask.EditMask, CultureInfo.CurrentCulture); } catch (FormatException) { }
+            }
+            return base.GetDisplayText(value);
+        }
+
         /// <summary>Typed text to a value by the mask type: numbers become decimal, dates DateTime, empty text null.</summary>
         public override object ParseEditText(string text)
         {

@@ -130,7 +130,7 @@ namespace DevExpress.XtraEditors
     public partial class SimpleButton : BaseButton
     {
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
-        public SimpleButton() { }
+        public SimpleButton() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageLayout BackgroundImageLayoutMode { get; set; }
@@ -157,12 +157,7 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
-        void ApplyAppearance()
-        {
-            if (appearance.Options.UseFont) Font = appearance.Font;
-            if (appearance.Options.UseForeColor) ForeColor = appearance.ForeColor;
-            if (appearance.Options.UseBackColor) BackColor = appearance.BackColor;
-        }
+        void ApplyAppearance() { appearance.ApplyTo(this); }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
     }
@@ -171,6 +166,7 @@ namespace DevExpress.XtraEditors
 
     public partial class PanelControl : Panel
     {
+        public PanelControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();

@@ -578,6 +578,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemChanged) { InvalidateRow(rows.IndexOf(e.NewIndex)); return; }
+            if (e.ListChangedType == ListChangedType.Reset && columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) { OnPopulateColumns(); LayoutChanged(); }
             RefreshData();
         }
 
