@@ -6,5 +6,6 @@ namespace Zalneren.Entity
     public class Acumuladores
     {
         public virtual int Handle { get; set; }
+        public virtual int Handle_Descricao { get; set; }
     }
 }

@@ -8,5 +8,6 @@ namespace Zalneren.Entity
         public virtual int Handle { get; set; }
         public virtual Pessoas HandleCliente { get; set; }
         public virtual bool Impresso { get; set; }
+        public virtual DateTime Data { get; set; }
     }
 }

@@ -7,5 +7,6 @@ namespace Zalneren.Entity
     public class CargaDto
     {
         public virtual bool _Processar { get; set; }
+        public virtual int Handle { get; set; }
     }
 }

@@ -23,5 +23,10 @@ namespace Zalneren.Entity
         public virtual string TipoLicencaEnum { get; set; }
         public virtual string Usuario { get; set; }
         public virtual string VersaoSistema { get; set; }
+        public virtual bool UtilizaMercadoLivre { get; set; }
+        public virtual string ReferenciaEnvio { get; set; }
+        public virtual bool PedidosWhatsAppLiberado { get; set; }
+        public virtual bool HabilitarDisparadorMensagemWhatsappCampanha { get; set; }
+        public virtual bool HabilitarPagtoOnLinePedidoWhatsapp { get; set; }
     }
 }

@@ -31,5 +31,8 @@ namespace Zalneren.Entity
         public virtual string PercentualGlaciamento { get; set; }
         public virtual string PrecoItem { get; set; }
         public virtual string TipoProduto { get; set; }
+        public virtual string ImprimeDataValidade { get; set; }
+        public virtual string ImprimirDataEmbalagem { get; set; }
+        public virtual string VersaoPreco { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace Zalneren.Entity
     public class Entregador
     {
         public virtual int Handle { get; set; }
+        public virtual int Handle_Nome { get; set; }
+        public virtual string Endereco { get; set; }
     }
 }

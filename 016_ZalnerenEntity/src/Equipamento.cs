@@ -16,5 +16,6 @@ namespace Zalneren.Entity
         public virtual string Modelo { get; set; }
         public virtual string Npatrimonio { get; set; }
         public virtual string Serie { get; set; }
+        public virtual string Observacao { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace Zalneren.Entity
     {
         public virtual int Handle { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
+        public virtual string Localizacao { get; set; }
+        public virtual Itens IteHandle { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace Zalneren.Entity
     public class FoodsStatusEtq
     {
         public virtual int Handle { get; set; }
+        public virtual FoodsStatus FoodsStatusHandle { get; set; }
+        public virtual Impressoras ImpHandle { get; set; }
+        public virtual string CaminhoModImpressao { get; set; }
     }
 }

@@ -12,5 +12,6 @@ namespace Zalneren.Entity
         public virtual GPedidosDTO GPedidosDTO { get; set; }
         public virtual int Handle { get; set; }
         public virtual Itens IteHandle { get; set; }
+        public virtual decimal FSaldo { get; set; }
     }
 }

@@ -26,5 +26,13 @@ namespace Zalneren.Entity
         public virtual string Observacao { get; set; }
         public virtual decimal QtdCancelada { get; set; }
         public virtual decimal ValorAcrescimo { get; set; }
+        public virtual string _FoodsItemDescricaoExcecao { get; set; }
+        public virtual string ItemValor { get; set; }
+        public virtual string IUsu { get; set; }
+        public virtual DateTime? IData { get; set; }
+        public virtual DateTime? IHora { get; set; }
+        public virtual string AUsu { get; set; }
+        public virtual DateTime? AData { get; set; }
+        public virtual DateTime? AHora { get; set; }
     }
 }

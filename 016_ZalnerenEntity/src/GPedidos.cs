@@ -73,7 +73,7 @@ namespace Zalneren.Entity
         public virtual string IUsu { get; set; }
         public virtual decimal IcmsRetido { get; set; }
         public virtual string IdFoodyDelivery { get; set; }
-        public virtual bool Inativo { get; set; }
+        public virtual bool? Inativo { get; set; }
         public virtual int? IndicadorPresenca { get; set; }
         public virtual string Integracao { get; set; }
         public virtual LgCentcust LgCcHandle { get; set; }
@@ -95,7 +95,7 @@ namespace Zalneren.Entity
         public virtual bool PedidoEstaConferido { get; set; }
         public virtual string PedidoExterno { get; set; }
         public virtual bool PedidoParaViagem { get; set; }
-        public virtual int? PedlHandle { get; set; }
+        public virtual PedidosLote PedlHandle { get; set; }
         public virtual string PesContato { get; set; }
         public virtual Pessoas PesHandle { get; set; }
         public virtual Pessoas PesHandleFat { get; set; }
@@ -110,7 +110,7 @@ namespace Zalneren.Entity
         public virtual decimal TotalDesconto { get; set; }
         public virtual decimal TotalItens { get; set; }
         public virtual Tipopedido TpedHandle { get; set; }
-        public virtual Pessoas TraHandle { get; set; }
+        public virtual Transportadoras TraHandle { get; set; }
         public virtual string UsuarioConferencia { get; set; }
         public virtual DateTime? Validade { get; set; }
         public virtual decimal ValorFinanc { get; set; }

@@ -7,5 +7,12 @@ namespace Zalneren.Entity
     public class GPedidosDTO
     {
         public virtual int Handle { get; set; }
+        public virtual PessoasDTO PessoasDTO { get; set; }
+        public virtual string Obs1 { get; set; }
+        public virtual string Obs2 { get; set; }
+        public virtual string Obs3 { get; set; }
+        public virtual string Obs4 { get; set; }
+        public virtual string Obs5 { get; set; }
+        public virtual string Obs6 { get; set; }
     }
 }

@@ -7,5 +7,6 @@ namespace Zalneren.Entity
     public class GPedidosParcContas
     {
         public virtual GPedidos GpeHandle { get; set; }
+        public virtual LgPlanoctas CtaHandle { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace Zalneren.Entity
     public class GrupoGerencial
     {
         public virtual int Handle { get; set; }
+        public virtual int Handle_Reduzido { get; set; }
     }
 }

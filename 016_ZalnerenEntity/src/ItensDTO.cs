@@ -8,5 +8,10 @@ namespace Zalneren.Entity
     {
         public virtual string Descricao { get; set; }
         public virtual bool Inativo { get; set; }
+        public virtual int ItemHandle { get; set; }
+        public virtual string Gr1Tipo { get; set; }
+        public virtual string Codigo { get; set; }
+        public virtual Grupos2 Gr2Handle { get; set; }
+        public virtual int Handle { get; set; }
     }
 }

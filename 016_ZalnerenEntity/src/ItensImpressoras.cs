@@ -18,5 +18,10 @@ namespace Zalneren.Entity
         public virtual Impressoras Impressora { get; set; }
         public virtual Itens Item { get; set; }
         public virtual Usuario Usuario { get; set; }
+        public virtual int Handle { get; set; }
+        public virtual string UsuarioInclusao { get; set; }
+        public virtual DateTime DataHoraInclusao { get; set; }
+        public virtual string UsuarioAlteracao { get; set; }
+        public virtual DateTime DataHoraAlteracao { get; set; }
     }
 }

@@ -18,5 +18,6 @@ namespace Zalneren.Entity
         public virtual string Mes { get; set; }
         public virtual string Ano { get; set; }
         public virtual string Lote_Mes_Ano { get { return string.Format("{0} | {1} | {2}", Lote, Mes, Ano); } }
+        public virtual int Value { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace Zalneren.Entity
     public class Novidades
     {
         public virtual bool Visualizado { get; set; }
+        public virtual int Handle { get; set; }
+        public virtual string Versao { get; set; }
     }
 }

@@ -9,5 +9,7 @@ namespace Zalneren.Entity
         public virtual string Cor { get; set; }
         public virtual string CorFonte { get; set; }
         public virtual string Relatorio { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual bool PermiteManutencao { get; set; }
     }
 }

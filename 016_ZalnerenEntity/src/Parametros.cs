@@ -13,5 +13,7 @@ namespace Zalneren.Entity
         public virtual int Handle { get; set; }
         public virtual string Modulo { get; set; }
         public virtual string Valor { get; set; }
+        public virtual string _ModuloDescricao { get; set; }
+        public virtual bool PorFilial { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace Zalneren.Entity
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }
-        public virtual int? BaiHandle { get; set; }
+        public virtual Bairros BaiHandle { get; set; }
         public virtual string Bairro { get; set; }
         public virtual string CadProRural { get; set; }
         public virtual string Cep { get; set; }
@@ -25,13 +25,13 @@ namespace Zalneren.Entity
         public virtual string IUsu { get; set; }
         public virtual int Inativo { get; set; }
         public virtual string Insc { get; set; }
-        public virtual int Km { get; set; }
+        public virtual decimal Km { get; set; }
         public virtual int? Numero { get; set; }
         public virtual int NumeroCompl { get; set; }
         public virtual Pessoas PesHandle { get; set; }
         public virtual string Proximidade { get; set; }
         public virtual string Rg { get; set; }
-        public virtual int? SigHandle { get; set; }
+        public virtual SiglaLogradouro SigHandle { get; set; }
         public virtual string _EnderecoBoleto { get; set; }
         public virtual string _EnderecoCompleto { get; set; }
         public virtual string _EnderecoCompletoGoogleApi { get; set; }

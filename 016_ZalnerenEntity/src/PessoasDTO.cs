@@ -10,5 +10,11 @@ namespace Zalneren.Entity
         public virtual string CgcCpf { get; set; }
         public virtual int Handle { get; set; }
         public virtual string Nome { get; set; }
+        public virtual decimal LimiteCredito { get; set; }
+        public virtual string Codigo_Nome { get; set; }
+        public virtual string Codigo_Nome_Documento { get; set; }
+        public virtual bool Bloqueado { get; set; }
+        public virtual string Fantasia { get; set; }
+        public virtual int Codigo { get; set; }
     }
 }

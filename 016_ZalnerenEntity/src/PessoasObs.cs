@@ -7,5 +7,6 @@ namespace Zalneren.Entity
     public class PessoasObs
     {
         public virtual Pessoas PesHandle { get; set; }
+        public virtual int Handle { get; set; }
     }
 }

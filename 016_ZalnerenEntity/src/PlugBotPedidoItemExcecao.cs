@@ -10,5 +10,7 @@ namespace Zalneren.Entity
         public virtual decimal? Quantidade { get; set; }
         public virtual decimal? Total { get; set; }
         public virtual decimal? Valor { get; set; }
+        public virtual Grupos2Excecoes Excecao { get; set; }
+        public virtual string ExcecaoNome { get; set; }
     }
 }

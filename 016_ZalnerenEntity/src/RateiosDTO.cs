@@ -7,5 +7,7 @@ namespace Zalneren.Entity
     public class RateiosDTO
     {
         public virtual int LgCcHandle { get; set; }
+        public virtual int Handle { get; set; }
+        public virtual decimal Valor { get; set; }
     }
 }

@@ -67,5 +67,6 @@ namespace Zalneren.Entity
         public virtual string LinhaDigitavel { get; set; }
         public virtual decimal ValorInss { get; set; }
         public virtual decimal ValorIrrf { get; set; }
+        public virtual int CarHandle { get; set; }
     }
 }

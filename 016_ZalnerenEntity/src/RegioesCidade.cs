@@ -6,5 +6,9 @@ namespace Zalneren.Entity
     public class RegioesCidade
     {
         public virtual int Handle { get; set; }
+        public virtual decimal ValorFrete { get; set; }
+        public virtual Cidades CidHandle { get; set; }
+        public virtual string Nome { get; set; }
+        public virtual SigFiliais FilialHandle { get; set; }
     }
 }

@@ -81,6 +81,7 @@ namespace Zalneren.Entity{
 		private bool interno;
 		#endregion
 
+        public virtual string Base { get; set; }
 	}
 
 }

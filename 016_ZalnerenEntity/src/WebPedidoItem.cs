@@ -20,5 +20,14 @@ namespace Zalneren.Entity
         public virtual decimal Subtotal { get; set; }
         public virtual decimal Total { get; set; }
         public virtual decimal Valor { get; set; }
+        public virtual string CodItem { get; set; }
+        public virtual Itens IteHandle { get; set; }
+        public virtual string ItemComplemento { get; set; }
+        public virtual string NomeItem { get; set; }
+        public virtual int Sequencia { get; set; }
+        public virtual decimal ValorAcrescimo { get; set; }
+        public virtual decimal ValorCalc { get; set; }
+        public virtual bool EhComposicao { get; set; }
+        public virtual int GipHandleOrigem { get; set; }
     }
 }

@@ -18,5 +18,6 @@ namespace Zalneren.Entity
         public virtual int HandleWeb { get; set; }
         public virtual int Parcela { get; set; }
         public virtual decimal Valor { get; set; }
+        public virtual decimal ValorTaxaMarketPlace { get; set; }
     }
 }

@@ -28,5 +28,6 @@ namespace Zalneren.Entity
         public virtual string RazaoSocial { get; set; }
         public virtual int Sincronizado { get; set; }
         public virtual string Telefone { get; set; }
+        public virtual int VenHandle { get; set; }
     }
 }

@@ -20,5 +20,6 @@ namespace Zalneren.Entity
         public virtual int PecHandle { get; set; }
         public virtual WebPessoa PesHandle { get; set; }
         public virtual int Sincronizado { get; set; }
+        public virtual decimal? Km { get; set; }
     }
 }

@@ -5,5 +5,6 @@ namespace Zalneren.Entity
     [Serializable]
     public class _VlrExtenso
     {
+        public virtual string Extenso { get; set; }
     }
 }

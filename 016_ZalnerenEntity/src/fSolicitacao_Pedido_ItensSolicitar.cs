@@ -7,5 +7,12 @@ namespace Zalneren.Entity
     public class fSolicitacao_Pedido_ItensSolicitar
     {
         public virtual int GipHandle { get; set; }
+        public virtual decimal ItemCustoValor { get; set; }
+        public virtual int ItemQtdSolicitar { get; set; }
+        public virtual decimal ItemValor { get; set; }
+        public virtual bool AuxProc { get; set; }
+        public virtual string ItemQuantidade { get; set; }
+        public virtual string ItemQtdSolicitada { get; set; }
+        public virtual string ItemCodigo { get; set; }
     }
 }

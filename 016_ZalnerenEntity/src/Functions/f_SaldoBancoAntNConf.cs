@@ -5,5 +5,6 @@ namespace Zalneren.Entity.Functions
     [Serializable]
     public class f_SaldoBancoAntNConf
     {
+        public virtual decimal Saldo { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Zalneren.Entity.Functions
         public virtual string ItemCodigo { get; set; }
         public virtual string ItemDescricao { get; set; }
         public virtual string ItemQuantidade { get; set; }
+        public virtual string Observacao { get; set; }
     }
 }

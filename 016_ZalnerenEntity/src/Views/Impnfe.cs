@@ -93,5 +93,9 @@ namespace Zalneren.Entity
         public virtual int IndPres { get; set; }
         public virtual string Erro { get; set; }
         public virtual string RefNFe { get; set; }
+        public virtual int NumLoteTxt { get; set; }
+        public virtual int ImpnfeModeloPorHandle { get; set; }
+        public virtual int ImpnfeModeloBanHandle { get; set; }
+        public virtual int ImpnfeModeloTpdocHandle { get; set; }
     }
 }
