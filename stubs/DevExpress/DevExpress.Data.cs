@@ -34,6 +34,7 @@ namespace DevExpress.Data
         {
             if (item == null || string.IsNullOrEmpty(fieldName)) return null;
             if (item is System.Data.DataRow dr) return dr.Table.Columns.Contains(fieldName) ? dr[fieldName] : null;
+            if (item is System.Collections.Generic.IDictionary<string, object> dict) { object v; return dict.TryGetValue(fieldName, out v) ? v : null; }
             foreach (var part in fieldName.Split('.'))
             {
                 if (item == null) return null;

@@ -358,6 +358,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (string.IsNullOrEmpty(fieldName)) return false;
             if (row is DataRowView drv) return drv.Row.Table.Columns.Contains(fieldName);
+            if (row is IDictionary<string, object> dict) return dict.ContainsKey(fieldName);
             return TypeDescriptor.GetProperties(row).Find(fieldName.Split('.')[0], true) != null;
         }
 

@@ -110,7 +110,9 @@ namespace DevExpress.XtraPivotGrid
             grid.Columns.Clear();
             if (rows == null) return;
             var props = ListBindingHelper.GetListItemProperties(rows);
-            foreach (var f in Fields) f.ActualDataType = props.Find(f.FieldName ?? "", true)?.PropertyType ?? typeof(object);
+            foreach (var f in Fields)
+                f.ActualDataType = props.Find(f.FieldName ?? "", true)?.PropertyType
+                    ?? (rows.Count > 0 ? DevExpress.Data.DataHelper.GetValue(rows[0], f.FieldName)?.GetType() : null) ?? typeof(object);
             foreach (var f in ShownFields) grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = f.Caption ?? f.FieldName, Tag = f.FieldName });
             if (grid.Columns.Count > 0) grid.RowCount = rows.Count;
         }
