@@ -2,6 +2,7 @@ using NHibernate;
 using NHibernate.Transform;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
+using Zalneren.EDoc.Entity;
 using Zalneren.DAL;
 using System;
 using System.Collections;
