@@ -521,8 +521,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public string FindFilterText { get { return findFilterText; } set { ApplyFindFilter(value); } }
         public void ApplyFindFilter(string text) { findFilterText = text ?? ""; RefreshData(); }
         public void ClearFindFilter() { ApplyFindFilter(""); }
-        public void ShowFindPanel() { }
-        public void HideFindPanel() { }
+        public void ShowFindPanel() { if (GridControl != null) { GridControl.FindBox.Visible = true; GridControl.FindBox.Focus(); } }
+        public void HideFindPanel() { if (GridControl != null) { GridControl.FindBox.Visible = false; ApplyFindFilter(""); } }
         public void ClearColumnsFilter() { ActiveFilterString = ""; ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         public void ClearSorting() { foreach (GridColumn c in columns) { c.SortOrder = ColumnSortOrder.None; c.SortIndex = -1; } RefreshData(); }
         public IEnumerable<GridColumn> VisibleColumns { get { return columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex); } }
@@ -764,6 +764,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.ReadOnly = !editable;
                 g.MultiSelect = OptionsSelection.MultiSelect;
                 ApplyViewOptions(g);
+                if (OptionsFind.AlwaysVisible) GridControl.FindBox.Visible = true;
             }
             finally { syncingGrid = false; }
             SyncGridRows();

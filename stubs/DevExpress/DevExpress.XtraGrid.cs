@@ -99,9 +99,15 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window,
             };
             Controls.Add(grid);
+            findBox = new TextBox { Dock = DockStyle.Top, Visible = false };
+            findBox.TextChanged += (s, e) => (mainView as ColumnView)?.ApplyFindFilter(findBox.Text);
+            Controls.Add(findBox);
             Size = new Size(400, 200);
         }
 
+        readonly TextBox findBox;
+        /// <summary>The find panel: a text box above the rows; its text filters them.</summary>
+        internal TextBox FindBox { get { return findBox; } }
         internal DataGridView InnerGrid { get { return grid; } }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public GridControlViewCollection ViewCollection { get; } = new GridControlViewCollection();
