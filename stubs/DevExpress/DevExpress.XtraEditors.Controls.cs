@@ -156,7 +156,14 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem this[int index] { get { return (RadioGroupItem)List[index]; } }
         public int Add(RadioGroupItem item) { return List.Add(item); }
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) List.Add(i); }
-        public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i; return -1; }
+        /// <summary>Index of the item whose value equals the given one (also across number types, by text).</summary>
+        public int GetItemIndexByValue(object value)
+        {
+            for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i;
+            if (value == null || value == DBNull.Value) return -1;
+            for (int i = 0; i < Count; i++) if (this[i].Value != null && this[i].Value.ToString() == value.ToString()) return i;
+            return -1;
+        }
         protected override void OnInsertComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnRemoveComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
