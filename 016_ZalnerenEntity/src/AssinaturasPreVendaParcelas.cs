@@ -17,6 +17,6 @@ namespace Zalneren.Entity
         public virtual DateTime DataVencimento { get; set; }
         public virtual decimal NrAutorizacaoCartao { get; set; }
         public virtual TipoDocumento TpDocHandle { get; set; }
-        public virtual string Valor { get; set; }
+        public virtual decimal Valor { get; set; }
     }
 }

@@ -11,7 +11,7 @@ namespace Zalneren.Entity
         public virtual string NomeSemAcento { get; set; }
         public virtual string Ordem { get; set; }
         public virtual string Plataforma { get; set; }
-        public virtual int? RegHandle { get; set; }
+        public virtual RegioesCidade RegHandle { get; set; }
         public virtual decimal Valor { get; set; }
     }
 }

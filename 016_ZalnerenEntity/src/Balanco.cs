@@ -10,7 +10,7 @@ namespace Zalneren.Entity
         public virtual DateTime Data { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
         public virtual int Handle { get; set; }
-        public virtual ItensNota InoHandle { get; set; }
+        public virtual int InoHandle { get; set; }
         public virtual Itens IteHandle { get; set; }
         public virtual decimal Quantidade { get; set; }
     }

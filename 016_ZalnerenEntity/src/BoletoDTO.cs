@@ -17,16 +17,16 @@ namespace Zalneren.Entity
         public virtual DateTime? DocData { get; set; }
         public virtual DateTime? DocDataEmissao { get; set; }
         public virtual string DocDocumento { get; set; }
-        public virtual string DocFilial { get; set; }
+        public virtual int DocFilial { get; set; }
         public virtual string DocNossoNumero { get; set; }
         public virtual string DocObservacao { get; set; }
         public virtual string DocParcelaStr { get; set; }
         public virtual string DocPrevisao { get; set; }
         public virtual int? DocPrevisaoOriginal { get; set; }
-        public virtual string DocTipoDocumento { get; set; }
+        public virtual int DocTipoDocumento { get; set; }
         public virtual string DocTipoDocumentoNome { get; set; }
         public virtual int DocTotalParcela { get; set; }
-        public virtual string DocValor { get; set; }
+        public virtual decimal DocValor { get; set; }
         public virtual decimal? DocValorOriginal { get; set; }
         public virtual DateTime DocVencimento { get; set; }
         public virtual string Emv { get; set; }

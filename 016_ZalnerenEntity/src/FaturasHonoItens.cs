@@ -15,7 +15,7 @@ namespace Zalneren.Entity
         public virtual DateTime DataCancelamento { get; set; }
         public virtual DateTime? DataF { get; set; }
         public virtual DateTime? DataI { get; set; }
-        public virtual DateTime DataVenda { get; set; }
+        public virtual DateTime? DataVenda { get; set; }
         public virtual string DescLonga1 { get; set; }
         public virtual string DescLonga2 { get; set; }
         public virtual string DescLonga3 { get; set; }

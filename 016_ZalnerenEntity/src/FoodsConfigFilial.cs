@@ -20,7 +20,7 @@ namespace Zalneren.Entity
         public virtual Tipopedido HandleTipoPedidoCartao { get; set; }
         public virtual Tipopedido HandleTipoPedidoDelivery { get; set; }
         public virtual Tipopedido HandleTipoPedidoMesa { get; set; }
-        public virtual int HandleTransportadora { get; set; }
+        public virtual Transportadoras HandleTransportadora { get; set; }
         public virtual Vendedores HandleVendedor { get; set; }
         public virtual DateTime IDataHora { get; set; }
         public virtual string IUsuario { get; set; }

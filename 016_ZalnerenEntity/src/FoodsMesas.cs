@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     public class FoodsMesas
     {
         public virtual int Handle { get; set; }
-        public virtual DateTime ADataHora { get; set; }
+        public virtual DateTime? ADataHora { get; set; }
         public virtual string AUsuario { get; set; }
         public virtual string Agrupamento { get; set; }
         public virtual bool Ativo { get; set; }

@@ -37,7 +37,7 @@ namespace Zalneren.Entity
         public virtual string CliNome { get; set; }
         public virtual int? CliNumeroEndereco { get; set; }
         public virtual string CliObs { get; set; }
-        public virtual Condicoes CndHandle { get; set; }
+        public virtual int CndHandle { get; set; }
         public virtual DateTime? Data { get; set; }
         public virtual DateTime DataConferencia { get; set; }
         public virtual DateTime DataFinalizado { get; set; }
@@ -45,7 +45,7 @@ namespace Zalneren.Entity
         public virtual DateTime? EdicaoDataHora { get; set; }
         public virtual string EdicaoUsuario { get; set; }
         public virtual bool EmEdicao { get; set; }
-        public virtual int EntHandle { get; set; }
+        public virtual Entregador EntHandle { get; set; }
         public virtual bool ExportadoPdv { get; set; }
         public virtual string FSituacao { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
@@ -59,11 +59,11 @@ namespace Zalneren.Entity
         public virtual bool FoodsDelivery { get; set; }
         public virtual int? FoodsMesaHandle { get; set; }
         public virtual int FoodsQtdPessoas { get; set; }
-        public virtual string Frete { get; set; }
+        public virtual decimal Frete { get; set; }
         public virtual string GerenteObs { get; set; }
         public virtual int? GpeHandleOrigem { get; set; }
-        public virtual int? GrgHandle { get; set; }
-        public virtual int HandleCupomDesconto { get; set; }
+        public virtual GrupoGerencial GrgHandle { get; set; }
+        public virtual CupomDesconto HandleCupomDesconto { get; set; }
         public virtual Equipamento HandleEquipamento { get; set; }
         public virtual DateTime Hora { get; set; }
         public virtual DateTime HoraConferencia { get; set; }
@@ -75,7 +75,7 @@ namespace Zalneren.Entity
         public virtual string IdFoodyDelivery { get; set; }
         public virtual bool? Inativo { get; set; }
         public virtual int? IndicadorPresenca { get; set; }
-        public virtual string Integracao { get; set; }
+        public virtual Integracoes Integracao { get; set; }
         public virtual LgCentcust LgCcHandle { get; set; }
         public virtual int Liberado { get; set; }
         public virtual Modelos Modelo { get; set; }
@@ -96,12 +96,12 @@ namespace Zalneren.Entity
         public virtual string PedidoExterno { get; set; }
         public virtual bool PedidoParaViagem { get; set; }
         public virtual PedidosLote PedlHandle { get; set; }
-        public virtual string PesContato { get; set; }
+        public virtual PessoasContato PesContato { get; set; }
         public virtual Pessoas PesHandle { get; set; }
         public virtual Pessoas PesHandleFat { get; set; }
         public virtual Portadores PorHandle { get; set; }
         public virtual string Preco { get; set; }
-        public virtual string PrevisaoMinutos { get; set; }
+        public virtual double PrevisaoMinutos { get; set; }
         public virtual decimal QtdContratada { get; set; }
         public virtual int StatusProducao { get; set; }
         public virtual Tabelas TabHandle { get; set; }
@@ -110,7 +110,7 @@ namespace Zalneren.Entity
         public virtual decimal TotalDesconto { get; set; }
         public virtual decimal TotalItens { get; set; }
         public virtual Tipopedido TpedHandle { get; set; }
-        public virtual Transportadoras TraHandle { get; set; }
+        public virtual Pessoas TraHandle { get; set; }
         public virtual string UsuarioConferencia { get; set; }
         public virtual DateTime? Validade { get; set; }
         public virtual decimal ValorFinanc { get; set; }

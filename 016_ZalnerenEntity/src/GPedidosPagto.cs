@@ -18,7 +18,7 @@ namespace Zalneren.Entity
         public virtual int? PesHandleCC { get; set; }
         public virtual string PesNome { get; set; }
         public virtual int? QtdPessoas { get; set; }
-        public virtual int Sequencia { get; set; }
+        public virtual short Sequencia { get; set; }
         public virtual string TipoOperacao { get; set; }
         public virtual int? TnoHandle { get; set; }
         public virtual string Usuario { get; set; }

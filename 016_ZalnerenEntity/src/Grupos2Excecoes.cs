@@ -35,6 +35,6 @@ namespace Zalneren.Entity
         public virtual bool _ExcComposicao05 { get; set; }
         public virtual bool _ExcComposicao06 { get; set; }
         public virtual bool _ExcecaoSelecionada { get; set; }
-        public virtual int _QuantidadeInformada { get; set; }
+        public virtual decimal _QuantidadeInformada { get; set; }
     }
 }

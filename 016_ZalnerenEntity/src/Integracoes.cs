@@ -9,9 +9,9 @@ namespace Zalneren.Entity
         public virtual DateTime? ADataHora { get; set; }
         public virtual string AUsuario { get; set; }
         public virtual string AccessToken { get; set; }
-        public virtual int? AplicacaoIfood { get; set; }
+        public virtual AplicacaoIfood AplicacaoIfood { get; set; }
         public virtual string Chave { get; set; }
-        public virtual int? Codigo { get; set; }
+        public virtual long Codigo { get; set; }
         public virtual long CodigoPedido { get; set; }
         public virtual string Empresa { get; set; }
         public virtual SigFiliais HandleFiliais { get; set; }

@@ -21,7 +21,7 @@ namespace Zalneren.Entity
         public virtual string PesDocumento { get; set; }
         public virtual int PesHandle { get; set; }
         public virtual string PesNome { get; set; }
-        public virtual string ProxReajuste { get; set; }
+        public virtual DateTime ProxReajuste { get; set; }
         public virtual DateTime? ReajusteData { get; set; }
         public virtual string ReajustePercentual { get; set; }
         public virtual string ReajusteValor { get; set; }

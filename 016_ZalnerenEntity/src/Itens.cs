@@ -9,7 +9,7 @@ namespace Zalneren.Entity
         public virtual DateTime? AData { get; set; }
         public virtual DateTime? AHora { get; set; }
         public virtual string AUsu { get; set; }
-        public virtual int AssociadoFator { get; set; }
+        public virtual decimal AssociadoFator { get; set; }
         public virtual decimal BalancaFatorMolhado { get; set; }
         public virtual decimal BalancaFatorSeco { get; set; }
         public virtual decimal BalancaValorEntregaMolhado { get; set; }
@@ -86,7 +86,7 @@ namespace Zalneren.Entity
         public virtual decimal PrecoValor { get; set; }
         public virtual int TempoChegadaDias { get; set; }
         public virtual int TempoPedidoDias { get; set; }
-        public virtual int TrpcHandle { get; set; }
+        public virtual TtributacaoPiscofins TrpcHandle { get; set; }
         public virtual Ttributacao TtriHandle { get; set; }
         public virtual Unidades UniHandle { get; set; }
         public virtual decimal ValorWhatsApp { get; set; }

@@ -7,7 +7,7 @@ namespace Zalneren.Entity
     public class ItensDTO
     {
         public virtual string Descricao { get; set; }
-        public virtual bool Inativo { get; set; }
+        public virtual int Inativo { get; set; }
         public virtual int ItemHandle { get; set; }
         public virtual string Gr1Tipo { get; set; }
         public virtual string Codigo { get; set; }

@@ -14,7 +14,7 @@ namespace Zalneren.Entity
         public virtual bool EhMesaApp { get; set; }
         public virtual bool EhMonitorProducao { get; set; }
         public virtual bool EhThouch { get; set; }
-        public virtual int Filial { get; set; }
+        public virtual SigFiliais Filial { get; set; }
         public virtual Impressoras Impressora { get; set; }
         public virtual Itens Item { get; set; }
         public virtual Usuario Usuario { get; set; }

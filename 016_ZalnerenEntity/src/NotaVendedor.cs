@@ -15,8 +15,8 @@ namespace Zalneren.Entity
         public virtual string IUsu { get; set; }
         public virtual Notas NtaHandle { get; set; }
         public virtual int Participacao { get; set; }
-        public virtual int PorcComDigitada { get; set; }
-        public virtual int PorcComMedia { get; set; }
+        public virtual decimal PorcComDigitada { get; set; }
+        public virtual decimal PorcComMedia { get; set; }
         public virtual Vendedores VenHandle { get; set; }
         public virtual int VenpHandle { get; set; }
         public virtual decimal VlrBaseComissao { get; set; }

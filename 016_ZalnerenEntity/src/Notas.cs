@@ -11,7 +11,7 @@ namespace Zalneren.Entity
         public virtual string AUsu { get; set; }
         public virtual int AbtAliquota { get; set; }
         public virtual int AbtBase { get; set; }
-        public virtual int AbtValor { get; set; }
+        public virtual decimal AbtValor { get; set; }
         public virtual decimal AcrescimoValor { get; set; }
         public virtual byte Avista { get; set; }
         public virtual CaixaTerminal CaixaTerminalHandle { get; set; }
@@ -38,7 +38,7 @@ namespace Zalneren.Entity
         public virtual byte EstCusto { get; set; }
         public virtual int EstCustoMed { get; set; }
         public virtual byte Estoque { get; set; }
-        public virtual int FathHandle { get; set; }
+        public virtual FaturasHono FathHandle { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
         public virtual bool Foods { get; set; }
         public virtual bool FoodsBalcao { get; set; }
@@ -48,7 +48,7 @@ namespace Zalneren.Entity
         public virtual int FoodsQtdPessoas { get; set; }
         public virtual decimal FreteValor { get; set; }
         public virtual string GatewayDocEletronico { get; set; }
-        public virtual int? GrgHandle { get; set; }
+        public virtual GrupoGerencial GrgHandle { get; set; }
         public virtual CupomDesconto HandleCupom { get; set; }
         public virtual long HandleIntegracao { get; set; }
         public virtual string HisComplemento { get; set; }
@@ -68,21 +68,21 @@ namespace Zalneren.Entity
         public virtual int ImpNfeHandle { get; set; }
         public virtual int Impressa { get; set; }
         public virtual bool Inativo { get; set; }
-        public virtual short IndicadorPresenca { get; set; }
-        public virtual string IntegracoesFoods { get; set; }
+        public virtual int IndicadorPresenca { get; set; }
+        public virtual Integracoes IntegracoesFoods { get; set; }
         public virtual decimal IpiValor { get; set; }
         public virtual decimal IssAliq { get; set; }
         public virtual decimal IssBase { get; set; }
         public virtual decimal IssDescPorc { get; set; }
         public virtual decimal IssDescValor { get; set; }
-        public virtual bool IssQuant { get; set; }
+        public virtual decimal IssQuant { get; set; }
         public virtual decimal IssTotal { get; set; }
         public virtual decimal IssTotalLiq { get; set; }
         public virtual decimal IssValor { get; set; }
-        public virtual int ItensQuant { get; set; }
+        public virtual decimal ItensQuant { get; set; }
         public virtual int ItensTotal { get; set; }
         public virtual LgCentcust LgCcHandle { get; set; }
-        public virtual string LgPctaCusto { get; set; }
+        public virtual int LgPctaCusto { get; set; }
         public virtual int LgPctaHandlePessoa { get; set; }
         public virtual Modelos Modelo { get; set; }
         public virtual int ModeloDocto { get; set; }
@@ -110,7 +110,7 @@ namespace Zalneren.Entity
         public virtual string OrigemIntegracao { get; set; }
         public virtual int OsHandle { get; set; }
         public virtual PessoasComplemento PecHandle { get; set; }
-        public virtual string PermitirEditarImpostos { get; set; }
+        public virtual bool PermitirEditarImpostos { get; set; }
         public virtual Pessoas PesHandle { get; set; }
         public virtual string PessoaBairro { get; set; }
         public virtual string PessoaCep { get; set; }
@@ -147,7 +147,7 @@ namespace Zalneren.Entity
         public virtual Tiponota TnoHandle { get; set; }
         public virtual decimal Total { get; set; }
         public virtual int TotalII { get; set; }
-        public virtual Pessoas TraHandle { get; set; }
+        public virtual Transportadoras TraHandle { get; set; }
         public virtual string TransfFrete { get; set; }
         public virtual int TransfHandle { get; set; }
         public virtual decimal ValorCupom { get; set; }

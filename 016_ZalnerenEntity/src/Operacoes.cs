@@ -6,6 +6,6 @@ namespace Zalneren.Entity
     public class Operacoes
     {
         public virtual int Handle { get; set; }
-        public virtual int Codigo { get; set; }
+        public virtual short Codigo { get; set; }
     }
 }

@@ -11,7 +11,7 @@ namespace Zalneren.Entity
         public virtual string AUsu { get; set; }
         public virtual DateTime? DataFinal { get; set; }
         public virtual DateTime? DataInicial { get; set; }
-        public virtual int? GrgHandle { get; set; }
+        public virtual GrupoGerencial GrgHandle { get; set; }
         public virtual DateTime IData { get; set; }
         public virtual DateTime IHora { get; set; }
         public virtual string IUsu { get; set; }

@@ -17,7 +17,7 @@ namespace Zalneren.Entity
         public virtual string IUsu { get; set; }
         public virtual Itens IteHandle { get; set; }
         public virtual int LteHandle { get; set; }
-        public virtual int QuantidadeInformada { get; set; }
+        public virtual decimal QuantidadeInformada { get; set; }
         public virtual decimal QuantidadePadrao { get; set; }
         public virtual int Seq { get; set; }
         public virtual decimal Total { get; set; }

@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     public class OrdemProducaoItemConsumo
     {
         public virtual int Handle { get; set; }
-        public virtual string IteHandleMp { get; set; }
+        public virtual Itens IteHandleMp { get; set; }
         public virtual OrdemProducaoItem OpiHandle { get; set; }
         public virtual int QtdConsumida { get; set; }
         public virtual int QtdInicial { get; set; }

@@ -7,6 +7,6 @@ namespace Zalneren.Entity
     {
         public virtual int Handle { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
-        public virtual int ParHandle { get; set; }
+        public virtual Parametros ParHandle { get; set; }
     }
 }

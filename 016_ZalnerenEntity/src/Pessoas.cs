@@ -25,7 +25,7 @@ namespace Zalneren.Entity
         public virtual string Fantasia { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
         public virtual string Foto { get; set; }
-        public virtual Pessoas HandleTransportadora { get; set; }
+        public virtual Transportadoras HandleTransportadora { get; set; }
         public virtual DateTime? HoraInativacao { get; set; }
         public virtual DateTime? IData { get; set; }
         public virtual DateTime? IHora { get; set; }

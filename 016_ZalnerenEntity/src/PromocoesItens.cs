@@ -9,24 +9,24 @@ namespace Zalneren.Entity
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }
-        public virtual string Ativo { get; set; }
-        public virtual string Balcao { get; set; }
-        public virtual string Cartao { get; set; }
+        public virtual bool Ativo { get; set; }
+        public virtual bool Balcao { get; set; }
+        public virtual bool Cartao { get; set; }
         public virtual DateTime? DataFim { get; set; }
         public virtual DateTime? DataIni { get; set; }
-        public virtual string Delivery { get; set; }
+        public virtual bool Delivery { get; set; }
         public virtual string Domingo { get; set; }
-        public virtual int FilHandle { get; set; }
+        public virtual SigFiliais FilHandle { get; set; }
         public virtual DateTime? HoraFim { get; set; }
         public virtual DateTime? HoraIni { get; set; }
         public virtual DateTime IData { get; set; }
         public virtual DateTime IHora { get; set; }
         public virtual string IUsu { get; set; }
         public virtual Itens IteHandle { get; set; }
-        public virtual string Mesa { get; set; }
+        public virtual bool Mesa { get; set; }
         public virtual decimal PercentualDescontoFixo { get; set; }
         public virtual string Plataforma { get; set; }
-        public virtual Promocoes PmoHandle { get; set; }
+        public virtual int PmoHandle { get; set; }
         public virtual string Quarta { get; set; }
         public virtual string Quinta { get; set; }
         public virtual string Sabado { get; set; }

@@ -10,7 +10,7 @@ namespace Zalneren.Entity
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }
         public virtual DateTime? AceiteData { get; set; }
-        public virtual int? AcrHandle { get; set; }
+        public virtual Acrescimos AcrHandle { get; set; }
         public virtual string AuxProc { get; set; }
         public virtual Bancos BanHandle { get; set; }
         public virtual int Bloqueado { get; set; }
@@ -29,7 +29,7 @@ namespace Zalneren.Entity
         public virtual DateTime DtVencprev { get; set; }
         public virtual string Emv { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
-        public virtual int GrgHandle { get; set; }
+        public virtual GrupoGerencial GrgHandle { get; set; }
         public virtual string HisComplemento { get; set; }
         public virtual Historicos HisHandle { get; set; }
         public virtual DateTime? IData { get; set; }
@@ -62,8 +62,8 @@ namespace Zalneren.Entity
         public virtual decimal ValorDesc { get; set; }
         public virtual decimal VlrOutros { get; set; }
         public virtual decimal _SaldoBaixar { get; set; }
-        public virtual int _SaldoCompensar { get; set; }
-        public virtual int _SaldoSubstituir { get; set; }
+        public virtual decimal _SaldoCompensar { get; set; }
+        public virtual decimal _SaldoSubstituir { get; set; }
         public virtual string LinhaDigitavel { get; set; }
         public virtual decimal ValorInss { get; set; }
         public virtual decimal ValorIrrf { get; set; }

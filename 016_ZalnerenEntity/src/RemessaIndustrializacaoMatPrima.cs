@@ -15,7 +15,7 @@ namespace Zalneren.Entity
         public virtual RemessaIndustrializacao RemessaIndustrializacao { get; set; }
         public virtual string StatusMapeamento { get; set; }
         public virtual string TipoProduto { get; set; }
-        public virtual int Total { get; set; }
+        public virtual decimal Total { get; set; }
         public virtual decimal ValorUnitario { get; set; }
     }
 }

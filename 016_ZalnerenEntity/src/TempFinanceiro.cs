@@ -21,14 +21,14 @@ namespace Zalneren.Entity
         public virtual DateTime? DataLanc { get; set; }
         public virtual string Documento { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
-        public virtual int? GrgHandle { get; set; }
+        public virtual GrupoGerencial GrgHandle { get; set; }
         public virtual string HisComplemento { get; set; }
         public virtual Historicos HisHandle { get; set; }
         public virtual LgPlanoctas LgPctaHandlePessoa { get; set; }
         public virtual string NomeSacadorAvalista { get; set; }
         public virtual string NotaNumero { get; set; }
         public virtual string Origem { get; set; }
-        public virtual Pessoas PesHandle { get; set; }
+        public virtual int PesHandle { get; set; }
         public virtual Portadores PorHandle { get; set; }
         public virtual decimal Total { get; set; }
         public virtual TipoDocumento TpDocHandle { get; set; }

@@ -26,8 +26,8 @@ namespace Zalneren.Entity
         public virtual Operacoes Operacao { get; set; }
         public virtual string Origem { get; set; }
         public virtual string Partida { get; set; }
-        public virtual int PesHandle { get; set; }
-        public virtual int Sequencia { get; set; }
+        public virtual Pessoas PesHandle { get; set; }
+        public virtual short Sequencia { get; set; }
         public virtual string Tipo { get; set; }
         public virtual TipoDocumento TpDocHandle { get; set; }
         public virtual decimal Valor { get; set; }

@@ -13,7 +13,7 @@ namespace Zalneren.Entity
         public virtual string CheEmitente { get; set; }
         public virtual string CheEmitenteCpfCnpj { get; set; }
         public virtual string CheEmitenteFone { get; set; }
-        public virtual DateTime Data { get; set; }
+        public virtual DateTime? Data { get; set; }
         public virtual TempFinanceiro FinHandle { get; set; }
         public virtual string Parcela { get; set; }
         public virtual decimal Valor { get; set; }

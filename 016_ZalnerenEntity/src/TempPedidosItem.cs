@@ -47,7 +47,7 @@ namespace Zalneren.Entity
         public virtual DateTime? ProducaoHora { get; set; }
         public virtual decimal QtdCancelada { get; set; }
         public virtual bool Reimpressao { get; set; }
-        public virtual bool Resgate { get; set; }
+        public virtual bool? Resgate { get; set; }
         public virtual int StatusProducao { get; set; }
         public virtual Unidades UnmHandle { get; set; }
         public virtual decimal ValorAcrescimo { get; set; }
@@ -60,14 +60,14 @@ namespace Zalneren.Entity
         public virtual string _FoodsItemDescricao { get; set; }
         public virtual decimal _FoodsItemQuant { get; set; }
         public virtual decimal _FoodsItemQuantFaltaPagar { get; set; }
-        public virtual int _FoodsItemQuantPago { get; set; }
+        public virtual decimal _FoodsItemQuantPago { get; set; }
         public virtual decimal _FoodsItemSubTotal { get; set; }
         public virtual decimal _FoodsItemTotal { get; set; }
         public virtual int _FoodsItemTotalFaltaPagar { get; set; }
-        public virtual int _FoodsItemTotalPago { get; set; }
-        public virtual int _ItemQuantProcessar { get; set; }
+        public virtual decimal _FoodsItemTotalPago { get; set; }
+        public virtual decimal _ItemQuantProcessar { get; set; }
         public virtual int _ItemSequencia { get; set; }
-        public virtual int _ItemTotalProcessar { get; set; }
+        public virtual decimal _ItemTotalProcessar { get; set; }
         public virtual bool _Processar { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace Zalneren.Entity
         public virtual int? AcrHandle { get; set; }
         public virtual Bancos BanHandle { get; set; }
         public virtual bool Cartao { get; set; }
-        public virtual string Cheque { get; set; }
+        public virtual bool Cheque { get; set; }
         public virtual Condicoes CndHandle { get; set; }
         public virtual string Descricao { get; set; }
         public virtual int Handle_Descricao { get; set; }

@@ -9,8 +9,8 @@ namespace Zalneren.Entity
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }
-        public virtual int AcrHandle { get; set; }
-        public virtual int AcuHandle { get; set; }
+        public virtual Acrescimos AcrHandle { get; set; }
+        public virtual Acumuladores AcuHandle { get; set; }
         public virtual int AtualizaPedido { get; set; }
         public virtual Bancos Banco { get; set; }
         public virtual Condicoes CndHandle { get; set; }
@@ -59,7 +59,7 @@ namespace Zalneren.Entity
         public virtual string TransfFrete { get; set; }
         public virtual Tiponota TransfTiponota { get; set; }
         public virtual int Transporte { get; set; }
-        public virtual int? TribAplicHandle { get; set; }
+        public virtual TributacaoAplicacao TribAplicHandle { get; set; }
         public virtual int UtilizaCc { get; set; }
         public virtual bool UtilizarPrecoPessoa { get; set; }
         public virtual string _EntSai { get; set; }
@@ -71,7 +71,7 @@ namespace Zalneren.Entity
         public virtual string NfEmite { get; set; }
         public virtual string NfIpi { get; set; }
         public virtual string NfIrrf { get; set; }
-        public virtual string NfIssqn { get; set; }
+        public virtual byte NfIssqn { get; set; }
         public virtual string NfServico { get; set; }
         public virtual string SubstTribSomarParcela1 { get; set; }
         public virtual int TrocaMerc { get; set; }

@@ -6,10 +6,10 @@ namespace Zalneren.Entity
     public class Tipopedido
     {
         public virtual int Handle { get; set; }
-        public virtual string AcaoRepeticaoItem { get; set; }
+        public virtual int AcaoRepeticaoItem { get; set; }
         public virtual DateTime? AvisaData { get; set; }
         public virtual int? CarenciaDias { get; set; }
-        public virtual int CndHandle { get; set; }
+        public virtual Condicoes CndHandle { get; set; }
         public virtual byte ContasAbertas { get; set; }
         public virtual byte ContasVencidas { get; set; }
         public virtual string Descricao { get; set; }
@@ -17,7 +17,7 @@ namespace Zalneren.Entity
         public virtual SigFiliais FilHandle { get; set; }
         public virtual Fmtpedido Formato { get; set; }
         public virtual decimal Frete { get; set; }
-        public virtual bool IndicadorPresenca { get; set; }
+        public virtual int? IndicadorPresenca { get; set; }
         public virtual LgCentcust LgCcHandle { get; set; }
         public virtual Modelos Modelo { get; set; }
         public virtual string NomeCodigoAutomaticoPedido { get; set; }
@@ -25,7 +25,7 @@ namespace Zalneren.Entity
         public virtual byte PedidosAbertos { get; set; }
         public virtual string Plataforma { get; set; }
         public virtual string Preco { get; set; }
-        public virtual string ReservaEstoque { get; set; }
+        public virtual int ReservaEstoque { get; set; }
         public virtual Tabelas TabHandle { get; set; }
         public virtual Tiponota TnoHandle { get; set; }
         public virtual TipoDocumento TpdocHandleBoleto { get; set; }

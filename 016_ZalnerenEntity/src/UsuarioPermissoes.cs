@@ -9,7 +9,7 @@ namespace Zalneren.Entity
         public virtual Tela Htela { get; set; }
         public virtual Usuario Husuario { get; set; }
         public virtual string Label { get; set; }
-        public virtual string ModeloTela { get; set; }
+        public virtual int ModeloTela { get; set; }
         public virtual string Objeto { get; set; }
     }
 }

@@ -5,6 +5,6 @@ namespace Zalneren.Entity.Functions
     [Serializable]
     public class f_PedV_Item
     {
-        public virtual string SALDO { get; set; }
+        public virtual int SALDO { get; set; }
     }
 }
