@@ -16,7 +16,7 @@ namespace Zalneren.Forms
         private static string fileName;
         private static List<ValueParam> parametros;
 
-        public static Form TelaInicial { get; set; }
+        public static System.Windows.Forms.Form TelaInicial { get; set; }
 
         /// <summary>
         /// Creates the folder on first use, so Load and Save never have to.

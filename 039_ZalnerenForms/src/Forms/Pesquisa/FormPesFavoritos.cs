@@ -67,7 +67,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // Type.GetType resolves a name without an assembly only in the calling assembly
                 // and mscorlib. Otherwise it returns null.
                 Type objType = Type.GetType(Tela.Classefull);
-                Form acao = (Form)Activator.CreateInstance(objType);
+                System.Windows.Forms.Form acao = (System.Windows.Forms.Form)Activator.CreateInstance(objType);
 
                 // Screen properties are set only when FormBase is the direct base or the base one
                 // level up.

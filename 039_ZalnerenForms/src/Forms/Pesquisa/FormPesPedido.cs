@@ -9,6 +9,7 @@ using Zalneren.BLL;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
+using Procedures = Zalneren.Entity.Procedures;
 using Zalneren.Enums;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Foods;

@@ -2,7 +2,6 @@ using Zalneren.BLL;
 using Zalneren.Forms.Properties;
 using Zalneren.Entity;
 using Zalneren.Util;
-using Zalneren.Util.Enum;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

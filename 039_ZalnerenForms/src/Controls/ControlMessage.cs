@@ -1,0 +1,107 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalneren.Forms.Util;
+
+namespace Zalneren.Forms.Controls
+{
+    /// <summary>
+    /// Message boxes and the wait window of the ERP screens (the custom control library
+    /// Zalneren.Forms.Controls, missing from the first commit). Written after the same class of the
+    /// BI program (Zalneren.Bi.Infra.ControlMessage), with the ERP's own wait window.
+    /// </summary>
+    public class ControlMessage
+    {
+        private const string Titulo = "Trade";
+
+        /// <summary>
+        /// Only one wait window exists at a time; repeated Show calls reuse it and just replace the
+        /// text.
+        /// </summary>
+        private static FormMessageWait form;
+
+        public static void ShowMessageWait(string mensage)
+        {
+            if (form == null)
+                form = new FormMessageWait();
+            form.Mensagem = mensage;
+            form.Show();
+            form.Update();
+        }
+
+        public static void CloseMessageWait()
+        {
+            if (form != null)
+            {
+                form.Close();
+                form = null;
+            }
+        }
+
+        public static DialogResult ShowMessageException(Exception e)
+        {
+            using (Zalneren.Form.Form.Util.FormMessageException formMessageException = new Zalneren.Form.Form.Util.FormMessageException())
+            {
+                formMessageException.SetException(e);
+                return formMessageException.ShowDialog();
+            }
+        }
+
+        public static void ShowMessage(string message)
+        {
+            XtraMessageBox.Show(message, Titulo, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        public static void ShowMessageExclamation(string message)
+        {
+            XtraMessageBox.Show(message, Titulo, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        public static void ShowMessageError(string message)
+        {
+            XtraMessageBox.Show(message, Titulo, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        public static void ShowMessageInformation(string message)
+        {
+            XtraMessageBox.Show(message, Titulo, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        public static bool ShowMessageConfirmation(string message)
+        {
+            // Yes is the default button, so Enter confirms.
+            return XtraMessageBox.Show(message, Titulo, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
+        }
+
+        /// <summary>Path chosen for an export, or an empty string when the user cancels.</summary>
+        public static string ShowSaveFileDialog(string title, string fileName, string filter)
+        {
+            using (SaveFileDialog saveFileDialog = new SaveFileDialog())
+            {
+                saveFileDialog.Title = "Exportar para " + title;
+                saveFileDialog.FileName = fileName;
+                saveFileDialog.Filter = filter;
+                return saveFileDialog.ShowDialog() == DialogResult.OK ? saveFileDialog.FileName : "";
+            }
+        }
+
+        /// <summary>Text typed by the user, or an empty string when the user cancels.</summary>
+        public static string InputBox(string title, string message, string field, string defaultvalue = "")
+        {
+            using (Zalneren.Forms.Forms.Util.FormUtilInputBox formUtilInputBox = new Zalneren.Forms.Forms.Util.FormUtilInputBox())
+            {
+                formUtilInputBox.Title = title;
+                formUtilInputBox.Message = message;
+                formUtilInputBox.Field = field;
+                formUtilInputBox.Value = defaultvalue;
+                return formUtilInputBox.ShowDialog() == DialogResult.OK ? formUtilInputBox.Value : "";
+            }
+        }
+
+        public static bool ShowMessageConfirmationDefaultNo(string message)
+        {
+            // No is the default button, so pressing Enter declines.
+            return XtraMessageBox.Show(message, Titulo, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Drawing;
+
+// Images of the ERP screens. The first commit names them (Properties.Resources.Name) but does not
+// hold the images: each one is a blank placeholder of icon size.
+namespace Zalneren.Forms.Properties
+{
+    internal static class Resources
+    {
+        private static Bitmap Vazia() => new Bitmap(16, 16);
+
+        internal static Bitmap ActionsGoNext => Vazia();
+        internal static Bitmap ActionsGoPrevious => Vazia();
+        internal static Bitmap Download => Vazia();
+        internal static Bitmap Nenhum => Vazia();
+        internal static Bitmap Sincronizar => Vazia();
+        internal static Bitmap Todos => Vazia();
+        internal static Bitmap appclose => Vazia();
+        internal static Bitmap blog => Vazia();
+        internal static Bitmap calculator => Vazia();
+        internal static Bitmap close => Vazia();
+        internal static Bitmap confirmar => Vazia();
+        internal static Bitmap copy => Vazia();
+        internal static Bitmap database_16x16 => Vazia();
+        internal static Bitmap detail => Vazia();
+        internal static Bitmap duplicate => Vazia();
+        internal static Bitmap edit => Vazia();
+        internal static Bitmap email1 => Vazia();
+        internal static Bitmap exportar => Vazia();
+        internal static Bitmap facebook => Vazia();
+        internal static Bitmap favoritos => Vazia();
+        internal static Bitmap filter_icon => Vazia();
+        internal static Bitmap finOS => Vazia();
+        internal static Bitmap finalizado => Vazia();
+        internal static Bitmap food_deletar => Vazia();
+        internal static Bitmap food_teclado => Vazia();
+        internal static Bitmap gear => Vazia();
+        internal static Bitmap geraped => Vazia();
+        internal static Bitmap hide => Vazia();
+        internal static Bitmap information_frame => Vazia();
+        internal static Bitmap lixeira => Vazia();
+        internal static Bitmap logozalneren => Vazia();
+        internal static Bitmap money => Vazia();
+        internal static Bitmap novo => Vazia();
+        internal static Bitmap pesquisar => Vazia();
+        internal static Bitmap printer => Vazia();
+        internal static Bitmap refresh => Vazia();
+        internal static Bitmap relogioareia => Vazia();
+        internal static Bitmap site => Vazia();
+        internal static Bitmap stop1 => Vazia();
+        internal static Bitmap visualizar => Vazia();
+        internal static Bitmap youtube => Vazia();
+    }
+}

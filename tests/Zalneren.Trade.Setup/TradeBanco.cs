@@ -1,0 +1,73 @@
+// Setup step (not product code) for tries and tests of Trade.exe against the PostgreSQL stand-in
+// started by tests/setup-db.sh.
+using System;
+using System.Collections.Generic;
+using NHibernate.Cfg;
+using NHibernate.Tool.hbm2ddl;
+using Zalneren.BLL;
+using Zalneren.DAL;
+using Zalneren.Entity;
+using Zalneren.Util;
+
+namespace Zalneren.Trade.Setup
+{
+    public static class TradeBanco
+    {
+        /// <summary>
+        /// Stores the connection in the Trade.exe.config beside this code the way FormRotConfBanco
+        /// does (AppConfig, encrypted).
+        /// </summary>
+        public static void GravarConexao(string servidor, string banco, string usuario, string senha)
+        {
+            string modo = AppConfig.getExisteChave("/configuration/appSettings", "Conexao_1") ? "Update" : "Insert";
+            AppConfig.atualizarConexaoBanco(modo, "1", banco, servidor, banco, usuario, senha, "");
+        }
+
+        /// <summary>
+        /// Makes the schema from the mappings of Zalneren.Entity with the NHibernate settings of
+        /// Trade.exe.config, as NHibernateSessionManager reads them. Existing tables are dropped.
+        /// </summary>
+        public static void CriarEsquema()
+        {
+            var config = new Configuration();
+            config.Configure(AppDomain.CurrentDomain.BaseDirectory + "Trade.exe.config");
+            config.AddAssembly("Zalneren.Entity");
+            config.SetProperty("connection.connection_string", AppConfig.getStringConexaoNativa());
+            new SchemaExport(config).Create(false, true);
+
+            // The parameter lookup of the business layer (ParametrosBLL.getValorParametro) runs
+            // the database function f_RetornaValorParametro, which lives in the product database
+            // and not in the mappings: here it is its plainest form, one row with the value of
+            // the parameter (null when there is none).
+            using (var sessao = config.BuildSessionFactory().OpenSession())
+                sessao.CreateSQLQuery(
+                    "create or replace function f_RetornaValorParametro(pModulo varchar, pDescricao varchar) " +
+                    "returns table(Resultado varchar) language sql as " +
+                    "$$ select (select p.Valor from Parametros p where p.Modulo = pModulo and p.Descricao = pDescricao limit 1) $$")
+                    .ExecuteUpdate();
+        }
+
+        /// <summary>
+        /// The company row that the login reads (ConfigBLL.getConfig) with its default branch.
+        /// </summary>
+        public static void CriarEmpresa(string empresa)
+        {
+            var em = new EntityManagerNHibernate();
+            em.BeginTransaction();
+            var filial = new SigFiliais { Nome = empresa };
+            em.Save(filial);
+            em.Save(new Config { Empresa = empresa, FilHandle = filial });
+            em.CommitTransaction();
+        }
+
+        /// <summary>
+        /// A user saved through the program's own user maintenance (UsuarioBLL.Save, which stores
+        /// the password hashed).
+        /// </summary>
+        public static void CriarUsuario(string login, string senha, bool administrador)
+        {
+            var usuario = new Usuario { Login = login, Nome = login, Senha = senha, Administrador = administrador };
+            new UsuarioBLL().Save(usuario, new List<Usuarioperfil>(), new List<Direito>(), null, new List<UsuarioVendedores>(), "SETUP");
+        }
+    }
+}

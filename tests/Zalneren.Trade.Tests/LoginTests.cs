@@ -1,0 +1,83 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Zalneren.Forms;
+using Zalneren.Forms.Util;
+using Zalneren.Trade.Setup;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// The stand-in database of tests/setup-db.sh with the schema made from the mappings, the
+    /// company row and one user, as the README's setup step makes them.
+    /// </summary>
+    public class BancoLoginFixture
+    {
+        public const string Login = "caixa";
+        public const string Senha = "s3nha!";
+
+        public BancoLoginFixture()
+        {
+            string banco = Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB") ?? "zalneren_dal";
+            TradeBanco.GravarConexao("127.0.0.1", banco, "zalneren", "zalneren");
+            TradeBanco.CriarEsquema();
+            TradeBanco.CriarEmpresa("Empresa Teste");
+            TradeBanco.CriarUsuario(Login, Senha, false);
+        }
+    }
+
+    /// <summary>
+    /// The login window of Trade.exe (needs a display: run under xvfb-run), confirmed the way its
+    /// Confirmar button does.
+    /// </summary>
+    public class LoginTests : IClassFixture<BancoLoginFixture>
+    {
+        private static bool Confirmar(string usuario, string senha, out bool avisou)
+        {
+            using (var login = new FormUtilLogin(false))
+            {
+                Campo<Control>(login, "edtUsuario").Text = usuario;
+                Campo<Control>(login, "edtSenha").Text = senha;
+
+                // A refused login shows a message box; the timer notes and closes it.
+                bool aviso = false;
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != login);
+                        if (caixa == null) return;
+                        aviso = true;
+                        caixa.Close();
+                    };
+                    timer.Start();
+                    typeof(FormUtilLogin).GetMethod("btnConfirmar_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(login, new object[] { login, EventArgs.Empty });
+                }
+                avisou = aviso;
+                return login.Logado;
+            }
+        }
+
+        private static T Campo<T>(object form, string nome) where T : class
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void SenhaCertaEntraESenhaErradaERecusada()
+        {
+            Assert.True(Confirmar(BancoLoginFixture.Login, BancoLoginFixture.Senha, out _));
+            Assert.Equal(BancoLoginFixture.Login, GlobalUsuario.Usuario.Login);
+            Assert.NotNull(GlobalUsuario.FilialPadraoUsuario);
+
+            Assert.False(Confirmar(BancoLoginFixture.Login, "outra", out bool avisou));
+            Assert.Null(GlobalUsuario.Usuario);
+            Assert.True(avisou);
+        }
+    }
+}
