@@ -68,6 +68,24 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
 
         private static bool ligado;
 
+        /// <summary>The SowZalneren orders (by handle and situation) and branch 1, in place of the database.</summary>
+        public void UsarPedidos(long[] handles, Zalneren.PedidoWhatsapp.Admin.Model.Enum.SituacaoEnum[] situacoes)
+        {
+            EmMemoria<Pedido>.Lista = handles.Select((h, i) => new Pedido { Handle = h, HandleFilial = 1, Situacao = situacoes[i] }).ToList();
+            EmMemoria<Filial>.Lista = new List<Filial> { new Filial { Handle = 1 } };
+            var kernel = new Bootstrapper().Kernel;
+            kernel.Bind<BusinessLayerModel<Pedido>>().ToMethod(c => new EmMemoria<Pedido>());
+            kernel.Bind<BusinessLayerModel<Filial>>().ToMethod(c => new EmMemoria<Filial>());
+        }
+
+        private class EmMemoria<T> : BusinessLayerModel<T> where T : BaseEntity
+        {
+            public static List<T> Lista = new List<T>();
+
+            public override IQueryable<T> Consultar(System.Linq.Expressions.Expression<Func<T, bool>> filter = null)
+                => filter == null ? Lista.AsQueryable() : Lista.AsQueryable().Where(filter);
+        }
+
         public string[] BairrosAtualizados() => Atualizados.Select(b => b.Handle + "|" + b.Nome + "|" + b.Valor + "|" + b.Ordem).ToArray();
 
         /// <summary>The sign-in cookie that UsuarioController.LogOn would give this user.</summary>

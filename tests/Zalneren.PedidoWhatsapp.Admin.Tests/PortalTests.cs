@@ -64,5 +64,20 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
             Assert.Equal("/Cadastro/Bairro/Details/5", resposta.Cabecalhos["Location"]);
             Assert.Equal(new[] { "5|Centro Novo|12,50|3" }, portal.BairrosAtualizados());
         }
+
+        [Fact]
+        public void Pedido_finalizado_nao_abre_para_edicao_nem_exclusao()
+        {
+            portal.UsarPedidos(new long[] { 9 }, new[] { Zalneren.PedidoWhatsapp.Admin.Model.Enum.SituacaoEnum.Finalizado });
+            var cookie = portal.CookieDeAcesso("ana", "Administrador");
+
+            foreach (var acao in new[] { "Edit", "Delete" })
+            {
+                var resposta = portal.Requisitar("GET", "/SowZalneren/Pedido/" + acao + "/9", cookie, null);
+
+                Assert.Equal(302, resposta.Status);
+                Assert.Equal("/SowZalneren/Pedido/Details/9", resposta.Cabecalhos["Location"]);
+            }
+        }
     }
 }

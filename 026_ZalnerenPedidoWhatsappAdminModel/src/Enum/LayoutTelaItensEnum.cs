@@ -13,6 +13,12 @@ namespace Zalneren.PedidoWhatsapp.Admin.Model.Enum
         [Description("Itens e Grupos")]
         ItensGrupos = 1,
         [Description("Itens e Grupos Filtro")]
-        ItensGruposFiltro = 2
+        ItensGruposFiltro = 2,
+        [Description("Por Grupo 1")]
+        PorGrupo1 = 3,
+        [Description("Por Grupo 2")]
+        PorGrupo2 = 4,
+        [Description("Agrupado")]
+        Agrupado = 5
     }
 }

@@ -10,6 +10,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Model.Enum
         [Description("Em digitação")]
         EmDigitacao = 0,
         [Description("Finalizado")]
-        Finalizado = 1
+        Finalizado = 1,
+        [Description("Orçamento")]
+        Orcamento = 7
     }
 }

@@ -4,6 +4,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
     using Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers;
     using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
     using Zalneren.PedidoWhatsapp.Admin.Model;
+    using Zalneren.PedidoWhatsapp.Admin.Model.Enum;
     using Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Models.Condicoes;
     using Zalneren.PedidoWhatsapp.Admin.Portal.Security;
     using System.Linq;
@@ -96,7 +97,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             var entidadeVM = new IndexViewModel();
 
-            var resultado = businessLayer.Consultar(c => c.Handle > 0 && c.HandleFilial == acesso.HandleFilial && (c.Plataforma == Plataforma.iCmp || c.Plataforma == Plataforma.Todos));
+            var resultado = businessLayer.Consultar(c => c.Handle > 0 && c.HandleFilial == acesso.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas));
 
             // Count() runs the query once and Take(250) runs it again, so the warning and the list
             // come from two separate evaluations.
@@ -166,7 +167,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             // Here the branch comes from GlobalAcesso.UsuarioLogado, not from the identity JSON as
             // in Index and Details.
-            entidade = entidade.Where(w => w.HandleFilial == Zalneren.PedidoWhatsapp.Admin.BusinessLayer.GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == Plataforma.iCmp || w.Plataforma == Plataforma.Todos));
+            entidade = entidade.Where(w => w.HandleFilial == Zalneren.PedidoWhatsapp.Admin.BusinessLayer.GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == PlataformaEnum.SowZalneren || w.Plataforma == PlataformaEnum.Ambas));
 
             // An empty or null search returns every condition that passes the branch and platform
             // filter, with no 250 cap.

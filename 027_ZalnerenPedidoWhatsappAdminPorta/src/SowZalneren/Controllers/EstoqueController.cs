@@ -114,7 +114,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             var query = businessLayer.Consultar(c => c.Handle > 0);
 
             // Only stock offered for e-commerce, or for both platforms, is returned.
-            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == Model.Enum.PlataformaEnum.Ecommerce || w.Plataforma == Model.Enum.PlataformaEnum.Ambas));
+            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == Model.Enum.PlataformaEnum.SowZalneren || w.Plataforma == Model.Enum.PlataformaEnum.Ambas));
             if (!string.IsNullOrEmpty(busca))
             {
                 // An exact match on the handle text, so a busca of "12" finds handle 12 only, not

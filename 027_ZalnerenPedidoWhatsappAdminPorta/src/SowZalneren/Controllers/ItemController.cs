@@ -10,6 +10,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
     using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
     using Zalneren.PedidoWhatsapp.Admin.BusinessLayer;
     using Zalneren.PedidoWhatsapp.Admin.Model;
+    using Zalneren.PedidoWhatsapp.Admin.Model.Enum;
     using Zalneren.PedidoWhatsapp.Admin.Model.Dto;
     using Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Models.Itens;
     using Zalneren.PedidoWhatsapp.Admin.Portal.Security;
@@ -89,7 +90,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             Usuario usuario = businessLayerUsuario.Consultar(c => c.Handle == acessoUsuario.UsuarioId
                 && c.HandleFilial == acessoUsuario.HandleFilial).FirstOrDefault();
 
-            var query = businessLayer.Consultar(c => c.Handle > 0 && c.HandleFilial == acessoUsuario.HandleFilial && (c.Plataforma == (byte)Plataforma.PedidoVenda || c.Plataforma == (byte)Plataforma.Ambos));
+            var query = businessLayer.Consultar(c => c.Handle > 0 && c.HandleFilial == acessoUsuario.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas));
             Filial filial = businessLayerFilial.Consultar(c => c.Handle == GlobalAcesso.UsuarioLogado.HandleFilial).FirstOrDefault();
 
             if (!String.IsNullOrEmpty(filtro.Codigo))
@@ -184,7 +185,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         public JsonResult LookupDataJson(string busca = "")
         {
             var query = businessLayer.Consultar(c => c.Handle > 0);
-            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == (byte)Plataforma.PedidoVenda || w.Plataforma == (byte)Plataforma.Ambos));
+            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == PlataformaEnum.SowZalneren || w.Plataforma == PlataformaEnum.Ambas));
             Filial filial = businessLayerFilial.Consultar(c => c.Handle == GlobalAcesso.UsuarioLogado.HandleFilial).FirstOrDefault();
 
             if (!String.IsNullOrEmpty(busca)) //Filtra as entidades
@@ -261,7 +262,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             Filial filial = businessLayerFilial.Consultar(c => c.Handle == GlobalAcesso.UsuarioLogado.HandleFilial).FirstOrDefault();
             if (filial.MostarExcecaoPedidoVenda.HasValue && filial.MostarExcecaoPedidoVenda == true)
             {
-                var excecoes = businessLayerGrupo2Excecao.Lookup(c => (c.HandleGrupo2 == item.HandleGrupo2 || c.HandleItem == item.Handle) && (c.Plataforma == (byte)Plataforma.PedidoVenda || c.Plataforma == (byte)Plataforma.Ambos)).ToList();
+                var excecoes = businessLayerGrupo2Excecao.Lookup(c => (c.HandleGrupo2 == item.HandleGrupo2 || c.HandleItem == item.Handle) && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas)).ToList();
 
                 StringBuilder html = new StringBuilder();
                 foreach (var excecao in excecoes)
@@ -300,7 +301,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             }
             
             var query = businessLayer.Consultar(c => c.Handle > 0);
-            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == (byte)Plataforma.PedidoVenda || w.Plataforma == (byte)Plataforma.Ambos));
+            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == PlataformaEnum.SowZalneren || w.Plataforma == PlataformaEnum.Ambas));
 
             if (!String.IsNullOrEmpty(busca))
             {
@@ -317,7 +318,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             TipoPedido tipoPedido = businessLayerTipoPedido.Consultar(c => c.Handle == handleTipoPedido).FirstOrDefault();
 
             Item item = businessLayer.Consultar(c => c.Handle == entity.Handle).FirstOrDefault();
-            var excecoes = businessLayerGrupo2Excecao.Consultar(c => c.HandleGrupo2 == handleGrupo2 || c.HandleItem == entity.Handle && (c.Plataforma == (byte)Plataforma.PedidoVenda || c.Plataforma == (byte)Plataforma.Ambos)).ToList();
+            var excecoes = businessLayerGrupo2Excecao.Consultar(c => c.HandleGrupo2 == handleGrupo2 || c.HandleItem == entity.Handle && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas)).ToList();
             var excecaoesLookup = excecoes.Select(s => new
             {
                 Value = s.Handle,
@@ -348,7 +349,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         public JsonResult LookProdutoGrupo1(string busca = "")
         {
             var query = businessLayer.Consultar(c => c.Handle > 0);
-            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == (byte)Plataforma.PedidoVenda || w.Plataforma == (byte)Plataforma.Ambos));
+            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == PlataformaEnum.SowZalneren || w.Plataforma == PlataformaEnum.Ambas));
             Filial filial = businessLayerFilial.Consultar(c => c.Handle == GlobalAcesso.UsuarioLogado.HandleFilial).FirstOrDefault();
 
             if (!String.IsNullOrEmpty(busca))
@@ -395,7 +396,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             if (handleGrupo2 == 0)
                 return Json(new { Sucesso = false, Mensagem = "" });
 
-            var itensGrupo3 = businessLayer.JsonLookup(c => c.HandleGrupo2 == handleGrupo2 && (c.Plataforma == (byte)Plataforma.PedidoVenda || c.Plataforma == (byte)Plataforma.Ambos));
+            var itensGrupo3 = businessLayer.JsonLookup(c => c.HandleGrupo2 == handleGrupo2 && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas));
 
             var itensGrupo3Lista = businessLayer.JsonLookupSql<Grupo3>(
                 String.Format(@"SELECT DISTINCT gr3.*
@@ -422,17 +423,17 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             if (handleGrupo2 != 0 && handleGrupo3 != 0)
             {
                 query = businessLayer.JsonLookup(c => c.HandleGrupo2 == handleGrupo2 && c.HandleGrupo3 == handleGrupo3
-                && (c.Plataforma == (byte)Plataforma.PedidoVenda || c.Plataforma == (byte)Plataforma.Ambos) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
+                && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
             }
             else if (handleGrupo2 != 0 && handleGrupo3 == 0)
             {
                 query = businessLayer.JsonLookup(c => c.HandleGrupo2 == handleGrupo2
-                && (c.Plataforma == (byte)Plataforma.PedidoVenda || c.Plataforma == (byte)Plataforma.Ambos) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
+                && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
             }
             else if (handleGrupo2 == 0 && handleGrupo3 != 0)
             {
                 query = businessLayer.JsonLookup(c => c.HandleGrupo3 == handleGrupo3
-                && (c.Plataforma == (byte)Plataforma.PedidoVenda || c.Plataforma == (byte)Plataforma.Ambos) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
+                && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
             }
 
             return Json(new { Sucesso = true, Mensagem = "", Items = query });
@@ -447,21 +448,21 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             if (handleGrupo1 != 0 && handleGrupo2 != 0)
             {
                 query = businessLayer.JsonLookup(c => handleGrupo1 > 0 && c.HandleGrupo1 == handleGrupo1 && handleGrupo2 > 0 && c.HandleGrupo2 == handleGrupo2
-                && (c.Plataforma == (byte)Plataforma.PedidoVenda || c.Plataforma == (byte)Plataforma.Ambos) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
+                && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
             }
             else if (handleGrupo1 != 0 && handleGrupo2 == 0)
             {
                 query = businessLayer.JsonLookup(c => handleGrupo1 > 0 && c.HandleGrupo1 == handleGrupo1
-                && (c.Plataforma == (byte)Plataforma.PedidoVenda || c.Plataforma == (byte)Plataforma.Ambos) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
+                && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
             }
             else if (handleGrupo1 == 0 && handleGrupo2 != 0)
             {
                 query = businessLayer.JsonLookup(c => handleGrupo2 > 0 && c.HandleGrupo2 == handleGrupo2
-                && (c.Plataforma == (byte)Plataforma.PedidoVenda || c.Plataforma == (byte)Plataforma.Ambos) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
+                && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
             }
             else if (handleGrupo1 == 0 && handleGrupo2 == 0)
             {
-                query = businessLayer.JsonLookup(c => (c.Plataforma == (byte)Plataforma.PedidoVenda || c.Plataforma == (byte)Plataforma.Ambos) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
+                query = businessLayer.JsonLookup(c => (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas) && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
             }
 
             return Json(new { Sucesso = true, Mensagem = "", Items = query });
@@ -472,7 +473,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         public JsonResult LookProdutoGrupo3(string busca = "", string handleGrupo2 = "", long handleTabela = 0)
         {
             var query = businessLayer.Consultar(c => c.Handle > 0);
-            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == (byte)Plataforma.PedidoVenda || w.Plataforma == (byte)Plataforma.Ambos));
+            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == PlataformaEnum.SowZalneren || w.Plataforma == PlataformaEnum.Ambas));
             Filial filial = businessLayerFilial.Consultar(c => c.Handle == GlobalAcesso.UsuarioLogado.HandleFilial).FirstOrDefault();
 
             if (!String.IsNullOrEmpty(handleGrupo2))
@@ -525,7 +526,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         public JsonResult LookupExcecaoCopia(string busca = "", long handleExcecao = 0, long handleItem = 0, long handleTipoPedido = 0, long handlePessoa = 0, long handleTabela = 0)
         {
             var query = businessLayerGrupo2Excecao.Consultar(c => c.Handle > 0);
-            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == (byte)Plataforma.PedidoVenda || w.Plataforma == (byte)Plataforma.Ambos));
+            query = query.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == PlataformaEnum.SowZalneren || w.Plataforma == PlataformaEnum.Ambas));
             if (!String.IsNullOrEmpty(busca))
             {
                 query = query.Where(w => w.Handle.ToString().Equals(busca.ToLower()));
@@ -587,7 +588,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         {
             if (item != null)
             {
-                PessoasItens pessoasItens = businessLayerPessoasItens.Consultar(c => c.PessoaHandle == pessoa.Handle && c.ItemHandle == item.Handle && c.Plataforma == (int)Plataforma.PedidoVenda).FirstOrDefault();
+                PessoasItens pessoasItens = businessLayerPessoasItens.Consultar(c => c.PessoaHandle == pessoa.Handle && c.ItemHandle == item.Handle && c.Plataforma == PlataformaEnum.SowZalneren).FirstOrDefault();
                 if (pessoasItens == null)
                     return 0;
 

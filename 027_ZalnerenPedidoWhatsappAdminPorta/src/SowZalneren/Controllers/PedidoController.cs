@@ -283,7 +283,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             if (pedido.Situacao == SituacaoEnum.Finalizado)
             {
                 this.ShowMessage(MessageType.Error, "Pedido Finalizado, não será possível fazer a edição!", true);
-                return RedirectToAction("Details", new { rota, origem, pedido.Handle });
+                return RedirectToAction("Details", new { rota, origem, id = pedido.Handle });
             }
             
             var editViewModel = new EditViewModel
@@ -401,7 +401,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             if (pedido.Situacao == SituacaoEnum.Finalizado)
             {
                 this.ShowMessage(MessageType.Error, "Pedido Finalizado, não será possível fazer a exclusão!", true);
-                return RedirectToAction("Details", new { rota, origem, pedido.Handle });
+                return RedirectToAction("Details", new { rota, origem, id = pedido.Handle });
             }
 
 

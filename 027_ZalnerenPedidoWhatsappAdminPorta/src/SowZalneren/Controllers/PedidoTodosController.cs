@@ -4,6 +4,7 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
 using Zalneren.PedidoWhatsapp.Admin.Model;
+using Zalneren.PedidoWhatsapp.Admin.Model.Enum;
 using System.IO;
 using Zalneren.PedidoWhatsapp.Admin.BusinessLayer;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers;
@@ -77,7 +78,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         {
             var usuario = _businessLayerUsuario.Consultar(c => c.Handle == GlobalAcesso.UsuarioLogado.UsuarioId).FirstOrDefault();
 
-            var sFilter = businessLayer.Consultar(c => c.Handle > 0 && c.Plataforma == PlataformaTipoEnum.WEB);
+            var sFilter = businessLayer.Consultar(c => c.Handle > 0 && c.Plataforma == PlataformaEnum.SowZalneren);
             sFilter = sFilter.Where(w => w.HandleUsuario != GlobalAcesso.UsuarioLogado.UsuarioId);
             sFilter = sFilter.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial);
 

@@ -2,6 +2,7 @@ using Zalneren.PedidoWhatsapp.Admin.BusinessLayer;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
 using Zalneren.PedidoWhatsapp.Admin.Model;
+using Zalneren.PedidoWhatsapp.Admin.Model.Enum;
 using Zalneren.PedidoWhatsapp.Admin.Portal.Security;
 using System;
 using System.Linq;
@@ -63,7 +64,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             // Only records with a positive Handle, on the mobile or WhatsApp ordering channels,
             // for this branch.
-            IQueryable<Model.Tabela> consultas = businessLayer.Consultar(c => c.Handle > 0 && c.HandleFilial == acesso.HandleFilial && (c.Plataforma == PlataformaEnum.MobilePedido || c.Plataforma == PlataformaEnum.WhatsAppPedido));
+            IQueryable<Model.Tabela> consultas = businessLayer.Consultar(c => c.Handle > 0 && c.HandleFilial == acesso.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas));
 
             if (!string.IsNullOrEmpty(filtro.Descricao))
             {
@@ -108,7 +109,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         public JsonResult LookupDataJson(string busca = "")
         {
             // Unlike Index, this lookup has no 250-row cap, so every matching record is returned.
-            IQueryable<Tabela> resultado = businessLayer.Consultar(c => c.Handle > 0 && (c.Plataforma == PlataformaEnum.MobilePedido || c.Plataforma == PlataformaEnum.WhatsAppPedido));
+            IQueryable<Tabela> resultado = businessLayer.Consultar(c => c.Handle > 0 && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas));
 
             // The branch here comes from GlobalAcesso rather than the identity name read by the
             // other actions.

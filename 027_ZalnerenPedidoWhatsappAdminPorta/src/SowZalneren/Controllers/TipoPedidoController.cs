@@ -5,6 +5,7 @@ using Zalneren.PedidoWhatsapp.Admin.Portal.Security;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
 using Zalneren.PedidoWhatsapp.Admin.Model;
+using Zalneren.PedidoWhatsapp.Admin.Model.Enum;
 using System;
 using System.Linq;
 using System.Web.Mvc;
@@ -67,7 +68,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             var _usuario = businessLayerUsuario.Consultar(c => c.Handle == _appIdentity.UsuarioId && c.HandleFilial == _appIdentity.HandleFilial).FirstOrDefault();
             //busca o resultado pelo filtro
             var result = businessLayer.Consultar(c => c.Handle > 0 && c.HandleFilial == _appIdentity.HandleFilial
-            && (c.Plataforma == TipoPlataformaEnum.Ambas || c.Plataforma == TipoPlataformaEnum.Geek) && c.HandleFilialPedido == _usuario.HandleFilialTrade);
+            && (c.Plataforma == PlataformaEnum.Ambas || c.Plataforma == PlataformaEnum.SowZalneren) && c.HandleFilialPedido == _usuario.HandleFilialTrade);
 
             // Comparing both sides in lower case keeps the description filter case-insensitive.
             if (!String.IsNullOrEmpty(filtro.Descricao))
@@ -128,8 +129,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             var _usuario = businessLayerUsuario.Consultar(c => c.Handle == GlobalAcesso.UsuarioLogado.UsuarioId && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial).FirstOrDefault();
 
             result = result.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial 
-                                  && (w.Plataforma == TipoPlataformaEnum.Ambas 
-                                  || w.Plataforma == TipoPlataformaEnum.Geek)
+                                  && (w.Plataforma == PlataformaEnum.Ambas 
+                                  || w.Plataforma == PlataformaEnum.SowZalneren)
                                   && w.HandleFilialPedido == _usuario.HandleFilialTrade);
 
 

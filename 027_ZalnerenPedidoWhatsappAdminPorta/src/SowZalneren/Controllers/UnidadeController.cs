@@ -2,6 +2,7 @@ using Zalneren.PedidoWhatsapp.Admin.BusinessLayer;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers;
 using Zalneren.PedidoWhatsapp.Admin.Infra.Rotas;
 using Zalneren.PedidoWhatsapp.Admin.Model;
+using Zalneren.PedidoWhatsapp.Admin.Model.Enum;
 using Zalneren.PedidoWhatsapp.Admin.Portal.Security;
 using System;
 using System.Linq;
@@ -61,7 +62,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             #endregion
             // Only positive Handles on the mobile or WhatsApp ordering channels are listed. This
             // page has no text filter.
-            IQueryable<Model.Unidade> consultas = businessLayer.Consultar(c => c.Handle > 0 && c.HandleFilial == acesso.HandleFilial && (c.Plataforma == PlataformaEnum.MobilePedido || c.Plataforma == PlataformaEnum.WhatsAppPedido));
+            IQueryable<Model.Unidade> consultas = businessLayer.Consultar(c => c.Handle > 0 && c.HandleFilial == acesso.HandleFilial && (c.Plataforma == PlataformaEnum.SowZalneren || c.Plataforma == PlataformaEnum.Ambas));
 
             // The count is a separate query from the capped fetch below. Above 250 matches the
             // warning shows, and the view still gets the first 250.
@@ -100,7 +101,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
             // The branch comes from GlobalAcesso rather than the identity name used in Index and
             // Details.
-            resultado = resultado.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == PlataformaEnum.MobilePedido || w.Plataforma == PlataformaEnum.WhatsAppPedido));
+            resultado = resultado.Where(w => w.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && (w.Plataforma == PlataformaEnum.SowZalneren || w.Plataforma == PlataformaEnum.Ambas));
 
             if (!string.IsNullOrEmpty(busca))
             {

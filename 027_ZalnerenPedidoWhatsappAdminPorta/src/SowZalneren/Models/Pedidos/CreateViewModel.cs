@@ -49,6 +49,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Models.Pedidos
         public bool? PermiteDigitacaoPreco { get; set; }
 
         public bool? QuantidadeInteira { get; set; }
+
+        public long? PrimeiroPedido { get; set; }
     }
 
 
