@@ -15,7 +15,7 @@ namespace Zalneren.Entity
         public virtual string PesDocumento { get; set; }
         public virtual int PesHandle { get; set; }
         public virtual string PesNome { get; set; }
-        public virtual string ProxReajuste { get; set; }
+        public virtual DateTime ProxReajuste { get; set; }
         public virtual string Referencia { get; set; }
         public virtual decimal Total { get; set; }
     }

@@ -37,7 +37,7 @@ namespace Zalneren.Entity
         public virtual string CliNome { get; set; }
         public virtual int? CliNumeroEndereco { get; set; }
         public virtual string CliObs { get; set; }
-        public virtual int CndHandle { get; set; }
+        public virtual Condicoes CndHandle { get; set; }
         public virtual DateTime? Data { get; set; }
         public virtual DateTime DataConferencia { get; set; }
         public virtual DateTime DataFinalizado { get; set; }
@@ -59,7 +59,7 @@ namespace Zalneren.Entity
         public virtual bool FoodsDelivery { get; set; }
         public virtual int? FoodsMesaHandle { get; set; }
         public virtual int FoodsQtdPessoas { get; set; }
-        public virtual decimal Frete { get; set; }
+        public virtual string Frete { get; set; }
         public virtual string GerenteObs { get; set; }
         public virtual int? GpeHandleOrigem { get; set; }
         public virtual GrupoGerencial GrgHandle { get; set; }
@@ -110,7 +110,7 @@ namespace Zalneren.Entity
         public virtual decimal TotalDesconto { get; set; }
         public virtual decimal TotalItens { get; set; }
         public virtual Tipopedido TpedHandle { get; set; }
-        public virtual Pessoas TraHandle { get; set; }
+        public virtual Transportadoras TraHandle { get; set; }
         public virtual string UsuarioConferencia { get; set; }
         public virtual DateTime? Validade { get; set; }
         public virtual decimal ValorFinanc { get; set; }

@@ -8,22 +8,22 @@ namespace Zalneren.Entity
         public virtual int Handle { get; set; }
         public virtual ImpNFSeMaringaLote LotHandle { get; set; }
         public virtual DateTime? NotaDataEmissao { get; set; }
-        public virtual string NotaNumero { get; set; }
+        public virtual int NotaNumero { get; set; }
         public virtual string NotaSerie { get; set; }
         public virtual int NtaHandle { get; set; }
-        public virtual string ServicoAliquotaIss { get; set; }
+        public virtual decimal ServicoAliquotaIss { get; set; }
         public virtual string ServicoDiscriminacao { get; set; }
         public virtual short ServicoIssRetido { get; set; }
-        public virtual string ServicoOutrasRetencoes { get; set; }
+        public virtual decimal ServicoOutrasRetencoes { get; set; }
         public virtual short ServicoResponsavelRetencao { get; set; }
-        public virtual string ServicoValorCofins { get; set; }
-        public virtual string ServicoValorCsll { get; set; }
-        public virtual string ServicoValorDeducoes { get; set; }
-        public virtual string ServicoValorInss { get; set; }
-        public virtual string ServicoValorIr { get; set; }
-        public virtual string ServicoValorIss { get; set; }
-        public virtual string ServicoValorPis { get; set; }
-        public virtual string ServicoValorServicos { get; set; }
+        public virtual decimal ServicoValorCofins { get; set; }
+        public virtual decimal ServicoValorCsll { get; set; }
+        public virtual decimal ServicoValorDeducoes { get; set; }
+        public virtual decimal ServicoValorInss { get; set; }
+        public virtual decimal ServicoValorIr { get; set; }
+        public virtual decimal ServicoValorIss { get; set; }
+        public virtual decimal ServicoValorPis { get; set; }
+        public virtual decimal ServicoValorServicos { get; set; }
         public virtual string TomadorBairro { get; set; }
         public virtual string TomadorCep { get; set; }
         public virtual string TomadorCodigoMunicipio { get; set; }

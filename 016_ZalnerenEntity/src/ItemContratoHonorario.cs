@@ -15,7 +15,7 @@ namespace Zalneren.Entity
         public virtual string IteDescricao { get; set; }
         public virtual int IteHandle { get; set; }
         public virtual string IteQuantidade { get; set; }
-        public virtual string IteTotal { get; set; }
+        public virtual decimal IteTotal { get; set; }
         public virtual string IteValor { get; set; }
         public virtual int LoteProcesso { get; set; }
         public virtual string PesDocumento { get; set; }

@@ -13,7 +13,7 @@ namespace Zalneren.Entity
         public virtual string Cheque { get; set; }
         public virtual string ConfUsuario { get; set; }
         public virtual DateTime Data { get; set; }
-        public virtual DateTime DataConciliacao { get; set; }
+        public virtual DateTime? DataConciliacao { get; set; }
         public virtual string Documento { get; set; }
         public virtual string ES { get; set; }
         public virtual SigFiliais FilHandle { get; set; }

@@ -90,7 +90,7 @@ namespace Zalneren.Entity
         public virtual string NfEmite { get; set; }
         public virtual string NfIpi { get; set; }
         public virtual string NfIrrf { get; set; }
-        public virtual string NfIssqn { get; set; }
+        public virtual byte NfIssqn { get; set; }
         public virtual string NfOrigem { get; set; }
         public virtual string NfServico { get; set; }
         public virtual string NfeI19nDI { get; set; }

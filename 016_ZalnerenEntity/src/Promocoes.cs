@@ -16,7 +16,7 @@ namespace Zalneren.Entity
         public virtual DateTime DataIni { get; set; }
         public virtual bool Delivery { get; set; }
         public virtual string Domingo { get; set; }
-        public virtual int FilHandle { get; set; }
+        public virtual SigFiliais FilHandle { get; set; }
         public virtual DateTime HoraFim { get; set; }
         public virtual DateTime HoraIni { get; set; }
         public virtual DateTime IData { get; set; }

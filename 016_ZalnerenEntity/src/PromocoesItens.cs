@@ -26,7 +26,7 @@ namespace Zalneren.Entity
         public virtual bool Mesa { get; set; }
         public virtual decimal PercentualDescontoFixo { get; set; }
         public virtual string Plataforma { get; set; }
-        public virtual int PmoHandle { get; set; }
+        public virtual Promocoes PmoHandle { get; set; }
         public virtual string Quarta { get; set; }
         public virtual string Quinta { get; set; }
         public virtual string Sabado { get; set; }

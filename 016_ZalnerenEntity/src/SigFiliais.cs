@@ -45,7 +45,7 @@ namespace Zalneren.Entity
         public virtual string Fone { get; set; }
         public virtual string FusoHorario { get; set; }
         public virtual string GatewayPagamento { get; set; }
-        public virtual int? GrgHandle { get; set; }
+        public virtual GrupoGerencial GrgHandle { get; set; }
         public virtual int HandleNome { get; set; }
         public virtual DateTime HorarioAberturaDom { get; set; }
         public virtual DateTime HorarioAberturaQua { get; set; }

@@ -28,7 +28,7 @@ namespace Zalneren.Entity
         public virtual string NomeSacadorAvalista { get; set; }
         public virtual string NotaNumero { get; set; }
         public virtual string Origem { get; set; }
-        public virtual int PesHandle { get; set; }
+        public virtual Pessoas PesHandle { get; set; }
         public virtual Portadores PorHandle { get; set; }
         public virtual decimal Total { get; set; }
         public virtual TipoDocumento TpDocHandle { get; set; }

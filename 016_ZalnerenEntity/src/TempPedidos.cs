@@ -18,8 +18,8 @@ namespace Zalneren.Entity
         public virtual int FoodsQtdPessoas { get; set; }
         public virtual string Frete { get; set; }
         public virtual int? GpeHandle { get; set; }
-        public virtual int HandleCupom { get; set; }
-        public virtual DateTime? HorarioAgendamento { get; set; }
+        public virtual CupomDesconto HandleCupom { get; set; }
+        public virtual string HorarioAgendamento { get; set; }
         public virtual DateTime? IData { get; set; }
         public virtual DateTime? IHora { get; set; }
         public virtual string IUsu { get; set; }
@@ -32,7 +32,7 @@ namespace Zalneren.Entity
         public virtual bool PedidoParaViagem { get; set; }
         public virtual Pessoas PesHandle { get; set; }
         public virtual string Preco { get; set; }
-        public virtual int PrevisaoMinutos { get; set; }
+        public virtual double PrevisaoMinutos { get; set; }
         public virtual int StatusProducao { get; set; }
         public virtual Tipopedido TPedHandle { get; set; }
         public virtual int TnoHandle { get; set; }

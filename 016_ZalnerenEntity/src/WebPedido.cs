@@ -24,7 +24,7 @@ namespace Zalneren.Entity
         public virtual decimal ValorDesconto { get; set; }
         public virtual decimal ValorTotal { get; set; }
         public virtual int VenHandle { get; set; }
-        public virtual int CndHandle { get; set; }
+        public virtual Condicoes CndHandle { get; set; }
         public virtual string DadosJson { get; set; }
         public virtual DateTime DataEntrega { get; set; }
         public virtual bool EmitirNfce { get; set; }

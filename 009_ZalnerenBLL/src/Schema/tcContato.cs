@@ -1,0 +1,9 @@
+using System;
+
+namespace Zalneren.BLL
+{
+    [Serializable]
+    public class tcContato
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Zalneren.BLL
+{
+    /// <summary>CPF or CNPJ of the service-declaration schema: one element, named by ItemElementName.</summary>
+    [Serializable]
+    public class tcCpfCnpj
+    {
+        [XmlElement("Cnpj", typeof(string))]
+        [XmlElement("Cpf", typeof(string))]
+        [XmlChoiceIdentifier("ItemElementName")]
+        public virtual string Item { get; set; }
+
+        [XmlIgnore]
+        public virtual ItemChoiceType ItemElementName { get; set; }
+    }
+
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType
+    {
+        Cnpj,
+        Cpf,
+    }
+}

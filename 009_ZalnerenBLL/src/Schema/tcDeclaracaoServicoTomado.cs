@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.BLL
+{
+    [Serializable]
+    public class tcDeclaracaoServicoTomado
+    {
+        public virtual tcInfDeclaracaoServicoTomado InfDeclaracaoServicoTomado { get; set; }
+    }
+}

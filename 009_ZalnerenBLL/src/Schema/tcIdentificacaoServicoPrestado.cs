@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.BLL
+{
+    [Serializable]
+    public class tcIdentificacaoServicoPrestado
+    {
+        public virtual tcAidf Aidf { get; set; }
+        public virtual int Numero { get; set; }
+        public virtual string Serie { get; set; }
+        public virtual string SubSerie { get; set; }
+    }
+}

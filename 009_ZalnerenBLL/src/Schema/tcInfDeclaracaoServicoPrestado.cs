@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.BLL
+{
+    [Serializable]
+    public class tcInfDeclaracaoServicoPrestado
+    {
+        public virtual DateTime Competencia { get; set; }
+        public virtual tcDadosServicoServicoPrestado Servico { get; set; }
+        public virtual tcInfServicoPrestado ServicoPrestado { get; set; }
+        public virtual tcDadosClienteFornecedor ClienteFornecedor { get; set; }
+        public virtual tcIdentificacaoDeclarante Declarante { get; set; }
+        public virtual sbyte OptanteSimplesNacional { get; set; }
+    }
+}
