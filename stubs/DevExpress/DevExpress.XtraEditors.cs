@@ -115,51 +115,112 @@ namespace DevExpress.XtraEditors
         public int ImageToTextIndent { get; set; }
     }
 
-    public partial class BaseButton : Button
+    /// <summary>A button control: hosts a System.Windows.Forms.Button; a click, the Enter key of a form whose
+    /// AcceptButton it is, or PerformClick raise Click and set the form's DialogResult.</summary>
+    public partial class BaseButton : BaseControl, IButtonControl
     {
-        public BaseButton() { ImageOptions = new SimpleButtonImageOptions(this); }
+        protected readonly Button button;
+        DialogResult dialogResult;
+
+        public BaseButton()
+        {
+            button = new Button { Dock = DockStyle.Fill, UseVisualStyleBackColor = true };
+            Controls.Add(button);
+            SetStyle(ControlStyles.Selectable, false);
+            Size = new Size(75, 23);
+            ImageOptions = new SimpleButtonImageOptions(button);
+            button.Click += (s, e) => OnClick(e);
+            button.KeyDown += (s, e) => OnKeyDown(e);
+            button.KeyPress += (s, e) => OnKeyPress(e);
+            button.MouseDown += (s, e) => OnMouseDown(e);
+            button.MouseUp += (s, e) => OnMouseUp(e);
+            button.GotFocus += (s, e) => OnGotFocus(e);
+            button.LostFocus += (s, e) => OnLostFocus(e);
+        }
         public SimpleButtonImageOptions ImageOptions { get; private set; }
         public BorderStyles ButtonStyle { get; set; }
         public BorderStyles BorderStyle { get { return ButtonStyle; } set { ButtonStyle = value; } }
-        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
-        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
-        public IStyleController StyleController { get; set; }
-        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public override string Text { get { return button.Text; } set { button.Text = value; base.Text = value; } }
+        public Image Image { get { return button.Image; } set { ImageOptions.Image = value; } }
+        public new bool Focus() { return button.Focus(); }
+        public new bool Focused { get { return button.Focused; } }
+        public bool AllowFocus { get { return button.TabStop; } set { button.TabStop = value; } }
+
+        public DialogResult DialogResult { get { return dialogResult; } set { dialogResult = value; button.DialogResult = value; } }
+        public void NotifyDefault(bool value) { button.NotifyDefault(value); }
+        /// <summary>Clicks the button as the user would (nothing happens when it is disabled).</summary>
+        public void PerformClick()
+        {
+            if (!Enabled || !Visible) return;
+            var form = FindForm();
+            if (form != null && dialogResult != DialogResult.None) form.DialogResult = dialogResult;
+            OnClick(EventArgs.Empty);
+        }
     }
 
     public partial class SimpleButton : BaseButton
     {
-        readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
-        public SimpleButton() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
-        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+        public SimpleButton() { Appearance.Changed += (s, e) => Appearance.ApplyTo(button); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageLayout BackgroundImageLayoutMode { get; set; }
-        public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
-        public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
         public ImageLocation ImageLocation { get { return ImageOptions.Location; } set { ImageOptions.Location = value; } }
     }
 
-    public partial class LabelControl : Label
+    /// <summary>A text drawn with its appearance (font, colour, horizontal alignment); sizes itself to the
+    /// text unless AutoSizeMode is None.</summary>
+    public partial class LabelControl : BaseControl
     {
         readonly AppearanceObject appearance = new AppearanceObject();
         public LabelControl()
         {
+            SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            BackColor = Color.Transparent;
             AutoSize = true;
-            appearance.Changed += (s, e) => ApplyAppearance();
+            appearance.Changed += (s, e) => { appearance.ApplyTo(this); AdjustSize(); Invalidate(); };
         }
         public AppearanceObject Appearance { get { return appearance; } }
         public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
+        public BorderStyles BorderStyle { get; set; }
         public LabelLineOrientation LineOrientation { get; set; }
         public LineLocation LineLocation { get; set; }
         public bool LineVisible { get; set; }
-        public IStyleController StyleController { get; set; }
-        public string ToolTip { get; set; }
-        readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
-        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
-        void ApplyAppearance() { appearance.ApplyTo(this); }
-        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
-        public string ToolTipTitle { get; set; }
+        /// <summary>Where the text sits (sets the appearance's horizontal alignment; vertical centring when Middle*).</summary>
+        public ContentAlignment TextAlign
+        {
+            get { return textAlign; }
+            set
+            {
+                textAlign = value;
+                var h = value.ToString();
+                appearance.TextOptions.HAlignment = h.EndsWith("Right") ? HorzAlignment.Far : h.EndsWith("Center") ? HorzAlignment.Center : HorzAlignment.Near;
+                appearance.TextOptions.VAlignment = h.StartsWith("Middle") ? VertAlignment.Center : h.StartsWith("Bottom") ? VertAlignment.Bottom : VertAlignment.Top;
+                Invalidate();
+            }
+        }
+        ContentAlignment textAlign = ContentAlignment.TopLeft;
+
+        TextFormatFlags Flags
+        {
+            get
+            {
+                var h = appearance.TextOptions.HAlignment;
+                var f = h == HorzAlignment.Far ? TextFormatFlags.Right : h == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
+                if (appearance.TextOptions.WordWrap == WordWrap.Wrap) f |= TextFormatFlags.WordBreak;
+                var v = appearance.TextOptions.VAlignment;
+                f |= v == VertAlignment.Center ? TextFormatFlags.VerticalCenter : v == VertAlignment.Bottom ? TextFormatFlags.Bottom : TextFormatFlags.Top;
+                return f;
+            }
+        }
+        public override Size GetPreferredSize(Size proposedSize) { return TextRenderer.MeasureText(string.IsNullOrEmpty(Text) ? " " : Text, Font) + new Size(2, 0); }
+        void AdjustSize() { if (AutoSize) Size = GetPreferredSize(Size.Empty); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); AdjustSize(); Invalidate(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); AdjustSize(); }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, Flags);
+        }
     }
 
     public enum LabelAutoSizeMode { None, Default, Horizontal, Vertical }
