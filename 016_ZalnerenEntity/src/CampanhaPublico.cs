@@ -14,7 +14,7 @@ namespace Zalneren.Entity
         public virtual bool EnviouEmail { get; set; }
         public virtual bool EnviouWhatsApp { get; set; }
         public virtual string Fantasia { get; set; }
-        public virtual int? HandleCampanha { get; set; }
+        public virtual Campanha HandleCampanha { get; set; }
         public virtual Pessoas HandlePessoa { get; set; }
         public virtual string RazaoSocial { get; set; }
         public virtual string Telefone { get; set; }

@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     public class RelatoriosTela
     {
         public virtual int Handle { get; set; }
-        public virtual Relatorio RelHandle { get; set; }
+        public virtual Relatorios RelHandle { get; set; }
         public virtual Tela TelHandle { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     public class RelatoriosUsuarios
     {
         public virtual int Handle { get; set; }
-        public virtual Relatorio RelHandle { get; set; }
+        public virtual Relatorios RelHandle { get; set; }
         public virtual int RlgHandle { get; set; }
         public virtual string UsuarioFirstname { get; set; }
     }

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class NotaReferenciada
+    {
+        public virtual int Handle { get; set; }
+        public virtual Notas NtaHandle { get; set; }
+        public virtual string Tipo { get; set; }
+        public virtual DateTime refECF_dataEmissao { get; set; }
+        public virtual DateTime? refNFP_dataEmissao { get; set; }
+        public virtual DateTime? refNF_dataEmissao { get; set; }
+        public virtual string refNFP { get; set; }
+        public virtual string cUF { get; set; }
+        public virtual string refNF { get; set; }
+        public virtual string refNFe { get; set; }
+        public virtual string chave { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class VendedoresPlano
+    {
+        public virtual int Handle { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class v_Pessoas
+    {
+        public virtual int Handle { get; set; }
+        public virtual string CgcCpf { get; set; }
+        public virtual int Codigo { get; set; }
+        public virtual string LogradouroEnderecoNumero { get; set; }
+        public virtual string Nome { get; set; }
+        public virtual int PecHandle { get; set; }
+    }
+}
