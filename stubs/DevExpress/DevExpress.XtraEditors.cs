@@ -434,6 +434,14 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>A one-line editor with AutoHeight takes the height its text box needs.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (textBox != null && !textBox.Multiline && Properties.AutoHeight) height = Math.Max(height, textBox.PreferredHeight);
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (textBox != null && !textBox.Multiline && Properties.AutoHeight) Height = Math.Max(Height, textBox.PreferredHeight); }
+
         public override void SelectAll() { textBox.SelectAll(); }
         public int SelectionStart { get { return textBox.SelectionStart; } set { textBox.SelectionStart = value; } }
         public int SelectionLength { get { return textBox.SelectionLength; } set { textBox.SelectionLength = value; } }
