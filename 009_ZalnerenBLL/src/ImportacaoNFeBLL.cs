@@ -6,6 +6,10 @@ using Zalneren.Componentes.eDoc.Infra;
 using Zalneren.DAL;
 using Zalneren.EDoc.NFe;
 using Zalneren.Entity;
+using Zalneren.EDoc.Entity;
+using InformacaoArquivoNFe = Zalneren.Componentes.eDoc.Dto.InformacaoArquivoNFe;
+using DateTimeUtil = Zalneren.Component.Infra.Util.DateTimeUtil;
+using Validacao = Zalneren.Component.Infra.Util.Validacao;
 using Zalneren.Entity.Auxiliares;
 using Zalneren.Entity.DTO;
 using System;
@@ -48,7 +52,7 @@ namespace Zalneren.BLL
         /// Shares the caller's repository, so reads and inserts here use the same session as the
         /// caller.
         /// </summary>
-        public ImportacaoNFeBLL(string handleFilial, Usuario usuario, Zalneren.DAL.EntityManagerBLL entityManagerBLL)
+        public ImportacaoNFeBLL(string handleFilial, Usuario usuario, EntityManagerBLL entityManagerBLL)
         {
             _repositorio = entityManagerBLL;
             _usuario = usuario;
@@ -490,10 +494,10 @@ namespace Zalneren.BLL
         {
             ParametrosBLL parametrosBll = new ParametrosBLL();
 
-            var utilizaMobile = parametrosBll.getValorParametro(nmClasse: "GERAL", nmParametro: "UTILIZA_MODULO_PDV") == "SIM";
-            var utilizaPDV = parametrosBll.getValorParametro(nmClasse: "GERAL", nmParametro: "UTILIZA_MODULO_MOBILE") == "SIM";
-            var exportarPdv = parametrosBll.getValorParametro(nmClasse: "ITENS", nmParametro: "PDV_EXPORTAR") == "1";
-            var vendedorObrigatorio = (parametrosBll.getValorParametro(nmClasse: "PESSOAS", nmParametro: "VENDEDOR_OBRIGATORIO") == "SIM");
+            var utilizaMobile = parametrosBll.getValorParametro(modulo: "GERAL", descricao: "UTILIZA_MODULO_PDV") == "SIM";
+            var utilizaPDV = parametrosBll.getValorParametro(modulo: "GERAL", descricao: "UTILIZA_MODULO_MOBILE") == "SIM";
+            var exportarPdv = parametrosBll.getValorParametro(modulo: "ITENS", descricao: "PDV_EXPORTAR") == "1";
+            var vendedorObrigatorio = (parametrosBll.getValorParametro(modulo: "PESSOAS", descricao: "VENDEDOR_OBRIGATORIO") == "SIM");
 
             // The document number is stored formatted as CNPJ for legal entities ("J") and as CPF
             // for anything else. It must not be null.
@@ -539,8 +543,8 @@ namespace Zalneren.BLL
             IncluirTelefoneDaPessoa(pessoaAIncluir, enderecoIncluido, pessoa);
 
             bool incluiConta = false;
-            var contaClie = parametrosBll.getValorParametro(nmClasse: "PESSOAS", nmParametro: "CONTA_CONTABIL_TITULO_CLIENTE");
-            var contaFornece = parametrosBll.getValorParametro(nmClasse: "PESSOAS", nmParametro: "CONTA_CONTABIL_TITULO_FORNECEDOR");
+            var contaClie = parametrosBll.getValorParametro(modulo: "PESSOAS", descricao: "CONTA_CONTABIL_TITULO_CLIENTE");
+            var contaFornece = parametrosBll.getValorParametro(modulo: "PESSOAS", descricao: "CONTA_CONTABIL_TITULO_FORNECEDOR");
 
             // Both account parameters must be set and non-zero for the person's own accounts to be
             // created. Otherwise the default client and supplier accounts from ConfigCtb are
@@ -644,7 +648,7 @@ namespace Zalneren.BLL
             else
                 cidade = cidades.FirstOrDefault();
 
-            bool validarBairro = (parametrosBll.getValorParametro(nmClasse: "PESSOAS", nmParametro: "CADASTRO_BAIRRO_OBRIGATORIO") == "SIM");
+            bool validarBairro = (parametrosBll.getValorParametro(modulo: "PESSOAS", descricao: "CADASTRO_BAIRRO_OBRIGATORIO") == "SIM");
             int numeroAux = 0;
             var complemento = pessoa.XCpl;
             // A numeric street number is stored in Numero. A non-numeric one, such as "S/N",
