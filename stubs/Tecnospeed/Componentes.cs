@@ -119,7 +119,13 @@ namespace NFeX
         public string ImprimirDanfe(string aNumLote, string aLoteNotas, string aArquivoModelo, string aImpressora) { ServidorFiscal.Verificar(aLoteNotas); return string.Empty; }
         public string ExportarDanfe(string aNumLote, string aLoteNotas, string aArquivoModelo, int aFormato, string aExportarParaArquivo) { ServidorFiscal.Exportar(aLoteNotas, aExportarParaArquivo); return aExportarParaArquivo; }
         public void VisualizarDanfe(string aNumLote, string aLoteNotas, string aArquivoModelo) => ServidorFiscal.Verificar(aLoteNotas);
-        public void PreverDanfe(string aLoteNotas, string aArquivoModelo) => ServidorFiscal.Verificar(aLoteNotas);
+        /// <summary>Writes the document as text to a temporary file and gives its name back.</summary>
+        public string PreverDanfe(string aLoteNotas, string aArquivoModelo)
+        {
+            string arquivo = Path.Combine(Path.GetTempPath(), "danfe-" + Guid.NewGuid().ToString("N") + ".xml");
+            ServidorFiscal.Exportar(aLoteNotas, arquivo);
+            return arquivo;
+        }
         public void EditarModeloDanfe(string aNumLote, string aLoteNotas, string aArquivoModelo) => ServidorFiscal.Verificar(aLoteNotas);
         public void VisualizarCCe(string aArquivoXml) => ServidorFiscal.Verificar(aArquivoXml);
         public void EditarModeloCCe(string aArquivoXml) => ServidorFiscal.Verificar(aArquivoXml);

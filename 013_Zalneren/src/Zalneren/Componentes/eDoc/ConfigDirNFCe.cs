@@ -210,7 +210,7 @@ namespace Zalneren.Componentes.eDoc
         public string getPathArquivoXmlDestinatario(
           string chave,
           string cnpjFilial,
-          byte[] conteudoXml)
+          byte[] conteudoXml = null)
         {
             string destFileName = this.getPathDiretorioXmlDestinatario() + chave + "-" + this.ModeloDoctoNomeArquivo.ToLower() + ".xml";
             string diretorioFilial = this.getDiretorioFilial(this.getPathDiretorioXmlDestinatario(), cnpjFilial);

@@ -10,6 +10,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Zalneren.Component.Infra.Util;
+using DateTimeUtil = Zalneren.Componentes.eDoc.Infra.DateTimeUtil;
 
 namespace Zalneren.Componentes.eDoc.ACBr
 {

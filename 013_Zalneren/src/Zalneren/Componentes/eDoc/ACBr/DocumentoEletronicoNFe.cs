@@ -5,6 +5,7 @@ using ACBrLib.NFe;
 using Zalneren.Componentes.eDoc.Dto;
 using Zalneren.Componentes.eDoc.Infra;
 using Zalneren.Component.Infra.Util;
+using DateTimeUtil = Zalneren.Componentes.eDoc.Infra.DateTimeUtil;
 using System;
 using System.Collections.Generic;
 using System.IO;

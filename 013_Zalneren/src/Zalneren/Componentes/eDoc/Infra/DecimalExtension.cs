@@ -6,7 +6,7 @@ namespace Zalneren.Componentes.eDoc.Infra
 {
     internal static class DecimalExtension
     {
-        public static string FormataDecimalReceita(this decimal item, int casasDecimais)
+        public static string FormataDecimalReceita(this decimal item, int casasDecimais = 2)
         {
             string strCasasDecimais = "";
 

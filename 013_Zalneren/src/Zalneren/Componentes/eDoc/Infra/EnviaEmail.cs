@@ -13,6 +13,11 @@ namespace Zalneren.Componentes.eDoc.Infra
     /// </summary>
     public class EnviaEmail
     {
+        /// <summary>The same send, with the argument names the ACBr NF-e sender uses.</summary>
+        public static Retorno EnviarEmail(string server, string username, string password, int port, int timeout, bool enableSSL,
+                             string from, string to, string cc, string assunto, string mensagem, List<string> caminhoArquivo) =>
+            EnviarEmail(server, username, password, port, timeout, enableSSL, from, to, cc, assunto, mensagem, caminhoArquivo, true);
+
         public static Retorno EnviarEmail(string emailHost, string emailUsuario, string emailSenha, int emailPorta, int timeout,
                              bool emailAtivarSsl, string nomeRemetente, string emailDestinatario,
                              string emailComCopia, string tituloDoEmail, string corpoDoEmail,

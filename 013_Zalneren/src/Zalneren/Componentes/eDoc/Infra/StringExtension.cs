@@ -18,6 +18,8 @@ namespace Zalneren.Componentes.eDoc.Infra {
 			}
 			return resultado;
 		}
+		public static string FormatarCPF(this string cpf) => Validacao.FormatarCPF(cpf);
+		public static string FormatarCNPJ(this string cnpj) => Validacao.FormatarCNPJ(cnpj);
 		public static string RemoverCaracteresEspeciaisXml(this string texto) {
 			if (texto == null) {
 				return "";

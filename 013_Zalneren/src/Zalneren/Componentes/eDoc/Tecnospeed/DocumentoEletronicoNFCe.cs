@@ -2245,7 +2245,8 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
                     }
                     else
                     {
-                        NFCeDataSetX.spdNFCeDataSetX dataSetLocal = ConverterToDatasetXEnvio(nota);
+                        ConverterToDatasetXEnvioNFCe(nota);
+                        NFCeDataSetX.spdNFCeDataSetX dataSetLocal = dataset;
                         var xmlLote = dataSetLocal.LoteNFCe;
                         componente.PreverDanfce(xmlLote, config.DanfePathArquivoModelo);
                     }

@@ -4,6 +4,8 @@ using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Componentes.eDoc.Dto;
 using Zalneren.Componentes.eDoc.Infra;
+using DateTimeUtil = Zalneren.Componentes.eDoc.Infra.DateTimeUtil;
+using Validacao = Zalneren.Componentes.eDoc.Infra.Validacao;
 using System;
 using System.IO;
 using System.Xml;
