@@ -20,6 +20,12 @@ namespace Zalneren.Util
             levelError
         }
 
+        /// <summary>A line for the information logger.</summary>
+        public static void append(string mensagem)
+        {
+            append(mensagem, INFO);
+        }
+
         public static void append(string mensagem, string logger)
         {
             ILog log = LogManager.GetLogger(logger);
