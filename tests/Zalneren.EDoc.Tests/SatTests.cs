@@ -32,5 +32,29 @@ namespace Zalneren.EDoc.Tests
             Assert.Equal("7891234567895", doc.GetElementsByTagName("cEAN")[0].InnerText);
             Assert.Contains("Dinheiro", doc.GetElementsByTagName("xMP")[0].InnerText);
         }
+    
+
+        [Fact]
+        public void CancelarCFe_DevolveOXmlDeCancelamentoOuAMensagemDoEquipamento()
+        {
+            var sat = FactoryCFe.Create(TipoCFeEnum.MaxFacil);
+            var parcela = Dados.Linha<v_NFCe_Parcela>();
+            parcela.Valor = 25m;
+            var venda = sat.GerarXmlVenda("", "", NFeTests.Nota(59), new List<v_NFe_ItemNota> { NFeTests.Item() },
+                new List<v_NFCe_Parcela> { parcela }, new List<v_NFe_InfAdicionais>());
+            var doc = new XmlDocument();
+            doc.LoadXml(Encoding.UTF8.GetString((byte[])venda.Object));
+            string chave = ((XmlElement)doc.GetElementsByTagName("infCFe")[0]).GetAttribute("Id");
+
+            var cancelado = sat.CancelarCFe(chave, "");
+            Assert.True(cancelado.IsValid, cancelado.Message);
+            var canc = new XmlDocument();
+            canc.LoadXml(Encoding.UTF8.GetString((byte[])cancelado.Object));
+            Assert.Equal(chave, ((XmlElement)canc.GetElementsByTagName("infCFe")[0]).GetAttribute("chCanc"));
+
+            var desconhecido = sat.CancelarCFe("CFe" + new string('0', 44), "");
+            Assert.False(desconhecido.IsValid);
+            Assert.Null(desconhecido.Object);
+        }
     }
 }
