@@ -9,5 +9,7 @@ namespace Zalneren.Entity
         public virtual string NomeApp { get; set; }
         public virtual string UrlApi { get; set; }
         public virtual string Handle_Nome { get { return string.Format("{0} | {1}", Handle, NomeApp); } }
+        public virtual string ClientId { get; set; }
+        public virtual string ClientSecret { get; set; }
     }
 }

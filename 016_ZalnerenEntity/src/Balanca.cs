@@ -54,5 +54,6 @@ namespace Zalneren.Entity
         public virtual string AUsuario { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
+        public virtual Obra HandleObra { get; set; }
     }
 }

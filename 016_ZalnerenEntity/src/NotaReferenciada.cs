@@ -17,5 +17,8 @@ namespace Zalneren.Entity
         public virtual string refNF { get; set; }
         public virtual string refNFe { get; set; }
         public virtual string chave { get; set; }
+        public virtual string refNFe_chave { get; set; }
+        public virtual string refNF_cUF { get; set; }
+        public virtual string refNFP_cUF { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace Zalneren.Entity
     public class RelatoriosGrupos
     {
         public virtual int Handle { get; set; }
+        public virtual string Nome { get; set; }
+        public virtual int Handle_Nome { get; set; }
     }
 }

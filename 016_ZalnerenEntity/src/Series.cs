@@ -8,5 +8,10 @@ namespace Zalneren.Entity
     {
         public virtual string Codigo { get; set; }
         public virtual int Handle { get; set; }
+        public virtual string LabelsVisibility { get; set; }
+        public virtual bool ShowInLegend { get; set; }
+        public virtual string View { get; set; }
+        public virtual string Label { get; set; }
+        public virtual int Handle_Obs { get; set; }
     }
 }

@@ -24,5 +24,6 @@ namespace Zalneren.Entity
         public virtual string TipoVeiculo { get; set; }
         public virtual Uf UfHandle { get; set; }
         public virtual decimal ValorTara { get; set; }
+        public virtual bool Ativo { get; set; }
     }
 }
