@@ -10,10 +10,10 @@ namespace Zalneren.Forms.Util
 {
     public class BiDashboardUtil
     {
-        Form formParent;
+        System.Windows.Forms.Form formParent;
         private EntityManagerBLL entityManagerBLL;
 
-        public BiDashboardUtil(Form formParent, EntityManagerBLL entityManagerBLL)
+        public BiDashboardUtil(System.Windows.Forms.Form formParent, EntityManagerBLL entityManagerBLL)
         {
             this.formParent = formParent;
             this.entityManagerBLL = entityManagerBLL;

@@ -1,6 +1,5 @@
 using NHibernate.Criterion;
 using Zalneren.BLL;
-using Zalneren.BLL.Relatorios;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.EDoc;
 using Zalneren.Entity;

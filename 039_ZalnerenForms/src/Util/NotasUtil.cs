@@ -1,4 +1,3 @@
-using Nucleo.Forms.Controls;
 using Zalneren.BLL;
 using Zalneren.BLL.DocumentoEletronico;
 using Zalneren.Component.Infra.Extensions;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using System.Data;
-using Nucleo.Entity;
 
 namespace Nucleo.Forms.Util
 {

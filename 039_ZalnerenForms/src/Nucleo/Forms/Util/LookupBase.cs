@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Nucleo.Entity;
 using Zalneren.BLL;
 using Zalneren.Forms.Controls;
 using System;
