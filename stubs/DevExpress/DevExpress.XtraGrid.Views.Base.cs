@@ -641,9 +641,12 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellValuePushed += (s, e) => { if (Active) PushCellValue(e.RowIndex, e.ColumnIndex, e.Value); };
             g.CellFormatting += (s, e) => { if (Active && e.RowIndex >= 0) FormatCell(e.RowIndex, ColumnAt(e.ColumnIndex), e.CellStyle); };
             g.CellPainting += (s, e) => { if (Active && e.RowIndex >= 0 && e.ColumnIndex >= 0) e.Handled = PaintCell(e); };
+            // The grid moves its current cell by itself when it is created or shown: the view's focus wins then.
+            g.HandleCreated += (s, e) => { if (Active) g.BeginInvoke((Action)SyncGridCurrentCell); };
+            g.VisibleChanged += (s, e) => { if (Active && g.Visible && g.IsHandleCreated) g.BeginInvoke((Action)SyncGridCurrentCell); };
             g.CurrentCellChanged += (s, e) =>
             {
-                if (!Active || syncingGrid || g.CurrentCell == null) return;
+                if (!Active || syncingGrid || g.CurrentCell == null || !g.ContainsFocus) return;
                 var col = ColumnAt(g.CurrentCell.ColumnIndex);
                 if (col != null && col != focusedColumn) FocusedColumn = col;
                 if (g.CurrentCell.RowIndex != focusedRowHandle) ChangeFocus(g.CurrentCell.RowIndex);

@@ -300,8 +300,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             g.MultiSelect = OptionsSelection.MultiSelect;
-            if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
             if (Appearance.Row.Options.UseFont) g.DefaultCellStyle.Font = Appearance.Row.Font;
+            // Rows tall enough for the row font (text that does not fit is not drawn).
+            g.RowTemplate.Height = Math.Max(RowHeight > 0 ? RowHeight : 0, (g.DefaultCellStyle.Font ?? g.Font).Height + 8);
+            if (Appearance.HeaderPanel.Options.UseFont) g.ColumnHeadersHeight = Math.Max(g.ColumnHeadersHeight, Appearance.HeaderPanel.Font.Height + 8);
             if (Appearance.HeaderPanel.Options.UseFont) g.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
             if (Appearance.FocusedRow.Options.UseBackColor) g.DefaultCellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;
             if (Appearance.FocusedRow.Options.UseForeColor) g.DefaultCellStyle.SelectionForeColor = Appearance.FocusedRow.ForeColor;
@@ -311,6 +313,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void FormatCell(int rowHandle, GridColumn column, DataGridViewCellStyle style)
         {
             var app = new AppearanceObject();
+            if (Appearance.Row.Options.UseFont) { app.Font = Appearance.Row.Font; app.Options.UseFont = false; }
             if (Appearance.Row.Options.UseBackColor) app.BackColor = Appearance.Row.BackColor;
             if (Appearance.Row.Options.UseForeColor) app.ForeColor = Appearance.Row.ForeColor;
             var alt = rowHandle % 2 == 0 ? (OptionsView.EnableAppearanceEvenRow ? Appearance.EvenRow : null) : (OptionsView.EnableAppearanceOddRow ? Appearance.OddRow : null);
