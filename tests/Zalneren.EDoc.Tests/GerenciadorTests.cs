@@ -1,0 +1,64 @@
+using System;
+using Xunit;
+using Zalneren.Componentes.eDoc;
+using Zalneren.Componentes.eDoc.Enum;
+using Dto = Zalneren.Componentes.eDoc.Dto;
+
+namespace Zalneren.EDoc.Tests
+{
+    /// <summary>The component library the ERP screens call (Zalneren.Componentes.eDoc), Tecnospeed integration.</summary>
+    public class GerenciadorTests
+    {
+        [Fact]
+        public void EnviarNFe_PelaIntegracaoTecnospeedDevolveAAutorizacao()
+        {
+            var config = Dados.Linha<Dto.Config>();
+            config.ReceitaAmbiente = "HOMOLOGAÇÃO";
+            config.ReceitaModo = "NORMAL";
+            config.ReceitaVersaoManual = "4.00";
+            config.FusoHorario = "-03:00";
+            config.Filial = new Dto.Filial { CnpjCpf = "12.345.678/0001-95", Estado = "SP" };
+
+            var nota = Dados.Linha<Dto.Nota>();
+            nota.Handle = 99;
+            nota.NfeModelo = 55;
+            nota.NfeSerie = "1";
+            nota.NfeNumero = "4321";
+            nota.NfeEntSai = "S";
+            nota.NfeFinalidade = 1;
+            nota.NfeDataEmissao = new DateTime(2024, 7, 1);
+            nota.NfeHoraEmissao = new DateTime(2024, 7, 1, 10, 0, 0);
+            nota.NfeDataSaidaEntrada = nota.NfeDataEmissao;
+            nota.NfeHoraSaidaEntrada = nota.NfeHoraEmissao;
+            nota.EmiUfIbge = "35";
+            nota.EmiUfSigla = "SP";
+            nota.EmiCnpjcpf = "12.345.678/0001-95";
+            nota.EmiCrt = 3;
+            nota.DestUfSigla = "SP";
+            nota.DestCnpjcpf = "98.765.432/0001-98";
+            nota.IndFinalB25a = "1";
+            nota.IndPresB25b = "1";
+            var item = Dados.Linha<Dto.NotaItem>();
+            item.Codigo = "P-1";
+            item.IteDescricao = "Arroz";
+            item.Cfop = "5102";
+            item.IteUnid = "UN";
+            item.Quantidade = 1;
+            item.Valor = 10m;
+            item.Total = 10m;
+            item.IteTrib = "000";
+            item.PisTrib = "01";
+            item.CofinsTrib = "01";
+            nota.Itens.Add(item);
+
+            using (var gerenciador = new GerenciadorDocumentoEletronico(TypeIntegracaoEnum.Tecnospeed, config, new Dto.ResponsavelTecnico()))
+            {
+                var retorno = gerenciador.Enviar(nota);
+                Assert.True(retorno.IsValid, retorno.Message);
+                var receita = (Dto.RetornoReceita)retorno.Data;
+                Assert.Equal(100, receita.cStat);
+                Assert.StartsWith("352407" + "12345678000195" + "55" + "001" + "000004321", receita.chave);
+            }
+        }
+    }
+}
