@@ -28,7 +28,7 @@ namespace DevExpress.Data
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 
     /// <summary>Reads a (possibly dotted) field of a data item: DataRowView columns or object properties.</summary>
-    public static partial class DataHelper
+    internal static partial class DataHelper
     {
         public static object GetValue(object item, string fieldName)
         {

@@ -173,7 +173,7 @@ namespace DevExpress.XtraGrid
         public void ExportToRtf(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
     }
 
-    public static partial class GridControlConst
+    internal static partial class GridControlConst
     {
         public const int InvalidRowHandle = -2147483648;
         public const int NewItemRowHandle = -2147483647;
