@@ -1,5 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
+using Series = DevExpress.XtraCharts.Series;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

@@ -74,6 +74,12 @@ namespace Zalneren.BLL
             return GeraHandle(tabela, aBase, 1, multiplicador);
         }
 
+        /// <summary>First free handle of the table, in the current system base (1).</summary>
+        public int GeraHandle(string tabela)
+        {
+            return GeraHandle(tabela, 1);
+        }
+
         public int GeraHandleSemBase(string tabela)
         {
             return BuscaHandle(tabela, 1, 1);

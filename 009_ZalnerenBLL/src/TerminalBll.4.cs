@@ -7,6 +7,8 @@ namespace Zalneren.BLL
 	{
 		private sealed partial class FormaPagtoFilter
 		{
+			public FechamentoCaixaFormaPagto pagto;
+
 			/// <summary>
 			/// Matches a parcel when its payment method text equals the description of the payment
 			/// method held by this filter; the comparison is case-sensitive.

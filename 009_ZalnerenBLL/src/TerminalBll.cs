@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Zalneren.Entity;
+using Zalneren.Entity.DTO.CaixaTerminal;
 using Zalneren.Entity.Functions;
 using System.Data;
 using Zalneren.DAL;

@@ -29,18 +29,18 @@ namespace Zalneren.Entity
         public virtual int Numero { get; set; }
         public virtual string OptanteSimplesNacional { get; set; }
         public virtual string Serie { get; set; }
-        public virtual string ServicoAliquota { get; set; }
-        public virtual string ServicoBaseCalculo { get; set; }
+        public virtual decimal ServicoAliquota { get; set; }
+        public virtual decimal ServicoBaseCalculo { get; set; }
         public virtual CidadesIbge ServicoCodigoMunicipio { get; set; }
         public virtual string ServicoCodigoPais { get; set; }
         public virtual string ServicoExigibilidadeIss { get; set; }
         public virtual string ServicoIssRetido { get; set; }
         public virtual string ServicoItemListaServico { get; set; }
         public virtual CidadesIbge ServicoMunicipioIncidencia { get; set; }
-        public virtual string ServicoValorDeducao { get; set; }
-        public virtual string ServicoValorIss { get; set; }
-        public virtual string ServicoValorServicos { get; set; }
-        public virtual string ServicoValorTotal { get; set; }
+        public virtual decimal ServicoValorDeducao { get; set; }
+        public virtual decimal ServicoValorIss { get; set; }
+        public virtual decimal ServicoValorServicos { get; set; }
+        public virtual decimal ServicoValorTotal { get; set; }
         public virtual string Situacao { get; set; }
         public virtual string SubSerie { get; set; }
     }

@@ -18,7 +18,7 @@ namespace Zalneren.Entity
         public virtual string ES { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
         public virtual FormaPagto FpgtoHandle { get; set; }
-        public virtual int? GrgHandle { get; set; }
+        public virtual GrupoGerencial GrgHandle { get; set; }
         public virtual string HisComplemento { get; set; }
         public virtual Historicos HisHandle { get; set; }
         public virtual DateTime? IData { get; set; }

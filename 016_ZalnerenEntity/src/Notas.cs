@@ -41,16 +41,16 @@ namespace Zalneren.Entity
         public virtual FaturasHono FathHandle { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
         public virtual bool Foods { get; set; }
-        public virtual bool FoodsBalcao { get; set; }
-        public virtual int FoodsCartaoHandle { get; set; }
-        public virtual bool FoodsDelivery { get; set; }
-        public virtual int FoodsMesaHandle { get; set; }
-        public virtual int FoodsQtdPessoas { get; set; }
+        public virtual bool? FoodsBalcao { get; set; }
+        public virtual int? FoodsCartaoHandle { get; set; }
+        public virtual bool? FoodsDelivery { get; set; }
+        public virtual int? FoodsMesaHandle { get; set; }
+        public virtual int? FoodsQtdPessoas { get; set; }
         public virtual decimal FreteValor { get; set; }
         public virtual string GatewayDocEletronico { get; set; }
         public virtual GrupoGerencial GrgHandle { get; set; }
         public virtual CupomDesconto HandleCupom { get; set; }
-        public virtual long HandleIntegracao { get; set; }
+        public virtual long? HandleIntegracao { get; set; }
         public virtual string HisComplemento { get; set; }
         public virtual DateTime? HoraEmissao { get; set; }
         public virtual DateTime? HoraEntrada { get; set; }

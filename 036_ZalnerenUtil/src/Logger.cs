@@ -26,6 +26,12 @@ namespace Zalneren.Util
             append(mensagem, INFO);
         }
 
+        /// <summary>A line with a numeric level, written to the information logger.</summary>
+        public static void append(string mensagem, int nivel)
+        {
+            append(mensagem, INFO);
+        }
+
         public static void append(string mensagem, string logger)
         {
             ILog log = LogManager.GetLogger(logger);

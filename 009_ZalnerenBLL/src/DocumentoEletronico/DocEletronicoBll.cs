@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Zalneren.Componentes.eDoc;
 using Zalneren.Componentes.eDoc.Dto;
+using Config = Zalneren.Componentes.eDoc.Dto.Config;
+using ResponsavelTecnico = Zalneren.Componentes.eDoc.Dto.ResponsavelTecnico;
+using Constantes = Zalneren.Componentes.eDoc.Dto.Constantes;
 using Zalneren.Component.Infra.Util;
 using Zalneren.DAL;
 using Zalneren.Entity;
@@ -645,7 +648,7 @@ namespace Zalneren.BLL.DocumentoEletronico
                             notaNfe.DtAutorizacao = ((RetornoReceita)retornoEnvio.Data).dhRecbto;
                             notaNfe.NrProtEnvio = ((RetornoReceita)retornoEnvio.Data).nProt;
 
-                            String pathArquivoXmlEnvio=configDirDocEletronico.getPathArquivoXmlDestinatario(notaNfe.Chave, notaNfe.NtaHandle.FilHandle.CgcCpf);
+                            String pathArquivoXmlEnvio=configDirDocEletronico.getPathArquivoXmlDestinatario(notaNfe.Chave, notaNfe.NtaHandle.FilHandle.CgcCpf, null);
                             if (!String.IsNullOrEmpty(((RetornoReceita)retornoEnvio.Data).PathArquivoXml)) //o nome do arquivo é alterado. Vem no retorno o nome pegando a tag Id
                                 pathArquivoXmlEnvio = ((RetornoReceita)retornoEnvio.Data).PathArquivoXml;
 

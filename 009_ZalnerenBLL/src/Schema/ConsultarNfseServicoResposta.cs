@@ -76,6 +76,8 @@ namespace Zalneren.BLL
     public class tcDadosPrestador
     {
         public tcIdentificacaoPrestador IdentificacaoPrestador { get; set; }
+        public string RazaoSocial { get; set; }
+        public tcEnderecoTomador Endereco { get; set; }
     }
 
     [Serializable]

@@ -6,15 +6,15 @@ namespace Zalneren.BLL
     [Serializable]
     public class tcValoresServicoPrestado
     {
-        public virtual string Aliquota { get; set; }
+        public virtual decimal Aliquota { get; set; }
         public virtual bool AliquotaSpecified { get; set; }
-        public virtual string BaseCalculo { get; set; }
+        public virtual decimal BaseCalculo { get; set; }
         public virtual bool BaseCalculoSpecified { get; set; }
-        public virtual string ValorDeducoes { get; set; }
+        public virtual decimal ValorDeducoes { get; set; }
         public virtual bool ValorDeducoesSpecified { get; set; }
-        public virtual string ValorIss { get; set; }
+        public virtual decimal ValorIss { get; set; }
         public virtual bool ValorIssSpecified { get; set; }
-        public virtual string ValorServicos { get; set; }
-        public virtual string ValorTotal { get; set; }
+        public virtual decimal ValorServicos { get; set; }
+        public virtual decimal ValorTotal { get; set; }
     }
 }
