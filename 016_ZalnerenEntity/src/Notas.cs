@@ -9,7 +9,7 @@ namespace Zalneren.Entity
         public virtual DateTime? AData { get; set; }
         public virtual DateTime? AHora { get; set; }
         public virtual string AUsu { get; set; }
-        public virtual int AbtAliquota { get; set; }
+        public virtual decimal AbtAliquota { get; set; }
         public virtual int AbtBase { get; set; }
         public virtual decimal AbtValor { get; set; }
         public virtual decimal AcrescimoValor { get; set; }
@@ -140,7 +140,7 @@ namespace Zalneren.Entity
         public virtual int SPisCta { get; set; }
         public virtual decimal SeguroValor { get; set; }
         public virtual string Serie { get; set; }
-        public virtual int? SnfHandle { get; set; }
+        public virtual Series SnfHandle { get; set; }
         public virtual string SubstInsc { get; set; }
         public virtual string SubstTribSomarParcela1 { get; set; }
         public virtual Tabelas TabHandle { get; set; }

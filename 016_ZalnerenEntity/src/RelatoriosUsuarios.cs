@@ -7,7 +7,7 @@ namespace Zalneren.Entity
     {
         public virtual int Handle { get; set; }
         public virtual Relatorios RelHandle { get; set; }
-        public virtual int RlgHandle { get; set; }
+        public virtual RelatoriosGrupos RlgHandle { get; set; }
         public virtual string UsuarioFirstname { get; set; }
     }
 }

@@ -32,7 +32,7 @@ namespace Zalneren.Entity
         public virtual bool PedidoParaViagem { get; set; }
         public virtual Pessoas PesHandle { get; set; }
         public virtual string Preco { get; set; }
-        public virtual double PrevisaoMinutos { get; set; }
+        public virtual int PrevisaoMinutos { get; set; }
         public virtual int StatusProducao { get; set; }
         public virtual Tipopedido TPedHandle { get; set; }
         public virtual int TnoHandle { get; set; }

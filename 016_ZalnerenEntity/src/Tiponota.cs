@@ -52,8 +52,8 @@ namespace Zalneren.Entity
         public virtual string Preco { get; set; }
         public virtual int RpConfirma { get; set; }
         public virtual int RpGera { get; set; }
-        public virtual int? SnfHandle { get; set; }
-        public virtual string SnfHandleScan { get; set; }
+        public virtual Series SnfHandle { get; set; }
+        public virtual Series SnfHandleScan { get; set; }
         public virtual bool TipoNotaPadraoImportacao { get; set; }
         public virtual TipoDocumento TpdocHandle { get; set; }
         public virtual string TransfFrete { get; set; }
