@@ -667,6 +667,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!ce.Cancel) { ShownEditor?.Invoke(this, EventArgs.Empty); ColumnAt(e.ColumnIndex)?.ColumnEdit?.RaiseEnter(this); }
             };
             g.CellEndEdit += (s, e) => { if (Active) HiddenEditor?.Invoke(this, EventArgs.Empty); };
+            // A check box cell commits at once, as an in-place check editor does.
+            g.CurrentCellDirtyStateChanged += (s, e) => { if (Active && g.IsCurrentCellDirty && g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             g.ColumnHeaderMouseClick += (s, e) => { if (Active && e.Button == MouseButtons.Left) ToggleSort(ColumnAt(e.ColumnIndex)); };
             g.CellClick += (s, e) => { if (Active) { ColumnAt(e.ColumnIndex)?.ColumnEdit?.RaiseClick(this); OnGridCellClick(e.RowIndex, ColumnAt(e.ColumnIndex)); } };
             g.Click += (s, e) => { if (Active) RaiseClick(e); };
