@@ -31,7 +31,7 @@ namespace Zalneren.Entity
         public virtual string ImpressaoDiretorioXml { get; set; }
         public virtual string ImpressaoLogotipoEmitente { get; set; }
         public virtual string InscricaoMunicipal { get; set; }
-        public virtual string PreencherEmailDestinatarioXml { get; set; }
+        public virtual bool PreencherEmailDestinatarioXml { get; set; }
         public virtual int ReceitaAmbiente { get; set; }
         public virtual string ReceitaModo { get; set; }
         public virtual string ReceitaVersaoManual { get; set; }

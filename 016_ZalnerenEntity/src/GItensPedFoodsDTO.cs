@@ -22,7 +22,7 @@ namespace Zalneren.Entity
         public virtual string ItemDescricao { get; set; }
         public virtual decimal ItemQuant { get; set; }
         public virtual decimal ItemTotal { get; set; }
-        public virtual int LteHandle { get; set; }
+        public virtual int? LteHandle { get; set; }
         public virtual string Observacao { get; set; }
         public virtual decimal QtdCancelada { get; set; }
         public virtual decimal ValorAcrescimo { get; set; }

@@ -12,7 +12,7 @@ namespace Zalneren.Entity
         public virtual bool Ativa { get; set; }
         public virtual string Excecao { get; set; }
         public virtual Grupos2 Gr2Handle { get; set; }
-        public virtual int? GrupoExcecao { get; set; }
+        public virtual GrupoExcecao GrupoExcecao { get; set; }
         public virtual bool HabilitaQuantidade { get; set; }
         public virtual Itens HandleItem { get; set; }
         public virtual int HandleWeb { get; set; }

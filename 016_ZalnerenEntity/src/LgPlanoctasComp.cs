@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     [Serializable]
     public class LgPlanoctasComp
     {
-        public virtual int CtaCtbHandle { get; set; }
+        public virtual LgPlanoctas CtaCtbHandle { get; set; }
         public virtual LgPlanoctas CtaHandle { get; set; }
     }
 }

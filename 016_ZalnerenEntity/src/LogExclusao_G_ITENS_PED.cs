@@ -7,9 +7,9 @@ namespace Zalneren.Entity
     public class LogExclusao_G_ITENS_PED
     {
         public virtual string EXCECOES_LISTA_HANDLE { get; set; }
-        public virtual int? GPE_HANDLE { get; set; }
+        public virtual GPedidos GPE_HANDLE { get; set; }
         public virtual int Handle { get; set; }
-        public virtual int ITE_HANDLE { get; set; }
+        public virtual Itens ITE_HANDLE { get; set; }
         public virtual decimal? ITEM_QUANT { get; set; }
         public virtual decimal? ITEM_TOTAL { get; set; }
         public virtual decimal? ITEM_VALOR { get; set; }

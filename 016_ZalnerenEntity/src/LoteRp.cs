@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     public class LoteRp
     {
         public virtual int Handle { get; set; }
-        public virtual int? LotHandle { get; set; }
+        public virtual Lotes LotHandle { get; set; }
         public virtual Recpag RPHandle { get; set; }
         public virtual string Situacao { get; set; }
         public virtual DateTime SituacaoData { get; set; }

@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     [Serializable]
     public class PessoasItens
     {
-        public virtual string Preco { get; set; }
+        public virtual decimal Preco { get; set; }
         public virtual int Handle { get; set; }
         public virtual string Plataforma { get; set; }
         public virtual Itens IteHandle { get; set; }

@@ -11,7 +11,7 @@ namespace Zalneren.Entity
         public virtual Condicoes CondicaoPagamento { get; set; }
         public virtual DateTime? DataEntrega { get; set; }
         public virtual DateTime DataHora { get; set; }
-        public virtual DateTime DataRejeicao { get; set; }
+        public virtual DateTime? DataRejeicao { get; set; }
         public virtual string DataStr { get; set; }
         public virtual FormaPagto FormaPagto { get; set; }
         public virtual long HandleWeb { get; set; }

@@ -7,7 +7,7 @@ namespace Zalneren.Entity
     public class Proposta
     {
         public virtual Pessoas Cliente { get; set; }
-        public virtual DateTime Dtalteracao { get; set; }
+        public virtual DateTime? Dtalteracao { get; set; }
         public virtual DateTime Dtinclusao { get; set; }
         public virtual int Handle { get; set; }
         public virtual string Origem { get; set; }
