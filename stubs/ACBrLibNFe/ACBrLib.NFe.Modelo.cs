@@ -19,15 +19,15 @@ namespace ACBrLib.Core.DFe
     }
     public enum IndicadorIE { inContribuinte, inIsento, inNaoContribuinte }
     public enum OrigemMercadoria { oeEstrangeiraAdquiridaBrasil, oeEstrangeiraAdquiridaBrasilSemSimilar, oeEstrangeiraImportacaoDireta, oeEstrangeiraImportacaoDiretaSemSimilar, oeNacional, oeNacionalConteudoImportacaoInferiorIgual40, oeNacionalConteudoImportacaoSuperior40, oeNacionalConteudoImportacaoSuperior70, oeNacionalProcessosBasicos }
-    public enum TipoAmbiente { taHomologacao }
+    public enum TipoAmbiente { taHomologacao = 2, taProducao = 1 }
 }
 
 namespace ACBrLib.Core.NFe
 {
-    public enum CRT { Normal, Simples, SimplesExcessoSublimite, crtRegimeNormal, crtSimplesExcessoReceita, crtSimplesNacional }
-    public enum ModeloNFe { moNFCe, moNFe }
+    public enum CRT { Normal = 3, Simples = 1, SimplesExcessoSublimite = 2, crtRegimeNormal = 3, crtSimplesExcessoReceita = 2, crtSimplesNacional = 1 }
+    public enum ModeloNFe { moNFCe = 65, moNFe = 55 }
     public enum TipoDANFE { tiNFCe }
-    public enum TipoNFe { tnEntrada, tnSaida }
+    public enum TipoNFe { tnEntrada = 0, tnSaida = 1 }
     public enum TipoPathNFe { Envio }
 }
 
@@ -513,7 +513,7 @@ namespace ACBrLib.NFe
         public DateTime DhRecbto { get; set; }
         public TipoAmbiente tpAmb { get; set; }
     }
-    public enum TipoEmissao { teContingencia, teContingenciaSCAN, teDPEC, teFSDA, teNormal, teOffLine, teSVCAN, teSVCRS, teSVCSP }
+    public enum TipoEmissao { teContingencia = 2, teContingenciaSCAN = 3, teDPEC = 4, teFSDA = 5, teNormal = 1, teOffLine = 9, teSVCAN = 6, teSVCRS = 7, teSVCSP = 8 }
     public enum TipoRef { NFe, NF, NFPr, CTe, ECF }
     public enum TipoViaTransp { tiviAerea, tviConduto, tviEmMaos, tviEntradaServicoAmbienteFazenda, tviFerroviaria, tviFluvial, tviLacustre, tviMaritima, tviMeiosProprios, tviOutros, tviPostal, tviRodoviaria }
     public partial class Total

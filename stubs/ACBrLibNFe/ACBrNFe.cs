@@ -123,7 +123,8 @@ namespace ACBrLib.NFe
 
         public void CarregarEventoINI(string ini) => eventos.Add(ini);
 
-        private static string Valor(XmlElement inf, string nome) => inf.GetElementsByTagName(nome).Cast<XmlNode>().Select(n => n.InnerText).FirstOrDefault() ?? string.Empty;
+        private static string Valor(XmlElement inf, string secao, string nome) =>
+            (inf.SelectSingleNode(secao + "/" + nome) ?? inf.SelectSingleNode(".//" + nome))?.InnerText ?? string.Empty;
 
         private static string Num(string v, int n)
         {
@@ -131,13 +132,24 @@ namespace ACBrLib.NFe
             return (v.Length > n ? v.Substring(v.Length - n) : v).PadLeft(n, '0');
         }
 
-        /// <summary>cUF AAMM CNPJ mod serie nNF tpEmis cNF and the modulo-11 digit.</summary>
+        /// <summary>IBGE codes of the states, for the first two digits of the key.</summary>
+        private static readonly Dictionary<string, string> CodigoUF = new Dictionary<string, string>
+        {
+            { "RO", "11" }, { "AC", "12" }, { "AM", "13" }, { "RR", "14" }, { "PA", "15" }, { "AP", "16" }, { "TO", "17" },
+            { "MA", "21" }, { "PI", "22" }, { "CE", "23" }, { "RN", "24" }, { "PB", "25" }, { "PE", "26" }, { "AL", "27" },
+            { "SE", "28" }, { "BA", "29" }, { "MG", "31" }, { "ES", "32" }, { "RJ", "33" }, { "SP", "35" }, { "PR", "41" },
+            { "SC", "42" }, { "RS", "43" }, { "MS", "50" }, { "MT", "51" }, { "GO", "52" }, { "DF", "53" },
+        };
+
+        /// <summary>cUF AAMM CNPJ mod serie nNF tpEmis cNF and the modulo-11 digit, from the issuer and identification sections.</summary>
         private static string Chave(XmlElement inf)
         {
             DateTime d;
-            DateTime.TryParse(Valor(inf, "dhEmi"), CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
-            string c = Num(Valor(inf, "cUF"), 2) + d.ToString("yyMM") + Num(Valor(inf, "CNPJCPF"), 14) + Num(Valor(inf, "modelo"), 2)
-                       + Num(Valor(inf, "Serie"), 3) + Num(Valor(inf, "nNF"), 9) + Num(Valor(inf, "tpEmis"), 1) + Num(Valor(inf, "cNF"), 8);
+            DateTime.TryParse(Valor(inf, "Identificacao", "dhEmi"), CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
+            CodigoUF.TryGetValue(Valor(inf, "Emitente", "UF").ToUpperInvariant(), out var cUF);
+            string c = Num(cUF, 2) + d.ToString("yyMM") + Num(Valor(inf, "Emitente", "CNPJCPF"), 14) + Num(Valor(inf, "Identificacao", "modelo"), 2)
+                       + Num(Valor(inf, "Identificacao", "Serie"), 3) + Num(Valor(inf, "Identificacao", "nNF"), 9) + Num(Valor(inf, "Identificacao", "tpEmis"), 1)
+                       + Num(Valor(inf, "Identificacao", "cNF"), 8);
             int soma = 0, peso = 2;
             for (int i = c.Length - 1; i >= 0; i--) { soma += (c[i] - '0') * peso; peso = peso == 9 ? 2 : peso + 1; }
             int resto = soma % 11;
@@ -169,6 +181,7 @@ namespace ACBrLib.NFe
             {
                 string chave = ChaveDe(n), prot = NovoProtocolo();
                 lock (trava) autorizados[chave] = prot;
+                GuardarAutorizado(n, chave, prot);
                 resposta.Envio.CStat = 104; resposta.Envio.XMotivo = "Lote processado"; resposta.Envio.tpAmb = Config.Ambiente;
                 resposta.Envio.ItemResposta.chDFe = chave; resposta.Envio.ItemResposta.nProt = prot; resposta.Envio.ItemResposta.CStat = 100;
                 resposta.Envio.ItemResposta.XMotivo = "Autorizado o uso da NF-e"; resposta.Envio.ItemResposta.DhRecbto = DateTime.Now;
@@ -176,6 +189,21 @@ namespace ACBrLib.NFe
                 resposta.Retorno.DhRecbto = DateTime.Now; resposta.Retorno.tpAmb = Config.Ambiente;
             }
             return resposta;
+        }
+
+        /// <summary>The library keeps each authorised document with its protocol (nfeProc) under
+        /// GetPath(Envio, issuer CNPJ, issue date), named "key-nfe.xml", as the callers read it back.</summary>
+        private void GuardarAutorizado(string xml, string chave, string prot)
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(xml);
+            var inf = doc.GetElementsByTagName("infNFe").Cast<XmlElement>().First();
+            DateTime d;
+            DateTime.TryParse(Valor(inf, "Identificacao", "dhEmi"), CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
+            string pasta = GetPath(TipoPathNFe.Envio, Valor(inf, "Emitente", "CNPJCPF"), d);
+            Directory.CreateDirectory(pasta);
+            File.WriteAllText(pasta + "\\" + chave + "-nfe.xml", "<nfeProc versao=\"4.00\">" + doc.DocumentElement.OuterXml +
+                "<protNFe versao=\"4.00\"><infProt><chNFe>" + chave + "</chNFe><nProt>" + prot + "</nProt><cStat>100</cStat><xMotivo>Autorizado o uso da NF-e</xMotivo></infProt></protNFe></nfeProc>");
         }
 
         public ConsultaNFeResposta Consultar(string chave, bool extrairEventos = false)

@@ -9,8 +9,10 @@ namespace Zalneren.EDoc.Tests
     /// <summary>The component library the ERP screens call (Zalneren.Componentes.eDoc), Tecnospeed integration.</summary>
     public class GerenciadorTests
     {
-        [Fact]
-        public void EnviarNFe_PelaIntegracaoTecnospeedDevolveAAutorizacao()
+        [Theory]
+        [InlineData(TypeIntegracaoEnum.Tecnospeed)]
+        [InlineData(TypeIntegracaoEnum.ACBr)]
+        public void EnviarNFe_PelaIntegracaoDevolveAAutorizacao(TypeIntegracaoEnum integracao)
         {
             var config = Dados.Linha<Dto.Config>();
             config.ReceitaAmbiente = "HOMOLOGAÇÃO";
@@ -34,6 +36,8 @@ namespace Zalneren.EDoc.Tests
             nota.EmiUfSigla = "SP";
             nota.EmiCnpjcpf = "12.345.678/0001-95";
             nota.EmiCrt = 3;
+            nota.EmiCidadeIbge = nota.DestCidadeIbge = "3550308";
+            nota.EmiPaisIbge = nota.DestPaisIbge = "1058";
             nota.DestUfSigla = "SP";
             nota.DestCnpjcpf = "98.765.432/0001-98";
             nota.IndFinalB25a = "1";
@@ -51,10 +55,10 @@ namespace Zalneren.EDoc.Tests
             item.CofinsTrib = "01";
             nota.Itens.Add(item);
 
-            using (var gerenciador = new GerenciadorDocumentoEletronico(TypeIntegracaoEnum.Tecnospeed, config, new Dto.ResponsavelTecnico()))
+            using (var gerenciador = new GerenciadorDocumentoEletronico(integracao, config, new Dto.ResponsavelTecnico()))
             {
                 var retorno = gerenciador.Enviar(nota);
-                Assert.True(retorno.IsValid, retorno.Message);
+                Assert.True(retorno.IsValid, retorno.Message + " " + (retorno.Data as Dto.RetornoReceita)?.MensagemFalha);
                 var receita = (Dto.RetornoReceita)retorno.Data;
                 Assert.Equal(100, receita.cStat);
                 Assert.StartsWith("352407" + "12345678000195" + "55" + "001" + "000004321", receita.chave);
