@@ -381,6 +381,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             InvalidateRow(rowHandle);
+            OnRowsChanged();
         }
         public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value); }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
@@ -552,6 +553,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
         protected virtual object CalcCustomSummary(GridSummaryItem item) { return null; }
+        /// <summary>Called after rows or values changed (a view with a footer updates it).</summary>
+        protected virtual void OnRowsChanged() { }
 
         // ---- data binding ----
         protected override void OnDataSourceChanged()
@@ -613,6 +616,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             selected.RemoveWhere(h => h >= rows.Count);
             SyncGridRows();
+            OnRowsChanged();
             RowCountChanged?.Invoke(this, EventArgs.Empty);
             if (focusedRowHandle >= rows.Count || (focusedRowHandle < 0 && rows.Count > 0)) ChangeFocus(rows.Count == 0 ? InvalidRowHandle : (focusedRowHandle >= rows.Count ? rows.Count - 1 : 0));
             else if (rows.Count == 0 && focusedRowHandle != InvalidRowHandle) ChangeFocus(InvalidRowHandle);
@@ -773,6 +777,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { syncingGrid = false; }
             SyncGridRows();
+            OnRowsChanged();
         }
         protected virtual void ApplyViewOptions(DataGridView g) { }
 

@@ -243,7 +243,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void BestFitColumns(bool fast) { }
         public void ShowCustomization() { }
         public void HideCustomization() { }
-        public void UpdateTotalSummary() { Invalidate(); }
+        public void UpdateTotalSummary() { OnRowsChanged(); }
+
+        /// <summary>With ShowFooter, the footer line shows each summed column as "caption: total".</summary>
+        protected override void OnRowsChanged()
+        {
+            if (GridControl == null || GridControl.MainView != this) return;
+            var parts = Columns.Cast<GridColumn>().Where(c => c.Summary.Count > 0 && c.SummaryItem.SummaryType != SummaryItemType.None)
+                .Select(c => c.Caption + ": " + c.SummaryText).ToList();
+            GridControl.Footer.Text = string.Join("    ", parts);
+            GridControl.Footer.Visible = OptionsView.ShowFooter && parts.Count > 0;
+        }
         public void UpdateGroupSummary() { }
         public void ClearGrouping() { foreach (GridColumn c in Columns) c.GroupIndex = -1; }
         public void ExpandMasterRow(int rowHandle) { }

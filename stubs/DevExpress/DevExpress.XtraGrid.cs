@@ -99,6 +99,8 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window,
             };
             Controls.Add(grid);
+            footer = new Label { Dock = DockStyle.Bottom, Visible = false, AutoSize = false, Height = 20, TextAlign = ContentAlignment.MiddleRight, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+            Controls.Add(footer);
             findBox = new TextBox { Dock = DockStyle.Top, Visible = false };
             findBox.TextChanged += (s, e) => (mainView as ColumnView)?.ApplyFindFilter(findBox.Text);
             Controls.Add(findBox);
@@ -106,6 +108,9 @@ namespace DevExpress.XtraGrid
         }
 
         readonly TextBox findBox;
+        readonly Label footer;
+        /// <summary>The footer line: the columns' summaries.</summary>
+        internal Label Footer { get { return footer; } }
         /// <summary>The find panel: a text box above the rows; its text filters them.</summary>
         internal TextBox FindBox { get { return findBox; } }
         internal DataGridView InnerGrid { get { return grid; } }
