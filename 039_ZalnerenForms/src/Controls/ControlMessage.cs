@@ -1,4 +1,7 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Zalneren.Forms.Util;
@@ -96,6 +99,23 @@ namespace Zalneren.Forms.Controls
                 formUtilInputBox.Value = defaultvalue;
                 return formUtilInputBox.ShowDialog() == DialogResult.OK ? formUtilInputBox.Value : "";
             }
+        }
+
+        /// <summary>
+        /// Captures the whole screen to a PNG file in the temporary folder and returns its path;
+        /// the caller sends it on and deletes it.
+        /// </summary>
+        public static string PrintScreen()
+        {
+            Rectangle area = Screen.PrimaryScreen.Bounds;
+            string arquivo = Path.Combine(Path.GetTempPath(), "Trade_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".png");
+            using (Bitmap imagem = new Bitmap(area.Width, area.Height))
+            {
+                using (Graphics g = Graphics.FromImage(imagem))
+                    g.CopyFromScreen(area.Location, Point.Empty, area.Size);
+                imagem.Save(arquivo, ImageFormat.Png);
+            }
+            return arquivo;
         }
 
         public static bool ShowMessageConfirmationDefaultNo(string message)

@@ -1,5 +1,3 @@
-using Nucleo.Util;
-using Zalneren.DAL.Utils;
 using System;
 using Zalneren.Forms.Controls;
 using Zalneren.Util;
