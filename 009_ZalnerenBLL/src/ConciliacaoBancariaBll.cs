@@ -1,3 +1,4 @@
+using Zalneren.Component.Ofx.Dto;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
 using Zalneren.Util;

@@ -10,9 +10,7 @@ using NHibernate.Criterion;
 using NHibernate.Transform;
 using NHibernate.Type;
 using Newtonsoft.Json;
-using Message;
 using System.Collections;
-using static Zalneren.BLL.CaixaBLL;
 
 namespace Zalneren.BLL
 {

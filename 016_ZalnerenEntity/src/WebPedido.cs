@@ -13,7 +13,7 @@ namespace Zalneren.Entity
         public virtual DateTime? DataCancelamento { get; set; }
         public virtual string FilCnpj { get; set; }
         public virtual int FilHandle { get; set; }
-        public virtual GPedidos GpeHandle { get; set; }
+        public virtual int GpeHandle { get; set; }
         public virtual int HandleWeb { get; set; }
         public virtual string MotivoCancelamento { get; set; }
         public virtual string Observacao { get; set; }

@@ -78,7 +78,7 @@ namespace Zalneren.BLL.FoodyDelivery
                 AQB_Sigla = "";                    
             }
 
-            var webPedido = entityManager.Consultar<WebPedido>(c => c.GpeHandle.Handle == pedido.Handle).FirstOrDefault();
+            var webPedido = entityManager.Consultar<WebPedido>(c => c.GpeHandle == pedido.Handle).FirstOrDefault();
             if (webPedido != null && !string.IsNullOrEmpty(webPedido.IfoodId))
             {
                 // The complement is rebuilt from the marketplace delivery data: first from the
