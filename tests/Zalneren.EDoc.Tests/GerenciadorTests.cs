@@ -22,7 +22,8 @@ namespace Zalneren.EDoc.Tests
             config.Filial = new Dto.Filial { CnpjCpf = "12.345.678/0001-95", Estado = "SP" };
 
             var nota = Dados.Linha<Dto.Nota>();
-            nota.Handle = 99;
+            // The ACBr path copies the authorised file to the recipient folder and refuses to overwrite it, so each run uses a new code (cNF).
+            nota.Handle = (int)(DateTime.Now.Ticks % 90000000) + 1;
             nota.NfeModelo = 55;
             nota.NfeSerie = "1";
             nota.NfeNumero = "4321";
