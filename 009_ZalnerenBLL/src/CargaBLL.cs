@@ -132,7 +132,7 @@ namespace Zalneren.BLL
                                 +"  WHERE V.CARGA = 0 "
                                 +"  ORDER BY V.DATA, V.HANDLE";
             
-            IList <CargaDto> listLote = new Zalneren.DAL.EntityManagerNHibernate().CreateQuery<CargaDto>(query, typeDictionary: new Dictionary<string, NHibernate.Type.IType>(), objectParameters: new Dictionary<string, object>());
+            IList <CargaDto> listLote = new Zalneren.DAL.EntityManagerNHibernate().CreateQuery<CargaDto>(query, new Dictionary<string, NHibernate.Type.IType>(), new Dictionary<string, object>());
 
             foreach (CargaDto c in listLote)
             {
@@ -158,7 +158,7 @@ namespace Zalneren.BLL
                                 + "FROM G_PEDIDOS GPE INNER JOIN PEDIDOS_LOTE PEDL ON PEDL.HANDLE = GPE.PEDL_HANDLE "
                                 + "WHERE GPE.CAR_HANDLE = " + handleCarga.ToString();
             
-            IList<CargaDto> listLote = new Zalneren.DAL.EntityManagerNHibernate().CreateQuery<CargaDto>(query, typeDictionary: new Dictionary<string, NHibernate.Type.IType>(), objectParameters: new Dictionary<string, object>());
+            IList<CargaDto> listLote = new Zalneren.DAL.EntityManagerNHibernate().CreateQuery<CargaDto>(query, new Dictionary<string, NHibernate.Type.IType>(), new Dictionary<string, object>());
 
             foreach (CargaDto c in listLote)
             {

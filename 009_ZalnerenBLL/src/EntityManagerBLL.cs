@@ -257,6 +257,12 @@ namespace Zalneren.BLL
             return entityManager.LoadNextCodigo(entityName, field);
         }
 
+        /// <summary>Plain SQL query without parameters; each column fills the property of its alias.</summary>
+        public IList<T> CreateQuery<T>(string query)
+        {
+            return entityManager.CreateQuery<T>(query, new Dictionary<string, IType>(), new Dictionary<string, object>());
+        }
+
         public IList<T> CreateQuery<T>(string query, Dictionary<string, IType> Alias, Dictionary<string, object> Parametros)
         {
             return entityManager.CreateQuery<T>(query, Alias, Parametros);

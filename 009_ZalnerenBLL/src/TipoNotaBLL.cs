@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Zalneren.DAL;
 using Zalneren.Entity;
+using Procedures = Zalneren.Entity.Procedures;
 using NHibernate.Criterion;
 using log4net;
 using NHibernate;
