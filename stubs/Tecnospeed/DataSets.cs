@@ -17,7 +17,15 @@ namespace Tecnospeed.DataSets
         public string Nome;
         public readonly List<KeyValuePair<string, string>> Campos = new List<KeyValuePair<string, string>>();
         public readonly List<Registro> Filhos = new List<Registro>();
+        /// <summary>Field positions (in Campos) and child records in the order they came, as the document lists them.</summary>
+        public readonly List<object> Ordem = new List<object>();
         public Registro Pai;
+
+        public void Adicionar(Registro filho)
+        {
+            Filhos.Add(filho);
+            Ordem.Add(filho);
+        }
 
         public string Get(string campo)
         {
@@ -30,7 +38,13 @@ namespace Tecnospeed.DataSets
         {
             int i = Campos.FindIndex(c => string.Equals(c.Key, campo, StringComparison.OrdinalIgnoreCase));
             if (i >= 0) Campos[i] = new KeyValuePair<string, string>(campo, valor);
-            else Campos.Add(new KeyValuePair<string, string>(campo, valor));
+            else Incluir(campo, valor);
+        }
+
+        public void Incluir(string campo, string valor)
+        {
+            Campos.Add(new KeyValuePair<string, string>(campo, valor));
+            Ordem.Add(Campos.Count - 1);
         }
     }
 
@@ -112,7 +126,7 @@ namespace Tecnospeed.DataSets
         {
             if (aberto == null) throw new InvalidOperationException("Incluir deve ser chamado antes de IncluirParte.");
             var parte = new Registro { Nome = nome, Pai = aberto };
-            aberto.Filhos.Add(parte);
+            aberto.Adicionar(parte);
             aberto = parte;
         }
 
@@ -197,8 +211,16 @@ namespace Tecnospeed.DataSets
         protected void EscreverCampos(XmlDocument doc, XmlElement destino, Registro r)
         {
             var grupos = new Dictionary<string, XmlElement>();
-            foreach (var c in r.Campos)
+            foreach (var item in r.Ordem)
             {
+                if (item is Registro f)
+                {
+                    var ep = doc.CreateElement(NomeParte(f.Nome));
+                    destino.AppendChild(ep);
+                    EscreverCampos(doc, ep, f);
+                    continue;
+                }
+                var c = r.Campos[(int)item];
                 int i = c.Key.LastIndexOf('_');
                 string nome = i > 0 ? c.Key.Substring(0, i) : c.Key;
                 string id = i > 0 ? c.Key.Substring(i + 1) : string.Empty;
@@ -221,12 +243,6 @@ namespace Tecnospeed.DataSets
                 catch (XmlException) { e.InnerText = c.Value; }
                 pai.AppendChild(e);
             }
-            foreach (var f in r.Filhos)
-            {
-                var e = doc.CreateElement(NomeParte(f.Nome));
-                destino.AppendChild(e);
-                EscreverCampos(doc, e, f);
-            }
         }
 
         protected virtual string NomeParte(string parte) => parte;
@@ -239,7 +255,7 @@ namespace Tecnospeed.DataSets
             doc.LoadXml(xml);
             var info = doc.GetElementsByTagName(RaizInfo).Cast<XmlElement>().FirstOrDefault() ?? doc.DocumentElement;
             Incluir();
-            foreach (XmlAttribute a in info.Attributes) Atual.Campos.Add(new KeyValuePair<string, string>(a.Name, a.Value));
+            foreach (XmlAttribute a in info.Attributes) Atual.Incluir(a.Name, a.Value);
             Ler(info, Atual);
             Documentos.Add(Atual);
         }
@@ -250,12 +266,12 @@ namespace Tecnospeed.DataSets
             {
                 if (!(n is XmlElement filho)) continue;
                 if (filho.ChildNodes.Count == 1 && filho.FirstChild is XmlText)
-                    r.Campos.Add(new KeyValuePair<string, string>(filho.Name, filho.InnerText));
+                    r.Incluir(filho.Name, filho.InnerText);
                 else if (EhParteRepetida(filho.Name))
                 {
                     var sub = new Registro { Nome = ParteDoElemento(filho.Name), Pai = r };
-                    r.Filhos.Add(sub);
-                    foreach (XmlAttribute a in filho.Attributes) sub.Campos.Add(new KeyValuePair<string, string>(a.Name, a.Value));
+                    r.Adicionar(sub);
+                    foreach (XmlAttribute a in filho.Attributes) sub.Incluir(a.Name, a.Value);
                     Ler(filho, sub);
                 }
                 else Ler(filho, r);
