@@ -3,7 +3,6 @@ using System.Data;
 using Zalneren.Forms.Controls;
 using Zalneren.Entity;
 using Zalneren.BLL;
-using Zalneren.Component.Util;
 using System.Windows.Forms;
 using Zalneren.Util;
 

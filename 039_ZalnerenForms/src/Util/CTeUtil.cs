@@ -1,6 +1,5 @@
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
-using Zalneren.DAL.Abstract;
 using Zalneren.Entity;
 using Zalneren.Forms.Controllers.CTe;
 using Zalneren.Forms.Controls;

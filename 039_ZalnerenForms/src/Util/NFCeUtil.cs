@@ -7,7 +7,6 @@ using Zalneren.Entity.DTO;
 using Zalneren.Forms.Controllers.Common;
 using Zalneren.Forms.Controllers.NFCe;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Frames.NFCe;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using Zalneren.Forms.Controllers.Common;
 using Zalneren.Forms.Controllers.NFCe;
 using Zalneren.Forms.Controllers.NFe;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Frames.NFCe;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;

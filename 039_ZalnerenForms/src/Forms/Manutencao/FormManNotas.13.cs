@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Zalneren.Forms.Forms.Manutencao.Base;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManNotas : FormMan

@@ -7,29 +7,16 @@ using Zalneren.Entity;
 using Zalneren.Util;
 using Zalneren.Component;
 using System.Data;
-using Zalneren.Component.Util.IBPT;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTab;
 using DevExpress.Data.Filtering;
-using Zalneren.EDoc.Util;
-using Nucleo.Enumerados;
-using Zalneren.EDoc.Util.Entities;
-using Zalneren.EDoc.CTe.Util.Entities;
-using Zalneren.Component.Util;
 using Zalneren.Component.Infra.Util;
-using Nucleo.Framework;
-using Zalneren.Util.Common;
 using DevExpress.XtraBars.Docking2010.Views;
 using Nucleo.Forms.Util;
-using Zalneren.Entity.EdocEntities;
 using Zalneren.Forms.Util;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
-using Zalneren.Util.Integracoes;
-using Nucleo.Enumerados.SolucoesIntegracao;
 using Zalneren.Integracao.Foods.Solucoes;
-using Zalneren.Foods.Solucoes.Util.ContainerClasses;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManNotas : Forms.Manutencao.FormMan

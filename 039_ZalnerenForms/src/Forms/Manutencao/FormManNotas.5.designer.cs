@@ -15,18 +15,8 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using Zalneren;
 using Zalneren.Util;
-using Zalneren.Data;
-using Zalneren.Utility;
 using Zalneren.Entity;
-using Zalneren.Controller;
 using Zalneren.Component;
-using Zalneren.Forms.Report;
-
-using Zalneren.Componentes.EDOC;
-using Zalneren.Componentes.ECOM;
-using Zalneren.Componentes.eDoc.utilitarios;
-using Zalneren.Componentes.eDoc.eDocNFS.v20;
-using Zalneren.Controller.iEDOC;
 using Trade.ControladorNegocio.EDOCeECOM;
 
 namespace Zalneren.Forms.Forms.Manutencao

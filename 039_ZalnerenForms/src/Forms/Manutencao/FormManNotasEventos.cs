@@ -1,5 +1,4 @@
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.DAL.SQL;
 using System;
 using System.ComponentModel;
 using System.Data.SqlTypes;
@@ -13,23 +12,12 @@ using NHibernate;
 using Zalneren.Util;
 using Zalneren.Forms.Controls;
 using Zalneren.BLL;
-using Zalneren.Forms.Forms.Impressao.Relatorios;
-using Zalneren.Forms.Forms.Impressao.Componentes;
-using Zalneren.Forms.Forms.Classes.MovimentarTroca;
 using Zalneren.Forms.Util;
 using DevExpress.Utils.Gesture;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
-using Zalneren.Util.Calculo_Fiscal;
-using Zalneren.Util.CalculoContabilNotasFiscais;
-using Zalneren.Util.CalculoContabilNotasFiscais.Util;
-using Zalneren.Util.Calculo_Fiscal.NotaFiscalServiço.NFSE_Natal;
-using Zalneren.Util.CalculoContabilNotasFiscais.NFCe;
-using Zalneren.Forms.Util.TransmitirNotaFiscal;
-using Zalneren.BLL.ExportarNotas;
 using System.Transactions;
-using Zalneren.Forms.Controls.XtraUserControl;
 using DevExpress.XtraPrinting;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -9,10 +9,8 @@ using Zalneren.Forms.Controls;
 using DevExpress.XtraEditors;
 using Zalneren.Forms;
 using Zalneren.BLL;
-using Zalneren.Forms.Componentes;
 using FileHelpers;
 using System.Linq;
-using Zalneren.Integracao.Foods.Solucoes.Enums;
 using Zalneren.Integracao.Foods.Solucoes;
 
 namespace Zalneren.Forms.Forms.Manutencao

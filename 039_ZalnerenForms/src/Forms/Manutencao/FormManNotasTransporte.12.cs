@@ -15,26 +15,11 @@ using DevExpress.XtraTab.ViewInfo;
 using log4net;
 using Newtonsoft.Json;
 using Zalneren.BLL;
-using Zalneren.BLL.MontadorCct;
 using Zalneren.Componentes;
 using Zalneren.Componentes.eDoc;
 using Zalneren.DAL;
 using Zalneren.Entity;
-using Zalneren.Exporter;
-using Zalneren.Forms.Dados;
-using Zalneren.Forms.FormsConsulta;
-using Zalneren.Forms.FormsMan;
 using Zalneren.Integracao.Foods.Solucoes;
-using Zalneren.Relatorios.ArquivosTexto;
-using Zalneren.Relatorios.Calculos;
-using Zalneren.Relatorios.Comprovantes;
-using Zalneren.Relatorios.Consultas;
-using Zalneren.Relatorios.DAR;
-using Zalneren.Relatorios.DeclaracaoMensalServicos;
-using Zalneren.Relatorios.GIAe;
-using Zalneren.Relatorios.NotaFiscalEletronica;
-using Zalneren.Relatorios.OrdensServico;
-using Zalneren.Relatorios.Pedidos;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;
@@ -43,9 +28,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using static Zalneren.Componentes.Dados.SelecaoDados;
-
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManNotasTransporte : FormMan

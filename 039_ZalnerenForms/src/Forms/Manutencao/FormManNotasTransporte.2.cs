@@ -1,12 +1,9 @@
 using DevExpress.XtraEditors;
 using Nucleo;
-using Nucleo.Enumeracao;
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Forms.Base;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Interna.Produto;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Relatorio;
 using Zalneren.Forms.Properties;
@@ -15,13 +12,9 @@ using Zalneren.Util;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Zalneren.Componentes.eDoc.Servicos.EDocApi;
 using DevExpress.Utils.Serializing;
 using FileHelpers.RunTime;
-using Nucleo.Forms.Controls;
 using Zalneren.Componentes.eDoc;
-using Zalneren.FiscalBLL;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManNotasTransporte : FormMan

@@ -10,32 +10,17 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.Component;
-using Zalneren.Component.Controls;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.GridLookUpEdit;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Util;
-using Zalneren.Forms.Forms.Relatorios.Nota;
 using FileHelpers;
 using System.Collections.Generic;
 using System.Linq;
-using Zalneren.BLL.Entity.Processos_de_negócio;
-using Zalneren.Integracao.Foods.BLL.Processos;
-using Zalneren.Util.Vendas;
-using Zalneren.Models.Colmeia;
-using Zalneren.Infrastructure.Colmeia.BLL.Crud;
-using Zalneren.Infrastructure.Colmeia;
-using Zalneren.Infrastructure.Colmeia.DAL;
-using Zalneren.Infrastructure.Sankhya;
-using Zalneren.Util.Criptografia;
 using Infrastructure.Foods.BLL;
 using Infrastructure.Foods.Model.Wrapper;
-using Zalneren.Forms.ControlsCache.Notas;
-using Zalneren.Util.Financeiro;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManNotasTransporte : FormMan

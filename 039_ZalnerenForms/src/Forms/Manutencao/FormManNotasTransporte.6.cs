@@ -6,7 +6,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
 using Zalneren.Util;
-using Zalneren.Util.Enums;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -6,9 +6,6 @@ using Zalneren.Entity;
 using Zalneren.BLL;
 using Zalneren.Util;
 using Zalneren.Integracao.Foods.Solucoes;
-using Zalneren.Forms.Forms.Integracao.VFast.Entries;
-using Zalneren.Enumerables;
-using Zalneren.Rpt;
 using System.Transactions;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -9,24 +9,14 @@ using Zalneren.Entity;
 using Zalneren.Util;
 using Zalneren.EDoc;
 using Zalneren.DAL;
-using Zalneren.Componentes.eDoc.XMLCte;
-using Zalneren.Componentes.eDoc.XMLCteos;
-using Zalneren.Componentes.eDoc.XMLGNRE;
 using Ionic.Zip;
 using System.Data.SqlClient;
 using DevExpress.XtraReports.UI;
-using Zalneren.Report;
-using Zalneren.Report.ReportLayouts;
-using static Zalneren.Report.NfeDanfe;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Zalneren.Componentes.eDoc.XMLNfe;
-using Zalneren.Componentes.eDoc.XMLSat;
-using Zalneren.Componentes.eDoc.XMLMdfe;
 using Zalneren.Forms.Util;
-using Zalneren.Componentes.eDoc.XMLDce;
 using Zalneren.Forms.Forms.Util;
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -8,21 +8,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Zalneren.BLL;
-using Zalneren.Component.Constants;
-using Zalneren.Component.Events;
-using Zalneren.Component.Infra.Nhibernate;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Entidade.CB;
-using Zalneren.Forms.Forms.Consulta;
-using Zalneren.Forms.Forms.Manutencao.Pedido;
-using Zalneren.Forms.Reports;
-using Zalneren.Forms.Reports.Vendas;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.Forms;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManPedido : FormMan

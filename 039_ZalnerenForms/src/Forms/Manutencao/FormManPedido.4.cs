@@ -9,24 +9,14 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using Zalneren.BLL;
-using Zalneren.Component.Exceptions;
-using Zalneren.Component.Infra.Domain;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.ValueObjects;
-using Zalneren.Component.ValueObjects.Integracao.Envio.Foods;
-using Zalneren.Component.ValueObjects.Integracao.Foods;
-using Zalneren.Component.ValueObjects.NFe.Nota;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Eletivos;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Relatorio;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Integracao.Foods.Solucoes.Interface;
 using Zalneren.Util;
-using Zalneren.Util.EncodingUtil;
-
 #endregion
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -1,7 +1,6 @@
 using DevExpress.XtraReports.UI;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Forms.Forms.Consulta;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Rotina;
@@ -14,13 +13,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using NHibernate.Criterion;
-using Zalneren.Forms.Forms.Relatorios;
 using Zalneren.Forms.Forms.Rotina;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Zalneren.Integracao.RestControleCarga;
-using Zalneren.Integracao.RestControleCarga.Models;
 using DevExpress.DataAccess.Native.Data;
-using Zalneren.BLL.Validations;
 using Zalneren.Forms.Controls;
 using DevExpress.XtraEditors.Repository;
 

@@ -9,8 +9,6 @@ using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Rotina;
-using Zalneren.Forms.Report.ReportFile;
-using Zalneren.Forms.Report.ReportFile.Devexpress.Financeiro;
 using Zalneren.Forms.Util;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -1,18 +1,11 @@
 using DevExpress.XtraEditors.Repository;
 using log4net;
-using Nucleo.Business.Exceptions;
-using Nucleo.Forms.Controls;
-using Nucleo.Forms.Controls.Grid;
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
-using Zalneren.BLL.Queries;
-using Zalneren.Component.DB;
 using Zalneren.Component.Infra;
 using Zalneren.Entity;
-using Zalneren.Entity.Enums;
 using Zalneren.Entity.Functions;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Visualizacao;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;
@@ -20,11 +13,7 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using static Zalneren.BLL.Queries.QueryBLL;
-using static Zalneren.Forms.Controls.ControlMessage;
-using static Zalneren.BLL.TributacaoBLL;
 using Zalneren.Component.Infra.Util;
-using Nucleo.Business.Models;
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManPedidoItem : FormMan

@@ -5,20 +5,13 @@ using Zalneren.Entity;
 using Zalneren.BLL;
 using System;
 using System.Linq;
-using Zalneren.Forms.Enum;
 using Zalneren.Forms.Controls;
 using Zalneren.Component.Infra.Extensions;
-using Zalneren.Entity.MapeamentoCustomizado;
 using Zalneren.Forms.Util;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Util;
 using Zalneren.DAL;
-using Zalneren.Forms.Actions;
-using Zalneren.Component.ConfigSistema;
-using Zalneren.BLL.RecalcularPreco;
 using DevExpress.XtraCharts;
-using Zalneren.Forms.Forms.PesquisaBase;
-using Zalneren.Forms.Forms.Consulta;
 using Newtonsoft.Json;
 
 namespace Zalneren.Forms.Forms.Manutencao

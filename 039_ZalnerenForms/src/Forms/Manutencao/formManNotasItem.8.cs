@@ -7,18 +7,8 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using Zalneren.BLL;
-using Zalneren.BLL.Daos;
-using Zalneren.BLL.Faturamento.Detalhe.Tributos.Ipi;
-using Zalneren.BLL.Faturamento.Itens;
-using Zalneren.BLL.Faturamento.Mensagens;
 using Zalneren.Entity;
-using Zalneren.Forms.Faturamento;
-using Zalneren.Forms.Forms.Manutencao.Faturamento;
-using Zalneren.Forms.Forms.Manutencao.Faturamento.Lote;
 using Zalneren.Util;
-using Zalneren.Util.Banco;
-using Zalneren.Util.Formulario;
-using Zalneren.Vendas;
 using Zalneren.EDoc;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -4,7 +4,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
-using Zalneren.Forms._Util;
 using Zalneren.Forms.Pesquisa;
 using Zalneren.Forms.Util;
 using Zalneren.Util;

@@ -5,7 +5,6 @@ using Zalneren.BLL;
 using Zalneren.Business;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.Entity_old;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Forms.Rotina;

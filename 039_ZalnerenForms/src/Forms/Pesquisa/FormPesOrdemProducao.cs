@@ -2,16 +2,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using Zalneren.BLL;
-using Zalneren.Component.Infra.Atributte;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Parametro;
-using Zalneren.Component.ParametroUsuario;
-using Zalneren.Component.ParametroUsuario.Atributos;
-using Zalneren.Component.Report.Relatorio.Base;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Controls.ZalnerenGridView;
 using Zalneren.Forms.Forms;
 using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Pesquisa;
@@ -30,8 +24,6 @@ using System.Xml;
 using System.Windows.Forms;
 using Zalneren.Forms.Forms.Rotina;
 using NHibernate.Util;
-using Zalneren.Entity.VO;
-
 namespace Zalneren.Forms.Forms.Pesquisa
 {
     /// <summary>

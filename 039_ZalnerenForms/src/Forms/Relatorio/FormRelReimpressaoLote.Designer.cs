@@ -8,10 +8,7 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraScheduler.UI;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.EventArgs;
 using Zalneren.Form.UtilControls;
-using Zalneren.Utils;
-
 namespace Zalneren.Forms.Forms.Relatorio
 {
     partial class FormRelReimpressaoLote

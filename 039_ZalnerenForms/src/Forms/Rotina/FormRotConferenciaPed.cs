@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using Pedido = Zalneren.Entity.GPedidos;
 using Zalneren.Forms.Util;
-using Zalneren.ExUtil;
 using Zalneren.Component.Infra.Util;
 using Args = DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs;
 using System.Drawing;

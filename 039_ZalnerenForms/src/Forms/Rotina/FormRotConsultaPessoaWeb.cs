@@ -1,7 +1,5 @@
 using Zalneren.Component;
-using Zalneren.Component.factory;
 using Zalneren.Entity;
-using Zalneren.Forms.Classes;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
 using Zalneren.Util;

@@ -12,7 +12,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Util;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Controllers.NFCe;
-using Zalneren.Component.Helper;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
 using Zalneren.Component.Infra.Util;

@@ -1,7 +1,6 @@
 using System;
 using Zalneren.Entity;
 using System.Windows.Forms;
-using Zalneren.Util.Validacoes;
 using Zalneren.Forms.Util;
 using DevExpress.XtraEditors.Controls;
 using Zalneren.Forms.Controls;

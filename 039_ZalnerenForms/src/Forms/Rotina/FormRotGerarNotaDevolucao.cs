@@ -7,8 +7,6 @@ using Zalneren.Forms.Properties;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Entity;
-using Zalneren.BLL.Facades;
-
 namespace Zalneren.Forms.Forms.Rotina
 {
     public partial class FormRotGerarNotaDevolucao : FormBase

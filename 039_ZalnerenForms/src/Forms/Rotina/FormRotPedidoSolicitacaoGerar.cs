@@ -12,7 +12,6 @@ using Zalneren.BLL;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.UserControls.ModalSearch;
 using Zalneren.Component.Infra.Util;
 
 namespace Zalneren.Forms.Forms.Rotina

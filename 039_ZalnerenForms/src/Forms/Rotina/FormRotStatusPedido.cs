@@ -1,6 +1,5 @@
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Forms.Component;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using System;

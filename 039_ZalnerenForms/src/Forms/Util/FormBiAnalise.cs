@@ -4,7 +4,6 @@ using DevExpress.XtraPrinting;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Entity;
-using Zalneren.Entity.DTO.Filter;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
 using Zalneren.Util;

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Zalneren.BLL;
-using Nucleo.Business.EntityManager;
-
 using DevExpress.XtraEditors.Mask;
 using Zalneren.Entity;
 

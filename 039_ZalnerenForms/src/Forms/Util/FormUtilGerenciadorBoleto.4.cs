@@ -5,12 +5,9 @@ using Zalneren.BLL;
 using Zalneren.Component.Infra;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.Entity.DAO.ModuloImposto;
-using Zalneren.Entity.DTO.ClassesDAO;
 using Zalneren.Entity.DTO.ImpBoleto;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Reports;
 using Zalneren.Util;
 
 namespace Zalneren.Forms.Forms.Util {

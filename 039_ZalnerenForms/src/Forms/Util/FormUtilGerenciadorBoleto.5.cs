@@ -1,18 +1,9 @@
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Zalneren.Componentes.eDoc;
-using Zalneren.Controller;
 using Zalneren.DAL;
-using Zalneren.EDoc.Transmissao.QArquivo;
 using Zalneren.Entity;
-using Zalneren.Entity.BoletoCobranca;
 using Zalneren.Entity.DTO.ImpBoleto;
-using Zalneren.Entity.DTO.QArquivos;
-using Zalneren.Entity.DTO.Transacoes;
-using Zalneren.Entity.Eventos;
-using Zalneren.Forms.Classes;
-using Zalneren.Forms.UI.Util;
-using Zalneren.NHibernate.Handlers;
 using Zalneren.Util;
 
 namespace Zalneren.Forms.Forms.Util
