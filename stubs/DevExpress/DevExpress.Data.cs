@@ -19,9 +19,6 @@ namespace DevExpress.Data
         public object Item { get; private set; }
         public CustomSummaryProcess SummaryProcess { get; private set; }
         public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
-        public bool IsTotalSummary { get { return true; } }
-        public bool IsGroupSummary { get { return false; } }
         public object Row { get; internal set; }
         public object GetValue(string fieldName) { return DataHelper.GetValue(Row, fieldName); }
     }

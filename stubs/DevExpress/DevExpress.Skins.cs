@@ -19,7 +19,6 @@ namespace DevExpress.Skins
         static readonly SkinManager defaultManager = new SkinManager();
         public static SkinManager Default { get { return defaultManager; } }
         public static void EnableFormSkins() { FormSkinsEnabled = true; }
-        public static void EnableMdiFormSkins() { }
         public static bool FormSkinsEnabled { get; private set; }
 
         readonly SkinContainerCollection skins = new SkinContainerCollection();

@@ -88,3 +88,4 @@ namespace DevExpress.XtraScheduler.Drawing { internal static class NamespaceMark
 namespace DevExpress.XtraScheduler.Reporting { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraScheduler.UI { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraTab.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.ButtonPanel { internal static class NamespaceMarker { } }

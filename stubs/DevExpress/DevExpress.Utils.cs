@@ -43,7 +43,6 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
         public bool UseImageAlign { get; set; }
     }
 
@@ -75,9 +74,7 @@ namespace DevExpress.Utils
         public AppearanceOptions Options { get { return options; } }
         /// <summary>A style added to the font (e.g. bold).</summary>
         public FontStyle FontStyleDelta { get { return Font.Style; } set { Font = new Font(Font, Font.Style | value); } }
-        public Font GetFont() { return Font; }
         public Color GetForeColor() { return foreColor.IsEmpty ? SystemColors.ControlText : foreColor; }
-        public Color GetBackColor() { return backColor; }
         /// <summary>Draws a text with this appearance's font, colour and horizontal alignment.</summary>
         public void DrawString(DevExpress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
         {
@@ -148,16 +145,12 @@ namespace DevExpress.Utils
         readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
         public ToolTipController() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
         public ToolTipController(IContainer container) { container?.Add(this); }
-        public static ToolTipController DefaultController { get; } = new ToolTipController();
         public int InitialDelay { get { return tip.InitialDelay; } set { tip.InitialDelay = value; } }
         public int AutoPopDelay { get { return tip.AutoPopDelay; } set { tip.AutoPopDelay = value; } }
         public bool Rounded { get; set; }
         public bool ShowBeak { get; set; }
         public void SetToolTip(Control control, string text) { tip.SetToolTip(control, text); }
-        public void ShowHint(string text, Point location) { }
-        public void HideHint() { }
     }
 }
 
@@ -204,14 +197,12 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils
 {
-    public enum Locations { Default, Top, Bottom, Left, Right }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
 
     public partial class HyperlinkClickEventArgs : EventArgs
     {
         public string Text { get; set; }
         public string Link { get; set; }
-        public MouseEventArgs MouseArgs { get; set; }
     }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 }

@@ -42,7 +42,6 @@ namespace DevExpress.XtraBars.Docking
         public TabsPosition TabsPosition { get; set; }
         public bool TabsScroll { get; set; }
         public event DockPanelEventHandler ClosedPanel;
-        public event DockPanelEventHandler ClosingPanel;
     }
 
     public partial class DockingOptions

@@ -44,7 +44,6 @@ namespace DevExpress.XtraBars
         public Image LargeImage { get; set; }
         public Image SmallImage { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
         public object SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
         public object Images { get; set; }
@@ -85,7 +84,6 @@ namespace DevExpress.XtraBars
         public string Description { get; set; }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
-        public Image LargeGlyph { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; } }
         public int ImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; } }
         public BarShortcut ItemShortcut { get; set; } = BarShortcut.Empty;
         public BarItemPaintStyle PaintStyle { get; set; }
@@ -99,7 +97,6 @@ namespace DevExpress.XtraBars
 
         public event ItemClickEventHandler ItemClick;
         public event ItemClickEventHandler ItemPress;
-        public event ItemClickEventHandler ItemDoubleClick;
 
         /// <summary>Raises ItemPress and ItemClick (and the manager's ItemClick) as a click does.</summary>
         public void PerformClick() { PerformClick(null); }
@@ -138,7 +135,6 @@ namespace DevExpress.XtraBars
         bool down;
         public BarButtonStyle ButtonStyle { get; set; }
         public int GroupIndex { get; set; }
-        public bool AllowAllUp { get; set; }
         public bool Down { get { return down; } set { down = value; foreach (var v in views) if (v is ToolStripButton tb) tb.Checked = value; else if (v is ToolStripMenuItem mi) mi.Checked = value; } }
         public bool ActAsDropDown { get; set; }
     }
@@ -148,8 +144,6 @@ namespace DevExpress.XtraBars
         public BarButtonItem() { }
         public BarButtonItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
         public object DropDownControl { get; set; }
-        public bool DropDownEnabled { get; set; } = true;
-        public bool RememberLastCommand { get; set; }
     }
 
     public partial class BarCheckItem : BarBaseButtonItem
@@ -177,7 +171,6 @@ namespace DevExpress.XtraBars
         object editValue;
         public RepositoryItem Edit { get; set; }
         public int EditWidth { get; set; }
-        public int EditHeight { get; set; }
         public event EventHandler EditValueChanged;
         public object EditValue { get { return editValue; } set { if (Equals(editValue, value)) return; editValue = value; EditValueChanged?.Invoke(this, EventArgs.Empty); foreach (var v in views) if (v is ToolStripTextBox tb) tb.Text = Edit?.GetDisplayText(value) ?? Convert.ToString(value); } }
         internal override ToolStripItem CreateView(bool inMenu)
@@ -212,7 +205,6 @@ namespace DevExpress.XtraBars
         }
     }
     public partial class BarSubItem : BarCustomContainerItem { }
-    public partial class BarLinkContainerItem : BarCustomContainerItem { }
 
     /// <summary>What holds item links: a bar or a sub-menu item.</summary>
     public interface BarLinksHolder
@@ -272,7 +264,6 @@ namespace DevExpress.XtraBars
         public new void Add(BarItem item) { item.Manager = manager; base.Add(item); }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public BarItem this[string name] { get { return this.FirstOrDefault(i => i.Name == name); } }
-        public BarItem FindById(int id) { return this.FirstOrDefault(i => i.Id == id); }
     }
 
     public partial class OptionsBar
@@ -283,8 +274,6 @@ namespace DevExpress.XtraBars
         public bool DrawDragBorder { get; set; } = true;
         public bool MultiLine { get; set; }
         public bool UseWholeRow { get; set; }
-        public bool DrawBorder { get; set; } = true;
-        public bool DrawSizeGrip { get; set; }
     }
 
     public partial class Bar : BarLinksHolder
@@ -426,10 +415,6 @@ namespace DevExpress.XtraBars
             return DockControls.FirstOrDefault(d => d.Dock == want);
         }
 
-        public void SetPopupContextMenu(Control control, PopupMenu menu)
-        {
-            control.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) menu.ShowPopup(control.PointToScreen(e.Location)); };
-        }
     }
 
     public partial class PopupMenuBase : Component
@@ -466,7 +451,6 @@ namespace DevExpress.XtraBars
             strip.Show(screenPoint);
         }
         public void ShowPopup(BarManager manager, Point screenPoint) { ShowPopup(screenPoint); }
-        public void HidePopup() { strip?.Close(); }
     }
 
     public partial class PopupMenu : PopupMenuBase

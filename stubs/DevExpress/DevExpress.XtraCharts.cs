@@ -72,7 +72,6 @@ namespace DevExpress.XtraCharts
     }
     public partial class SeriesPointCollection : List<SeriesPoint>
     {
-        public void AddPoint(object argument, params double[] values) { Add(new SeriesPoint(argument, values)); }
     }
 
     /// <summary>A series; its View and Label kinds follow the view type (pie, bar, or point/line).</summary>

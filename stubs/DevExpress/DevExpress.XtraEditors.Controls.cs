@@ -93,7 +93,6 @@ namespace DevExpress.XtraEditors.Controls
         public KeyShortcut Shortcut { get; set; } = KeyShortcut.Empty;
         public string ToolTip { get; set; }
         public object Tag { get; set; }
-        public bool IsDefaultButton { get; set; }
         public EditorButtonImageOptions ImageOptions { get; private set; } = new EditorButtonImageOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool Visible { get { return visible; } set { visible = value; collection?.OnChanged(); } }

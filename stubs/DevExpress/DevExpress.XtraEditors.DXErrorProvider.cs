@@ -14,7 +14,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
     public enum ValidationMode { Default, Auto, Manual }
     public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank, AnyOf, NotAnyOf }
-    public enum CompareControlOperator { None, Equals, NotEquals, Less, Greater, GreaterOrEqual, LessOrEqual }
 
     public abstract partial class ValidationRuleBase
     {
@@ -109,18 +108,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public void AddRange(object[] values) { base.AddRange(values); }
     }
 
-    public partial class CompareAgainstControlValidationRule : ValidationRuleBase
-    {
-        public Control Control { get; set; }
-        public CompareControlOperator CompareControlOperator { get; set; }
-        public override bool Validate(Control control, object value)
-        {
-            if (Control == null) return true;
-            object other = Control is BaseEdit be ? be.EditValue : Control.Text;
-            var rule = new ConditionValidationRule { ConditionOperator = (ConditionOperator)Enum.Parse(typeof(ConditionOperator), CompareControlOperator.ToString()), Value1 = other, CaseSensitive = CaseSensitive };
-            return CompareControlOperator == CompareControlOperator.None || rule.Validate(control, value);
-        }
-    }
 
     public partial class ValidationFailedEventArgs : EventArgs
     {
@@ -158,7 +145,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (!rules.ContainsKey(control)) control.Validating += (s, e) => { if (ValidationMode == ValidationMode.Auto) Validate(control); };
             rules[control] = rule;
         }
-        public ValidationRuleBase GetValidationRule(Control control) { ValidationRuleBase r; return rules.TryGetValue(control, out r) ? r : null; }
 
         static object ValueOf(Control control) { return control is BaseEdit be ? be.EditValue : control.Text; }
 
@@ -210,7 +196,5 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public void SetError(Control control, string errorText) { errors.SetError(control, errorText ?? ""); }
         public void SetError(Control control, string errorText, ErrorType errorType) { SetError(control, errorText); }
         public string GetError(Control control) { return errors.GetError(control); }
-        public void ClearErrors() { errors.Clear(); }
-        public bool HasErrors { get { return false; } }
     }
 }

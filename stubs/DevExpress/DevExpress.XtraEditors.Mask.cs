@@ -18,9 +18,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool SaveLiteral { get; set; } = true;
         public char PlaceHolder { get; set; } = '_';
         public AutoCompleteType AutoComplete { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool BeepOnError { get; set; }
-        public bool ShowPlaceHolders { get; set; } = true;
         public System.Globalization.CultureInfo Culture { get; set; }
     }
 }

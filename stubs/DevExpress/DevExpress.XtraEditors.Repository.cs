@@ -91,8 +91,6 @@ namespace DevExpress.XtraEditors.Repository
         public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
-        public bool ValidateOnEnterKey { get; set; }
         public int EditValueChangedDelay { get; set; }
         public bool HideSelection { get; set; } = true;
 
@@ -166,7 +164,6 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
         public int PopupWidth { get; set; }
         public Size PopupFormMinSize { get; set; }
-        public Size PopupFormSize { get; set; }
         public bool ShowPopupShadow { get; set; }
         public PopupBorderStyles PopupBorderStyle { get; set; }
         public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
@@ -186,7 +183,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool AutoComplete { get; set; } = true;
         public bool CaseSensitiveSearch { get; set; }
         public bool Sorted { get; set; }
-        public bool UseCtrlScroll { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
         public override object ParseEditText(string text)
@@ -198,7 +194,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public partial class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
-        public object SmallImages { get; set; }
         public object LargeImages { get; set; }
         public override string GetDisplayText(object value)
         {
@@ -218,12 +213,8 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
         public DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
-        public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
-        public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MinValue;
-        public bool ShowToday { get; set; } = true;
-        public bool ShowClear { get; set; } = true;
         public object NullDate { get; set; }
         public override object ParseEditText(string text)
         {
@@ -273,10 +264,8 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1m;
         public bool IsFloatValue { get; set; } = true;
-        public bool AllowMouseWheel { get; set; } = true;
         public event EventHandler ValueChanged;
         internal void RaiseValueChanged(object sender) { ValueChanged?.Invoke(sender, EventArgs.Empty); }
-        public SpinStyles SpinStyle { get; set; }
         /// <summary>Keeps a number within MinValue..MaxValue (no limit when both are 0).</summary>
         internal decimal Clamp(decimal v)
         {
@@ -292,7 +281,6 @@ namespace DevExpress.XtraEditors.Repository
             return Clamp(d);
         }
     }
-    public enum SpinStyles { Vertical, Horizontal }
 
     public partial class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
@@ -310,8 +298,6 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemColorEdit : RepositoryItemPopupBase
     {
         public System.Drawing.Color AutomaticColor { get; set; } = System.Drawing.Color.Black;
-        public bool ShowSystemColors { get; set; } = true;
-        public bool ShowWebColors { get; set; } = true;
         public override string GetDisplayText(object value) { return value is System.Drawing.Color c ? c.Name : base.GetDisplayText(value); }
     }
     public partial class RepositoryItemColorPickEdit : RepositoryItemColorEdit { }
@@ -326,7 +312,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowFooter { get; set; }
         public bool ShowHeader { get; set; } = true;
         public void ForceInitialize() { }
-        public bool ShowLines { get; set; } = true;
         public SearchMode SearchMode { get; set; }
         public bool CaseSensitiveSearch { get; set; }
 
@@ -356,7 +341,6 @@ namespace DevExpress.XtraEditors.Repository
             return row == null ? null : (string.IsNullOrEmpty(ValueMember) ? row : DevExpress.Data.DataHelper.GetValue(row, ValueMember));
         }
         internal object RowDisplay(object row) { return string.IsNullOrEmpty(DisplayMember) ? row : DevExpress.Data.DataHelper.GetValue(row, DisplayMember); }
-        public object GetDisplayValueByKeyValue(object keyValue) { var row = GetDataSourceRowByKeyValue(keyValue); return row == null ? null : RowDisplay(row); }
         public override string GetDisplayText(object value)
         {
             if (value == null || value == DBNull.Value) return NullText ?? "";
@@ -396,11 +380,7 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
-        public DevExpress.XtraEditors.Controls.CheckBoxStyle CheckStyle { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
-        public HorzAlignment GlyphAlignment { get; set; }
-        public bool FullFocusRect { get; set; }
         public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
@@ -431,9 +411,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public PictureSizeMode SizeMode { get; set; }
         public bool ShowMenu { get; set; } = true;
-        public DevExpress.Utils.DefaultBoolean ShowZoomSubMenu { get; set; }
-        public System.Drawing.Image ErrorImage { get; set; }
-        public System.Drawing.Image InitialImage { get; set; }
         public PictureStoreMode PictureStoreMode { get; set; }
         public override string GetDisplayText(object value) { return ""; }
         public int CustomHeight { get; set; }
@@ -453,25 +430,9 @@ namespace DevExpress.XtraEditors.Repository
         public int Minimum { get { return minimum; } set { minimum = value; OnPropertiesChanged(); } }
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
-        public System.Drawing.Color StartColor { get; set; }
-        public System.Drawing.Color EndColor { get; set; }
     }
-    public partial class RepositoryItemMarqueeProgressBar : RepositoryItemProgressBar { }
 
     public partial class RepositoryItemRichTextEdit : RepositoryItem { public bool ShowCaretInReadOnly { get; set; } }
 
-    public partial class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit { }
 
-    public partial class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
-    {
-        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
-        public char SeparatorChar { get; set; } = ',';
-    }
-    public partial class CheckedListBoxItemCollection : System.Collections.Generic.List<CheckedListBoxItem>
-    {
-        public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
-        public void Add(object value, string description, CheckState state, bool enabled) { Add(new CheckedListBoxItem(value, description, state, enabled)); }
-        public void AddRange(CheckedListBoxItem[] items) { base.AddRange(items); }
-    }
 }

@@ -34,7 +34,6 @@ namespace DevExpress.XtraEditors
     /// <summary>Message box: shows a System.Windows.Forms.MessageBox and returns its answer.</summary>
     public static partial class XtraMessageBox
     {
-        public static bool AllowCustomLookAndFeel { get; set; }
 
         public static DialogResult Show(string text)
         { return MessageBox.Show(text); }
@@ -112,7 +111,6 @@ namespace DevExpress.XtraEditors
             }
         }
         public ImageAlignToText ImageToTextAlignment { get; set; }
-        public int ImageToTextIndent { get; set; }
     }
 
     /// <summary>A button control: hosts a System.Windows.Forms.Button; a click, the Enter key of a form whose
@@ -162,7 +160,6 @@ namespace DevExpress.XtraEditors
     {
         public SimpleButton() { Appearance.Changed += (s, e) => Appearance.ApplyTo(button); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public ImageLayout BackgroundImageLayoutMode { get; set; }
         public ImageLocation ImageLocation { get { return ImageOptions.Location; } set { ImageOptions.Location = value; } }
     }
 
@@ -353,7 +350,6 @@ namespace DevExpress.XtraEditors
             }
         }
         public virtual void SelectAll() { }
-        public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
         public void Reset() { EditValue = null; }
     }
 
@@ -462,7 +458,6 @@ namespace DevExpress.XtraEditors
     public enum LabelLineOrientation { Default, Horizontal, Vertical }
     public enum LineLocation { Default, Top, Bottom, Center, Left, Right }
     public enum SplitFixedPanel { None, Panel1, Panel2 }
-    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
     public interface IStyleController
     {
@@ -676,11 +671,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class ImageComboBoxEdit : ComboBoxEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemImageComboBox(); }
-        public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
-    }
 
     /// <summary>Date editor: EditValue is a DateTime (or null); the popup is a month calendar.</summary>
     public partial class DateEdit : PopupBaseEdit
@@ -782,7 +772,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEditBase(); }
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
         public object GetSelectedDataRow() { return Properties.GetDataSourceRowByKeyValue(EditValue); }
-        public object GetColumnValue(string fieldName) { return DevExpress.Data.DataHelper.GetValue(GetSelectedDataRow(), fieldName); }
         public int ItemIndex
         {
             get { var l = Properties.List; var r = GetSelectedDataRow(); return l == null || r == null ? -1 : l.IndexOf(r); }
@@ -877,7 +866,6 @@ namespace DevExpress.XtraEditors
             textBox.AcceptsTab = Properties.AcceptsTab;
         }
     }
-    public partial class MemoExEdit : MemoEdit { }
 
     /// <summary>Check box: EditValue is ValueChecked / ValueUnchecked (true / false by default).</summary>
     public partial class CheckEdit : BaseEdit
@@ -1049,7 +1037,6 @@ namespace DevExpress.XtraEditors
             UpdateDisplay();
         }
     }
-    public partial class MarqueeProgressBarControl : ProgressBarControl { }
 
     /// <summary>Panel with a caption drawn across its top.</summary>
     public partial class GroupControl : PanelControl
@@ -1058,8 +1045,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         bool showCaption = true;
         public bool ShowCaption { get { return showCaption; } set { showCaption = value; Padding = new Padding(2, value ? 20 : 2, 2, 2); Invalidate(); } }
-        public DevExpress.Utils.Locations CaptionLocation { get; set; }
-        public ButtonPanel.BaseButtonCollection CustomHeaderButtons { get; } = new ButtonPanel.BaseButtonCollection();
         public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -1085,18 +1070,10 @@ namespace DevExpress.XtraEditors
             get { return (SplitFixedPanel)(int)base.FixedPanel; }
             set { base.FixedPanel = (System.Windows.Forms.FixedPanel)(int)value; }
         }
-        public SplitPanelVisibility PanelVisibility
-        {
-            get { return Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; }
-            set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
-        }
-        public bool Collapsed { get; set; }
-        public SplitCollapsePanel CollapsePanel { get; set; }
         public bool ShowCaption { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
-    public enum SplitCollapsePanel { None, Panel1, Panel2 }
 
     public partial class SplitterControl : Splitter
     {
@@ -1108,7 +1085,6 @@ namespace DevExpress.XtraEditors
     {
         public object DropDownControl { get; set; }
         public DevExpress.XtraBars.BarManager MenuManager { get; set; }
-        public bool ShowArrowButton { get; set; } = true;
         public bool ActAsDropDown { get; set; }
         public event EventHandler ArrowButtonClick;
         public void ShowDropDown()
@@ -1141,7 +1117,6 @@ namespace DevExpress.XtraEditors
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool AllowResize { get; set; } = true;
     }
 
     public partial class XtraScrollableControl : ScrollableControl
@@ -1156,7 +1131,6 @@ namespace DevExpress.XtraEditors
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
         public Orientation LineOrientation { get; set; }
-        public int LineThickness { get; set; } = 1;
         protected override void OnPaint(PaintEventArgs e) { e.Graphics.DrawLine(SystemPens.ControlDark, 0, Height / 2, Width, Height / 2); }
     }
 
@@ -1183,8 +1157,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public IStyleController StyleController { get; set; }
         public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
-        public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
-        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
         public bool IncrementalSearch { get; set; }
         public int HorzScrollStep { get; set; }
     }
@@ -1214,7 +1186,6 @@ namespace DevExpress.XtraEditors
         public NavigatorButton Last { get; } = new NavigatorButton();
         public NavigatorButton Next { get; } = new NavigatorButton();
         public NavigatorButton Prev { get; } = new NavigatorButton();
-        public NavigatorButton NextPage { get; } = new NavigatorButton();
         public NavigatorButton PrevPage { get; } = new NavigatorButton();
         public bool ShowAdvancedButtons { get; set; }
     }

@@ -66,15 +66,12 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get; set; } = "";
         public string FieldNameSortGroup { get; set; }
         public string Caption { get { return caption ?? FieldName; } set { caption = value; view?.LayoutChanged(); } }
-        public string CustomizationCaption { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
         public bool Visible { get { return visible && visibleIndex >= 0; } set { visible = value; if (value && visibleIndex < 0) visibleIndex = view?.NextVisibleIndex() ?? 0; if (!value) visibleIndex = -1; view?.LayoutChanged(); } }
         public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value; visible = value >= 0; view?.LayoutChanged(); } }
-        public int AbsoluteIndex { get { return view == null ? -1 : view.Columns.IndexOf(this); } }
         public int Width { get { return width; } set { width = value; view?.LayoutChanged(); } }
         public int MinWidth { get; set; } = 20;
-        public int MaxWidth { get; set; }
         public FixedStyle Fixed { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
         public int SortIndex { get; set; } = -1;
@@ -87,9 +84,7 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public RepositoryItem ColumnEdit { get; set; }
-        public RepositoryItem RealColumnEdit { get { return ColumnEdit; } }
         public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         public GridColumnSummaryItem SummaryItem
         {
@@ -97,8 +92,6 @@ namespace DevExpress.XtraGrid.Columns
         }
         public string SummaryText { get { return Summary.Count == 0 || view == null ? "" : SummaryItem.GetDisplayText(view.CalcSummary(this, SummaryItem), true); } }
         public ColumnView View { get { return view; } }
-        public Type ColumnType { get { return view?.GetColumnType(this) ?? typeof(object); } }
-        public string FilterInfo { get; set; }
         public void BestFit() { }
         public override string ToString() { return Caption; }
     }
@@ -170,13 +163,6 @@ namespace DevExpress.XtraGrid.Columns
         {
             column.SortIndex = Count; column.SortOrder = sortOrder; view.RefreshData();
             return new GridColumnSortInfo(column, sortOrder);
-        }
-        public void ClearAndAddRange(GridColumnSortInfo[] infos)
-        {
-            foreach (GridColumn c in view.Columns) { c.SortOrder = ColumnSortOrder.None; c.SortIndex = -1; }
-            int i = 0;
-            foreach (var s in infos) { s.Column.SortOrder = s.SortOrder; s.Column.SortIndex = i++; }
-            view.RefreshData();
         }
         public IEnumerator<GridColumnSortInfo> GetEnumerator() { return Sorted.Select(c => new GridColumnSortInfo(c, c.SortOrder)).GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }

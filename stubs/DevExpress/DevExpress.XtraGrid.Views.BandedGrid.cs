@@ -11,8 +11,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public GridBand OwnerBand { get; set; }
         public int RowIndex { get; set; }
-        public int ColVIndex { get; set; }
-        public bool AutoFillDown { get; set; }
         public int RowCount { get; set; } = 1;
     }
 
@@ -27,8 +25,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
-        public bool AllowHotTrack { get; set; } = true;
-        public bool AllowPress { get; set; } = true;
         public bool ShowCaption { get; set; } = true;
         public bool FixedWidth { get; set; }
     }
@@ -53,7 +49,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public partial class GridBandCollection : List<GridBand>
     {
         public void AddRange(GridBand[] bands) { base.AddRange(bands); }
-        public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
     }
 
     public partial class BandedGridView : GridView
@@ -61,9 +56,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public BandedGridView() { }
         public BandedGridView(GridControl grid) : base(grid) { }
         public GridBandCollection Bands { get; } = new GridBandCollection();
-        public int BandPanelRowHeight { get; set; }
-        public int MinBandPanelRowCount { get; set; }
     }
 
-    public partial class AdvBandedGridView : BandedGridView { }
 }

@@ -58,8 +58,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; private set; }
         public int RowHandle { get; private set; }
-        public int GroupRowHandle { get { return 0; } }
-        public bool IsForGroupRow { get { return false; } }
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
@@ -72,7 +70,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; private set; }
         public object Value { get; set; }
         public bool IsGetData { get; private set; }
-        public bool IsSetData { get { return !IsGetData; } }
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
@@ -122,8 +119,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AutoSelectAllInEditor { get; set; } = true;
         public bool FocusLeaveOnTab { get; set; }
         public bool AutoExpandAllGroups { get; set; }
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
         public DevExpress.Utils.EditorShowMode EditorShowMode { get; set; }
         public bool ImmediateUpdateRowPosition { get; set; } = true;
         public bool AutoPopulateColumns { get; set; } = true;
@@ -145,8 +140,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string FindNullPrompt { get; set; }
         public bool ShowCloseButton { get; set; } = true;
         public bool ShowFindButton { get; set; } = true;
-        public bool ShowClearButton { get; set; } = true;
-        public string FindFilterColumns { get; set; } = "*";
     }
 
     public partial class ColumnViewOptionsFilter
@@ -167,8 +160,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool StoreAllOptions { get; set; }
         public bool StoreAppearance { get; set; }
-        public bool StoreDataSettings { get; set; } = true;
-        public bool StoreVisualOptions { get; set; } = true;
         public OptionsColumnLayout Columns { get; } = new OptionsColumnLayout();
     }
     public partial class OptionsColumnLayout
@@ -177,27 +168,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool RemoveOldColumns { get; set; } = true;
         public bool StoreAllOptions { get; set; }
         public bool StoreAppearance { get; set; }
-        public bool StoreLayout { get; set; } = true;
     }
 
     public partial class ViewPrintOptionsBase
     {
         public bool ExpandAllDetails { get; set; }
         public bool AutoWidth { get; set; } = true;
-        public bool PrintHeader { get; set; } = true;
-        public bool PrintFooter { get; set; } = true;
-        public bool PrintGroupFooter { get; set; } = true;
-        public bool PrintDetails { get; set; }
-        public bool PrintHorzLines { get; set; } = true;
-        public bool PrintVertLines { get; set; } = true;
-        public bool UsePrintStyles { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
-        public bool PrintPreview { get; set; }
-        public bool PrintFilterInfo { get; set; }
-        public bool PrintSelectedRowsOnly { get; set; }
-        public bool ShowPrintExportProgress { get; set; }
-        public bool AllowMultilineHeaders { get; set; }
     }
 
     public partial class BaseView : Component, ISupportInitialize
@@ -215,9 +193,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsInitializing { get { return initCount > 0; } }
         public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
         public ViewPrintOptionsBase OptionsPrint { get; } = new ViewPrintOptionsBase();
-        public BaseView ParentView { get { return null; } }
-        public bool IsDetailView { get { return false; } }
-        public bool IsFocusedView { get { return gridControl != null && gridControl.ContainsFocus; } }
         public int DetailHeight { get; set; } = 350;
 
         public event EventHandler Click;
@@ -248,10 +223,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() { if (initCount > 0) initCount--; if (initCount == 0) LayoutChanged(); }
         public void BeginUpdate() { initCount++; }
         public void EndUpdate() { EndInit(); }
-        public void BeginDataUpdate() { initCount++; }
-        public void EndDataUpdate() { EndInit(); RefreshData(); }
-        public void BeginSort() { initCount++; }
-        public void EndSort() { EndInit(); RefreshData(); }
 
         internal void OnDataSourceSet() { OnDataSourceChanged(); }
         protected virtual void OnDataSourceChanged() { }
@@ -291,9 +262,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ActiveFilterEnabled { get; set; } = true;
         public GridColumnSortInfoCollection SortInfo { get { return new GridColumnSortInfoCollection(this); } }
         public object DataSource { get { return GridControl?.DataSource; } }
-        public RepositoryItem ActiveEditor { get { return null; } }
-        public object EditingValue { get; set; }
-        public bool IsEditing { get { return GridControl != null && GridControl.InnerGrid.IsCurrentCellInEditMode; } }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
@@ -315,14 +283,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public int DataRowCount { get { return rows.Count; } }
         public bool IsEmpty { get { return rows.Count == 0; } }
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
-        public bool IsGroupRow(int rowHandle) { return false; }
-        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControlConst.NewItemRowHandle; }
         public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle] : -1; }
         public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(focusedRowHandle); }
-        public int GetRowHandle(int dataSourceIndex) { int h = rows.IndexOf(dataSourceIndex); return h < 0 ? InvalidRowHandle : h; }
-        public int GetVisibleIndex(int rowHandle) { return rowHandle; }
-        public int GetVisibleRowHandle(int visibleIndex) { return IsValidRowHandle(visibleIndex) ? visibleIndex : InvalidRowHandle; }
 
         public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) && list != null && rows[rowHandle] < list.Count ? list[rows[rowHandle]] : null; }
         public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow; }
@@ -352,7 +314,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focusedRowHandle, column); }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
         public object GetFocusedValue() { return GetRowCellValue(focusedRowHandle, FocusedColumn); }
-        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) { return list != null && listSourceRowIndex >= 0 && listSourceRowIndex < list.Count ? DataHelper.GetValue(list[listSourceRowIndex], fieldName) : null; }
 
         static bool HasField(object row, string fieldName)
         {
@@ -386,7 +347,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value); }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focusedRowHandle, fieldName, value); }
-        public void SetFocusedValue(object value) { SetRowCellValue(focusedRowHandle, FocusedColumn, value); }
 
         /// <summary>Display text of a cell: the editor's or column's format, then CustomColumnDisplayText.</summary>
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
@@ -405,7 +365,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return text;
         }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, columns.ColumnByFieldName(fieldName)); }
-        public string GetFocusedDisplayText() { return GetRowCellDisplayText(focusedRowHandle, FocusedColumn); }
         public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(focusedRowHandle, column); }
         public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(focusedRowHandle, fieldName); }
 
@@ -417,11 +376,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 object v = GetRowCellValue(h, column);
                 if (Equals(v, value) || (v != null && value != null && v.ToString() == value.ToString())) return h;
             }
-            return InvalidRowHandle;
-        }
-        public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
-        {
-            for (int h = Math.Max(0, startRowHandle); h < rows.Count; h++) if (GetRowCellDisplayText(h, column) == text) return h;
             return InvalidRowHandle;
         }
 
@@ -461,8 +415,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveLast() { FocusedRowHandle = rows.Count - 1; }
         public void MoveNext() { if (focusedRowHandle + 1 < rows.Count) FocusedRowHandle = focusedRowHandle + 1; }
         public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, focusedRowHandle + delta); }
-        public int TopRowIndex { get; set; }
         public void MakeRowVisible(int rowHandle) { }
         public void MakeRowVisible(int rowHandle, bool invalidate) { }
 
@@ -472,11 +424,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!OptionsSelection.MultiSelect) return focusedRowHandle >= 0 ? new[] { focusedRowHandle } : new int[0];
             return selected.Where(IsValidRowHandle).OrderBy(x => x).ToArray();
         }
-        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
-        public bool IsRowSelected(int rowHandle) { return GetSelectedRows().Contains(rowHandle); }
         public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) { selected.Add(rowHandle); SyncGridSelection(); SelectionChanged?.Invoke(this, EventArgs.Empty); } }
-        public void UnselectRow(int rowHandle) { selected.Remove(rowHandle); SyncGridSelection(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
-        public void SelectRange(int startRowHandle, int endRowHandle) { for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) if (IsValidRowHandle(h)) selected.Add(h); SyncGridSelection(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
         public void SelectAll() { for (int h = 0; h < rows.Count; h++) selected.Add(h); SyncGridSelection(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
         public void ClearSelection() { selected.Clear(); SyncGridSelection(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
 
@@ -487,23 +435,15 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (var item in items) DeleteItem(item);
             RefreshData();
         }
-        public void DeleteRow(int rowHandle) { var item = GetRow(rowHandle); if (item != null) { DeleteItem(item); RefreshData(); } }
         void DeleteItem(object item)
         {
             if (item is DataRowView drv) drv.Row.Delete();
             else if (list != null && !list.IsReadOnly && !list.IsFixedSize) list.Remove(item);
         }
-        public void AddNewRow()
-        {
-            if (bindingList != null && bindingList.AllowNew) { bindingList.AddNew(); RefreshData(); FocusedRowHandle = rows.Count - 1; }
-            else if (list is DataView dv) { var r = dv.AddNew(); r.EndEdit(); RefreshData(); FocusedRowHandle = rows.Count - 1; }
-        }
 
         // ---- editing ----
         public void CloseEditor() { var g = GridControl?.InnerGrid; if (g != null && g.IsCurrentCellInEditMode) g.EndEdit(); }
         public bool PostEditor() { CloseEditor(); return true; }
-        public void HideEditor() { GridControl?.InnerGrid.CancelEdit(); }
-        public void ShowEditor() { try { GridControl?.InnerGrid.BeginEdit(true); } catch (InvalidOperationException) { } }
         public bool UpdateCurrentRow()
         {
             CloseEditor();
@@ -516,19 +456,15 @@ namespace DevExpress.XtraGrid.Views.Base
             (GetFocusedRow() as DataRowView)?.EndEdit();
             return true;
         }
-        public void CancelUpdateCurrentRow() { (GetFocusedRow() as DataRowView)?.CancelEdit(); }
 
         // ---- filtering / sorting ----
         public string FindFilterText { get { return findFilterText; } set { ApplyFindFilter(value); } }
         public void ApplyFindFilter(string text) { findFilterText = text ?? ""; RefreshData(); }
-        public void ClearFindFilter() { ApplyFindFilter(""); }
         public void ShowFindPanel() { if (GridControl != null) { GridControl.FindBox.Visible = true; GridControl.FindBox.Focus(); } }
-        public void HideFindPanel() { if (GridControl != null) { GridControl.FindBox.Visible = false; ApplyFindFilter(""); } }
         public void ClearColumnsFilter() { ActiveFilterString = ""; ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         public void ClearSorting() { foreach (GridColumn c in columns) { c.SortOrder = ColumnSortOrder.None; c.SortIndex = -1; } RefreshData(); }
         public IEnumerable<GridColumn> VisibleColumns { get { return columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex); } }
         internal int NextVisibleIndex() { return columns.Cast<GridColumn>().Where(c => c.Visible).Select(c => c.VisibleIndex + 1).DefaultIfEmpty(0).Max(); }
-        public GridColumn GetVisibleColumn(int visibleIndex) { return VisibleColumns.ElementAtOrDefault(visibleIndex); }
 
         internal Type GetColumnType(GridColumn column)
         {
@@ -822,8 +758,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void InvalidateRow(int rowHandle) { if (Active && rowHandle >= 0 && rowHandle < GridControl.InnerGrid.RowCount) GridControl.InnerGrid.InvalidateRow(rowHandle); }
-        public void RefreshRow(int rowHandle) { InvalidateRow(rowHandle); }
-        public void InvalidateRows() { Invalidate(); }
 
         // ---- layout files ----
         /// <summary>Writes the columns' order, visibility, width and sorting to an XML file.</summary>
@@ -868,8 +802,6 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { EndUpdate(); }
             RefreshData();
         }
-        public void SaveLayoutToStream(Stream stream) { }
-        public void RestoreLayoutFromStream(Stream stream) { }
 
         // ---- printing and export: the rows' display texts, written plainly ----
         internal List<string[]> GetTextTable(bool withHeader)

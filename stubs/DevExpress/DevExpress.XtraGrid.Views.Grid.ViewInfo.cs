@@ -15,8 +15,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public Point HitPoint { get; set; }
         public bool InRow { get { return RowHandle >= 0; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
-        public bool InColumn { get { return HitTest == GridHitTest.Column; } }
-        public bool InColumnPanel { get { return HitTest == GridHitTest.Column; } }
         public bool IsValid { get { return true; } }
     }
 

@@ -19,14 +19,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GridMenuType { User, Summary, Column, Group, Row }
     public enum NewItemRowPosition { None, Top, Bottom }
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum GridGroupSummaryItemCollectionMode { Default }
 
     public partial class GridViewAppearances
     {
         public AppearanceObject ColumnFilterButton { get; } = new AppearanceObject();
-        public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
-        public AppearanceObject CustomizationFormHint { get; } = new AppearanceObject();
-        public AppearanceObject DetailTip { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
         public AppearanceObject EvenRow { get; } = new AppearanceObject();
         public AppearanceObject FilterCloseButton { get; } = new AppearanceObject();
@@ -35,19 +31,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupButton { get; } = new AppearanceObject();
         public AppearanceObject GroupFooter { get; } = new AppearanceObject();
         public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject HorzLine { get; } = new AppearanceObject();
         public AppearanceObject OddRow { get; } = new AppearanceObject();
         public AppearanceObject Preview { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject RowSeparator { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject TopNewRow { get; } = new AppearanceObject();
         public AppearanceObject VertLine { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
     }
@@ -61,7 +53,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowDetailButtons { get; set; } = true;
         public bool ShowViewCaption { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
         public DefaultBoolean ShowHorizontalLines { get; set; }
         public DefaultBoolean ShowVerticalLines { get; set; }
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
@@ -70,23 +61,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public bool RowAutoHeight { get; set; }
-        public bool AllowCellMerge { get; set; }
-        public bool AutoCalcPreviewLineCount { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public DevExpress.XtraEditors.Controls.FilterButtonShowMode HeaderFilterButtonShowMode { get; set; }
     }
 
     public partial class GridOptionsBehavior : ColumnViewOptionsBehavior
     {
-        public bool AllowPartialRedrawOnScrolling { get; set; }
-        public bool CopyToClipboardWithColumnHeaders { get; set; }
-        public bool SmartVertScrollBar { get; set; }
     }
 
     public partial class GridOptionsCustomization
     {
         public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool AllowQuickHideColumns { get; set; } = true;
@@ -101,32 +86,22 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableFormatRulesMenu { get; set; }
         public bool EnableGroupPanelMenu { get; set; } = true;
         public bool ShowGroupSummaryEditorItem { get; set; }
-        public bool ShowAutoFilterRowItem { get; set; } = true;
     }
 
     public partial class GridOptionsNavigation
     {
         public bool AutoMoveRowFocus { get; set; }
         public bool EnterMoveNextColumn { get; set; }
-        public bool AutoFocusNewRow { get; set; }
-        public bool UseTabKey { get; set; } = true;
     }
 
     public partial class GridOptionsSelection : ColumnViewOptionsSelection
     {
         public DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; }
-        public bool InvertSelection { get; set; }
-        public GridMultiSelectMode MultiSelectMode { get; set; }
-        public int CheckBoxSelectorColumnWidth { get; set; }
     }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
 
     public partial class GridOptionsPrint : ViewPrintOptionsBase
     {
         public string RtfPageHeader { get; set; }
-        public string RtfPageFooter { get; set; }
-        public string RtfReportHeader { get; set; }
-        public string RtfReportFooter { get; set; }
     }
 
     public partial class GridGroupSummaryItemCollection : List<GridGroupSummaryItem>
@@ -143,7 +118,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; private set; }
         public AppearanceObject Appearance { get; private set; }
-        public bool HighPriority { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridRowCellState State { get { return GridRowCellState.Default; } }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
@@ -189,14 +163,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
-    public partial class RowIndicatorCustomDrawEventArgs : EventArgs
-    {
-        public int RowHandle { get; internal set; }
-        public bool Handled { get; set; }
-        public IndicatorObjectInfoArgs Info { get; } = new IndicatorObjectInfoArgs();
-    }
-    public partial class IndicatorObjectInfoArgs { public string DisplayText { get; set; } }
-    public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
 
     public partial class GridView : ColumnView
     {
@@ -204,7 +170,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView(GridControl grid) : base(grid) { }
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
-        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public new GridOptionsView OptionsView { get; } = new GridOptionsView();
         public new GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
@@ -217,16 +182,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowSeparatorHeight { get; set; }
         public int LevelIndent { get; set; } = -1;
         public int PreviewIndent { get; set; } = -1;
-        public int IndicatorWidth { get; set; } = -1;
         public int HorzScrollStep { get; set; }
-        public ScrollVisibility HorzScrollVisibility { get; set; }
         public ScrollVisibility VertScrollVisibility { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
-        public string GroupPanelText { get; set; }
-        public string PreviewFieldName { get; set; }
-        public string NewItemRowText { get; set; }
         public int GroupCount { get { return Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0); } }
-        public List<GridColumn> GroupedColumns { get { return Columns.Cast<GridColumn>().Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList(); } }
 
         public event RowStyleEventHandler RowStyle;
         public event RowCellStyleEventHandler RowCellStyle;
@@ -234,15 +193,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowCellClickEventHandler RowCellClick;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
-        public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
 
-        public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
         public void BestFitColumns() { }
         public void BestFitColumns(bool fast) { }
-        public void ShowCustomization() { }
-        public void HideCustomization() { }
         public void UpdateTotalSummary() { OnRowsChanged(); }
 
         /// <summary>With ShowFooter, the footer line shows each summed column as "caption: total".</summary>
@@ -253,24 +208,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 .Select(c => c.Caption + ": " + c.SummaryText).ToList();
             GridControl.Footer.Text = string.Join("    ", parts);
             GridControl.Footer.Visible = OptionsView.ShowFooter && parts.Count > 0;
-        }
-        public void UpdateGroupSummary() { }
-        public void ClearGrouping() { foreach (GridColumn c in Columns) c.GroupIndex = -1; }
-        public void ExpandMasterRow(int rowHandle) { }
-        public void CollapseMasterRow(int rowHandle) { }
-        public bool GetRowExpanded(int rowHandle) { return false; }
-        public void SetRowExpanded(int rowHandle, bool expanded) { }
-        public int GetRowLevel(int rowHandle) { return 0; }
-        public int GetParentRowHandle(int rowHandle) { return GridControl.InvalidRowHandle; }
-        public int GetChildRowHandle(int rowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
-        public int GetChildRowCount(int rowHandle) { return 0; }
-        public object GetGroupRowValue(int rowHandle) { return null; }
-        public void CopyToClipboard()
-        {
-            var t = GetTextTable(false);
-            var sel = GetSelectedRows();
-            var lines = sel.Where(h => h < t.Count).Select(h => string.Join("\t", t[h]));
-            Clipboard.SetText(string.Join(Environment.NewLine, lines));
         }
 
         /// <summary>Which part of the grid a point (in grid client coordinates) is over.</summary>

@@ -31,7 +31,6 @@ namespace DevExpress.XtraGrid.Views.Layout
     {
         readonly Dictionary<string, object> differences = new Dictionary<string, object>();
         public void AddItemDifference(string itemName, LayoutItemDifferenceType type, object value) { differences[itemName + "|" + type] = value; }
-        public object GetItemDifference(string itemName, LayoutItemDifferenceType type) { object v; return differences.TryGetValue(itemName + "|" + type, out v) ? v : null; }
     }
 
     public partial class LayoutViewOptionsView : ColumnViewOptionsView
@@ -42,7 +41,6 @@ namespace DevExpress.XtraGrid.Views.Layout
         public bool ShowCardLines { get; set; } = true;
         public bool ShowHeaderPanel { get; set; } = true;
         public bool ShowViewCaption { get; set; }
-        public bool ShowFieldHints { get; set; } = true;
         public DefaultBoolean PartialCardsSimpleScrolling { get; set; }
         public ContentAlignment ContentAlignment { get; set; }
     }
@@ -79,9 +77,7 @@ namespace DevExpress.XtraGrid.Views.Layout
         public AppearanceObject Card { get; } = new AppearanceObject();
         public AppearanceObject CardCaption { get; } = new AppearanceObject();
         public AppearanceObject FieldValue { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCardCaption { get; } = new AppearanceObject();
         public AppearanceObject SelectedCardCaption { get; } = new AppearanceObject();
-        public AppearanceObject ViewBackground { get; } = new AppearanceObject();
     }
 
     public partial class LayoutView : ColumnView
@@ -103,16 +99,13 @@ namespace DevExpress.XtraGrid.Views.Layout
 
         public event LayoutViewCustomCardLayoutEventHandler CustomCardLayout;
         public event RowCellCustomDrawEventHandler CustomDrawCardFieldValue;
-        public event RowCellCustomDrawEventHandler CustomDrawCardFieldCaption;
         public event LayoutViewCustomDrawCardBackgroundEventHandler CustomDrawCardBackground;
         public event FieldValueClickEventHandler FieldValueClick;
         public event CardClickEventHandler CardClick;
-        public event LayoutViewCustomDrawCardCaptionEventHandler CustomDrawCardCaption;
 
         public void MoveNextPage() { MoveNext(); }
         public void MovePrevPage() { MovePrev(); }
         public bool IsFirstRow { get { return FocusedRowHandle == 0; } }
-        public bool IsLastRow { get { return FocusedRowHandle == RowCount - 1; } }
 
         /// <summary>One card per row, each built through CustomCardLayout.</summary>
         public object GetViewInfo()

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Base;
 namespace DevExpress.XtraGrid
 {
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }
-    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
 
     public partial class GridSummaryItem
     {
@@ -27,7 +26,6 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
         public object Tag { get; set; }
-        public object SummaryValue { get; internal set; }
         public string Mode { get; set; }
         /// <summary>The summary value in DisplayFormat.</summary>
         public string GetDisplayText(object value, bool isFooter)
@@ -61,7 +59,6 @@ namespace DevExpress.XtraGrid
     {
         public GridLevelNode() { }
         public string RelationName { get; set; }
-        public BaseView LevelTemplate { get; set; }
         public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
     }
     public partial class GridLevelNodeCollection : List<GridLevelNode>
@@ -73,7 +70,6 @@ namespace DevExpress.XtraGrid
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.XtraEditors.ControlNavigatorButtons Buttons { get; } = new DevExpress.XtraEditors.ControlNavigatorButtons();
-        public string TextStringFormat { get; set; }
         public System.Windows.Forms.Padding Margin { get; set; }
     }
 
@@ -137,8 +133,6 @@ namespace DevExpress.XtraGrid
                 }
             }
         }
-        public BaseView DefaultView { get { return mainView; } }
-        public BaseView FocusedView { get { return mainView; } set { } }
 
         public object DataSource
         {
@@ -165,7 +159,6 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { }
         public void EndInit() { mainView?.LayoutChanged(); }
 
-        public bool IsPrintingAvailable { get { return true; } }
         public void ShowPrintPreview() { (mainView as ColumnView)?.ShowPrintPreview(); }
         public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
         public void Print() { (mainView as ColumnView)?.Print(); }

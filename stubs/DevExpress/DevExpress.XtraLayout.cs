@@ -25,8 +25,6 @@ namespace DevExpress.XtraLayout
         public bool StartNewLine { get; set; }
         public bool Visible { get; set; } = true;
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
-        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
-        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public void BeginInit() { }
         public void EndInit() { }
     }

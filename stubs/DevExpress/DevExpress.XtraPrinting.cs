@@ -48,9 +48,6 @@ namespace DevExpress.XtraPrinting
         List<string[]> table = new List<string[]>();
 
         public XtraPageSettings PageSettings { get; } = new XtraPageSettings();
-        public bool ShowMarginsWarning { get; set; }
-        public bool ShowPrintStatusDialog { get; set; }
-        public string DocumentName { get; set; }
         readonly Dictionary<Type, object> services = new Dictionary<Type, object>();
         public event PrintDocumentEventHandler StartPrint;
         public void AddService(Type serviceType, object service) { services[serviceType] = service; }

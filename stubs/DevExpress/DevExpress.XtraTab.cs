@@ -13,15 +13,11 @@ namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation { Top, Bottom, Left, Right }
     public enum TabOrientation { Default, Horizontal, Vertical }
-    public enum TabButtonShowMode { Default, Always, Never, WhenNeeded }
     public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InTabControlHeader, InActiveTabPageHeaderAndOnMouseHover, InAllTabPagesAndTabControlHeader }
 
     public partial class PageAppearance
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
-        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
-        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
         public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
@@ -86,13 +82,11 @@ namespace DevExpress.XtraTab
         public DefaultBoolean ShowTabHeader { get; set; }
         public TabOrientation HeaderOrientation { get; set; }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
         public string PaintStyleName { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
-        public event EventHandler CloseButtonClick;
         public new event TabPageEventHandler Selected;
 
         public TabHeaderLocation HeaderLocation
