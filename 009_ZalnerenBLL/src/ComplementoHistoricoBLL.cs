@@ -66,11 +66,11 @@ namespace Zalneren.BLL
 
                 q.SetResultTransformer(new AliasToBeanConstructorResultTransformer(typeof(f_PreencherComplementoHistorico).GetConstructors()[0]));
 
-                List<f_PreencherComplementoHistorico> f_PreencherComplementoHistorico = q.List<f_PreencherComplementoHistorico>() as List<f_PreencherComplementoHistorico>;
+                List<f_PreencherComplementoHistorico> listaComplemento = q.List<f_PreencherComplementoHistorico>() as List<f_PreencherComplementoHistorico>;
 
                 // Takes only the first row's COMPLEMENTO; an empty result throws, and the catch
                 // then returns the original text.
-                aux = f_PreencherComplementoHistorico[0].COMPLEMENTO;
+                aux = listaComplemento[0].COMPLEMENTO;
             }
             catch
             {

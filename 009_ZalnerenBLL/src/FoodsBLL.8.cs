@@ -45,8 +45,8 @@ namespace Zalneren.BLL
             if (!listaItensPedidoPagto.Any())
                 return true;
 
-            // Order items filtered by IsValidItemExtrato; if none remain, nothing is printed.
-            var listaItensPedido = managerBll.Consultar<GItensPed>(c => c.GpeHandle.Handle == handlePedido).ToList().Where(IsValidItemExtrato).ToList();
+            // Only order items that have a paid row in this sequence; if none remain, nothing is printed.
+            var listaItensPedido = managerBll.Consultar<GItensPed>(c => c.GpeHandle.Handle == handlePedido).ToList().Where(w => listaItensPedidoPagto.Any(a => a.GipHandle == w.Handle)).ToList();
 
             
             if (!listaItensPedido.Any()) return true;

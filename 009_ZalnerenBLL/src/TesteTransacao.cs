@@ -1,5 +1,6 @@
 using NHibernate;
 using Zalneren.DAL;
+using Zalneren.Component.Infra.Extensions;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
 using Zalneren.Entity.Procedures;

@@ -20,7 +20,7 @@ namespace Zalneren.Entity
         public virtual string PromessaPagto { get; set; }
         public virtual string Senha { get; set; }
         public virtual string TipoLicenca { get; set; }
-        public virtual string TipoLicencaEnum { get; set; }
+        public virtual Enum.TipoLicencaEnum TipoLicencaEnum { get; set; }
         public virtual string Usuario { get; set; }
         public virtual string VersaoSistema { get; set; }
         public virtual bool UtilizaMercadoLivre { get; set; }

@@ -8,7 +8,7 @@ namespace Zalneren.Entity
     {
         public virtual string CertificadoModelo { get; set; }
         public virtual string CertificadoNome { get; set; }
-        public virtual DateTime? CertificadoVencimento { get; set; }
+        public virtual DateTime CertificadoVencimento { get; set; }
         public virtual string CnpjFilial { get; set; }
     }
 }

@@ -9,7 +9,8 @@ namespace Zalneren.EDoc.CFE
     public enum TipoCFeEnum
     {
         Fake,
-        MaxFacil
+        MaxFacil,
+        CFeVenda
     }
 
     public interface ICFe
