@@ -1,6 +1,7 @@
 // Stand-in for the native ACBrLib library (ACBrLib.Core): the enums and the INI reader that
 // Zalneren.Component.Boleto.ACBr calls, written from those calls only. Not the real library.
 using System;
+using System.Text;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -54,6 +55,34 @@ namespace ACBrLib.Core
             if (!_secoes.TryGetValue(secao, out var valores) || !valores.TryGetValue(chave, out var valor))
                 return default(T);
             return (T)Convert.ChangeType(valor, typeof(T), CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>A missing key or a value that does not convert gives the default.</summary>
+        public T Read<T>(string secao, string chave, T padrao)
+        {
+            try { return Read<string>(secao, chave) == null ? padrao : Read<T>(secao, chave); }
+            catch (FormatException) { return padrao; }
+        }
+
+        public void Write<T>(string secao, string chave, T valor)
+        {
+            if (!_secoes.TryGetValue(secao, out var valores))
+                _secoes[secao] = valores = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            valores[chave] = Convert.ToString(valor, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The INI text: each section with its keys, in the order they were read or added.</summary>
+        public override string ToString()
+        {
+            var texto = new StringBuilder();
+            foreach (var secao in _secoes)
+            {
+                texto.AppendLine("[" + secao.Key + "]");
+                foreach (var valor in secao.Value)
+                    texto.AppendLine(valor.Key + "=" + valor.Value);
+                texto.AppendLine();
+            }
+            return texto.ToString();
         }
     }
 }

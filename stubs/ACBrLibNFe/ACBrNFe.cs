@@ -251,24 +251,3 @@ namespace ACBrLib.NFe
             throw new NotSupportedException("Envio de e-mail pela biblioteca não disponível no stand-in.");
     }
 }
-
-namespace ACBrLib.Core.NFe
-{
-    /// <summary>
-    /// Typed read with a default over the INI reader of the boleto library's stand-in (ACBrLib.Core.ACBrIniFile,
-    /// stubs/ACBrLib), in the namespace the NF-e callers import.
-    /// </summary>
-    public static class ACBrIniFileExtensions
-    {
-        public static T Read<T>(this ACBrIniFile ini, string secao, string chave, T padrao)
-        {
-            try { return ini.Read<string>(secao, chave) == null ? padrao : ini.Read<T>(secao, chave); }
-            catch (FormatException) { return padrao; }
-        }
-
-        /// <summary>Writing needs ACBrIniFile to keep its sections writable and to give its INI text back
-        /// (stubs/ACBrLib, another stand-in); it has neither yet.</summary>
-        public static void Write<T>(this ACBrIniFile ini, string secao, string chave, T valor) =>
-            throw new NotSupportedException("ACBrIniFile.Write não existe no stand-in da ACBrLib (stubs/ACBrLib).");
-    }
-}
