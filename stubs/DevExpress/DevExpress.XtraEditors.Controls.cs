@@ -106,7 +106,14 @@ namespace DevExpress.XtraEditors.Controls
         internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public EditorButton this[int index] { get { return (EditorButton)List[index]; } }
         public int Add(EditorButton button) { return List.Add(button); }
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) List.Add(b); }
+        /// <summary>The button the editor starts with; the first AddRange (the designer's list) replaces it.</summary>
+        internal EditorButton AutoDefault { get; set; }
+        public void AddRange(EditorButton[] buttons)
+        {
+            if (AutoDefault != null && Count == 1 && this[0] == AutoDefault) List.RemoveAt(0);
+            AutoDefault = null;
+            foreach (var b in buttons) List.Add(b);
+        }
         public int IndexOf(EditorButton button) { return List.IndexOf(button); }
         public void Insert(int index, EditorButton button) { List.Insert(index, button); }
         public void Remove(EditorButton button) { List.Remove(button); }

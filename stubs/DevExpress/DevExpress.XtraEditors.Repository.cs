@@ -140,10 +140,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemButtonEdit()
         {
-            Buttons.Add(new EditorButton(DefaultButtonKind));
+            if (DefaultButtonKind.HasValue) { var b = new EditorButton(DefaultButtonKind.Value); Buttons.Add(b); Buttons.AutoDefault = b; }
             Buttons.Changed += (s, e) => OnPropertiesChanged();
         }
-        protected virtual ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.Ellipsis; } }
+        protected virtual ButtonPredefines? DefaultButtonKind { get { return ButtonPredefines.Ellipsis; } }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         TextEditStyles textEditStyle;
         public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
@@ -159,7 +159,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public partial class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        protected override ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.Combo; } }
+        protected override ButtonPredefines? DefaultButtonKind { get { return ButtonPredefines.Combo; } }
         public bool ImmediatePopup { get; set; }
         public int DropDownRows { get; set; } = 7;
         public int PopupWidth { get; set; }
@@ -227,7 +227,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public partial class RepositoryItemBaseSpinEdit : RepositoryItemButtonEdit
     {
-        protected override ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.SpinUp; } }
+        /// <summary>Spin editors draw their own up/down buttons.</summary>
+        protected override ButtonPredefines? DefaultButtonKind { get { return null; } }
     }
 
     public partial class RepositoryItemTimeEdit : RepositoryItemBaseSpinEdit

@@ -535,26 +535,37 @@ namespace DevExpress.XtraEditors
             {
                 if (!b.Visible) continue;
                 var eb = b;
-                var btn = new Button { Text = ButtonText(b), Width = b.Width > 0 ? b.Width : 22, Height = 20, Margin = Padding.Empty, Enabled = b.Enabled, TabStop = false, Image = b.Image, FlatStyle = FlatStyle.Flat };
+                var btn = NewButton(ButtonText(b), b.Width);
+                btn.Enabled = b.Enabled;
+                btn.Image = b.Image ?? b.ImageOptions?.Image;
                 btn.Click += (s, e) => { PerformClick(eb); };
                 buttonPanel.Controls.Add(btn);
             }
+            AddOwnButtons(buttonPanel);
         }
+
+        /// <summary>A small flat button for the button panel.</summary>
+        protected static Button NewButton(string text, int width)
+        {
+            return new Button { Text = text, Width = width > 0 ? width : 20, Height = 20, Margin = Padding.Empty, Padding = Padding.Empty, TabStop = false, FlatStyle = FlatStyle.Flat, Font = new Font(FontFamily.GenericSansSerif, 7F) };
+        }
+        /// <summary>Buttons an editor shows besides Properties.Buttons (a spin editor's up/down).</summary>
+        protected virtual void AddOwnButtons(FlowLayoutPanel panel) { }
 
         static string ButtonText(EditorButton b)
         {
             if (!string.IsNullOrEmpty(b.Caption)) return b.Caption;
             switch (b.Kind)
             {
-                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown: return "▾";
-                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return "▴";
-                case ButtonPredefines.Close: case ButtonPredefines.Delete: case ButtonPredefines.Clear: return "×";
+                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown: return "v";
+                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return "^";
+                case ButtonPredefines.Close: case ButtonPredefines.Delete: case ButtonPredefines.Clear: return "x";
                 case ButtonPredefines.Plus: return "+";
                 case ButtonPredefines.Minus: return "-";
                 case ButtonPredefines.Search: return "?";
                 case ButtonPredefines.OK: return "OK";
-                case ButtonPredefines.Glyph: return b.Image == null ? "•" : "";
-                default: return "…";
+                case ButtonPredefines.Glyph: return b.Image == null ? "o" : "";
+                default: return "...";
             }
         }
     }
@@ -710,11 +721,12 @@ namespace DevExpress.XtraEditors
             set { EditValue = Properties.Clamp(value); }
         }
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseValueChanged(this); }
-        protected override void OnButtonPressed(EditorButton button)
+        protected override void AddOwnButtons(FlowLayoutPanel panel)
         {
-            if (Properties.ReadOnly) return;
-            if (button.Kind == ButtonPredefines.SpinUp || button.Kind == ButtonPredefines.Up) Value += Properties.Increment;
-            else if (button.Kind == ButtonPredefines.SpinDown || button.Kind == ButtonPredefines.Down) Value -= Properties.Increment;
+            var up = NewButton("+", 16); up.Click += (s, e) => { if (!Properties.ReadOnly && Enabled) Value += Properties.Increment; };
+            var down = NewButton("-", 16); down.Click += (s, e) => { if (!Properties.ReadOnly && Enabled) Value -= Properties.Increment; };
+            panel.Controls.Add(up);
+            panel.Controls.Add(down);
         }
         protected override void OnEditorKeyDown(KeyEventArgs e)
         {
