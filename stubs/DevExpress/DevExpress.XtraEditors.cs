@@ -18,7 +18,8 @@ namespace DevExpress.XtraEditors
     {
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
         public XtraForm() { }
-        public FormIconOptions IconOptions { get; } = new FormIconOptions();
+        public FormIconOptions IconOptions { get { return iconOptions ?? (iconOptions = new FormIconOptions(this)); } }
+        FormIconOptions iconOptions;
         public FormBorderEffect FormBorderEffect { get; set; }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -78,11 +79,13 @@ namespace DevExpress.XtraEditors
     public enum TileItemImageScaleMode { Default, NoScale, Stretch, ZoomInside, ZoomOutside, StretchHorizontal, StretchVertical, Squeeze }
     public enum FormBorderEffect { Default, None, Shadow, Glow }
 
+    /// <summary>The form's icon settings, applied to the form.</summary>
     public partial class FormIconOptions
     {
-        public bool ShowIcon { get; set; } = true;
-        public System.Drawing.Icon Icon { get; set; }
-        public Image Image { get; set; }
+        readonly Form form;
+        internal FormIconOptions(Form form) { this.form = form; }
+        public bool ShowIcon { get { return form.ShowIcon; } set { form.ShowIcon = value; } }
+        public System.Drawing.Icon Icon { get { return form.Icon; } set { form.Icon = value; } }
     }
 
     public partial class SimpleButtonImageOptions : DevExpress.Utils.ImageOptions
