@@ -747,8 +747,6 @@ namespace Zalneren.Forms.Forms.Manutencao
         private DevExpress.XtraTab.XtraTabPage tabRefNFP;
         private DevExpress.XtraTab.XtraTabPage tabRefCTe;
         private DevExpress.XtraTab.XtraTabPage tabRefECF;
-        private DevExpress.XtraEditors.PanelControl gpbRefNFP;
-        private System.Windows.Forms.Panel pnlRefNFP;
         private DevExpress.XtraGrid.GridControl grdRefNFP;
         private System.Windows.Forms.BindingSource bsNtaRefNFP;
         private DevExpress.XtraGrid.Views.Grid.GridView grdvwRefNFP;
@@ -763,8 +761,6 @@ namespace Zalneren.Forms.Forms.Manutencao
         private DevExpress.XtraEditors.SimpleButton btnExcluirRefNFP;
         private DevExpress.XtraEditors.SimpleButton btnAlterarRefNFP;
         private DevExpress.XtraEditors.SimpleButton btnIncluirRefNFP;
-        private DevExpress.XtraEditors.PanelControl gpbRefCTe;
-        private System.Windows.Forms.Panel pnlRefCTe;
         private DevExpress.XtraGrid.GridControl grdRefCTe;
         private System.Windows.Forms.BindingSource bsNtaRefCTe;
         private DevExpress.XtraGrid.Views.Grid.GridView grdvwRefCTe;
@@ -773,8 +769,6 @@ namespace Zalneren.Forms.Forms.Manutencao
         private DevExpress.XtraEditors.SimpleButton btnExcluirRefCTe;
         private DevExpress.XtraEditors.SimpleButton btnAlterarRefCTe;
         private DevExpress.XtraEditors.SimpleButton btnIncluirRefCTe;
-        private DevExpress.XtraEditors.PanelControl gpbRefECF;
-        private System.Windows.Forms.Panel pnlRefECF;
         private DevExpress.XtraGrid.GridControl grdRefECF;
         private System.Windows.Forms.BindingSource bsNtaRefECF;
         private DevExpress.XtraGrid.Views.Grid.GridView grdvwRefECF;

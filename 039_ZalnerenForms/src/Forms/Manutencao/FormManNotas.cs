@@ -259,7 +259,6 @@ namespace Zalneren.Forms.Forms.Manutencao
         private DevExpress.XtraEditors.TextEdit edtObs3;
         private DevExpress.XtraEditors.TextEdit edtObs2;
         private DevExpress.XtraEditors.TextEdit edtObs1;
-        private GridView gridView1;
         private GroupBox gpbParcelas;
         public DevExpress.XtraGrid.GridControl grdParcelas;
         public GridView grdvwParcelas;
@@ -500,59 +499,20 @@ namespace Zalneren.Forms.Forms.Manutencao
         public DevExpress.XtraGrid.GridControl grdRefNFe;
         public GridView grdvwRefNFe;
         private GridColumn gridColumnRefNFe_chave;
-        private DevExpress.XtraEditors.PanelControl pnlManutRefNFe;
-        public DevExpress.XtraEditors.SimpleButton btnExcluirRefNFe;
-        public DevExpress.XtraEditors.SimpleButton btnAlterarRefNFe;
-        public DevExpress.XtraEditors.SimpleButton btnIncluirRefNFe;
-        private DevExpress.XtraTab.XtraTabPage tabRefNFP;
         private DevExpress.XtraEditors.GroupControl gpbRefNFP;
         private DevExpress.XtraEditors.PanelControl pnlRefNFP;
-        public DevExpress.XtraGrid.GridControl grdRefNFP;
-        public GridView grdvwRefNFP;
-        private GridColumn gridColumnRefNFP_cUF;
-        private GridColumn gridColumnRefNFP_dataEmissao;
-        private GridColumn gridColumnRefNFP_CNPJ_CPF;
-        private GridColumn gridColumnRefNFP_IE;
-        private GridColumn gridColumnRefNFP_mod;
-        private DevExpress.XtraEditors.PanelControl pnlManutRefNFP;
-        public DevExpress.XtraEditors.SimpleButton btnExcluirRefNFP;
-        public DevExpress.XtraEditors.SimpleButton btnAlterarRefNFP;
-        public DevExpress.XtraEditors.SimpleButton btnIncluirRefNFP;
         /// <summary>
         /// There is one source per referenced-document list: NFe, NF, NFP, CTe and ECF, matching
         /// the five _notaRef lists and the five reference tabs.
         /// </summary>
         private BindingSource bsNtaRefNFe;
         private BindingSource bsNtaRefNF;
-        private BindingSource bsNtaRefNFP;
-        private BindingSource bsNtaRefCTe;
-        private BindingSource bsNtaRefECF;
         private GridColumn gridColumnRefNF_mod;
         private GridColumn gridColumnRefNF_nNF;
-        private DevExpress.XtraTab.XtraTabPage tabRefCTe;
         private DevExpress.XtraEditors.GroupControl gpbRefCTe;
         private DevExpress.XtraEditors.PanelControl pnlRefCTe;
-        public DevExpress.XtraGrid.GridControl grdRefCTe;
-        public GridView grdvwRefCTe;
-        private GridColumn gridColumnRefCTe_chave;
-        private DevExpress.XtraEditors.PanelControl pnlManutRefCTe;
-        public DevExpress.XtraEditors.SimpleButton btnExcluirRefCTe;
-        public DevExpress.XtraEditors.SimpleButton btnAlterarRefCTe;
-        public DevExpress.XtraEditors.SimpleButton btnIncluirRefCTe;
-        private DevExpress.XtraTab.XtraTabPage tabRefECF;
         private DevExpress.XtraEditors.GroupControl gpbRefECF;
         private DevExpress.XtraEditors.PanelControl pnlRefECF;
-        public DevExpress.XtraGrid.GridControl grdRefECF;
-        public GridView grdvwRefECF;
-        private GridColumn gridColumnRefECF_mod;
-        private DevExpress.XtraEditors.PanelControl pnlManutRefECF;
-        public DevExpress.XtraEditors.SimpleButton btnExcluirRefECF;
-        public DevExpress.XtraEditors.SimpleButton btnAlterarRefECF;
-        public DevExpress.XtraEditors.SimpleButton btnIncluirRefECF;
-        private GridColumn gridColumnRefECF_nECF;
-        private GridColumn gridColumnRefECF_nCOO;
-        private GridColumn gridColumnRefNFP_serie;
-        private GridColumn gridColumnRefNFP_nNF;
         private GroupBox gpbPartilhaICMS;
         private DevExpress.XtraEditors.SpinEdit edtTotalPartilhaValorFcpUfDestino;
         private DevExpress.XtraEditors.SpinEdit edtTotalPartilhaValorUfOrigem;
@@ -570,8 +530,6 @@ namespace Zalneren.Forms.Forms.Manutencao
         public DevExpress.XtraEditors.ComboBoxEdit lkpGrupoGerencial;
         private DevExpress.XtraEditors.LabelControl lblGrupoGerencial;
         private GridColumn gridColumn28;
-        private GridColumn gridColumnRefECF_nFAB;
-        private GridColumn gridColumnRefECF_dataEmissao;
 
         private DevExpress.XtraEditors.LabelControl lblProdIcmsRetido;
         private DevExpress.XtraEditors.SpinEdit edtProdIcmsRetido;

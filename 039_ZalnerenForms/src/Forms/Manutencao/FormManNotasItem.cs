@@ -26,9 +26,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManNotasItem : FormMan
     {
-        private Itens _Item;
 
-        private ItensBarra _ItemBarra;
 
         private LoteEstoque _loteEstoque;
 
@@ -44,7 +42,6 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         public string modeloTelaNota;
 
-        private int _modelo;
 
         private int _tabela;
 
@@ -76,9 +73,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private bool _paramConsiderarDiferencaComoDesconto;
         private bool _paramUtilizarModuloFracionamento;
-        public Notas nota { get; set; }
 
-        public ItensNota itemNota { get; set; }
 
         public string tipoItem { get; set; }
 
@@ -89,205 +84,109 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         IList<f_CalculaImposto> listaImpostos { get; set; }
 
-        private System.ComponentModel.IContainer components = null;
 
         private DevExpress.XtraTab.XtraTabControl pgcPrincipal;
         private DevExpress.XtraTab.XtraTabPage tabDados;
         private DevExpress.XtraTab.XtraTabPage tabContasObserv;
         private DevExpress.XtraEditors.LabelControl lblItem;
-        private DevExpress.XtraEditors.ComboBoxEdit lkpItem;
-        private DevExpress.XtraEditors.TextEdit edtIteUnidade;
         private DevExpress.XtraEditors.LabelControl lblClassifFiscal;
-        private DevExpress.XtraEditors.TextEdit edtClassifFiscal;
-        private DevExpress.XtraEditors.TextEdit edtIteComplemento;
         private DevExpress.XtraEditors.LabelControl lblIteComplemento;
-        private DevExpress.XtraEditors.TextEdit edtIteDescricao;
         private DevExpress.XtraEditors.LabelControl lblIteDescricao;
         private DevExpress.XtraEditors.LabelControl lblPreco;
-        private DevExpress.XtraEditors.ComboBoxEdit cbbPreco;
-        private DevExpress.XtraEditors.TextEdit edtIpiCst;
-        private DevExpress.XtraEditors.TextEdit edtIteUnidadeAssoc;
         private System.Windows.Forms.GroupBox gpbNatOperacao;
-        private DevExpress.XtraEditors.TextEdit edtCofinsCst;
-        private DevExpress.XtraEditors.TextEdit edtPisCst;
-        private DevExpress.XtraEditors.TextEdit edtIcmsCst;
         private DevExpress.XtraEditors.LabelControl lblCfopIssqn;
         private DevExpress.XtraEditors.LabelControl lblCfopSubst;
         private DevExpress.XtraEditors.LabelControl lblCfop;
         private DevExpress.XtraEditors.LabelControl lblIcmsCst;
-        private DevExpress.XtraEditors.DateEdit edtValidade;
         private DevExpress.XtraEditors.LabelControl lblValidade;
         private System.Windows.Forms.GroupBox gpbDescLonga;
-        private DevExpress.XtraEditors.TextEdit edtDescLonga4;
-        private DevExpress.XtraEditors.TextEdit edtDescLonga3;
-        private DevExpress.XtraEditors.TextEdit edtDescLonga2;
-        private DevExpress.XtraEditors.TextEdit edtDescLonga1;
-        private DevExpress.XtraEditors.TextEdit edtDescLonga6;
-        private DevExpress.XtraEditors.TextEdit edtDescLonga5;
         private DevExpress.XtraEditors.LabelControl lblLote;
-        private DevExpress.XtraEditors.ComboBoxEdit lkpLoteEstoque;
         private System.Windows.Forms.GroupBox gpbPlanoConta;
         private DevExpress.XtraEditors.LabelControl lblCentroCusto;
         private DevExpress.XtraEditors.LabelControl lblContaContabil;
         private DevExpress.XtraEditors.LabelControl lblContaFinanceira;
         private DevExpress.XtraEditors.LabelControl lblContaContabilRec;
         private DevExpress.XtraEditors.LabelControl lblContaFinanceiraRec;
-        private DevExpress.XtraEditors.ComboBoxEdit lkpContaFinanceira;
-        private DevExpress.XtraEditors.ComboBoxEdit lkpContaContabilRec;
-        private DevExpress.XtraEditors.ComboBoxEdit lkpContaFinanceiraRec;
-        private DevExpress.XtraEditors.ComboBoxEdit lkpContaContabil;
-        private DevExpress.XtraEditors.ComboBoxEdit lkpCentroCusto;
         private DevExpress.XtraEditors.LabelControl lblTribCFOP;
         public DevExpress.XtraEditors.SimpleButton btnAtualizarImpostos;
         private DevExpress.XtraEditors.LabelControl lblPesoLiquido;
-        private DevExpress.XtraEditors.SpinEdit edtPesoLiquido;
         private DevExpress.XtraEditors.LabelControl lblPesoBruto;
-        private DevExpress.XtraEditors.SpinEdit edtPesoBruto;
-        private DevExpress.XtraEditors.SpinEdit edtQuantidade;
         private DevExpress.XtraEditors.LabelControl lblQuantidade;
-        private DevExpress.XtraEditors.SpinEdit edtIcmsRetido;
-        private DevExpress.XtraEditors.SpinEdit edtIcmsBaseSubst;
         private DevExpress.XtraEditors.LabelControl lblSubstTrib;
-        private DevExpress.XtraEditors.SpinEdit edtQtdVolume;
         private DevExpress.XtraEditors.LabelControl lblQtdVolume;
-        private DevExpress.XtraEditors.SpinEdit edtValor;
         private DevExpress.XtraEditors.LabelControl lblValor;
         private DevExpress.XtraEditors.LabelControl lblCofinsPerc;
         private DevExpress.XtraEditors.LabelControl lblPisPerc;
-        private DevExpress.XtraEditors.SpinEdit edtCofinsAliq;
-        private DevExpress.XtraEditors.SpinEdit edtPisAliq;
-        private DevExpress.XtraEditors.SpinEdit edtCofinsBase;
-        private DevExpress.XtraEditors.SpinEdit edtPisBase;
-        private DevExpress.XtraEditors.SpinEdit edtCofinsSuframa;
-        private DevExpress.XtraEditors.SpinEdit edtIcmsSuframa;
-        private DevExpress.XtraEditors.SpinEdit edtCofinsValor;
-        private DevExpress.XtraEditors.SpinEdit edtPisValor;
-        private DevExpress.XtraEditors.SpinEdit edtIcmsOutro;
         private DevExpress.XtraEditors.LabelControl lblCofinsSuframa;
         private DevExpress.XtraEditors.LabelControl lblIcmsSuframa;
         private DevExpress.XtraEditors.LabelControl lblCofins;
         private DevExpress.XtraEditors.LabelControl lblPis;
         private DevExpress.XtraEditors.LabelControl lblIcmsOutro;
-        private DevExpress.XtraEditors.SpinEdit edtIcmsIsento;
         private DevExpress.XtraEditors.LabelControl lblIcmsIsento;
-        private DevExpress.XtraEditors.SpinEdit edtPercComissao;
-        private DevExpress.XtraEditors.SpinEdit edtDescontoPerc;
         private DevExpress.XtraEditors.LabelControl lblTotal;
-        private DevExpress.XtraEditors.SpinEdit edtTotal;
-        private DevExpress.XtraEditors.SpinEdit edtDesconto;
         private DevExpress.XtraEditors.LabelControl lblDesconto;
-        private DevExpress.XtraEditors.SpinEdit edtSubTotal;
         private DevExpress.XtraEditors.LabelControl lblSubTotal;
         private DevExpress.XtraEditors.LabelControl lblDescontoPerc;
         private DevExpress.XtraEditors.LabelControl lblPercComissao;
-        private DevExpress.XtraEditors.SpinEdit edtIcmsBase;
         private DevExpress.XtraEditors.LabelControl lblIcms;
-        private DevExpress.XtraEditors.SpinEdit edtIpiBase;
         private DevExpress.XtraEditors.LabelControl lblIpi;
-        private DevExpress.XtraEditors.SpinEdit edtIcmsValor;
-        private DevExpress.XtraEditors.SpinEdit edtIpiValor;
         private DevExpress.XtraEditors.LabelControl lblIcmsPerc;
-        private DevExpress.XtraEditors.SpinEdit edtIcmsAliq;
         private DevExpress.XtraEditors.LabelControl lblIpiPerc;
-        private DevExpress.XtraEditors.SpinEdit edtIpiAliq;
-        private DevExpress.XtraEditors.CheckEdit chkIRRF;
-        private DevExpress.XtraEditors.CheckEdit chkAbatimento;
         private DevExpress.XtraEditors.LabelControl lblComissaoPerc;
-        private DevExpress.XtraEditors.SpinEdit edtDiferenca;
         private DevExpress.XtraEditors.LabelControl lblDiferenca;
         public DevExpress.XtraEditors.SimpleButton btnConsultarEstoque;
         private DevExpress.XtraEditors.LabelControl lblTabela;
         private DevExpress.XtraEditors.ComboBoxEdit lkpTabela;
-        private DevExpress.XtraEditors.SpinEdit edtIssValor;
         private DevExpress.XtraEditors.LabelControl lblIssPerc;
-        private DevExpress.XtraEditors.SpinEdit edtIssAliq;
-        private DevExpress.XtraEditors.SpinEdit edtIssBase;
         private DevExpress.XtraEditors.LabelControl lblIss;
         private DevExpress.XtraTab.XtraTabPage tabInfImportacao;
         private System.Windows.Forms.GroupBox gpbII;
         private System.Windows.Forms.GroupBox gpbADI;
-        private DevExpress.XtraEditors.SpinEdit edtNfeI29vDescDI;
         private DevExpress.XtraEditors.LabelControl lblNfeI29vDescDI;
         private DevExpress.XtraEditors.LabelControl lblNfeI28cFabricante;
-        private DevExpress.XtraEditors.TextEdit edtNfeI28cFabricante;
         private DevExpress.XtraEditors.LabelControl lblNfeI27nSeqAdic;
-        private DevExpress.XtraEditors.TextEdit edtNfeI27nSeqAdic;
-        private DevExpress.XtraEditors.TextEdit edtNfeI26nAdicao;
         private DevExpress.XtraEditors.LabelControl lblNfeI26nAdicao;
         private System.Windows.Forms.GroupBox gpbDI;
-        private DevExpress.XtraEditors.DateEdit edtNfeI20dDI;
         private DevExpress.XtraEditors.LabelControl lblNfeI20dDI;
-        private DevExpress.XtraEditors.TextEdit edtNfeI19nDI;
         private DevExpress.XtraEditors.LabelControl lblNfeI19nDI;
         private DevExpress.XtraEditors.LabelControl lblNfeI21xLocDesemb;
-        private DevExpress.XtraEditors.TextEdit edtNfeI21xLocDesemb;
         private DevExpress.XtraEditors.LabelControl lblNfeI24cExportador;
-        private DevExpress.XtraEditors.TextEdit edtNfeI24cExportador;
         private DevExpress.XtraEditors.LabelControl lblNfeI23dDesemb;
-        private DevExpress.XtraEditors.DateEdit edtNfeI23dDesemb;
         private DevExpress.XtraEditors.LabelControl lblNfeI22UfDesemb;
-        private DevExpress.XtraEditors.TextEdit edtNfeI22UfDesemb;
         private DevExpress.XtraEditors.LabelControl lblNfeP03vDespAdu;
-        private DevExpress.XtraEditors.SpinEdit edtNfeP03vDespAdu;
-        private DevExpress.XtraEditors.SpinEdit edtNfeP02vBC;
         private DevExpress.XtraEditors.LabelControl lblNfeP02vBC;
         private DevExpress.XtraEditors.LabelControl lblNfeP04vII;
-        private DevExpress.XtraEditors.SpinEdit edtNfeP04vII;
-        private DevExpress.XtraEditors.SpinEdit edtNfeP05vIOF;
         private DevExpress.XtraEditors.LabelControl lbNfeP05vIOF;
         private DevExpress.XtraEditors.LabelControl lblNfeI23bVafrmm;
-        private DevExpress.XtraEditors.SpinEdit edtNfeI23bVafrmm;
         private System.Windows.Forms.GroupBox groupBox2;
         private DevExpress.XtraEditors.LabelControl lblNfeI23eUfTerceiro;
-        private DevExpress.XtraEditors.TextEdit edtNfeI23eUfTerceiro;
-        private DevExpress.XtraEditors.TextEdit edtNfeI23dCnpj;
         private DevExpress.XtraEditors.LabelControl lblNfeI23dCnpj;
-        private DevExpress.XtraEditors.ComboBoxEdit cbbNfeI23cTpIntermedio;
         private DevExpress.XtraEditors.LabelControl lblNfeI23cTpIntermedio;
-        private DevExpress.XtraEditors.ComboBoxEdit cbbNfeI23aTpViaTransp;
         private DevExpress.XtraEditors.LabelControl lblNfeI23aTpViaTransp;
-        private DevExpress.XtraEditors.TextEdit edtTribTributacaoFormula;
         private DevExpress.XtraEditors.LabelControl lblTribTributacaoFormula;
-        protected DevExpress.XtraEditors.ComboBoxEdit lkpTribCFOP;
         private System.Windows.Forms.GroupBox gpbPartilhaICMS;
-        private DevExpress.XtraEditors.SpinEdit edtPartilhaValorFcpUfDestino;
-        private DevExpress.XtraEditors.SpinEdit edtPartilhaValorUfOrigem;
-        private DevExpress.XtraEditors.SpinEdit edtPartilhaValorUfDestino;
         private DevExpress.XtraEditors.LabelControl lblPartilhaValorUfDestino;
         private DevExpress.XtraEditors.LabelControl lblPartilhaValorFcpUfDestino;
         private DevExpress.XtraEditors.LabelControl lblPartilhaValorUfOrigem;
-        private DevExpress.XtraEditors.SpinEdit edtValorAcrescimo;
         private DevExpress.XtraEditors.LabelControl lblValorAcrescimo;
         private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.SpinEdit edtSubstIcmsAliq;
         private System.Windows.Forms.GroupBox gb_SubstituicaoTributaria;
         private DevExpress.XtraTab.XtraTabControl tbcImpostos;
         private DevExpress.XtraTab.XtraTabPage tabImpostosFederais;
         private DevExpress.XtraTab.XtraTabPage tabImpostos;
         private DevExpress.XtraEditors.LabelControl lblValorICMSSubstituto;
-        private DevExpress.XtraEditors.SpinEdit edtValorICMSSubstituto;
         private System.Windows.Forms.GroupBox gb_SubstituicaoTributariaND;
-        private DevExpress.XtraEditors.SpinEdit edtIcmsRetidoND;
         private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.SpinEdit edtIcmsBaseSubstND;
         private DevExpress.XtraEditors.LabelControl labelControl4;
-        private DevExpress.XtraEditors.SpinEdit edtSubstIcmsAliqND;
         private DevExpress.XtraTab.XtraTabPage tabBenef;
-        private DevExpress.XtraEditors.SpinEdit edtIcmsDesonerado;
         private DevExpress.XtraEditors.LabelControl labelControl5;
-        private DevExpress.XtraEditors.TextEdit edtMotivoBeneficio;
         private DevExpress.XtraEditors.LabelControl labelControl2;
-        private DevExpress.XtraEditors.TextEdit edtCodigoBeneficio;
         private DevExpress.XtraEditors.LabelControl lblCodBeneficio;
         private DevExpress.XtraTab.XtraTabPage tabIPI;
         private DevExpress.XtraEditors.LabelControl lblCodigoEnquadramentoLegalIPI;
-        private DevExpress.XtraEditors.TextEdit edtCodigoEnquadramentoLegalIPI;
         private DevExpress.XtraTab.XtraTabPage tabTribMonofasica;
-        private DevExpress.XtraEditors.SpinEdit edtadRemICMSRet;
         private DevExpress.XtraEditors.LabelControl labelControl6;
-        private DevExpress.XtraEditors.SpinEdit edtvICMSMono;
         private DevExpress.XtraEditors.LabelControl labelControl7;
-        private DevExpress.XtraEditors.SpinEdit edtqBCMonoRet;
         private DevExpress.XtraEditors.LabelControl lblqBCMonoRet;
         private DevExpress.XtraTab.XtraTabPage TabSiagro;
         public DevExpress.XtraGrid.GridControl grdItensEmbalagem;
@@ -302,8 +201,6 @@ namespace Zalneren.Forms.Forms.Manutencao
         private System.Windows.Forms.GroupBox gpbSiagro;
         private DevExpress.XtraEditors.LabelControl lblVolumeRec;
         private DevExpress.XtraEditors.LabelControl lblReceituario;
-        private DevExpress.XtraEditors.SpinEdit edtVolumeRec;
-        private DevExpress.XtraEditors.TextEdit edtReceituario;
         private System.Windows.Forms.Panel panel1;
         private DevExpress.XtraEditors.PanelControl pnlManutItens;
         public DevExpress.XtraEditors.SimpleButton btnExcluirItemNotaEmbalagem;
@@ -312,11 +209,8 @@ namespace Zalneren.Forms.Forms.Manutencao
         private System.Windows.Forms.BindingSource bsItensEmbalagem;
         private DevExpress.XtraEditors.LabelControl lblCpfAgronomo;
         private DevExpress.XtraEditors.GroupControl gcTributosDevolvidos;
-        private DevExpress.XtraEditors.SpinEdit edtPercIPIDevol;
         private DevExpress.XtraEditors.LabelControl lblValorIpiDevolvido;
         private DevExpress.XtraEditors.LabelControl labelControl9;
-        private DevExpress.XtraEditors.SpinEdit edtValorIPIDevol;
-        private DevExpress.XtraEditors.LookUpEdit lkpCpf;
 
         /// <summary>
         /// Starts with an empty Itens so that _Item is not null before LoadKey runs. LoadKey

@@ -5,7 +5,6 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// <summary> 
         /// Variável de designer necessária.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Código gerado pelo Windows Form Designer
 

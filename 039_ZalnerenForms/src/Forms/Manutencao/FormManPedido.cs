@@ -313,7 +313,6 @@ namespace Zalneren.Forms.Forms.Manutencao
         private LabelControl lblCustoVendido;
         private GroupControl gcValorCalculado;
         private GroupControl gcValorVendido;
-        private IContainer components = null;
         #endregion
 
         /// <summary>

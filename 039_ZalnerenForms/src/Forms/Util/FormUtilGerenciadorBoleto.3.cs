@@ -376,7 +376,6 @@ namespace Zalneren.Forms.Forms.Util
         }
 
         
-        private decimal validRowCount;
 
         #region DesignerControl
 

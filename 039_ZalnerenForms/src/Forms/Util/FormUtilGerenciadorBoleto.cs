@@ -27,8 +27,6 @@ namespace Zalneren.Forms.Forms.Util
     public partial class FormUtilGerenciadorBoleto : FormBase
     {
         private IGerenciadorBoleto gerenciadorBoleto;
-        private IList<CedenteDTO> listaCedente;
-        private IList<BoletoDTO> listaBoleto;
         private OrigemTelaBoletoEnum? origemTelaBoleto = null;
         private readonly string origemHandle;
         private readonly string urlApi;
@@ -49,7 +47,6 @@ namespace Zalneren.Forms.Forms.Util
         private Panel pnlFiltro;
         private Panel pnlBoletos;
         public GridControl gridControlBoletos;
-        public GridView gridViewBoletos;
         private GridColumn gridColumn13;
         private RepositoryItemCheckEdit chkSelecionado;
         private GridColumn gridColumn1;
@@ -80,23 +77,13 @@ namespace Zalneren.Forms.Forms.Util
         private GridColumn gridColumn14;
         public SimpleButton btnPrepararLoteRemessa;
         public SimpleButton btnEnviarBoletoEmail;
-        private LookUpEdit lkpCodigoProtesto;
         private LabelControl lblCodigoProtesto;
-        private SpinEdit edtDiasProtesto;
         private LabelControl labelControl4;
-        private LookUpEdit lkpCodigoBaixa;
-        private SpinEdit edtDiasBaixaDevolucao;
         private LabelControl labelControl5;
         private LabelControl lblCodigoBaixaDevolucao;
-        private ButtonEdit edtCliente;
-        private CheckEdit chkMulta;
-        private CheckEdit chkJuros;
         private LabelControl lblAtualizarValores;
-        public DateEdit edtNovaPrevisao;
-        private CheckEdit chkAlterarPrevisao;
         private ComboBoxEdit cbbImpressao;
         private LabelControl lblComposicaoBarra;
-        private ComboBoxEdit lkpBanco;
         private XtraTabControl xtabControl;
         private XtraTabPage tabDocumentos;
         private XtraTabPage tabConfig;
@@ -106,7 +93,6 @@ namespace Zalneren.Forms.Forms.Util
         private MemoEdit edtCorpoEmail;
         private TextEdit edtCopiaEmail;
         private Label label1;
-        private LookUpEdit lkpCodigoRemessa;
         private LabelControl labelControl1;
         private XtraTabPage tabAcoes;
         private GridColumn gridColumn15;
@@ -116,7 +102,6 @@ namespace Zalneren.Forms.Forms.Util
         private LabelControl lblEmissaoAte;
         public DateEdit edtEmissaoFim;
         private GridColumn gridColumn17;
-        private ComboBoxEdit lkpTipoDocto;
         private LabelControl labelControl2;
         public SimpleButton btnReenviarBoletos;
         private ToolStripMenuItem exportarParaExcelToolStripMenuItem;
@@ -126,7 +111,6 @@ namespace Zalneren.Forms.Forms.Util
         private ToolStripMenuItem exportarParaHTMLToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem2;
         private ToolStripMenuItem imprimirToolStripMenuItem;
-        private ButtonEdit edtPortador;
         private GridColumn gridColumnDocNossoNumero;
         private ToolStripMenuItem mostrarFiltroToolStripMenuItem;
         public SimpleButton sbEnviarCobrancaWhatsapp;
