@@ -1,6 +1,7 @@
 using NHibernate;
 using NHibernate.Type;
 using Zalneren.Component.Foods.Report.Model;
+using Zalneren.Component.MarkupItem.Impressao.Model;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.DAL;
 using Zalneren.Entity;

@@ -5,6 +5,12 @@ namespace Zalneren.Entity
     [Serializable]
     public class Componente
     {
+        /// <summary>How the NFS-e component prints a service invoice (ConfigNFSe.ImpressaoModo).</summary>
+        public enum ModoImpressaoNFSe
+        {
+            ExportarPDF = 0,
+        }
+
         private int _handle;
         private string _descricaocomponente;
         private int _visualizar;

@@ -101,7 +101,7 @@ namespace Zalneren.Entity
         public virtual Pessoas PesHandleFat { get; set; }
         public virtual Portadores PorHandle { get; set; }
         public virtual string Preco { get; set; }
-        public virtual double PrevisaoMinutos { get; set; }
+        public virtual int PrevisaoMinutos { get; set; }
         public virtual decimal QtdContratada { get; set; }
         public virtual int StatusProducao { get; set; }
         public virtual Tabelas TabHandle { get; set; }

@@ -10,7 +10,7 @@ namespace Zalneren.Entity
         public virtual string AUsuario { get; set; }
         public virtual string Descricao { get; set; }
         public virtual string FormaPagamentoEcf { get; set; }
-        public virtual int HandleFormaPagto { get; set; }
+        public virtual FormaPagto HandleFormaPagto { get; set; }
         public virtual PdvImpressoraFiscal HandlePdvImpressora { get; set; }
         public virtual TipoDocumento HandleTipoDocumento { get; set; }
         public virtual DateTime IDataHora { get; set; }

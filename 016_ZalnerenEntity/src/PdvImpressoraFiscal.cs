@@ -13,6 +13,12 @@ namespace Zalneren.Entity
         public virtual DateTime IDataHora { get; set; }
         public virtual string IUsuario { get; set; }
         public virtual string NumeroFabricacao { get; set; }
-        public virtual int? Props { get; set; }
+        public virtual bool BaixarEcf { get; set; }
+
+        /// <summary>Mapped properties by name, for criteria (Props.BaixarEcf.Name).</summary>
+        public static class Props
+        {
+            public static readonly System.Reflection.PropertyInfo BaixarEcf = typeof(PdvImpressoraFiscal).GetProperty("BaixarEcf");
+        }
     }
 }

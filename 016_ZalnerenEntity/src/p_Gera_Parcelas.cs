@@ -111,6 +111,26 @@ namespace Zalneren.Entity
             this._gerar_Parcela_Baixada = _gerar_parcela_baixada;
             this._alterado = 0;
         }
+        /// <summary>
+        /// Constructor in the column form of the instalment list (st* names), as the service-order
+        /// instalments are built: the id, due date, value, document type (stValor_da_Parcela1),
+        /// paid flag, type and condition handle are kept; the proportional values have no field.
+        /// </summary>
+        public p_Gera_Parcelas(int stParcela, DateTime stVencimento_da_Parcela, string stParcela_em_Formato_String, int stAlterado, int stTipo_de_Documento_30_23_60_26_dd_Dias, decimal stValor_da_Parcela, int stValor_da_Parcela1, decimal stPorcentagem_da_Parcela, int stParcela_dos_Centavos, decimal stVlr_IPI_proporcional_Parcela, decimal stVlr_ST_proporcional_Parcela, decimal stVlr_ISS_proporcional_Parcela, decimal stValor_do_Serviço_proporcional, decimal stValor_de_Produto_proporcional, decimal stVlr_Despesas_Sisdesp, bool stGerar_Parcela_Baixada, string stTipo, int stHandleCondicoes)
+        {
+            this._id_Parcela = stParcela;
+            if (stVencimento_da_Parcela.DayOfWeek == DayOfWeek.Sunday)
+                stVencimento_da_Parcela = stVencimento_da_Parcela.AddDays(1);
+            this._vencimento_da_Parcela = stVencimento_da_Parcela;
+            this._mes_Dia = stParcela_em_Formato_String;
+            this._valor_da_Parcela = stValor_da_Parcela;
+            this._tipo_de_Documento_Parcela = stValor_da_Parcela1;
+            this._parcela_dos_Centavos = stParcela_dos_Centavos;
+            this._gerar_Parcela_Baixada = stGerar_Parcela_Baixada;
+            this._tipo = stTipo;
+            this._handle_condicao = stHandleCondicoes;
+            this._alterado = stAlterado;
+        }
 		#endregion
 
 		#region Atributos

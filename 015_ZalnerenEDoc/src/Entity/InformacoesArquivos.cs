@@ -74,6 +74,10 @@ namespace Zalneren.EDoc.Entity
         public string Cidade { get; set; }
         public string UF { get; set; }
         public string Cep { get; set; }
+        public string Telefone { get; set; }
+        public string Celular { get; set; }
+        /// <summary>Handle of the person the data was filled for (the simplified person screen).</summary>
+        public int Handle { get; set; }
     }
 }
 

@@ -31,6 +31,10 @@ namespace Zalneren.EDoc.NFSe.Domain
         public string CpfCnpjPrestador { get; set; }
         public string InscricaoMunicipalPrestador { get; set; }
         public string RazaoSocialPrestador { get; set; }
+        public string NomeFantasiaPrestador { get; set; }
+        public string EnderecoPrestador { get; set; }
+        public string ComplementoEnderecoPrestador { get; set; }
+        public string RazaoSocialIntermediario { get; set; }
         public string TelefonePrestador { get; set; }
         public string CodigoCidadePrestacao { get; set; }
         public string DescricaoCidadePrestacao { get; set; }

@@ -11,6 +11,15 @@ namespace Zalneren.Componentes.eDoc.Enum {
         /// <summary>
         /// ACBr
         /// </summary>
-        ACBr = 1
+        ACBr = 1,
+        /// <summary>
+        /// ACBr through its monitor: the integration that HelperComponente selects for the "acbr"
+        /// setting, shown by the screens as the ACBr integration.
+        /// </summary>
+        ACBrMonitor = ACBr,
+        /// <summary>
+        /// The default integration, chosen for any other setting (the fiscal components).
+        /// </summary>
+        Dinamico = Tecnospeed
     }
 }
