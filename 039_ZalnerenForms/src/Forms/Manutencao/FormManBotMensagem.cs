@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public class FormManBotMensagem : Zalneren.Forms.Forms.FormMan
+    public class FormManBotMensagem : Zalneren.Forms.FormMan
     {
         public int _handleTarefa;
         public int _handleBotMensagem;

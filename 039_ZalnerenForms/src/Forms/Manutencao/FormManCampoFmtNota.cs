@@ -15,7 +15,7 @@ namespace Zalneren.Forms.Forms.Manutencao
     /// <summary>
     /// Mantem o Cadastro de Campo do Formato de Nota
     /// </summary>
-    public class FormManCampoFmtNota : Zalneren.Forms.Forms.FormMan
+    public class FormManCampoFmtNota : Zalneren.Forms.FormMan
     {
         RadioGroup rdgTipo;
         LabelControl lblLinhas;

@@ -13,7 +13,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManFinLoteRecebimento : Zalneren.Forms.Forms.FormMan
+    public partial class FormManFinLoteRecebimento : Zalneren.Forms.FormMan
     {
         /// <summary>
         /// Handle of the history template last applied to the complement text, or 0 when none has

@@ -20,7 +20,7 @@ using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManFinanceiroInc : Zalneren.Forms.Forms.Manutencao.FormMan
+    public partial class FormManFinanceiroInc : Zalneren.Forms.FormMan
     {
         #region Atributos
 

@@ -8,7 +8,7 @@ using Zalneren.BLL;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManGrupos4 : Zalneren.Forms.Forms.Manutencao.FormMan
+    public partial class FormManGrupos4 : Zalneren.Forms.FormMan
     {
         public FormManGrupos4()
         {

@@ -31,7 +31,7 @@ using static Zalneren.Component.Component.Util;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManHorarioFuncionamento : Zalneren.Forms.Forms.Manutencao.FormMan
+    public partial class FormManHorarioFuncionamento : Zalneren.Forms.FormMan
     {
         protected override bool Save()
         {

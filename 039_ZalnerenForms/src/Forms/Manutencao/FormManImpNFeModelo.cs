@@ -15,7 +15,7 @@ namespace Zalneren.Forms.Forms.Manutencao
     /// <summary>
     /// Maintenance form for one ImpnfeModelo, overriding LoadKey, Save and AfterPersist of FormMan.
     /// </summary>
-    public class FormManImpNFeModelo : Zalneren.Forms.Forms.Manutencao.FormMan
+    public class FormManImpNFeModelo : Zalneren.Forms.FormMan
     {
         private BindingSource bsImpNFeModelo;
         private DevExpress.XtraEditors.TextEdit edtDescricao;

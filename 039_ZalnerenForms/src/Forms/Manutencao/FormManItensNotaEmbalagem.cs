@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-	public partial class FormManItensNotaEmbalagem : Zalneren.Forms.Forms.Manutencao.FormMan
+	public partial class FormManItensNotaEmbalagem : Zalneren.Forms.FormMan
 	{
 		public ItensNota _item;
 		public decimal _quantidade;

@@ -11,7 +11,7 @@ using Zalneren.Forms.Forms.Pesquisa;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManLgCrtCentCust : Zalneren.Forms.Forms.Manutencao.FormMan
+    public partial class FormManLgCrtCentCust : Zalneren.Forms.FormMan
     {
         public LgCrtvig vigencia { get; set; }
         public FormManLgCrtCentCust()

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalneren.BLL;
 using Zalneren.Entity;
+using Zalneren.Entity.Functions;
 using Zalneren.Util;
 using Zalneren.Component;
 using System.Data;
@@ -19,7 +20,7 @@ using DevExpress.XtraBars;
 using Zalneren.Integracao.Foods.Solucoes;
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManNotas : Forms.Manutencao.FormMan
+    public partial class FormManNotas : Zalneren.Forms.FormMan
     {
         public short _modeloDocto { get; set; }
         public int _handleFilialPadrao { get; set; }

@@ -17,8 +17,6 @@ using Zalneren;
 using Zalneren.Util;
 using Zalneren.Entity;
 using Zalneren.Component;
-using Trade.ControladorNegocio.EDOCeECOM;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     partial class FormManNotas

@@ -2,7 +2,7 @@
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManNotas : Zalneren.Forms.Forms.Manutencao.FormMan
+    public partial class FormManNotas : Zalneren.Forms.FormMan
     {
         private void InitializeComponentPart8()
         {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-	public partial class FormManNotas : Zalneren.Forms.Forms.Manutencao.FormMan
+	public partial class FormManNotas : Zalneren.Forms.FormMan
 	{
 		private void InitializeComponentPart9()
 		{

@@ -16,7 +16,6 @@ using System.Data;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Ionic.Zip;
-using PessoaJSON = Zalneren.Integracao.Foods.NFeFacilZalneren.Json.PessoaJSON;
 using DevExpress.XtraGrid.Columns;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -38,7 +38,6 @@ using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Security.Cryptography;
 using DevExpress.XtraEditors.Filtering.Templates;
-using ClassTrans.Context;
 using System.Transactions;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors.Controls;

@@ -3,7 +3,7 @@ using Zalneren.Entity;
 using Zalneren.Util;
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManNotas : Zalneren.Forms.Forms.Manutencao.FormMan
+    public partial class FormManNotas : Zalneren.Forms.FormMan
     {
         private void InitializeComponent()
         {

@@ -14,7 +14,6 @@ using Zalneren.Util;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Transferencia = Zalneren.Entity.Transferencia;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

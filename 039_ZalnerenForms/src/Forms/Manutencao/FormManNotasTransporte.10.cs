@@ -10,7 +10,6 @@ using Zalneren.Business;
 using Zalneren.Componentes.eDoc;
 using Zalneren.Entity;
 using QRCoder;
-using SkinZalneren;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -13,7 +13,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.Utils.Serializing;
-using FileHelpers.RunTime;
 using Zalneren.Componentes.eDoc;
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -19,8 +19,6 @@ using Zalneren.Util;
 using FileHelpers;
 using System.Collections.Generic;
 using System.Linq;
-using Infrastructure.Foods.BLL;
-using Infrastructure.Foods.Model.Wrapper;
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManNotasTransporte : FormMan

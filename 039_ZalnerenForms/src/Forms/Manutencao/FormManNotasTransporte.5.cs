@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManNotasTransporte : Zalneren.Forms.Forms.FormMan
+    public partial class FormManNotasTransporte : Zalneren.Forms.FormMan
     {
         /// <summary>
         /// Atualizar o layout do formulário, conforme tipo de CTe selecionado

@@ -1,6 +1,6 @@
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    partial class FormManOS : Zalneren.Forms.Forms.Manutencao.FormMan
+    partial class FormManOS : Zalneren.Forms.FormMan
     {
         private void InitializeComponent()
         {

@@ -12,7 +12,7 @@ using Zalneren.Forms.Properties;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public class FormManOsItensProdutos : Zalneren.Forms.Forms.FormMan
+    public class FormManOsItensProdutos : Zalneren.Forms.FormMan
     {
         /// <summary>
         /// Branch handle used for the discount-limit lookup; empty means 0.

@@ -23,7 +23,7 @@ namespace Zalneren.Forms.Forms.Manutencao
     /// <summary>
     /// Formulário de manutenção da Impressora Fiscal
     /// </summary>
-    public partial class FormManPdvImpressoraFiscal : Zalneren.Forms.Forms.Manutencao.FormMan
+    public partial class FormManPdvImpressoraFiscal : Zalneren.Forms.FormMan
     {
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Zalneren.Entity;
+using Zalneren.Entity.Functions;
 using Zalneren.BLL;
 
 using DevExpress.XtraTab;

@@ -17,7 +17,7 @@ using Zalneren.Entity.DTO.WhatsApp;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManPessoas : Zalneren.Forms.Forms.Manutencao.FormMan
+    public partial class FormManPessoas : Zalneren.Forms.FormMan
     {
         #region Methods
         private void executarLookupBairro(bool setarFocoLookup)

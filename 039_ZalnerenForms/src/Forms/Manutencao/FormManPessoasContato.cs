@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public class FormManPessoasContato : Zalneren.Forms.Forms.Manutencao.FormMan
+    public class FormManPessoasContato : Zalneren.Forms.FormMan
     {
         private DevExpress.XtraEditors.TextEdit edtObservacao;
         private DevExpress.XtraEditors.LabelControl labelControl2;

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManPessoasEtiquetas : Zalneren.Forms.Forms.Manutencao.FormMan
+    public partial class FormManPessoasEtiquetas : Zalneren.Forms.FormMan
     {
         /// <summary>
         /// Handle of the person whose data is on screen. The Leave handler reloads the billing

@@ -5,7 +5,7 @@ using System;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManTipoNota : Zalneren.Forms.Forms.Manutencao.FormMan
+    public partial class FormManTipoNota : Zalneren.Forms.FormMan
     {
         private void chkTransferencia_CheckStateChanged(object sender, EventArgs e)
         {

@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using Zalneren.BLL;
 using Zalneren.DAL;
 using Zalneren.Entity;
-using Zalneren.Component.Config;
-using Zalneren.Util.Validation;
 using Zalneren.Util;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Data.Common;
-using Zalneren.Datasource;
-
-
 namespace Zalneren.Form.UtilControls
 {
     public class ControlVars
