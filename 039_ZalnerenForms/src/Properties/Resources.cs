@@ -11,9 +11,11 @@ namespace Zalneren.Forms.Properties
         internal static Bitmap ActionsGoNext => Vazia();
         internal static Bitmap ActionsGoPrevious => Vazia();
         internal static Bitmap Download => Vazia();
+        internal static Bitmap Email => Vazia();
         internal static Bitmap Nenhum => Vazia();
         internal static Bitmap Sincronizar => Vazia();
         internal static Bitmap Todos => Vazia();
+        internal static Bitmap _1327001750_coins_delete => Vazia();
         internal static Bitmap appclose => Vazia();
         internal static Bitmap blog => Vazia();
         internal static Bitmap calculator => Vazia();
@@ -28,6 +30,7 @@ namespace Zalneren.Forms.Properties
         internal static Bitmap exportar => Vazia();
         internal static Bitmap facebook => Vazia();
         internal static Bitmap favoritos => Vazia();
+        internal static Bitmap filter_delete_icon => Vazia();
         internal static Bitmap filter_icon => Vazia();
         internal static Bitmap finOS => Vazia();
         internal static Bitmap finalizado => Vazia();
@@ -39,14 +42,18 @@ namespace Zalneren.Forms.Properties
         internal static Bitmap information_frame => Vazia();
         internal static Bitmap lixeira => Vazia();
         internal static Bitmap logozalneren => Vazia();
+        internal static Bitmap lote => Vazia();
         internal static Bitmap money => Vazia();
         internal static Bitmap novo => Vazia();
+        internal static Bitmap order => Vazia();
         internal static Bitmap pesquisar => Vazia();
         internal static Bitmap printer => Vazia();
         internal static Bitmap refresh => Vazia();
         internal static Bitmap relogioareia => Vazia();
         internal static Bitmap site => Vazia();
+        internal static Bitmap stop => Vazia();
         internal static Bitmap stop1 => Vazia();
+        internal static Bitmap undo => Vazia();
         internal static Bitmap visualizar => Vazia();
         internal static Bitmap youtube => Vazia();
     }

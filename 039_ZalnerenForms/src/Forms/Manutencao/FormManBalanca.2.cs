@@ -550,7 +550,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 using (FormManParcelas form = new FormManParcelas() { _parcela = parcela, KeyValue = rowHandle })
                 {
-                    form.Operation = (int)Operation == (int)OperationForm.Read ? OperationForm.Update : Operation;
+                    form.Operation = (int)Operation == (int)OperationForm.View ? OperationForm.Update : Operation;
                     form._desabilitarObs = true;
                     form.ShowDialog();
                     // When the edited instalment changed, the remaining instalments are

@@ -268,13 +268,13 @@ namespace Zalneren.Forms.Forms.Manutencao
         private void grdvwAbatimentos_DoubleClick(object sender, EventArgs e)
         {
             if (grdvwAbatimentos.RowCount > 0)
-                ExecutarManutencaoNotaAbatimento(Operation == OperationForm.View ? Operation : OperationForm.Edit);
+                ExecutarManutencaoNotaAbatimento(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
 
         private void grdvwVendedores_DoubleClick(object sender, EventArgs e)
         {
             if (grdvwVendedores.RowCount > 0)
-                ExecutarManutencaoNotaVendedor(Operation == OperationForm.View ? Operation : OperationForm.Edit);
+                ExecutarManutencaoNotaVendedor(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
         #endregion
 

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalneren.DAL;
 using Zalneren.Entity;
-using Zalneren.Business;
 using NHibernate;
 using Zalneren.Util;
 using Zalneren.Forms.Controls;

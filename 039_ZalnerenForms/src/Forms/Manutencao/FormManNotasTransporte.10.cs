@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Repository;
 using Ionic.Zip;
 using log4net;
 using NHibernate.Transform;
-using Zalneren.Business;
 using Zalneren.Componentes.eDoc;
 using Zalneren.Entity;
 using QRCoder;

@@ -43,54 +43,54 @@ namespace Zalneren.Forms.Forms.Manutencao
             // Both checks keep a double-click on an empty grid, or with no row focused, from
             // opening an editor with nothing to edit.
             if (grdvwComponente.RowCount > 0 && grdvwComponente.GetFocusedRow() != null)
-                ExecutarManutencaoTransporteComponente(Operation == OperationForm.View ? Operation : OperationForm.Edit);
+                ExecutarManutencaoTransporteComponente(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
 
         private void grdvwDocNFe_DoubleClick(object sender, EventArgs e)
         {
             if (grdvwDocNFe.RowCount > 0 && grdvwDocNFe.GetFocusedRow() != null)
-                ExecutarManutencaoTransporteDocNFe(Operation == OperationForm.View ? Operation : OperationForm.Edit);
+                ExecutarManutencaoTransporteDocNFe(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
 
         private void grdvwDocNF_DoubleClick(object sender, EventArgs e)
         {
             if (grdvwDocNF.RowCount > 0 && grdvwDocNF.GetFocusedRow() != null)
-                ExecutarManutencaoTransporteDocNF(Operation == OperationForm.View ? Operation : OperationForm.Edit);
+                ExecutarManutencaoTransporteDocNF(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
 
         private void grdvwDocOutros_DoubleClick(object sender, EventArgs e)
         {
             if (grdvwDocOutros.RowCount > 0 && grdvwDocOutros.GetFocusedRow() != null)
-                ExecutarManutencaoTransporteDocOutros(Operation == OperationForm.View ? Operation : OperationForm.Edit);
+                ExecutarManutencaoTransporteDocOutros(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
 
         private void grdvwSeguro_DoubleClick(object sender, EventArgs e)
         {
             if (grdvwSeguro.RowCount > 0 && grdvwSeguro.GetFocusedRow() != null)
-                ExecutarManutencaoTransporteSeguro(Operation == OperationForm.View ? Operation : OperationForm.Edit);
+                ExecutarManutencaoTransporteSeguro(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
 
         private void grdvwVeiculo_DoubleClick(object sender, EventArgs e)
         {
             if (grdvwVeiculo.RowCount > 0 && grdvwVeiculo.GetFocusedRow() != null)
-                ExecutarManutencaoTransporteVeiculo(Operation == OperationForm.View ? Operation : OperationForm.Edit);
+                ExecutarManutencaoTransporteVeiculo(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
 
         private void grdvwMotorista_DoubleClick(object sender, EventArgs e)
         {
             if (grdvwMotorista.RowCount > 0 && grdvwMotorista.GetFocusedRow() != null)
-                ExecutarManutencaoTransporteMotorista(Operation == OperationForm.View ? Operation : OperationForm.Edit);
+                ExecutarManutencaoTransporteMotorista(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
 
         private void grdvwProdPerigoso_DoubleClick(object sender, EventArgs e)
         {
             if (grdvwProdPerigoso.RowCount > 0 && grdvwProdPerigoso.GetFocusedRow() != null)
-                ExecutarManutencaoTransporteProdPerigoso(Operation == OperationForm.View ? Operation : OperationForm.Edit);
+                ExecutarManutencaoTransporteProdPerigoso(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
         private void grdvwDocAnteriores_DoubleClick(object sender, EventArgs e)
         {
             if (grdvwDocAnteriores.RowCount > 0 && grdvwDocAnteriores.GetFocusedRow() != null)
-                ExecutarManutencaoTransporteDocAnt(Operation == OperationForm.View ? Operation : OperationForm.Edit);
+                ExecutarManutencaoTransporteDocAnt(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
         #region Dispose
 

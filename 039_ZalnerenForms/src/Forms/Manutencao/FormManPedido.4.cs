@@ -341,7 +341,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 				{
 					// A new order is already inserted when the installment form opens, so that
 					// form edits it as an Update. View stays View.
-					form.Operation = Operation == OperationForm.New ? OperationForm.Update : Operation;
+					form.Operation = Operation == OperationForm.Insert ? OperationForm.Update : Operation;
 					form.ShowDialog();
 
 					if (form._alterado)
@@ -519,7 +519,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 			if (!e.Cancel)
 			{
 				// caso esteja incluindo e cancelando a operação, exclui o Pedido, pois já foi criado
-				if (DialogResult == DialogResult.Cancel && Operation == OperationForm.New &&
+				if (DialogResult == DialogResult.Cancel && Operation == OperationForm.Insert &&
 				    ((GPedidos) bsPedido.DataSource).Handle > 0)
 				{
 					if (ControlMessage.ShowMessageConfirmationDefaultNo(
@@ -536,7 +536,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 					e.Cancel = true;
 				}
-				else if ((Operation == OperationForm.New ||
+				else if ((Operation == OperationForm.Insert ||
 				          Operation == OperationForm.Update ||
 				          Operation == OperationForm.Duplicated) &&
 				         ((GPedidos) bsPedido.DataSource).Handle > 0 &&
@@ -558,7 +558,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 						e.Cancel = true;
 					}
 				}
-				else if ((Operation == OperationForm.New ||
+				else if ((Operation == OperationForm.Insert ||
 				          Operation == OperationForm.Update ||
 				          Operation == OperationForm.Duplicated) &&
 				         ((GPedidos) bsPedido.DataSource).Handle > 0 &&

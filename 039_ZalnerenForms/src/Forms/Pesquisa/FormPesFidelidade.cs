@@ -48,7 +48,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     var retorno = syncFidelidade.Executar(fidelidade);
 
                     if (!retorno.IsValid)
-                        Controls.ControlMessage.ShowMessage(retorno.Message);
+                        Zalneren.Forms.Controls.ControlMessage.ShowMessage(retorno.Message);
                 }
             }
             catch (Exception excecao)

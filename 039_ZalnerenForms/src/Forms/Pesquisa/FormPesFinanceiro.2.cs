@@ -587,7 +587,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 LoadData(handleFin);
             }
             else
-                Controls.ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
         }
 
         /// <summary>
@@ -612,7 +612,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 LoadData(handleFin);
             }
             else
-                Controls.ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
         }
 
         /// <summary>
@@ -632,7 +632,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 }
             }
             else
-                Controls.ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
 
         }
 
@@ -800,7 +800,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 }
             }
             else
-                Controls.ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
         }
 
         #region Rotina de Substituição de doctos

@@ -75,19 +75,19 @@ namespace Zalneren.Forms.Forms.Rotina
 
             if (_pedido == null)
             {
-                Controls.ControlMessage.ShowMessage("Pedido não encontrado.");
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage("Pedido não encontrado.");
                 return false;
             }
 
             if ((_listNotas == null) || (_listNotas.Count == 0))
             {
-                Controls.ControlMessage.ShowMessage("Não foi encontrada Nota deste Pedido, verifique se realmente o pedido foi baixado.");
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage("Não foi encontrada Nota deste Pedido, verifique se realmente o pedido foi baixado.");
                 return false;
             }
 
             if (string.IsNullOrEmpty(edtDataHora.Text))
             {
-                Controls.ControlMessage.ShowMessage(string.Format(Properties.ResourceMessage.CampoObrigatorio, "Data de Cancelamento"));
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage(string.Format(Properties.ResourceMessage.CampoObrigatorio, "Data de Cancelamento"));
                 if (edtDataHora.CanFocus) edtDataHora.Focus();
                 return false;
             }
@@ -102,7 +102,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
             if (string.IsNullOrEmpty(lkpMotivo.Text))
             {
-                Controls.ControlMessage.ShowMessage(string.Format(Properties.ResourceMessage.CampoObrigatorio, "Motivo"));
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage(string.Format(Properties.ResourceMessage.CampoObrigatorio, "Motivo"));
                 if (lkpMotivo.CanFocus) lkpMotivo.Focus();
                 return false;
             }
@@ -125,7 +125,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 msg = this.getValidarCancelamentoNota(n.Handle);
                 if (!string.IsNullOrEmpty(msg))
                 {
-                    Controls.ControlMessage.ShowMessage($"{Properties.ResourceMessage.NaoSeraPermitidoCancelarRegistro}\n\n{msg}");
+                    Zalneren.Forms.Controls.ControlMessage.ShowMessage($"{Properties.ResourceMessage.NaoSeraPermitidoCancelarRegistro}\n\n{msg}");
                     return false;
                 }
             }
@@ -134,7 +134,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 && lkpMotivo.Text.Trim().Length < 15)
             {
 
-                Controls.ControlMessage.ShowMessage("O motivo deve possuir pelo menos 15 caracteres.");
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage("O motivo deve possuir pelo menos 15 caracteres.");
                 if (lkpMotivo.CanFocus) lkpMotivo.Focus();
                 return false;
             }
@@ -162,7 +162,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 // Declining keeps the automatic settlement, and the exclusion check below still
                 // runs.
-                if (Controls.ControlMessage.ShowMessageConfirmation("Este pedido possui financeiro baixado automaticante.\nDeseja excluir a baixa automática para prosseguir ?"))
+                if (Zalneren.Forms.Controls.ControlMessage.ShowMessageConfirmation("Este pedido possui financeiro baixado automaticante.\nDeseja excluir a baixa automática para prosseguir ?"))
                 {
                     new NotasBLL().ExcluirFinanceiroBaixadoAutomaticamente(handleNota, GlobalUsuario.Usuario.Login);
                 }
@@ -272,7 +272,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 {
                     // Any failure closes the form with Cancel, even when some notes were already
                     // cancelled.
-                    Controls.ControlMessage.ShowMessageError(ex.Message);
+                    Zalneren.Forms.Controls.ControlMessage.ShowMessageError(ex.Message);
                     this.DialogResult = DialogResult.Cancel;
                     this.Close();
                 }

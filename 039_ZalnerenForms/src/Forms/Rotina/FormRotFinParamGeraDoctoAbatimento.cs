@@ -78,13 +78,13 @@ namespace Zalneren.Forms.Forms.Rotina
                 lkpPessoa.Text = pessoa.Codigo_Nome;
                 if (pessoa.Bloqueado)
                 {
-                    Controls.ControlMessage.ShowMessage(Zalneren.Forms.Properties.ResourceMessage.PessoaBloqueada);
+                    Zalneren.Forms.Controls.ControlMessage.ShowMessage(Zalneren.Forms.Properties.ResourceMessage.PessoaBloqueada);
                     if (lkpPessoa.CanFocus) lkpPessoa.Focus();
                 }
 
                 if (!pessoa.Ativo)
                 {
-                    Controls.ControlMessage.ShowMessage(Zalneren.Forms.Properties.ResourceMessage.PessoaInativa);
+                    Zalneren.Forms.Controls.ControlMessage.ShowMessage(Zalneren.Forms.Properties.ResourceMessage.PessoaInativa);
                     if (lkpPessoa.CanFocus) lkpPessoa.Focus();
                 }
             }

@@ -127,13 +127,13 @@ namespace Zalneren.Forms.Forms.Util
             // the start of the first bad pair.
             if (!String.IsNullOrEmpty(edtDtEmissaoIni.Text) && !String.IsNullOrEmpty(edtDtEmissaoFim.Text) && edtDtEmissaoIni.DateTime > edtDtEmissaoFim.DateTime)
             {
-                Controls.ControlMessage.ShowMessage(Properties.ResourceMessage.DataInicialMaiorDataFinal);
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage(Properties.ResourceMessage.DataInicialMaiorDataFinal);
                 edtDtEmissaoIni.Focus();
                 return false;
             }
             if (!String.IsNullOrEmpty(edtDtVenctoIni.Text) && !String.IsNullOrEmpty(edtDtVenctoFim.Text) && edtDtVenctoIni.DateTime > edtDtVenctoFim.DateTime)
             {
-                Controls.ControlMessage.ShowMessage(Properties.ResourceMessage.DataInicialMaiorDataFinal);
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage(Properties.ResourceMessage.DataInicialMaiorDataFinal);
                 edtDtVenctoIni.Focus();
                 return false;
             }
