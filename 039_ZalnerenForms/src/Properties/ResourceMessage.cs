@@ -9,10 +9,10 @@ namespace Zalneren.Forms.Properties
         public static string AguardeExecutandoFaturamento => "Aguarde executando faturamento.";
         public static string AguardeSalvandoBackupRemoto => "Aguarde salvando backup remoto.";
         public static string AposAlterarPermissoesTela => "Após alterar permissões tela.";
-        public static string ArquivoNaoEncontrado => "Arquivo não encontrado.";
+        public static string ArquivoNaoEncontrado => "Arquivo não encontrado: {0}.";
         public static string BloquearDuplPedNLiberado => "Bloquear dupl ped n liberado.";
         public static string BloquearDuplPedido => "Bloquear dupl pedido.";
-        public static string CampoObrigatorio => "Campo obrigatório.";
+        public static string CampoObrigatorio => "Campo obrigatório: {0}.";
         public static string CnpjCpfInvalido => "Cnpj cpf inválido.";
         public static string CondicaoInativa => "Condicao inativa.";
         public static string ConfirmaAtualizarPrecoPedido => "Confirma atualizar preco pedido.";
@@ -27,7 +27,7 @@ namespace Zalneren.Forms.Properties
         public static string DocumentoNaoPossuiSaldo => "Documento não possui saldo.";
         public static string EntreComUmValor => "Entre com um valor.";
         public static string ExcluirTodosItensNota => "Excluir todos itens nota.";
-        public static string ExecutavelNaoEncontrado => "Executavel não encontrado.";
+        public static string ExecutavelNaoEncontrado => "Executável não encontrado: {0}.";
         public static string FimProcesso => "Fim processo.";
         public static string FusoHorarioAtualizado => "Fuso horario atualizado.";
         public static string ItemInativo => "Item inativo.";
@@ -36,7 +36,7 @@ namespace Zalneren.Forms.Properties
         public static string NaoFoiEncontradaComissaoItem => "Não foi encontrada comissao item.";
         public static string NaoFoiEncontradaComissaoTabelaItem => "Não foi encontrada comissao tabela item.";
         public static string NaoFoiEncontradoArquivo => "Não foi encontrado arquivo.";
-        public static string NaoFoiEncontradoRelatorioParametro => "Não foi encontrado relatório parâmetro.";
+        public static string NaoFoiEncontradoRelatorioParametro => "Não foi encontrado o relatório do parâmetro {0}.";
         public static string NaoFoiPossivelCriarDiretorio => "Não foi possível criar diretório.";
         public static string NaoFoiPossivelExcluirRegistro => "Não foi possível excluir registro.";
         public static string NaoFoiPossivelGerarComissao => "Não foi possível gerar comissao.";
@@ -44,7 +44,7 @@ namespace Zalneren.Forms.Properties
         public static string NaoSeraPermitidaManutencaoRegistro => "Não será permitida manutencao registro.";
         public static string NaoSeraPermitidaOperacaoComPessoaBloqueada => "Não será permitida operação com pessoa bloqueada.";
         public static string NaoSeraPermitidaOperacaoComPessoaInativa => "Não será permitida operação com pessoa inativa.";
-        public static string NaoSeraPermitidoCancelarPedido => "Não será permitido cancelar pedido.";
+        public static string NaoSeraPermitidoCancelarPedido => "Não será permitido cancelar o pedido com situação {0}.";
         public static string NaoSeraPermitidoCancelarRegistro => "Não será permitido cancelar registro.";
         public static string NaoSeraPermitidoExcluirRegistro => "Não será permitido excluir registro.";
         public static string NaoSeraPermitidoValorNegativo => "Não será permitido valor negativo.";
@@ -67,7 +67,7 @@ namespace Zalneren.Forms.Properties
         public static string TudoOkParaImprimir => "Tudo ok para imprimir.";
         public static string UsuarioNaoPodeExecutarAcao => "Usuário não pode executar acao.";
         public static string ValidaAlteracaoNotaTradeClarion => "Valida alteração nota trade clarion.";
-        public static string ValidaDataMenorQueDataBase => "Valida data menor que data base.";
+        public static string ValidaDataMenorQueDataBase => "A data não pode ser menor que a data base {0}.";
         public static string ValidaDuplOS => "Valida dupl OS.";
         public static string ValidaRevisao => "Valida revisão.";
         public static string ValorParcelaDiferenteTotal => "Valor parcela diferente total.";
