@@ -112,7 +112,7 @@ namespace Zalneren.BLL
                 // RemoveData keeps only the time.
                 new PedidoBLL().CancelarItensPedido(listaItensPed, 
                     DateTimeUtil.RemoveHoras(DateTime.Now), DateTimeUtil.RemoveData(DateTime.Now), 
-                    this.usuarioCancelamento, this.motivoCancelamento, forcaQtdConsumida: true);
+                    this.usuarioCancelamento, this.motivoCancelamento, this.cancelaPedidoInteiro);
 
                 // Atualizar data/hora e usuario do cancelamento dos itens atuais
                 new PedidoBLL().SetMotivoCancelamento(this.motivoCancelamento, DateTimeUtil.RemoveHoras(DateTime.Now), DateTimeUtil.RemoveData(DateTime.Now), this.usuarioCancelamento, this._pedido);                
@@ -120,10 +120,9 @@ namespace Zalneren.BLL
                 // back the item cancellation.
                 if (this._pedidoOrigemFoods)
                 {
-                    FoodsBLL.ImprimirPedidoInfo result = new FoodsBLL().ImprimirPedidoItem(pedHandle: this._pedido.Handle,
-                        pedidoSoVisualizar: false, pedidoNoPictureEdit: false,
-                        modelo: FoodsBLL.getModeloLancamentoPedido(this._pedido), pedidoSoCancelar: true,
-                        usuario: this.usuarioCancelamento, vaiParaFinalFila: false);
+                    // The cancelled lines, which CancelarItensPedido marked as not printed.
+                    new FoodsBLL().ImprimirPedidoItem(this._pedido.Handle, false, false,
+                        FoodsBLL.getModeloLancamentoPedido(this._pedido), true, this.usuarioCancelamento);
                 }
                 
                 // Only restaurant orders tied to a table or card are unlinked. Counter and

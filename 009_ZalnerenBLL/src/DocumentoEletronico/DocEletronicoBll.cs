@@ -5,7 +5,6 @@ using Zalneren.Componentes.eDoc;
 using Zalneren.Componentes.eDoc.Dto;
 using Config = Zalneren.Componentes.eDoc.Dto.Config;
 using ResponsavelTecnico = Zalneren.Componentes.eDoc.Dto.ResponsavelTecnico;
-using Constantes = Zalneren.Componentes.eDoc.Dto.Constantes;
 using Zalneren.Component.Infra.Util;
 using Zalneren.DAL;
 using Zalneren.Entity;

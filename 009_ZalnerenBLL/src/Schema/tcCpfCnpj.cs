@@ -16,10 +16,4 @@ namespace Zalneren.BLL
         public virtual ItemChoiceType ItemElementName { get; set; }
     }
 
-    [XmlType(IncludeInSchema = false)]
-    public enum ItemChoiceType
-    {
-        Cnpj,
-        Cpf,
-    }
 }
