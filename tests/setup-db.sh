@@ -12,4 +12,6 @@ for i in $(seq 1 30); do pg "select 1" >/dev/null 2>&1 && break; sleep 1; done
 [ "$(pg "select 1 from pg_database where datname = 'zalneren'")" = 1 ] || pg "create database zalneren owner zalneren"
 # A second database for the DAL tests, which make their own schema while the entity tests run.
 [ "$(pg "select 1 from pg_database where datname = 'zalneren_dal'")" = 1 ] || pg "create database zalneren_dal owner zalneren"
-echo "PostgreSQL $ver on 127.0.0.1:5432, databases zalneren, zalneren_dal ready"
+# A third for the business-layer tests (tests/Zalneren.BLL.Tests).
+[ "$(pg "select 1 from pg_database where datname = 'zalneren_bll'")" = 1 ] || pg "create database zalneren_bll owner zalneren"
+echo "PostgreSQL $ver on 127.0.0.1:5432, databases zalneren, zalneren_dal, zalneren_bll ready"
