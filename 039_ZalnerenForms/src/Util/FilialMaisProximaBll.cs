@@ -8,9 +8,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Util;
 using Zalneren.Forms.Util.GerenciadorFrete;
 using System.Windows.Forms;
-using Zalneren.BLL.Factory;
-using Zalneren.Forms.Forms.Manutencao.TabelaFrete.Busca;
-
 namespace Zalneren.Forms.Util
 {
     public class FilialMaisProximaBll

@@ -1,7 +1,6 @@
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Component.Framework.ORM;
 
 namespace Zalneren.Forms.Util
 {

@@ -1,5 +1,4 @@
 using System;
-using Nucleo.Util;
 using System.Windows.Forms;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Entity;

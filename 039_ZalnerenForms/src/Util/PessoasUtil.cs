@@ -8,12 +8,9 @@ using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
-using Nucleo.BLL;
 using Nucleo.Forms.Util;
 using Zalneren.Forms.Controllers.NFe;
 using Zalneren.Component.Infra;
-using Zalneren.Component.Framework.ORM;
-
 namespace Zalneren.Forms.Util
 {
     public class PessoasUtil

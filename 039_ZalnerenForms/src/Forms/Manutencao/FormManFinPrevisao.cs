@@ -4,7 +4,6 @@ using Zalneren.Entity;
 using Zalneren.BLL;
 using Zalneren.Forms.Util;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Forms.Windows.Base;
 using Zalneren.Forms.Forms.Pesquisa;
 
 

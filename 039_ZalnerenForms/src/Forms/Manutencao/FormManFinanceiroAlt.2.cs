@@ -19,12 +19,9 @@ using Zalneren.Util;
 using Zalneren.DAL;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using Zalneren.Report;
 using DevExpress.Data.Mask;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Rotina;
-using Zalneren.Forms.Utilitario;
-using Zalneren.Component.Infra.Exception;
 using DevExpress.XtraPrinting;
 
 namespace Zalneren.Forms.Forms.Manutencao

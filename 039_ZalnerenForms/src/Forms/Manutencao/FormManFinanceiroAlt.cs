@@ -1,35 +1,16 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Zalneren.Component.Data.DataSources;
-using Zalneren.Component.Infra.DataSources;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.Entity.Entity;
-using Zalneren.Exceptions;
-using Zalneren.Forms.Utilitarios;
 using log4net;
 using Zalneren.BLL;
 using Zalneren.Util;
-using Zalneren.Entity.Base;
 using Zalneren.DAL;
-using Zalneren.Componentes.Grid;
 using Zalneren.Componentes;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Zalneren.Types;
 using DevExpress.XtraReports.UI;
-using Zalneren.Integracao.Foods.Solucoes.Banrisul.API;
-using Zalneren.Integracao.Foods.Solucoes.Boleto;
-using Zalneren.Scripts;
-using Zalneren.Forms.Reports;
-using Zalneren.Integracao.Foods.Solucoes.Cnab;
-using Zalneren.Integracao.Foods.Solucoes.API.Bancos.InterApi;
-using Zalneren.Forms.Forms.Outros;
-using Zalneren.DTO.API;
-using TextEditMask = Zalneren.Componentes.TextEditMask;
-using Zalneren.Integracao.Foods.Solucoes.Banrisul.API.Model;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManFinanceiroAlt : FormMan

@@ -14,9 +14,6 @@ using Zalneren.Forms.Properties;
 using Zalneren.Entity.Functions;
 using DevExpress.XtraBars;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Forms.Funcoes;
-using Zalneren.Integracao.Util;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManFinanceiroInc : FormMan

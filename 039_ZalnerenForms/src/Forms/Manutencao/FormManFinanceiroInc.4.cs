@@ -8,13 +8,10 @@ using Zalneren.BLL;
 using Zalneren.Component.Infra;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.DataSet;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Repository;
 using Zalneren.Forms.Util;
 using Zalneren.Util;
 using System;
@@ -23,8 +20,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Zalneren.Forms.Forms.Rotina;
-using Zalneren.Forms.Processos.Venda.CalculoImpostos;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManFinanceiroInc : FormMan

@@ -1,5 +1,3 @@
-using Zalneren.Controls;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     partial class FormManFinanceiroInc

@@ -4,24 +4,14 @@ using DevExpress.XtraEditors.Repository;
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.Componentes.eDoc;
-using Zalneren.Componentes.eDoc.OAuth.Dto;
 using Zalneren.Entity;
 using Zalneren.Entity.Foods.Infra;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.LookupClasse;
-using Zalneren.Forms.Util.LookupClasseFilial;
-using Zalneren.Integracao.Foods.Solucoes.ChildSafe;
-using Zalneren.Integracao.Foods.Solucoes.ChildSafe.Dto;
 using Zalneren.Integracao.Foods.Solucoes.iFoodMerchant;
-using Zalneren.Integracao.Foods.Solucoes.Maxx;
-using Zalneren.Integracao.Foods.Solucoes.Maxx.Dto;
 using Zalneren.Integracao.Foods.Solucoes.Zalneren;
-using Zalneren.Integracao.Foods.Solucoes.Zalneren.Dto.Foods;
-using Zalneren.Integracao.Foods.Solucoes.Reinventt;
-using Zalneren.Integracao.Foods.Solucoes.Reinventt.Dto;
 using Zalneren.Util;
 using Zalneren.Entity.DTO.iFoodMerchant;
 using Zalneren.Integracao.Foods.Solucoes.AcconDelivery;
@@ -30,8 +20,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using SessionFactory = Zalneren.DAL.SessionFactory;
-using eDoc = Zalneren.Forms.Util.eDoc;
 
 
 namespace Zalneren.Forms.Forms.Manutencao

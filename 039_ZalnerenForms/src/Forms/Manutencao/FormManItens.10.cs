@@ -10,24 +10,12 @@ using Zalneren.BLL;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.EDoc;
-using Zalneren.Forms.Componentes.Dialogs;
-using Zalneren.Forms.Forms.Default;
-using Zalneren.Forms.Forms.Tools;
-using Zalneren.Passar.Xml.Seguranca.Certificado;
 using Zalneren.Util;
-using Zalneren.Util.Enumerados;
-using Zalneren.Util.OBF;
-using Zalneren.Util.Seguranca;
 using System.Data.SqlClient;
 using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
 
-using BdNfeMod = Zalneren.Entity.NotaFiscalEletronica;
-using EdNfe = Zalneren.Passar.Xml.Nfe.Entidades;
-using R = Zalneren.Forms.Properties.Froms;
 using Resources = Zalneren.Forms.Properties.Resources;
-using Settings = Zalneren.Forms.Properties.Settings;
-using Processoxml = Zalneren.Passar.Xml.Nfe;
 #endregion Imports
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -1,7 +1,3 @@
-using Zalneren.BLL.Cadastro;
-using Zalneren.Component.MSGBox;
-using Zalneren.Component.Notifier;
-using Zalneren.Component.SearchGrid;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -5,7 +5,6 @@ using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Nucleo.Forms.Util;
-using Zalneren.Forms.Forms.Relatorios.Contabil;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -13,19 +12,14 @@ using System.Linq;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Nucleo.Forms.Controls;
 using Zalneren.Entity.DTO;
-using Zalneren.Entity.Searches;
-using Zalneren.Entity.Util;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Util.PedidosWhatsApp;
-using Zalneren.Forms.Util.XmlImport;
 
 using System.Drawing.Imaging;
 
 using Zalneren.Util;
-using Zalneren.Forms.Util.Imagens.Civ;
 
 using Zalneren.Forms.Forms;
 

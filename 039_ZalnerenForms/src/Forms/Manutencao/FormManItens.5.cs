@@ -14,13 +14,10 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.Entity.IntegracaoPublishop_VO.EntityPublishop;
-using Zalneren.Entity.UBLDocumentTypes.IntegracaoFoods.UBLDocumentTypes;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Integracao.Foods.Solucoes.Roteiro;
 using Zalneren.Util.Api.RalriDex;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Zalneren.Entity;
-using Zalneren.Component.Infra.Forms; 
 using Zalneren.BLL;
 using Zalneren.Component.Infra;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -11,34 +10,18 @@ using DevExpress.XtraEditors.Controls;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Forms.Util.Lookup;
 using System.Collections.Generic;
-using Zalneren.Integracao.Foods.Solucoes.Enum;
 using DevExpress.XtraEditors.ViewInfo;
-using Zalneren.Forms.Report;
-using Zalneren.Forms.Report.Csv;
-using Zalneren.Forms.Report.Mobile;
-using Zalneren.Integracao.Foods.Solucoes.CfdEntrada;
 using Zalneren.Integracao.Foods.Solucoes;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Parameters;
 using System.Transactions;
 using Zalneren.Forms.Controls;
 using Zalneren.Entity.Enum;
-using Zalneren.Component.Freight;
-using Zalneren.BLL.NFe;
-using Zalneren.Component.Freight.InfraEstrutura.Componente;
 using Zalneren.Util;
 using DevExpress.XtraGrid.Views.Base;
 using MoreLinq;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Zalneren.Integracao.Nfes.Util;
-using Zalneren.Component.Base.Tss;
-using Zalneren.Component.Coletor;
-using Zalneren.Component.Coletor.Dradazo;
-using Zalneren.Componentes.eComerce;
-using Zalneren.Component.eComerce.Entity;
-using Zalneren.Forms.Componentes.eComerce;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -11,22 +11,12 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Columns;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Entity.Siagro;
-using Zalneren.Entity.SiagroOriginal;
-using Zalneren.Forms.Design;
-using Zalneren.Forms.Forms.Consultas;
-using Zalneren.Forms.Forms.Printer;
-using Zalneren.Forms.Forms.Relatorios;
 using Zalneren.Util;
-using Zalneren.View.Combos;
-using ItemEntity = Zalneren.Entity.Item;
 using System.Collections.Generic;
-using Zalneren.View.Converters;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using Zalneren.Entity.View;
 
 #endregion
 

@@ -1,37 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Component;
 
-using Zalneren.Controller;
-using Zalneren.Controller.Combo;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraBars;
-using Zalneren.Forms.Forms.Relatorios;
 using System.Data.SqlClient;
-using Zalneren.Controller.Reports;
 using DevExpress.XtraGrid.Columns;
-using Zalneren.Entity.Entidades;
-using Zalneren.Controller.Utils;
 using DevExpress.XtraEditors.Repository;
-using Zalneren.Forms.Forms.Auxiliares;
-using Zalneren.Controller.STANDBY;
 
 using NHibernate.Exceptions;
-using Zalneren.Controller.CONTROLLER;
-using Zalneren.Controller.Validacoes;
-using Zalneren.Balanca.Common;
-using Zalneren.Balanca.Encoder;
-using Zalneren.Controller.Ambiente;
 using Zalneren.Util;
-using Zalneren.Util.Objetos;
-using Zalneren.Util.Comon;
 using Zalneren.Forms.Properties;
 using DevExpress.Images;
-using Zalneren.Entity.Vinculo;
-using Zalneren.Controller.Vinculo;
 using NHibernate;
-using Zalneren.Script.Balancas;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

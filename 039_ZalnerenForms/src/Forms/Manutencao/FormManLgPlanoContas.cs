@@ -1,12 +1,10 @@
 using DevExpress.XtraEditors;
 using Zalneren.BLL;
-using Zalneren.Component.Infra.Quality;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Types;
 using Zalneren.Forms.Util.Lookup;
 using System;
 using System.Windows.Forms;

@@ -7,7 +7,6 @@ using Zalneren.Entity;
 
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.Relatorios;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Util;

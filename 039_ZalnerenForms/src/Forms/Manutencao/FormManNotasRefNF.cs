@@ -5,8 +5,6 @@ using Zalneren.BLL;
 using Zalneren.Entity;
 using System;
 using System.Windows.Forms;
-using Nucleo.Util.Extensions;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManNotasRefNF : FormMan

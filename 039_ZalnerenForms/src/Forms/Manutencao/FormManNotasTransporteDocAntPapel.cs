@@ -7,7 +7,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManNotasTransporteDocAntPapel : Forms.FormMan
+    public partial class FormManNotasTransporteDocAntPapel : Zalneren.Forms.FormMan
     {
 
         #region Construtor

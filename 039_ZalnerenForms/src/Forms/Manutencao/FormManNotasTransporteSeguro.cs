@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Zalneren.Entity;
 using DevExpress.XtraEditors;
-using Zalneren.BLL.Interface;
 using Zalneren.BLL;
 using DevExpress.XtraNavBar;
 using Nucleo.Forms.Util;
-using Zalneren.Entity.Interface;
-
 namespace Zalneren.Forms.Forms.Manutencao
 {
     /// <summary>

@@ -10,14 +10,12 @@ using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.Relatorios;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Properties;
 using DevExpress.XtraPrinting;
 using Zalneren.Util;
 using Zalneren.Forms.Util;
 using Zalneren.Componentes;
-using Zalneren.Forms.Forms.Utils;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -630,14 +628,6 @@ namespace Zalneren.Forms.Forms.Manutencao
                 lista = lista.Where(w => w.TipoItem == "Serviço").ToList();
             }
             return lista;
-        }
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -15,7 +15,7 @@ using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public partial class FormManOprMateriaPrima : Forms.FormMan
+    public partial class FormManOprMateriaPrima : Zalneren.Forms.FormMan
     {
         /// <summary>
         /// Handle of the item last resolved in lkpMateriaPrima, or 0 if none; it lets Leave tell a

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.EnumeradoresConstantes;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Component.Infra.Extensions;

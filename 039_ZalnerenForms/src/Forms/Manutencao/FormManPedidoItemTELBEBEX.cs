@@ -6,17 +6,13 @@ using System.Windows.Forms;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Entity.Functions;
-using Zalneren.Forms.SelectForms.Financeiro;
-using Zalneren.Component.Infra.Exceptions;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.BLL;
-using Zalneren.Forms.Forms.Civil.Financeiro;
 using Zalneren.Util;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Rotina;
-using Zalneren.Forms.Forms.Pesquisa.Estoque;
 using DevExpress.XtraEditors;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -2,24 +2,15 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Nucleo.Connection;
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Entity.Model.SEGMENTOS.DTO;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Manutencao.Fiscal;
-using Zalneren.Forms.Forms.Manutencao.LiquidIS;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.Relatorios;
-using Zalneren.Forms.Forms.Sync;
 using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Util;
-using Zalneren.Util.Extension;
-using static Zalneren.Util.ConvertString;
-using BancoDados = Zalneren.Util.BancoDados;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

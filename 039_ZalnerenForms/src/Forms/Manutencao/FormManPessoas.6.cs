@@ -10,15 +10,10 @@ using DevExpress.XtraEditors;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
-using Zalneren.Util.InformacoesPessoaSpc;
 using Zalneren.Forms.Util;
 using Nucleo.Forms.Util;
 using Zalneren.Forms.Forms.Rotina;
-using Zalneren.Forms.DataSets;
-using Zalneren.Util.Repository;
 using Zalneren.Entity.DTO;
-using Zalneren.Component.Entity;
-using Zalneren.Component.DAL;
 using Zalneren.Forms.Forms.Util;
 
 namespace Zalneren.Forms.Forms.Manutencao

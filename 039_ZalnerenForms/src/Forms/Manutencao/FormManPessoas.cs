@@ -5,36 +5,15 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraNavBar;
 using NHibernate.Metadata;
 using Zalneren.BLL;
-using Zalneren.BLL.Interfaces;
-using Zalneren.Componentes.eDoc.Interfaces;
 using Zalneren.DAL;
 using Zalneren.Entity;
-using Zalneren.EntityPdv;
-using Zalneren.Forms.Pesquisas;
-using Zalneren.Forms.Relatorios;
-using Zalneren.Forms.Relatorios.RelatorioAlterarJuros;
-using Zalneren.Forms.Relatorios.RelatoriosTelaEstoque;
 using Zalneren.Forms.Util;
-using Zalneren.Print.Labels;
 using Zalneren.Util;
-using Zalneren.Util.Enum;
-using Zalneren.Util.Extensions;
-using Zalneren.Util.Json;
-using Zalneren.Util.Monitor;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using Zalneren.Equipamentos.Impressora.Exchange;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraRichEdit.Model;
-using Zalneren.Entity.EntitySpc;
-using Zalneren.Util.Helpers;
-using EntityPropertyHelper = Zalneren.Util.Helpers.EntityPropertyHelper;
-using Zalneren.BLL.ExchangeService;
-using Zalneren.Referencia.ExchangeService;
-using Zalneren.Entity.Cotacoes;
-using Zalneren.Forms.Forms.Atendimento.Contrato;
-using Zalneren.Forms.Forms.Patrimonio;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

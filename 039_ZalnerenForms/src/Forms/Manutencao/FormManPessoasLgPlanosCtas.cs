@@ -5,16 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Zalneren.BLL;
-using Zalneren.Component.Helper;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Persiana;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Util;
-using Funcoes = Zalneren.Forms.Util.Funcoes;
-using Ty = Zalneren.Util.Ty;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

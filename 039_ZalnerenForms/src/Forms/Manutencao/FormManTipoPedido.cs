@@ -10,7 +10,6 @@ using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Util;
 using Nucleo.Forms.Util;
-using Zalneren.Forms.Forms.Security;
 using Zalneren.Util;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -22,7 +22,7 @@ namespace Zalneren.Forms.Forms.Manutencao
     /// Maintenance form for one TributacaoCidade, bound through bsTributacaoCidade. The base
     /// FormMan calls LoadKey, Save and AfterPersist.
     /// </summary>
-    public class FormManTributacaoCidade : Forms.FormMan
+    public class FormManTributacaoCidade : Zalneren.Forms.FormMan
     {
         #region Designer generated code
 

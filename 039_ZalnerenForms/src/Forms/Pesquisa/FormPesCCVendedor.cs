@@ -10,10 +10,7 @@ using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Util.BaseClass;
-using Zalneren.Util.Convert;
 using NHibernate;
-using ISession = Zalneren.Util.BaseClass.ISession;
 
 namespace Zalneren.Forms.Forms.Pesquisa
 {

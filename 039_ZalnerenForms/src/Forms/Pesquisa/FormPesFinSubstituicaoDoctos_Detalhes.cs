@@ -1,7 +1,6 @@
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Security;
 using Zalneren.Forms.Util;
 using System;
 using System.Collections.Generic;

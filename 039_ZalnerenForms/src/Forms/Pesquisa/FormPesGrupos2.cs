@@ -2,13 +2,10 @@ using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using Zalneren.BLL;
 using Zalneren.Component;
-using Zalneren.DAL.Transactions;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
 using Zalneren.Entity.Procedures;
-using Zalneren.Forms.Components;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Helper;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Pesquisa;
@@ -16,7 +13,6 @@ using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Util.PedidosWhatsApp;
 using Zalneren.Util;
-using Zalneren.Util.Enum;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -24,8 +20,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static Zalneren.Forms.Controls.ControlMessage;
-
 namespace Zalneren.Forms.Forms.Pesquisa
 {
 	public class FormPesGrupos2 : FormPes

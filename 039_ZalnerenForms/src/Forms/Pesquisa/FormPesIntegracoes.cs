@@ -6,13 +6,10 @@ using Zalneren.Entity;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Pesquisa;
 using Zalneren.Util;
-using Zalneren.Util.Modelos;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Linq;
-using Zalneren.Entity.Tabela;
-
 namespace Zalneren.Forms.Forms.Pesquisa
 {
     public partial class FormPesIntegracoes : FormPes

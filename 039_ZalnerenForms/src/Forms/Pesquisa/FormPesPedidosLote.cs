@@ -12,7 +12,6 @@ using Zalneren.Forms.Forms.CaixasTerminal;
 using Zalneren.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Variaveis;
 using Zalneren.DAL;
 
 namespace Zalneren.Forms.Forms.Pesquisa

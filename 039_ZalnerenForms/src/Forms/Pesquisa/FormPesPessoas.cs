@@ -17,7 +17,6 @@ using Zalneren.BLL;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Util;
 using Zalneren.Forms.Forms.Util;
-using Zalneren.Forms.Forms.Relatorios;
 using Zalneren.Forms.Util.PedidosWhatsApp;
 
 #endregion

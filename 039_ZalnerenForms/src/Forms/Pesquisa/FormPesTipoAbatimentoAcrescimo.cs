@@ -1,5 +1,4 @@
 using Zalneren.BLL;
-using Zalneren.Component.Pictures;
 using Zalneren.Forms;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Pesquisa;

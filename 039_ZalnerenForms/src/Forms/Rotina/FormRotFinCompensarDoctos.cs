@@ -14,7 +14,6 @@ using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Layout;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 

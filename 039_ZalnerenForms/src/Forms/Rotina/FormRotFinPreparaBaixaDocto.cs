@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Controls;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.EDoc.Util;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;

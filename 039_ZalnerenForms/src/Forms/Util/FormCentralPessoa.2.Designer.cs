@@ -18,8 +18,6 @@ using System.CodeDom.Compiler;
 using System.CodeDom;
 
 using System.Security.Cryptography;
-using Zalneren.EDoc.ECollectionsLayer;
-using Zalneren.Entity.ElectronicDocument;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Drawing;
 using DevExpress.XtraCharts.Native;
@@ -27,17 +25,12 @@ using DevExpress.XtraBars.FluentDesignSystem;
 using DevExpress.XtraBars;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraPivotGrid;
-using Zalneren.Forms.Util.Reserva;
 using DevExpress.XtraGrid.Menu;
-using Zalneren.Forms.UC.Cadastro;
 using System.Net.Http;
 using DevExpress.XtraEditors.Repository;
-using Zalneren.Componentes.eDoc.Util.Xml;
-using Zalneren.Forms.Util.eNotas;
 using FileHelpers;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraScheduler;
-using TradutorImagem;
 using Newtonsoft.Json;
 
 namespace Zalneren.Forms.Forms.Util

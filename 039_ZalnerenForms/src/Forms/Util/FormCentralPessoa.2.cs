@@ -10,16 +10,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Forms.Constants;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Integracao.Foods.Solucoes;
 using Zalneren.Util;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Forms.ClassesAuxiliares;
-using Zalneren.Forms.Misc;
-using Zalneren.Component.Infra.Security;
 
 namespace Zalneren.Forms.Forms.Util
 {

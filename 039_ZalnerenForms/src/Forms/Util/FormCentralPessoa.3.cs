@@ -7,11 +7,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Zalneren.Component;
-using Zalneren.Controller;
-using Zalneren.Controller.EDoc;
-using Zalneren.Controller.Util;
 using Zalneren.Entity;
-using Zalneren.Entity.Util;
 using Zalneren.Integracao.Foods.Solucoes;
 using Zalneren.Util;
 

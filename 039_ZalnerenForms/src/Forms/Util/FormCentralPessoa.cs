@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using NHibernate.Linq;
 using Zalneren.Util;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.Analise;
 using Zalneren.Forms.Util;
 using Zalneren.BLL;
 using DevExpress.XtraEditors.Controls;
@@ -356,7 +355,6 @@ namespace Zalneren.Forms.Forms.Util
         private DevExpress.XtraEditors.MemoEdit edtContasVencidas;
         private DevExpress.XtraEditors.SpinEdit edtPedidoAguardandoAceite;
         private DevExpress.XtraEditors.LabelControl lblPedidosAguardandoAceitacao;
-        private System.ComponentModel.IContainer components = null;
 
         #endregion
 

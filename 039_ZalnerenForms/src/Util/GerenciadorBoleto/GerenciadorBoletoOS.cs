@@ -8,7 +8,6 @@ namespace Zalneren.Forms.Util.GerenciadorBoleto
     using Zalneren.BLL;
     using Zalneren.Entity;
     using Zalneren.Entity.DTO.ImpBoleto;
-    using Zalneren.BLL.Utils;
     using Zalneren.Component.Infra.Util;
     using Zalneren.Component.Infra.Extensions;
     using Zalneren.Entity.DTO.Financeiro;

@@ -1,5 +1,4 @@
 using Zalneren.BLL;
-using Zalneren.Entity.DTO.Entregas;
 using Zalneren.Entity.DTO.CalbeVo;
 using Zalneren.Forms.Util.Here;
 
