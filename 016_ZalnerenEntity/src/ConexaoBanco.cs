@@ -1,4 +1,4 @@
-namespace Zalneren.Util
+namespace Zalneren.Entity
 {
     /// <summary>
     /// One stored database connection (appSettings "Conexao_{id}"), as AppConfig reads and writes it.
