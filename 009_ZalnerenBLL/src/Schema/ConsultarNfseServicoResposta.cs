@@ -4,11 +4,10 @@ using System.Xml.Serialization;
 namespace Zalneren.BLL
 {
     // Answer files of the municipal service-invoice query (services provided / received), read with
-    // XmlSerializer by ImpNFSeMaringaBLL. Only the elements that the import reads are declared;
-    // XmlSerializer skips the others.
+    // XmlSerializer by ImpNFSeMaringaBLL through a reader that ignores namespaces, so the types carry
+    // none. Only the elements that the import reads are declared; XmlSerializer skips the others.
 
     [Serializable]
-    [XmlRoot(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class ConsultarNfseServicoPrestadoResposta
     {
         [XmlElement("ListaNfse", typeof(ConsultarNfseServicoPrestadoRespostaListaNfse))]
@@ -17,7 +16,6 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlRoot(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class ConsultarNfseServicoTomadoResposta
     {
         [XmlElement("ListaNfse", typeof(ConsultarNfseServicoTomadoRespostaListaNfse))]
@@ -26,7 +24,7 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlType(AnonymousType = true)]
     public class ConsultarNfseServicoPrestadoRespostaListaNfse
     {
         [XmlElement("CompNfse")]
@@ -34,7 +32,7 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlType(AnonymousType = true)]
     public class ConsultarNfseServicoTomadoRespostaListaNfse
     {
         [XmlElement("CompNfse")]
@@ -42,27 +40,23 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class ListaMensagemRetorno
     {
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcCompNfse
     {
         public tcNfse Nfse { get; set; }
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcNfse
     {
         public tcInfNfse InfNfse { get; set; }
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcInfNfse
     {
         public int Numero { get; set; }
@@ -72,7 +66,6 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcDadosPrestador
     {
         public tcIdentificacaoPrestador IdentificacaoPrestador { get; set; }
@@ -81,21 +74,18 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcIdentificacaoPrestador
     {
-        public tcCpfCnpj CpfCnpj { get; set; }
+        public tcCpfCnpjNfse CpfCnpj { get; set; }
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcDeclaracaoPrestacaoServico
     {
         public tcInfDeclaracaoPrestacaoServico InfDeclaracaoPrestacaoServico { get; set; }
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcInfDeclaracaoPrestacaoServico
     {
         public tcInfRps Rps { get; set; }
@@ -104,7 +94,6 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcInfRps
     {
         public tcIdentificacaoRps IdentificacaoRps { get; set; }
@@ -113,7 +102,6 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcIdentificacaoRps
     {
         public string Numero { get; set; }
@@ -121,7 +109,6 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcDadosServico
     {
         public tcValoresDeclaracaoServico Valores { get; set; }
@@ -131,7 +118,6 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcValoresDeclaracaoServico
     {
         public decimal ValorServicos { get; set; }
@@ -147,7 +133,6 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcDadosTomador
     {
         public tcIdentificacaoTomador IdentificacaoTomador { get; set; }
@@ -156,14 +141,12 @@ namespace Zalneren.BLL
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcIdentificacaoTomador
     {
-        public tcCpfCnpj CpfCnpj { get; set; }
+        public tcCpfCnpjNfse CpfCnpj { get; set; }
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcEnderecoTomador
     {
         public string Endereco { get; set; }
@@ -172,5 +155,25 @@ namespace Zalneren.BLL
         public int CodigoMunicipio { get; set; }
         public string Uf { get; set; }
         public string Cep { get; set; }
+    }
+
+    /// <summary>CPF or CNPJ of the answer file: one element, named by ItemElementName.</summary>
+    [Serializable]
+    public class tcCpfCnpjNfse
+    {
+        [XmlElement("Cnpj", typeof(string))]
+        [XmlElement("Cpf", typeof(string))]
+        [XmlChoiceIdentifier("ItemElementName")]
+        public string Item { get; set; }
+
+        [XmlIgnore]
+        public ItemChoiceTypeNfse ItemElementName { get; set; }
+    }
+
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceTypeNfse
+    {
+        Cnpj,
+        Cpf,
     }
 }

@@ -5,6 +5,7 @@ namespace Zalneren.BLL
 {
     /// <summary>CPF or CNPJ of the service-declaration schema: one element, named by ItemElementName.</summary>
     [Serializable]
+    [XmlType(Namespace = "http://www.isse.com.br/dmse.xsd")]
     public class tcCpfCnpj
     {
         [XmlElement("Cnpj", typeof(string))]
