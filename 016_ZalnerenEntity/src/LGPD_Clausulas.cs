@@ -6,6 +6,6 @@ namespace Zalneren.Entity
     public class LGPD_Clausulas
     {
         public virtual int Handle { get; set; }
-        public virtual int? LgpdContratos { get; set; }
+        public virtual LGPD_Contratos LgpdContratos { get; set; }
     }
 }

@@ -12,6 +12,7 @@ namespace Zalneren.Entity.Foods.Infra
         IFoodMerchant = 4,
         AcconDelivery = 5,
         anotaAI = 6,
+        Reinventt = 7,
         // Other names the integration code uses for the same platforms.
         iFood = IFood,
         IFOOD = IFood,

@@ -1,0 +1,10 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class LGPD_Contratos
+    {
+        public virtual int Handle { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    [Serializable]
+    public class LayoutTelaSowZalneren
+    {
+        public virtual int Handle { get; set; }
+    }
+}
