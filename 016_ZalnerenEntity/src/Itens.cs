@@ -96,5 +96,8 @@ namespace Zalneren.Entity
         public virtual string Codigo_Descricao { get { return string.Format("{0} | {1}", Codigo, Descricao); } }
         public virtual string Codigo_Descricao_Barra { get { return string.Format("{0} | {1} | {2}", Codigo, Descricao, Barra); } }
         public virtual string Codigo_Descricao_Complemento { get { return string.Format("{0} | {1} | {2}", Codigo, Descricao, Complemento); } }
+        public virtual int SiagroLavavel { get; set; }
+        public virtual int SiagroTipoMaterial { get; set; }
+        public virtual string AssociadoUnid { get; set; }
     }
 }

@@ -165,5 +165,6 @@ namespace Zalneren.Entity
         public virtual string Base { get; set; }
         public virtual string INSS { get; set; }
         public virtual string Abt_Base_INSS { get { return string.Format("{0} | {1} | {2}", Abt, Base, INSS); } }
+        public virtual decimal NfeI23bVafrmm { get; set; }
     }
 }

@@ -13,5 +13,6 @@ namespace Zalneren.Entity
         public virtual string View { get; set; }
         public virtual string Label { get; set; }
         public virtual int Handle_Obs { get; set; }
+        public virtual bool HabilitarNumeroNota { get; set; }
     }
 }

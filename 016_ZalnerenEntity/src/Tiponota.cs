@@ -81,5 +81,8 @@ namespace Zalneren.Entity
         public virtual string HisComplemento { get; set; }
         public virtual int Transferencia { get; set; }
         public virtual bool ImportacaoSomaIcmsTotalNota { get; set; }
+        public virtual bool Pis { get; set; }
+        public virtual bool Cofins { get; set; }
+        public virtual int ItemDescr { get; set; }
     }
 }

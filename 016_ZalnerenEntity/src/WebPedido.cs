@@ -51,5 +51,8 @@ namespace Zalneren.Entity
         public virtual string HorarioAgendamento { get; set; }
         public virtual string AcconDeliveryId { get; set; }
         public virtual CupomDesconto HandleCupom { get; set; }
+        public virtual bool ProblemaExcecoes { get; set; }
+        public virtual bool ProblemaItens { get; set; }
+        public virtual bool ProblemaParcela { get; set; }
     }
 }

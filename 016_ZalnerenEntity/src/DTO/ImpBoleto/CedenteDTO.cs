@@ -79,5 +79,6 @@ namespace Zalneren.Entity.DTO.ImpBoleto
         public string CorpoEmail { get; set; }
         public Impressoras Impressora { get; set; }
         public CedenteDTO() { }
+        public int DocBancoHandle { get; set; }
     }
 }
