@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     /// Order received from a web/mobile channel or an integration, kept until it becomes a GPedidos.
     /// </summary>
     [Serializable]
-    public class WebPedido
+    public class WebPedido : IWebPedido
     {
         public virtual int Handle { get; set; }
         public virtual DateTime? Data { get; set; }

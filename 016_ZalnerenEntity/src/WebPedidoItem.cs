@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     /// Item of a WebPedido.
     /// </summary>
     [Serializable]
-    public class WebPedidoItem
+    public class WebPedidoItem : IWebPedidoItem
     {
         public virtual int Handle { get; set; }
         public virtual WebPedido WebPedido { get; set; }

@@ -3,7 +3,7 @@ using System;
 namespace Zalneren.Entity
 {
     [Serializable]
-    public class WebPedidoItemExcecao
+    public class WebPedidoItemExcecao : IWebPedidoItemExcecao
     {
         public virtual int Handle { get; set; }
         public virtual string CodAdicional { get; set; }

@@ -3,7 +3,7 @@ using System;
 namespace Zalneren.Entity
 {
     [Serializable]
-    public class WebPessoaComplemento
+    public class WebPessoaComplemento : IWebPessoaComplemento
     {
         public virtual int Handle { get; set; }
         public virtual string Bairro { get; set; }

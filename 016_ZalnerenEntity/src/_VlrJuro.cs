@@ -6,6 +6,16 @@ namespace Zalneren.Entity
     [Serializable]
     public class _VlrJuro
     {
+        /// <summary>The single column of the result row.</summary>
+        public _VlrJuro(decimal juro)
+        {
+            Juro = juro;
+        }
+
+        public _VlrJuro()
+        {
+        }
+
         public virtual decimal Juro { get; set; }
     }
 }
