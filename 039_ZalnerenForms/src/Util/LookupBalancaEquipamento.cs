@@ -3,7 +3,6 @@ using NHibernate.Criterion;
 using Nucleo.Forms.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.Configuracao;
 using System.Collections.Generic;
 
 namespace Zalneren.Forms.Util

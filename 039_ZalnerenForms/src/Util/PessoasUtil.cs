@@ -11,6 +11,7 @@ using Zalneren.Forms.Properties;
 using Nucleo.Forms.Util;
 using Zalneren.Forms.Controllers.NFe;
 using Zalneren.Component.Infra;
+using Zalneren.EDoc.Entity;
 namespace Zalneren.Forms.Util
 {
     public class PessoasUtil

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using Zalneren.Entity;
 using Zalneren.BLL;
 using Zalneren.Util;
-using Zalneren.Forms.Forms.Rotinas;
 using Zalneren.DAL;
 using DevExpress.XtraEditors.Controls;
 

@@ -1,6 +1,5 @@
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
-using Zalneren.Component.Exceptions;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;

@@ -10,7 +10,6 @@ using Zalneren.Component.Infra.Util;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
 using DevExpress.XtraEditors;
-using static Zalneren.Util.Enum.TipoBusca;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

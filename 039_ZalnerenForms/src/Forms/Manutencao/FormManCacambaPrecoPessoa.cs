@@ -5,7 +5,6 @@ using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
-using Zalneren.Util.Extensions;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using Zalneren.Component.Common.Business;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;

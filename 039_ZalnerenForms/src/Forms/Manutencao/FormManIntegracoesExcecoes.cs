@@ -1,9 +1,7 @@
 using DevExpress.XtraEditors.Controls;
 using Zalneren.Component.Infra.Util;
-using static Zalneren.Component.Infra.Extensions.CopiarExtension;
 using Zalneren.Entity;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Formss;
 using Zalneren.Forms.Util;
 using System;
 using System.ComponentModel;

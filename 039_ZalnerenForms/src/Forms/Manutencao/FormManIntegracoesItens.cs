@@ -1,7 +1,6 @@
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Entity;
-using Zalneren.Entity.Util;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
 using System;

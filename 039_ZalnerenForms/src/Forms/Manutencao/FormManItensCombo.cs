@@ -6,7 +6,6 @@ using Zalneren.BLL;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Componentes.cs.View.Forms.FormBase;
 using Zalneren.Forms.Util.PedidosWhatsApp;
 using Zalneren.Entity.DTO;
 using DevExpress.XtraEditors;

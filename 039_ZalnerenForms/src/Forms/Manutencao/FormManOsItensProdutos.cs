@@ -9,6 +9,7 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
+using Zalneren.Entity.Functions;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using Zalneren.Util;
 using Zalneren.Component.Infra.Util;
 using System.Linq;
-using Zalneren.BLL.Repositories;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -1,10 +1,7 @@
 using System;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Infra;
-using Zalneren.Forms.Validacoes;
 using Zalneren.Entity;
 using Zalneren.BLL;
-using Nucleo.Forms.Controls.Util;
 using Nucleo.Forms.Util;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -32,7 +32,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 throw e;
             }
         }
-        protected override bool ValidarManutencao(Zalneren.Util.OperationForm op)
+        protected override bool ValidarManutencao(Zalneren.Forms.OperationForm op)
         {
             // Only deletion is checked; every other operation returns true.
             if (op == Util.OperationForm.Delete)

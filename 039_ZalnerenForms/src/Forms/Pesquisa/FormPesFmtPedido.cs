@@ -8,7 +8,6 @@ using Zalneren.Entity.Procedures;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Pesquisa;
-using Zalneren.Util.Helper;
 using Zalneren.Forms.Properties;
 
 namespace Zalneren.Forms.Forms.Pesquisa

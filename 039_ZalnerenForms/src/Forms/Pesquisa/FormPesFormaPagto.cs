@@ -6,7 +6,6 @@ using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
-using Zalneren.Util.Helper;
 
 namespace Zalneren.Forms.Forms.Pesquisa
 {

@@ -1,5 +1,6 @@
 using Zalneren.Component;
 using Zalneren.Entity;
+using Zalneren.EDoc.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
 using Zalneren.Util;

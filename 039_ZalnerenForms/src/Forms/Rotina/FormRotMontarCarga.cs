@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Zalneren.Forms.Controls;
 using Zalneren.Util;
 using Zalneren.BLL;
-using Zalneren.BLL.Exceptions;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
 

@@ -1,3 +1,4 @@
+using Zalneren.Entity;
 using Zalneren.Entity.DTO.ImpBoleto;
 using System;
 using System.Collections.Generic;

@@ -14,7 +14,7 @@ namespace Nucleo.Forms.Util
         /// Rows wrapped in ValueObject are unwrapped to their Item; any other row is cast to T
         /// directly, so the cast throws when the row type differs from T.
         /// </summary>
-        public static T GetSelectedObject<T>(LookUpEdit edit)
+        public static T GetSelectedObject<T>(this LookUpEdit edit)
         {
             var returnValue = edit.Properties.GetDataSourceRowByKeyValue(edit.EditValue);
             if (returnValue is ValueObject)
@@ -26,7 +26,7 @@ namespace Nucleo.Forms.Util
         /// The member names must match property names of the list items, or the editor shows
         /// nothing for them.
         /// </summary>
-        public static void SetDataSource<T>(LookUpEdit edit, IList<T> list, string displayMember, string valueMember)
+        public static void SetDataSource<T>(this LookUpEdit edit, IList<T> list, string displayMember, string valueMember)
         {
             edit.Properties.DataSource = list;
             edit.Properties.DisplayMember = displayMember;
@@ -35,13 +35,13 @@ namespace Nucleo.Forms.Util
         /// <summary>
         /// Here the member names refer to column names of the table; T is not used.
         /// </summary>
-        public static void SetDataSource<T>(LookUpEdit edit, DataTable table, string displayMember, string valueMember)
+        public static void SetDataSource<T>(this LookUpEdit edit, DataTable table, string displayMember, string valueMember)
         {
             edit.Properties.DataSource = table;
             edit.Properties.DisplayMember = displayMember;
             edit.Properties.ValueMember = valueMember;
         }
-        public static void SetDataSource<T>(RepositoryItemLookUpEdit edit, IList<T> list, string displayMember, string valueMember)
+        public static void SetDataSource<T>(this RepositoryItemLookUpEdit edit, IList<T> list, string displayMember, string valueMember)
         {
             edit.DataSource = list;
             edit.DisplayMember = displayMember;
