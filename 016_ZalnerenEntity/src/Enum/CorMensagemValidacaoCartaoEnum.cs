@@ -10,10 +10,13 @@ namespace Zalneren.Entity.Enum
         Vermelho = 0,
         Verde = 1,
         Preto = 2,
+        Amarelo = 3,
         // Other names the screens use for the same colours.
         VERMELHO = Vermelho,
         VERDE = Verde,
         Green = Verde,
-        PRETO = Preto
+        PRETO = Preto,
+        Aviso = Amarelo,
+        Yellow = Amarelo
     }
 }
