@@ -12,7 +12,7 @@ namespace Zalneren.Entity
         public virtual LgPlanoctas CtaFinReceita { get; set; }
         public virtual string Descricao { get; set; }
         public virtual Marcas HandleMarca { get; set; }
-        public virtual int Handle_Descricao { get; set; }
+        public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
         public virtual string Modelo { get; set; }
         public virtual string Npatrimonio { get; set; }
         public virtual string Serie { get; set; }

@@ -16,7 +16,7 @@ namespace Zalneren.Entity
         public virtual bool HabilitaQuantidade { get; set; }
         public virtual Itens HandleItem { get; set; }
         public virtual int HandleWeb { get; set; }
-        public virtual int Handle_Excecao { get; set; }
+        public virtual string Handle_Excecao { get { return string.Format("{0} | {1}", Handle, Excecao); } }
         public virtual DateTime IData { get; set; }
         public virtual DateTime IHora { get; set; }
         public virtual string IUsu { get; set; }

@@ -18,7 +18,7 @@ namespace Zalneren.Entity
         public virtual int HandleFoodsStatusEntregue { get; set; }
         public virtual int HandleFoodsStatusRetirar { get; set; }
         public virtual int HandleFoodsStatusSaiuEntrega { get; set; }
-        public virtual int Handle_Empresa { get; set; }
+        public virtual string Handle_Empresa { get { return string.Format("{0} | {1}", Handle, Empresa); } }
         public virtual DateTime IDataHora { get; set; }
         public virtual string IUsuario { get; set; }
         public virtual string IdExterno { get; set; }
@@ -26,7 +26,7 @@ namespace Zalneren.Entity
         public virtual bool? ImprimirPedidoAoAceitar { get; set; }
         public virtual string PasswordRestaurante { get; set; }
         public virtual string RefreshToken { get; set; }
-        public virtual int TempoSync { get; set; }
+        public virtual int? TempoSync { get; set; }
         public virtual TipoAbatimento TipoAbatimento { get; set; }
         public virtual string TipoIntegracao { get; set; }
         public virtual Tipopedido TipoPedido { get; set; }

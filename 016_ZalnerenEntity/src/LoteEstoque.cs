@@ -9,7 +9,7 @@ namespace Zalneren.Entity
         public virtual int ConsValidade { get; set; }
         public virtual decimal CustoUni { get; set; }
         public virtual DateTime? Data { get; set; }
-        public virtual int Handle_Lote { get; set; }
+        public virtual string Handle_Lote { get { return string.Format("{0} | {1}", Handle, Lote); } }
         public virtual int IteHandle { get; set; }
         public virtual string Lote { get; set; }
         public virtual int MostraLote { get; set; }

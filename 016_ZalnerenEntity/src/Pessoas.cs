@@ -54,7 +54,7 @@ namespace Zalneren.Entity
         public virtual string Codigo_Nome_Documento { get { return string.Format("{0} | {1} | {2}", Codigo, Nome, CgcCpf); } }
         public virtual string _Handle_Nome { get { return string.Format("{0} | {1}", Handle, Nome); } }
         public virtual string Suframa { get; set; }
-        public virtual int Handle_Nome { get; set; }
+        public virtual string Handle_Nome { get { return string.Format("{0} | {1}", Handle, Nome); } }
         public virtual bool BloqueiaCnd { get; set; }
         public virtual bool Consumidor { get; set; }
     }

@@ -10,7 +10,7 @@ namespace Zalneren.Entity
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }
         public virtual string Contato { get; set; }
-        public virtual int Handle_Contato { get; set; }
+        public virtual string Handle_Contato { get { return string.Format("{0} | {1}", Handle, Contato); } }
         public virtual DateTime IData { get; set; }
         public virtual DateTime IHora { get; set; }
         public virtual string IUsu { get; set; }

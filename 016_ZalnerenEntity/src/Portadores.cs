@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     public class Portadores
     {
         public virtual int Handle { get; set; }
-        public virtual int Handle_Nome { get; set; }
+        public virtual string Handle_Nome { get { return string.Format("{0} | {1}", Handle, Nome); } }
         public virtual string Nome { get; set; }
     }
 }

@@ -46,7 +46,7 @@ namespace Zalneren.Entity
         public virtual string FusoHorario { get; set; }
         public virtual string GatewayPagamento { get; set; }
         public virtual GrupoGerencial GrgHandle { get; set; }
-        public virtual int HandleNome { get; set; }
+        public virtual string HandleNome { get { return string.Format("{0} | {1}", Handle, Nome); } }
         public virtual DateTime HorarioAberturaDom { get; set; }
         public virtual DateTime HorarioAberturaQua { get; set; }
         public virtual DateTime HorarioAberturaQui { get; set; }

@@ -11,7 +11,7 @@ namespace Zalneren.Entity
         public virtual bool EhAcrescimo { get; set; }
         public virtual int GerarDocto { get; set; }
         public virtual Impostos HandleImposto { get; set; }
-        public virtual int Handle_Descricao { get; set; }
+        public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
         public virtual Historicos HisHandle { get; set; }
         public virtual LgPlanoctas LgPctaHandle { get; set; }
         public virtual LgPlanoctas LgPctaHandleFin { get; set; }

@@ -12,7 +12,7 @@ namespace Zalneren.Entity
         public virtual bool Cheque { get; set; }
         public virtual Condicoes CndHandle { get; set; }
         public virtual string Descricao { get; set; }
-        public virtual int Handle_Descricao { get; set; }
+        public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
         public virtual Historicos HisHandle { get; set; }
         public virtual LgPlanoctas LgPctaHandleFin { get; set; }
         public virtual Pessoas PesHandle { get; set; }

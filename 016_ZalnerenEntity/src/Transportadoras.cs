@@ -13,7 +13,7 @@ namespace Zalneren.Entity
         public virtual string Endereco { get; set; }
         public virtual string Fantasia { get; set; }
         public virtual string Fone { get; set; }
-        public virtual int Handle_Nome { get; set; }
+        public virtual string Handle_Nome { get { return string.Format("{0} | {1}", Handle, Nome); } }
         public virtual string Ibge { get; set; }
         public virtual string InscRg { get; set; }
         public virtual string Nome { get; set; }
