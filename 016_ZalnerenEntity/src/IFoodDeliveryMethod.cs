@@ -13,6 +13,5 @@ namespace Zalneren.Entity
         public virtual string DeliveryBy { get; set; }
         public virtual int MinTime { get; set; }
         public virtual int MaxTime { get; set; }
-        public virtual decimal Value { get; set; }
     }
 }
