@@ -24,6 +24,7 @@ namespace Zalneren.Entity.Tests
             Configuration.SetProperty(NHibernate.Cfg.Environment.Dialect, typeof(NHibernate.Dialect.PostgreSQL83Dialect).AssemblyQualifiedName);
             Configuration.SetProperty(NHibernate.Cfg.Environment.ConnectionDriver, typeof(NHibernate.Driver.NpgsqlDriver).AssemblyQualifiedName);
             Configuration.SetProperty(NHibernate.Cfg.Environment.ConnectionString, connection);
+            Configuration.SetProperty(NHibernate.Cfg.Environment.Hbm2ddlKeyWords, "auto-quote");
             Configuration.AddAssembly("Zalneren.Entity");
             SessionFactory = Configuration.BuildSessionFactory();
             new SchemaExport(Configuration).Create(false, true);
