@@ -13,5 +13,14 @@ namespace Zalneren.Util
                 return TratarException(exception.InnerException, nivel, count);
             return exception;
         }
+
+        /// <summary>Where the error happened: the method and source line of the frame that threw.</summary>
+        public static string PathError(Exception exception)
+        {
+            var frame = new System.Diagnostics.StackTrace(exception, true).GetFrame(0);
+            if (frame == null) return exception.GetType().FullName;
+            var metodo = frame.GetMethod();
+            return string.Format("{0}.{1} ({2}:{3})", metodo?.DeclaringType?.FullName, metodo?.Name, frame.GetFileName(), frame.GetFileLineNumber());
+        }
     }
 }
