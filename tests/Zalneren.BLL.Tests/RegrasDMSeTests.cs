@@ -32,7 +32,7 @@ namespace Zalneren.BLL.Tests
             Assert.True(DMSeBLL.GerarXmlServicosPrestados(dmse, xml));
 
             var raiz = XDocument.Load(xml).Root;
-            Assert.Equal("EnviarLoteServicoPrestado", raiz.Name.LocalName);
+            Assert.Equal("{http://www.isse.com.br/dmse.xsd}EnviarLoteServicoPrestado", raiz.Name.ToString());
             Assert.Contains(">12345678909</Cpf>", File.ReadAllText(xml));
             Assert.Contains(">98765432000110</Cnpj>", File.ReadAllText(xml));
             Assert.Contains("<Quantidade>2</Quantidade>", File.ReadAllText(xml));

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace Zalneren.BLL
 {
     [Serializable]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.isse.com.br/dmse.xsd")]
     public class tcDeclaracaoServicoTomado
     {
         public virtual tcInfDeclaracaoServicoTomado InfDeclaracaoServicoTomado { get; set; }
