@@ -337,7 +337,7 @@ namespace Zalneren.Forms
             Logger.append(msg, Logger.TELAS);
         }
 
-        public void grid_setPosicionarRegistroNoGrid(GridView gridView, int focusedRowHandle, string nomeCampoLocalizar, object valorCampoLocalizar)
+        public void grid_setPosicionarRegistroNoGrid(GridView gridView, int focusedRowHandle, string nomeCampoLocalizar = "", object valorCampoLocalizar = null)
         {
             GridUtil.setPosicionarRegistroNoGrid(gridView, focusedRowHandle, nomeCampoLocalizar, valorCampoLocalizar);
         }

@@ -73,5 +73,25 @@ namespace Zalneren.Forms.Properties
         public static string ValorParcelaDiferenteTotal => "Valor parcela diferente total.";
         public static string ValorParcelaNegativo => "Valor parcela negativo.";
         public static string VendedorInativo => "Vendedor inativo.";
+        public static string AguardeCarregandoInformacoes => "Aguarde carregando informações.";
+        public static string AguardeProcessamento => "Aguarde processamento.";
+        public static string BancoInativo => "Banco inativo.";
+        public static string CaminhoFotoNaoFoiEncontrado => "Caminho foto não foi encontrado: {0}.";
+        public static string CnpjInvalido => "CNPJ inválido.";
+        public static string ConfirmaEstornoRegistro => "Confirma estorno registro.";
+        public static string CpfInvalido => "CPF inválido.";
+        public static string DescontoBloqueio => "Desconto bloqueio.";
+        public static string DesejaFecharTela => "Deseja fechar tela.";
+        public static string EnquandramentoContaExistente => "Enquadramento conta existente.";
+        public static string EsteRegistroNaoPossui => "Este registro não possui: {0}.";
+        public static string JaExistePessoaComCpfCnpj => "Já existe pessoa com CPF CNPJ.";
+        public static string ManutencaoNaoPermitidaRegistroComStatus => "Manutenção não permitida registro com status: {0}.";
+        public static string ManutencaoNaoPermitidaRegistroPossui => "Manutenção não permitida registro possui: {0}.";
+        public static string NaoFoiPossivelEstornarRegistro => "Não foi possível estornar registro.";
+        public static string NaoSeraPermitidoLancamentoCtaTitulo => "Não será permitido lançamento cta título.";
+        public static string NaoSeraPermitidoLancamentoCtoTitulo => "Não será permitido lançamento cto título.";
+        public static string PlanoNaoIdentificado => "Plano não identificado.";
+        public static string RenavamComMenosDigitos => "Renavam com menos dígitos.";
+        public static string SistemaNaoUtilizaLeituraPesoBalanca => "Sistema não utiliza leitura peso balança.";
     }
 }

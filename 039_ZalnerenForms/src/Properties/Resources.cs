@@ -56,5 +56,14 @@ namespace Zalneren.Forms.Properties
         internal static Bitmap undo => Vazia();
         internal static Bitmap visualizar => Vazia();
         internal static Bitmap youtube => Vazia();
+        internal static Bitmap Carregar => Vazia();
+        internal static Bitmap UserGroup => Vazia();
+        internal static Bitmap food_edit => Vazia();
+        internal static Bitmap food_select => Vazia();
+        internal static Bitmap ite => Vazia();
+        internal static Bitmap pedido => Vazia();
+        internal static Bitmap planilha => Vazia();
+        internal static Bitmap save => Vazia();
+        internal static Bitmap wizard => Vazia();
     }
 }

@@ -188,7 +188,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (Operation == OperationForm.Insert)
             {
-                if (Util.GlobalConfig.Config.ItemCodnum == 1)
+                if (Zalneren.Forms.Util.GlobalConfig.Config.ItemCodnum == 1)
                     edtCodigo.EditValue = GetUltimoCodItem(GlobalConfig.Config.ItemCodtam);
 
                 btnIncluirItemEstoque.Enabled = false;
@@ -355,7 +355,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 using (Forms.Pesquisa.FormPesLgPlanoContas formPesPlanoContas = new Forms.Pesquisa.FormPesLgPlanoContas())
                 {
-                    formPesPlanoContas.handlePlano = Util.GlobalConfig.Config.PlnHandleFin;
+                    formPesPlanoContas.handlePlano = Zalneren.Forms.Util.GlobalConfig.Config.PlnHandleFin;
                     formPesPlanoContas.ShowDialog();
 
                     object conta = formPesPlanoContas.donotlookup ? null : formPesPlanoContas.GetValueSelectedByFieldName("nreduzido");
@@ -386,7 +386,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 using (Forms.Pesquisa.FormPesLgPlanoContas formPesPlanoContas = new Forms.Pesquisa.FormPesLgPlanoContas())
                 {
-                    formPesPlanoContas.handlePlano = Util.GlobalConfig.Config.PlnHandle;
+                    formPesPlanoContas.handlePlano = Zalneren.Forms.Util.GlobalConfig.Config.PlnHandle;
                     formPesPlanoContas.ShowDialog();
 
                     object conta = formPesPlanoContas.donotlookup ? null : formPesPlanoContas.GetValueSelectedByFieldName("nreduzido");
@@ -421,7 +421,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 using (Forms.Pesquisa.FormPesLgPlanoContas formPesPlanoContas = new Forms.Pesquisa.FormPesLgPlanoContas())
                 {
-                    formPesPlanoContas.handlePlano = Util.GlobalConfig.Config.PlnHandleFin;
+                    formPesPlanoContas.handlePlano = Zalneren.Forms.Util.GlobalConfig.Config.PlnHandleFin;
                     formPesPlanoContas.ShowDialog();
 
                     object conta = formPesPlanoContas.donotlookup ? null : formPesPlanoContas.GetValueSelectedByFieldName("nreduzido");
@@ -451,7 +451,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 using (Forms.Pesquisa.FormPesLgPlanoContas formPesPlanoContas = new Forms.Pesquisa.FormPesLgPlanoContas())
                 {
-                    formPesPlanoContas.handlePlano = Util.GlobalConfig.Config.PlnHandle;
+                    formPesPlanoContas.handlePlano = Zalneren.Forms.Util.GlobalConfig.Config.PlnHandle;
                     formPesPlanoContas.ShowDialog();
 
                     object conta = formPesPlanoContas.donotlookup ? null : formPesPlanoContas.GetValueSelectedByFieldName("nreduzido");

@@ -66,12 +66,12 @@ namespace Zalneren.Forms.Forms.Manutencao
                 if (lkpPesConta.CanFocus) lkpPesConta.Focus();
                 return false;
             }
-            else if (!Util.GlobalConfig.getValidarDataPeriodoLancamento(edtData.DateTime, Operation == OperationForm.Update))
+            else if (!Zalneren.Forms.Util.GlobalConfig.getValidarDataPeriodoLancamento(edtData.DateTime, Operation == OperationForm.Update))
             {
                 if (edtData.CanFocus) edtData.Focus();
                 return false;
             }
-            else if (!Util.GlobalConfig.getValidarDataPeriodoLancamento(edtDtEmissao.DateTime, Operation == OperationForm.Update, "Data Emissão"))
+            else if (!Zalneren.Forms.Util.GlobalConfig.getValidarDataPeriodoLancamento(edtDtEmissao.DateTime, Operation == OperationForm.Update, "Data Emissão"))
             {
                 if (edtDtEmissao.CanFocus) edtDtEmissao.Focus();
                 return false;
