@@ -8,5 +8,8 @@ namespace Zalneren.Entity
     {
         public virtual int Handle { get; set; }
         public virtual IFoodOrder Order { get; set; }
+        public virtual string Type { get; set; }
+        public virtual decimal Value { get; set; }
+        public virtual string Target { get; set; }
     }
 }

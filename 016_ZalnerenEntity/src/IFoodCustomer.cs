@@ -9,5 +9,10 @@ namespace Zalneren.Entity
         public virtual int Handle { get; set; }
         public virtual IFoodOrder Order { get; set; }
         public virtual string Phone { get; set; }
+        public virtual string Id { get; set; }
+        public virtual string Name { get; set; }
+        public virtual string Email { get; set; }
+        public virtual string TaxPayerIdentificationNumber { get; set; }
+        public virtual int OrdersCountOnRestaurant { get; set; }
     }
 }

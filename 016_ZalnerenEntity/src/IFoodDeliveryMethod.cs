@@ -13,5 +13,6 @@ namespace Zalneren.Entity
         public virtual string DeliveryBy { get; set; }
         public virtual int MinTime { get; set; }
         public virtual int MaxTime { get; set; }
+        public virtual decimal Value { get; set; }
     }
 }

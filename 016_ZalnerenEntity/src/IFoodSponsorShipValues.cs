@@ -10,5 +10,6 @@ namespace Zalneren.Entity
         public virtual IFoodBenefits Benefits { get; set; }
         public virtual string TypeBenefits { get; set; }
         public virtual decimal Value { get; set; }
+        public virtual string Currency { get; set; }
     }
 }

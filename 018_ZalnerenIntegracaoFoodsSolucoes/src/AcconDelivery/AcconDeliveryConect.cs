@@ -1,6 +1,7 @@
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity.Foods.Infra;
 using Zalneren.Integracao.Foods.Solucoes.AcconDelivery.Dto;
+using RetornoLogin = Zalneren.Integracao.Foods.Solucoes.AcconDelivery.Dto.RetornoLogin;
 using System;
 using System.Collections.Generic;
 using System.Net;

@@ -5,6 +5,7 @@ using Zalneren.Entity.Foods.Infra;
 using Zalneren.Entity;
 using Zalneren.BLL;
 using Zalneren.Integracao.Foods.Solucoes.AcconDelivery.Dto;
+using RetornoLogin = Zalneren.Integracao.Foods.Solucoes.AcconDelivery.Dto.RetornoLogin;
 using Newtonsoft.Json;
 using Zalneren.Component.Infra.Extensions;
 

@@ -15,6 +15,7 @@ using Zalneren.Component.Infra.Extensions;
 using Zalneren.Integracao.Foods.Solucoes._2go.Dto;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Integracao.Foods.Solucoes.iFood.Dto;
+using ItemDto = Zalneren.Integracao.Foods.Solucoes.DeliveryDireto.Dto.ItemDto;
 
 namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
 {

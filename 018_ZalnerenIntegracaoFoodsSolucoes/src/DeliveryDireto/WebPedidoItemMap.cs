@@ -4,7 +4,6 @@ using System.Linq;
 using Zalneren.Integracao.Foods.Solucoes.DeliveryDireto.Dto;
 using Zalneren.Entity.DTO;
 using System;
-using Zalneren.BLL.Filters;
 
 namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
 {

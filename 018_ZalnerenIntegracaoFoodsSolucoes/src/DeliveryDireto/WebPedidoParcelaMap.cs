@@ -1,5 +1,4 @@
 using Zalneren.BLL;
-using Zalneren.BLL.Filters;
 using Zalneren.Entity;
 using System;
 using System.Linq;

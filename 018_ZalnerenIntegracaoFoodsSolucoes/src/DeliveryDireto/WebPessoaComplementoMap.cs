@@ -1,5 +1,4 @@
 using Zalneren.BLL;
-using Zalneren.BLL.Filters;
 using Zalneren.Component.Infra;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Entity;

@@ -4,6 +4,7 @@ using System.Linq;
 using Zalneren.BLL;
 using Zalneren.Entity.Foods.Infra;
 using Zalneren.Integracao.Foods.Solucoes.Zalneren.Dto;
+using IntegracaoDto = Zalneren.Integracao.Foods.Solucoes.Zalneren.Dto.IntegracaoDto;
 
 namespace Zalneren.Integracao.Foods.Solucoes.Zalneren
 {

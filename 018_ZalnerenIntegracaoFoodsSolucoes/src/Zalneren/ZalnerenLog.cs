@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Zalneren.Component.Infra.Configuracao;
 using System;
 using System.Data.SqlClient;
 

@@ -61,7 +61,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
                     }
                     else
                     {
-                        var retorno = JsonConvert.DeserializeObject<RetornoIntegracao2Go>(response.Content.ReadAsStringAsync().Result);
+                        var retorno = JsonConvert.DeserializeObject<RetornoAtualizarStatusPedido>(response.Content.ReadAsStringAsync().Result);
                         retornoIntegracao.Sucesso = false;
                         retornoIntegracao.Mensagem = retorno.Mensagem;
                     }

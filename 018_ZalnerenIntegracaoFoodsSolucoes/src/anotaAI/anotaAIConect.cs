@@ -1,11 +1,7 @@
 using Newtonsoft.Json;
-using Zalneren.BLL.Food;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.IntegracaoFood;
-using Zalneren.Component.Util;
 using Zalneren.Entity.Foods.Cadastros;
 using Zalneren.Entity.Foods.Infra;
-using Zalneren.Entity.Foods.Movimentacao;
 using Zalneren.Integracao.Foods.Solucoes.anotaAI.Dto;
 using System;
 using System.Collections.Generic;

@@ -1,12 +1,12 @@
 namespace Zalneren.Integracao.Foods.Solucoes.iFood
 {
     using Newtonsoft.Json;
-    using Zalneren.BLL;
-    using Zalneren.Component.Infra.Extensions;
-    using Zalneren.Entity;
-    using Zalneren.Entity.Foods.Infra;
-    using Zalneren.Integracao.Foods.Solucoes.iFood;
-    using Zalneren.Integracao.Foods.Solucoes.iFood.Dto;
+    using global::Zalneren.BLL;
+    using global::Zalneren.Component.Infra.Extensions;
+    using global::Zalneren.Entity;
+    using global::Zalneren.Entity.Foods.Infra;
+    using global::Zalneren.Integracao.Foods.Solucoes.iFood;
+    using global::Zalneren.Integracao.Foods.Solucoes.iFood.Dto;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -1,7 +1,6 @@
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Integracao.Foods.Solucoes.iFood.Dto;
-using Zalneren.Integracao.Foods.Solucoes.Infra;
 using System;
 using System.Collections.Generic;
 using System.Linq;

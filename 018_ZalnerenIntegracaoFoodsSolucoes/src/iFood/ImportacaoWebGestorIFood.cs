@@ -4,7 +4,6 @@ using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Entity.Foods.Infra;
-using Zalneren.Entity.Parametro;
 using Zalneren.Integracao.Foods.Solucoes._2go.Dto;
 using Zalneren.Integracao.Foods.Solucoes.iFood.Dto;
 using Zalneren.Util;
@@ -105,8 +104,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 pedidoWeb.Customer.TaxPayerIdentificationNumber = configPedidoWebFilial.HandleConsumidor.CgcCpf;
             else
             {
-                pedidoWeb.Customer.TaxPayerIdentificationNumber = pedidoWeb.Customer.TaxPayerIdentificationNumber.FormatarCPF();
-                var valido = pedidoWeb.Customer.TaxPayerIdentificationNumber.ValidaCnpjCpf();
+                pedidoWeb.Customer.TaxPayerIdentificationNumber = Validacao.FormatarCPF(pedidoWeb.Customer.TaxPayerIdentificationNumber);
+                var valido = Validacao.ValidaCnpjCpf(pedidoWeb.Customer.TaxPayerIdentificationNumber);
                 if (!valido)
                     pedidoWeb.Customer.TaxPayerIdentificationNumber = configPedidoWebFilial.HandleConsumidor.CgcCpf;
             }

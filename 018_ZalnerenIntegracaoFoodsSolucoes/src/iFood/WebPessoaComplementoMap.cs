@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Zalneren.BLL;
-using Zalneren.Component.Infra.Exception;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;

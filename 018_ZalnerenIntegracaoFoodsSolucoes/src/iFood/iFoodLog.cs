@@ -2,7 +2,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 {
     using System;
     using System.Text;
-    using Zalneren.Component.Infra.Util;
+    using global::Zalneren.Component.Infra.Util;
 
     /// <summary>
     /// Appends readable entries to one text file per day and per integration under LOG-iFood beside

@@ -1,6 +1,4 @@
 using Zalneren.BLL;
-using Zalneren.BLL.Functions;
-using Zalneren.BLL.Functions.Procedures;
 using Zalneren.BLL.Report;
 using Zalneren.Component;
 using Zalneren.Component.Foods.Report.Model;

@@ -8,7 +8,6 @@ using Zalneren.Entity;
 using Zalneren.Entity.DTO;
 using Zalneren.Entity.Foods.Infra;
 using Zalneren.Entity.Functions;
-using Zalneren.Integracao.Foods.Interfaces;
 using Zalneren.Integracao.Foods.Solucoes._2go.Dto;
 using Zalneren.Integracao.Foods.Solucoes.iFood.Dto;
 using Zalneren.Util;
@@ -142,9 +141,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 pedidoWeb.Customer.DocumentNumber = foodsConfigFilial.HandleConsumidor.CgcCpf;
             else
             {
-                pedidoWeb.Customer.DocumentNumber = Zalneren.Component.Infra.Util.Validacao.FormatarCPF(pedidoWeb.Customer.DocumentNumber);
+                pedidoWeb.Customer.DocumentNumber = global::Zalneren.Component.Infra.Util.Validacao.FormatarCPF(pedidoWeb.Customer.DocumentNumber);
 
-                var isCnpj = Zalneren.Component.Infra.Util.Validacao.ValidaCnpjCpf(pedidoWeb.Customer.DocumentNumber);
+                var isCnpj = global::Zalneren.Component.Infra.Util.Validacao.ValidaCnpjCpf(pedidoWeb.Customer.DocumentNumber);
                 if(!isCnpj)
                     pedidoWeb.Customer.DocumentNumber = foodsConfigFilial.HandleConsumidor.CgcCpf;
             }
@@ -241,10 +240,10 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
             // If the order CEP cannot be resolved to a city, the branch CEP is tried. If both
             // fail, the order is marked as having an out-of-standard address, which later sets
             // ProblemaEndereco.
-            var cep = Zalneren.Util.BuscaCep.Busca(pedidoWeb.Delivery.DeliveryAddress.PostalCode, new ParametrosBLL().getValorParametro("WEB", "API_CEP"));
+            var cep = global::Zalneren.Util.BuscaCep.Busca(pedidoWeb.Delivery.DeliveryAddress.PostalCode, new ParametrosBLL().getValorParametro("WEB", "API_CEP"));
             if (cep.IbgeCidade == null)
             {
-                cep = Zalneren.Util.BuscaCep.Busca(filial.Cep, new ParametrosBLL().getValorParametro("WEB", "API_CEP"));
+                cep = global::Zalneren.Util.BuscaCep.Busca(filial.Cep, new ParametrosBLL().getValorParametro("WEB", "API_CEP"));
                 if (cep.IbgeCidade == null)
                 {
                     pedidoWeb.EnderecoForaPadrao = true;
@@ -290,10 +289,10 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
             Logger.append($"[{pedidoWeb.DisplayId}] - 01 - AtualizarCliente", Logger.iFoodMerchant);
             // Same two-step CEP fallback as IncluirCliente. The flag set here reaches the order
             // through pedidoWeb.
-            var cep = Zalneren.Util.BuscaCep.Busca(pedidoWeb.Delivery.DeliveryAddress.PostalCode, new ParametrosBLL().getValorParametro("WEB", "API_CEP"));
+            var cep = global::Zalneren.Util.BuscaCep.Busca(pedidoWeb.Delivery.DeliveryAddress.PostalCode, new ParametrosBLL().getValorParametro("WEB", "API_CEP"));
             if (cep.IbgeCidade == null)
             {
-                cep = Zalneren.Util.BuscaCep.Busca(filial.Cep, new ParametrosBLL().getValorParametro("WEB", "API_CEP"));
+                cep = global::Zalneren.Util.BuscaCep.Busca(filial.Cep, new ParametrosBLL().getValorParametro("WEB", "API_CEP"));
                 if (cep.IbgeCidade == null)
                 {
                     pedidoWeb.EnderecoForaPadrao = true;

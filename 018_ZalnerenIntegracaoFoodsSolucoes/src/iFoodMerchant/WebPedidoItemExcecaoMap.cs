@@ -1,18 +1,12 @@
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.Entity.Base;
-using Zalneren.Entity.Params;
 using System;
 using System.Linq;
 using Zalneren.BLL;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using Zalneren.Component.Infra.Extensions.Cript;
-using Zalneren.Component.Infra.Util.DataBaseUtil;
-using Zalneren.Component.Infra.Util.EnvioMail;
-using Zalneren.Component.Enum;
 using DTO = Zalneren.Entity.DTO;
 
 namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant

@@ -1,14 +1,8 @@
 using Newtonsoft.Json;
 using Zalneren.BLL;
-using Zalneren.Component.Enum;
 using Zalneren.Component.Infra.Extensions;
-using Zalneren.Component.Infra.Extensions.Cript;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Infra.Util.DataBaseUtil;
-using Zalneren.Component.Infra.Util.EnvioMail;
 using Zalneren.Entity;
-using Zalneren.Entity.Base;
-using Zalneren.Entity.Params;
 using System;
 using System.Linq;
 using System.Net.Http;

@@ -634,13 +634,13 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                         iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", "System.Net.HttpStatusCode.NotFound", Handle);
                         return new RetornoIntegracao() { Sucesso = true, Mensagem = "", Objeto = null };
                     case HttpStatusCode.Unauthorized:
-                        // On 401 these methods read the error body into retornoMessage, only to
+                        // On 401 these methods read the error body into RetornoMessage, only to
                         // log its Message. If the body is empty, DeserializeObject returns null
                         // and reading Message throws. The generic catch then returns a failure
                         // without Unauthorized set, so a caller that reacts only to Unauthorized
                         // would not refresh the token in that case.
                         var apiErro = response.Content.ReadAsStringAsync().Result;
-                        retornoMessage returnMessage = JsonConvert.DeserializeObject<retornoMessage>(apiErro);
+                        RetornoMessage returnMessage = JsonConvert.DeserializeObject<RetornoMessage>(apiErro);
                         iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", returnMessage.Message, Handle);
                         // Unauthorized = true is set only on 401. It is the one flag that lets a
                         // caller tell an expired token apart from other failures.
@@ -727,7 +727,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                         // The 401 body is parsed only for logging, and the returned message is
                         // fixed text. See the note on Merchants about an empty 401 body.
                         var apiErro = response.Content.ReadAsStringAsync().Result;
-                        retornoMessage returnMessage = JsonConvert.DeserializeObject<retornoMessage>(apiErro);
+                        RetornoMessage returnMessage = JsonConvert.DeserializeObject<RetornoMessage>(apiErro);
                         iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", returnMessage.Message, Handle);
                         return new RetornoIntegracao() { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
                     case HttpStatusCode.BadRequest:
@@ -812,7 +812,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                         return new RetornoIntegracao() { Sucesso = true, Mensagem = "", Objeto = null };
                     case HttpStatusCode.Unauthorized:
                         var apiErro = response.Content.ReadAsStringAsync().Result;
-                        retornoMessage returnMessage = JsonConvert.DeserializeObject<retornoMessage>(apiErro);
+                        RetornoMessage returnMessage = JsonConvert.DeserializeObject<RetornoMessage>(apiErro);
                         iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", returnMessage.Message, Handle);
                         return new RetornoIntegracao() { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
                     case HttpStatusCode.BadRequest:

@@ -8,7 +8,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go.Dto
     public class CredencialAcesso
     {
         [JsonProperty(PropertyName = "id")]
-        public long Id { get; set; }
+        public long? Id { get; set; }
 
         [JsonProperty(PropertyName = "empresa")]
         public string Empresa { get; set; }

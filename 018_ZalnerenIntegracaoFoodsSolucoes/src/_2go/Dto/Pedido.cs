@@ -149,7 +149,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go.Dto
         /// Geocoded address. It has no JsonProperty, so Newtonsoft.Json maps it by its own name,
         /// and a payload without that name leaves it null.
         /// </summary>
-        public Zalneren.Integracao.Foods.Solucoes.GoogleApi.Dto.Endereco EndGoogleMap { get; set; }
+        public global::Zalneren.Integracao.Foods.Solucoes.GoogleApi.Dto.Endereco EndGoogleMap { get; set; }
 
         /// <summary>
         /// The Logradouro fields have no JsonProperty and are not set by this class; they stay null

@@ -1,0 +1,21 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>Item of an iFood order as the marketplace sent it.</summary>
+    [Serializable]
+    public class IFoodItem
+    {
+        public virtual int Handle { get; set; }
+        public virtual IFoodOrder Order { get; set; }
+        public virtual string Name { get; set; }
+        public virtual decimal Quantity { get; set; }
+        public virtual decimal Price { get; set; }
+        public virtual decimal SubItemsPrice { get; set; }
+        public virtual decimal TotalPrice { get; set; }
+        public virtual decimal Discount { get; set; }
+        public virtual decimal Addition { get; set; }
+        public virtual string ExternalCode { get; set; }
+        public virtual string Observations { get; set; }
+    }
+}
