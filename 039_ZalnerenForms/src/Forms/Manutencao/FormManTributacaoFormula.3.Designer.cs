@@ -6,7 +6,7 @@ namespace Zalneren.Forms.Forms.Manutencao
     using DevExpress.XtraBars;
 
 
-    public partial class FormManTributacaoFormula : ZalnerenForms.FormMan
+    public partial class FormManTributacaoFormula : Zalneren.Forms.FormMan
 	{
         /// <summary>
         /// Required method for Designer support - do not modify

@@ -1,7 +1,6 @@
 #region Using
 
 using DevExpress.XtraEditors;
-using Zalneren.Settings;
 using DevExpress.Utils;
 using Zalneren.Component;
 using DevExpress.XtraEditors.Repository;

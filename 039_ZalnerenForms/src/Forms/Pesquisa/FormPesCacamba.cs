@@ -2,18 +2,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Zalneren.EDoc.EDocUtil;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.DataSources;
 using Zalneren.Forms.Forms.Manutencao;
-using Zalneren.Forms.Forms.Manutencao.NFe;
 using Zalneren.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Util.BaseClass;
-using Zalneren.Util.Convert;
 using NHibernate;
-using ISession = Zalneren.Util.BaseClass.ISession;
 
 namespace Zalneren.Forms.Forms.Pesquisa
 {

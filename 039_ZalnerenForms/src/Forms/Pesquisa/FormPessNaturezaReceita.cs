@@ -1,17 +1,12 @@
 using System;
 using System.Windows.Forms;
-using Zalneren.Component.Component;
 using Zalneren.Entity;
-using Zalneren.DAL.Consultas;
 using Zalneren.Forms.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Zalneren.Forms.Properties;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Zalneren.Forms.Controls.Report;
-using Zalneren.Forms.Reports;
-using Zalneren.EntityWeb.BLL;
 using NHibernate;
 using DevExpress.Data.Filtering;
 using Zalneren.BLL;
