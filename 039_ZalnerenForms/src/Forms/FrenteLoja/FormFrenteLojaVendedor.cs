@@ -95,9 +95,9 @@ namespace Zalneren.Forms.Forms.FrenteLoja
 
                     // An expired licence disables all three entry buttons. The F3 shortcut checks
                     // Enabled, so it follows the same rule.
-                    btnVenda.Enabled = !LicencaBLL.LicencaEstaExpirada(Util.GlobalConfig.ConfigLicenca);
-                    btnConsignacao.Enabled = !LicencaBLL.LicencaEstaExpirada(Util.GlobalConfig.ConfigLicenca);
-                    btnEntrada.Enabled = !LicencaBLL.LicencaEstaExpirada(Util.GlobalConfig.ConfigLicenca);
+                    btnVenda.Enabled = !LicencaBLL.LicencaEstaExpirada(Zalneren.Forms.Util.GlobalConfig.ConfigLicenca);
+                    btnConsignacao.Enabled = !LicencaBLL.LicencaEstaExpirada(Zalneren.Forms.Util.GlobalConfig.ConfigLicenca);
+                    btnEntrada.Enabled = !LicencaBLL.LicencaEstaExpirada(Zalneren.Forms.Util.GlobalConfig.ConfigLicenca);
 
                 }
             }

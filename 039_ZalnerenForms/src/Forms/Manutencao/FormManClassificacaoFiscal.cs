@@ -101,11 +101,11 @@ namespace Zalneren.Forms.Forms.Manutencao {
       string token = new ParametrosBLL().getValorParametro("WEB", "API_IBPT");
 
       // If any link in this chain is null, uf stays empty and the lookup below is skipped.
-      if (Util.GlobalConfig.Config != null &&
-          Util.GlobalConfig.Config.FilHandle != null &&
-          Util.GlobalConfig.Config.FilHandle.CidHandle != null &&
-          Util.GlobalConfig.Config.FilHandle.CidHandle.UfHandle != null)
-        uf = Util.GlobalConfig.Config.FilHandle.CidHandle.UfHandle.Sigla.TrimEnd();
+      if (Zalneren.Forms.Util.GlobalConfig.Config != null &&
+          Zalneren.Forms.Util.GlobalConfig.Config.FilHandle != null &&
+          Zalneren.Forms.Util.GlobalConfig.Config.FilHandle.CidHandle != null &&
+          Zalneren.Forms.Util.GlobalConfig.Config.FilHandle.CidHandle.UfHandle != null)
+        uf = Zalneren.Forms.Util.GlobalConfig.Config.FilHandle.CidHandle.UfHandle.Sigla.TrimEnd();
 
       // Without a code, a state or a configured token, the click does nothing and shows no
       // message.

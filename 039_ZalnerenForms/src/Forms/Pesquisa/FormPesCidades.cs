@@ -49,7 +49,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.Cidades>(((int)value));
                 
                 // Without the license, the delete is purely local and nothing is sent.
-                if (Util.GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
+                if (Zalneren.Forms.Util.GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
                 {
                     var sync = new Util.PedidosWhatsApp.SyncCidade();
                     var retorno = sync.Executar(entCid);

@@ -91,7 +91,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         protected override void Delete(Object value)
         {
-            if (Util.GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
+            if (Zalneren.Forms.Util.GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
             {
                 var grupo_excecao = managerBll.Consultar<Entity.GrupoExcecao>(a => a.Handle == (int)value).FirstOrDefault();
                 grupo_excecao.Plataforma = "Nenhuma";

@@ -93,7 +93,7 @@ namespace Zalneren.Forms.Forms.Rotina
             }
 
             // Validar se a data de lançamento do cancelamento esta dentro do intervalo de periodo permitido.
-            if (!Util.GlobalConfig.getValidarDataPeriodoLancamento(edtDataHora.DateTime, true,
+            if (!Zalneren.Forms.Util.GlobalConfig.getValidarDataPeriodoLancamento(edtDataHora.DateTime, true,
                 "Data de Cancelamento"))
             {
                 if (edtDataHora.CanFocus) edtDataHora.Focus();

@@ -98,7 +98,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 // Only analytic accounts of the ledger plan PlnHandle are accepted. An unmatched
                 // entry leaves the text unchanged.
-                LgPlanoctas contabil = new Util.LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaContabilPes, "Reduzido_Descricao", Util.GlobalConfig.Config.PlnHandle);
+                LgPlanoctas contabil = new Util.LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaContabilPes, "Reduzido_Descricao", Zalneren.Forms.Util.GlobalConfig.Config.PlnHandle);
                 if (contabil != null) lkpCtaContabilPes.Text = contabil.Reduzido_Descricao;
             }
         }
@@ -108,7 +108,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 using (FormPesLgPlanoContas form = new FormPesLgPlanoContas())
                 {
-                    form.handlePlano = Util.GlobalConfig.Config.PlnHandle;
+                    form.handlePlano = Zalneren.Forms.Util.GlobalConfig.Config.PlnHandle;
                     form.ShowDialog();
                     // The picker returns only the reduced account number. Focus goes back to the
                     // field so that leaving it runs the Leave lookup, which expands the number
@@ -125,7 +125,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 using (FormPesLgPlanoContas form = new FormPesLgPlanoContas())
                 {
-                    form.handlePlano = Util.GlobalConfig.Config.PlnHandle;
+                    form.handlePlano = Zalneren.Forms.Util.GlobalConfig.Config.PlnHandle;
                     form.ShowDialog();
                     object retorno = form.donotlookup == false ? form.GetValueSelectedByFieldName("nreduzido") : null;
                     if (retorno != null) lkpCtaCtbMov.Text = retorno != null ? retorno.ToString() : "";
@@ -137,7 +137,7 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (lkpCtaCtbMov.Enabled && lkpCtaCtbMov.Properties.ReadOnly == false)
             {
-                LgPlanoctas contabil = new Util.LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaCtbMov, "Reduzido_Descricao", Util.GlobalConfig.Config.PlnHandle);
+                LgPlanoctas contabil = new Util.LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaCtbMov, "Reduzido_Descricao", Zalneren.Forms.Util.GlobalConfig.Config.PlnHandle);
                 if (contabil != null) lkpCtaCtbMov.Text = contabil.Reduzido_Descricao;
             }
         }
@@ -147,7 +147,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 using (FormPesLgPlanoContas form = new FormPesLgPlanoContas())
                 {
-                    form.handlePlano = Util.GlobalConfig.Config.PlnHandleFin;
+                    form.handlePlano = Zalneren.Forms.Util.GlobalConfig.Config.PlnHandleFin;
                     form.ShowDialog();
                     object retorno = form.donotlookup == false ? form.GetValueSelectedByFieldName("nreduzido") : null;
                     if (retorno != null) lkpCtaFin.Text = retorno != null ? retorno.ToString() : "";
@@ -161,7 +161,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 // The financial account is looked up in PlnHandleFin, not in the ledger plan used
                 // by the two contábil fields.
-                LgPlanoctas financeiro = new Util.LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaFin, "Reduzido_Descricao", Util.GlobalConfig.Config.PlnHandleFin);
+                LgPlanoctas financeiro = new Util.LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaFin, "Reduzido_Descricao", Zalneren.Forms.Util.GlobalConfig.Config.PlnHandleFin);
                 if (financeiro != null) lkpCtaFin.Text = financeiro.Reduzido_Descricao;
             }
         }
