@@ -263,7 +263,8 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go.Dto
     }
 
     /// <summary>
-    /// Reply to a status update. Read Mensagem when Erro is true.
+    /// Reply to a status update, and the answer to a failed order fetch. Read Mensagem when Erro
+    /// is true.
     /// </summary>
     public class RetornoAtualizarStatusPedido
     {
