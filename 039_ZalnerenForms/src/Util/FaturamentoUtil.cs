@@ -1,3 +1,4 @@
+using Zalneren.Entity.Functions;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using System.Collections.Generic;

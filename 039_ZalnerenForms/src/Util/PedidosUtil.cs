@@ -1,3 +1,4 @@
+using Zalneren.Entity.DTO;
 using DevExpress.XtraEditors;
 using Zalneren.BLL;
 using Zalneren.BLL.DocumentoEletronico;

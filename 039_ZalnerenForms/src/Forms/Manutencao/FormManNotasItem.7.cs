@@ -1,3 +1,4 @@
+using Zalneren.Entity.Functions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;

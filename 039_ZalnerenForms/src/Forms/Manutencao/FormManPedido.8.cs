@@ -1,3 +1,4 @@
+using Zalneren.Entity.Functions;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

@@ -1,3 +1,4 @@
+using Zalneren.EDoc.Entity;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -5,19 +5,16 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Infra.Util.DataHora;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using DevExpress.XtraEditors;
-using Zalneren.Entity.Utils;
 using Zalneren.Forms.Forms.Pesquisa;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Zalneren.Forms.Properties;
 using Zalneren.BLL;
 using Zalneren.Util;
 using Zalneren.Forms.Util;
-using Zalneren.EDoc.NFSE;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

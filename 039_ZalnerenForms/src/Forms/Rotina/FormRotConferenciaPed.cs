@@ -1,3 +1,5 @@
+using Zalneren.Entity.Functions;
+using Zalneren.Util;
 using System;
 using System.Collections.Generic;
 using System.Linq;

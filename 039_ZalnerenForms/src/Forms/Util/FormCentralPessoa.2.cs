@@ -1,3 +1,4 @@
+using Zalneren.Entity.Functions;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,3 +1,4 @@
+using Zalneren.Entity;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
