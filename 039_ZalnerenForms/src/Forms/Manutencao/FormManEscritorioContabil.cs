@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Infra.Util.Log;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
 using Zalneren.Forms.Controls;

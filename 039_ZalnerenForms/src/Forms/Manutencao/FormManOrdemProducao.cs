@@ -8,8 +8,6 @@ using Zalneren.Entity;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Component.Infra.Utils;
-using Zalneren.Forms.NavBar;
 
 using Zalneren.Forms.Properties;
 

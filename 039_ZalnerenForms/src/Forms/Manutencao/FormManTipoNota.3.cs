@@ -6,17 +6,11 @@ using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.NegocioHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Zalneren.Forms.Util.NegocioEntidadeNhibernate;
-using Zalneren.Forms.Util.NegocioEntidades;
-using Zalneren.Forms.Forms.Wizards;
-using Zalneren.Utils;
-using Zalneren.Integracao.Foods.Solucoes.Util;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

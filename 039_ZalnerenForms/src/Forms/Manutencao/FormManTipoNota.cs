@@ -1,9 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using Zalneren.Entity;
-using Zalneren.Util.File;
 using System.Windows.Forms;
 using Nucleo.Forms;
-using Nucleo.Forms.ItemEdit;
 using Nucleo.Forms.Util;
 
 using System.Collections.Generic;

@@ -1,13 +1,10 @@
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    using Zalneren.Controller;
-    using Zalneren.Forms.Forms.Extencoes;
-    using Zalneren.Forms.Forms.Listagem;
     using System;
     using System.ComponentModel;
     using System.Drawing;
 
-    public partial class FormManTipoNota : Zalneren.Forms.Forms.Extencoes.FormMan
+    public partial class FormManTipoNota : Zalneren.Forms.FormMan
     {
         /// <summary>
         /// Calls EndInit and ResumeLayout for the whole form, so it must run last.

@@ -12,8 +12,6 @@ using Zalneren.Forms.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using Zalneren.Forms.Relatorios;
-using Zalneren.Util.Global;
 
 namespace Zalneren.Forms.Forms.Pesquisa
 {

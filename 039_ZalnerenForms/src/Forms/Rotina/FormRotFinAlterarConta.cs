@@ -8,7 +8,7 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.GlobalConfig;
+using static Zalneren.Forms.Util.GlobalConfig;
 
 namespace Zalneren.Forms.Forms.Rotina
 {

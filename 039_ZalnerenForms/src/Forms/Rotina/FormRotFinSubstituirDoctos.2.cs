@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Columns;
-using Nucleo.Forms.ExceptionForm;
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
