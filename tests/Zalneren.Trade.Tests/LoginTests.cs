@@ -22,7 +22,7 @@ namespace Zalneren.Trade.Tests
 
         public BancoLoginFixture()
         {
-            string banco = Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB") ?? "zalneren_dal";
+            string banco = Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB") ?? "zalneren_trade";
             TradeBanco.GravarConexao("127.0.0.1", banco, "zalneren", "zalneren");
             TradeBanco.CriarEsquema();
             TradeBanco.CriarEmpresa("Empresa Teste");
