@@ -76,6 +76,10 @@ namespace Zalneren.EDoc.Entity
         public string Cep { get; set; }
         public string Telefone { get; set; }
         public string Celular { get; set; }
+        public string Email { get; set; }
+        /// <summary>Abbreviation of the street type (Rua, Av, ...) the web registry lookups give.</summary>
+        public string SiglaLogradouro { get; set; }
+        public string Complemento { get; set; }
         /// <summary>Handle of the person the data was filled for (the simplified person screen).</summary>
         public int Handle { get; set; }
     }
