@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
@@ -62,12 +61,6 @@ namespace Zalneren.Component.Infra.Extensions
         public static DateTime AddHoras(this DateTime? data, DateTime hora)
         {
             return (data ?? DateTime.MinValue).Date.Add(hora.TimeOfDay);
-        }
-
-        /// <summary>The items joined by the separator, numbers in the invariant culture: {1, 2} gives "1,2".</summary>
-        public static string TransformarLista(this IEnumerable lista, char separador)
-        {
-            return string.Join(separador.ToString(), lista.Cast<object>().Select(item => Convert.ToString(item, CultureInfo.InvariantCulture)));
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ using Zalneren.Entity.Foods.Balanca;
 namespace Zalneren.BLL.Tests
 {
     /// <summary>Item file for the label scales (MGV5 layout): one fixed-width line per item.</summary>
+    [Collection("banco")]
     public class RegrasBalancaTests
     {
         [Fact]

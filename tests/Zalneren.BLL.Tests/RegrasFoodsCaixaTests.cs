@@ -5,6 +5,7 @@ using Zalneren.Entity;
 namespace Zalneren.BLL.Tests
 {
     /// <summary>Restaurant (Foods) order kind and cash-register opening checks.</summary>
+    [Collection("banco")]
     public class RegrasFoodsCaixaTests
     {
         [Fact]

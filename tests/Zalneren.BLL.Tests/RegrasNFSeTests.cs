@@ -4,6 +4,7 @@ using Xunit;
 namespace Zalneren.BLL.Tests
 {
     /// <summary>Reading the municipal service-invoice answer files before a batch is imported.</summary>
+    [Collection("banco")]
     public class RegrasNFSeTests
     {
         private static string Arquivo(string nome, string xml)
