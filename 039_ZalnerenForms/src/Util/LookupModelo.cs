@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using Zalneren.Entity;
 using Zalneren.BLL;
 using System.Data;
-using Nucleo.BLL;
 using NHibernate.Criterion;
 
 namespace Zalneren.Forms.Util

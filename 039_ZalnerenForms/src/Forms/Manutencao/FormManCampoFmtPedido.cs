@@ -45,7 +45,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override void LoadKey(Object value)
         {
             // On insert, the blank entity from the constructor stays bound.
-            if (Operation != Nucleo.Operation.Insert)
+            if (Operation != OperationForm.Insert)
             {
                 var campos = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<CamposFmtpedido>((int)value);
 

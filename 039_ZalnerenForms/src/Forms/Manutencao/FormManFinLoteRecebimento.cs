@@ -86,7 +86,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (lkpBancoRecebimento.Enabled && !lkpBancoRecebimento.Properties.ReadOnly)
             {
-                Bancos entity = new Util.LookupBancos().LookupBancosHandleNome<Bancos>(lkpBancoRecebimento, "Handle_Nome");
+                Bancos entity = new Zalneren.Forms.Util.LookupBancos().LookupBancosHandleNome<Bancos>(lkpBancoRecebimento, "Handle_Nome");
                 if (entity != null)
                 {
                     lkpBancoRecebimento.Text = entity.Handle_Nome;

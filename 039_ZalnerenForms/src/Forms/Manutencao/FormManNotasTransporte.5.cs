@@ -273,7 +273,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private bool getPermiteAlteracaoTipoNota(Zalneren.Entity.Tiponota tipoNotaAtual, Zalneren.Entity.Tiponota tipoNotaNovo)
         {
-            if (this.Operation == Zalneren.Forms.Util.OperationForm.Update) //Na alteração (não valida na inclusão)
+            if (this.Operation == Zalneren.Forms.OperationForm.Update) //Na alteração (não valida na inclusão)
             {
                 if (tipoNotaAtual != null && tipoNotaNovo != null && !(tipoNotaAtual.SnfHandle.Handle == tipoNotaNovo.SnfHandle.Handle))
                 {

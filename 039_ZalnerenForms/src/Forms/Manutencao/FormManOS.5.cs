@@ -369,7 +369,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // The four detail fields are cleared first, so a serial number that is not found
                 // leaves none of the previous equipment's details. The order's equipment is set to
                 // null in that case.
-                var equipamento = new Util.LookupEquipamento().LookupPorSerie<Equipamento>(lkpEquipamentoBalanca, "Serie");
+                var equipamento = new Zalneren.Forms.Util.LookupEquipamento().LookupPorSerie<Equipamento>(lkpEquipamentoBalanca, "Serie");
                 (bsOs.DataSource as Os).HandleEquipamento = equipamento;
                 edtDescricaoEquipamentoBalanca.EditValue = null;
                 edtMarcaEquipamentoBalanca.EditValue = null;

@@ -493,7 +493,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             // locked field does not alter the order.
             if (lkpPortador.Enabled && lkpPortador.Properties.ReadOnly == false)
             {
-                Portadores portadores = new Util.LookupPortadores().LookupPortadoresHandleNome<Portadores>(lkpPortador, "Handle_Nome");
+                Portadores portadores = new Zalneren.Forms.Util.LookupPortadores().LookupPortadoresHandleNome<Portadores>(lkpPortador, "Handle_Nome");
                 (bsPedido.DataSource as GPedidos).PorHandle = portadores;
                 lkpPortador.Text = portadores != null ? portadores.Handle_Nome : "";
             }
@@ -503,7 +503,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (lkpTabela.Enabled && lkpTabela.Properties.ReadOnly == false)
             {
-                Tabelas tabelas = Util.LookupTabelas.Lookup<Tabelas>(lkpTabela, "Handle_Descricao");
+                Tabelas tabelas = Zalneren.Forms.Util.LookupTabelas.Lookup<Tabelas>(lkpTabela, "Handle_Descricao");
                 (bsPedido.DataSource as GPedidos).TabHandle = tabelas;
                 lkpTabela.Text = tabelas != null ? tabelas.Handle_Descricao : "";
             }

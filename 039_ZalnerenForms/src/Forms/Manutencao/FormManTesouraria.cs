@@ -230,7 +230,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (lkpBanco.Enabled && !lkpBanco.Properties.ReadOnly)
             {
-                Bancos entity = new Util.LookupBancos().LookupBancosHandleNome<Bancos>(lkpBanco, "Handle_Nome");
+                Bancos entity = new Zalneren.Forms.Util.LookupBancos().LookupBancosHandleNome<Bancos>(lkpBanco, "Handle_Nome");
                 (bsTesouraria.DataSource as MovBanco).BanHandle = entity;
                 lkpBanco.Text = entity != null ? entity.Handle_Nome : "";
             }
@@ -254,7 +254,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (lkpTipoDoc.Enabled && !lkpTipoDoc.Properties.ReadOnly)
             {
-                TipoDocumento entity = new Util.LookupTipoDocumento().LookupTipoDocumentoHandleDescricao<TipoDocumento>(lkpTipoDoc, "Handle_Descricao");
+                TipoDocumento entity = new Zalneren.Forms.Util.LookupTipoDocumento().LookupTipoDocumentoHandleDescricao<TipoDocumento>(lkpTipoDoc, "Handle_Descricao");
                 (bsTesouraria.DataSource as MovBanco).TpdocHandle = entity;
                 lkpTipoDoc.Text = entity != null ? entity.Handle_Descricao : "";
             }
@@ -298,7 +298,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpHistorico_Leave(object sender, EventArgs e)
         {
-            Historicos entity = new Util.LookupHistoricos().LookupHistoricoCodigoDescricao<Historicos>(lkpHistorico, "Historico_Descricao");
+            Historicos entity = new Zalneren.Forms.Util.LookupHistoricos().LookupHistoricoCodigoDescricao<Historicos>(lkpHistorico, "Historico_Descricao");
             (bsTesouraria.DataSource as MovBanco).HisHandle = entity;
             lkpHistorico.Text = entity != null ? entity.Historico_Descricao : "";
 
@@ -667,7 +667,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (lkpGrupoGerencial.Enabled && !lkpGrupoGerencial.Properties.ReadOnly)
             {
-                GrupoGerencial entity = new Util.LookupGrupoGerencial().LookupGrupoGerencialPorHandleReduzido<GrupoGerencial>(lkpGrupoGerencial, "Handle_Reduzido");
+                GrupoGerencial entity = new Zalneren.Forms.Util.LookupGrupoGerencial().LookupGrupoGerencialPorHandleReduzido<GrupoGerencial>(lkpGrupoGerencial, "Handle_Reduzido");
                 (bsTesouraria.DataSource as MovBanco).GrgHandle = entity;
                 lkpGrupoGerencial.Text = entity != null ? entity.Handle_Reduzido : "";
             }
@@ -805,7 +805,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                         // The historic is resolved here without lkpHistorico_Leave and without
                         // updating the last-seen handle. The complement is therefore built on the
                         // first leave of that field.
-                        Historicos entity = new Util.LookupHistoricos().LookupHistoricoCodigoDescricao<Historicos>(lkpHistorico, "Historico_Descricao");
+                        Historicos entity = new Zalneren.Forms.Util.LookupHistoricos().LookupHistoricoCodigoDescricao<Historicos>(lkpHistorico, "Historico_Descricao");
                         if (entity != null)
                         {
                             lkpHistorico.Text = entity.Historico_Descricao;

@@ -78,7 +78,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (lkpCentroCusto.Enabled && !lkpCentroCusto.Properties.ReadOnly)
             {
-                LgCentcust centroCusto = new Util.LookupCentroCusto().LookupCentroCustoCodigoDescricao<LgCentcust>(this.lkpCentroCusto, "Codigo_Descricao", GlobalConfig.Config.PlnHandle);
+                LgCentcust centroCusto = new Zalneren.Forms.Util.LookupCentroCusto().LookupCentroCustoCodigoDescricao<LgCentcust>(this.lkpCentroCusto, "Codigo_Descricao", GlobalConfig.Config.PlnHandle);
                 // Title-type cost centres are refused; the entity keeps its previous centre and
                 // focus returns to the combo.
                 if (centroCusto != null && centroCusto.CTipo == "T")

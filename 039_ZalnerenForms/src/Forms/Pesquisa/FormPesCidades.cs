@@ -51,7 +51,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // Without the license, the delete is purely local and nothing is sent.
                 if (Zalneren.Forms.Util.GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
                 {
-                    var sync = new Util.PedidosWhatsApp.SyncCidade();
+                    var sync = new Zalneren.Forms.Util.PedidosWhatsApp.SyncCidade();
                     var retorno = sync.Executar(entCid);
                     if (!retorno.IsValid)
                         Zalneren.Forms.Controls.ControlMessage.ShowMessage(retorno.Message);

@@ -35,7 +35,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         protected override bool ValidarManutencao(Zalneren.Forms.OperationForm op)
         {
             // Only deletion is checked; every other operation returns true.
-            if (op == Util.OperationForm.Delete)
+            if (op == Zalneren.Forms.OperationForm.Delete)
             {
                 // Assumes a focused row whose "handle" cell holds an int; with no focused row the
                 // cast throws.

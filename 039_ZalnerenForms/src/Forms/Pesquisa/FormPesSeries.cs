@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Zalneren.Entity;
-using Zalneren.Forms.Enum;
 using Zalneren.Forms.Forms.Manutencao;
 
 namespace Zalneren.Forms.Forms.Pesquisa

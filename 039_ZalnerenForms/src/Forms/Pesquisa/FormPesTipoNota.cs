@@ -222,7 +222,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 LoadData(TipoNota);
                 // The grid is reloaded and repositioned only when Update reports true.
-                if (Update(TipoNota, Zalneren.Forms.Operation.OperationForm.Update))
+                if (Update(TipoNota, Zalneren.Forms.OperationForm.Update))
                 {
                     LoadData();
                     PositionLastKeyValue();

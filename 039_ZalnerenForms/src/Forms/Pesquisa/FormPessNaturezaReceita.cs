@@ -56,7 +56,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 FormManNcmNaturezaReceita fcf = new FormManNcmNaturezaReceita();
                 // Passes the current classification so the new link belongs to the filtered one.
                 fcf.clasfiscal = clasfiscal;
-                fcf.Operation = Zalneren.Component.OperationForm.Insert;
+                fcf.Operation = Zalneren.Forms.OperationForm.Insert;
                 if (fcf.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if (fcf.KeyValue != null)

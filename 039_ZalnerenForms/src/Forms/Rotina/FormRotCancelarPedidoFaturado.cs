@@ -308,7 +308,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 // Replaces the typed text with the stored description when a match is found.
                 // Otherwise the typed text is kept.
-                var motivo = Forms.Util.LookupMotivoCancelamento.LookupMotivoCancelamentoPorCodigoDescricao<Entity.MotivoCancelamento>(this.lkpMotivo, "Descricao", false);
+                var motivo = Zalneren.Forms.Util.LookupMotivoCancelamento.LookupMotivoCancelamentoPorCodigoDescricao<Entity.MotivoCancelamento>(this.lkpMotivo, "Descricao", false);
                 if (motivo != null) this.lkpMotivo.Text = motivo.Descricao;
             }
         }

@@ -2,7 +2,6 @@ namespace Zalneren.Forms.Forms.Util
 {
     using System;
     using System.Collections.Generic;
-    using Zalneren.Forms.Filters;
     using System.ComponentModel;
     using DevExpress.XtraEditors.DXErrorProvider;
     using Zalneren.Forms.Forms.Pesquisa;
