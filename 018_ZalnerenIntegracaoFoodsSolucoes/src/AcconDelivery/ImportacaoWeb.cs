@@ -86,10 +86,15 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
             webPessoa.Email = pedidoDto.User.Email;
             webPessoa.Cpfcnpj = documento;
             webPessoa.Logradouro = endereco.Street.Copiar(50);
-            webPessoa.Numero = Convert.ToInt32(endereco.Number.RemoverNaoNumericos("0"));
-            webPessoa.Complemento = endereco.Complement.Copiar(50);
+            // A number with letters ("12B") keeps its digits as the number and its letters after
+            // the complement, as the other marketplaces do.
+            var numero = endereco.Number.RetornaSomenteNumeros();
+            webPessoa.Numero = numero.Length > 0 ? Convert.ToInt32(numero) : 0;
+            webPessoa.Complemento = endereco.Number.RetornaSomenteLetras().Any()
+                ? endereco.Complement.Copiar(50) + " | " + endereco.Number.RetornaSomenteLetras()
+                : endereco.Complement.Copiar(50);
             webPessoa.Bairro = endereco.Neighborhood;
-            webPessoa.Cep = endereco.ZipCode.RemoverFormatacao();
+            webPessoa.Cep = (endereco.ZipCode ?? string.Empty).RemoverFormatacao();
             webPessoa.OrigemIntegracao = "ACCONDELIVERY";
             webPessoa.FilCnpj = filial.CgcCpf;
             webPessoa.FilHandle = filial.Handle;
