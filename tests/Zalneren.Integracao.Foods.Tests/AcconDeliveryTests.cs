@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using NHibernate.Cfg;
+using NHibernate.Tool.hbm2ddl;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Integracao.Foods.Solucoes.AcconDelivery;
+using Zalneren.Util;
+
+namespace Zalneren.Integracao.Foods.Tests
+{
+    /// <summary>
+    /// The marketplace polled on this machine (a listener answering the platform's calls) and its
+    /// orders stored in the PostgreSQL stand-in through the integration's own manager.
+    /// </summary>
+    public class AcconDeliveryTests : IDisposable
+    {
+        private const string Pedido = @"[{""id"":""acc-1"",""sequential"":1,""canceled"":{0},""createdAt"":""2026-12-14T15:00:00Z"",""type"":""delivery"",
+            ""user"":{""name"":""Carla Souza"",""phone"":""(11) 98888-7777"",""document"":""""},
+            ""address"":{""street"":""Rua A"",""number"":""12B"",""complement"":""ap 3"",""neighborhood"":""Centro"",""zipCode"":""01001-000""},
+            ""items"":[{""externalId"":""0"",""name"":""Pizza"",""quantity"":2,""price"":20.0,""total"":44.0}],
+            ""payments"":[{""method"":""money"",""value"":49.0,""changeFor"":60.0}],
+            ""deliveryFee"":5.0,""total"":49.0}]";
+
+        private readonly HttpListener listener = new HttpListener();
+        private readonly List<string> chamadas = new List<string>();
+        private string cancelado = "false";
+        private readonly Integracoes integracao;
+        private readonly Condicoes condicao = new Condicoes();
+
+        public AcconDeliveryTests()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            File.Copy(Path.Combine(dir, "Trade.exe.config"), AppConfig.getArquivoConfigSistema(), true);
+            string banco = System.Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB_FOODS") ?? "zalneren_foods";
+            AppConfig.atualizarConexaoBanco("Insert", "1", "Teste", "127.0.0.1", banco, "zalneren", "zalneren", "");
+            var config = new Configuration();
+            config.Configure(Path.Combine(dir, "Trade.exe.config"));
+            config.AddAssembly("Zalneren.Entity");
+            config.SetProperty("connection.connection_string", AppConfig.getStringConexaoNativa());
+            new SchemaExport(config).Create(false, true);
+
+            var repo = new EntityManagerBLL();
+            var filial = new SigFiliais { CgcCpf = "11.222.333/0001-81" };
+            var consumidor = new Pessoas { CgcCpf = "000.000.001-91" };
+            var tipo = new Tipopedido();
+            repo.SaveAutoTransaction(filial);
+            repo.SaveAutoTransaction(consumidor);
+            repo.SaveAutoTransaction(tipo);
+            repo.SaveAutoTransaction(new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo });
+            repo.SaveAutoTransaction(condicao);
+
+            int porta = new Random().Next(20000, 40000);
+            listener.Prefixes.Add($"http://127.0.0.1:{porta}/");
+            listener.Start();
+            new Thread(Responder) { IsBackground = true }.Start();
+
+            integracao = new Integracoes { HandleFiliais = filial, Url = $"http://127.0.0.1:{porta}", AccessToken = "tok", Empresa = "rede1", TipoIntegracao = "AcconDelivery" };
+            repo.SaveAutoTransaction(integracao);
+            repo.SaveAutoTransaction(new IntegracoesCondicoes { CodigoFornecedor = "money", HandleIntegracao = integracao, HandleCondicao = condicao });
+        }
+
+        private void Responder()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext contexto;
+                try { contexto = listener.GetContext(); } catch (HttpListenerException) { return; }
+                lock (chamadas) chamadas.Add(contexto.Request.HttpMethod + " " + contexto.Request.Url.PathAndQuery);
+                bool autorizado = contexto.Request.Headers["Authorization"] == "Bearer tok" && contexto.Request.Headers["X-NETWORK-ID"] == "rede1";
+                string corpo = !autorizado ? @"{""message"":""unauthorized""}"
+                    : contexto.Request.HttpMethod == "GET" ? Pedido.Replace("{0}", cancelado) : @"{""message"":""ok""}";
+                contexto.Response.StatusCode = autorizado ? 200 : 401;
+                byte[] bytes = Encoding.UTF8.GetBytes(corpo);
+                contexto.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                contexto.Response.Close();
+            }
+        }
+
+        public void Dispose() => listener.Close();
+
+        [Fact]
+        public void PolledOrderIsStoredOnceAndItsLaterCancellationIsAcknowledged()
+        {
+            var retorno = new Gerenciador(integracao).ImportarPedidos();
+
+            Assert.True(retorno.Single().Sucesso, retorno.Single().Mensagem);
+            var webPedido = new EntityManagerBLL().Consultar<WebPedido>(c => c.AcconDeliveryId == "acc-1").Single();
+            Assert.Equal(49m, webPedido.ValorTotal);
+            Assert.Equal(11m, webPedido.ValorTroco);
+            Assert.Equal(condicao.Handle, webPedido.CndHandle.Handle);
+            Assert.Equal("11988887777", webPedido.PesHandleWeb.Telefone);
+            Assert.Equal("000.000.001-91", webPedido.PesHandleWeb.Cpfcnpj);
+            Assert.Equal(12, webPedido.PesHandleWeb.Numero);
+            Assert.Equal("ap 3 | B", webPedido.PesHandleWeb.Complemento);
+            Assert.Equal(4m, new EntityManagerBLL().Consultar<WebPedidoItem>(c => c.WebPedido.Handle == webPedido.Handle).Single().ValorAcrescimo);
+            Assert.Equal(60m, new EntityManagerBLL().Consultar<WebPedidoParcela>(c => c.WebPedido.Handle == webPedido.Handle).Single().Valor);
+
+            Assert.Empty(new Gerenciador(integracao).ImportarPedidos());
+            Assert.Single(new EntityManagerBLL().Consultar<WebPedido>(c => c.AcconDeliveryId == "acc-1").ToList());
+
+            cancelado = "true";
+            Assert.Empty(new Gerenciador(integracao).ImportarPedidos());
+            webPedido = new EntityManagerBLL().Consultar<WebPedido>(c => c.AcconDeliveryId == "acc-1").Single();
+            Assert.Equal("30-Pedidos Cancelados", webPedido.StatusIntegracao);
+            Assert.Equal(-1, webPedido.Sincronizado);
+            lock (chamadas) Assert.Contains("POST /order/acc-1/next?cancel=true", chamadas);
+        }
+    }
+}
