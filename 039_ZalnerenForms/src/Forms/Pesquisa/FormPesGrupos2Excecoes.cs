@@ -1,0 +1,19 @@
+using Zalneren.Forms.Forms.Manutencao;
+using Zalneren.Forms.Pesquisa;
+
+namespace Zalneren.Forms.Forms.Pesquisa
+{
+    /// <summary>
+    /// Search screen of Grupos2Excecoes (missing from the first commit), in the form of the other search
+    /// screens: grid, filters and columns come from its search definition (Pesquisa, key "pesGrupos2Excecoes").
+    /// </summary>
+    public class FormPesGrupos2Excecoes : FormPes
+    {
+        public FormPesGrupos2Excecoes()
+        {
+            Key = "handle";
+            Chave = "pesGrupos2Excecoes";
+            ClassForm = typeof(FormManGrupos2Excecoes);
+        }
+    }
+}
