@@ -1,3 +1,4 @@
+using Zalneren.EDoc.Entity;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Zalneren.BLL;

@@ -1,8 +1,6 @@
-using Zalneren.Component.Data;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Util;
-using Zalneren.Utils;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using Desktop;
-using Zalneren.Controller;
 using Zalneren.Entity;
 using Zalneren.Util;
 using Zalneren.EDoc;

@@ -4,14 +4,10 @@ using DevExpress.XtraBars;
 using DevExpress.XtraTab;
 using Zalneren.BLL;
 using Zalneren.Component;
-using Zalneren.DevExpress;
 using Zalneren.Entity;
-using Zalneren.Forms.FormsPesquisa;
 using Zalneren.Util;
 using NHibernate.Criterion;
 using FileHelpers;
-using Zalneren.Forms.FormsPesquisa.PesquisaZalneren.Filial;
-using Zalneren.Forms.Forms.Layout;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms; 
-using Zalneren.Controller.Util;
 using Zalneren.Entity;
-using Zalneren.Entity.Base;
-using Zalneren.Entity.Interface;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.UI;
 using Zalneren.Forms.Util;
 using Zalneren.BLL;
 using DevExpress.XtraEditors.DXErrorProvider;

@@ -1,6 +1,5 @@
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.SQLServer.Infra;
 using Zalneren.Entity;
 using Zalneren.Entity.Auxiliares;
 using Zalneren.Entity.DTO.WhatsApp;

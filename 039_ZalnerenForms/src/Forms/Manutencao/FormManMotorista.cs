@@ -11,7 +11,6 @@ using Zalneren.Component.Infra;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Forms.Util;
-using Zalneren.Forms.Forms.Utils;
 namespace Zalneren.Forms.Forms.Manutencao
 {
     public class FormManMotorista : FormMan
