@@ -14,4 +14,7 @@ for i in $(seq 1 30); do pg "select 1" >/dev/null 2>&1 && break; sleep 1; done
 [ "$(pg "select 1 from pg_database where datname = 'zalneren_dal'")" = 1 ] || pg "create database zalneren_dal owner zalneren"
 # A third for the business-layer tests (tests/Zalneren.BLL.Tests).
 [ "$(pg "select 1 from pg_database where datname = 'zalneren_bll'")" = 1 ] || pg "create database zalneren_bll owner zalneren"
-echo "PostgreSQL $ver on 127.0.0.1:5432, databases zalneren, zalneren_dal, zalneren_bll ready"
+# One each for the Foods integration tests and the Trade start (setup tool and login test).
+[ "$(pg "select 1 from pg_database where datname = 'zalneren_foods'")" = 1 ] || pg "create database zalneren_foods owner zalneren"
+[ "$(pg "select 1 from pg_database where datname = 'zalneren_trade'")" = 1 ] || pg "create database zalneren_trade owner zalneren"
+echo "PostgreSQL $ver on 127.0.0.1:5432, databases zalneren, zalneren_dal, zalneren_bll, zalneren_foods, zalneren_trade ready"
