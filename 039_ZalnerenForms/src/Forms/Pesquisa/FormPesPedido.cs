@@ -65,7 +65,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         //Pedido em Manutenção
         private GPedidos _pedidoEmManutencao { get; set; }
 
-        private List<Procedures.pPedido_Gerar_OS> _listaHandleOS { get; set; }
+        private List<pPedido_Gerar_OS> _listaHandleOS { get; set; }
 
         private List<Procedures.p_DuplicarPedido> _listaPedDuplicado { get; set; }
                         

@@ -1,0 +1,35 @@
+using System;
+using Zalneren.EDoc.CTe;
+using Zalneren.Entity;
+using Zalneren.Forms.Controllers.Common;
+
+namespace Zalneren.Forms.Controllers.CTe
+{
+    /// <summary>
+    /// The screens' entry to the CT-e operations of Zalneren.EDoc (missing from the first commit).
+    /// </summary>
+    public class CTeController : DocumentoEletronicoController
+    {
+        private const string cNoImpressora = "ImpressoraPadraoCTe";
+
+        public static string getImpressoraPadraoUsuarioNaFilial(ConfigCte config)
+        {
+            return getImpressoraPadrao(cNoImpressora, config.FilHandle.Handle, config.DacteImpressoraPadrao);
+        }
+
+        public static void setImpressoraPadraoUsuarioNaFilial(string handleFilial, string impressora)
+        {
+            setImpressoraPadrao(cNoImpressora, handleFilial, impressora);
+        }
+
+        public override string GetListarCertificados()
+        {
+            return new CTeHelper().GetListarCertificados();
+        }
+
+        public override DateTime GetVencimentoCertificado(string nomeCertificado)
+        {
+            return new CTeHelper().GetVencimentoCertificado(nomeCertificado);
+        }
+    }
+}
