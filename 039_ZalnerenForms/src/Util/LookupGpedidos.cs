@@ -15,7 +15,7 @@ namespace Zalneren.Forms.Util
         {
             if (edit.SelectedIndex != -1)
             {
-                return (T)edit.SelectedItem.Item;
+                return (T)((ItemLookUpValue)edit.SelectedItem).Item;
             }
             else
             {

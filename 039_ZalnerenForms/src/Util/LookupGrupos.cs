@@ -18,7 +18,7 @@ namespace Zalneren.Forms.Util
         public static T LookupGrupos1HandleNome<T>(ComboBoxEdit edit, string displayMember) where T : class, new()
         {
             if (edit.SelectedIndex != -1)
-                return (T)edit.SelectedItem.Item;
+                return (T)((ItemLookUpValue)edit.SelectedItem).Item;
 
             if (!string.IsNullOrEmpty(edit.Text))
             {
@@ -56,7 +56,7 @@ namespace Zalneren.Forms.Util
         public static T LookupGrupos2HandleNome<T>(ComboBoxEdit edit, string displayMember) where T : class, new()
         {
             if (edit.SelectedIndex != -1)
-                return (T)edit.SelectedItem.Item;
+                return (T)((ItemLookUpValue)edit.SelectedItem).Item;
 
 
             if (!string.IsNullOrEmpty(edit.Text))
@@ -96,7 +96,7 @@ namespace Zalneren.Forms.Util
         {
 
             if (edit.SelectedIndex != -1)
-                return (T)edit.SelectedItem.Item;
+                return (T)((ItemLookUpValue)edit.SelectedItem).Item;
 
 
             if (!string.IsNullOrEmpty(edit.Text))
@@ -133,7 +133,7 @@ namespace Zalneren.Forms.Util
         public static T LookupGrupos3HandleNome<T>(ComboBoxEdit edit, string displayMember) where T : class, new()
         {
             if (edit.SelectedIndex != -1)
-                return (T)edit.SelectedItem.Item;
+                return (T)((ItemLookUpValue)edit.SelectedItem).Item;
 
 
             if (!string.IsNullOrEmpty(edit.Text))
@@ -172,7 +172,7 @@ namespace Zalneren.Forms.Util
         public static T LookupGrupos3CodigoNome<T>(ComboBoxEdit edit, string displayMember) where T : class, new()
         {
             if (edit.SelectedIndex != -1)
-                return (T)edit.SelectedItem.Item;
+                return (T)((ItemLookUpValue)edit.SelectedItem).Item;
 
             if (!string.IsNullOrEmpty(edit.Text))
             {
@@ -207,7 +207,7 @@ namespace Zalneren.Forms.Util
         public static T LookupGrupos4HandleNome<T>(ComboBoxEdit edit, string displayMember) where T : class, new()
         {
             if (edit.SelectedIndex != -1)
-                return (T)edit.SelectedItem.Item;
+                return (T)((ItemLookUpValue)edit.SelectedItem).Item;
 
 
             if (!string.IsNullOrEmpty(edit.Text))
@@ -246,7 +246,7 @@ namespace Zalneren.Forms.Util
         public static T LookupGrupos5HandleNome<T>(ComboBoxEdit edit, string displayMember) where T : class, new()
         {
             if (edit.SelectedIndex != -1)
-                return (T)edit.SelectedItem.Item;
+                return (T)((ItemLookUpValue)edit.SelectedItem).Item;
 
 
             if (!string.IsNullOrEmpty(edit.Text))
@@ -284,7 +284,7 @@ namespace Zalneren.Forms.Util
         public static T LookupGrupos6HandleNome<T>(ComboBoxEdit edit, string displayMember) where T : class, new()
         {
             if (edit.SelectedIndex != -1)
-                return (T)edit.SelectedItem.Item;
+                return (T)((ItemLookUpValue)edit.SelectedItem).Item;
 
 
             if (!string.IsNullOrEmpty(edit.Text))

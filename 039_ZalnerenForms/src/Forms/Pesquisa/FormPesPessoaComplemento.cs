@@ -8,10 +8,21 @@ namespace Zalneren.Forms.Forms.Pesquisa
     /// </summary>
     public class FormPesPessoaComplemento : FormPes
     {
+        /// <summary>
+        /// Handle of the person whose complements are listed; empty lists them all.
+        /// </summary>
+        public string handlePessoa { get; set; }
+
         public FormPesPessoaComplemento()
         {
             Key = "handle";
             Chave = "pesPessoaComplemento";
+        }
+
+        public override void BeforeLoadData()
+        {
+            int handle;
+            Filter = int.TryParse(handlePessoa, out handle) ? "peshandle = " + handle : "";
         }
     }
 }
