@@ -330,6 +330,14 @@ namespace Zalneren.Forms.Forms.Util
             return true;
 
         }
+        /// <summary>
+        /// Stops the operation when no slip is selected; the caller's catch shows the message.
+        /// </summary>
+        private void validBoleto()
+        {
+            throw new Exception("Nenhum boleto selecionado.");
+        }
+
         private List<BoletoDTO> GetListaBoletoSelecionado()
         {
             List<BoletoDTO> retorno = new List<BoletoDTO>();

@@ -187,7 +187,7 @@ namespace Zalneren.Form.UtilControls
             set { this.value = value; }
         }
 
-        public ParamValue(string key, object value, bool set)
+        public ParamValue(string key, object value, bool set = true)
         {
             this.key = key;
             this.value = value;
