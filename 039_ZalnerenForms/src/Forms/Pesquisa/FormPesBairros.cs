@@ -1,4 +1,5 @@
 using Zalneren.Forms.Forms.Manutencao;
+using Zalneren.Entity;
 using Zalneren.Forms.Pesquisa;
 
 namespace Zalneren.Forms.Forms.Pesquisa
@@ -9,11 +10,21 @@ namespace Zalneren.Forms.Forms.Pesquisa
     /// </summary>
     public class FormPesBairros : FormPes
     {
+        /// <summary>
+        /// The city whose neighbourhoods are listed; null lists them all.
+        /// </summary>
+        public Cidades _cidades;
+
         public FormPesBairros()
         {
             Key = "handle";
             Chave = "pesBairros";
             ClassForm = typeof(FormManBairros);
+        }
+
+        public override void BeforeLoadData()
+        {
+            Filter = _cidades != null ? "cidhandle = " + _cidades.Handle : "";
         }
     }
 }

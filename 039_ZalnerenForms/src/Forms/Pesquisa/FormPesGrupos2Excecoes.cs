@@ -1,4 +1,5 @@
 using Zalneren.Forms.Forms.Manutencao;
+using Zalneren.Entity;
 using Zalneren.Forms.Pesquisa;
 
 namespace Zalneren.Forms.Forms.Pesquisa
@@ -9,11 +10,21 @@ namespace Zalneren.Forms.Forms.Pesquisa
     /// </summary>
     public class FormPesGrupos2Excecoes : FormPes
     {
+        /// <summary>
+        /// The group whose exceptions are listed; null lists them all.
+        /// </summary>
+        public Grupos2 _grupos2;
+
         public FormPesGrupos2Excecoes()
         {
             Key = "handle";
             Chave = "pesGrupos2Excecoes";
             ClassForm = typeof(FormManGrupos2Excecoes);
+        }
+
+        public override void BeforeLoadData()
+        {
+            Filter = _grupos2 != null ? "gr2handle = " + _grupos2.Handle : "";
         }
     }
 }

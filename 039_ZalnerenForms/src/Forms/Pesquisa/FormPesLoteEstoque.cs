@@ -1,4 +1,5 @@
 using Zalneren.Forms.Forms.Manutencao;
+using Zalneren.Entity;
 using Zalneren.Forms.Pesquisa;
 
 namespace Zalneren.Forms.Forms.Pesquisa
@@ -9,11 +10,21 @@ namespace Zalneren.Forms.Forms.Pesquisa
     /// </summary>
     public class FormPesLoteEstoque : FormPes
     {
+        /// <summary>
+        /// The item whose stock lots are listed; null lists them all.
+        /// </summary>
+        public Itens _item;
+
         public FormPesLoteEstoque()
         {
             Key = "handle";
             Chave = "pesLoteEstoque";
             ClassForm = typeof(FormManLoteEstoque);
+        }
+
+        public override void BeforeLoadData()
+        {
+            Filter = _item != null ? "itehandle = " + _item.Handle : "";
         }
     }
 }
