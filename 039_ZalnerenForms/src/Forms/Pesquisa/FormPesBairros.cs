@@ -15,6 +15,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// </summary>
         public Cidades _cidades;
 
+        /// <summary>
+        /// The region whose neighbourhoods are listed; null lists them all.
+        /// </summary>
+        public RegioesCidade _regiaoCidade;
+
         public FormPesBairros()
         {
             Key = "handle";
@@ -25,6 +30,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         public override void BeforeLoadData()
         {
             Filter = _cidades != null ? "cidhandle = " + _cidades.Handle : "";
+            if (_regiaoCidade != null)
+                Filter += (Filter != "" ? " and " : "") + "reghandle = " + _regiaoCidade.Handle;
         }
     }
 }

@@ -1,4 +1,5 @@
 using Zalneren.Forms.Forms.Manutencao;
+using Zalneren.Entity;
 using Zalneren.Forms.Pesquisa;
 
 namespace Zalneren.Forms.Forms.Pesquisa
@@ -9,11 +10,21 @@ namespace Zalneren.Forms.Forms.Pesquisa
     /// </summary>
     public class FormPesItensBarra : FormPes
     {
+        /// <summary>
+        /// The item whose bar codes are listed; null lists them all.
+        /// </summary>
+        public Itens _item;
+
         public FormPesItensBarra()
         {
             Key = "handle";
             Chave = "pesItensBarra";
             ClassForm = typeof(FormManItensBarra);
+        }
+
+        public override void BeforeLoadData()
+        {
+            Filter = _item != null ? "handleitem = " + _item.Handle : "";
         }
     }
 }
