@@ -1,4 +1,6 @@
 using System;
+using Zalneren.BLL;
+using Zalneren.EDoc.Entity;
 using Zalneren.EDoc.NFe;
 using Zalneren.Entity;
 using Zalneren.Forms.Controllers.Common;
@@ -30,6 +32,27 @@ namespace Zalneren.Forms.Controllers.NFe
         public override DateTime GetVencimentoCertificado(string nomeCertificado)
         {
             return new NFeHelper().GetVencimentoCertificado(nomeCertificado);
+        }
+
+        /// <summary>
+        /// Registration of a taxpayer at the state's service, through the NF-e settings of the
+        /// user's branch; a refusal is raised with the service's message.
+        /// </summary>
+        public InformacoesPessoa getConsultarCadastro(string documento, string tipoDocumento, string uf)
+        {
+            NFeHelper helper = new NFeHelper();
+            try
+            {
+                helper.ConfigurarComponente(NFeBLL.getConfiguracoesPorFilial(GlobalUsuario.FilialPadraoUsuario), null);
+                Tuple<bool, string, InformacoesPessoa> retorno = helper.getConsultarCadastro(documento, tipoDocumento, uf);
+                if (!retorno.Item1)
+                    throw new Exception(retorno.Item2);
+                return retorno.Item3;
+            }
+            finally
+            {
+                helper.FinalizarComponente();
+            }
         }
     }
 }
