@@ -1,5 +1,6 @@
 using System;
 using Zalneren.EDoc.CTe;
+using Zalneren.Componentes.eDoc;
 using Zalneren.Entity;
 using Zalneren.Forms.Controllers.Common;
 
@@ -20,6 +21,11 @@ namespace Zalneren.Forms.Controllers.CTe
         public static void setImpressoraPadraoUsuarioNaFilial(string handleFilial, string impressora)
         {
             setImpressoraPadrao(cNoImpressora, handleFilial, impressora);
+        }
+
+        public static void excluirArquivosHomologacao(string chave, string cnpjFilial)
+        {
+            excluirArquivos(new ConfigDir(@"\Plugins\CTe\", "cte"), chave, cnpjFilial);
         }
 
         public override string GetListarCertificados()

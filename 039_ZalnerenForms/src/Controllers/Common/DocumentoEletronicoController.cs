@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
+using Zalneren.Componentes.eDoc;
 using Zalneren.Entity;
 using Zalneren.Util;
 
@@ -58,6 +59,22 @@ namespace Zalneren.Forms.Controllers.Common
             XmlNode filial = grupo.SelectSingleNode(nomeFilial) ?? grupo.AppendChild(xmlDoc.CreateElement(nomeFilial));
             filial.InnerText = impressora ?? "";
             xmlDoc.Save(arquivo);
+        }
+
+        /// <summary>
+        /// Deletes the sent, received and cancellation XML of a test-environment document from the
+        /// branch's folders of the given layout.
+        /// </summary>
+        protected static void excluirArquivos(IConfigDir configDir, string chave, string cnpjFilial)
+        {
+            foreach (string arquivo in new[] {
+                configDir.getPathArquivoXmlEnvio(chave, cnpjFilial),
+                configDir.getPathArquivoXmlDestinatario(chave, cnpjFilial, null),
+                configDir.getPathArquivoXmlCancelamento(chave, cnpjFilial, null) })
+            {
+                if (File.Exists(arquivo))
+                    File.Delete(arquivo);
+            }
         }
 
         public abstract string GetListarCertificados();

@@ -1,5 +1,6 @@
 using System;
 using Zalneren.EDoc.NFCe;
+using Zalneren.BLL.DocumentoEletronico;
 using Zalneren.Entity;
 using Zalneren.Forms.Controllers.Common;
 
@@ -20,6 +21,11 @@ namespace Zalneren.Forms.Controllers.NFCe
         public static void setImpressoraPadraoUsuarioNaFilial(string handleFilial, string impressora)
         {
             setImpressoraPadrao(cNoImpressora, handleFilial, impressora);
+        }
+
+        public static void excluirArquivosHomologacao(string chave, string cnpjFilial)
+        {
+            excluirArquivos(new PrepararConfigDir().Executar(65), chave, cnpjFilial);
         }
 
         public override string GetListarCertificados()

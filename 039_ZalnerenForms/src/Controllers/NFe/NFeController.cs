@@ -2,6 +2,7 @@ using System;
 using Zalneren.BLL;
 using Zalneren.EDoc.Entity;
 using Zalneren.EDoc.NFe;
+using Zalneren.BLL.DocumentoEletronico;
 using Zalneren.Entity;
 using Zalneren.Forms.Controllers.Common;
 
@@ -22,6 +23,11 @@ namespace Zalneren.Forms.Controllers.NFe
         public static void setImpressoraPadraoUsuarioNaFilial(string handleFilial, string impressora)
         {
             setImpressoraPadrao(cNoImpressora, handleFilial, impressora);
+        }
+
+        public static void excluirArquivosHomologacao(string chave, string cnpjFilial)
+        {
+            excluirArquivos(new PrepararConfigDir().Executar(55), chave, cnpjFilial);
         }
 
         public override string GetListarCertificados()
