@@ -12,4 +12,14 @@ namespace Zalneren.Forms.Forms.Util
         Polar = 4,
         Radar = 5
     }
+
+    /// <summary>
+    /// Data source codes of a BI view (BiVisao.FonteDados), as FormManBI_Visao lists them:
+    /// 1 - Procedure, 2 - Query.
+    /// </summary>
+    public enum TipoFonteDados
+    {
+        ProcedureDoBanco = 1,
+        Query = 2
+    }
 }
