@@ -280,7 +280,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             grdNotaIcms.DataSource = null;
             grdNotaIcms.DataSource = _notaIcms;
         }
-        private void AtualizarTotais(bool atualizarImpostosItemNota, ItensNota itemNota_AtualizarImposto)
+        private void AtualizarTotais(bool atualizarImpostosItemNota, ItensNota itemNota_AtualizarImposto = null)
         {
             try
             {

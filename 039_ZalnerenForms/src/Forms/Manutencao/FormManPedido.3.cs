@@ -224,7 +224,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// discount percentage are set. Any exception is shown as a message, not rethrown, so
         /// callers carry on with whatever values were already assigned.
         /// </summary>
-        private void AtualizarTotais(bool atualizarImpostosItemNota, GItensPed itemPedido_AtualizarImposto)
+        private void AtualizarTotais(bool atualizarImpostosItemNota, GItensPed itemPedido_AtualizarImposto = null)
         {
             try
             {
