@@ -1,3 +1,4 @@
+using Zalneren.Entity;
 using Zalneren.Forms.Pesquisa;
 
 namespace Zalneren.Forms.Forms.Pesquisa
@@ -8,10 +9,20 @@ namespace Zalneren.Forms.Forms.Pesquisa
     /// </summary>
     public class FormPesItensDaPessoa : FormPes
     {
+        /// <summary>
+        /// The person whose items are listed; null lists them all.
+        /// </summary>
+        public Pessoas _pessoa;
+
         public FormPesItensDaPessoa()
         {
             Key = "handle";
             Chave = "pesItensDaPessoa";
+        }
+
+        public override void BeforeLoadData()
+        {
+            Filter = _pessoa != null ? "peshandle = " + _pessoa.Handle : "";
         }
     }
 }
