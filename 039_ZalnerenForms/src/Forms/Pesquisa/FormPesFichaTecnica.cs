@@ -1,3 +1,4 @@
+using Zalneren.Entity;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Pesquisa;
 
@@ -9,11 +10,21 @@ namespace Zalneren.Forms.Forms.Pesquisa
     /// </summary>
     public class FormPesFichaTecnica : FormPes
     {
+        /// <summary>
+        /// The finished product whose technical sheet is listed; null lists every sheet.
+        /// </summary>
+        public Itens _itemPA;
+
         public FormPesFichaTecnica()
         {
             Key = "handle";
             Chave = "pesFichaTecnica";
             ClassForm = typeof(FormManFichaTecnica);
+        }
+
+        public override void BeforeLoadData()
+        {
+            Filter = _itemPA != null ? "itehandlepa = " + _itemPA.Handle : "";
         }
     }
 }

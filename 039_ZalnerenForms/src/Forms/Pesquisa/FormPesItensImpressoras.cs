@@ -1,3 +1,4 @@
+using Zalneren.Entity;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Pesquisa;
 
@@ -9,11 +10,21 @@ namespace Zalneren.Forms.Forms.Pesquisa
     /// </summary>
     public class FormPesItensImpressoras : FormPes
     {
+        /// <summary>
+        /// The item whose printers are listed; null lists them all.
+        /// </summary>
+        public Itens item;
+
         public FormPesItensImpressoras()
         {
             Key = "handle";
             Chave = "pesItensImpressoras";
             ClassForm = typeof(FormManItensImpressoras);
+        }
+
+        public override void BeforeLoadData()
+        {
+            Filter = item != null ? "item = " + item.Handle : "";
         }
     }
 }

@@ -9,11 +9,21 @@ namespace Zalneren.Forms.Forms.Pesquisa
     /// </summary>
     public class FormPesVeiculos : FormPes
     {
+        /// <summary>
+        /// Handle of the client whose vehicles are listed; zero lists them all.
+        /// </summary>
+        public int _handleCliente;
+
         public FormPesVeiculos()
         {
             Key = "handle";
             Chave = "pesVeiculos";
             ClassForm = typeof(FormManVeiculos);
+        }
+
+        public override void BeforeLoadData()
+        {
+            Filter = _handleCliente > 0 ? "handlecliente = " + _handleCliente : "";
         }
     }
 }
