@@ -21,7 +21,6 @@ namespace Zalneren.Util.Api
         private readonly string _url;
         private readonly string _login;
         private readonly string _senha;
-        private readonly string _siteName;
         private int tentativasParaToken = 10;
 
         public CalbeVoWebApi(string url) : this(url, "usuario.exemplo", "SENHA_PLACEHOLDER")
@@ -32,12 +31,12 @@ namespace Zalneren.Util.Api
         {
         }
 
+        /// <summary>The site travels in each request's body (the callers put it there), not here.</summary>
         public CalbeVoWebApi(string url, string login, string senha, string siteName)
         {
             _url = url;
             _login = login;
             _senha = senha;
-            _siteName = siteName;
         }
 
         /// <summary>
@@ -79,8 +78,6 @@ namespace Zalneren.Util.Api
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     client.DefaultRequestHeaders.Add("Origin", "Trade.exe");
                     client.DefaultRequestHeaders.Add("Authorization", string.Format("bearer {0}", tokenAcesso));
-                    if (!string.IsNullOrEmpty(_siteName))
-                        client.DefaultRequestHeaders.Add("SiteName", _siteName);
 
                     var conteudo = new StringContent(JsonConvert.SerializeObject(postData), Encoding.UTF8, "application/json");
                     HttpResponseMessage response = client.PostAsync(acao, conteudo).Result;
