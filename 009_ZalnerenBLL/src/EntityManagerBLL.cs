@@ -18,10 +18,11 @@ namespace Zalneren.BLL
     /// <summary>
     /// Classe de conexão com o banco de dados para execução de comandos DML
     /// </summary>
-    public class EntityManagerBLL
+    public class EntityManagerBLL : IDisposable
     {
         IEntityManager entityManager;
         private string _origem = String.Empty;
+        private readonly bool _novaSession;
         #region Construtores
         public EntityManagerBLL()
         {
@@ -36,7 +37,18 @@ namespace Zalneren.BLL
 
         public EntityManagerBLL(string origem, bool novaSession)
         {
+            _novaSession = novaSession;
             entityManager = new EntityManagerNHibernate(origem, novaSession);
+        }
+
+        /// <summary>
+        /// Closes the manager's own session (novaSession); the shared session stays open for the
+        /// other managers.
+        /// </summary>
+        public void Dispose()
+        {
+            if (_novaSession)
+                entityManager.CloseSession();
         }
         #endregion
 
@@ -96,7 +108,17 @@ namespace Zalneren.BLL
             entityManager.InsertAutoTransaction(entity);
         }
 
+        public void InsertAutoTransaction<T>(T entity)
+        {
+            entityManager.InsertAutoTransaction(entity);
+        }
+
         public void UpdateAutoTransaction(object entity, int id)
+        {
+            entityManager.UpdateAutoTransaction(entity, id);
+        }
+
+        public void UpdateAutoTransaction<T>(T entity, int id)
         {
             entityManager.UpdateAutoTransaction(entity, id);
         }
@@ -225,6 +247,12 @@ namespace Zalneren.BLL
         public IQueryable<T> Consultar<T>(Expression<Func<T, bool>> where) where T : class, new()
         {
             return entityManager.Consultar(where);
+        }
+
+        /// <summary>All rows of the entity, to be filtered by the caller's query.</summary>
+        public IQueryable<T> Consultar<T>() where T : class, new()
+        {
+            return entityManager.Consultar<T>(c => true);
         }
 
         public T Localizar<T>(Expression<Func<T, bool>> where) where T : class, new()

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using Zalneren.Entity;
 using Zalneren.DAL;
@@ -18,6 +18,15 @@ namespace Zalneren.BLL
 {
     public class ParametrosBLL
     {
+        /// <summary>Modules (Parametros.Modulo) of the parameters read by name.</summary>
+        public enum Tabela { ITENS }
+
+        /// <summary>Parameter names (Parametros.Descricao) read by name.</summary>
+        public enum Parametro { VISUALIZAR_ESTOQUE_POR_GRUPO }
+
+        /// <summary>Client names that getNomeCliente (GERAL/CLIENTE) is compared with.</summary>
+        public enum eNomeCliente { DENTAL, TELBEBEX }
+
         private static NHibernate.ISession NHibernateSession
         {
             get
