@@ -1,0 +1,72 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalneren.BLL;
+using Zalneren.Entity;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Manutenção de componentes (das ordens de serviço), aberta pela pesquisa FormPesComponente.
+    /// </summary>
+    public class FormManComponente : FormMan
+    {
+        private readonly BindingSource bsComponente = new BindingSource();
+        private readonly TextEdit edtDescricao = new TextEdit { Name = "edtDescricao" };
+
+        public FormManComponente()
+        {
+            Text = "Componente";
+            ClientSize = new Size(440, 110);
+            Campo("Descrição : ", edtDescricao, 0, 300);
+
+            bsComponente.DataSource = new Componente();
+            edtDescricao.DataBindings.Add("EditValue", bsComponente, "DescricaoComponente");
+            dxValidationProvider.SetValidationRule(edtDescricao, ValidationRuleNotEmpty);
+        }
+
+        private void Campo(string rotulo, BaseEdit editor, int linha, int largura)
+        {
+            int y = 40 + linha * 26;
+            Controls.Add(new LabelControl { Name = "lbl" + editor.Name, Text = rotulo, Location = new Point(12, y + 3) });
+            editor.Location = new Point(100, y);
+            editor.Size = new Size(largura, 20);
+            editor.StyleController = styleController;
+            editor.TabIndex = linha;
+            Controls.Add(editor);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsComponente.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Componente>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            Componente registro = bsComponente.DataSource as Componente;
+            if (registro.Handle == 0)
+            {
+                // A failed insert puts Handle back to zero, so a retry inserts again.
+                try
+                {
+                    registro.Handle = new HandleBLL().GeraHandle("Componente", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(registro);
+                }
+                catch (Exception)
+                {
+                    registro.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(registro, registro.Handle);
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsComponente.DataSource as Componente).Handle;
+        }
+    }
+}

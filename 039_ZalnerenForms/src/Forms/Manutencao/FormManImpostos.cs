@@ -1,0 +1,77 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalneren.BLL;
+using Zalneren.Entity;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Manutenção de impostos (sigla e descrição), aberta pela pesquisa FormPesImpostos.
+    /// </summary>
+    public class FormManImpostos : FormMan
+    {
+        private readonly BindingSource bsImpostos = new BindingSource();
+        private readonly TextEdit edtSigla = new TextEdit { Name = "edtSigla" };
+        private readonly TextEdit edtDescricao = new TextEdit { Name = "edtDescricao" };
+
+        public FormManImpostos()
+        {
+            Text = "Impostos";
+            ClientSize = new Size(440, 136);
+            Campo("Sigla : ", edtSigla, 0, 100);
+            Campo("Descrição : ", edtDescricao, 1, 300);
+
+            bsImpostos.DataSource = new Impostos();
+            edtSigla.DataBindings.Add("EditValue", bsImpostos, "SiglaImposto");
+            edtDescricao.DataBindings.Add("EditValue", bsImpostos, "DescricaoImposto");
+            // The sign is what lookups show (Handle_SiglaImposto), so it may not stay empty.
+            dxValidationProvider.SetValidationRule(edtSigla, ValidationRuleNotEmpty);
+            dxValidationProvider.SetValidationRule(edtDescricao, ValidationRuleNotEmpty);
+        }
+
+        private void Campo(string rotulo, BaseEdit editor, int linha, int largura)
+        {
+            int y = 40 + linha * 26;
+            Controls.Add(new LabelControl { Name = "lbl" + editor.Name, Text = rotulo, Location = new Point(12, y + 3) });
+            editor.Location = new Point(100, y);
+            editor.Size = new Size(largura, 20);
+            editor.StyleController = styleController;
+            editor.TabIndex = linha;
+            Controls.Add(editor);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsImpostos.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Impostos>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            Impostos imposto = bsImpostos.DataSource as Impostos;
+            if (imposto.Handle == 0)
+            {
+                // A failed insert puts Handle back to zero, so a retry inserts again.
+                try
+                {
+                    imposto.Handle = new HandleBLL().GeraHandle("Impostos", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(imposto);
+                }
+                catch (Exception)
+                {
+                    imposto.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(imposto, imposto.Handle);
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsImpostos.DataSource as Impostos).Handle;
+        }
+    }
+}

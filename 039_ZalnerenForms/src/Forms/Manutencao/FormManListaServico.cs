@@ -1,0 +1,81 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalneren.BLL;
+using Zalneren.Entity;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Manutenção de um item da lista de serviços (código, descrição e alíquota), aberta pela
+    /// pesquisa FormPesListaServicos.
+    /// </summary>
+    public class FormManListaServico : FormMan
+    {
+        private readonly BindingSource bsItemListaServico = new BindingSource();
+        private readonly TextEdit edtCodigo = new TextEdit { Name = "edtCodigo" };
+        private readonly TextEdit edtDescricao = new TextEdit { Name = "edtDescricao" };
+        private readonly SpinEdit edtAliquota = new SpinEdit { Name = "edtAliquota" };
+
+        public FormManListaServico()
+        {
+            Text = "Lista de Itens Serviços";
+            ClientSize = new Size(440, 162);
+            Campo("Código : ", edtCodigo, 0, 100);
+            Campo("Descrição : ", edtDescricao, 1, 320);
+            Campo("Alíquota : ", edtAliquota, 2, 100);
+
+            bsItemListaServico.DataSource = new ItemListaServico();
+            edtCodigo.DataBindings.Add("EditValue", bsItemListaServico, "Codigo");
+            edtDescricao.DataBindings.Add("EditValue", bsItemListaServico, "Descricao");
+            edtAliquota.DataBindings.Add("EditValue", bsItemListaServico, "Aliquota");
+            // Codigo_Descricao, the text lookups show, trims the description, so it may not be empty.
+            dxValidationProvider.SetValidationRule(edtCodigo, ValidationRuleNotEmpty);
+            dxValidationProvider.SetValidationRule(edtDescricao, ValidationRuleNotEmpty);
+        }
+
+        private void Campo(string rotulo, BaseEdit editor, int linha, int largura)
+        {
+            int y = 40 + linha * 26;
+            Controls.Add(new LabelControl { Name = "lbl" + editor.Name, Text = rotulo, Location = new Point(12, y + 3) });
+            editor.Location = new Point(100, y);
+            editor.Size = new Size(largura, 20);
+            editor.StyleController = styleController;
+            editor.TabIndex = linha;
+            Controls.Add(editor);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsItemListaServico.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<ItemListaServico>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            ItemListaServico item = bsItemListaServico.DataSource as ItemListaServico;
+            if (item.Handle == 0)
+            {
+                // A failed insert puts Handle back to zero, so a retry inserts again.
+                try
+                {
+                    item.Handle = new HandleBLL().GeraHandle("ItemListaServico", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(item);
+                }
+                catch (Exception)
+                {
+                    item.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(item, item.Handle);
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsItemListaServico.DataSource as ItemListaServico).Handle;
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalneren.BLL;
+using Zalneren.Entity;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Manutenção de portadores (de títulos), aberta pela pesquisa FormPesPortador.
+    /// </summary>
+    public class FormManPortador : FormMan
+    {
+        private readonly BindingSource bsPortadores = new BindingSource();
+        private readonly TextEdit edtNome = new TextEdit { Name = "edtNome" };
+
+        public FormManPortador()
+        {
+            Text = "Portador";
+            ClientSize = new Size(440, 110);
+            Campo("Nome : ", edtNome, 0, 300);
+
+            bsPortadores.DataSource = new Portadores();
+            edtNome.DataBindings.Add("EditValue", bsPortadores, "Nome");
+            dxValidationProvider.SetValidationRule(edtNome, ValidationRuleNotEmpty);
+        }
+
+        private void Campo(string rotulo, BaseEdit editor, int linha, int largura)
+        {
+            int y = 40 + linha * 26;
+            Controls.Add(new LabelControl { Name = "lbl" + editor.Name, Text = rotulo, Location = new Point(12, y + 3) });
+            editor.Location = new Point(100, y);
+            editor.Size = new Size(largura, 20);
+            editor.StyleController = styleController;
+            editor.TabIndex = linha;
+            Controls.Add(editor);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsPortadores.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Portadores>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            Portadores registro = bsPortadores.DataSource as Portadores;
+            if (registro.Handle == 0)
+            {
+                // A failed insert puts Handle back to zero, so a retry inserts again.
+                try
+                {
+                    registro.Handle = new HandleBLL().GeraHandle("Portadores", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(registro);
+                }
+                catch (Exception)
+                {
+                    registro.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(registro, registro.Handle);
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsPortadores.DataSource as Portadores).Handle;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalneren.BLL;
+using Zalneren.Entity;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Manutenção de séries de notas, aberta pela pesquisa FormPesSeries. HabilitarNumeroNota lets
+    /// the note screens take a typed number for notes of this series.
+    /// </summary>
+    public class FormManSeries : FormMan
+    {
+        private readonly BindingSource bsSeries = new BindingSource();
+        private readonly TextEdit edtCodigo = new TextEdit { Name = "edtCodigo" };
+        private readonly CheckEdit chkHabilitarNumeroNota = new CheckEdit { Name = "chkHabilitarNumeroNota" };
+
+        public FormManSeries()
+        {
+            Text = "Séries";
+            ClientSize = new Size(440, 136);
+            Campo("Código : ", edtCodigo, 0, 100);
+            Campo("", chkHabilitarNumeroNota, 1, 300);
+            chkHabilitarNumeroNota.Properties.Caption = "Habilitar número da nota";
+
+            bsSeries.DataSource = new Series();
+            edtCodigo.DataBindings.Add("EditValue", bsSeries, "Codigo");
+            chkHabilitarNumeroNota.DataBindings.Add("EditValue", bsSeries, "HabilitarNumeroNota");
+            dxValidationProvider.SetValidationRule(edtCodigo, ValidationRuleNotEmpty);
+        }
+
+        private void Campo(string rotulo, BaseEdit editor, int linha, int largura)
+        {
+            int y = 40 + linha * 26;
+            Controls.Add(new LabelControl { Name = "lbl" + editor.Name, Text = rotulo, Location = new Point(12, y + 3) });
+            editor.Location = new Point(100, y);
+            editor.Size = new Size(largura, 20);
+            editor.StyleController = styleController;
+            editor.TabIndex = linha;
+            Controls.Add(editor);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsSeries.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Series>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            Series serie = bsSeries.DataSource as Series;
+            if (serie.Handle == 0)
+            {
+                // A failed insert puts Handle back to zero, so a retry inserts again.
+                try
+                {
+                    serie.Handle = new HandleBLL().GeraHandle("Series", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(serie);
+                }
+                catch (Exception)
+                {
+                    serie.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(serie, serie.Handle);
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsSeries.DataSource as Series).Handle;
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalneren.BLL;
+using Zalneren.Entity;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Manutenção de tipos de documento (financeiro), aberta pela pesquisa FormPesTipoDocumento:
+    /// descrição, descrição reduzida e o que o documento é (cartão, cheque, adiantamento,
+    /// sacador avalista).
+    /// </summary>
+    public class FormManTipoDocumento : FormMan
+    {
+        private readonly BindingSource bsTipoDocumento = new BindingSource();
+        private readonly TextEdit edtDescricao = new TextEdit { Name = "edtDescricao" };
+        private readonly TextEdit edtDescReduzida = new TextEdit { Name = "edtDescReduzida" };
+        private readonly CheckEdit chkCartao = new CheckEdit { Name = "chkCartao" };
+        private readonly CheckEdit chkCheque = new CheckEdit { Name = "chkCheque" };
+        private readonly CheckEdit chkAdiantamento = new CheckEdit { Name = "chkAdiantamento" };
+        private readonly CheckEdit chkSacadorAvalista = new CheckEdit { Name = "chkSacadorAvalista" };
+
+        public FormManTipoDocumento()
+        {
+            Text = "Tipo de Documento";
+            ClientSize = new Size(440, 240);
+            Campo("Descrição : ", edtDescricao, 0, 300);
+            Campo("Reduzida : ", edtDescReduzida, 1, 150);
+            Campo("", chkCartao, 2, 200);
+            Campo("", chkCheque, 3, 200);
+            Campo("", chkAdiantamento, 4, 200);
+            Campo("", chkSacadorAvalista, 5, 200);
+            chkCartao.Properties.Caption = "Cartão";
+            chkCheque.Properties.Caption = "Cheque";
+            chkAdiantamento.Properties.Caption = "Adiantamento";
+            chkSacadorAvalista.Properties.Caption = "Sacador avalista";
+
+            bsTipoDocumento.DataSource = new TipoDocumento();
+            edtDescricao.DataBindings.Add("EditValue", bsTipoDocumento, "Descricao");
+            edtDescReduzida.DataBindings.Add("EditValue", bsTipoDocumento, "DescReduzida");
+            chkCartao.DataBindings.Add("EditValue", bsTipoDocumento, "Cartao");
+            chkCheque.DataBindings.Add("EditValue", bsTipoDocumento, "Cheque");
+            chkAdiantamento.DataBindings.Add("EditValue", bsTipoDocumento, "Adiantamento");
+            chkSacadorAvalista.DataBindings.Add("EditValue", bsTipoDocumento, "SacadorAvalista");
+            dxValidationProvider.SetValidationRule(edtDescricao, ValidationRuleNotEmpty);
+        }
+
+        private void Campo(string rotulo, BaseEdit editor, int linha, int largura)
+        {
+            int y = 40 + linha * 26;
+            Controls.Add(new LabelControl { Name = "lbl" + editor.Name, Text = rotulo, Location = new Point(12, y + 3) });
+            editor.Location = new Point(100, y);
+            editor.Size = new Size(largura, 20);
+            editor.StyleController = styleController;
+            editor.TabIndex = linha;
+            Controls.Add(editor);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsTipoDocumento.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<TipoDocumento>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            TipoDocumento tipo = bsTipoDocumento.DataSource as TipoDocumento;
+            if (tipo.Handle == 0)
+            {
+                // A failed insert puts Handle back to zero, so a retry inserts again.
+                try
+                {
+                    tipo.Handle = new HandleBLL().GeraHandle("TipoDocumento", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(tipo);
+                }
+                catch (Exception)
+                {
+                    tipo.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(tipo, tipo.Handle);
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsTipoDocumento.DataSource as TipoDocumento).Handle;
+        }
+    }
+}
