@@ -46,8 +46,6 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             bsCidades.DataSource = new Cidades();
             edtNome.DataBindings.Add("EditValue", bsCidades, "Nome");
-            // Display only: Save takes the UF from the lookup's row.
-            lkpUf.DataBindings.Add("EditValue", bsCidades, "UfHandle.Handle", true, DataSourceUpdateMode.Never);
             edtCep.DataBindings.Add("EditValue", bsCidades, "Cep");
             edtIbge.DataBindings.Add("EditValue", bsCidades, "Ibge");
             edtDdd.DataBindings.Add("EditValue", bsCidades, "Ddd");
@@ -85,7 +83,10 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         protected override void LoadKey(object value)
         {
-            bsCidades.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Cidades>((int)value);
+            Cidades cidade = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Cidades>((int)value);
+            bsCidades.DataSource = cidade;
+            // The lookup holds the UF's handle and Save takes the UF from its row.
+            lkpUf.EditValue = cidade.UfHandle?.Handle;
         }
 
         protected override bool Save()

@@ -46,8 +46,6 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             bsTabelas.DataSource = new Tabelas();
             edtDescricao.DataBindings.Add("EditValue", bsTabelas, "Descricao");
-            // Display only: Save takes the formula from the lookup's row.
-            lkpFormula.DataBindings.Add("EditValue", bsTabelas, "FmlHandle.Handle", true, DataSourceUpdateMode.Never);
             edtPreco1.DataBindings.Add("EditValue", bsTabelas, "Preco1");
             edtPreco2.DataBindings.Add("EditValue", bsTabelas, "Preco2");
             edtPreco3.DataBindings.Add("EditValue", bsTabelas, "Preco3");
@@ -83,7 +81,10 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         protected override void LoadKey(object value)
         {
-            bsTabelas.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Tabelas>((int)value);
+            Tabelas tabela = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Tabelas>((int)value);
+            bsTabelas.DataSource = tabela;
+            // The lookup holds the formula's handle and Save takes the formula from its row.
+            lkpFormula.EditValue = tabela.FmlHandle?.Handle;
         }
 
         protected override bool Save()

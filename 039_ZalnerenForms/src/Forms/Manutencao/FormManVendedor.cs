@@ -48,12 +48,12 @@ namespace Zalneren.Forms.Forms.Manutencao
             chkInativo.Properties.ValueChecked = 1;
             chkInativo.Properties.ValueUnchecked = 0;
 
-            bsVendedores.DataSource = new Vendedores { FilHandle = GlobalUsuario.FilialPadraoUsuario };
+            bsVendedores.DataSource = new Vendedores();
+            // A new salesperson starts in the user's default branch.
+            lkpFilial.EditValue = GlobalUsuario.FilialPadraoUsuario?.Handle;
             edtNome.DataBindings.Add("EditValue", bsVendedores, "Nome");
             edtApelido.DataBindings.Add("EditValue", bsVendedores, "Apelido");
             edtSenha.DataBindings.Add("EditValue", bsVendedores, "SenhaPlugSales");
-            // Display only: Save takes the branch from the lookup's row.
-            lkpFilial.DataBindings.Add("EditValue", bsVendedores, "FilHandle.Handle", true, DataSourceUpdateMode.Never);
             edtComissao.DataBindings.Add("EditValue", bsVendedores, "Comissao1");
             chkUltimoCusto.DataBindings.Add("EditValue", bsVendedores, "PermiteVisualizarUltimoCusto");
             chkInativo.DataBindings.Add("EditValue", bsVendedores, "Inativo");
@@ -73,7 +73,10 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         protected override void LoadKey(object value)
         {
-            bsVendedores.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Vendedores>((int)value);
+            Vendedores vendedor = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Vendedores>((int)value);
+            bsVendedores.DataSource = vendedor;
+            // The lookup holds the branch's handle and Save takes the branch from its row.
+            lkpFilial.EditValue = vendedor.FilHandle?.Handle;
         }
 
         protected override bool Save()
