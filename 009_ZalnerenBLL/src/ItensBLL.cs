@@ -623,7 +623,8 @@ namespace Zalneren.BLL
                 return list[0];
             return null;
         }
-        public IList<ItensDTO> CriteriaListItens(Grupos1 grupos1, Grupos2 grupos2, Grupos3 grupos3, byte inativo)
+        /// <summary>Items of the groups given; without inativo, active and inactive ones.</summary>
+        public IList<ItensDTO> CriteriaListItens(Grupos1 grupos1, Grupos2 grupos2, Grupos3 grupos3, byte? inativo = null)
         {
             NHibernate.ICriteria criteria = NHibernateSession.CreateCriteria("ItensDTO");
 
@@ -636,7 +637,8 @@ namespace Zalneren.BLL
             if (grupos3 != null)
                 criteria.Add(Restrictions.Eq("Gr3Handle", grupos3));
 
-            criteria.Add(Restrictions.Eq("Inativo", inativo));
+            if (inativo.HasValue)
+                criteria.Add(Restrictions.Eq("Inativo", inativo.Value));
 
             return criteria.List<ItensDTO>();
         }

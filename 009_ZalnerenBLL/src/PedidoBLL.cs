@@ -3877,7 +3877,7 @@ namespace Zalneren.BLL
         /// Sets or clears the edit mark. Clearing also removes the user and time. Failures are
         /// swallowed after clearing the session.
         /// </summary>
-        public static void SetarInformacoesDeEdicaoNoPedido(GPedidos pedido, bool emEdicao, string usuEdicao, DateTime? dtHrEdicao)
+        public static void SetarInformacoesDeEdicaoNoPedido(GPedidos pedido, bool emEdicao, string usuEdicao = "", DateTime? dtHrEdicao = null)
         {
             try
             {

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using Zalneren.Componentes.eDoc;
 using Zalneren.EDoc.NFCe;
+using Zalneren.Entity.DTO;
 using Zalneren.BLL.DocumentoEletronico;
 using Zalneren.Entity;
 using Zalneren.Forms.Controllers.Common;
@@ -36,6 +39,29 @@ namespace Zalneren.Forms.Controllers.NFCe
         public override DateTime GetVencimentoCertificado(string nomeCertificado)
         {
             return new NFCeHelper().GetVencimentoCertificado(nomeCertificado);
+        }
+
+        public string gerarPlanilhaNFCe(int handleFilial, DateTime emissaoInicial, DateTime emissaoFinal, string situacao, string arquivo)
+        {
+            return gerarPlanilha(listarDocumentosNFe(65, handleFilial, emissaoInicial, emissaoFinal, situacao, "", 0), arquivo);
+        }
+
+        public List<string> gerarBackupArquivos(string tipoArquivos, int handleFilial, DateTime emissaoInicial, DateTime emissaoFinal, string handleTipoNotas, int handleCliente, string situacao, string diretorio, string nomeArquivo)
+        {
+            return gerarBackup(listarDocumentosNFe(65, handleFilial, emissaoInicial, emissaoFinal, situacao, handleTipoNotas, handleCliente),
+                tipoArquivos, ((ConfigDirNFCe)new PrepararConfigDir().Executar(65)).getPathArquivoPDF, diretorio, nomeArquivo);
+        }
+
+        /// <summary>acao names the operation as the screens call it ("regularizar").</summary>
+        public ReturnApiDTO GetRegularizarNotaEmContingencia(string acao, string modo)
+        {
+            return regularizarContingencia(65, modo);
+        }
+
+        /// <summary>acao names the operation as the screens call it ("cancelar").</summary>
+        public ReturnApiDTO GetCancelarNFCe(string acao, string handleNota, string justificativa, DateTime dataHora, string usuario, bool manterVinculoPedido)
+        {
+            return cancelarNota(65, handleNota, justificativa, dataHora, usuario, manterVinculoPedido);
         }
     }
 }

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using Zalneren.BLL;
+using Zalneren.Componentes.eDoc;
+using Zalneren.Entity.DTO;
 using Zalneren.EDoc.Entity;
 using Zalneren.EDoc.NFe;
 using Zalneren.BLL.DocumentoEletronico;
@@ -38,6 +41,29 @@ namespace Zalneren.Forms.Controllers.NFe
         public override DateTime GetVencimentoCertificado(string nomeCertificado)
         {
             return new NFeHelper().GetVencimentoCertificado(nomeCertificado);
+        }
+
+        public string gerarPlanilhaNFe(int handleFilial, DateTime emissaoInicial, DateTime emissaoFinal, string situacao, string arquivo)
+        {
+            return gerarPlanilha(listarDocumentosNFe(55, handleFilial, emissaoInicial, emissaoFinal, situacao, "", 0), arquivo);
+        }
+
+        public List<string> gerarBackupArquivos(string tipoArquivos, int handleFilial, DateTime emissaoInicial, DateTime emissaoFinal, string handleTipoNotas, int handleCliente, string situacao, string diretorio, string nomeArquivo)
+        {
+            return gerarBackup(listarDocumentosNFe(55, handleFilial, emissaoInicial, emissaoFinal, situacao, handleTipoNotas, handleCliente),
+                tipoArquivos, ((ConfigDir)new PrepararConfigDir().Executar(55)).getPathArquivoPDF, diretorio, nomeArquivo);
+        }
+
+        /// <summary>acao names the operation as the screens call it ("regularizar").</summary>
+        public ReturnApiDTO GetRegularizarNotaEmContingencia(string acao, string modo)
+        {
+            return regularizarContingencia(55, modo);
+        }
+
+        /// <summary>acao names the operation as the screens call it ("cancelar").</summary>
+        public ReturnApiDTO GetCancelarNFe(string acao, string handleNota, string justificativa, DateTime dataHora, string usuario, bool manterVinculoPedido)
+        {
+            return cancelarNota(55, handleNota, justificativa, dataHora, usuario, manterVinculoPedido);
         }
 
         /// <summary>
