@@ -122,7 +122,7 @@ namespace Zalneren.Forms.Pesquisa
                         {
                             Parametro = pesFiltro.Parametro,
                             Descricao = pesFiltro.Descricao,
-                            EditorType = pesFiltro.Htipodado.Handle == 3 ? EditorType.Combo : EditorType.Normal
+                            EditorType = pesFiltro.Htipodado.Handle == 3 ? EditorType.INTERVALODATA : EditorType.CONTEM
                         });
                     this.userControlFilter.PrepareEditor();
                 }

@@ -6,7 +6,6 @@ using NHibernate.Criterion;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using DevExpress.XtraEditors;
-using Zalneren.Util.Extensions;
 using DevExpress.XtraEditors.Controls;
 
 namespace Zalneren.Forms.Util

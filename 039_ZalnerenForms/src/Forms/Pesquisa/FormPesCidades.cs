@@ -65,7 +65,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void btnCidadeIBGE_Click(object sender, EventArgs e)
         {
-            Form frmListagemCidadesIBGE = new Zalneren.Forms.Forms.Pesquisa.FormPesCidadesIBGE();
+            System.Windows.Forms.Form frmListagemCidadesIBGE = new Zalneren.Forms.Forms.Pesquisa.FormPesCidadesIBGE();
             frmListagemCidadesIBGE.ShowDialog();
         }
 

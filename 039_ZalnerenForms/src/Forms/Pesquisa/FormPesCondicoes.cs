@@ -128,7 +128,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (condicao > 0)
             {
                 this.LoadData(condicao);
-                if (this.Update(condicao, MasterBll.Class.OperationForm.Update))
+                if (this.Update(condicao, OperationForm.Update))
                 {
                     // Reload and refocus so the saved copy shows in the grid.
                     LoadData();

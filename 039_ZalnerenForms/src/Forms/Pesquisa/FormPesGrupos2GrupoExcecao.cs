@@ -10,7 +10,6 @@ using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Manutencao;
-using Zalneren.Forms.Modules;
 using Zalneren.Forms.Pesquisa;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Util.PedidosWhatsApp;

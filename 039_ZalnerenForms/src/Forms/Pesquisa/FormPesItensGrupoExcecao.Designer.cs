@@ -97,7 +97,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 grupo_excecao.Plataforma = "Nenhuma";
 
                 //Implemantando o integrador de Cardapio 
-                var receiver = new Util.PedidosWhatsApp.SyncGrupoExcecao();
+                var receiver = new Zalneren.Forms.Util.PedidosWhatsApp.SyncGrupoExcecao();
                 var result   = receiver.Executar(grupo_excecao);
                 if (!result.IsValid)
                     Zalneren.Forms.Controls.ControlMessage.ShowMessage(result.Message);                

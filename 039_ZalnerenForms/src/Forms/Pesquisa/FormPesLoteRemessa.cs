@@ -80,7 +80,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
             else
             {
-                var _nomeArqConfig = string.Format("{0}FormFiltroPeriodo.xml", this.GlobalUsuario.PathConfig);
+                var _nomeArqConfig = string.Format("{0}FormFiltroPeriodo.xml", GlobalUsuario.PathConfig);
                 // This base clause is always true for stored batches, so each date clause below
                 // can begin with AND.
                 this.Filter = "LOT.HANDLE > 0 ";

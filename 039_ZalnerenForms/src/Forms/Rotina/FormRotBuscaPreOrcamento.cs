@@ -206,7 +206,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 {
                     // For order 57 the file is named "57_SituacaoPreOrcamento_" plus a timestamp
                     // plus ".txt", inside the user's folder.
-                    string pathFileSave = Util.AppConfig.getPathTradeUsuario(GlobalUsuario.Usuario.Login) + this._handlePedido.ToString() + "_SituacaoPreOrcamento_" + Component.Infra.Util.DateTimeUtil.DateTimeBackupBanco(System.DateTime.Now) + ".txt";
+                    string pathFileSave = Zalneren.Util.AppConfig.getPathTradeUsuario(GlobalUsuario.Usuario.Login) + this._handlePedido.ToString() + "_SituacaoPreOrcamento_" + Component.Infra.Util.DateTimeUtil.DateTimeBackupBanco(System.DateTime.Now) + ".txt";
                     new BLL.PedidoBLL().GerarArquivoSituacaoItensPedidoComPreOrcamento(this._handlePedido, this._handlePreOrcamento, pathFileSave);
 
                     // If the file was not written, nothing is opened and no message is shown.

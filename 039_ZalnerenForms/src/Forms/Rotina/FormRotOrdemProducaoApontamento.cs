@@ -14,6 +14,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Xml;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using Zalneren.DAL;
 
 namespace Zalneren.Forms.Forms.Rotina

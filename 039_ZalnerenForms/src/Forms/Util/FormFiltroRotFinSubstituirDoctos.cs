@@ -92,7 +92,7 @@ namespace Zalneren.Forms.Forms.Util
             // unmatched code empties the field.
             if (lkpPessoa.Enabled && !lkpPessoa.Properties.ReadOnly)
             {
-                var vo = new Util.LookupPessoa().LookupPessoasPorCodigoNome<Zalneren.Entity.Pessoas>(lkpPessoa, "Codigo_Nome", "");
+                var vo = new Zalneren.Forms.Util.LookupPessoa().LookupPessoasPorCodigoNome<Zalneren.Entity.Pessoas>(lkpPessoa, "Codigo_Nome", "");
                 lkpPessoa.Text = vo != null ? vo.Codigo_Nome : "";
             }
         }
@@ -170,7 +170,7 @@ namespace Zalneren.Forms.Forms.Util
             if (lkpCargaIni.Enabled && !lkpCargaIni.Properties.ReadOnly)
             {
                 // On leaving, the text is resolved to a load Handle; no match empties the field.
-                var vo = new Util.LookupCarga().LookupCargas<Zalneren.Entity.Cargas>(lkpCargaIni, "Handle");
+                var vo = new Zalneren.Forms.Util.LookupCarga().LookupCargas<Zalneren.Entity.Cargas>(lkpCargaIni, "Handle");
                 lkpCargaIni.Text = vo != null ? vo.Handle.ToString() : "";
             }
         }
@@ -179,7 +179,7 @@ namespace Zalneren.Forms.Forms.Util
         {
             if (lkpCargaFim.Enabled && !lkpCargaFim.Properties.ReadOnly)
             {
-                var vo = new Util.LookupCarga().LookupCargas<Zalneren.Entity.Cargas>(lkpCargaFim, "Handle");
+                var vo = new Zalneren.Forms.Util.LookupCarga().LookupCargas<Zalneren.Entity.Cargas>(lkpCargaFim, "Handle");
                 lkpCargaFim.Text = vo != null ? vo.Handle.ToString() : "";
             }
         }

@@ -11,14 +11,14 @@ namespace Nucleo.Forms.Util
     public static class LookUpEditExtensions
     {
         /// <summary>
-        /// Rows wrapped in ValueObject are unwrapped to their Item; any other row is cast to T
+        /// Rows wrapped in ItemLookUpValue are unwrapped to their Item; any other row is cast to T
         /// directly, so the cast throws when the row type differs from T.
         /// </summary>
         public static T GetSelectedObject<T>(this LookUpEdit edit)
         {
             var returnValue = edit.Properties.GetDataSourceRowByKeyValue(edit.EditValue);
-            if (returnValue is ValueObject)
-                return (T)(returnValue as ValueObject).Item;
+            if (returnValue is ItemLookUpValue)
+                return (T)(returnValue as ItemLookUpValue).Item;
             else
                 return (T)edit.Properties.GetDataSourceRowByKeyValue(edit.EditValue);        
         }

@@ -17,6 +17,14 @@ namespace Nucleo.Forms.Util
         protected const string SELECT_STRING_LIKE_ALL = "select r from {0} r where r.{1} like '%{2}%'";
         protected const string SELECT_STRING_IGUAL = "select r from {0} r where r.{1} = '{2}'";
 
+        /// <summary>
+        /// Text of the property named displayMember of the item, shown for it in the combo list.
+        /// </summary>
+        protected static string GetPropertie<T>(T item, string displayMember)
+        {
+            return item.GetType().GetProperty(displayMember).GetValue(item, null).ToString();
+        }
+
         public bool IsInteger(object data)
         {
             int no = 0;
