@@ -13,7 +13,7 @@ namespace Zalneren.Forms.Forms.Util
 {
     /// <summary>
     /// Filter of the items search (missing from the first commit). FormUtilFiltro saves each editor
-    /// under its name without the prefix in FormFiltroPesquisaItens.xml (Root/Filter/Grupos1, Grupos2,
+    /// under its name without the three-letter prefix in FormFiltroPesquisaItens.xml (Root/Filter/Grupos1, Grupos2,
     /// Grupos3, Barra, Fornecedor), which FormPesItens reads: groups as "handle | name", the
     /// supplier as "code | name | document".
     /// </summary>
@@ -30,11 +30,11 @@ namespace Zalneren.Forms.Forms.Util
             Name = "FormFiltroPesquisaItens";
             Text = "Filtro - Itens";
             ClientSize = new Size(500, 190);
-            lkpGrupos1 = Adicionar("Grupo 1 :", new ComboBoxEdit(), 12);
-            lkpGrupos2 = Adicionar("Grupo 2 :", new ComboBoxEdit(), 40);
-            lkpGrupos3 = Adicionar("Grupo 3 :", new ComboBoxEdit(), 68);
-            edtBarra = Adicionar("Cód. Barras :", new TextEdit(), 96);
-            lkpFornecedor = Adicionar("Fornecedor :", new ComboBoxEdit(), 124);
+            lkpGrupos1 = Adicionar("Grupo 1 :", new ComboBoxEdit { Name = "lkpGrupos1" }, 12);
+            lkpGrupos2 = Adicionar("Grupo 2 :", new ComboBoxEdit { Name = "lkpGrupos2" }, 40);
+            lkpGrupos3 = Adicionar("Grupo 3 :", new ComboBoxEdit { Name = "lkpGrupos3" }, 68);
+            edtBarra = Adicionar("Cód. Barras :", new TextEdit { Name = "edtBarra" }, 96);
+            lkpFornecedor = Adicionar("Fornecedor :", new ComboBoxEdit { Name = "lkpFornecedor" }, 124);
 
             lkpGrupos1.ButtonClick += (s, e) => Pesquisar(e, lkpGrupos1, () => new FormPesGrupos1());
             lkpGrupos2.ButtonClick += (s, e) => Pesquisar(e, lkpGrupos2, () => new FormPesGrupos2());
