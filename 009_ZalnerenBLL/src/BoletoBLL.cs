@@ -115,7 +115,8 @@ namespace Zalneren.BLL
         /// <summary>
         /// Builds the slips of one payer into one PDF (printed directly when a printer is given and
         /// the PDF is shown). The numbers the bank rules give each slip (nosso número, digitable
-        /// line, PIX) are written back to its receivable. Item2 is the PDF path, or the error.
+        /// line, PIX) are written back to its receivable, which counts as printed when the PDF was
+        /// shown. Item2 is the PDF path, or the error.
         /// </summary>
         public Tuple<bool, string> GerarBoleto(CedenteDTO cedente, List<BoletoDTO> listaBoleto, bool visualizarPdf, string impressora)
         {
@@ -135,6 +136,7 @@ namespace Zalneren.BLL
                     recpag.LinhaDigitavel = boleto.LinhaDigitavel;
                     if (!string.IsNullOrEmpty(boleto.emv)) recpag.Emv = boleto.emv;
                     if (!string.IsNullOrEmpty(boleto.url_Pix)) recpag.UrlPix = boleto.url_Pix;
+                    if (visualizarPdf) recpag.Impresso = 1;
                     repositorio.SaveAutoTransaction(recpag);
                 }
                 return Tuple.Create(true, pdf);
@@ -242,7 +244,7 @@ namespace Zalneren.BLL
             var cedente = ConverterCedente(cedenteDto);
             cedente.NumeroSequencial = cfg.RemessaSequencia + 1;
 
-            var boletos = ConverterBoletos(cedenteDto, recpags.Select(MontarBoleto).ToList());
+            var boletos = ConverterBoletos(cedenteDto, recpags.Select(r => MontarBoleto(repositorio, r)).ToList());
             var gerenciar = CriarGerenciar(cedente, boletos);
             gerenciar.GerarBoletos();
             gerenciar.GerarRemessa();
@@ -252,10 +254,11 @@ namespace Zalneren.BLL
             new LoteRemessaBLL().AtualizarSituacao(handleLote);
         }
 
-        private static BoletoDTO MontarBoleto(Recpag recpag)
+        /// <summary>The payer's address is its billing one (Cobranca = 1).</summary>
+        private static BoletoDTO MontarBoleto(EntityManagerBLL repositorio, Recpag recpag)
         {
             var pessoa = recpag.PesHandle;
-            var endereco = new PessoasBLL().getEnderecoCobrancaPorHandlePessoa(pessoa.Handle) ?? new PessoasComplemento();
+            var endereco = repositorio.Consultar<PessoasComplemento>(c => c.PesHandle.Handle == pessoa.Handle && c.Cobranca == 1).FirstOrDefault() ?? new PessoasComplemento();
             return new BoletoDTO
             {
                 Handle = recpag.Handle,
@@ -270,8 +273,8 @@ namespace Zalneren.BLL
                 SacadoNome = pessoa.Nome,
                 SacadoCnpj = pessoa.CgcCpf,
                 SacadoEmail = pessoa.Email1,
-                SacadoEndereco = endereco._EnderecoBoleto,
-                SacadoNumero = endereco._EnderecoNumeroBoleto,
+                SacadoEndereco = endereco.Endereco,
+                SacadoNumero = Convert.ToString(endereco.Numero),
                 SacadoComplemento = endereco.Complemento,
                 SacadoBairro = endereco.Bairro,
                 SacadoCep = endereco.Cep,
@@ -383,7 +386,7 @@ namespace Zalneren.BLL
             cedente.Endereco.Bairro = dto.Bairro;
             cedente.Endereco.Cidade = dto.Cidade;
             cedente.Endereco.Uf = dto.Uf;
-            cedente.Endereco.Cep = dto.Cep;
+            cedente.Endereco.Cep = dto.Cep ?? "";
             cedente.Endereco.Email = dto.Email;
             foreach (var linha in (dto.Instrucoes ?? "").Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
                 cedente.Instrucao.Add(new Instrucao { Descricao = linha });
@@ -434,7 +437,7 @@ namespace Zalneren.BLL
                 boleto.Sacado.Endereco.Bairro = b.SacadoBairro;
                 boleto.Sacado.Endereco.Cidade = b.SacadoCidade;
                 boleto.Sacado.Endereco.Uf = b.SacadoEstado;
-                boleto.Sacado.Endereco.Cep = b.SacadoCep;
+                boleto.Sacado.Endereco.Cep = b.SacadoCep ?? "";
                 boleto.Sacado.Endereco.Email = b.SacadoEmail;
                 return boleto;
             }).ToList();
