@@ -33,6 +33,7 @@ namespace Zalneren.BLL.Tests
             var cedente = bll.CarregarListaCedente(banco.Handle).Single();
             Assert.Equal("341", cedente.BancoCodigo);
             Assert.Equal("Empresa Exemplo Ltda", cedente.Nome);
+            Assert.Contains(bll.CarregarListaCedente(), c => c.BancoHandle == banco.Handle);
 
             var boletos = new List<BoletoDTO> { new BoletoDTO { Handle = recpag.Handle, DocValor = recpag.Saldo } };
             var preparado = bll.PrepararLoteDeRemessa(cedente, boletos);
