@@ -547,7 +547,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpFilial_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (Zalneren.Forms.Forms.Pesquisa.FormPesFiliais vFrmSelect = new Zalneren.Forms.Forms.Pesquisa.FormPesFiliais())
                 {
@@ -566,7 +566,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpTipoDocto_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (Zalneren.Forms.Forms.Pesquisa.FormPesTipoDocumento vFrmSelect = new Zalneren.Forms.Forms.Pesquisa.FormPesTipoDocumento())
                 {
@@ -583,7 +583,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpTipoDoctoMov_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (Zalneren.Forms.Forms.Pesquisa.FormPesTipoDocumento vFrmSelect = new Zalneren.Forms.Forms.Pesquisa.FormPesTipoDocumento())
                 {
@@ -600,7 +600,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpPessoa_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesPessoas vFrmSelect = new FormPesPessoas() { tipoPessoa = "" })
                 {
@@ -623,7 +623,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpCondicao_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (Zalneren.Forms.Forms.Pesquisa.FormPesCondicoes vFrmSelect = new Zalneren.Forms.Forms.Pesquisa.FormPesCondicoes())
                 {
@@ -655,7 +655,7 @@ namespace Zalneren.Forms.Forms.Rotina
             }
             else
             {
-                if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+                if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
                 {
                     FormPesLgPessoasPlanoCtas vFrmSelect = new FormPesLgPessoasPlanoCtas() { HandlePessoa = vHandlePessoa.ToString(), Vendedor = false };
 
@@ -679,7 +679,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpAcrescimo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (Zalneren.Forms.Forms.Pesquisa.FormPesAcrescimos vFrmSelect = new Zalneren.Forms.Forms.Pesquisa.FormPesAcrescimos())
                 {
@@ -696,7 +696,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpBanco_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (Zalneren.Forms.Forms.Pesquisa.FormPesBancos vFrmSelect = new Zalneren.Forms.Forms.Pesquisa.FormPesBancos())
                 {
@@ -713,7 +713,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpPortador_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (Zalneren.Forms.Forms.Pesquisa.FormPesPortador vFrmSelect = new Zalneren.Forms.Forms.Pesquisa.FormPesPortador())
                 {
