@@ -9,7 +9,8 @@ namespace Zalneren.Entity
         public virtual int Bitsdedados { get; set; }
         public virtual int Bitsdeparada { get; set; }
         public virtual decimal CapacidadeLeitura { get; set; }
-        public virtual int Handle_Descricao { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
         public virtual string NomeDll { get; set; }
         public virtual string Paridade { get; set; }
         public virtual string PathDll { get; set; }

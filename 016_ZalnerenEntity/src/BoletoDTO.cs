@@ -21,8 +21,8 @@ namespace Zalneren.Entity
         public virtual string DocNossoNumero { get; set; }
         public virtual string DocObservacao { get; set; }
         public virtual string DocParcelaStr { get; set; }
-        public virtual string DocPrevisao { get; set; }
-        public virtual int? DocPrevisaoOriginal { get; set; }
+        public virtual DateTime DocPrevisao { get; set; }
+        public virtual DateTime? DocPrevisaoOriginal { get; set; }
         public virtual int DocTipoDocumento { get; set; }
         public virtual string DocTipoDocumentoNome { get; set; }
         public virtual int DocTotalParcela { get; set; }
@@ -33,7 +33,7 @@ namespace Zalneren.Entity
         public virtual bool EstaVencido { get; set; }
         public virtual bool Excluir { get; set; }
         public virtual string NomeSacadorAvalista { get; set; }
-        public virtual int NumeroInscricaoSacadorAvalista { get; set; }
+        public virtual string NumeroInscricaoSacadorAvalista { get; set; }
         public virtual string ObsRecPag { get; set; }
         public virtual decimal PercentualDesconto { get; set; }
         public virtual int PessoaHandle { get; set; }

@@ -17,5 +17,9 @@ namespace Zalneren.Entity
         public virtual string Npatrimonio { get; set; }
         public virtual string Serie { get; set; }
         public virtual string Observacao { get; set; }
+        public virtual string NumeroIpem { get; set; }
+        public virtual string Portaria { get; set; }
+        public virtual string Placa { get; set; }
+        public virtual string TipoMedidor { get; set; }
     }
 }

@@ -20,7 +20,7 @@ namespace Zalneren.Entity
         public virtual DateTime IDataHora { get; set; }
         public virtual string IUsuario { get; set; }
         public virtual string NomeFantasia { get; set; }
-        public virtual int Numero { get; set; }
+        public virtual string Numero { get; set; }
         public virtual string RazaoSocial { get; set; }
         public virtual string Telefone1 { get; set; }
         public virtual string Telefone2 { get; set; }

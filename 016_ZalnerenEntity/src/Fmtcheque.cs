@@ -6,6 +6,7 @@ namespace Zalneren.Entity
     public class Fmtcheque
     {
         public virtual int Handle { get; set; }
-        public virtual int Handle_Descricao { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
     }
 }

@@ -122,7 +122,8 @@ namespace Zalneren.Entity
         public virtual decimal VlrCofins { get; set; }
         public virtual decimal VlrIcms { get; set; }
         public virtual decimal VlrPis { get; set; }
-        public virtual string _HandleNumeroPessoanome { get; set; }
+        public virtual string _HandleNumero { get { return string.Format("{0} | {1}", Handle, Numero); } }
+        public virtual string _HandleNumeroPessoanome { get { return string.Format("{0} | {1} | {2}", Handle, Numero, PesHandle != null ? PesHandle.Nome : ""); } }
         public virtual string _MotivoExclusaoPedidoFoods { get; set; }
         public virtual string _Observacoes { get; set; }
         public virtual bool _Processar { get; set; }

@@ -6,6 +6,7 @@ namespace Zalneren.Entity
     public class GrupoGerencial
     {
         public virtual int Handle { get; set; }
-        public virtual int Handle_Reduzido { get; set; }
+        public virtual string Reduzido { get; set; }
+        public virtual string Handle_Reduzido { get { return string.Format("{0} | {1}", Handle, Reduzido); } }
     }
 }

@@ -33,7 +33,7 @@ namespace Zalneren.Entity
         public virtual string Composicao { get; set; }
         public virtual string ComposicaoBarra { get; set; }
         public virtual DateTime? CotacaoData { get; set; }
-        public virtual DateTime CustoData { get; set; }
+        public virtual DateTime? CustoData { get; set; }
         public virtual decimal CustoValor { get; set; }
         public virtual string DescLonga { get; set; }
         public virtual string DescLonga1 { get; set; }
@@ -82,7 +82,7 @@ namespace Zalneren.Entity
         public virtual decimal PesoLimite { get; set; }
         public virtual decimal PesoLiquido { get; set; }
         public virtual string Plataforma { get; set; }
-        public virtual DateTime PrecoData { get; set; }
+        public virtual DateTime? PrecoData { get; set; }
         public virtual decimal PrecoValor { get; set; }
         public virtual int TempoChegadaDias { get; set; }
         public virtual int TempoPedidoDias { get; set; }
@@ -90,7 +90,7 @@ namespace Zalneren.Entity
         public virtual Ttributacao TtriHandle { get; set; }
         public virtual Unidades UniHandle { get; set; }
         public virtual decimal ValorWhatsApp { get; set; }
-        public virtual DateTime VendaData { get; set; }
+        public virtual DateTime? VendaData { get; set; }
         public virtual string VendaFrete { get; set; }
         public virtual decimal VendaValor { get; set; }
         public virtual string Codigo_Descricao { get { return string.Format("{0} | {1}", Codigo, Descricao); } }

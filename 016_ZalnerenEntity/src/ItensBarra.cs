@@ -9,8 +9,8 @@ namespace Zalneren.Entity
         public virtual string CodigoBarra { get; set; }
         public virtual int HandleItem { get; set; }
         public virtual bool Padrao { get; set; }
-        public virtual decimal PercAcrescDesc { get; set; }
-        public virtual int QtdEmbalagem { get; set; }
+        public virtual decimal? PercAcrescDesc { get; set; }
+        public virtual decimal? QtdEmbalagem { get; set; }
         public virtual Unidades Unidade { get; set; }
     }
 }

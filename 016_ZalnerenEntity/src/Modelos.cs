@@ -10,6 +10,11 @@ namespace Zalneren.Entity
 	[System.SerializableAttribute()]
 	public class Modelos
 	{
+        /// <summary>Screen model of the payables search (menu Modelotela 2001).</summary>
+        public const int FINANCEIRO_PAGAR = 2001;
+        /// <summary>Screen model of the receivables search, the next model after payables.</summary>
+        public const int FINANCEIRO_RECEBER = 2002;
+
         private int handle;
         private string descricao;
 

@@ -20,5 +20,6 @@ namespace Zalneren.Entity
         public virtual string refNFe_chave { get; set; }
         public virtual string refNF_cUF { get; set; }
         public virtual string refNFP_cUF { get; set; }
+        public virtual string refCTe_chave { get; set; }
     }
 }

@@ -6,8 +6,8 @@ namespace Zalneren.Entity
     public class NotaTransporteDocOutros
     {
         public virtual int Handle { get; set; }
-        public virtual DateTime DEmi { get; set; }
-        public virtual DateTime DPrev { get; set; }
+        public virtual DateTime? DEmi { get; set; }
+        public virtual DateTime? DPrev { get; set; }
         public virtual NotaTransporte NtrHandle { get; set; }
         public virtual string TpDoc { get; set; }
         public virtual string _TpDoc_Descricao { get; set; }

@@ -14,11 +14,11 @@ namespace Zalneren.Entity
         public virtual DateTime? IHora { get; set; }
         public virtual string IUsu { get; set; }
         public virtual Notas NtaHandle { get; set; }
-        public virtual int Participacao { get; set; }
+        public virtual decimal Participacao { get; set; }
         public virtual decimal PorcComDigitada { get; set; }
         public virtual decimal PorcComMedia { get; set; }
         public virtual Vendedores VenHandle { get; set; }
-        public virtual int VenpHandle { get; set; }
+        public virtual VendedoresPlano VenpHandle { get; set; }
         public virtual decimal VlrBaseComissao { get; set; }
         public virtual decimal VlrBaseComissaoDigitada { get; set; }
         public virtual decimal VlrComissao { get; set; }

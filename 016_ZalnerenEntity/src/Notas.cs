@@ -10,7 +10,7 @@ namespace Zalneren.Entity
         public virtual DateTime? AHora { get; set; }
         public virtual string AUsu { get; set; }
         public virtual decimal AbtAliquota { get; set; }
-        public virtual int AbtBase { get; set; }
+        public virtual decimal AbtBase { get; set; }
         public virtual decimal AbtValor { get; set; }
         public virtual decimal AcrescimoValor { get; set; }
         public virtual byte Avista { get; set; }
@@ -80,7 +80,7 @@ namespace Zalneren.Entity
         public virtual decimal IssTotalLiq { get; set; }
         public virtual decimal IssValor { get; set; }
         public virtual decimal ItensQuant { get; set; }
-        public virtual int ItensTotal { get; set; }
+        public virtual decimal ItensTotal { get; set; }
         public virtual LgCentcust LgCcHandle { get; set; }
         public virtual int LgPctaCusto { get; set; }
         public virtual int LgPctaHandlePessoa { get; set; }
@@ -88,7 +88,7 @@ namespace Zalneren.Entity
         public virtual int ModeloDocto { get; set; }
         public virtual Cidades MunicipioCredor { get; set; }
         public virtual string NfEmite { get; set; }
-        public virtual string NfIpi { get; set; }
+        public virtual int NfIpi { get; set; }
         public virtual string NfIrrf { get; set; }
         public virtual byte NfIssqn { get; set; }
         public virtual string NfOrigem { get; set; }
@@ -142,12 +142,13 @@ namespace Zalneren.Entity
         public virtual string Serie { get; set; }
         public virtual Series SnfHandle { get; set; }
         public virtual string SubstInsc { get; set; }
-        public virtual string SubstTribSomarParcela1 { get; set; }
+        public virtual bool SubstTribSomarParcela1 { get; set; }
         public virtual Tabelas TabHandle { get; set; }
         public virtual Tiponota TnoHandle { get; set; }
         public virtual decimal Total { get; set; }
         public virtual int TotalII { get; set; }
         public virtual Transportadoras TraHandle { get; set; }
+        public virtual Transportadoras TransCodigo2 { get; set; }
         public virtual string TransfFrete { get; set; }
         public virtual int TransfHandle { get; set; }
         public virtual decimal ValorCupom { get; set; }
@@ -157,14 +158,12 @@ namespace Zalneren.Entity
         public virtual decimal VolPesoLiq { get; set; }
         public virtual decimal VolQuant { get; set; }
         public virtual bool _AuxProc { get; set; }
-        public virtual string _HandleNumeroPessoanome { get; set; }
+        public virtual string _HandleNumero { get { return string.Format("{0} | {1}", Handle, Numero); } }
+        public virtual string _HandleNumeroPessoanome { get { return string.Format("{0} | {1} | {2}", Handle, Numero, PesHandle != null ? PesHandle.Nome : ""); } }
         public virtual string _Movimentacao { get; set; }
         public virtual decimal _TotalNota { get; set; }
         public virtual decimal vIPIDevol { get; set; }
-        public virtual string Abt { get; set; }
-        public virtual string Base { get; set; }
-        public virtual string INSS { get; set; }
-        public virtual string Abt_Base_INSS { get { return string.Format("{0} | {1} | {2}", Abt, Base, INSS); } }
+        public virtual decimal Abt_Base_INSS { get; set; }
         public virtual decimal NfeI23bVafrmm { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace Zalneren.Entity
         public virtual int Handle { get; set; }
         public virtual bool Cancelado { get; set; }
         public virtual DateTime? DataProducaoFim { get; set; }
-        public virtual DateTime DataProducaoIni { get; set; }
+        public virtual DateTime? DataProducaoIni { get; set; }
         public virtual Itens IteHandlePa { get; set; }
         public virtual int? IteHandlePerda { get; set; }
         public virtual int NtaHandleMp { get; set; }

@@ -15,16 +15,16 @@ namespace Zalneren.Entity
         public virtual int BancoProduto { get; set; }
         public virtual int BancoServico { get; set; }
         public virtual DateTime Data { get; set; }
-        public virtual DateTime DataAprovacao { get; set; }
-        public virtual DateTime DataConclusao { get; set; }
+        public virtual DateTime? DataAprovacao { get; set; }
+        public virtual DateTime? DataConclusao { get; set; }
         public virtual DateTime? DataOrcamento { get; set; }
-        public virtual DateTime DataPrevisaoEntrega { get; set; }
+        public virtual DateTime? DataPrevisaoEntrega { get; set; }
         public virtual DateTime? DataValidade { get; set; }
         public virtual bool EmAlteracao { get; set; }
         public virtual string EmAlteracaoUsu { get; set; }
         public virtual bool FinanceiroAgrupado { get; set; }
         public virtual string Frete { get; set; }
-        public virtual int HandleComponente { get; set; }
+        public virtual Componente HandleComponente { get; set; }
         public virtual Condicoes HandleCondicoes { get; set; }
         public virtual Condicoes HandleCondicoesServicos { get; set; }
         public virtual Equipamento HandleEquipamento { get; set; }
@@ -43,7 +43,7 @@ namespace Zalneren.Entity
         public virtual string MotivoAlteracaoStatus { get; set; }
         public virtual string Motorista { get; set; }
         public virtual int? NumeroExterno { get; set; }
-        public virtual int NumeroFrotaVeiculo { get; set; }
+        public virtual string NumeroFrotaVeiculo { get; set; }
         public virtual string Observacao { get; set; }
         public virtual decimal PercentDesconto { get; set; }
         public virtual int PortadorProduto { get; set; }

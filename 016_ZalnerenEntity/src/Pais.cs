@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     public class Pais
     {
         public virtual int Handle { get; set; }
-        public virtual int HandleBacen { get; set; }
+        public virtual Bacen HandleBacen { get; set; }
         public virtual string Ibge { get; set; }
         public virtual string Codigo { get; set; }
         public virtual string Nome { get; set; }

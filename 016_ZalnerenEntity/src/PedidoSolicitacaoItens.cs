@@ -15,7 +15,7 @@ namespace Zalneren.Entity
         public virtual Itens IteHandle { get; set; }
         public virtual int PscHandle { get; set; }
         public virtual PedidoSolicitacao PsoHandle { get; set; }
-        public virtual int Quantidade { get; set; }
+        public virtual decimal Quantidade { get; set; }
         public virtual int QuantidadeAtendidaEstoque { get; set; }
         public virtual string Status { get; set; }
         public virtual string UsuAlteracao { get; set; }

@@ -12,14 +12,15 @@ namespace Zalneren.Entity
         public virtual DateTime? Data { get; set; }
         public virtual DateTime? FatData { get; set; }
         public virtual DateTime? FatHora { get; set; }
-        public virtual int Handle_Descricao { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
         public virtual DateTime IData { get; set; }
         public virtual DateTime IHora { get; set; }
         public virtual string IUsuario { get; set; }
         public virtual DateTime? NtaData { get; set; }
         public virtual DateTime? NtaDataAvista { get; set; }
         public virtual DateTime? NtaDataSaida { get; set; }
-        public virtual string NtaGeraParcNota { get; set; }
+        public virtual int NtaGeraParcNota { get; set; }
         public virtual DateTime? NtaHoraSaida { get; set; }
         public virtual Transportadoras NtaTransportadora { get; set; }
         public virtual int Numero { get; set; }

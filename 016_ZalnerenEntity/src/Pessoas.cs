@@ -13,7 +13,7 @@ namespace Zalneren.Entity
         public virtual bool Ativo { get; set; }
         public virtual bool Bloqueado { get; set; }
         public virtual string Cartao { get; set; }
-        public virtual int CatHandle { get; set; }
+        public virtual Categorias CatHandle { get; set; }
         public virtual string CgcCpf { get; set; }
         public virtual Condicoes CndHandle { get; set; }
         public virtual int Codigo { get; set; }
@@ -35,7 +35,7 @@ namespace Zalneren.Entity
         public virtual string Insc { get; set; }
         public virtual string InscricaoMunicipal { get; set; }
         public virtual decimal LimiteCredito { get; set; }
-        public virtual int LvdHandle { get; set; }
+        public virtual LinhasVendas LvdHandle { get; set; }
         public virtual bool Motorista { get; set; }
         public virtual string Nome { get; set; }
         public virtual string Observacao { get; set; }
@@ -44,7 +44,7 @@ namespace Zalneren.Entity
         public virtual string Plataforma { get; set; }
         public virtual Portadores PorHandle { get; set; }
         public virtual string Rg { get; set; }
-        public virtual int RmatHandle { get; set; }
+        public virtual RamoAtividade RmatHandle { get; set; }
         public virtual string SimplesNormal { get; set; }
         public virtual Tabelas TabHandle { get; set; }
         public virtual string Tipo { get; set; }

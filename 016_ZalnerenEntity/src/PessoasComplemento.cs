@@ -27,7 +27,7 @@ namespace Zalneren.Entity
         public virtual string Insc { get; set; }
         public virtual decimal Km { get; set; }
         public virtual int? Numero { get; set; }
-        public virtual int NumeroCompl { get; set; }
+        public virtual string NumeroCompl { get; set; }
         public virtual Pessoas PesHandle { get; set; }
         public virtual string Proximidade { get; set; }
         public virtual string Rg { get; set; }

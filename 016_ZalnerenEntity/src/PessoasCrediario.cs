@@ -9,7 +9,7 @@ namespace Zalneren.Entity
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }
-        public virtual DateTime ConjNascimento { get; set; }
+        public virtual DateTime? ConjNascimento { get; set; }
         public virtual DateTime IData { get; set; }
         public virtual DateTime IHora { get; set; }
         public virtual string IUsu { get; set; }

@@ -6,5 +6,7 @@ namespace Zalneren.Entity
     public class PessoasEspecialidades
     {
         public virtual int Handle { get; set; }
+        public virtual Pessoas PesHandle { get; set; }
+        public virtual Especialidades EspHandle { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace Zalneren.Entity
     {
         public virtual Pessoas PesHandle { get; set; }
         public virtual int Handle { get; set; }
+        public virtual string Observacao { get; set; }
+        public virtual DateTime Data { get; set; }
     }
 }

@@ -6,8 +6,8 @@ namespace Zalneren.Entity
     public class Recpag
     {
         public virtual int Handle { get; set; }
-        public virtual DateTime AData { get; set; }
-        public virtual DateTime AHora { get; set; }
+        public virtual DateTime? AData { get; set; }
+        public virtual DateTime? AHora { get; set; }
         public virtual string AUsu { get; set; }
         public virtual DateTime? AceiteData { get; set; }
         public virtual Acrescimos AcrHandle { get; set; }
@@ -19,14 +19,14 @@ namespace Zalneren.Entity
         public virtual string Conta { get; set; }
         public virtual string CpfCnpjSacadorAvalista { get; set; }
         public virtual DateTime? Data { get; set; }
-        public virtual DateTime DataEmissao { get; set; }
+        public virtual DateTime? DataEmissao { get; set; }
         public virtual DateTime? DataLanc { get; set; }
         public virtual int DiasMulta { get; set; }
         public virtual string Digito { get; set; }
         public virtual string Docparc { get; set; }
         public virtual string Documento { get; set; }
         public virtual DateTime DtVenc { get; set; }
-        public virtual DateTime DtVencprev { get; set; }
+        public virtual DateTime? DtVencprev { get; set; }
         public virtual string Emv { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
         public virtual GrupoGerencial GrgHandle { get; set; }
@@ -47,7 +47,7 @@ namespace Zalneren.Entity
         public virtual string Observacao { get; set; }
         public virtual string Origem { get; set; }
         public virtual string OrigemTipo { get; set; }
-        public virtual decimal PercentualDesconto { get; set; }
+        public virtual decimal? PercentualDesconto { get; set; }
         public virtual Pessoas PesHandle { get; set; }
         public virtual Portadores PorHandle { get; set; }
         public virtual decimal PorcMora { get; set; }
@@ -59,7 +59,7 @@ namespace Zalneren.Entity
         public virtual TipoDocumento TpdocHandle { get; set; }
         public virtual string UrlPix { get; set; }
         public virtual decimal Valor { get; set; }
-        public virtual decimal ValorDesc { get; set; }
+        public virtual decimal? ValorDesc { get; set; }
         public virtual decimal VlrOutros { get; set; }
         public virtual decimal _SaldoBaixar { get; set; }
         public virtual decimal _SaldoCompensar { get; set; }

@@ -19,7 +19,7 @@ namespace Zalneren.Entity
         public virtual DateTime IHora { get; set; }
         public virtual string IUsu { get; set; }
         public virtual string Nome { get; set; }
-        public virtual int Numero { get; set; }
+        public virtual string Numero { get; set; }
         public virtual Pessoas PesHandle { get; set; }
         public virtual string Tipo { get; set; }
         public virtual decimal Valor { get; set; }

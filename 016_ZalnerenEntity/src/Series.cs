@@ -12,7 +12,8 @@ namespace Zalneren.Entity
         public virtual bool ShowInLegend { get; set; }
         public virtual string View { get; set; }
         public virtual string Label { get; set; }
-        public virtual int Handle_Obs { get; set; }
+        public virtual string Obs { get; set; }
+        public virtual string Handle_Obs { get { return string.Format("{0} | {1}", Handle, Obs); } }
         public virtual bool HabilitarNumeroNota { get; set; }
     }
 }

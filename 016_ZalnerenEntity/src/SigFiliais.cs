@@ -97,7 +97,7 @@ namespace Zalneren.Entity
         public virtual string Texto02Cardapio { get; set; }
         public virtual string TipoAtendimento { get; set; }
         public virtual string TipoEmpresa { get; set; }
-        public virtual string TipoFrete { get; set; }
+        public virtual int TipoFrete { get; set; }
         public virtual string Titulo01 { get; set; }
         public virtual string Titulo01Cardapio { get; set; }
         public virtual string Titulo02 { get; set; }

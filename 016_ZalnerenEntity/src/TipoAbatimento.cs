@@ -9,7 +9,7 @@ namespace Zalneren.Entity
         public virtual decimal Aliquota { get; set; }
         public virtual string Descricao { get; set; }
         public virtual bool EhAcrescimo { get; set; }
-        public virtual int GerarDocto { get; set; }
+        public virtual byte GerarDocto { get; set; }
         public virtual Impostos HandleImposto { get; set; }
         public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
         public virtual Historicos HisHandle { get; set; }

@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     public class TipoDocumento
     {
         public virtual int Handle { get; set; }
-        public virtual int? AcrHandle { get; set; }
+        public virtual Acrescimos AcrHandle { get; set; }
         public virtual Bancos BanHandle { get; set; }
         public virtual bool Cartao { get; set; }
         public virtual bool Cheque { get; set; }

@@ -15,7 +15,7 @@ namespace Zalneren.Entity
         public virtual Bancos Banco { get; set; }
         public virtual Condicoes CndHandle { get; set; }
         public virtual int Comissao { get; set; }
-        public virtual decimal ComissaoTipo { get; set; }
+        public virtual TipoComissao ComissaoTipo { get; set; }
         public virtual string Condicao { get; set; }
         public virtual Impressoras DestinoImpressao { get; set; }
         public virtual bool EstoqueVisualizar { get; set; }
@@ -69,11 +69,11 @@ namespace Zalneren.Entity
         public virtual int EstCusto { get; set; }
         public virtual int EstCustoMedio { get; set; }
         public virtual string NfEmite { get; set; }
-        public virtual string NfIpi { get; set; }
+        public virtual int NfIpi { get; set; }
         public virtual string NfIrrf { get; set; }
         public virtual byte NfIssqn { get; set; }
         public virtual string NfServico { get; set; }
-        public virtual string SubstTribSomarParcela1 { get; set; }
+        public virtual bool SubstTribSomarParcela1 { get; set; }
         public virtual int TrocaMerc { get; set; }
         public virtual int Pessoa { get; set; }
         public virtual int AvisaData { get; set; }

@@ -7,7 +7,7 @@ namespace Zalneren.Entity
     {
         public virtual int Handle { get; set; }
         public virtual int AcaoRepeticaoItem { get; set; }
-        public virtual DateTime? AvisaData { get; set; }
+        public virtual int AvisaData { get; set; }
         public virtual int? CarenciaDias { get; set; }
         public virtual Condicoes CndHandle { get; set; }
         public virtual byte ContasAbertas { get; set; }
@@ -16,7 +16,7 @@ namespace Zalneren.Entity
         public virtual bool EhParaImprimirExtrato { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
         public virtual Fmtpedido Formato { get; set; }
-        public virtual decimal Frete { get; set; }
+        public virtual string Frete { get; set; }
         public virtual int? IndicadorPresenca { get; set; }
         public virtual LgCentcust LgCcHandle { get; set; }
         public virtual Modelos Modelo { get; set; }
@@ -25,7 +25,7 @@ namespace Zalneren.Entity
         public virtual byte PedidosAbertos { get; set; }
         public virtual string Plataforma { get; set; }
         public virtual string Preco { get; set; }
-        public virtual int ReservaEstoque { get; set; }
+        public virtual byte ReservaEstoque { get; set; }
         public virtual Tabelas TabHandle { get; set; }
         public virtual Tiponota TnoHandle { get; set; }
         public virtual TipoDocumento TpdocHandleBoleto { get; set; }

@@ -29,7 +29,8 @@ namespace Zalneren.Entity
         public virtual string ContribPisCst { get; set; }
         public virtual string ContribPisDeduzIcms { get; set; }
         public virtual int Contrib_motDesICMS { get; set; }
-        public virtual int Handle_Descricao { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
         public virtual DateTime IData { get; set; }
         public virtual DateTime IHora { get; set; }
         public virtual string IUsuario { get; set; }

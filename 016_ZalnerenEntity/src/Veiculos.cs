@@ -16,7 +16,7 @@ namespace Zalneren.Entity
         public virtual Cores HandleCor { get; set; }
         public virtual Marcas HandleMarca { get; set; }
         public virtual Pessoas HandleMotorista { get; set; }
-        public virtual int NumeroFrota { get; set; }
+        public virtual string NumeroFrota { get; set; }
         public virtual string Placa { get; set; }
         public virtual string Renavam { get; set; }
         public virtual string TipoCarroceria { get; set; }

@@ -20,9 +20,7 @@ namespace Zalneren.Entity
         public virtual string SenhaPlugSales { get; set; }
         public virtual Tipopedido Tipopedido { get; set; }
         public virtual string VisualizarTodasPessoasSowZalneren { get; set; }
-        public virtual string Vendedor { get; set; }
-        public virtual string SowZalneren { get; set; }
         public virtual string Handle_Nome { get { return string.Format("{0} | {1}", Handle, Nome); } }
-        public virtual string Vendedor_SowZalneren { get { return string.Format("{0} | {1}", Vendedor, SowZalneren); } }
+        public virtual byte Vendedor_SowZalneren { get; set; }
     }
 }

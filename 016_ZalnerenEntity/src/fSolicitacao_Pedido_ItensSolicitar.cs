@@ -8,11 +8,11 @@ namespace Zalneren.Entity
     {
         public virtual int GipHandle { get; set; }
         public virtual decimal ItemCustoValor { get; set; }
-        public virtual int ItemQtdSolicitar { get; set; }
+        public virtual decimal ItemQtdSolicitar { get; set; }
         public virtual decimal ItemValor { get; set; }
         public virtual bool AuxProc { get; set; }
-        public virtual string ItemQuantidade { get; set; }
-        public virtual string ItemQtdSolicitada { get; set; }
+        public virtual decimal ItemQuantidade { get; set; }
+        public virtual decimal ItemQtdSolicitada { get; set; }
         public virtual string ItemCodigo { get; set; }
     }
 }
