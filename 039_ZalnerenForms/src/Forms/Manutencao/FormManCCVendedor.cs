@@ -226,7 +226,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (this.lkpVendedor.Enabled && !this.lkpVendedor.Properties.ReadOnly)
             {
-                Vendedores hm = LookupVendedor.LookupVendedorPorHandleNome<Vendedores>(lkpVendedor, VendedoresLookup.Handle_Nome.ToString());
+                Vendedores hm = LookupVendedor.LookupVendedorPorHandleNome<Vendedores>(lkpVendedor, "Handle_Nome");
 
                 if (hm != null)
                 {

@@ -71,9 +71,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         protected override void LoadKey(object value)
         {
-            // In Adicionar the blank entity from the constructor is kept. A null load also leaves
+            // On insert the blank entity from the constructor is kept. A null load also leaves
             // the current entity in place.
-            if (this.Operation != Operation.Adicionar)
+            if (this.Operation != OperationForm.Insert)
             {
                 CamposFmtnota del = (CamposFmtnota)new EntityManagerBLL().LoadAbortarRegistroNaoExiste<CamposFmtnota>((int)value);
 

@@ -74,7 +74,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             }
             else
             {
-                (bsRecpagLote.DataSource as RecpagLote).Data = edtData.Text == "" ? null : new Nullable<DateTime>((bsRecpagLote.DataSource as RecpagLote).Data = DateTimeUtil.RemoveHoras(edtData.DateTime));
+                (bsRecpagLote.DataSource as RecpagLote).Data = edtData.Text == "" ? (DateTime?)null : DateTimeUtil.RemoveHoras(edtData.DateTime);
                 new EntityManagerBLL().Clear();
                 new EntityManagerBLL().UpdateAutoTransaction((bsRecpagLote.DataSource as RecpagLote), (bsRecpagLote.DataSource as RecpagLote).Handle);
             }
@@ -183,7 +183,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             // The second argument tells the period check whether an existing record is being
             // edited. Returning false cancels the save.
-            if (!string.IsNullOrEmpty(edtData.Text) && !GlobalConfig.getValidarDataPeriodoLancamento(edtData.DateTime, this.Operation == FormMan.OperationForm.Update, ""))
+            if (!string.IsNullOrEmpty(edtData.Text) && !GlobalConfig.getValidarDataPeriodoLancamento(edtData.DateTime, this.Operation == OperationForm.Update, ""))
             {
                 if (this.edtData.CanFocus)
                     this.edtData.Focus();

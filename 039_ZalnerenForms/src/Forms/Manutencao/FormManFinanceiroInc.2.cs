@@ -113,7 +113,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     SacadorAvalista sacadorInserir = new SacadorAvalista();
                     sacadorInserir.CpfCnpj = CnpjCpfSacadorAvalista.RemoverFormatacao();
                     sacadorInserir.Nome = this.edtNomeSacorAvalista.Text;
-                    managerBll.InsertAutoTransaction<SacadorAvalista>(sacadorInserir);
+                    managerBll.InsertAutoTransaction(sacadorInserir);
                 }
             }
             else
@@ -126,7 +126,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     {
                         sacadorAvalista.CpfCnpj = CnpjCpfSacadorAvalista.RemoverFormatacao();
                         sacadorAvalista.Nome = this.edtNomeSacorAvalista.Text;
-                        managerBll.UpdateAutoTransaction<SacadorAvalista>(sacadorAvalista, sacadorAvalista.Handle);
+                        managerBll.UpdateAutoTransaction(sacadorAvalista, sacadorAvalista.Handle);
                     }
                 }
             }

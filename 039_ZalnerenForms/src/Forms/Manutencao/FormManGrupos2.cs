@@ -1,6 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Entity.Auxiliares;

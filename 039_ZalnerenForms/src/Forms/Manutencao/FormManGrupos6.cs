@@ -51,7 +51,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // tries an insert again instead of updating a row that was never written.
                 try
                 {
-                    (this.bsGrupos6.DataSource as Grupos6).Handle = new HandleBLL().GeraHandle("Grupos6", DataBaseEnum.HandlesCentral);
+                    (this.bsGrupos6.DataSource as Grupos6).Handle = new HandleBLL().GeraHandle("Grupos6", 1);
                     new EntityManagerBLL().InsertAutoTransaction((this.bsGrupos6.DataSource as Grupos6));
                 }
                 catch (Exception)

@@ -4,6 +4,7 @@ using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
+using Zalneren.Forms.Util.Lookup;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -96,7 +97,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (lkpHistGrupos.Enabled && !lkpHistGrupos.Properties.ReadOnly)
             {
-                var histgrupo = Lookup.LookupHistGrupos.LookupHistGrupo<HistGrupos>(this.lkpHistGrupos, "Codigo_Descricao");
+                var histgrupo = LookupHistGrupos.LookupHistGrupo<HistGrupos>(this.lkpHistGrupos, "Codigo_Descricao");
                 if (histgrupo != null)
                 {
                     lkpHistGrupos.Text = histgrupo.Codigo_Descricao;

@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors.Controls;
+using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Forms.Pesquisa;
@@ -27,8 +28,8 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // 60 matches the editor's MaxLength. The entity is also set directly so the value does
             // not wait on the binding.
-            edtCodigoFornecedor.EditValue = Copiar(codigo, 60);
-            (bsIntegracoesExcecoes.DataSource as IntegracoesExcecoes).CodigoFornecedor = Copiar(codigo, 60);
+            edtCodigoFornecedor.EditValue = codigo.Copiar(60);
+            (bsIntegracoesExcecoes.DataSource as IntegracoesExcecoes).CodigoFornecedor = codigo.Copiar(60);
         }
 
         public Grupos2Excecoes GetHandleExecao

@@ -115,7 +115,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 var retorno = this.ralriDexManager.GetItemClassificacao();
 
-                        form._lista = retorno.Data;
+                        form._lista = (System.Collections.IEnumerable)retorno.Data;
                         form._display = "Descricao";
                         form._value = "Handle";
                         // The current text is passed in as the preselection and is replaced only

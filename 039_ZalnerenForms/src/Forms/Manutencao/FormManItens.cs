@@ -92,11 +92,10 @@ namespace Zalneren.Forms.Forms.Manutencao
         private bool _continuaInclusao = false;
 
         /// <summary>
-        /// The initializer runs before the FormMan base constructor, so this manager already exists
-        /// while base-class setup runs. Each form instance gets its own manager; it is not shared
-        /// between open forms.
+        /// Created when the form is shown (FormManItens_Shown). Each form instance gets its own
+        /// manager; it is not shared between open forms.
         /// </summary>
-        private RalriDexManager ralriDexManager = new RalriDexManager();
+        private RalriDexManager ralriDexManager;
 
         /// <summary>
         /// These three read as 0 until they are assigned, so a comparison against them cannot tell

@@ -1,6 +1,4 @@
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Util;
-using Zalneren.DAL.Dao;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Util;

@@ -123,7 +123,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             edtPlano.Text = _Plano.CDsPlano;
 
-            if (Operation == Types.OperationForm.Insert)
+            if (Operation == OperationForm.Insert)
             {
                 if (!string.IsNullOrEmpty(_Classificacao))
                 {

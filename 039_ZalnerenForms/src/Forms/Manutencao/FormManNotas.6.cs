@@ -352,7 +352,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (ValidarCamposObrigatorios())
             {
                 if ((bsNotas.DataSource as Notas).Handle == 0)
-                    setIncluirNota();
+                    setIncluirNota(true);
 
                 ItensNota itemNota;
                 if (op == OperationForm.Insert)

@@ -194,11 +194,11 @@ namespace Zalneren.Forms.Forms.Manutencao
             itemNota.adRemICMSRet = (decimal)this.edtadRemICMSRet.EditValue;
             itemNota.vICMSMono = (decimal)this.edtvICMSMono.EditValue;
             itemNota.qBCMonoRet = (decimal)this.edtqBCMonoRet.EditValue;
-            itemNota.LgPctaHandleFin = getHandleConta(this.lkpContaFinanceira, Config.PlnHandleFin);
-            itemNota.LgPctaHandleCtb = getHandleConta(this.lkpContaContabil, Config.PlnHandle);
+            itemNota.LgPctaHandleFin = getHandleConta(this.lkpContaFinanceira, GlobalConfig.Config.PlnHandleFin);
+            itemNota.LgPctaHandleCtb = getHandleConta(this.lkpContaContabil, GlobalConfig.Config.PlnHandle);
             itemNota.LgCcHandle = getHandleCCusto();
-            itemNota.RlgPctaHandleFin = getHandleConta(this.lkpContaFinanceiraRec, Config.PlnHandleFin);
-            itemNota.RlgPctaHandleCtb = getHandleConta(this.lkpContaContabilRec, Config.PlnHandle);
+            itemNota.RlgPctaHandleFin = getHandleConta(this.lkpContaFinanceiraRec, GlobalConfig.Config.PlnHandleFin);
+            itemNota.RlgPctaHandleCtb = getHandleConta(this.lkpContaContabilRec, GlobalConfig.Config.PlnHandle);
 
             itemNota.DescLonga1 = this.edtDescLonga1.Text;
             itemNota.DescLonga2 = this.edtDescLonga2.Text;

@@ -247,7 +247,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // Totals are recalculated only when the surcharge differs from _bkpAcrescimo.
             if((decimal)this.edtValorAcrescimo.EditValue != _bkpAcrescimo)
-                setAtualizarTotais(OperationForm.Insert);
+                setAtualizarTotais(0);
         }
 
 

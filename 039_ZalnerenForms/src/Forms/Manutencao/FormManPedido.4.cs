@@ -321,7 +321,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 			bsItensPed.RemoveCurrent();
 
-			AtualizarTotais();
+			AtualizarTotais(true);
 
 			AtualizarGridItens();
 

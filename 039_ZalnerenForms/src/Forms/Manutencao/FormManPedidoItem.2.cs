@@ -185,7 +185,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     _precoItem = new ItensBLL().getPrecoItemPorPessoa(pedido.PesHandle, _Item);
 
                 if (_precoItem == 0)
-                    _precoItem = new ItensBLL().getCalcPrecoItem(_Item.Handle, cbbPreco.Text, pedido.FilHandle.Handle, _modelo, (pedido.CndHandle != null) ? pedido.CndHandle.Handle : 0, (pedido.TabHandle != null) ? pedido.TabHandle.Handle : 0, (_Item.Gr1Handle.Tipo != GlobalEnums.Gr1Tipos.Combo.ToString()) ? GlobalConfig.Config._ParamUtilizaPromocaoVenda : false, "Geral");
+                    _precoItem = new ItensBLL().getCalcPrecoItem(_Item.Handle, cbbPreco.Text, pedido.FilHandle.Handle, _modelo, (pedido.CndHandle != null) ? pedido.CndHandle.Handle : 0, (pedido.TabHandle != null) ? pedido.TabHandle.Handle : 0, (_Item.Gr1Handle.Tipo != "Combo") ? GlobalConfig.Config._ParamUtilizaPromocaoVenda : false, "Geral");
                 
                 if (_ItemBarra != null && _ItemBarra.Handle > 0)
                 {

@@ -379,7 +379,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 int handleItem = !string.IsNullOrEmpty(item) ? Convert.ToInt32(item) : 0;
                 // The first entry of the result is taken as the new price, so the query must
                 // return at least one row.
-                System.Collections.Generic.List<Functions._CalcPreco_Valor> result = ItensBLL.ConsultaValor(pedido.TabHandle != null ? pedido.TabHandle.Handle : 0, Convert.ToInt32(this.pedido.Preco), this.pedido.FilHandle.Handle, handleItem, Convert.ToDecimal(edtIteCustoValor.EditValue));
+                System.Collections.Generic.List<Zalneren.Entity.Functions._CalcPreco_Valor> result = ItensBLL.ConsultaValor(pedido.TabHandle != null ? pedido.TabHandle.Handle : 0, Convert.ToInt32(this.pedido.Preco), this.pedido.FilHandle.Handle, handleItem, Convert.ToDecimal(edtIteCustoValor.EditValue));
                 edtItemValor.EditValue = result[0].Valor;
                 AtualizarTotais();//atualiza os totais dos itens
                 edtItemComplemento.Focus();

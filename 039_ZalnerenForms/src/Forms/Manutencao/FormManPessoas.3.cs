@@ -178,7 +178,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     List<PessoasItens> listaEnderecos = managerBll.Consultar<PessoasItens>(c => c.PesHandle.Handle == (bsPessoas.DataSource as Pessoas).Handle).ToList();
 
-                    PedidosWhatsApp.SyncCidade syncCidade = new PedidosWhatsApp.SyncCidade();
+                    Zalneren.Forms.Util.PedidosWhatsApp.SyncCidade syncCidade = new Zalneren.Forms.Util.PedidosWhatsApp.SyncCidade();
 
                     // The city is synced before the person and the person before its items, so
                     // each record on the remote side can refer to the one sent before it. Sync
@@ -188,7 +188,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     if (!result.IsValid)
                         ControlMessage.ShowMessage(result.Message);
 
-                    PedidosWhatsApp.SyncPessoas syncPessoas = new PedidosWhatsApp.SyncPessoas();
+                    Zalneren.Forms.Util.PedidosWhatsApp.SyncPessoas syncPessoas = new Zalneren.Forms.Util.PedidosWhatsApp.SyncPessoas();
 
                     RetornoDto resultPessoa = syncPessoas.Executar(bsPessoas.DataSource as Pessoas);
 
@@ -197,7 +197,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     if (listaEnderecos.Count > 0)
                     {
-                        PedidosWhatsApp.SyncPessoasItens syncPessoasItens = new PedidosWhatsApp.SyncPessoasItens();
+                        Zalneren.Forms.Util.PedidosWhatsApp.SyncPessoasItens syncPessoasItens = new Zalneren.Forms.Util.PedidosWhatsApp.SyncPessoasItens();
 
                         foreach (PessoasItens item in listaEnderecos)
                         {

@@ -65,7 +65,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // insert path again instead of updating a row that was never written.
                 try
                 {
-                    (bsTipoNota.DataSource as Tiponota).Handle = new HandleBLL().GeraHandle(EntityName.Tiponota, 1);
+                    (bsTipoNota.DataSource as Tiponota).Handle = new HandleBLL().GeraHandle("Tiponota", 1);
                     (bsTipoNota.DataSource as Tiponota).IUsu = GlobalUsuario.Usuario.Login;
                     (bsTipoNota.DataSource as Tiponota).IData = DateTimeUtil.RemoveHoras(DateTime.Now);
                     (bsTipoNota.DataSource as Tiponota).IHora = DateTimeUtil.RemoveData(DateTime.Now);

@@ -39,7 +39,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 chkUtilizarPrecoPessoa.TabStop = false;
                 // In View mode the stored value is still shown, so it is only forced off while
                 // editing.
-                if (Operation != Zalneren.Util.Enum.OperationForm.View)
+                if (Operation != OperationForm.View)
                     chkUtilizarPrecoPessoa.Checked = false;
             }
         }
