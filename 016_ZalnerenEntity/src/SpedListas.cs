@@ -6,5 +6,9 @@ namespace Zalneren.Entity
     public class SpedListas
     {
         public virtual int Handle { get; set; }
+        public virtual string Campo { get; set; }
+        public virtual string Codigo { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual string TipoEfd { get; set; }
     }
 }
