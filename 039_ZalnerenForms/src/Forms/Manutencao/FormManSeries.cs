@@ -15,18 +15,21 @@ namespace Zalneren.Forms.Forms.Manutencao
     {
         private readonly BindingSource bsSeries = new BindingSource();
         private readonly TextEdit edtCodigo = new TextEdit { Name = "edtCodigo" };
+        private readonly TextEdit edtObs = new TextEdit { Name = "edtObs" };
         private readonly CheckEdit chkHabilitarNumeroNota = new CheckEdit { Name = "chkHabilitarNumeroNota" };
 
         public FormManSeries()
         {
             Text = "Séries";
-            ClientSize = new Size(440, 136);
+            ClientSize = new Size(440, 162);
             Campo("Código : ", edtCodigo, 0, 100);
-            Campo("", chkHabilitarNumeroNota, 1, 300);
+            Campo("Observação : ", edtObs, 1, 300);
+            Campo("", chkHabilitarNumeroNota, 2, 300);
             chkHabilitarNumeroNota.Properties.Caption = "Habilitar número da nota";
 
             bsSeries.DataSource = new Series();
             edtCodigo.DataBindings.Add("EditValue", bsSeries, "Codigo");
+            edtObs.DataBindings.Add("EditValue", bsSeries, "Obs");
             chkHabilitarNumeroNota.DataBindings.Add("EditValue", bsSeries, "HabilitarNumeroNota");
             dxValidationProvider.SetValidationRule(edtCodigo, ValidationRuleNotEmpty);
         }
