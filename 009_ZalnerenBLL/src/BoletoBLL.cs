@@ -298,12 +298,22 @@ namespace Zalneren.BLL
         {
             try
             {
-                var gerenciar = CriarGerenciar(ConverterCedente(cedente), ConverterBoletos(cedente, listaBoleto));
-                gerenciar.CancelarBoleto();
+                var repositorio = new EntityManagerBLL();
+                var componente = ConverterCedente(cedente);
+                // Without the API the write-off goes in a remittance file, the bank's next one.
+                var cfg = cedente.UtilizaApi ? null : repositorio.Consultar<BancosCfgcobranca>(c => c.BcoHandle.Handle == cedente.BancoHandle).FirstOrDefault();
+                if (cfg != null) componente.NumeroSequencial = cfg.RemessaSequencia + 1;
+
+                CriarGerenciar(componente, ConverterBoletos(cedente, listaBoleto)).CancelarBoleto();
+
+                if (cfg != null)
+                {
+                    cfg.RemessaSequencia = componente.NumeroSequencial;
+                    repositorio.SaveAutoTransaction(cfg);
+                }
 
                 if (limparBoleto)
                 {
-                    var repositorio = new EntityManagerBLL();
                     foreach (var boleto in listaBoleto)
                     {
                         var handle = boleto.Handle;
