@@ -1,0 +1,102 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Nucleo.Forms.Util;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Entity.DTO;
+using Zalneren.Forms.Controls;
+using Zalneren.Forms.Util;
+using Zalneren.Forms.Util.PedidosWhatsApp;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Preço do item numa tabela de preços (tabela, fórmula e valor mínimo: Itetabfor), aberto pela
+    /// aba de preços de FormManItens / FormManItensFoods com o item em itens.
+    /// </summary>
+    public class FormManItePreco : FormMan
+    {
+        public Itens itens { get; set; }
+
+        private readonly BindingSource bsItetabfor = new BindingSource();
+        private readonly LookUpEdit lkpTabela = new LookUpEdit();
+        private readonly LookUpEdit lkpFormula = new LookUpEdit();
+        private readonly SpinEdit edtValorMinimo = new SpinEdit();
+
+        public FormManItePreco()
+        {
+            Text = "Preço do Item";
+            ClientSize = new Size(460, 150);
+            Campo("Tabela :", lkpTabela, "lkpTabela", 40, 330);
+            Campo("Fórmula :", lkpFormula, "lkpFormula", 66, 330);
+            Campo("Valor Mínimo :", edtValorMinimo, "edtValorMinimo", 92, 100);
+            edtValorMinimo.Properties.DisplayFormat.FormatString = "N2";
+            edtValorMinimo.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            bsItetabfor.DataSource = new Itetabfor();
+            lkpTabela.DataBindings.Add("EditValue", bsItetabfor, "TabHandle.Handle", true, DataSourceUpdateMode.Never);
+            lkpFormula.DataBindings.Add("EditValue", bsItetabfor, "ForHandle.Handle", true, DataSourceUpdateMode.Never);
+            edtValorMinimo.DataBindings.Add("EditValue", bsItetabfor, "ValorMinimo");
+            lkpTabela.SetDataSource(new EntityManagerBLL().ListOrderBy<Tabelas>("Descricao"), "Handle_Descricao", "Handle");
+            lkpFormula.SetDataSource(new EntityManagerBLL().ListOrderBy<Formulas>("Descricao"), "Handle_Descricao", "Handle");
+            lkpTabela.Validated += (s, e) => (bsItetabfor.DataSource as Itetabfor).TabHandle = lkpTabela.GetSelectedObject<Tabelas>();
+            lkpFormula.Validated += (s, e) => (bsItetabfor.DataSource as Itetabfor).ForHandle = lkpFormula.GetSelectedObject<Formulas>();
+
+            dxValidationProvider.SetValidationRule(lkpTabela, ValidationRuleNotEmpty);
+            dxValidationProvider.SetValidationRule(lkpFormula, ValidationRuleNotEmpty);
+        }
+
+        private void Campo(string texto, BaseEdit editor, string nome, int y, int largura)
+        {
+            editor.Name = nome;
+            editor.Location = new Point(100, y);
+            editor.Size = new Size(largura, 20);
+            editor.StyleController = styleController;
+            Controls.Add(new LabelControl { Text = texto, Location = new Point(12, y + 3) });
+            Controls.Add(editor);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsItetabfor.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Itetabfor>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            Itetabfor itetabfor = bsItetabfor.DataSource as Itetabfor;
+            if (itetabfor.Handle == 0)
+            {
+                itetabfor.IteHandle = itens;
+                try
+                {
+                    itetabfor.Handle = new HandleBLL().GeraHandle("ITETABFOR", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(itetabfor);
+                }
+                catch (Exception)
+                {
+                    itetabfor.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(itetabfor, itetabfor.Handle);
+
+            if (!GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
+                return true;
+
+            // The ordering platform gets the new price row, as it is told of a deleted one.
+            RetornoDto retorno = new SyncIteTabFor().Executar(itetabfor);
+            if (!retorno.IsValid)
+                ControlMessage.ShowMessage(retorno.Message);
+
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsItetabfor.DataSource as Itetabfor).Handle;
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Nucleo.Forms.Util;
+using Zalneren.BLL;
+using Zalneren.Entity;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Natureza da receita (com o CST) ligada a um NCM, aberta por FormPesNcmNaturezaReceita com o
+    /// NCM em clasfiscal.
+    /// </summary>
+    public class FormManNcmNaturezaReceita : FormMan
+    {
+        public ClassificacaoFiscal clasfiscal { get; set; }
+
+        private readonly BindingSource bsNcmNaturezaReceita = new BindingSource();
+        private readonly LookUpEdit lkpNaturezaReceita = new LookUpEdit();
+        private readonly TextEdit edtCst = new TextEdit();
+
+        public FormManNcmNaturezaReceita()
+        {
+            Text = "Natureza da Receita do NCM";
+            ClientSize = new Size(520, 125);
+            Campo("Natureza Receita :", lkpNaturezaReceita, "lkpNaturezaReceita", 40, 400);
+            Campo("CST :", edtCst, "edtCst", 66, 60);
+
+            bsNcmNaturezaReceita.DataSource = new NcmNaturezaReceita();
+            edtCst.Properties.MaxLength = 2;
+            edtCst.DataBindings.Add("EditValue", bsNcmNaturezaReceita, "Cst");
+            lkpNaturezaReceita.DataBindings.Add("EditValue", bsNcmNaturezaReceita, "NatrecHandle.Handle", true, DataSourceUpdateMode.Never);
+            lkpNaturezaReceita.SetDataSource(new EntityManagerBLL().List<NaturezaReceita>(), "Codigo_Descricao", "Handle");
+            lkpNaturezaReceita.Validated += (s, e) => (bsNcmNaturezaReceita.DataSource as NcmNaturezaReceita).NatrecHandle = lkpNaturezaReceita.GetSelectedObject<NaturezaReceita>();
+
+            dxValidationProvider.SetValidationRule(lkpNaturezaReceita, ValidationRuleNotEmpty);
+            dxValidationProvider.SetValidationRule(edtCst, ValidationRuleNotEmpty);
+        }
+
+        private void Campo(string texto, BaseEdit editor, string nome, int y, int largura)
+        {
+            editor.Name = nome;
+            editor.Location = new Point(110, y);
+            editor.Size = new Size(largura, 20);
+            editor.StyleController = styleController;
+            Controls.Add(new LabelControl { Text = texto, Location = new Point(12, y + 3) });
+            Controls.Add(editor);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsNcmNaturezaReceita.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<NcmNaturezaReceita>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            NcmNaturezaReceita ncmNatureza = bsNcmNaturezaReceita.DataSource as NcmNaturezaReceita;
+            if (ncmNatureza.Handle == 0)
+            {
+                ncmNatureza.NcmHandle = clasfiscal;
+                try
+                {
+                    ncmNatureza.Handle = new HandleBLL().GeraHandle("NCM_NATUREZA_RECEITA", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(ncmNatureza);
+                }
+                catch (Exception)
+                {
+                    ncmNatureza.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(ncmNatureza, ncmNatureza.Handle);
+
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsNcmNaturezaReceita.DataSource as NcmNaturezaReceita).Handle;
+        }
+    }
+}
