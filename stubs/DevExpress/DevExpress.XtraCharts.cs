@@ -78,7 +78,7 @@ namespace DevExpress.XtraCharts
     public partial class SeriesBase
     {
         public SeriesViewBase View { get; protected set; } = new SideBySideBarSeriesView();
-        public SeriesLabelBase Label { get; protected set; } = new SideBySideBarSeriesLabel();
+        public SeriesLabelBase Label { get; set; } = new SideBySideBarSeriesLabel();
         public DefaultBoolean LabelsVisibility { get; set; }
         public bool ShowInLegend { get; set; } = true;
         public string LegendTextPattern { get; set; }

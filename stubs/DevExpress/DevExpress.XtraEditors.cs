@@ -775,11 +775,12 @@ namespace DevExpress.XtraEditors
                 if (dlg.ShowDialog() == DialogResult.OK) ClosePopup(dlg.Color, true);
         }
     }
-    public partial class ColorPickEdit : ColorEdit
+    public partial class ColorPickEditBase : ColorEdit
     {
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemColorPickEdit(); }
         public new RepositoryItemColorPickEdit Properties { get { return (RepositoryItemColorPickEdit)base.Properties; } }
     }
+    public partial class ColorPickEdit : ColorPickEditBase { }
 
     /// <summary>Lookup: EditValue holds the ValueMember of the chosen row, the text shows its DisplayMember.</summary>
     public partial class LookUpEditBase : PopupBaseEdit

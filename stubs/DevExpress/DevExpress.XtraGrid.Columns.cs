@@ -157,6 +157,7 @@ namespace DevExpress.XtraGrid.Columns
         {
             int i = Count;
             foreach (var s in infos) { s.Column.SortOrder = s.SortOrder; s.Column.SortIndex = i++; }
+            (view as DevExpress.XtraGrid.Views.Grid.GridView)?.AgruparPelaOrdenacao();
             view.RefreshData();
         }
         public GridColumnSortInfo Add(GridColumn column, ColumnSortOrder sortOrder)

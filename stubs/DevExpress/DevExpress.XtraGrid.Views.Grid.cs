@@ -185,7 +185,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int HorzScrollStep { get; set; }
         public ScrollVisibility VertScrollVisibility { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
-        public int GroupCount { get { return Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0); } }
+        /// <summary>Set by the designer before its SortInfo: the first GroupCount sorted columns are the grouped ones.</summary>
+        public int GroupCount
+        {
+            get { return Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0); }
+            set { gruposPelaOrdenacao = value; AgruparPelaOrdenacao(); }
+        }
+        int gruposPelaOrdenacao;
+        internal void AgruparPelaOrdenacao()
+        {
+            var ordenadas = SortInfo.Select(s => s.Column).ToList();
+            for (int i = 0; i < ordenadas.Count && i < gruposPelaOrdenacao; i++) ordenadas[i].GroupIndex = i;
+        }
 
         public event RowStyleEventHandler RowStyle;
         public event RowCellStyleEventHandler RowCellStyle;

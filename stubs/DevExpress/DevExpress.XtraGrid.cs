@@ -164,6 +164,8 @@ namespace DevExpress.XtraGrid
         public void Print() { (mainView as ColumnView)?.Print(); }
         public void ExportToXls(string filePath) { (mainView as ColumnView)?.ExportToXls(filePath); }
         public void ExportToXlsx(string filePath) { (mainView as ColumnView)?.ExportToXlsx(filePath); }
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptionsEx options) { ExportToXls(filePath); }
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptionsEx options) { ExportToXlsx(filePath); }
         public void ExportToPdf(string filePath) { (mainView as ColumnView)?.ExportToPdf(filePath); }
         public void ExportToHtml(string filePath) { (mainView as ColumnView)?.ExportToHtml(filePath); }
         public void ExportToText(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }

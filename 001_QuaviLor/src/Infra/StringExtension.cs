@@ -93,16 +93,6 @@ namespace QuaviLor.Infra
         }
 
         /// <summary>
-        /// The numbers of a separated list, for example "3,,5" gives [3, 5]. Null gives an empty
-        /// list.
-        /// </summary>
-        public static List<int> TransformarListInt(this string lista, char separador)
-        {
-            return (lista ?? string.Empty).Split(new[] { separador }, StringSplitOptions.RemoveEmptyEntries)
-                .Select(s => Convert.ToInt32(s.Trim())).ToList();
-        }
-
-        /// <summary>
         /// Keeps letters, digits and spaces, for the label printers. Null gives an empty string.
         /// </summary>
         public static string RemoverCaracteresEspeciais(this string texto)

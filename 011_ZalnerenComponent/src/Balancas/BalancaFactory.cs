@@ -5,6 +5,9 @@ namespace Zalneren.Component.Balancas
         Fisica = 0,
         Fake = 1,
         FakeSemPeso = 2,
+        // The names the production-order screen gives the same kinds.
+        BalancaSerial = Fisica,
+        BalancaEmulada = Fake,
     }
 
     /// <summary>

@@ -144,7 +144,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             if (!webPessoa.Any())
             {
                 // O codigo abaixo busca na Pessoafone se possui algum numero igial o que veio no pedido pelo o 9 
-                string telefonePrincipal = StringExtension.RemoverFormatacao(telefoneClientePedido);
+                string telefonePrincipal = RemoverFormatacaoExtension.RemoverFormatacao(telefoneClientePedido);
                 // For an 11-digit mobile number, the digit after the area code is dropped so that
                 // older records without it still match. For example, 11912345678 also searches
                 // 1112345678.

@@ -9,10 +9,12 @@ namespace Zalneren.Forms.Properties
         public static string AguardeExecutandoFaturamento => "Aguarde executando faturamento.";
         public static string AguardeSalvandoBackupRemoto => "Aguarde salvando backup remoto.";
         public static string AposAlterarPermissoesTela => "Após alterar permissões tela.";
+        public static string ApropriacaoCredito => "Apropriação de crédito.";
         public static string ArquivoNaoEncontrado => "Arquivo não encontrado: {0}.";
         public static string BloquearDuplPedNLiberado => "Bloquear dupl ped n liberado.";
         public static string BloquearDuplPedido => "Bloquear dupl pedido.";
         public static string CampoObrigatorio => "Campo obrigatório: {0}.";
+        public static string CertificadoEstaVencido => "Certificado está vencido.";
         public static string CnpjCpfInvalido => "Cnpj cpf inválido.";
         public static string CondicaoInativa => "Condicao inativa.";
         public static string ConfirmaAtualizarPrecoPedido => "Confirma atualizar preco pedido.";

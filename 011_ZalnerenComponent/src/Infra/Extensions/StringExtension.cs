@@ -61,15 +61,6 @@ namespace Zalneren.Component.Infra.Extensions
         }
 
         /// <summary>
-        /// Drops the punctuation of a CNPJ, CPF, CEP or phone number (. - / \ ( ) and spaces).
-        /// </summary>
-        public static string RemoverFormatacao(this string texto)
-        {
-            return texto.Replace(".", "").Replace("-", "").Replace("/", "").Replace("\\", "")
-                .Replace("(", "").Replace(")", "").Replace(" ", "");
-        }
-
-        /// <summary>
         /// Keeps the digits 0 to 9 and puts substituto in place of every other character, so ""
         /// (the default) drops them: "12.345-6" gives "123456".
         /// </summary>
@@ -87,6 +78,26 @@ namespace Zalneren.Component.Infra.Extensions
         public static string RemoverEspacoBrancoQuebraLinha(this string texto)
         {
             return new string((texto ?? string.Empty).Where(c => !char.IsWhiteSpace(c)).ToArray());
+        }
+
+        /// <summary>
+        /// Every run of white space (line breaks and tabs included) becomes one space, and the ends
+        /// are trimmed: " a \t b\n" gives "a b". Null gives "".
+        /// </summary>
+        public static string RemoverEspacosEmBranco(this string texto)
+        {
+            return string.Join(" ", (texto ?? string.Empty).Split((char[])null, StringSplitOptions.RemoveEmptyEntries));
+        }
+
+        /// <summary>
+        /// A file name made of a title, for the saved layouts and exports: without accents, every
+        /// character that is not a letter or digit becomes "_", e.g. "Vendas por Mês/Ano" gives
+        /// "Vendas_por_Mes_Ano".
+        /// </summary>
+        public static string CriarNomeArquivo(this string texto)
+        {
+            return new string((texto ?? string.Empty).RemoverAcentos().Trim()
+                .Select(c => char.IsLetterOrDigit(c) ? c : '_').ToArray());
         }
 
         public static string RetornaSomenteNumeros(this string texto)

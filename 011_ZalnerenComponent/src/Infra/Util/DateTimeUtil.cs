@@ -43,7 +43,12 @@ namespace Zalneren.Component.Infra.Util
             return Convert.ToDateTime(value).ToString("dd/MM/yyyy");
         }
 
-        public static DateTime RemoveHoras(DateTime? value)
+        public static DateTime RemoveHoras(this DateTime value)
+        {
+            return RemoveHoras((DateTime?)value);
+        }
+
+        public static DateTime RemoveHoras(this DateTime? value)
         {
             var _value = Convert.ToDateTime(value);
             return new DateTime(_value.Year, _value.Month, _value.Day, 0, 0, 0);

@@ -13,7 +13,7 @@ namespace Zalneren.Util
         /// only check the result. Addresses are separated by ';'.
         /// </summary>
         public static bool EnviarEmail(string emailHost, string emailUsuario, string emailSenha, int emailPorta, int timeout, bool emailAtivarSsl, string nomeRemetente,
-                                       string emailDestinatario, string emailComCopia, string tituloDoEmail, string corpoDoEmail, List<string> listaAnexos, bool informarMensagemSucesso = true)
+                                       string emailDestinatario, string emailComCopia, string tituloDoEmail, string corpoDoEmail, List<string> listaAnexos = null, bool informarMensagemSucesso = true)
         {
             try
             {
