@@ -16,5 +16,12 @@ namespace Zalneren.Entity
         public virtual Recpag RPHandle { get; set; }
         public virtual RecpagLote RpltHandle { get; set; }
         public virtual decimal Total { get; set; }
+        public virtual string ChRec { get; set; }
+        public virtual string Banco { get; set; }
+        public virtual decimal Valor { get; set; }
+        public virtual decimal VlrJuro { get; set; }
+        public virtual decimal VlrMulta { get; set; }
+        public virtual decimal VlrDesc { get; set; }
+        public virtual string HisComplemento { get; set; }
     }
 }

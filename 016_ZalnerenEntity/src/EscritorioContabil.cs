@@ -25,5 +25,14 @@ namespace Zalneren.Entity
         public virtual string Telefone1 { get; set; }
         public virtual string Telefone2 { get; set; }
         public virtual string _Handle_NomeFantasia { get { return string.Format("{0} | {1}", Handle, NomeFantasia); } }
+        public virtual string RamalTelefone1 { get; set; }
+        public virtual string RamalTelefone2 { get; set; }
+        public virtual string Celular { get; set; }
+        public virtual string Fax { get; set; }
+        public virtual string Contato { get; set; }
+        public virtual string Socio1 { get; set; }
+        public virtual string Socio2 { get; set; }
+        public virtual string Contador1 { get; set; }
+        public virtual string Contador2 { get; set; }
     }
 }

@@ -12,5 +12,9 @@ namespace Zalneren.Entity
         public virtual SigFiliais FilHandle { get; set; }
         public virtual string Localizacao { get; set; }
         public virtual Itens IteHandle { get; set; }
+        public virtual bool AvisaEstNeg { get; set; }
+        public virtual decimal QtEstMin { get; set; }
+        public virtual bool BloqueiaEstNeg { get; set; }
+        public virtual decimal BloqueiaMinimo { get; set; }
     }
 }

@@ -8,5 +8,10 @@ namespace Zalneren.Entity
         public virtual int Handle { get; set; }
         public virtual string Descricao { get; set; }
         public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
+        public virtual string Linhas { get; set; }
+        public virtual decimal ColunasParc { get; set; }
+        public virtual string TamColunaParc { get; set; }
+        public virtual string Vias { get; set; }
+        public virtual string TotalItens { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace Zalneren.Entity
         public virtual int Handle { get; set; }
         public virtual string Reduzido { get; set; }
         public virtual string Handle_Reduzido { get { return string.Format("{0} | {1}", Handle, Reduzido); } }
+        public virtual string Nome { get; set; }
+        public virtual string Observacao { get; set; }
     }
 }

@@ -33,5 +33,7 @@ namespace Zalneren.Entity
         public virtual string Url { get; set; }
         public virtual string UrlAtualizarPedido { get; set; }
         public virtual string UserNameRestaurante { get; set; }
+        public virtual string AcaoAceitar { get; set; }
+        public virtual int TelaDeAberturaPadraoAoVisualizar { get; set; }
     }
 }

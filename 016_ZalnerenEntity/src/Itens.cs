@@ -99,5 +99,29 @@ namespace Zalneren.Entity
         public virtual int SiagroLavavel { get; set; }
         public virtual int SiagroTipoMaterial { get; set; }
         public virtual string AssociadoUnid { get; set; }
+        public virtual string CodigoForneced { get; set; }
+        public virtual string CodigoOriginal { get; set; }
+        public virtual string CodigoOpcional { get; set; }
+        public virtual string Especie { get; set; }
+        public virtual decimal PercComissao { get; set; }
+        public virtual decimal FatorUnidadeExportacao { get; set; }
+        public virtual string Localizacao { get; set; }
+        public virtual string ClassifToxica { get; set; }
+        public virtual decimal pGLP_LA03a { get; set; }
+        public virtual decimal pGNn_LA03b { get; set; }
+        public virtual decimal pGNI_LA03c { get; set; }
+        public virtual decimal vPart_LA03d { get; set; }
+        public virtual string CotacaoFornecedor { get; set; }
+        public virtual decimal CotacaoValor { get; set; }
+        public virtual string CotacaoUsuario { get; set; }
+        public virtual int BalancaFoodsTipoVenda { get; set; }
+        public virtual string BalancaFoodsCodDep { get; set; }
+        public virtual bool BalancaFoodsImpDtEmb { get; set; }
+        public virtual bool BalancaFoodsImpDtVal { get; set; }
+        public virtual decimal BalancaFoodsDiasVal { get; set; }
+        public virtual string LoteBalanca { get; set; }
+        public virtual string BalancaCodInfoExtra { get; set; }
+        public virtual string BalancaCodImagem { get; set; }
+        public virtual string BalancaCodInfNutricional { get; set; }
     }
 }

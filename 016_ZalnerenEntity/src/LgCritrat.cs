@@ -12,5 +12,7 @@ namespace Zalneren.Entity
         public virtual string Codigo { get; set; }
         public virtual string Descricao { get; set; }
         public virtual string Codigo_Descricao { get { return string.Format("{0} | {1}", Codigo, Descricao); } }
+        public virtual string CdsCriterio { get; set; }
+        public virtual string Cabreviatura { get; set; }
     }
 }

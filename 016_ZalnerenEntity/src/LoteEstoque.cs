@@ -19,5 +19,7 @@ namespace Zalneren.Entity
         public virtual string Ano { get; set; }
         public virtual string Lote_Mes_Ano { get { return string.Format("{0} | {1} | {2}", Lote, Mes, Ano); } }
         public virtual int Value { get; set; }
+        public virtual bool Imprime { get; set; }
+        public virtual string Observacao { get; set; }
     }
 }

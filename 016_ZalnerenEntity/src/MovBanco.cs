@@ -35,5 +35,7 @@ namespace Zalneren.Entity
         public virtual decimal Valor { get; set; }
         public virtual decimal ValorAbatimento { get; set; }
         public virtual decimal ValorMov { get; set; }
+        public virtual string AutParte1 { get; set; }
+        public virtual string AutParte2 { get; set; }
     }
 }

@@ -21,5 +21,18 @@ namespace Zalneren.Entity
         public virtual string refNF_cUF { get; set; }
         public virtual string refNFP_cUF { get; set; }
         public virtual string refCTe_chave { get; set; }
+        public virtual string refECF_mod { get; set; }
+        public virtual string refECF_nECF { get; set; }
+        public virtual string refECF_nCOO { get; set; }
+        public virtual string refECF_nFAB { get; set; }
+        public virtual string refNF_CNPJ { get; set; }
+        public virtual string refNF_mod { get; set; }
+        public virtual string refNF_nNF { get; set; }
+        public virtual string refNF_serie { get; set; }
+        public virtual string refNFP_mod { get; set; }
+        public virtual string refNFP_nNF { get; set; }
+        public virtual string refNFP_serie { get; set; }
+        public virtual string refNFP_CNPJ_CPF { get; set; }
+        public virtual string refNFP_IE { get; set; }
     }
 }

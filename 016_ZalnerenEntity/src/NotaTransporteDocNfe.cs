@@ -8,5 +8,7 @@ namespace Zalneren.Entity
         public virtual int Handle { get; set; }
         public virtual DateTime? DPrev { get; set; }
         public virtual NotaTransporte NtrHandle { get; set; }
+        public virtual string Chave { get; set; }
+        public virtual string Pin { get; set; }
     }
 }

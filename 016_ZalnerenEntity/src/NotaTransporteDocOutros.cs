@@ -11,5 +11,8 @@ namespace Zalneren.Entity
         public virtual NotaTransporte NtrHandle { get; set; }
         public virtual string TpDoc { get; set; }
         public virtual string _TpDoc_Descricao { get; set; }
+        public virtual string DescOutros { get; set; }
+        public virtual string NDoc { get; set; }
+        public virtual decimal VDocFisc { get; set; }
     }
 }

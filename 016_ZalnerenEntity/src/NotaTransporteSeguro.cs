@@ -9,5 +9,9 @@ namespace Zalneren.Entity
         public virtual NotaTransporte NtrHandle { get; set; }
         public virtual string _RespSeg_Descricao { get; set; }
         public virtual string respSeg { get; set; }
+        public virtual string xSeg { get; set; }
+        public virtual string nApol { get; set; }
+        public virtual string nAver { get; set; }
+        public virtual decimal vCarga { get; set; }
     }
 }

@@ -23,5 +23,6 @@ namespace Zalneren.Entity
         public virtual decimal VlrBaseComissaoDigitada { get; set; }
         public virtual decimal VlrComissao { get; set; }
         public virtual decimal VlrComissaoLanc { get; set; }
+        public virtual string Observacao { get; set; }
     }
 }

@@ -165,5 +165,37 @@ namespace Zalneren.Entity
         public virtual decimal vIPIDevol { get; set; }
         public virtual decimal Abt_Base_INSS { get; set; }
         public virtual decimal NfeI23bVafrmm { get; set; }
+        public virtual decimal _TotalItens { get; set; }
+        public virtual decimal _TotalSuframa { get; set; }
+        public virtual string TransEndereco { get; set; }
+        public virtual string TransCidade { get; set; }
+        public virtual string TransUf { get; set; }
+        public virtual string TransCgcCpf { get; set; }
+        public virtual string TransInscRg { get; set; }
+        public virtual string TransPlacaNum { get; set; }
+        public virtual string TransPlacaUf { get; set; }
+        public virtual string RNTC { get; set; }
+        public virtual string EntregaSituacao { get; set; }
+        public virtual Cargas CarHandle { get; set; }
+        public virtual decimal FreteIpiAliq { get; set; }
+        public virtual decimal FreteIpiValor { get; set; }
+        public virtual string ReboquePlacaNum { get; set; }
+        public virtual string ReboquePlacaUf { get; set; }
+        public virtual string ReboqueRntc { get; set; }
+        public virtual string ModalidadeEnvio { get; set; }
+        public virtual string VolEspecie { get; set; }
+        public virtual string VolMarca { get; set; }
+        public virtual string VolNumero { get; set; }
+        public virtual string CodFiscal2 { get; set; }
+        public virtual string CodFiscalDesc2 { get; set; }
+        public virtual string IssCodFiscal { get; set; }
+        public virtual string IssCodFiscalDesc { get; set; }
+        public virtual int NfeI23aTpViaTransp { get; set; }
+        public virtual int NfeI23cTpIntermedio { get; set; }
+        public virtual string NfeI23dCnpj { get; set; }
+        public virtual string NfeI23eUfTerceiro { get; set; }
+        public virtual string NfeZa02UfSaidaPais { get; set; }
+        public virtual string NfeZa03XLocExporta { get; set; }
+        public virtual string NfeZa04XLocDespacho { get; set; }
     }
 }

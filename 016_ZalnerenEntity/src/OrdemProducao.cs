@@ -21,5 +21,12 @@ namespace Zalneren.Entity
         public virtual int QtdProduzida { get; set; }
         public virtual int QtdSolicitada { get; set; }
         public virtual string Status { get; set; }
+        public virtual string IteDescLonga1 { get; set; }
+        public virtual string IteDescLonga2 { get; set; }
+        public virtual string IteDescLonga3 { get; set; }
+        public virtual string IteDescLonga4 { get; set; }
+        public virtual string IteDescLonga5 { get; set; }
+        public virtual string IteDescLonga6 { get; set; }
+        public virtual decimal QtdPerda { get; set; }
     }
 }

@@ -61,5 +61,22 @@ namespace Zalneren.Entity
         public virtual decimal ValorTotalServicos { get; set; }
         public virtual decimal ValotTotalGeral { get; set; }
         public virtual string VincularosNotaFinanceiro { get; set; }
+        public virtual string AprovadoPor { get; set; }
+        public virtual string Contato { get; set; }
+        public virtual string Prioridade { get; set; }
+        public virtual decimal Hodometro { get; set; }
+        public virtual bool Garantia { get; set; }
+        public virtual string VeiculoPlaca1 { get; set; }
+        public virtual string VeiculoChassi1 { get; set; }
+        public virtual string VeiculoPlaca2 { get; set; }
+        public virtual string VeiculoChassi2 { get; set; }
+        public virtual string VeiculoPlaca3 { get; set; }
+        public virtual string VeiculoChassi3 { get; set; }
+        public virtual string VeiculoOutrosDados { get; set; }
+        public virtual string EquipamentoLacre { get; set; }
+        public virtual string EquipamentoSelo { get; set; }
+        public virtual string EquipamentoLacreAnterior { get; set; }
+        public virtual string EquipamentoSeloAnterior { get; set; }
+        public virtual string ObservacaoEntrega { get; set; }
     }
 }

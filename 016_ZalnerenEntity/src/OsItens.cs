@@ -29,5 +29,7 @@ namespace Zalneren.Entity
         public virtual decimal ValorDesconto { get; set; }
         public virtual decimal ValorTotal { get; set; }
         public virtual decimal ValorUnitario { get; set; }
+        public virtual decimal PercentDesconto { get; set; }
+        public virtual decimal ValorTerceiro { get; set; }
     }
 }

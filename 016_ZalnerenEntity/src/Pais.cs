@@ -11,5 +11,6 @@ namespace Zalneren.Entity
         public virtual string Codigo { get; set; }
         public virtual string Nome { get; set; }
         public virtual string Codigo_Nome { get { return string.Format("{0} | {1}", Codigo, Nome); } }
+        public virtual string Sigla { get; set; }
     }
 }

@@ -26,5 +26,9 @@ namespace Zalneren.Entity
         public virtual int Numero { get; set; }
         public virtual Tiponota TnoHandle { get; set; }
         public virtual Tiponota TnoHandleAlternativo { get; set; }
+        public virtual string NtaObs { get; set; }
+        public virtual string FatUsuario { get; set; }
+        public virtual bool Faturado { get; set; }
+        public virtual bool Impresso { get; set; }
     }
 }

@@ -57,5 +57,14 @@ namespace Zalneren.Entity
         public virtual string Handle_Nome { get { return string.Format("{0} | {1}", Handle, Nome); } }
         public virtual bool BloqueiaCnd { get; set; }
         public virtual bool Consumidor { get; set; }
+        public virtual bool Mecanico { get; set; }
+        public virtual string Sexo { get; set; }
+        public virtual string EstadoCivil { get; set; }
+        public virtual bool Funcionario { get; set; }
+        public virtual string Liberacao { get; set; }
+        public virtual decimal LimiteMensal { get; set; }
+        public virtual bool AutorizadoArmazenarDados { get; set; }
+        public virtual decimal PercentualDesconto { get; set; }
+        public virtual string ChavePix { get; set; }
     }
 }

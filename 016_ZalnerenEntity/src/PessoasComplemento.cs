@@ -40,5 +40,10 @@ namespace Zalneren.Entity
         public virtual string Obs1 { get; set; }
         public virtual string Obs2 { get; set; }
         public virtual string Obs3 { get; set; }
+        public virtual string Banco { get; set; }
+        public virtual string Agencia { get; set; }
+        public virtual string DigitoAg { get; set; }
+        public virtual string Conta { get; set; }
+        public virtual string DigitoCc { get; set; }
     }
 }

@@ -16,5 +16,6 @@ namespace Zalneren.Entity
         public virtual string IUsu { get; set; }
         public virtual PessoasComplemento PecHandle { get; set; }
         public virtual Pessoas PesHandle { get; set; }
+        public virtual string Obs { get; set; }
     }
 }

@@ -20,5 +20,6 @@ namespace Zalneren.Entity
         public virtual Pessoas PesHandle { get; set; }
         public virtual string Tipo { get; set; }
         public virtual bool Whatsapp { get; set; }
+        public virtual string Obs { get; set; }
     }
 }

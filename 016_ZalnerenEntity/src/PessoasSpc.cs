@@ -16,5 +16,7 @@ namespace Zalneren.Entity
         public virtual Pessoas PesHandle { get; set; }
         public virtual string Spc { get; set; }
         public virtual string Video { get; set; }
+        public virtual bool AConsultar { get; set; }
+        public virtual string Obs1 { get; set; }
     }
 }

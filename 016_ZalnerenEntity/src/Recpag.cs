@@ -68,5 +68,10 @@ namespace Zalneren.Entity
         public virtual decimal ValorInss { get; set; }
         public virtual decimal ValorIrrf { get; set; }
         public virtual int CarHandle { get; set; }
+        public virtual string NotaSerie { get; set; }
+        public virtual string NrAutorizacaoCartao { get; set; }
+        public virtual decimal ValorIssqn { get; set; }
+        public virtual decimal ValorMora { get; set; }
+        public virtual decimal NotaTotal { get; set; }
     }
 }

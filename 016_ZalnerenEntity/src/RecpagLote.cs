@@ -23,5 +23,11 @@ namespace Zalneren.Entity
         public virtual Pessoas PesHandle { get; set; }
         public virtual string Tipo { get; set; }
         public virtual decimal Valor { get; set; }
+        public virtual string Conta { get; set; }
+        public virtual string HisComplemento { get; set; }
+        public virtual decimal ValorDespCobranca { get; set; }
+        public virtual string Situacao { get; set; }
+        public virtual string ReciboNumero { get; set; }
+        public virtual string ReciboAno { get; set; }
     }
 }

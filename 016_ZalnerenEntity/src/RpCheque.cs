@@ -14,5 +14,6 @@ namespace Zalneren.Entity
         public virtual string EmitenteCpfCnpj { get; set; }
         public virtual string EmitenteFone { get; set; }
         public virtual DateTime SituacaoData { get; set; }
+        public virtual string Situacao { get; set; }
     }
 }

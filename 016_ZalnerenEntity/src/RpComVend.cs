@@ -12,5 +12,8 @@ namespace Zalneren.Entity
         public virtual decimal Valor { get; set; }
         public virtual decimal ValorDocumento { get; set; }
         public virtual Vendedores VenHandle { get; set; }
+        public virtual decimal ValorPago { get; set; }
+        public virtual decimal ValorCancelado { get; set; }
+        public virtual string Observacao { get; set; }
     }
 }

@@ -109,5 +109,13 @@ namespace Zalneren.Entity
         public virtual bool UtilizaHorarioAgendamento { get; set; }
         public virtual decimal ValorPedidoMinimo { get; set; }
         public virtual string _EnderecoCompletoGoogleApi { get; set; }
+        public virtual string Cnae { get; set; }
+        public virtual string Gerente { get; set; }
+        public virtual string Observacao { get; set; }
+        public virtual string BackgroudColor { get; set; }
+        public virtual string FontColor { get; set; }
+        public virtual string TitleColor { get; set; }
+        public virtual string TextoPedidoAceito { get; set; }
+        public virtual string TextoSaiuEntrega { get; set; }
     }
 }

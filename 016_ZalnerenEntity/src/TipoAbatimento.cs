@@ -21,5 +21,6 @@ namespace Zalneren.Entity
         public virtual Pessoas PesHandle { get; set; }
         public virtual string PrefixoHistorico { get; set; }
         public virtual TipoDocumento TpdocHandle { get; set; }
+        public virtual string Ordem { get; set; }
     }
 }

@@ -84,5 +84,27 @@ namespace Zalneren.Entity
         public virtual bool Pis { get; set; }
         public virtual bool Cofins { get; set; }
         public virtual int ItemDescr { get; set; }
+        public virtual string Ordem { get; set; }
+        public virtual string NatOperacao { get; set; }
+        public virtual bool Balcao { get; set; }
+        public virtual bool Mostra { get; set; }
+        public virtual bool ExportarTeltevoDash { get; set; }
+        public virtual bool ImprimeExtratoPDV { get; set; }
+        public virtual bool PossuiControleFidelidade { get; set; }
+        public virtual string NfMensagem1 { get; set; }
+        public virtual string NfMensagem2 { get; set; }
+        public virtual bool ExpCidade { get; set; }
+        public virtual bool Consumidor { get; set; }
+        public virtual bool Promocao { get; set; }
+        public virtual bool ItemValor { get; set; }
+        public virtual bool MarcaPvVf { get; set; }
+        public virtual bool FaturaPvVf { get; set; }
+        public virtual bool ConsideraLote { get; set; }
+        public virtual bool ImportacaoRecalcularNumeracao { get; set; }
+        public virtual bool ImportacaoRecalcularImpostos { get; set; }
+        public virtual bool ImportacaoSemNfeStatus { get; set; }
+        public virtual bool NaoContabiliza { get; set; }
+        public virtual bool CtbSepararImpostos { get; set; }
+        public virtual int CtbTipoCalculoCMV { get; set; }
     }
 }

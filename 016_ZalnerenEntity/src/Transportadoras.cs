@@ -18,5 +18,15 @@ namespace Zalneren.Entity
         public virtual string InscRg { get; set; }
         public virtual string Nome { get; set; }
         public virtual string Uf { get; set; }
+        public virtual string Fax { get; set; }
+        public virtual string Celular { get; set; }
+        public virtual string PlacaNumero { get; set; }
+        public virtual string Motorista { get; set; }
+        public virtual string Tipo { get; set; }
+        public virtual string Rntc { get; set; }
+        public virtual string PlacaUf { get; set; }
+        public virtual string ReboquePlacaNum { get; set; }
+        public virtual string ReboquePlacaUf { get; set; }
+        public virtual string ReboqueRntc { get; set; }
     }
 }

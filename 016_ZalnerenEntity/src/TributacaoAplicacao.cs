@@ -8,5 +8,6 @@ namespace Zalneren.Entity
         public virtual int Handle { get; set; }
         public virtual string Descricao { get; set; }
         public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
+        public virtual string Ordem { get; set; }
     }
 }

@@ -25,5 +25,7 @@ namespace Zalneren.Entity
         public virtual Uf UfHandle { get; set; }
         public virtual decimal ValorTara { get; set; }
         public virtual bool Ativo { get; set; }
+        public virtual string Chassi { get; set; }
+        public virtual string Rntc { get; set; }
     }
 }
