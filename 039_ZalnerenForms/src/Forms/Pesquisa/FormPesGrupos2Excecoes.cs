@@ -15,6 +15,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// </summary>
         public Grupos2 _grupos2;
 
+        /// <summary>
+        /// The item whose own exceptions are listed too, beside its group's; null adds none.
+        /// </summary>
+        public Itens _itens;
+
         public FormPesGrupos2Excecoes()
         {
             Key = "handle";
@@ -25,6 +30,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         public override void BeforeLoadData()
         {
             Filter = _grupos2 != null ? "gr2handle = " + _grupos2.Handle : "";
+            if (_itens != null)
+                Filter = string.IsNullOrEmpty(Filter) ? "itehandle = " + _itens.Handle : "(" + Filter + " or itehandle = " + _itens.Handle + ")";
         }
     }
 }
