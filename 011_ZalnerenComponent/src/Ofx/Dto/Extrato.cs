@@ -10,7 +10,7 @@ namespace Zalneren.Component.Ofx.Dto
     public class Extrato
     {
         public string IdTransacao { get; set; }
-        public DateTime? Data { get; set; }
+        public DateTime Data { get; set; }
         public decimal Valor { get; set; }
         public string Historico { get; set; }
     }
