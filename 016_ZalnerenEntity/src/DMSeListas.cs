@@ -6,5 +6,8 @@ namespace Zalneren.Entity
     public class DMSeListas
     {
         public virtual int Handle { get; set; }
+        public virtual string Campo { get; set; }
+        public virtual string Codigo { get; set; }
+        public virtual string Descricao { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace Zalneren.Entity
     public class OsLog
     {
         public virtual int Handle { get; set; }
+        public virtual Os HandleOs { get; set; }
     }
 }

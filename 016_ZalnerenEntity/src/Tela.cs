@@ -9,5 +9,6 @@ namespace Zalneren.Entity
         public virtual string Classefull { get; set; }
         public virtual string Descricao { get; set; }
         public virtual int ShowModal { get; set; }
+        public virtual int Tipo { get; set; }
     }
 }

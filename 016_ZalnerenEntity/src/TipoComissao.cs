@@ -7,5 +7,6 @@ namespace Zalneren.Entity
     {
         public virtual int Handle { get; set; }
         public virtual int TipoFaixa { get; set; }
+        public virtual string Descricao { get; set; }
     }
 }

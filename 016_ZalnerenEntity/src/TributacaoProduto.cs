@@ -6,11 +6,12 @@ namespace Zalneren.Entity
     public class TributacaoProduto
     {
         public virtual int Handle { get; set; }
-        public virtual int FilHandle { get; set; }
+        public virtual SigFiliais FilHandle { get; set; }
         public virtual int IteHandle { get; set; }
-        public virtual string Modelo { get; set; }
+        public virtual Modelos Modelo { get; set; }
         public virtual int TribAplicHandle { get; set; }
-        public virtual string UfDestino { get; set; }
-        public virtual string UfOrigem { get; set; }
+        public virtual Uf UfDestino { get; set; }
+        public virtual Uf UfOrigem { get; set; }
+        public virtual TributacaoFormula HandleTributacaoFormula { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace Zalneren.Entity
     public class VendedoresPlano
     {
         public virtual int Handle { get; set; }
+        public virtual string Descricao { get; set; }
     }
 }

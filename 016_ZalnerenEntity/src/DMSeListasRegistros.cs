@@ -1,0 +1,16 @@
+using System;
+
+namespace Zalneren.Entity
+{
+    /// <summary>
+    /// Which register (Registro) each code of the DMSeListas list belongs to; the list queries by
+    /// register select the codes through it.
+    /// </summary>
+    [Serializable]
+    public class DMSeListasRegistros
+    {
+        public virtual int Handle { get; set; }
+        public virtual int ListaHandle { get; set; }
+        public virtual string Registro { get; set; }
+    }
+}
