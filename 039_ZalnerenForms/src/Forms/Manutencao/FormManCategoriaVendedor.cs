@@ -1,0 +1,76 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalneren.BLL;
+using Zalneren.Entity;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Manutenção de categorias de vendedor (descrição e percentual de comissão), aberta pela pesquisa
+    /// FormPesCategoriaVendedor.
+    /// </summary>
+    public class FormManCategoriaVendedor : FormMan
+    {
+        private readonly BindingSource bsCategoriaVendedor = new BindingSource();
+        private readonly TextEdit edtDescricao = new TextEdit { Name = "edtDescricao" };
+        private readonly SpinEdit edtPercentualComissao = new SpinEdit { Name = "edtPercentualComissao" };
+
+        public FormManCategoriaVendedor()
+        {
+            Text = "Categoria de Vendedor";
+            ClientSize = new Size(440, 136);
+            Campo("Descrição : ", edtDescricao, 0, 300);
+            Campo("Comissão % : ", edtPercentualComissao, 1, 100);
+
+            bsCategoriaVendedor.DataSource = new CategoriaVendedor();
+            edtDescricao.DataBindings.Add("EditValue", bsCategoriaVendedor, "Descricao");
+            edtPercentualComissao.DataBindings.Add("EditValue", bsCategoriaVendedor, "PercentualComissao");
+            dxValidationProvider.SetValidationRule(edtDescricao, ValidationRuleNotEmpty);
+        }
+
+        private void Campo(string rotulo, BaseEdit editor, int linha, int largura)
+        {
+            int y = 40 + linha * 26;
+            Controls.Add(new LabelControl { Name = "lbl" + editor.Name, Text = rotulo, Location = new Point(12, y + 3) });
+            editor.Location = new Point(100, y);
+            editor.Size = new Size(largura, 20);
+            editor.StyleController = styleController;
+            editor.TabIndex = linha;
+            Controls.Add(editor);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsCategoriaVendedor.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<CategoriaVendedor>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            CategoriaVendedor registro = bsCategoriaVendedor.DataSource as CategoriaVendedor;
+            if (registro.Handle == 0)
+            {
+                // A failed insert puts Handle back to zero, so a retry inserts again.
+                try
+                {
+                    registro.Handle = new HandleBLL().GeraHandle("CategoriaVendedor", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(registro);
+                }
+                catch (Exception)
+                {
+                    registro.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(registro, registro.Handle);
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsCategoriaVendedor.DataSource as CategoriaVendedor).Handle;
+        }
+    }
+}
