@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Nucleo.Forms.Util;
-using Nucleo.Classes;
 
 using Zalneren.Entity;
 using Zalneren.Util;
@@ -12,9 +11,6 @@ using Zalneren.BLL;
 
 using Zalneren.Component.Infra.Util;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Zalneren.Component.Infra.DataSource.Interface;
-using Zalneren.BLL.DataSource;
-using Zalneren.Forms.Forms.Dataview;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -8,7 +8,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
 using Zalneren.Util;
-using Zalneren.Util.Exception;
 using Zalneren.Forms.Properties;
 
 namespace Zalneren.Forms.Forms.Manutencao

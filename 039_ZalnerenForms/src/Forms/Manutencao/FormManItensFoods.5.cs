@@ -1,0 +1,380 @@
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// The designer part of the Foods item screen (missing from the first commit), in its
+    /// plainest working form: the declared controls are created, each tab lists its fields with a
+    /// caption, and the handlers the other parts hold are attached to their controls.
+    /// </summary>
+    public partial class FormManItensFoods
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.bsItens = new System.Windows.Forms.BindingSource(this.components);
+            this.bsEnquadramentoItens = new System.Windows.Forms.BindingSource(this.components);
+            this.bsItetabfor = new System.Windows.Forms.BindingSource(this.components);
+            this.xtraTabControl1 = new XtraTabControl();
+            this.tabCadastro = new XtraTabPage();
+            this.lblVendaValor = new LabelControl();
+            this.lblCustoValor = new LabelControl();
+            this.lkpFornecedor = new ComboBoxEdit();
+            this.lblFornecedor = new LabelControl();
+            this.lblGrupo3 = new LabelControl();
+            this.lblGrupo2 = new LabelControl();
+            this.lblGrupo1 = new LabelControl();
+            this.chkInativo = new CheckEdit();
+            this.edtReduzida = new TextEdit();
+            this.lblReduzida = new LabelControl();
+            this.lkpUnidades = new LookUpEdit();
+            this.lblUnidade = new LabelControl();
+            this.edtDescricao = new TextEdit();
+            this.lblDescricao = new LabelControl();
+            this.edtBarra = new TextEdit();
+            this.lblBarra = new LabelControl();
+            this.lblCodigo = new LabelControl();
+            this.edtCodigo = new TextEdit();
+            this.edtVendaValor = new SpinEdit();
+            this.edtCustoValor = new SpinEdit();
+            this.tabEspecificacoes = new XtraTabPage();
+            this.bsDadosTribPCDesc = new System.Windows.Forms.BindingSource(this.components);
+            this.gpbTabPrecos = new System.Windows.Forms.GroupBox();
+            this.panelControl1 = new PanelControl();
+            this.grdPreco = new DevExpress.XtraGrid.GridControl();
+            this.gridviewPreco = new GridView();
+            this.gridColumn1 = new GridColumn();
+            this.gridColumn2 = new GridColumn();
+            this.gridColumn3 = new GridColumn();
+            this.gridColumn4 = new GridColumn();
+            this.tabCtaEstoque = new XtraTabPage();
+            this.labelControl30 = new LabelControl();
+            this.labelControl29 = new LabelControl();
+            this.labelControl28 = new LabelControl();
+            this.labelControl18 = new LabelControl();
+            this.TabEstoque = new XtraTabPage();
+            this.bsEstoque = new System.Windows.Forms.BindingSource(this.components);
+            this.grpIteEstoque = new System.Windows.Forms.GroupBox();
+            this.gridControlItemEstoque = new DevExpress.XtraGrid.GridControl();
+            this.gridViewItemEstoque = new GridView();
+            this.pnlManutEstoque = new PanelControl();
+            this.btnExcluirItemExcluir = new SimpleButton();
+            this.btnAlterarItemEstoque = new SimpleButton();
+            this.btnIncluirItemEstoque = new SimpleButton();
+            this.gridColumn5 = new GridColumn();
+            this.gridColumn6 = new GridColumn();
+            this.gridColumn7 = new GridColumn();
+            this.gridColumn8 = new GridColumn();
+            this.gridColumn9 = new GridColumn();
+            this.gridColumn10 = new GridColumn();
+            this.pnlManutTabelas = new PanelControl();
+            this.btnExcluirIteTabFor = new SimpleButton();
+            this.btnAlterarIteTabFor = new SimpleButton();
+            this.btnIncluirIteTabFor = new SimpleButton();
+            this.gridColumn11 = new GridColumn();
+            this.tabImagem = new XtraTabPage();
+            this.lblSelecionaImagem = new LabelControl();
+            this.pcbImagem = new System.Windows.Forms.PictureBox();
+            this.gridColumn12 = new GridColumn();
+            this.grpCtaContabil = new GroupControl();
+            this.grpCtaFinanceira = new GroupControl();
+            this.labelControl10 = new LabelControl();
+            this.labelControl9 = new LabelControl();
+            this.labelControl8 = new LabelControl();
+            this.lblCtaFinAV = new LabelControl();
+            this.chkPdvExportar = new CheckEdit();
+            this.edtMargem = new SpinEdit();
+            this.lblOrigemProduto = new LabelControl();
+            this.lkpGrupos1 = new ComboBoxEdit();
+            this.lkpGrupos2 = new ComboBoxEdit();
+            this.lkpGrupos3 = new ComboBoxEdit();
+            this.bsPessoasProdutos = new System.Windows.Forms.BindingSource(this.components);
+            this.lblCotacaoData = new LabelControl();
+            this.edtCotacaoData = new DateEdit();
+            this.lblCotacaoFornecedor = new LabelControl();
+            this.edtCotacaoValor = new SpinEdit();
+            this.lblCotacaoValor = new LabelControl();
+            this.lblCotacaoUsuario = new LabelControl();
+            this.edtCotacaoUsuario = new TextEdit();
+            this.grpDadosCotacao = new GroupControl();
+            this.edtCotacaoFornecedor = new TextEdit();
+            this.lkpOrigemProduto = new LookUpEdit();
+            this.pnlSelecionarImagem = new PanelControl();
+            this.pnlImagem = new PanelControl();
+            this.lkpClasFiscal = new ComboBoxEdit();
+            this.lblClasFiscal = new LabelControl();
+            this.grpTributacaoNCM = new GroupControl();
+            this.lblTribFormula = new LabelControl();
+            this.lblTribCfop = new LabelControl();
+            this.lkpTribFormula = new ComboBoxEdit();
+            this.edtTribCfop = new ComboBoxEdit();
+            this.edtTribCfopDesc = new TextEdit();
+            this.lkpCtaContabil = new ComboBoxEdit();
+            this.lkpCtaFin = new ComboBoxEdit();
+            this.lkpCtaFinAV = new ComboBoxEdit();
+            this.lkpCtaCtbAV = new ComboBoxEdit();
+            this.lkpCtaFinAP = new ComboBoxEdit();
+            this.lkpCtaCtbAP = new ComboBoxEdit();
+            this.lkpHistorico = new ComboBoxEdit();
+            this.lkpCentroCusto = new ComboBoxEdit();
+            this.lblComposicaoBarra = new LabelControl();
+            this.cbbComposicaoBarra = new ComboBoxEdit();
+            this.grpEstoqueSaldoInicial = new System.Windows.Forms.GroupBox();
+            this.lblEstoqueDtInicial = new LabelControl();
+            this.edtEstoqueDtInicial = new DateEdit();
+            this.edtEstoqueQtdInicial = new SpinEdit();
+            this.lblEstoqueQtdInicial = new LabelControl();
+            this.edtEstoqueCusto = new SpinEdit();
+            this.lblEstoqueCusto = new LabelControl();
+            this.lkpCodigoCest = new ComboBoxEdit();
+            this.lblCodigoCest = new LabelControl();
+            this.edtUnidadeTributacaoExportacao = new TextEdit();
+            this.lblUnidadeTributacaoExportacao = new LabelControl();
+            this.btnUsuarios = new SimpleButton();
+            this.tabBalancaFoods = new XtraTabPage();
+            this.lblDiasValidade = new LabelControl();
+            this.edtDiasValidade = new SpinEdit();
+            this.lblBalancaFoodsTipoVenda = new LabelControl();
+            this.cbbBalancaFoodsTipoVenda = new ComboBoxEdit();
+            this.chkBalancaFoodsImpDtEmb = new CheckEdit();
+            this.chkBalancaFoodsImpDtVal = new CheckEdit();
+            this.edtBalancaFoodsCodDep = new TextEdit();
+            this.lblBalancaFoodsCodDep = new LabelControl();
+            this.groupControl1 = new GroupControl();
+            this.edtValorWhatsApp = new SpinEdit();
+            this.labelControl2 = new LabelControl();
+            this.btnCopiarGtin = new SimpleButton();
+            this.edtCodigoGtinTributavel = new TextEdit();
+            this.edtCodigoGtin = new TextEdit();
+            this.lblCodigoGtinTributavel = new LabelControl();
+            this.lblCodigoGtin = new LabelControl();
+            this.labelControl1 = new LabelControl();
+            this.edtDescLonga = new MemoEdit();
+            this.labelControl4 = new LabelControl();
+            this.labelControl3 = new LabelControl();
+            this.labelControl5 = new LabelControl();
+            this.labelControl6 = new LabelControl();
+            this.edtCaminhoImagem = new ComboBoxEdit();
+            this.chkImprimirFoods = new CheckEdit();
+            this.edtBalancaCodImagem = new TextEdit();
+            this.lblBalancaCodImagem = new LabelControl();
+            this.edtBalancaCodInfoExtra = new TextEdit();
+            this.lblBalancaCodInfoExtra = new LabelControl();
+            this.edtBalancaCodInfoNutri = new TextEdit();
+            this.lblBalancaCodInfoNutri = new LabelControl();
+            this.grpCargaBalanca = new GroupControl();
+            this.groupControl2 = new GroupControl();
+            this.edtPesoLimite = new SpinEdit();
+            this.lblPesoLimite = new LabelControl();
+            this.lblItemPeso = new LabelControl();
+            this.lkpItemPeso = new ComboBoxEdit();
+            this.cbbPlataforma = new ButtonEdit();
+
+            this.xtraTabControl1.Dock = DockStyle.Fill;
+            this.xtraTabControl1.TabPages.AddRange(new XtraTabPage[] { this.tabCadastro, this.tabEspecificacoes, this.tabCtaEstoque, this.TabEstoque, this.tabImagem, this.tabBalancaFoods });
+            this.tabCadastro.Text = "Cadastro";
+            this.tabEspecificacoes.Text = "Especificações";
+            this.tabCtaEstoque.Text = "Contas / Cotação";
+            this.TabEstoque.Text = "Estoque";
+            this.tabImagem.Text = "Imagem";
+            this.tabBalancaFoods.Text = "Balança";
+            this.grdPreco.MainView = this.gridviewPreco;
+            this.gridControlItemEstoque.MainView = this.gridViewItemEstoque;
+            this.grdPreco.Size = new Size(560, 160);
+            this.gridControlItemEstoque.Size = new Size(560, 300);
+            this.edtDescLonga.Size = new Size(400, 80);
+            this.pcbImagem.Size = new Size(300, 300);
+            this.pcbImagem.SizeMode = PictureBoxSizeMode.Zoom;
+
+            FlowLayoutPanel painelTabCadastro = CriarPainelCampos(this.tabCadastro);
+            AdicionarCampo(painelTabCadastro, this.edtCodigo, "Codigo");
+            AdicionarCampo(painelTabCadastro, this.edtBarra, "Barra");
+            AdicionarCampo(painelTabCadastro, this.edtDescricao, "Descricao");
+            AdicionarCampo(painelTabCadastro, this.edtReduzida, "Reduzida");
+            AdicionarCampo(painelTabCadastro, this.lkpUnidades, "Unidades");
+            AdicionarCampo(painelTabCadastro, this.chkInativo, "Inativo");
+            AdicionarCampo(painelTabCadastro, this.lkpGrupos1, "Grupos1");
+            AdicionarCampo(painelTabCadastro, this.lkpGrupos2, "Grupos2");
+            AdicionarCampo(painelTabCadastro, this.lkpGrupos3, "Grupos3");
+            AdicionarCampo(painelTabCadastro, this.lkpFornecedor, "Fornecedor");
+            AdicionarCampo(painelTabCadastro, this.edtCustoValor, "Custo Valor");
+            AdicionarCampo(painelTabCadastro, this.edtMargem, "Margem");
+            AdicionarCampo(painelTabCadastro, this.edtVendaValor, "Venda Valor");
+            AdicionarCampo(painelTabCadastro, this.lkpOrigemProduto, "Origem Produto");
+            AdicionarCampo(painelTabCadastro, this.cbbComposicaoBarra, "Composicao Barra");
+            AdicionarCampo(painelTabCadastro, this.chkPdvExportar, "Pdv Exportar");
+            AdicionarCampo(painelTabCadastro, this.edtValorWhatsApp, "Valor Whats App");
+            AdicionarCampo(painelTabCadastro, this.cbbPlataforma, "Plataforma");
+            AdicionarCampo(painelTabCadastro, this.chkImprimirFoods, "Imprimir Foods");
+            AdicionarCampo(painelTabCadastro, this.btnUsuarios, "Usuarios");
+            FlowLayoutPanel painelTabEspecificacoes = CriarPainelCampos(this.tabEspecificacoes);
+            AdicionarCampo(painelTabEspecificacoes, this.lkpClasFiscal, "Clas Fiscal");
+            AdicionarCampo(painelTabEspecificacoes, this.lkpCodigoCest, "Codigo Cest");
+            AdicionarCampo(painelTabEspecificacoes, this.lkpTribFormula, "Trib Formula");
+            AdicionarCampo(painelTabEspecificacoes, this.edtTribCfop, "Trib Cfop");
+            AdicionarCampo(painelTabEspecificacoes, this.edtTribCfopDesc, "Trib Cfop Desc");
+            AdicionarCampo(painelTabEspecificacoes, this.edtUnidadeTributacaoExportacao, "Unidade Tributacao Exportacao");
+            AdicionarCampo(painelTabEspecificacoes, this.edtCodigoGtin, "Codigo Gtin");
+            AdicionarCampo(painelTabEspecificacoes, this.edtCodigoGtinTributavel, "Codigo Gtin Tributavel");
+            AdicionarCampo(painelTabEspecificacoes, this.btnCopiarGtin, "Copiar Gtin");
+            AdicionarCampo(painelTabEspecificacoes, this.edtDescLonga, "Desc Longa");
+            AdicionarCampo(painelTabEspecificacoes, this.grdPreco, "Preco");
+            AdicionarCampo(painelTabEspecificacoes, this.btnIncluirIteTabFor, "Incluir Ite Tab For");
+            AdicionarCampo(painelTabEspecificacoes, this.btnAlterarIteTabFor, "Alterar Ite Tab For");
+            AdicionarCampo(painelTabEspecificacoes, this.btnExcluirIteTabFor, "Excluir Ite Tab For");
+            FlowLayoutPanel painelTabCtaEstoque = CriarPainelCampos(this.tabCtaEstoque);
+            AdicionarCampo(painelTabCtaEstoque, this.lkpCtaContabil, "Cta Contabil");
+            AdicionarCampo(painelTabCtaEstoque, this.lkpCtaFin, "Cta Fin");
+            AdicionarCampo(painelTabCtaEstoque, this.lkpCtaFinAV, "Cta Fin AV");
+            AdicionarCampo(painelTabCtaEstoque, this.lkpCtaCtbAV, "Cta Ctb AV");
+            AdicionarCampo(painelTabCtaEstoque, this.lkpCtaFinAP, "Cta Fin AP");
+            AdicionarCampo(painelTabCtaEstoque, this.lkpCtaCtbAP, "Cta Ctb AP");
+            AdicionarCampo(painelTabCtaEstoque, this.lkpHistorico, "Historico");
+            AdicionarCampo(painelTabCtaEstoque, this.lkpCentroCusto, "Centro Custo");
+            AdicionarCampo(painelTabCtaEstoque, this.edtCotacaoData, "Cotacao Data");
+            AdicionarCampo(painelTabCtaEstoque, this.edtCotacaoFornecedor, "Cotacao Fornecedor");
+            AdicionarCampo(painelTabCtaEstoque, this.edtCotacaoValor, "Cotacao Valor");
+            AdicionarCampo(painelTabCtaEstoque, this.edtCotacaoUsuario, "Cotacao Usuario");
+            AdicionarCampo(painelTabCtaEstoque, this.edtEstoqueDtInicial, "Estoque Dt Inicial");
+            AdicionarCampo(painelTabCtaEstoque, this.edtEstoqueQtdInicial, "Estoque Qtd Inicial");
+            AdicionarCampo(painelTabCtaEstoque, this.edtEstoqueCusto, "Estoque Custo");
+            FlowLayoutPanel painelTabEstoque = CriarPainelCampos(this.TabEstoque);
+            AdicionarCampo(painelTabEstoque, this.gridControlItemEstoque, "Item Estoque");
+            AdicionarCampo(painelTabEstoque, this.btnIncluirItemEstoque, "Incluir Item Estoque");
+            AdicionarCampo(painelTabEstoque, this.btnAlterarItemEstoque, "Alterar Item Estoque");
+            AdicionarCampo(painelTabEstoque, this.btnExcluirItemExcluir, "Excluir Item Excluir");
+            FlowLayoutPanel painelTabImagem = CriarPainelCampos(this.tabImagem);
+            AdicionarCampo(painelTabImagem, this.edtCaminhoImagem, "Caminho Imagem");
+            AdicionarCampo(painelTabImagem, this.pcbImagem, "Imagem");
+            FlowLayoutPanel painelTabBalancaFoods = CriarPainelCampos(this.tabBalancaFoods);
+            AdicionarCampo(painelTabBalancaFoods, this.edtDiasValidade, "Dias Validade");
+            AdicionarCampo(painelTabBalancaFoods, this.cbbBalancaFoodsTipoVenda, "Balanca Foods Tipo Venda");
+            AdicionarCampo(painelTabBalancaFoods, this.chkBalancaFoodsImpDtEmb, "Balanca Foods Imp Dt Emb");
+            AdicionarCampo(painelTabBalancaFoods, this.chkBalancaFoodsImpDtVal, "Balanca Foods Imp Dt Val");
+            AdicionarCampo(painelTabBalancaFoods, this.edtBalancaFoodsCodDep, "Balanca Foods Cod Dep");
+            AdicionarCampo(painelTabBalancaFoods, this.edtBalancaCodImagem, "Balanca Cod Imagem");
+            AdicionarCampo(painelTabBalancaFoods, this.edtBalancaCodInfoExtra, "Balanca Cod Info Extra");
+            AdicionarCampo(painelTabBalancaFoods, this.edtBalancaCodInfoNutri, "Balanca Cod Info Nutri");
+            AdicionarCampo(painelTabBalancaFoods, this.edtPesoLimite, "Peso Limite");
+            AdicionarCampo(painelTabBalancaFoods, this.lkpItemPeso, "Item Peso");
+
+            this.edtCustoValor.Leave += this.edtCustoValor_Leave;
+            this.edtMargem.Leave += this.edtMargem_Leave;
+            this.edtVendaValor.Leave += this.edtVendaValor_Leave;
+            this.lkpGrupos1.Leave += this.lkpGrupos1_Leave;
+            this.lkpGrupos2.Leave += this.lkpGrupos2_Leave;
+            this.lkpGrupos3.Leave += this.lkpGrupos3_Leave;
+            this.lkpTribFormula.ButtonClick += this.lkpTribFormula_ButtonClick;
+            this.lkpTribFormula.Leave += this.lkpTribFormula_Leave;
+            this.edtTribCfop.ButtonClick += this.edtTribCfop_ButtonClick;
+            this.edtTribCfop.Leave += this.edtTribCfop_Leave;
+            this.lkpCtaContabil.Leave += this.lkpCtaContabil_Leave;
+            this.lkpCtaFin.Leave += this.lkpCtaFin_Leave;
+            this.lkpCtaFinAV.Leave += this.lkpCtaFinAV_Leave;
+            this.lkpCtaCtbAV.Leave += this.lkpCtaCtbAV_Leave;
+            this.lkpCtaFinAP.Leave += this.lkpCtaFinAP_Leave;
+            this.lkpCtaCtbAP.Leave += this.lkpCtaCtbAP_Leave;
+            this.lkpHistorico.Leave += this.lkpHistorico_Leave;
+            this.lkpCentroCusto.Leave += this.lkpCentroCusto_Leave;
+            this.lkpCodigoCest.ButtonClick += this.lkpCodigoCest_ButtonClick;
+            this.lkpCodigoCest.Leave += this.lkpCodigoCest_Leave;
+            this.btnUsuarios.Click += this.btnUsuarios_Click;
+            this.btnCopiarGtin.Click += this.btnCopiarGtin_Click;
+            this.cbbComposicaoBarra.SelectedIndexChanged += this.cbbComposicaoBarra_SelectedIndexChanged;
+            this.lkpClasFiscal.SelectedIndexChanged += this.lkpClasFiscal_SelectedIndexChanged;
+            this.lkpCodigoCest.SelectedIndexChanged += this.lkpCodigoCest_SelectedIndexChanged;
+            this.chkInativo.CheckedChanged += this.chkInativo_CheckedChanged;
+            this.lkpItemPeso.ButtonClick += this.lkpItemPeso_ButtonClick;
+            this.lkpItemPeso.Leave += this.lkpItemPeso_Leave;
+            this.cbbComposicaoBarra.Leave += this.cbbComposicaoBarra_Leave;
+            this.cbbPlataforma.Click += this.cbbPlataforma_Click;
+            this.edtBarra.Leave += this.edtBarra_Leave;
+            this.btnIncluirItemEstoque.Click += this.btnIncluirItemEstoque_Click;
+            this.btnAlterarItemEstoque.Click += this.btnAlterarItemEstoque_Click;
+            this.btnExcluirItemExcluir.Click += this.btnExcluirItemExcluir_Click;
+            this.edtCaminhoImagem.ButtonClick += this.edtCaminhoImagem_ButtonClick;
+            this.lkpCtaFinAV.ButtonClick += this.lkpCtaFinAV_ButtonClick;
+            this.lkpCtaCtbAV.ButtonClick += this.lkpCtaCtbAV_ButtonClick;
+            this.lkpCtaFinAP.ButtonClick += this.lkpCtaFinAP_ButtonClick;
+            this.lkpCtaCtbAP.ButtonClick += this.lkpCtaCtbAP_ButtonClick;
+            this.lkpUnidades.Validated += this.lkpUnidades_Validated;
+            this.lkpFornecedor.Validated += this.lkpFornecedor_Validated;
+            this.lkpGrupos1.ButtonClick += this.lkpGrupos1_ButtonClick;
+            this.lkpGrupos2.ButtonClick += this.lkpGrupos2_ButtonClick;
+            this.lkpGrupos3.ButtonClick += this.lkpGrupos3_ButtonClick;
+            this.lkpFornecedor.ButtonClick += this.lkpFornecedor_ButtonClick;
+            this.lkpUnidades.ButtonClick += this.lkpUnidades_ButtonClick;
+            this.lkpCtaFin.ButtonClick += this.lkpCtaFin_ButtonClick;
+            this.lkpCtaContabil.ButtonClick += this.lkpCtaContabil_ButtonClick;
+            this.lkpCentroCusto.ButtonClick += this.lkpCentroCusto_ButtonClick;
+            this.edtCodigo.Leave += this.edtCodigo_Leave;
+            this.btnIncluirIteTabFor.Click += this.btnIncluirIteTabFor_Click;
+            this.btnAlterarIteTabFor.Click += this.btnAlterarIteTabFor_Click;
+            this.btnExcluirIteTabFor.Click += this.btnExcluirIteTabFor_Click;
+            this.Load += this.FormManItens_Load;
+            this.Shown += this.FormManItens_Shown;
+            this.FormClosed += this.FormManItens_FormClosed;
+            this.KeyDown += this.FormManItens_KeyDown;
+
+            this.lkpTribFormula.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) });
+            this.edtTribCfop.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) });
+            this.lkpCodigoCest.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) });
+            this.lkpItemPeso.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) });
+            this.edtCaminhoImagem.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) });
+            this.lkpCtaFinAV.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Right) });
+            this.lkpCtaCtbAV.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Right) });
+            this.lkpCtaFinAP.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Right) });
+            this.lkpCtaCtbAP.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Right) });
+            this.lkpGrupos1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            this.lkpGrupos2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            this.lkpGrupos3.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            this.lkpFornecedor.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) });
+            this.lkpUnidades.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            this.lkpCtaFin.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            this.lkpCtaContabil.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            this.lkpCentroCusto.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+
+            this.Controls.Add(this.xtraTabControl1);
+            this.ClientSize = new Size(640, 600);
+            this.Name = "FormManItensFoods";
+            this.Text = "Item";
+            this.KeyPreview = true;
+            this.Controls.SetChildIndex(this.xtraTabControl1, 0);
+            this.Controls.SetChildIndex(this.panelControlBarra, 0);
+            this.Controls.SetChildIndex(this.pnlTitulo, 0);
+            this.Controls.SetChildIndex(this.panelControlLinhaBottom, 0);
+        }
+
+        private static FlowLayoutPanel CriarPainelCampos(XtraTabPage pagina)
+        {
+            FlowLayoutPanel painel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.LeftToRight, WrapContents = true };
+            pagina.Controls.Add(painel);
+            return painel;
+        }
+
+        /// <summary>
+        /// One field per line: a caption and the editor; check boxes and buttons carry their own
+        /// caption.
+        /// </summary>
+        private static void AdicionarCampo(FlowLayoutPanel painel, Control campo, string legenda)
+        {
+            if (campo is CheckEdit)
+                (campo as CheckEdit).Properties.Caption = legenda;
+            else if (campo is SimpleButton)
+                campo.Text = legenda;
+            else
+                painel.Controls.Add(new LabelControl { Text = legenda, AutoSizeMode = LabelAutoSizeMode.None, Width = 160 });
+
+            if (campo.Width < 200 && !(campo is SimpleButton))
+                campo.Width = 300;
+            painel.Controls.Add(campo);
+            painel.SetFlowBreak(campo, true);
+        }
+    }
+}
