@@ -6,8 +6,8 @@ namespace Zalneren.Entity
     public class NotaTransporteDocNf
     {
         public virtual int Handle { get; set; }
-        public virtual DateTime DEmi { get; set; }
-        public virtual DateTime DPrev { get; set; }
+        public virtual DateTime? DEmi { get; set; }
+        public virtual DateTime? DPrev { get; set; }
         public virtual NotaTransporte NtrHandle { get; set; }
         public virtual string Serie { get; set; }
         public virtual string NDoc { get; set; }

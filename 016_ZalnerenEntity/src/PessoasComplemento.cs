@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace Zalneren.Entity
 {
@@ -16,7 +17,7 @@ namespace Zalneren.Entity
         public virtual string CgcCpf { get; set; }
         public virtual Cidades CidHandle { get; set; }
         public virtual string Classificacao { get; set; }
-        public virtual int Cobranca { get; set; }
+        public virtual byte Cobranca { get; set; }
         public virtual string Complemento { get; set; }
         public virtual string Descricao { get; set; }
         public virtual string Endereco { get; set; }
@@ -32,10 +33,29 @@ namespace Zalneren.Entity
         public virtual string Proximidade { get; set; }
         public virtual string Rg { get; set; }
         public virtual SiglaLogradouro SigHandle { get; set; }
-        public virtual string _EnderecoBoleto { get; set; }
-        public virtual string _EnderecoCompleto { get; set; }
-        public virtual string _EnderecoCompletoGoogleApi { get; set; }
-        public virtual string _EnderecoNumeroBoleto { get; set; }
+        /// <summary>Street and number of the address, as a bank slip prints the payer's.</summary>
+        public virtual string _EnderecoBoleto { get { return Endereco; } }
+        public virtual string _EnderecoNumeroBoleto { get { return Numero.HasValue ? Numero.Value.ToString() : ""; } }
+        /// <summary>"Street, number - district - city/UF", the parts that are filled.</summary>
+        public virtual string _EnderecoCompleto
+        {
+            get
+            {
+                string rua = string.Join(", ", new[] { Endereco, Numero.HasValue ? Numero.Value.ToString() : null }.Where(p => !string.IsNullOrWhiteSpace(p)));
+                string cidade = CidHandle == null ? null : CidHandle.Nome + (CidHandle.UfHandle != null ? "/" + CidHandle.UfHandle.Sigla : "");
+                return string.Join(" - ", new[] { rua, Bairro, cidade }.Where(p => !string.IsNullOrWhiteSpace(p)));
+            }
+        }
+        /// <summary>The address as one line for the maps distance service: street, number, district, city, UF, CEP.</summary>
+        public virtual string _EnderecoCompletoGoogleApi
+        {
+            get
+            {
+                return string.Join(", ", new[] { Endereco, Numero.HasValue ? Numero.Value.ToString() : null, Bairro,
+                    CidHandle != null ? CidHandle.Nome : null, CidHandle != null && CidHandle.UfHandle != null ? CidHandle.UfHandle.Sigla : null, Cep }
+                    .Where(p => !string.IsNullOrWhiteSpace(p)));
+            }
+        }
         public virtual string _Handle_Endereco { get { return string.Format("{0} | {1}", Handle, Endereco); } }
         public virtual string Obs1 { get; set; }
         public virtual string Obs2 { get; set; }

@@ -11,8 +11,8 @@ namespace Zalneren.Entity
         public virtual int Handle { get; set; }
         public virtual string Nome { get; set; }
         public virtual decimal LimiteCredito { get; set; }
-        public virtual string Codigo_Nome { get; set; }
-        public virtual string Codigo_Nome_Documento { get; set; }
+        public virtual string Codigo_Nome { get { return string.Format("{0} | {1}", Codigo, Nome); } }
+        public virtual string Codigo_Nome_Documento { get { return string.Format("{0} | {1} | {2}", Codigo, Nome, CgcCpf); } }
         public virtual bool Bloqueado { get; set; }
         public virtual string Fantasia { get; set; }
         public virtual int Codigo { get; set; }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace Zalneren.Entity
 {
@@ -108,7 +109,16 @@ namespace Zalneren.Entity
         public virtual string Token2Numero { get; set; }
         public virtual bool UtilizaHorarioAgendamento { get; set; }
         public virtual decimal ValorPedidoMinimo { get; set; }
-        public virtual string _EnderecoCompletoGoogleApi { get; set; }
+        /// <summary>The branch address as one line for the maps distance service: street, number, district, city, UF, CEP.</summary>
+        public virtual string _EnderecoCompletoGoogleApi
+        {
+            get
+            {
+                return string.Join(", ", new[] { Endereco, Numero > 0 ? Numero.ToString() : null, Bairro,
+                    CidHandle != null ? CidHandle.Nome : null, CidHandle != null && CidHandle.UfHandle != null ? CidHandle.UfHandle.Sigla : null, Cep }
+                    .Where(p => !string.IsNullOrWhiteSpace(p)));
+            }
+        }
         public virtual string Cnae { get; set; }
         public virtual string Gerente { get; set; }
         public virtual string Observacao { get; set; }

@@ -87,7 +87,7 @@ namespace Zalneren.Entity
         public virtual string Ordem { get; set; }
         public virtual string NatOperacao { get; set; }
         public virtual bool Balcao { get; set; }
-        public virtual bool Mostra { get; set; }
+        public virtual byte Mostra { get; set; }
         public virtual bool ExportarTeltevoDash { get; set; }
         public virtual bool ImprimeExtratoPDV { get; set; }
         public virtual bool PossuiControleFidelidade { get; set; }

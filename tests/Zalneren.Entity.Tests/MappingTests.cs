@@ -77,5 +77,38 @@ namespace Zalneren.Entity.Tests
                 Assert.True(pessoa.Ativo);
             }
         }
+        [Fact]
+        public void OrderItemViewReadsTheItemRowsOfTheClientsOrders()
+        {
+            // PedidoBLL.ItensPorCliente reads GItensPedDTO by item and keeps the rows whose order
+            // (GPedidosDTO) belongs to the client (PessoasDTO): the views stand on the order tables.
+            int handleItem, handlePessoa;
+            using (ISession session = db.SessionFactory.OpenSession())
+            using (ITransaction tx = session.BeginTransaction())
+            {
+                var filial = new SigFiliais { Nome = "Matriz" };
+                var pessoa = new Pessoas { Nome = "Joana", Codigo = 8, FilHandle = filial, Ativo = true };
+                var item = new Itens { Codigo = "P1", Descricao = "Parafuso" };
+                var pedido = new GPedidos { FilHandle = filial, PesHandle = pessoa };
+                var itemPedido = new GItensPed { GpeHandle = pedido, IteHandle = item, CancMotivo = "" };
+                session.Save(filial);
+                session.Save(pessoa);
+                session.Save(item);
+                session.Save(pedido);
+                session.Save(itemPedido);
+                tx.Commit();
+                handleItem = item.Handle;
+                handlePessoa = pessoa.Handle;
+            }
+            using (ISession session = db.SessionFactory.OpenSession())
+            {
+                var linhas = session.CreateCriteria<GItensPedDTO>()
+                    .Add(NHibernate.Criterion.Restrictions.Eq("IteHandle.Handle", handleItem))
+                    .List<GItensPedDTO>();
+                var linha = Assert.Single(linhas);
+                Assert.Equal(handlePessoa, linha.GPedidosDTO.PessoasDTO.Handle);
+                Assert.Equal("8 | Joana", linha.GPedidosDTO.PessoasDTO.Codigo_Nome);
+            }
+        }
     }
 }
