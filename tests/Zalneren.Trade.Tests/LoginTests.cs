@@ -1,8 +1,10 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using Zalneren.Bi.Tests;
 using Zalneren.Forms;
 using Zalneren.Forms.Util;
 using Zalneren.Trade.Setup;
@@ -22,6 +24,12 @@ namespace Zalneren.Trade.Tests
 
         public BancoLoginFixture()
         {
+            // The test host's base directory has no trailing slash, so the program's path to its
+            // settings (AppConfig.getArquivoConfigSistema) names a file beside the folder: it gets
+            // the shipped settings.
+            string configuracao = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Trade.exe.config");
+            if (configuracao != Zalneren.Util.AppConfig.getArquivoConfigSistema())
+                File.Copy(configuracao, Zalneren.Util.AppConfig.getArquivoConfigSistema(), true);
             string banco = Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB") ?? "zalneren_trade";
             TradeBanco.GravarConexao("127.0.0.1", banco, "zalneren", "zalneren");
             TradeBanco.CriarEsquema();
@@ -31,17 +39,19 @@ namespace Zalneren.Trade.Tests
     }
 
     /// <summary>
-    /// The login window of Trade.exe (needs a display: run under xvfb-run), confirmed the way its
+    /// The login window of Trade.exe (on a private Xvfb when there is no display), confirmed the way its
     /// Confirmar button does.
     /// </summary>
     public class LoginTests : IClassFixture<BancoLoginFixture>
     {
+        public LoginTests() { Tela.Garantir(); }
+
         private static bool Confirmar(string usuario, string senha, out bool avisou)
         {
             using (var login = new FormUtilLogin(false))
             {
-                Campo<Control>(login, "edtUsuario").Text = usuario;
-                Campo<Control>(login, "edtSenha").Text = senha;
+                Tela.Campo<Control>(login, "edtUsuario").Text = usuario;
+                Tela.Campo<Control>(login, "edtSenha").Text = senha;
 
                 // A refused login shows a message box; the timer notes and closes it.
                 bool aviso = false;
@@ -49,7 +59,7 @@ namespace Zalneren.Trade.Tests
                 {
                     timer.Tick += (s, e) =>
                     {
-                        var caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != login);
+                        var caixa = Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f != login);
                         if (caixa == null) return;
                         aviso = true;
                         caixa.Close();
@@ -61,11 +71,6 @@ namespace Zalneren.Trade.Tests
                 avisou = aviso;
                 return login.Logado;
             }
-        }
-
-        private static T Campo<T>(object form, string nome) where T : class
-        {
-            return (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
         [Fact]
