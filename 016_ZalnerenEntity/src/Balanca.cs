@@ -55,5 +55,6 @@ namespace Zalneren.Entity
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual Obra HandleObra { get; set; }
+        public virtual bool Impresso { get; set; }
     }
 }

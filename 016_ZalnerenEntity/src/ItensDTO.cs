@@ -13,5 +13,7 @@ namespace Zalneren.Entity
         public virtual string Codigo { get; set; }
         public virtual Grupos2 Gr2Handle { get; set; }
         public virtual int Handle { get; set; }
+        public virtual Grupos1 Gr1Handle { get; set; }
+        public virtual Grupos3 Gr3Handle { get; set; }
     }
 }

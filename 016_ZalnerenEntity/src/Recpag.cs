@@ -73,5 +73,7 @@ namespace Zalneren.Entity
         public virtual decimal ValorIssqn { get; set; }
         public virtual decimal ValorMora { get; set; }
         public virtual decimal NotaTotal { get; set; }
+        public virtual string NossoNumero { get; set; }
+        public virtual int? OsHandle { get; set; }
     }
 }
