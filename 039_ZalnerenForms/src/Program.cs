@@ -175,9 +175,14 @@ namespace Zalneren.Forms
                     if (login.Logado)
                     {
                         // Log settings depend on the logged-in user, so they can only be set after
-                        // login.
-                        System.Configuration.ConfigurationManager.AppSettings["logDirectory"] = GlobalUsuario.PathConfig;
-                        System.Configuration.ConfigurationManager.AppSettings["logLevel"] = new ParametrosBLL().getValorParametro("SISTEMA", "GERADOR_LOG").ToUpper();
+                        // login. The .NET Framework keeps them in the in-memory appSettings; Mono
+                        // hands out a new read-only copy on every read, so there they are not kept.
+                        try
+                        {
+                            System.Configuration.ConfigurationManager.AppSettings["logDirectory"] = GlobalUsuario.PathConfig;
+                            System.Configuration.ConfigurationManager.AppSettings["logLevel"] = new ParametrosBLL().getValorParametro("SISTEMA", "GERADOR_LOG").ToUpper();
+                        }
+                        catch (NotSupportedException) { }
 
                         // These system parameters are stored in upper case so callers can compare
                         // them to fixed text.
