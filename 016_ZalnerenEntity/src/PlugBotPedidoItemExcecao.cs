@@ -6,6 +6,7 @@ namespace Zalneren.Entity
     [Serializable]
     public class PlugBotPedidoItemExcecao
     {
+        public virtual int Handle { get; set; }
         public virtual PlugBotPedidoItem PlugBotPedidoItem { get; set; }
         public virtual decimal? Quantidade { get; set; }
         public virtual decimal? Total { get; set; }
