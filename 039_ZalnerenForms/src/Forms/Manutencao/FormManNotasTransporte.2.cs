@@ -83,8 +83,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 
 
-            lkpLocalExped.DataBindings.Add("EditValue", this.bsTransp, "PecHandleExpedidor.CidHandle.Cidade_Uf", true, DataSourceUpdateMode.Never);
-            lkpLocalReceb.DataBindings.Add("EditValue", this.bsTransp, "PecHandleRecebedor.CidHandle.Cidade_Uf", true, DataSourceUpdateMode.Never);
+            // The shipper's and receiver's cities go two references deep (PecHandle..., CidHandle),
+            // which a display binding cannot follow through a null address on Mono; they are shown
+            // by AtualizarCidadeExped/AtualizarCidadeReceb, also when a note is loaded.
             edtVCarga.DataBindings.Add("EditValue", this.bsTransp, "VCarga");
             edtProPred.DataBindings.Add("EditValue", this.bsTransp, "ProPred");
             edtXOutCat.DataBindings.Add("EditValue", this.bsTransp, "XOutCat");
@@ -195,6 +196,11 @@ namespace Zalneren.Forms.Forms.Manutencao
                 this.bsProdPerigoso.DataSource = _notaTransporteProdperigoso;
             if (_notaTransporteDocAnt != null)
                 this.bsNotaTransporteDocAnt.DataSource = _notaTransporteDocAnt;
+            if (_notaTransporte != null)
+            {
+                AtualizarCidadeExped(_notaTransporte.PecHandleExpedidor);
+                AtualizarCidadeReceb(_notaTransporte.PecHandleRecebedor);
+            }
 
 
             // Each related entity's handle is cached, with 0 meaning none. This lets later code
