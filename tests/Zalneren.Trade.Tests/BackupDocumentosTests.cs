@@ -7,6 +7,8 @@ using Xunit;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controllers.NFe;
+using Zalneren.Trade.Setup;
+using Zalneren.Util;
 
 namespace Zalneren.Trade.Tests
 {
@@ -14,8 +16,30 @@ namespace Zalneren.Trade.Tests
     /// The electronic documents' backup as FormRotExecutarBackupDoctosEletronicos runs it: the XML
     /// kept in the database for the branch's NF-e of the period and situation, and their sheet.
     /// </summary>
-    public class BackupDocumentosTests : IClassFixture<BancoLoginFixture>
+    public class BackupDocumentosTests : IClassFixture<BackupDocumentosTests.Banco>
     {
+        /// <summary>
+        /// The stand-in database with the schema from the mappings. The program's session is
+        /// shared with the login fixture, so it is emptied before and after.
+        /// </summary>
+        public class Banco : IDisposable
+        {
+            public Banco()
+            {
+                string configuracao = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Trade.exe.config");
+                if (configuracao != AppConfig.getArquivoConfigSistema())
+                    File.Copy(configuracao, AppConfig.getArquivoConfigSistema(), true);
+                TradeBanco.GravarConexao("127.0.0.1", Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB") ?? "zalneren_trade", "zalneren", "zalneren");
+                TradeBanco.CriarEsquema();
+                new EntityManagerBLL().Clear();
+            }
+
+            public void Dispose()
+            {
+                new EntityManagerBLL().Clear();
+            }
+        }
+
         private static string Chave(string numero)
         {
             return "4126121234567800019555001" + numero.PadLeft(19, '0');
