@@ -128,11 +128,15 @@ namespace Zalneren.BLL
                 var pdf = gerenciar.GerarPdf(impressora, TimeOutImpressora, visualizarPdf);
 
                 var repositorio = new EntityManagerBLL();
-                foreach (var boleto in boletos)
+                for (int i = 0; i < boletos.Count; i++)
                 {
+                    var boleto = boletos[i];
                     var recpag = repositorio.Consultar<Recpag>(c => c.Handle == boleto.HandleErp).FirstOrDefault();
                     if (recpag == null) continue;
-                    recpag.CobrancaNossoNumero = boleto.NossoNumero;
+                    // The number the slip was built from stays for the next build (remittance,
+                    // reprint); the bank's formatted one (carteira, check digit) is the searchable one.
+                    recpag.CobrancaNossoNumero = listaBoleto[i].DocNossoNumero;
+                    recpag.NossoNumero = boleto.NossoNumero;
                     recpag.LinhaDigitavel = boleto.LinhaDigitavel;
                     if (!string.IsNullOrEmpty(boleto.emv)) recpag.Emv = boleto.emv;
                     if (!string.IsNullOrEmpty(boleto.url_Pix)) recpag.UrlPix = boleto.url_Pix;
@@ -320,6 +324,7 @@ namespace Zalneren.BLL
                         var recpag = repositorio.Consultar<Recpag>(c => c.Handle == handle).FirstOrDefault();
                         if (recpag == null) continue;
                         recpag.CobrancaNossoNumero = null;
+                        recpag.NossoNumero = null;
                         recpag.LinhaDigitavel = null;
                         recpag.Emv = null;
                         recpag.UrlPix = null;
