@@ -245,8 +245,9 @@ namespace Zalneren.Util
         public static string getPathTrade()
         {
             // Each getPath method creates its folder on first use, so callers can write into the
-            // returned path immediately. Every returned path ends with a backslash.
-            var pathTrade = getPathSistema() + "Trade" + @"\";
+            // returned path immediately. Every returned path ends with the directory separator
+            // (a backslash on Windows).
+            var pathTrade = getPathSistema() + "Trade" + Path.DirectorySeparatorChar;
 
             if (!Directory.Exists(pathTrade))
                 Directory.CreateDirectory(pathTrade);
@@ -256,7 +257,7 @@ namespace Zalneren.Util
 
         public static string getPathTradeTemp()
         {
-            var pathTemp = getPathTrade() + "Temp" + @"\";
+            var pathTemp = getPathTrade() + "Temp" + Path.DirectorySeparatorChar;
 
             if (!Directory.Exists(pathTemp))
                 Directory.CreateDirectory(pathTemp);
@@ -266,7 +267,7 @@ namespace Zalneren.Util
 
         public static string getPathTradeFoods()
         {
-            var pathFoods = getPathSistema() + "Foods" + @"\";
+            var pathFoods = getPathSistema() + "Foods" + Path.DirectorySeparatorChar;
 
             if (!Directory.Exists(pathFoods))
                 Directory.CreateDirectory(pathFoods);
@@ -276,7 +277,7 @@ namespace Zalneren.Util
 
         public static string getPathTradeUsuario(string usuario)
         {
-            var pathTradeUsuario = getPathTrade() + usuario + @"\";
+            var pathTradeUsuario = getPathTrade() + usuario + Path.DirectorySeparatorChar;
 
             if (!Directory.Exists(pathTradeUsuario))
                 Directory.CreateDirectory(pathTradeUsuario);
@@ -286,7 +287,7 @@ namespace Zalneren.Util
 
         public static string getPathTradeUsuarioTemp(string usuario)
         {
-            var pathTradeUsuario = getPathTradeUsuario(usuario) + "Temp" + @"\";
+            var pathTradeUsuario = getPathTradeUsuario(usuario) + "Temp" + Path.DirectorySeparatorChar;
 
             if (!Directory.Exists(pathTradeUsuario))
                 Directory.CreateDirectory(pathTradeUsuario);
@@ -296,7 +297,7 @@ namespace Zalneren.Util
 
         public static string getPathTradeUsuarioFiltrosRelatorios(string usuario)
         {
-            var pathTradeUsuarioFiltrosRelatorios = getPathTradeUsuario(usuario) + "FiltrosRelatorios" + @"\";
+            var pathTradeUsuarioFiltrosRelatorios = getPathTradeUsuario(usuario) + "FiltrosRelatorios" + Path.DirectorySeparatorChar;
 
             if (!Directory.Exists(pathTradeUsuarioFiltrosRelatorios))
                 Directory.CreateDirectory(pathTradeUsuarioFiltrosRelatorios);

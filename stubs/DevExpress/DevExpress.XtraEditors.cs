@@ -246,6 +246,19 @@ namespace DevExpress.XtraEditors
         {
             properties = CreateRepositoryItem();
             properties.SetOwner(this);
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action == CollectionChangeAction.Add && e.Element is Binding b && b.PropertyName == "EditValue") b.Parse += ParseVazio;
+            };
+        }
+
+        /// <summary>
+        /// An empty editor bound to an object's property writes null back, as the real editors do;
+        /// WinForms would hand the property DBNull, fail to convert it and keep the focus in the editor.
+        /// </summary>
+        static void ParseVazio(object sender, ConvertEventArgs e)
+        {
+            if (e.Value == DBNull.Value && !(((Binding)sender).BindingManagerBase?.Current is System.Data.DataRowView)) e.Value = null;
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
@@ -933,7 +946,7 @@ namespace DevExpress.XtraEditors
             CheckStateChanged?.Invoke(this, EventArgs.Empty);
             Properties.RaiseCheckedChanged(this);
         }
-        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
+        public override string Text { get { return Properties.Caption ?? ""; } set { Properties.Caption = value; } }
         protected internal override void OnPropertiesChanged()
         {
             if (box == null) return;
