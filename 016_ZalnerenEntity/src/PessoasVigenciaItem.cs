@@ -27,5 +27,6 @@ namespace Zalneren.Entity
         public virtual Itens IteHandle { get; set; }
         public virtual Obra ObrHandle { get; set; }
         public virtual PessoasVigencia VigHandle { get; set; }
+        public virtual decimal BalancaToneladasContratadas { get; set; }
     }
 }
