@@ -8,12 +8,12 @@ namespace Zalneren.Component.Infra.Util
     public static class XmlUtil
     {
         /// <summary>
-        /// Starts the document anew with only the root element and saves it at path.
+        /// Starts the document anew with only the root element, its first child (no declaration),
+        /// and saves it at path.
         /// </summary>
         public static void CreateXmlDoc(XmlDocument xmlDoc, string root, string path)
         {
             xmlDoc.RemoveAll();
-            xmlDoc.AppendChild(xmlDoc.CreateXmlDeclaration("1.0", "utf-8", null));
             xmlDoc.AppendChild(xmlDoc.CreateElement(root));
             xmlDoc.Save(path);
         }
