@@ -61,6 +61,18 @@ namespace Zalneren.Trade.Setup
         }
 
         /// <summary>
+        /// The update batch the database is at (FuncoesBLL.getUltimoLoteAtualizado, shown and
+        /// checked against the program's version by FormMain): the version of the Trade.exe given.
+        /// </summary>
+        public static void CriarAtualizacao(string lote)
+        {
+            var em = new EntityManagerNHibernate();
+            em.BeginTransaction();
+            em.Save(new Atualizacoes { Lote = lote, SqlData = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
+            em.CommitTransaction();
+        }
+
+        /// <summary>
         /// A user saved through the program's own user maintenance (UsuarioBLL.Save, which stores
         /// the password hashed).
         /// </summary>
