@@ -14,14 +14,14 @@ namespace Zalneren.Entity
         public virtual decimal BalancaFatorSeco { get; set; }
         public virtual decimal BalancaValorEntregaMolhado { get; set; }
         public virtual decimal BalancaValorEntregaSeco { get; set; }
-        public virtual string BalancaValorEntregaTonMolhado { get; set; }
-        public virtual string BalancaValorEntregaTonSeco { get; set; }
+        public virtual decimal BalancaValorEntregaTonMolhado { get; set; }
+        public virtual decimal BalancaValorEntregaTonSeco { get; set; }
         public virtual decimal BalancaValorFreteMolhado { get; set; }
         public virtual decimal BalancaValorFreteSeco { get; set; }
         public virtual decimal BalancaValorRetiradaMolhado { get; set; }
         public virtual decimal BalancaValorRetiradaSeco { get; set; }
-        public virtual string BalancaValorRetiradaTonMolhado { get; set; }
-        public virtual string BalancaValorRetiradaTonSeco { get; set; }
+        public virtual decimal BalancaValorRetiradaTonMolhado { get; set; }
+        public virtual decimal BalancaValorRetiradaTonSeco { get; set; }
         public virtual string Barra { get; set; }
         public virtual string ClasFiscal { get; set; }
         public virtual string ClassificacaoMarketPlace { get; set; }
