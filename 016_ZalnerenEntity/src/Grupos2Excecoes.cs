@@ -23,7 +23,7 @@ namespace Zalneren.Entity
         public virtual Itens IteHandle { get; set; }
         public virtual int IteQuantidade { get; set; }
         public virtual string IteTipoValor { get; set; }
-        public virtual string IteValorInformado { get; set; }
+        public virtual decimal IteValorInformado { get; set; }
         public virtual string Ordem { get; set; }
         public virtual string Plataforma { get; set; }
         public virtual bool UtilizarFichaItemPa { get; set; }

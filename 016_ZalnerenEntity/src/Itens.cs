@@ -68,7 +68,7 @@ namespace Zalneren.Entity
         public virtual ItemListaServico ItesHandle { get; set; }
         public virtual bool Lote { get; set; }
         public virtual decimal Margem { get; set; }
-        public virtual string NaoPermiteDesconto { get; set; }
+        public virtual bool NaoPermiteDesconto { get; set; }
         public virtual int OrigemProduto { get; set; }
         public virtual decimal PdvAliquotaIcms { get; set; }
         public virtual string PdvAliquotaIcmsEcf { get; set; }
@@ -91,7 +91,7 @@ namespace Zalneren.Entity
         public virtual Unidades UniHandle { get; set; }
         public virtual decimal ValorWhatsApp { get; set; }
         public virtual DateTime? VendaData { get; set; }
-        public virtual string VendaFrete { get; set; }
+        public virtual decimal VendaFrete { get; set; }
         public virtual decimal VendaValor { get; set; }
         public virtual string Codigo_Descricao { get { return string.Format("{0} | {1}", Codigo, Descricao); } }
         public virtual string Codigo_Descricao_Barra { get { return string.Format("{0} | {1} | {2}", Codigo, Descricao, Barra); } }

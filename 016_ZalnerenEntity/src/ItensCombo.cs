@@ -16,7 +16,7 @@ namespace Zalneren.Entity
         public virtual string IUsu { get; set; }
         public virtual string IteDescricao { get; set; }
         public virtual Itens IteHandle { get; set; }
-        public virtual string Ordem { get; set; }
+        public virtual decimal Ordem { get; set; }
         public virtual decimal PrecoValor { get; set; }
         public virtual decimal Quantidade { get; set; }
         public virtual bool UtilizarValorCombo { get; set; }

@@ -27,7 +27,7 @@ namespace Zalneren.Entity
         public virtual string _tpCar_Descricao { get; set; }
         public virtual string _tpRod_Descricao { get; set; }
         public virtual string _tpVeic_Descricao { get; set; }
-        public virtual string capKG { get; set; }
-        public virtual string capM3 { get; set; }
+        public virtual decimal capKG { get; set; }
+        public virtual decimal capM3 { get; set; }
     }
 }

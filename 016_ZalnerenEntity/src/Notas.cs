@@ -89,10 +89,10 @@ namespace Zalneren.Entity
         public virtual Cidades MunicipioCredor { get; set; }
         public virtual string NfEmite { get; set; }
         public virtual int NfIpi { get; set; }
-        public virtual string NfIrrf { get; set; }
+        public virtual bool NfIrrf { get; set; }
         public virtual byte NfIssqn { get; set; }
         public virtual string NfOrigem { get; set; }
-        public virtual string NfServico { get; set; }
+        public virtual bool NfServico { get; set; }
         public virtual string NfeI19nDI { get; set; }
         public virtual DateTime? NfeI20dDI { get; set; }
         public virtual string NfeI21xLocDesemb { get; set; }

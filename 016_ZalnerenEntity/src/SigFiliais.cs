@@ -34,7 +34,7 @@ namespace Zalneren.Entity
         public virtual string ConfigEmailUsuario { get; set; }
         public virtual string ConfigEmailXmlContador { get; set; }
         public virtual string ConfigPrecoPizza { get; set; }
-        public virtual string ConsideraFretePedidoMinimo { get; set; }
+        public virtual bool ConsideraFretePedidoMinimo { get; set; }
         public virtual string DiasPrevisaoEntrega { get; set; }
         public virtual string DuplicarPedidoSowZalneren { get; set; }
         public virtual string Email { get; set; }
@@ -74,7 +74,7 @@ namespace Zalneren.Entity
         public virtual string Nome { get; set; }
         public virtual int Numero { get; set; }
         public virtual int NumeroWhatsAppPedido { get; set; }
-        public virtual string ObrigatorioEnviarPedidoPeloWhatsApp { get; set; }
+        public virtual bool ObrigatorioEnviarPedidoPeloWhatsApp { get; set; }
         public virtual string PathLogo { get; set; }
         public virtual string PathRelatorio { get; set; }
         public virtual bool PermiteDescontoSowZalneren { get; set; }

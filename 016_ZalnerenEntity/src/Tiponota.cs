@@ -16,7 +16,7 @@ namespace Zalneren.Entity
         public virtual Condicoes CndHandle { get; set; }
         public virtual int Comissao { get; set; }
         public virtual TipoComissao ComissaoTipo { get; set; }
-        public virtual string Condicao { get; set; }
+        public virtual bool Condicao { get; set; }
         public virtual Impressoras DestinoImpressao { get; set; }
         public virtual bool EstoqueVisualizar { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
@@ -70,9 +70,9 @@ namespace Zalneren.Entity
         public virtual int EstCustoMedio { get; set; }
         public virtual string NfEmite { get; set; }
         public virtual int NfIpi { get; set; }
-        public virtual string NfIrrf { get; set; }
+        public virtual bool NfIrrf { get; set; }
         public virtual byte NfIssqn { get; set; }
-        public virtual string NfServico { get; set; }
+        public virtual bool NfServico { get; set; }
         public virtual bool SubstTribSomarParcela1 { get; set; }
         public virtual int TrocaMerc { get; set; }
         public virtual int Pessoa { get; set; }

@@ -6,9 +6,9 @@ namespace Zalneren.Entity
     public class Veiculos
     {
         public virtual int Handle { get; set; }
-        public virtual string AnoFabricacao { get; set; }
-        public virtual string CapacidadeEmKg { get; set; }
-        public virtual string CapacidadeEmm3 { get; set; }
+        public virtual int AnoFabricacao { get; set; }
+        public virtual decimal CapacidadeEmKg { get; set; }
+        public virtual decimal CapacidadeEmm3 { get; set; }
         public virtual string CodigoInternoVeiculo { get; set; }
         public virtual string Descricao { get; set; }
         public virtual Pessoas HandleCliente { get; set; }
