@@ -8,7 +8,6 @@ using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controllers.NFe;
 using Zalneren.Trade.Setup;
-using Zalneren.Util;
 
 namespace Zalneren.Trade.Tests
 {
@@ -26,10 +25,7 @@ namespace Zalneren.Trade.Tests
         {
             public Banco()
             {
-                string configuracao = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Trade.exe.config");
-                if (configuracao != AppConfig.getArquivoConfigSistema())
-                    File.Copy(configuracao, AppConfig.getArquivoConfigSistema(), true);
-                TradeBanco.GravarConexao("127.0.0.1", Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB") ?? "zalneren_trade", "zalneren", "zalneren");
+                BancoLoginFixture.GravarConexaoDoTeste();
                 TradeBanco.CriarEsquema();
                 new EntityManagerBLL().Clear();
             }

@@ -24,6 +24,18 @@ namespace Zalneren.Trade.Tests
 
         public BancoLoginFixture()
         {
+            GravarConexaoDoTeste();
+            TradeBanco.CriarEsquema();
+            TradeBanco.CriarEmpresa("Empresa Teste");
+            TradeBanco.CriarUsuario(Login, Senha, false);
+        }
+
+        /// <summary>
+        /// The shipped settings where the program looks for them, with the connection to the test
+        /// database stored in them.
+        /// </summary>
+        public static void GravarConexaoDoTeste()
+        {
             // The test host's base directory has no trailing slash, so the program's path to its
             // settings (AppConfig.getArquivoConfigSistema) names a file beside the folder: it gets
             // the shipped settings.
@@ -32,9 +44,6 @@ namespace Zalneren.Trade.Tests
                 File.Copy(configuracao, Zalneren.Util.AppConfig.getArquivoConfigSistema(), true);
             string banco = Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB") ?? "zalneren_trade";
             TradeBanco.GravarConexao("127.0.0.1", banco, "zalneren", "zalneren");
-            TradeBanco.CriarEsquema();
-            TradeBanco.CriarEmpresa("Empresa Teste");
-            TradeBanco.CriarUsuario(Login, Senha, false);
         }
     }
 
