@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Nucleo.Forms.Util;
-using Zalneren.Util.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using NHibernate.Criterion;

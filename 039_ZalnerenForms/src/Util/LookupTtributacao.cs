@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using NHibernate.Criterion;
 using Nucleo.Forms.Util;
-using Nucleo.Entity;
-using Nucleo.BLL;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using DevExpress.XtraEditors;
