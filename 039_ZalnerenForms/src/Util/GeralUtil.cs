@@ -12,7 +12,7 @@ namespace Zalneren.Forms.Util
         /// FormUtilCheckSelecao fills it): digits, commas and control keys pass, any other key is
         /// dropped.
         /// </summary>
-        public static void ValidarCampoMultiSelecao(KeyPressEventArgs e)
+        public static void ValidarCampoMultiSelecao(this KeyPressEventArgs e)
         {
             if (!char.IsDigit(e.KeyChar) && e.KeyChar != ',' && !char.IsControl(e.KeyChar))
                 e.Handled = true;

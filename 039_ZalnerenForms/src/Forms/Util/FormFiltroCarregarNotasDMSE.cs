@@ -10,8 +10,6 @@ using Zalneren.Entity;
 using Zalneren.BLL;
 using System.IO.Ports;
 using NHibernate.Criterion;
-using Zalneren.Forms.Util.XmlDevolucao;
-using Zalneren.Forms.Forms.Dialogs;
 using Zalneren.Forms.Properties;
 using DevExpress.XtraEditors.Repository;
 using Zalneren.Componentes.eDoc;

@@ -5,16 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using Zalneren.BLL;
 using Zalneren.Component;
-using Zalneren.DAL.Model;
 using Zalneren.Entity;
 using Zalneren.Util;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
-using Zalneren.Entity.Enumerators;
 using Zalneren.Forms.Controls;
 using DevExpress.XtraEditors;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Externo;
 
 namespace Zalneren.Forms.Forms.Util
 {

@@ -12,7 +12,7 @@ namespace Zalneren.Forms.Forms.Util
     /// Filter dialog for received invoices. The button bar, validation provider and style
     /// controller come from FormUtilFiltro; InitializeComponent only configures them.
     /// </summary>
-    public class FormFiltroPesquisaImpNfeDanfe : Zalneren.Forms.Util.FormUtilFiltro
+    public class FormFiltroPesquisaImpNfeDanfe : FormUtilFiltro
     {
         #region Declarações
         public ComboBoxEdit lkpGrupo1;
