@@ -48,12 +48,11 @@ namespace QuaviLor.Contexto
                     var keySelector = System.Linq.Expressions.Expression.Lambda(body, param);
                     DecimalPropertyConfiguration hasPrecisionMethod;
                     // Nullable and non-nullable decimal properties need different Property
-                    // overloads. They are chosen by their position among the methods named
-                    // Property, so this relies on the order GetMethods returns them in.
+                    // overloads: the one whose parameter takes this lambda.
                     if (prop.prop.PropertyType.IsGenericType && prop.prop.PropertyType.GetGenericTypeDefinition() == typeof(Nullable<>))
-                        hasPrecisionMethod = entityConfig.GetType().GetMethods().Where(p => p.Name == "Property").ToList()[7].Invoke(entityConfig, new System.Linq.Expressions.LambdaExpression[] { keySelector }) as DecimalPropertyConfiguration;
+                        hasPrecisionMethod = entityConfig.GetType().GetMethods().Where(p => p.Name == "Property").Single(m => m.GetParameters()[0].ParameterType.IsInstanceOfType(keySelector)).Invoke(entityConfig, new System.Linq.Expressions.LambdaExpression[] { keySelector }) as DecimalPropertyConfiguration;
                     else
-                        hasPrecisionMethod = entityConfig.GetType().GetMethods().Where(p => p.Name == "Property").ToList()[6].Invoke(entityConfig, new System.Linq.Expressions.LambdaExpression[] { keySelector }) as DecimalPropertyConfiguration;
+                        hasPrecisionMethod = entityConfig.GetType().GetMethods().Where(p => p.Name == "Property").Single(m => m.GetParameters()[0].ParameterType.IsInstanceOfType(keySelector)).Invoke(entityConfig, new System.Linq.Expressions.LambdaExpression[] { keySelector }) as DecimalPropertyConfiguration;
                     // Example: a DecimalPrecision(18, 4) attribute maps the column as
                     // decimal(18,4).
                     hasPrecisionMethod.HasPrecision(prop.attr.Precision, prop.attr.Scale);

@@ -60,11 +60,10 @@ namespace Zalneren.PedidoWhatsapp.Api.Contexto {
                     // Nullable decimals need the decimal? overload of Property, and plain decimals
                     // need the decimal one.
                     if (propAndAttr.prop.PropertyType.IsGenericType && propAndAttr.prop.PropertyType.GetGenericTypeDefinition() == typeof(Nullable<>)) {
-                        // The overload is picked by its position among the methods named Property:
-                        // index 7 for nullable decimals, index 6 for plain decimals.
-                        obj = ((IEnumerable<MethodInfo>)x.GetType().GetMethods().Where(p => p.Name == "Property")).ToList()[7].Invoke(x, new object[] { lambdaExpr }) as DecimalPropertyConfiguration;
+                        // The overload is the one whose parameter takes this lambda.
+                        obj = ((IEnumerable<MethodInfo>)x.GetType().GetMethods().Where(p => p.Name == "Property")).Single(m => m.GetParameters()[0].ParameterType.IsInstanceOfType(lambdaExpr)).Invoke(x, new object[] { lambdaExpr }) as DecimalPropertyConfiguration;
                     } else {
-                        obj = ((IEnumerable<MethodInfo>)x.GetType().GetMethods().Where(p => p.Name == "Property")).ToList()[6].Invoke(x, new object[] { lambdaExpr }) as DecimalPropertyConfiguration;
+                        obj = ((IEnumerable<MethodInfo>)x.GetType().GetMethods().Where(p => p.Name == "Property")).Single(m => m.GetParameters()[0].ParameterType.IsInstanceOfType(lambdaExpr)).Invoke(x, new object[] { lambdaExpr }) as DecimalPropertyConfiguration;
                     }
 
                     // Precision counts all digits and scale counts the decimal ones. For example,

@@ -53,7 +53,7 @@ namespace TaskManager.Api.Contexto
 						var method = entityConfig.GetType()
 							.GetMethods()
 							.Where(p => p.Name == "Property")
-							.ToList()[7];
+							.Single(m => m.GetParameters()[0].ParameterType.IsInstanceOfType(lambdaExpression));
 
 						decimalProperty = method.Invoke(entityConfig, new LambdaExpression[]
 						{
@@ -65,7 +65,7 @@ namespace TaskManager.Api.Contexto
 						var method = entityConfig.GetType()
 							.GetMethods()
 							.Where(p => p.Name == "Property")
-							.ToList()[6];
+							.Single(m => m.GetParameters()[0].ParameterType.IsInstanceOfType(lambdaExpression));
 
 						decimalProperty = method.Invoke(entityConfig, new LambdaExpression[]
 						{

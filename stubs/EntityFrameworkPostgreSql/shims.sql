@@ -1,0 +1,24 @@
+-- Database stand-in (not product code): what the PostgreSQL stand-in needs beside the translation of
+-- stubs/EntityFrameworkPostgreSql. SQL Server compares its bit columns with 1 and 0, as EF writes
+-- them ("1 = [Ativo]"); these operators let a boolean column be compared with an integer the same
+-- way. Run on each database by tests/setup-db.sh.
+create or replace function ef_bool_int_eq(boolean, integer) returns boolean language sql immutable as 'select $1 = ($2 <> 0)';
+create or replace function ef_int_bool_eq(integer, boolean) returns boolean language sql immutable as 'select ($1 <> 0) = $2';
+create or replace function ef_bool_int_ne(boolean, integer) returns boolean language sql immutable as 'select $1 <> ($2 <> 0)';
+create or replace function ef_int_bool_ne(integer, boolean) returns boolean language sql immutable as 'select ($1 <> 0) <> $2';
+do $$
+begin
+  if not exists (select 1 from pg_operator where oprname = '=' and oprleft = 'boolean'::regtype and oprright = 'integer'::regtype) then
+    create operator = (leftarg = boolean, rightarg = integer, function = ef_bool_int_eq, commutator = =);
+    create operator = (leftarg = integer, rightarg = boolean, function = ef_int_bool_eq, commutator = =);
+    create operator <> (leftarg = boolean, rightarg = integer, function = ef_bool_int_ne, commutator = <>);
+    create operator <> (leftarg = integer, rightarg = boolean, function = ef_int_bool_ne, commutator = <>);
+  end if;
+end $$;
+-- T-SQL joins strings with +, as the code's own SQL does ('%' + @plataforma + '%').
+do $$
+begin
+  if not exists (select 1 from pg_operator where oprname = '+' and oprleft = 'text'::regtype and oprright = 'text'::regtype) then
+    create operator + (leftarg = text, rightarg = text, function = textcat);
+  end if;
+end $$;
