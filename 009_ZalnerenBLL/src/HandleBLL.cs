@@ -44,22 +44,30 @@ namespace Zalneren.BLL
         private int BuscaHandle(string tabela, int aBase, int quantidade)
         {
             NHibernate.ISession sessao = Zalneren.DAL.NHibernateSessionManager.Instance.GetSession();
-            SqlDataAdapter da = new SqlDataAdapter();
-            da.SelectCommand = new SqlCommand();
-            da.SelectCommand.CommandText = "_BuscaHandle";
-            da.SelectCommand.Connection = (SqlConnection)sessao.Connection;
-            da.SelectCommand.CommandTimeout = Zalneren.DAL.NHibernateSessionManager.CommandTimeout;
-            da.SelectCommand.CommandType = CommandType.StoredProcedure;
-            da.SelectCommand.Parameters.Add("@Tabela", SqlDbType.VarChar, 40).Value = tabela;
-            da.SelectCommand.Parameters.Add("@Base", SqlDbType.Int).Value = aBase;
-            da.SelectCommand.Parameters.Add("@QtdHandle", SqlDbType.Int).Value = quantidade;
-            da.SelectCommand.Parameters.Add("@UltimoReg", SqlDbType.Int).Direction = ParameterDirection.Output;
+            var comando = sessao.Connection.CreateCommand();
+            comando.CommandText = "_BuscaHandle";
+            comando.CommandTimeout = Zalneren.DAL.NHibernateSessionManager.CommandTimeout;
+            comando.CommandType = CommandType.StoredProcedure;
+            Parametro(comando, "@Tabela", DbType.AnsiString, tabela).Size = 40;
+            Parametro(comando, "@Base", DbType.Int32, aBase);
+            Parametro(comando, "@QtdHandle", DbType.Int32, quantidade);
+            Parametro(comando, "@UltimoReg", DbType.Int32, null).Direction = ParameterDirection.Output;
             if (sessao.Transaction != null)
-                sessao.Transaction.Enlist(da.SelectCommand);
-            da.SelectCommand.ExecuteNonQuery();
-            if ((int)(da.SelectCommand.Parameters["@UltimoReg"].Value) >= 1)
-                return (int)(da.SelectCommand.Parameters["@UltimoReg"].Value);
+                sessao.Transaction.Enlist(comando);
+            comando.ExecuteNonQuery();
+            if ((int)(comando.Parameters["@UltimoReg"].Value) >= 1)
+                return (int)(comando.Parameters["@UltimoReg"].Value);
             else throw new Exception();
+        }
+
+        private static System.Data.Common.DbParameter Parametro(System.Data.Common.DbCommand comando, string nome, DbType tipo, object valor)
+        {
+            var parametro = comando.CreateParameter();
+            parametro.ParameterName = nome;
+            parametro.DbType = tipo;
+            parametro.Value = valor;
+            comando.Parameters.Add(parametro);
+            return parametro;
         }
 
         /// <summary>

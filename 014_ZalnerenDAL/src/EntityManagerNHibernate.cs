@@ -1118,8 +1118,8 @@ namespace Zalneren.DAL
                                 string.Format( "sql: {0} [{1}]", sql, _origem );
             Logger.append( nomeMetodo, Logger.NH );
 
-            // The command uses the session's connection but is not enlisted in the session's
-            // transaction, unlike ExecuteNonQuery. The SQL text runs exactly as it is given.
+            // The command uses the session's connection and is enlisted in the session's
+            // transaction, like ExecuteNonQuery. The SQL text runs exactly as it is given.
             var conn = ( System.Data.Common.DbConnection )session.Connection;
 
 
@@ -1127,10 +1127,11 @@ namespace Zalneren.DAL
             {
                 command.CommandText = sql;
                 command.CommandTimeout = NHibernateSessionManager.CommandTimeout;
+                if( session.Transaction != null )
+                    session.Transaction.Enlist( command );
 
-                // The adapter is a SQL Server adapter, so the connection must be a SqlConnection
-                // for Fill to work.
-                using( System.Data.Common.DbDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter() )
+                // The adapter comes from the connection's own provider.
+                using( System.Data.Common.DbDataAdapter adapter = System.Data.Common.DbProviderFactories.GetFactory( conn ).CreateDataAdapter() )
                 {
                     adapter.SelectCommand = command;
                     var dt = new DataTable();
@@ -1151,8 +1152,7 @@ namespace Zalneren.DAL
                                 string.Format( "sql: {0} [{1}]", sql, _origem );
             Logger.append( nomeMetodo, Logger.NH );
 
-            // A hard cast. This method works only when the session runs on SqlClient.
-            var conn = ( System.Data.SqlClient.SqlConnection )session.Connection;
+            var conn = ( System.Data.Common.DbConnection )session.Connection;
 
 
             var cmd = conn.CreateCommand();

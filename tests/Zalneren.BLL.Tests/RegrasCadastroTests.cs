@@ -17,6 +17,28 @@ namespace Zalneren.BLL.Tests
         }
 
         [Fact]
+        public void PessoasNovasRecebemHandlesProprios()
+        {
+            var em = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Matriz" };
+            var uf = new Uf { Sigla = "PR", Nome = "Paraná" };
+            var cidade = new Cidades { Nome = "Curitiba", UfHandle = uf };
+            var logradouro = new SiglaLogradouro { Sigla = "R" };
+            foreach (object registro in new object[] { filial, uf, cidade, logradouro })
+                em.InsertAutoTransaction(registro);
+
+            var bll = new PessoasBLL();
+            int ana = bll.SavePessoaSimplificada(0, 0, filial.Handle, "Ana Lima", "529.982.247-25", "", logradouro.Handle, "Rua XV", 10, "",
+                cidade.Handle, "Centro", "80020-000", "", "", "", "TESTE", 0, 0, null, null, 0, 0);
+            int bruno = bll.SavePessoaSimplificada(0, 0, filial.Handle, "Bruno Reis", "111.444.777-35", "", logradouro.Handle, "Rua XV", 20, "",
+                cidade.Handle, "Centro", "80020-000", "", "", "", "TESTE", 0, 0, null, null, 0, 0);
+
+            Assert.NotEqual(ana, bruno);
+            Assert.Equal("Ana Lima", new EntityManagerBLL().Load<Pessoas>(ana).Nome);
+            Assert.Equal("Bruno Reis", new EntityManagerBLL().Load<Pessoas>(bruno).Nome);
+        }
+
+        [Fact]
         public void EnderecoSoEhPedidoComDadosDeOutraPessoa()
         {
             var consumidor = new Pessoas { Handle = 7, CgcCpf = "999.999.999-99" };
