@@ -17,10 +17,13 @@ for i in $(seq 1 30); do pg "select 1" >/dev/null 2>&1 && break; sleep 1; done
 # One each for the Foods integration tests and the Trade start (setup tool and login test).
 [ "$(pg "select 1 from pg_database where datname = 'zalneren_foods'")" = 1 ] || pg "create database zalneren_foods owner zalneren"
 [ "$(pg "select 1 from pg_database where datname = 'zalneren_trade'")" = 1 ] || pg "create database zalneren_trade owner zalneren"
-# The WhatsApp ordering database (Entity Framework, tables made from its context's model).
-[ "$(pg "select 1 from pg_database where datname = 'zalneren_whats'")" = 1 ] || pg "create database zalneren_whats owner zalneren"
+# The Entity Framework apps' databases (tables made from each context's model): WhatsApp ordering
+# (API and portal), the QuaviLor waiter API, TaskManager, BI.
+for db in zalneren_whats zalneren_quavilor zalneren_taskmanager zalneren_bi; do
+  [ "$(pg "select 1 from pg_database where datname = '$db'")" = 1 ] || pg "create database $db owner zalneren"
+done
 # What the Entity Framework stand-in needs in every database (stubs/EntityFrameworkPostgreSql/shims.sql).
 for db in $(pg "select datname from pg_database where datname like 'zalneren%'"); do
   runuser -u postgres -- psql -v ON_ERROR_STOP=1 -q -d "$db" -f "$(dirname "$0")/../stubs/EntityFrameworkPostgreSql/shims.sql"
 done
-echo "PostgreSQL $ver on 127.0.0.1:5432, databases zalneren, zalneren_dal, zalneren_bll, zalneren_foods, zalneren_trade, zalneren_whats ready"
+echo "PostgreSQL $ver on 127.0.0.1:5432, databases zalneren, zalneren_dal, zalneren_bll, zalneren_foods, zalneren_trade and the EF apps' ready"

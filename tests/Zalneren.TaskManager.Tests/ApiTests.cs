@@ -11,7 +11,9 @@ using Hangfire.InMemory;
 using Newtonsoft.Json.Linq;
 using Ninject;
 using Ninject.WebApi.DependencyResolver;
+using System.Data.Entity.Infrastructure;
 using TaskManager.Api;
+using TaskManager.Api.Contexto;
 using TaskManager.Api.Infra;
 using TaskManager.Api.Infra.Util;
 using TaskManager.Api.Models;
@@ -20,8 +22,8 @@ using Xunit;
 namespace Zalneren.TaskManager.Tests
 {
     /// <summary>
-    /// The API as Global.asax starts it (WebApiConfig.Register), served in memory, with the users
-    /// handed through IRepository&lt;Usuario&gt;.
+    /// The API as Global.asax starts it (WebApiConfig.Register and its kernel), served in memory, its
+    /// users read from its database.
     /// </summary>
     public class ApiTests : IDisposable
     {
@@ -32,11 +34,17 @@ namespace Zalneren.TaskManager.Tests
         {
             var config = new HttpConfiguration();
             WebApiConfig.Register(config);
-            var kernel = WebApiConfig.CriarKernel();
-            kernel.Bind<IRepository<Usuario>>().ToConstant(new UsuarioRepositorioFalso(
-                new Usuario { Handle = 1, Login = "admin ", Senha = Crypto.Encrypt("123"), Role = "Administrador" },
-                new Usuario { Handle = 2, Login = "caixa", Senha = Crypto.Encrypt("456"), Role = "Operador" }));
-            config.DependencyResolver = new NinjectDependencyResolver(kernel);
+            // The users in the API's database on the PostgreSQL stand-in, its tables made from the context's model.
+            using (var contexto = new ApiDataContext())
+            {
+                if (!contexto.Database.Exists())
+                    contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
+                contexto.Database.ExecuteSqlCommand("DELETE FROM Usuario");
+                contexto.Usuario.Add(new Usuario { Login = "admin ", Senha = Crypto.Encrypt("123"), Role = "Administrador" });
+                contexto.Usuario.Add(new Usuario { Login = "caixa", Senha = Crypto.Encrypt("456"), Role = "Operador" });
+                contexto.SaveChanges();
+            }
+            config.DependencyResolver = new NinjectDependencyResolver(WebApiConfig.CriarKernel());
 
             servidor = new HttpServer(config);
             cliente = new HttpClient(servidor) { BaseAddress = new Uri("http://localhost/") };
@@ -86,7 +94,7 @@ namespace Zalneren.TaskManager.Tests
             Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
             var retorno = JObject.Parse(resposta.Content.ReadAsStringAsync().Result);
             Assert.True((bool)retorno["IsValid"]);
-            Assert.Equal(new[] { "admin ", "caixa" }, retorno["Data"].Select(u => (string)u["Login"]));
+            Assert.Equal(new[] { "admin ", "caixa" }, retorno["Data"].Select(u => (string)u["Login"]).OrderBy(l => l));
         }
 
         [Fact]
