@@ -1142,6 +1142,39 @@ namespace Zalneren.DAL
         }
 
         /// <summary>
+        /// Executa consulta nativa dentro da transação informada (os lotes dos scripts de atualização)
+        /// </summary>
+        public System.Data.DataTable NativeQueryComTransacao( string sql, System.Data.Common.DbTransaction transacao )
+        {
+            return NativeQuery( sql, NHibernateSessionManager.CommandTimeout, transacao );
+        }
+
+        /// <summary>
+        /// Executa consulta nativa sem tempo limite (backup e manutenções do banco)
+        /// </summary>
+        public System.Data.DataTable NativeQuerySemTimeout( string sql )
+        {
+            return NativeQuery( sql, 0, null );
+        }
+
+        private System.Data.DataTable NativeQuery( string sql, int timeout, System.Data.Common.DbTransaction transacao )
+        {
+            TratamentoSession();
+            Logger.append( "EntityManagerNHibernate.NativeQuery // " + string.Format( "sql: {0} [{1}]", sql, _origem ), Logger.NH );
+
+            using( var command = ( ( System.Data.Common.DbConnection )session.Connection ).CreateCommand() )
+            {
+                command.CommandText = sql;
+                command.CommandTimeout = timeout;
+                command.Transaction = transacao;
+                var dt = new DataTable();
+                using( var reader = command.ExecuteReader() )
+                    dt.Load( reader );
+                return dt;
+            }
+        }
+
+        /// <summary>
         /// Executa um comando SQL sem retorno de DataTable
         /// </summary>
         /// <param name="sql">Texto SQL</param>

@@ -97,9 +97,11 @@ namespace Zalneren.Atualizador.Telas
                     edtUsuario_Caminho.Text,
                     edtSenha.Text);
 
-            // The connection string is stored encrypted in the config file, and the open
-            // connection is closed before testarConexao creates a new EntityManagerNHibernate.
+            // The connection string is stored encrypted in the config file and in the database
+            // setting that NHibernateSessionManager reads; the open connection is closed before
+            // testarConexao creates a new EntityManagerNHibernate.
             AppConfig.setValorChave("/configuration/appSettings", "string_conexao", Crypto._Encrypt(connectionString, true));
+            Zalneren.Util.AppConfig.setValorChave("/configuration/appSettings", "connection_string_native", Zalneren.Component.Infra.Util.Crypto._Encrypt(connectionString, true));
             NHibernateSessionManager.Instance.CloseConection();
             testarConexao();
         }
@@ -116,9 +118,8 @@ namespace Zalneren.Atualizador.Telas
             {
                 _dbConexao = _conexao.Connection();
                 // All pending scripts share this one transaction. Nothing is committed until every
-                // script has run, and a SqlException in any of them rolls back the whole set.
-                // Exception types other than SqlException are not caught here, but the finally
-                // block still runs.
+                // script has run, and a database error in any of them rolls back the whole set.
+                // Other exception types are not caught here, but the finally block still runs.
                 DbTransaction transacao = _dbConexao.BeginTransaction();
                 string pathScript = "";
                 try
@@ -144,7 +145,7 @@ namespace Zalneren.Atualizador.Telas
                     transacao.Commit();
                     ControlMessage.ShowMessageInformation("Script(s) executado(s) com sucesso.");
                 }
-                catch (System.Data.SqlClient.SqlException ex)
+                catch (DbException ex)
                 {
                     transacao.Rollback();
                     ControlMessage.ShowMessageError("Nenhum dos scripts será executado porque ocorreu erro no scrip abaixo: \n" + pathScript + "\n" + ex.Message);
