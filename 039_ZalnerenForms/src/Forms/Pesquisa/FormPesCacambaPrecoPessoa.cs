@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using log4net;
 using Zalneren.BLL;
-using Zalneren.Component.Controls;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Manutencao;

@@ -7,7 +7,6 @@ using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Manutencao;
-using Zalneren.Forms.Forms.Utils;
 
 namespace Zalneren.Forms.Forms.Pesquisa
 {

@@ -1,4 +1,3 @@
-using Zalneren.Entity.Filters;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -11,7 +11,6 @@ using Zalneren.BLL;
 using Zalneren.Forms.Pesquisa;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
-using Zalneren.Component.Controls;
 using Zalneren.Forms.Forms.Manutencao;
 using System.Collections;
 

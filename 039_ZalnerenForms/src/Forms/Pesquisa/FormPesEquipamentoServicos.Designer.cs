@@ -46,7 +46,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             return false;
         }
 
-        protected override bool ValidarManutencao(Util.OperationForm op)
+        protected override bool ValidarManutencao(OperationForm op)
         {
             int handle = (int)gridViewPes.GetFocusedRowCellValue("handle");
             var Equip = new BLL.EquipamentoBLL().LoadEquipamentoServicos(handle);

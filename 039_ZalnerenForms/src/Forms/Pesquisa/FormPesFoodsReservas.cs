@@ -11,7 +11,6 @@ using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Pesquisa;
 using Zalneren.Forms.Util;
-using Zalneren.Report;
 using Zalneren.Util;
 using System;
 using System.ComponentModel;

@@ -15,24 +15,14 @@ using DevExpress.XtraGrid;
 
 using Zalneren.Entity;
 using Zalneren.BLL;
-using Zalneren.Component.Dataset;
-using Zalneren.Forms.Forms.Base;
 using Zalneren.Util;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Lookup;
 using Zalneren.Forms.Controllers.CTe;
 using Zalneren.Forms.Properties;
 using Zalneren.Integracao.Foods.Solucoes;
 
-using LogConfig = Zalneren.Util.Config;
-using Zalneren.Entity.Pedidos;
-using Zalneren.BLL.Pedidos;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Entity.Zalneren;
-using Zalneren.Forms.Forms.Pesquisa.Publioney;
-using Zalneren.Forms.Forms.Pesquisa.GestaoDeCredito;
-using Zalneren.Forms.Forms.Pesquisa.Importador;
 
 namespace Zalneren.Forms.Forms.Pesquisa
 {

@@ -13,17 +13,13 @@ using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Util;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Entity.Dominio;
 using Zalneren.Entity.DTO;
 using Zalneren.Forms.Controllers.CTe;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Cadastro;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Reports.Report;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.Thread;
 using Zalneren.Forms.Controllers.Faturamento;
 using Zalneren.EDoc.CTe;
 

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using Zalneren.Util;
 using Zalneren.Entity;
 using Zalneren.BLL;
-using NFe.Components;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Collections.Generic;

@@ -16,34 +16,15 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Zalneren;
 using Zalneren.BLL;
-using Zalneren.BLL.CTe.ConsultarWService;
-using Zalneren.BLL.CTe.RecepcaoWService;
-using Zalneren.BLL.CTe.StatusWService;
-using Zalneren.BLL.Interfaces;
-using Zalneren.BLL.NFe;
-using Zalneren.BLL.NFe.ConfigWService;
-using Zalneren.BLL.NFe.ConsultarWService;
-using Zalneren.BLL.NFe.RecepcaoWService;
-using Zalneren.BLL.NFe.StatusWService;
-using Zalneren.BLL.NFe.TesteServicoWService;
-using Zalneren.Componentes.CnTe;
 using Zalneren.Component;
-using Zalneren.Component.Infra.Const;
-using Zalneren.Component.Infra.Helper;
 using Zalneren.Entity;
-using Zalneren.Entity.Exceptions;
 using Zalneren.Forms;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Controls.Filter;
-using Zalneren.Forms.Controls.Navigators;
-using Zalneren.Forms.Documento;
 using Zalneren.Forms.Forms;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.Widgets;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.MessageBox.LogError;
 using Zalneren.Util;
 using System;
 using System.ComponentModel;
@@ -71,7 +52,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         #region Variáveis
 
-        private Pesquisa pesquisa = null;
+        private Zalneren.Entity.Pesquisa pesquisa = null;
 
         int focusedRowHandle;
 

@@ -1,5 +1,4 @@
 using Zalneren.Componentes;
-using Zalneren.Modulos;
 using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Pesquisa

@@ -5,8 +5,6 @@ using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Controllers.NFCe;
 using Zalneren.Forms.Controls;
-using Zalneren.Integracao.Foods.Entity;
-using Zalneren.Integracao.Foods.Solucoes.eDoc;
 using Zalneren.Util;
 using System;
 using System.Linq;

@@ -9,27 +9,18 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraReports.UI;
-using FacturaFacil.Software.Dto.DistDFe;
 using Zalneren.BLL;
-using Zalneren.BLL.Sincronizador.ObterVendas;
 using Zalneren.Component.Infra.Extensions;
-using Zalneren.Component.Infra.HelperClasses;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Componentes.eDoc.Dto;
 using Zalneren.Componentes.eDoc.Enum;
 using Zalneren.Entity;
-using Zalneren.Entity.Api;
 using Zalneren.Entity.DTO;
-using Zalneren.Entity.DTOs;
-using Zalneren.Forms.Componentes.Pesquisa.Abrangente;
-using Zalneren.Forms.Componentes.Pesquisa.Permissoes;
-using Zalneren.Forms.Componentes.Pesquisa.Personalizada;
 using Zalneren.Forms.Controllers.NFCe;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Relatorio;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Util;
-using Zalneren.Integracao.Foods.OS;
 using Zalneren.Util;
 
 namespace Zalneren.Forms.Forms.Pesquisa

@@ -17,19 +17,12 @@ using Zalneren.Component.Infra.Util;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
-using Zalneren.Entity.Views;
 using Zalneren.Forms.Controllers.NFCe;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Controls.Docs;
-using Zalneren.Forms.Controls.Grid.Copy;
-using Zalneren.Forms.Controls.Menu;
-using Zalneren.Forms.Controls.PlusControls.GridHelpers;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.NFe.Danfce;
-using Zalneren.Infra.Util;
 using Zalneren.Util;
 using QRCoder;
 using System;
@@ -39,7 +32,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
-using Zalneren.Componentes.eDoc.Request;
 
 namespace Zalneren.Forms.Forms.Pesquisa
 {

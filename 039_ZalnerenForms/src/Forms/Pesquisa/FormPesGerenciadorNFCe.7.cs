@@ -1,5 +1,4 @@
 using Zalneren.BLL;
-using Zalneren.BLL.DAO;
 using Zalneren.BLL.DocumentoEletronico;
 using Zalneren.Component.Infra;
 using Zalneren.Component.Infra.Extensions;
@@ -8,11 +7,7 @@ using Zalneren.Componentes.eDoc.ACBr;
 using Zalneren.Componentes.eDoc.Infra;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
-using Zalneren.Entity.Extensions;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.DocumentoEletronico;
-using Zalneren.Forms.Forms.Pesquisa.DocumentoEletronico;
-using Zalneren.Forms.Zalneren.Forms.Edicao.Administrativo;
 using Zalneren.Forms.Util;
 using System;
 using System.IO;

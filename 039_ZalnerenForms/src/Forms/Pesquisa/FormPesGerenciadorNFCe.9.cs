@@ -7,22 +7,15 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using NHibernate;
 using Zalneren.BLL;
-using Zalneren.Component.Component;
-using Zalneren.Component.Properties;
 using Zalneren.Entity;
-using Zalneren.EntityWeb.BLL;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Manutencao;
-using Zalneren.Forms.Forms.Visualizacao;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using DevExpress.XtraReports.UI;
-using Zalneren.Forms.Controls.Report;
-using Zalneren.Forms.Reports;
-using Zalneren.Forms.Reports.EmissaoConsolidada;
 
 namespace Zalneren.Forms.Forms.Pesquisa
 {

@@ -7,24 +7,18 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using NHibernate.Criterion;
 using Zalneren.BLL;
-using Zalneren.Component.DataBase;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.EDoc;
 using Zalneren.Forms.Controllers.NFe;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Report.DataSet;
-using Zalneren.DAL.DataBase.Session;
 
-using Zalneren.Integracao.Foods.Solucoes.Business.Impl;
-using Zalneren.Forms.XFoods;
 using Zalneren.Util;
 
 using Zalneren.BLL.DocumentoEletronico;
 
 using Zalneren.Componentes.eDoc.Enum;
-using Formatacao = Zalneren.Util.Formatacao;
 
 
 namespace Zalneren.Forms.Forms.Pesquisa

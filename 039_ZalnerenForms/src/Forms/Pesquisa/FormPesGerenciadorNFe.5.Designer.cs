@@ -1,4 +1,3 @@
-using Zalneren.Forms.Forms.Cadastro;
 using System;
 using System.Windows.Forms;
 

@@ -2,7 +2,6 @@ using Zalneren.Forms.Controls;
 using System;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using Zalneren.Forms.Helper;
 using Zalneren.BLL;
 using Zalneren.Util;
 using Zalneren.Entity;

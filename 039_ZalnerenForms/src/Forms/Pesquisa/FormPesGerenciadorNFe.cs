@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Controls.Forms;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;

@@ -18,7 +18,6 @@ using Zalneren.Forms.Util;
 using Zalneren.Forms.Util.GerenciadorBoleto;
 using Zalneren.Util;
 using Zalneren.Entity.DTO;
-using Zalneren.Forms.Enums;
 using Zalneren.Forms.Properties;
 using Zalneren.EDoc.CFE;
 

@@ -5,22 +5,18 @@ using DevExpress.XtraEditors.Controls;
 using Zalneren.Entity;
 using Zalneren.BLL;
 using Zalneren.Util;
-using NHibernate.Expression;
 using NHibernate;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Zalneren.Componentes.Controls.XtraReport.Relatorios;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;
-using Zalneren.Forms.Utils;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Pesquisa;
-using Zalneren.Report;
 
 namespace Zalneren.Forms.Forms.Pesquisa
 {

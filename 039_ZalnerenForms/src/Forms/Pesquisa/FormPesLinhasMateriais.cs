@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using NHibernate.Criterion;
 using Zalneren.Util;
-using Zalneren.Component.Forms;
-using Zalneren.Component.WinControls;
 using Zalneren.Forms.Controls;
-using Options = Zalneren.Component.Forms.OptionForm;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Pesquisa;
 using Zalneren.BLL;
@@ -17,7 +14,6 @@ using Zalneren.Entity;
 using Zalneren.DAL;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraPrinting;
-using Zalneren.Controller;
 using Zalneren.Forms.Forms.Manutencao;
 using DevExpress.XtraGrid.Columns;
 

@@ -1,16 +1,11 @@
 using System;
 using System.Windows.Forms;
-using Zalneren.Entity.Consts;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Pesquisa;
-using Log4Zalneren;
 using System.Linq;
-using Transaction = Zalneren.Component.Transaction;
-using Zalneren.Forms.Helpers;
-using Zalneren.Entity.Dto;
 using Zalneren.BLL;
 using Zalneren.DAL;
 

@@ -8,8 +8,6 @@ using Zalneren.Forms.Pesquisa;
 using Zalneren.Util;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Forms.Manutencao;
-using Zalneren.Forms.Reports;
-using EntityWebBLL = Zalneren.Entity.Web;
 using DevExpress.XtraReports.UI;
 
 namespace Zalneren.Forms.Forms.Pesquisa {

@@ -5,11 +5,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Zalneren.Entity;
-using Zalneren.Transfer;
 using Zalneren.Util;
 using Zalneren.BLL;
-using Zalneren.Util.Helper;
-using Zalneren.Util.Json;
 using DevExpress.XtraReports.UI;
 
 namespace Zalneren.Forms.Forms.Pesquisa

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Zalneren.BLL;
-using Zalneren.EDoc.Util;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Util;

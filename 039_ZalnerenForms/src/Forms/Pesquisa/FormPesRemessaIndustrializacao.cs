@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Lookup;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
@@ -20,7 +19,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using NHibernate.Linq;
-using Zalneren.Entity.Ferramentas;
 using Zalneren.Util;
 using static Zalneren.Forms.Controls.ControlMessage;
 
@@ -244,7 +242,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// Returning false blocks the maintenance and shows the reason. The check uses only the
         /// focused handle, whatever op is.
         /// </summary>
-        protected override bool ValidarManutencao(Zalneren.Forms.Utils.OperationForm op)
+        protected override bool ValidarManutencao(OperationForm op)
         {
             int handle = getHandlePosicionadoNoGrid();
 

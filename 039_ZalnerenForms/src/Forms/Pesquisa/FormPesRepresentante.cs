@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Zalneren.Forms.Enum;
 using Zalneren.Forms.Forms.Manutencao;
 
 namespace Zalneren.Forms.Forms.Pesquisa

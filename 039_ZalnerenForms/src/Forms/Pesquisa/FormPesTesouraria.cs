@@ -4,13 +4,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Zalneren.BLL;
 using NHibernate.Util;
-using Zalneren.Component.Infra.Arquivo;
 using Zalneren.Component.Infra.Util;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Report;
 using Zalneren.Forms.Pesquisa;
 using System;
 using System.Collections.Generic;
@@ -21,11 +19,8 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
-using Zalneren.Component.Forms;
 using DevExpress.XtraReports.UI;
-using Zalneren.BLL.Agendas;
 using Zalneren.Forms.Forms.Rotina;
-using Zalneren.Transactions;
 using Zalneren.Forms.Forms.Manutencao;
 
 namespace Zalneren.Forms.Forms.Pesquisa
