@@ -8,6 +8,11 @@ namespace Zalneren.Component.Balancas
         // The names the production-order screen gives the same kinds.
         BalancaSerial = Fisica,
         BalancaEmulada = Fake,
+        // The names the Foods and storefront order screens give them.
+        Real = Fisica, PADRAO = Fisica, BalancaPadrao = Fisica, BALANCA = Fisica,
+        BalancaComercial = Fisica, BalancaIndustrial = Fisica, ModoEsperar = Fisica, ModoAutomatico = Fisica,
+        FAKE = Fake, BalancaFake = Fake,
+        FAKE_SEM_PESO = FakeSemPeso, BalancaFake_SemPeso = FakeSemPeso, DUMMY = FakeSemPeso,
     }
 
     /// <summary>

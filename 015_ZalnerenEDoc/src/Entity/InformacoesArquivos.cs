@@ -82,6 +82,13 @@ namespace Zalneren.EDoc.Entity
         public string Complemento { get; set; }
         /// <summary>Handle of the person the data was filled for (the simplified person screen).</summary>
         public int Handle { get; set; }
+        /// <summary>The Foods order screens' customer: delivery address record, card, birth date, flags, distance.</summary>
+        public int HandleEndereco { get; set; }
+        public string Cartao { get; set; }
+        public DateTime? DataNascimento { get; set; }
+        public bool Bloqueado { get; set; }
+        public bool Ativo { get; set; }
+        public decimal Km { get; set; }
     }
 }
 

@@ -7,7 +7,6 @@ using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Util;
-using Zalneren.Util.Negocio;
 
 #nullable disable
 namespace Zalneren.Forms.IfoodMerchant

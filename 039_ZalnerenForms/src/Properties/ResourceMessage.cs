@@ -95,5 +95,14 @@ namespace Zalneren.Forms.Properties
         public static string PlanoNaoIdentificado => "Plano não identificado.";
         public static string RenavamComMenosDigitos => "Renavam com menos dígitos.";
         public static string SistemaNaoUtilizaLeituraPesoBalanca => "Sistema não utiliza leitura peso balança.";
+        public static string ConfirmaCancelamentoRegistro => "Confirma o cancelamento do registro?";
+        public static string ConfirmaExclusaoDosRegistros => "Confirma a exclusão dos registros?";
+        public static string DesejaImprimirExtrato => "Deseja imprimir o extrato?";
+        public static string DesejaImprimirExtratoPagamento => "Deseja imprimir o extrato do pagamento?";
+        public static string ItemSemPreco => "Item sem preço.";
+        public static string LoteEstoqueNaoPertenceAoProduto => "O lote de estoque não pertence ao produto.";
+        public static string PessoaCartaoX => "Pessoa com cartão X.";
+        public static string ReservaConfirmadaOperacaoNaoPermitida => "Reserva confirmada, operação não permitida.";
+        public static string UsuarioNaoPossuiFilialPadrao => "Usuário não possui filial padrão.";
     }
 }

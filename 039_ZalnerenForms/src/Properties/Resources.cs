@@ -65,5 +65,33 @@ namespace Zalneren.Forms.Properties
         internal static Bitmap planilha => Vazia();
         internal static Bitmap save => Vazia();
         internal static Bitmap wizard => Vazia();
+        internal static Bitmap Cancelar => Vazia();
+        internal static Bitmap ImprimirDanfe => Vazia();
+        internal static Bitmap Info_Box_Blue => Vazia();
+        internal static Bitmap RemoveAll => Vazia();
+        internal static Bitmap box_mesa_conta => Vazia();
+        internal static Bitmap box_mesa_livre => Vazia();
+        internal static Bitmap box_mesa_ocupada => Vazia();
+        internal static Bitmap food_add => Vazia();
+        internal static Bitmap food_addt => Vazia();
+        internal static Bitmap food_agrupar => Vazia();
+        internal static Bitmap food_balao => Vazia();
+        internal static Bitmap food_clientes => Vazia();
+        internal static Bitmap food_clientes_botao => Vazia();
+        internal static Bitmap food_extrato => Vazia();
+        internal static Bitmap food_faturar => Vazia();
+        internal static Bitmap food_menu_balcao => Vazia();
+        internal static Bitmap food_menu_cartoes => Vazia();
+        internal static Bitmap food_menu_delivery => Vazia();
+        internal static Bitmap food_menu_mesas => Vazia();
+        internal static Bitmap food_opcoes => Vazia();
+        internal static Bitmap food_parcial => Vazia();
+        internal static Bitmap food_pedido => Vazia();
+        internal static Bitmap food_pedidos => Vazia();
+        internal static Bitmap food_procurar => Vazia();
+        internal static Bitmap food_produtos => Vazia();
+        internal static Bitmap food_salvar => Vazia();
+        internal static Bitmap food_touch => Vazia();
+        internal static Bitmap food_troca => Vazia();
     }
 }

@@ -12,6 +12,7 @@ using Zalneren.Entity.DTO;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util.ElnoNo;
+using Fatura = Zalneren.Forms.Util.ElnoNo.Fatura;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;

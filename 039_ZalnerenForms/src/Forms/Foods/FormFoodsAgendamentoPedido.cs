@@ -1,7 +1,6 @@
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Service.Core.Business;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;

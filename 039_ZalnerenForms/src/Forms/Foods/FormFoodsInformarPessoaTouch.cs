@@ -1,7 +1,6 @@
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Util.Notify;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;

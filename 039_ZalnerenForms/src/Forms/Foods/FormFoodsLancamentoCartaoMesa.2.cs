@@ -1,17 +1,14 @@
+using Zalneren.EDoc.Entity;
 using DevExpress.XtraNavBar;
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.BLL.DocumentoEletronico;
 using Zalneren.Component.Infra.Extensions;
-using Zalneren.DAL.Dao;
 using Zalneren.Entity;
 using Zalneren.Entity.Enum;
-using Zalneren.EDoc.Convert;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.CaixasTerminal;
-using Zalneren.Forms.Forms.Emails;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.Pessoas;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using System;
@@ -22,10 +19,8 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using log4net;
-using Zalneren.Entity.View;
 using DevExpress.XtraEditors;
 using Zalneren.Util;
-using Zalneren.Forms.Forms.Impressao;
 
 namespace Zalneren.Forms.Forms.Foods
 {

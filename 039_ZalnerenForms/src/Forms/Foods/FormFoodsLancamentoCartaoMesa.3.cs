@@ -10,9 +10,6 @@ using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Util;
 using Zalneren.Integracao.Foods;
 using Zalneren.Util;
-using Zalneren.Util.Integracoes.Foods.Mesas;
-using Zalneren.Util.Integracoes.Foods.Pessoas;
-using Zalneren.Util.Integracoes.Foods.Pessoas.Confirmacao;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -33,7 +30,6 @@ namespace Zalneren.Forms.Forms.Foods
 {
     public partial class FormFoodsLancamentoCartaoMesa : FormBase
     {
-        public static readonly ILog Log = LogManager.GetLogger(typeof(FormFoodsLancamentoCartaoMesa));
 
 
         /// <summary>

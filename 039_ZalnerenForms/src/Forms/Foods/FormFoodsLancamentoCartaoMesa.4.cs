@@ -6,8 +6,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using log4net;
 using Newtonsoft.Json;
 using Zalneren.BLL;
-using Zalneren.Component.Infra.ComboBox;
-using Zalneren.Component.Infra.EventosBLL.PedidosEventos.IntegracaoEventos;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
@@ -16,7 +14,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Integracao.Foods.Solucoes;
-using Zalneren.Integracao.Foods.Solucoes.Protocolos;
 using Zalneren.Util;
 using System;
 using System.Data;
@@ -29,7 +26,6 @@ namespace Zalneren.Forms.Forms.Foods
     {
         #region Atributos Variaveis
 
-        public static readonly ILog Log = LogManager.GetLogger(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
 
         #endregion Atributos Variaveis
 

@@ -2,30 +2,18 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Microsoft.Win32;
 using Zalneren.BLL;
-using Zalneren.BLL.Commands;
 using Zalneren.BLL.DocumentoEletronico;
-using Zalneren.BLL.Migration;
-using Zalneren.BLL.Plugin;
-using Zalneren.Component.Context;
-using Zalneren.Component.Context.Session;
 using Zalneren.Component.Infra.Util;
 using Zalneren.DAL;
 using Zalneren.EDoc;
 using Zalneren.EDoc.CFE;
-using Zalneren.EDoc.Wrapper;
 using Zalneren.Entity;
-using Zalneren.Entity.Base;
 using Zalneren.Entity.DTO;
-using Zalneren.Entity.Filter;
 using Zalneren.Entity.Procedures;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms;
-using Zalneren.Forms.Forms.Genericos;
-using Zalneren.Forms.Forms.Trade.Notas;
-using Zalneren.Forms.Forms.Wizard;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Validation;
 using Zalneren.Util;
 using System;
 using System.Collections;
@@ -40,7 +28,6 @@ namespace Zalneren.Forms.Forms.Foods
     public partial class FormFoodsLancamentoCartaoMesa : FormBase
     {
 
-        public static readonly log4net.ILog Log;
 
         /// <summary>
         /// Validates the item totals, saves the temp order and adds the item; returns null when

@@ -7,48 +7,29 @@ using DevExpress.XtraEditors;
 
 using Zalneren.Util;
 using Zalneren.BLL;
-using Zalneren.BLL.IF.SAT;
 
 using Zalneren.Entity;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.EDoc.Nfe;
 using Zalneren.DAL;
 
 using DevExpress.XtraBars;
-using Zalneren.Forms.Forms.Comum;
 using DevExpress.XtraReports.UI;
-using Zalneren.Reports.Comum;
-using Zalneren.Reports.Pedidos;
 using System.Diagnostics;
-using Zalneren.Forms.Classes.Foods;
 using NHibernate;
-using Zalneren.EDoc.Nfe.Serializacao;
-using Zalneren.EDoc.Nfe.Classes;
 using Zalneren.EDoc;
-using Zalneren.Reports;
 using Zalneren.Componentes.eDoc;
-using Zalneren.Forms.ModuloNotaFiscalProduto;
-using Zalneren.BLL.IF.eDoc;
 using XControl = Zalneren.Forms.Controls;
-using Zalneren.Forms.Classes;
 using Newtonsoft.Json;
-using Zalneren.Integracao.Foods.Solucoes.Classes.Foods;
-using Zalneren.Integracao.Foods.Solucoes.Classes;
 using Zalneren.Integracao.Foods.Solucoes;
 using DevExpress.XtraEditors.Controls;
-using Zalneren.Entity.QueryResult.Foods;
 
-using Zalneren.Componentes.NfceDescontoDevolucao;
-using Zalneren.Entity.QueryResult;
-using Zalneren.Integracao.Foods.Solucoes.ComponenteEncerramentoTurno;
 
 namespace Zalneren.Forms.Forms.Foods
 {
     public partial class FormFoodsLancamentoCartaoMesa : FormBase
     {
-        public static readonly new log4net.ILog Log = log4net.LogManager.GetLogger(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
 
         private void lblPgtosAnteriores_Click(object sender, EventArgs e)
         {

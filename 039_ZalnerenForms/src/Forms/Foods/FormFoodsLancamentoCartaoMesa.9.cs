@@ -23,7 +23,6 @@ namespace Zalneren.Forms.Forms.Foods
 		/// Shared by every instance of this form; all entries go to the logger named
 		/// "LogFormCartao", so log configuration must use that exact name.
 		/// </summary>
-		public static readonly log4net.ILog Log = log4net.LogManager.GetLogger("LogFormCartao");
 	}
 
 }

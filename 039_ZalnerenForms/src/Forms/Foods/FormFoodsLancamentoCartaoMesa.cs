@@ -2,19 +2,15 @@ namespace Zalneren.Forms.Forms.Foods
 {
     #region Imports
 
+using Zalneren.EDoc.Entity;
     using DevExpress.XtraEditors;
     using Zalneren.BLL;
-    using Zalneren.BLL.CriteriaBLL;
     using Zalneren.BLL.DocumentoEletronico;
     using Zalneren.Component.Balancas;
     using Zalneren.Componentes.eDoc.Enum;
-    using Zalneren.Componentes.eDocInutilizacao;
-    using Zalneren.Componentes.eDocStatus;
-    using Zalneren.Componentes.eDocStatus.Entity;
     using Zalneren.Entity;
     using Zalneren.Entity.Enum;
     using Zalneren.Forms.Controls;
-    using Zalneren.Forms.Forms.Cadastros;
     using Zalneren.Forms.Util;
     using Zalneren.Util;
     using System;
@@ -125,7 +121,6 @@ namespace Zalneren.Forms.Forms.Foods
 
         #region Log
 
-        public static readonly log4net.ILog Log = log4net.LogManager.GetLogger(typeof(FormFoodsLancamentoCartaoMesa));
 
         #endregion
 

@@ -895,7 +895,7 @@ namespace Zalneren.Forms.Forms.Foods
             // 
             // lkpClienteNome
             // 
-            this.lkpClienteNome.EditValue = this.hintClienteNome;
+            this.lkpClienteNome.EditValue = hintClienteNome;
             this.lkpClienteNome.Location = new System.Drawing.Point(7, 64);
             this.lkpClienteNome.Name = "lkpClienteNome";
             this.lkpClienteNome.Properties.Appearance.ForeColor = System.Drawing.Color.DimGray;
@@ -938,7 +938,7 @@ namespace Zalneren.Forms.Forms.Foods
             // 
             // lkpClienteTelefone
             // 
-            this.lkpClienteTelefone.EditValue = this.hintClienteTelefone;
+            this.lkpClienteTelefone.EditValue = hintClienteTelefone;
             this.lkpClienteTelefone.Location = new System.Drawing.Point(7, 32);
             this.lkpClienteTelefone.Name = "lkpClienteTelefone";
             this.lkpClienteTelefone.Properties.Appearance.ForeColor = System.Drawing.Color.DimGray;
@@ -1354,7 +1354,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.gridColumnItemTotal.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.gridColumnItemTotal.AppearanceHeader.Options.UseFont = true;
             // The caption shares hintItemTotal with the recent-orders total column's FieldName.
-            this.gridColumnItemTotal.Caption = this.hintItemTotal;
+            this.gridColumnItemTotal.Caption = hintItemTotal;
             this.gridColumnItemTotal.DisplayFormat.FormatString = "N02";
             this.gridColumnItemTotal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumnItemTotal.FieldName = "_FoodsItemTotal";
@@ -1493,7 +1493,7 @@ namespace Zalneren.Forms.Forms.Foods
             // 
             // lkpTransportadora
             // 
-            this.lkpTransportadora.EditValue = this.hintEntregador;
+            this.lkpTransportadora.EditValue = hintEntregador;
             this.lkpTransportadora.Location = new System.Drawing.Point(6, 32);
             this.lkpTransportadora.Name = "lkpTransportadora";
             this.lkpTransportadora.Properties.Appearance.ForeColor = System.Drawing.Color.DimGray;
@@ -2057,7 +2057,7 @@ namespace Zalneren.Forms.Forms.Foods
             // The field name comes from the same hintItemTotal field that supplies the item-total
             // caption and label text. Changing that hint text also changes which property this
             // column binds to.
-            this.gridColumnUltPedidosTotal.FieldName = this.hintItemTotal;
+            this.gridColumnUltPedidosTotal.FieldName = hintItemTotal;
             this.gridColumnUltPedidosTotal.GroupFormat.FormatString = "N02";
             this.gridColumnUltPedidosTotal.GroupFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumnUltPedidosTotal.Name = "gridColumnUltPedidosTotal";
@@ -2320,7 +2320,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.lblItemTotal.TabIndex = 6;
             // The same hint string serves as this label's text, the item-total column caption and
             // a grid field name.
-            this.lblItemTotal.Text = this.hintItemTotal;
+            this.lblItemTotal.Text = hintItemTotal;
             // 
             // lblItemValor
             // 
@@ -2334,7 +2334,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.lblItemValor.Name = "lblItemValor";
             this.lblItemValor.Size = new System.Drawing.Size(89, 17);
             this.lblItemValor.TabIndex = 4;
-            this.lblItemValor.Text = this.hintItemValor;
+            this.lblItemValor.Text = hintItemValor;
             // 
             // lblItemQuantidade
             // 
@@ -2348,7 +2348,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.lblItemQuantidade.Name = "lblItemQuantidade";
             this.lblItemQuantidade.Size = new System.Drawing.Size(84, 17);
             this.lblItemQuantidade.TabIndex = 1;
-            this.lblItemQuantidade.Text = this.hintItemQuantidade;
+            this.lblItemQuantidade.Text = hintItemQuantidade;
             // 
             // btnItemAdicionar
             // 
@@ -2465,7 +2465,7 @@ namespace Zalneren.Forms.Forms.Foods
             // 
             // lkpItem
             // 
-            this.lkpItem.EditValue = this.hintItemCodigoNome;
+            this.lkpItem.EditValue = hintItemCodigoNome;
             this.lkpItem.Location = new System.Drawing.Point(10, 9);
             this.lkpItem.Name = "lkpItem";
             this.lkpItem.Properties.Appearance.ForeColor = System.Drawing.Color.DimGray;

@@ -2,35 +2,22 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Data.Linq.Helpers;
 using Zalneren.BLL;
-using Zalneren.Component.DataExpress;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
 using Zalneren.Integracao.Foods.Solucoes;
 using Zalneren.Util;
-using Zalneren.Util.Helper;
-using Zalneren.Util.Python;
-using Zalneren.Util.Python.CMD;
 using Zalneren.Forms.Properties;
-using Transaction = Zalneren.Component.DataExpress.Transaction;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars.Docking;
-using Zalneren.BLL.Gerenciador;
 using Zalneren.Forms.Forms.Foods;
-using Zalneren.Forms.Forms.Movimento.subForms.Pedido;
-using Zalneren.Forms.Helpers;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.LookAndFeel;
-using Zalneren.Solucoes.AppFood.IFood;
-using Zalneren.Forms.Forms.Pedido;
-using Zalneren.Forms.Forms.Configuracoes;
-using Zalneren.Forms.Forms.Cadastros;
-using Zalneren.Forms.Forms.Cadastros.Foods.LancamentoPedidoFoods;
 
 namespace Zalneren.Forms.Forms.Foods
 {

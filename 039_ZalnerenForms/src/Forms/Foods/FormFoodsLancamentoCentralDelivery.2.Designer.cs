@@ -7,114 +7,7 @@ namespace Zalneren.Forms.Forms.Foods
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
-
-        /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
-        /// </summary>
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormFoodsLancamentoCentralDelivery));
-            this.pnlBotoesOperacoes = new System.Windows.Forms.Panel();
-            this.btnFinalizarPedido = new DevExpress.XtraEditors.SimpleButton();
-            this.btnExcluirPedido = new DevExpress.XtraEditors.SimpleButton();
-            this.pnlDadosCliente = new System.Windows.Forms.Panel();
-            this.btnClienteImg = new DevExpress.XtraEditors.SimpleButton();
-            this.btnClienteEmailGerar = new DevExpress.XtraEditors.SimpleButton();
-            this.btnClienteEmailAdicionar = new DevExpress.XtraEditors.SimpleButton();
-            this.edtClienteEmail = new DevExpress.XtraEditors.TextEdit();
-            this.lkpClienteEntrega = new DevExpress.XtraEditors.LookUpEdit();
-            this.lkpClienteEmail = new DevExpress.XtraEditors.LookUpEdit();
-            this.edtClienteEnderecoComplemento = new DevExpress.XtraEditors.TextEdit();
-            this.lblEnderecoComplemento = new DevExpress.XtraEditors.LabelControl();
-            this.edtClienteEntrega = new DevExpress.XtraEditors.TextEdit();
-            this.lblDadosEntrega = new DevExpress.XtraEditors.LabelControl();
-            this.edtPGTrocoPara = new DevExpress.XtraEditors.TextEdit();
-            this.lblPGTrocoPara = new DevExpress.XtraEditors.LabelControl();
-            this.lblNumeroCupomFiscal = new DevExpress.XtraEditors.LabelControl();
-            this.edtNumeroCupomFiscal = new DevExpress.XtraEditors.TextEdit();
-            this.sbAdicionarCheckList = new DevExpress.XtraEditors.SimpleButton();
-            this.cbTipoPagamento = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.lkpClientePerfil = new DevExpress.XtraEditors.LookUpEdit();
-            this.lblClientePerfilFiscal = new DevExpress.XtraEditors.LabelControl();
-            this.lkpClienteNome = new DevExpress.XtraEditors.ButtonEdit();
-            this.gcPerfilCliente = new DevExpress.XtraEditors.GroupControl();
-            this.edtClienteEnderecoCompleto = new DevExpress.XtraEditors.MemoEdit();
-            this.lblCliSaldoCC = new DevExpress.XtraEditors.LabelControl();
-            this.lblCliSaldoCR = new DevExpress.XtraEditors.LabelControl();
-            this.lblClienteSaldoCC = new DevExpress.XtraEditors.LabelControl();
-            this.lblClienteSaldoCR = new DevExpress.XtraEditors.LabelControl();
-            this.lblClienteCpf = new DevExpress.XtraEditors.LabelControl();
-            this.lblCliCPF = new DevExpress.XtraEditors.LabelControl();
-            this.lblClienteNome = new DevExpress.XtraEditors.LabelControl();
-            this.btnClienteProcurar = new DevExpress.XtraEditors.SimpleButton();
-            this.lkpClienteTelefone = new DevExpress.XtraEditors.ButtonEdit();
-            this.lblCliente = new DevExpress.XtraEditors.LabelControl();
-            this.lblNumero = new DevExpress.XtraEditors.LabelControl();
-            this.edtNumero = new DevExpress.XtraEditors.TextEdit();
-            this.cbEDoc = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.lkpEmpresaFinalizador = new DevExpress.XtraEditors.LookUpEdit();
-            this.cbTipo = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.lkpEmpresa = new DevExpress.XtraEditors.LookUpEdit();
-            this.lkpEmpresaDocumentoModelo = new DevExpress.XtraEditors.LookUpEdit();
-            this.lkpEmpresaDocumentoSerie = new DevExpress.XtraEditors.LookUpEdit();
-            this.edtTransferido = new DevExpress.XtraEditors.TextEdit();
-            this.lblTransferido = new DevExpress.XtraEditors.LabelControl();
-            this.lblData = new DevExpress.XtraEditors.LabelControl();
-            this.edtPreVendaUltimoItem = new DevExpress.XtraEditors.TextEdit();
-            this.edtPreVendaDataEntrada = new DevExpress.XtraEditors.TextEdit();
-            this.repositoryItemAlterar = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-            this.repositoryItemExcluir = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-            this.pnlItensTotais = new DevExpress.XtraEditors.XtraScrollableControl();
-            this.pnlDelivery = new DevExpress.XtraEditors.XtraScrollableControl();
-            this.lblPrevisao = new DevExpress.XtraEditors.LabelControl();
-            this.lblDataPrevisao = new DevExpress.XtraEditors.LabelControl();
-            this.lblDeliveryNomeEntregador = new DevExpress.XtraEditors.LabelControl();
-            this.cbDeliveryNomeEntregador = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.btnEnderecoEntrega = new DevExpress.XtraEditors.SimpleButton();
-            this.edtID = new DevExpress.XtraEditors.TextEdit();
-            this.lblID = new DevExpress.XtraEditors.LabelControl();
-            this.pnlItens = new System.Windows.Forms.Panel();
-            this.pnlItemCenter = new System.Windows.Forms.Panel();
-            this.pnlItensGrid = new DevExpress.XtraEditors.XtraScrollableControl();
-            this.grdItens = new DevExpress.XtraGrid.GridControl();
-            this.bsPedidoItem = new System.Windows.Forms.BindingSource(this.components);
-            this.cmsGridItens = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.mniGridItensSalvarLayout = new System.Windows.Forms.ToolStripMenuItem();
-            this.mniGridItensRestaurarLayout = new System.Windows.Forms.ToolStripMenuItem();
-            this.grdvwItens = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumnItemAlterar = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.repositoryItemDescricao = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.repositoryItemCancelar = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-            this.gridColumnItemExcluir = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnItemCancelar = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnItemSequencia = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnItemCodigo = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnItemDescricao = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnItemQuant = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnItemValor = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnItemDesconto = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnItemAcrescimo = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnItemTotal = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnItemCancelado = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnItemHandle = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
-        }
 
         private void InitializeComponentPart2()
         {
@@ -307,7 +200,7 @@ namespace Zalneren.Forms.Forms.Foods
             // 
             // lkpClienteNome
             // 
-            this.lkpClienteNome.EditValue = this.hintClienteNome;
+            this.lkpClienteNome.EditValue = hintClienteNome;
             this.lkpClienteNome.Location = new System.Drawing.Point(7, 64);
             this.lkpClienteNome.Name = "lkpClienteNome";
             this.lkpClienteNome.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
@@ -354,7 +247,7 @@ namespace Zalneren.Forms.Forms.Foods
             // 
             // lkpClienteTelefone
             // 
-            this.lkpClienteTelefone.EditValue = this.hintClienteTelefone;
+            this.lkpClienteTelefone.EditValue = hintClienteTelefone;
             this.lkpClienteTelefone.Location = new System.Drawing.Point(7, 32);
             this.lkpClienteTelefone.Name = "lkpClienteTelefone";
             this.lkpClienteTelefone.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
@@ -750,7 +643,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.gridColumnItemTotal.AppearanceCell.Options.UseFont = true;
             this.gridColumnItemTotal.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gridColumnItemTotal.AppearanceHeader.Options.UseFont = true;
-            this.gridColumnItemTotal.Caption = this.hintItemTotal;
+            this.gridColumnItemTotal.Caption = hintItemTotal;
             this.gridColumnItemTotal.DisplayFormat.FormatString = "N02";
             this.gridColumnItemTotal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumnItemTotal.FieldName = "_FoodsItemTotal";

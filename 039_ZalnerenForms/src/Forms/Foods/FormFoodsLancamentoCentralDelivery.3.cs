@@ -13,17 +13,12 @@ using Zalneren.BLL;
 using Zalneren.Component.Infra;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Util;
-using Zalneren.Util.Enum;
-using Int = Zalneren.Util.Int;
 using Zalneren.Forms.Util;
-using Zalneren.Manager;
 using Zalneren.Entity.Enum;
 using Zalneren.Forms;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Forms.Manutencao;
-using Zalneren.Entity.Utils;
-using Zalneren.Manager.Exceptions;
 
 namespace Zalneren.Forms.Forms.Foods
 {

@@ -28,7 +28,6 @@ using NHibernate;
 using NHibernate.SqlCommand;
 using Zalneren.BLL;
 using Zalneren.BLL.DocumentoEletronico;
-using Zalneren.Component.Domain.Repositorio;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
 using Zalneren.DAL;
@@ -37,14 +36,12 @@ using Zalneren.EDoc.CFE;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
 using Zalneren.Entity.Procedures;
-using Zalneren.Entity.Procedures.EntityCustom;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Forms.Foods;
 using Zalneren.Util;
 using Zalneren.Integracao.Foods.Solucoes;
-using Zalneren.Util.Entidades;
 
 namespace Zalneren.Forms.Forms.Foods
 {

@@ -1,9 +1,4 @@
 using Zalneren.BLL;
-using Zalneren.Component.Exceptions;
-using Zalneren.Component.Util;
-using Zalneren.Component.Util.Types;
-using Zalneren.Component.Util.Vendas;
-using Zalneren.Component.Windows.Forms;
 using Zalneren.Entity;
 using System;
 using System.Collections.Generic;

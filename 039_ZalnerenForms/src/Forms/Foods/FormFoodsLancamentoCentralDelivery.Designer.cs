@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using Zalneren.Component.BindingSource;
 
 namespace Zalneren.Forms.Forms.Foods
 {

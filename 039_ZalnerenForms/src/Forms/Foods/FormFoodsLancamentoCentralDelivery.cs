@@ -1,10 +1,10 @@
+using Zalneren.EDoc.Entity;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using ArvoreTelaCS.FormCS.Balcao;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -18,7 +18,6 @@ using Zalneren.BLL.DocumentoEletronico;
 using Zalneren.Component;
 using Zalneren.Component.Balancas;
 using Zalneren.Entity;
-using Zalneren.Entity.Extensions;
 using Zalneren.Entity.Enum;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Foods.Framework;
@@ -30,12 +29,7 @@ using Zalneren.Componentes.eDoc.Enum;
 using Zalneren.Integracao.Foods.Solucoes;
 using Zalneren.Util;
 using System.Xml;
-using ArvoreTelaCS.FormCS;
-using Zalneren.Entity.Utils;
 using DevExpress.Office.Layout;
-using Zalneren.Forms.Forms.Foods.FormCadPessoaAPI.CNPJ;
-using Zalneren.Forms.Forms.Foods.Helpers;
-using Zalneren.Componentes.eDoc.FabricaDocumentoEletronico;
 using XmlUtil = Zalneren.Component.Infra.Util.XmlUtil;
 
 namespace Zalneren.Forms.Forms.Foods
@@ -343,7 +337,6 @@ namespace Zalneren.Forms.Forms.Foods
         /// Signature used to re-enter setValor through Control.Invoke when it is called off the UI
         /// thread.
         /// </summary>
-        private delegate void ControlStringConsumer(SpinEdit control, decimal valor);
 
         /// <summary>
         /// Sets a SpinEdit value from any thread, marshalling to the control's own thread when
@@ -364,7 +357,6 @@ namespace Zalneren.Forms.Forms.Foods
         /// <summary>
         /// Signature used to re-enter clickSimpleButton through Control.Invoke.
         /// </summary>
-        private delegate void ControlClickSimpleButton(SimpleButton control);
 
         /// <summary>
         /// Performs a button click from any thread by marshalling onto the UI thread first.
@@ -622,7 +614,6 @@ namespace Zalneren.Forms.Forms.Foods
             }
         }
 
-        private System.ComponentModel.IContainer components = null;
         private PanelControl pnlCliente;
         protected ComboBoxEdit lkpClienteTelefone;
         private LabelControl lblCliente;

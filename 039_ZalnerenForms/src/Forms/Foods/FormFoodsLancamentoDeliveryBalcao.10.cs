@@ -10,30 +10,8 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using Zalneren.BLL.BLL.NFe;
-using Zalneren.BLL.BLL.Plataformas.Food;
-using Zalneren.DAL.Utilitarios.eDoc;
-using Zalneren.EDoc.Enumerado;
-using Zalneren.DAL.Utilitarios.Reports;
-using Zalneren.Entity.Constantes.eDoc;
-using Zalneren.Entity.Entidades.Plataformas.Food;
-using Zalneren.Entity.Entidades.Sistema;
-using Zalneren.Entity.Enumerado;
-using Zalneren.Forms.Classes;
-using Zalneren.BLL.BLL.Plataformas.Food.FoodsPedidos;
-using Zalneren.Entity.Constantes.Food;
 using Zalneren.Util;
 using DevExpress.XtraPrinting;
-using Zalneren.DAL.Utilitarios.Controles;
-using Zalneren.BLL.BLL.Plataforma.Fidelidade;
-using Zalneren.Entity.Entidades.Plataformas.Fidelidade;
-using Zalneren.Forms.Forms.Foods.Shared;
-using Zalneren.Entity.Entidades.Plataforma.Fidelidade;
-using Zalneren.BLL.BLL.Plataforma.Diversos;
-using Zalneren.DAL.Services.Plataforma;
-using Zalneren.Entity.Entidades.Plataforma.Diversos;
-using Zalneren.Entity.Entidades.Plataforma.Integracao;
-using Zalneren.Forms.Forms.Sistema;
 
 namespace Zalneren.Forms.Forms.Foods
 {

@@ -1,3 +1,4 @@
+using Zalneren.EDoc.Entity;
 using DevExpress.XtraEditors;
 using Nucleo.Forms.Util;
 using Zalneren.BLL;

@@ -165,7 +165,7 @@ namespace Zalneren.Forms.Forms.Foods
             // 
             // lkpClienteNome
             // 
-            this.lkpClienteNome.EditValue = this.hintClienteNome;
+            this.lkpClienteNome.EditValue = hintClienteNome;
             this.lkpClienteNome.Location = new System.Drawing.Point(7, 64);
             this.lkpClienteNome.Name = "lkpClienteNome";
             this.lkpClienteNome.Properties.Appearance.Font = new Font("Tahoma", 12F);
@@ -212,7 +212,7 @@ namespace Zalneren.Forms.Forms.Foods
             // 
             // lkpClienteTelefone
             // 
-            this.lkpClienteTelefone.EditValue = this.hintClienteTelefone;
+            this.lkpClienteTelefone.EditValue = hintClienteTelefone;
             this.lkpClienteTelefone.Location = new System.Drawing.Point(7, 32);
             this.lkpClienteTelefone.Name = "lkpClienteTelefone";
             this.lkpClienteTelefone.Properties.Appearance.Font = new Font("Tahoma", 12F);
@@ -607,7 +607,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.gridColumnItemTotal.AppearanceCell.Options.UseFont = true;
             this.gridColumnItemTotal.AppearanceHeader.Font = new Font("Tahoma", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.gridColumnItemTotal.AppearanceHeader.Options.UseFont = true;
-            this.gridColumnItemTotal.Caption = this.hintItemTotal;
+            this.gridColumnItemTotal.Caption = hintItemTotal;
             this.gridColumnItemTotal.DisplayFormat.FormatString = "N02";
             this.gridColumnItemTotal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumnItemTotal.FieldName = "_FoodsItemTotal";

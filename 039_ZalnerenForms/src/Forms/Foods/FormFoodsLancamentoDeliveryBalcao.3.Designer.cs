@@ -38,7 +38,7 @@ namespace Zalneren.Forms.Forms.Foods
             // 
             // lkpItem
             // 
-            this.lkpItem.EditValue = this.hintItemCodigoNome;
+            this.lkpItem.EditValue = hintItemCodigoNome;
             this.lkpItem.Location = new System.Drawing.Point(10, 9);
             this.lkpItem.Name = "lkpItem";
             this.lkpItem.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);

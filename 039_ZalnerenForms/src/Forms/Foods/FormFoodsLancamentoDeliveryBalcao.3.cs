@@ -13,16 +13,12 @@ namespace Zalneren.Forms.Forms.Foods
     using Zalneren.EDoc;
     using Zalneren.Entity.DTO;
     using Zalneren.Entity.Enum;
-    using Zalneren.EstoqueService;
     using Zalneren.Forms.Controls;
     using Zalneren.Forms.Forms.Pesquisa;
     using Zalneren.Forms.Forms.Rotina;
     using Zalneren.Forms.Forms.Util;
     using Zalneren.Forms.Properties;
-    using Zalneren.Forms.Reports.Foods;
     using Zalneren.Forms.Util;
-    using Zalneren.Fiscal.BaseCalculoIcms;
-    using Zalneren.Fiscal.CalculoIpi;
     using Zalneren.Integracao.Foods.Solucoes;
     using Zalneren.Util;
     using System;
@@ -30,15 +26,10 @@ namespace Zalneren.Forms.Forms.Foods
     using System.Linq;
     using System.Windows.Forms;
     using DevExpress.XtraGrid.Views.Grid;
-    using Zalneren.Forms.Factorys;
-    using Zalneren.Forms.Forms.Buscas;
     using System.Data.Odbc;
-    using Zalneren.Forms.Forms.Modal;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraRichEdit.Layout.Engine;
     using System.Data.SqlClient;
-    using Zalneren.Forms.Forms.Util.Frm_FechamentoComissaoWeb;
-    using Zalneren.Forms.Forms.TabelaPreco;
     using QRCoder;
 
     public partial class FormFoodsLancamentoDeliveryBalcao : FormBase
@@ -83,11 +74,11 @@ namespace Zalneren.Forms.Forms.Foods
                 switch (this._acaoSalvar.ToLower())
                 {
                     case "automático":
-                        this.clickSimpleButton(this.btnSalvarPedido);
+                        clickSimpleButton(this.btnSalvarPedido);
                         break;
 
                     case "perguntar":
-                        if (ControlMessage.ShowMessageConfirmation("Deseja salvar o pedido?")) this.clickSimpleButton(this.btnSalvarPedido);
+                        if (ControlMessage.ShowMessageConfirmation("Deseja salvar o pedido?")) clickSimpleButton(this.btnSalvarPedido);
                         break;
                 }
             }
@@ -119,11 +110,11 @@ namespace Zalneren.Forms.Forms.Foods
                 switch (this._acaoSalvar.ToLower())
                 {
                     case "automático":
-                        this.clickSimpleButton(this.btnSalvarPedido);
+                        clickSimpleButton(this.btnSalvarPedido);
                         break;
 
                     case "perguntar":
-                        if (ControlMessage.ShowMessageConfirmation("Deseja salvar o pedido?")) this.clickSimpleButton(this.btnSalvarPedido);
+                        if (ControlMessage.ShowMessageConfirmation("Deseja salvar o pedido?")) clickSimpleButton(this.btnSalvarPedido);
                         break;
                 }
             }

@@ -11,16 +11,11 @@ using DevExpress.XtraReports.UI;
 using NHibernate;
 using NHibernate.Criterion;
 using Zalneren.BLL;
-using Zalneren.Component.Controls.DevExpress;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.EDoc.Globals;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Comum;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.Relatorios;
-using Zalneren.Forms.Forms.Relatorios.Prevenda;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 

@@ -1,3 +1,4 @@
+using Zalneren.EDoc.Entity;
 using DevExpress.XtraEditors;
 using Zalneren.BLL;
 using Zalneren.BLL.DocumentoEletronico;
@@ -5,7 +6,6 @@ using Zalneren.BLL.FoodyDelivery;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.Procedures;
-using Zalneren.Forms.Components;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
 using Zalneren.Util;
@@ -46,7 +46,6 @@ namespace Zalneren.Forms.Forms.Foods
 
         private int _handlenota;
 
-        public IList<GPedidos> ListaPedidoIntegracao;
 
         #region Valores
         private decimal _valorAcrescimo;

@@ -13,24 +13,16 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraReports.UI;
 using Zalneren.BLL;
-using Zalneren.BLL.Exceptions;
-using Zalneren.BLL.Utils;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Componentes;
 using Zalneren.Componentes.eDoc;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
-using Zalneren.Entity.Helper;
-using Zalneren.EDoc.XML;
-using Zalneren.Entity.DataSet;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Foods.Relatorios;
-using Zalneren.Forms.Forms.Pessoas;
 using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Repository.Exceptions;
 using Zalneren.Util;
 
 namespace Zalneren.Forms.Forms.Foods

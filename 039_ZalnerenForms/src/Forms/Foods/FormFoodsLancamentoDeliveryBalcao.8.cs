@@ -7,7 +7,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.GlobalConfig;
 using DevExpress.XtraBars;
 using System;
 using System.Collections.Generic;

@@ -68,7 +68,7 @@ namespace Zalneren.Forms.Forms.Foods
             // 
             // lkpTransportadora
             // 
-            this.lkpTransportadora.EditValue = this.hintEntregador;
+            this.lkpTransportadora.EditValue = hintEntregador;
             this.lkpTransportadora.Location = new System.Drawing.Point(6, 32);
             this.lkpTransportadora.Name = "lkpTransportadora";
             this.lkpTransportadora.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);

@@ -22,7 +22,6 @@ namespace Zalneren.Forms.Forms.Foods
         /// </summary>
         public IList<GPedidos> ListaPedidoIntegracao = new List<GPedidos>();
 
-        private System.ComponentModel.IContainer components = null;
 
         #region Dicas dos campos
 
@@ -38,13 +37,7 @@ namespace Zalneren.Forms.Forms.Foods
 
         #region Variáveis Numéricas
 
-        private decimal _valorAcrescimo = default(decimal);
-        private decimal _valorOutros = default(decimal);
-        private decimal _valorDesconto = default(decimal);
-        private decimal _valorFrete = default(decimal);
-        private decimal _valorTroco = default(decimal);
         private decimal _totalProdutos = default(decimal);
-        private decimal _totalPedido = default(decimal);
         private decimal _valorUnitarioItem = default(decimal);
 
         #endregion Variáveis Numéricas
@@ -63,7 +56,6 @@ namespace Zalneren.Forms.Forms.Foods
         /// <summary>
         /// Senha usada para o atendimento no balcão;
         /// </summary>
-        private int _senhaBalcao = 0;
 
         #endregion Variáveis Inteiras
 
@@ -72,12 +64,10 @@ namespace Zalneren.Forms.Forms.Foods
         /// <summary>
         /// Usada para fazer o backup do valor total do pedido.
         /// </summary>
-        private decimal _bkpTotalPedido = default(decimal);
 
         /// <summary>
         /// Usada para fazer o backup do último GIP usado.
         /// </summary>
-        private int _bkpUltimoGipHandle = 0;
 
         #endregion Variáveis Decimais e Double
 
@@ -114,13 +104,10 @@ namespace Zalneren.Forms.Forms.Foods
         /// Compared against the literal "Balcão" to decide the starting focus, so the accented
         /// spelling must match exactly.
         /// </summary>
-        public string _modeloLancamento; //Balcão, Delivery.
 
         public FoodsConfigFilial _foodsConfigFilial;
 
-        public SigFiliais _filial;
 
-        public Vendedores _vendedor;
 
         private Vendedores _vendedorAberturaTela;
 
@@ -136,23 +123,14 @@ namespace Zalneren.Forms.Forms.Foods
         #region Variáveis - Principal
 
         private int _handlePessoa;
-        private InformacoesPessoa _infoPessoa;
         private string _telefonePessoa;
-        private string _frete;
-        private string _preco;
-        private string _observacao;
-        private short _indicadorPresenca;
 
-        private TempPedidos _pedido;
-        private IList<TempPedidosItem> _pedidoItem;
         private IList<TempPedidosItem> _pedidoItemSuspenso;
-        private IList<TempPedidosParc> _pedidoParc;
 
         #endregion
 
         #region Variáveis - NFCe
 
-        private bool _paramUtilizaModuloNFCe;
 
         #endregion
 
@@ -164,7 +142,6 @@ namespace Zalneren.Forms.Forms.Foods
 
         #region Variáveis - Configuração Parâmetros
 
-        private string _paramEnvioNFCe;
         private bool _paramHabilitarAcrescimo;
         private bool _paramHabilitarDesconto;
         private bool _paramHabilitarFrete;
@@ -182,7 +159,6 @@ namespace Zalneren.Forms.Forms.Foods
 
         private bool _paramExibirInformacoesFinanceirasCliente;
 
-        private bool _paramTransformarDeliveryEmBalcao;
         private bool _paramTransformarBalcaoEmDelivery;
 
         private string _nomeCliente;
@@ -190,7 +166,6 @@ namespace Zalneren.Forms.Forms.Foods
 
         #region Variáveis - Outras
 
-        private FidelidadeManager  _fidelidadeManager;
 
         private IList<FidelidadeSaldoDto> listFidelidadeSaldoDto;
         private IList<FidelidadeSaldoDto> _listFidelidadeSaldoDto;
@@ -204,10 +179,6 @@ namespace Zalneren.Forms.Forms.Foods
 
         private Pessoas _consumidorPadrao;
         private PessoasComplemento _enderecoPessoa;
-        private Tipopedido _tipoPedido;
-        private Tiponota _tipoNota;
-        public Integracoes _integracao;
-        private Condicoes _condicao;
 
         private DevExpress.XtraEditors.PanelControl pnlCliente;
         protected DevExpress.XtraEditors.ComboBoxEdit lkpClienteTelefone;
@@ -273,10 +244,8 @@ namespace Zalneren.Forms.Forms.Foods
         #endregion
 
         #region Variáveis Entregador
-        private Transportadoras _transportadora;
         #endregion
 
-        private IList<GPedidos> _pedidosSuspensos;
         private DevExpress.XtraEditors.LabelControl lblUltPedidosQtde;
         private DevExpress.XtraEditors.LabelControl lblUltimosPedidos;
         private DevExpress.XtraEditors.LabelControl lblItemQuantidade;
@@ -323,7 +292,6 @@ namespace Zalneren.Forms.Forms.Foods
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnItemDesconto;
 
         private Zalneren.Forms.Util.GerenciadorFrete.GerenciadorFreteTabela gerenciadorFreteTabela;
-        private Zalneren.Entity.CupomDesconto _cupom;
         private Zalneren.Forms.Forms.Foods.Framework.ManagerPdv managerPdv;
         private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemDescricao;
         private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemUltDescricaoExcecoes;
@@ -336,7 +304,6 @@ namespace Zalneren.Forms.Forms.Foods
 
         private BLL.HelperComponente helperComponente;
         private Componentes.eDoc.Enum.TypeIntegracaoEnum typeIntegracaoEnum;
-        private BLL.DocumentoEletronico.DocEletronicoBll docEletronicoBll;
 
         private DevExpress.XtraBars.BarButtonItem bbiSalvarPedido;
         private DevExpress.XtraBars.BarButtonItem bbiFaturarPedido;
@@ -344,7 +311,6 @@ namespace Zalneren.Forms.Forms.Foods
         private DevExpress.XtraBars.BarButtonItem bbiCadastroCliente;
         private DevExpress.XtraBars.BarButtonItem bbiProdutos;
         private DevExpress.XtraBars.BarButtonItem bbiPedidos;
-        private DevExpress.XtraEditors.LabelControl lblSenhaBalcao;
 
         private DevExpress.XtraBars.BarButtonItem bbiExecutarOperacaoProduto;
 
@@ -361,7 +327,6 @@ namespace Zalneren.Forms.Forms.Foods
         private DevExpress.XtraBars.BarButtonItem bbiEntregador;
         private DevExpress.XtraBars.BarButtonItem bbiProcurarCliente;
         private DevExpress.XtraBars.BarButtonItem bbiObservacaoPedido;
-        private DevExpress.XtraEditors.CheckEdit chkRetirarNoBalcao;
         private DevExpress.XtraBars.BarButtonItem bbiRetirarNoBalcao;
         private DevExpress.XtraBars.BarButtonItem bbiProduto;
         private DevExpress.XtraBars.BarButtonItem bbiReiniciarSenhaBalcao;
@@ -376,7 +341,6 @@ namespace Zalneren.Forms.Forms.Foods
 
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnItemCancelado;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnItemHandle;
-        private int _handlenota;
         private DevExpress.XtraEditors.SpinEdit edtValorFrete;
         private DevExpress.XtraEditors.SpinEdit edtValorAcrescimo;
         private DevExpress.XtraEditors.SpinEdit edtValorDesconto;
@@ -394,7 +358,6 @@ namespace Zalneren.Forms.Forms.Foods
         private DevExpress.XtraEditors.LabelControl lblClienteSaldoCR;
         public DevExpress.XtraBars.PopupMenu popMenu;
         private DevExpress.XtraEditors.LabelControl lblHoraPrevisao;
-        private DevExpress.XtraEditors.SpinEdit edtPrevisaoTempo;
         private DevExpress.XtraEditors.LabelControl lblPrevisao;
 
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
@@ -411,7 +374,6 @@ namespace Zalneren.Forms.Forms.Foods
 
         #endregion
 
-        private DevExpress.XtraEditors.CheckEdit chkPedidoParaViagem;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
 
         public DevExpress.XtraEditors.SimpleButton btnItensExcluidos;

@@ -1,9 +1,9 @@
+using Zalneren.EDoc.Entity;
 using DevExpress.XtraEditors.Controls;
 using Zalneren.Entity.Enum;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.CaixasTerminal;
-using Rec.Foods.Zalneren.Diversos;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -11,25 +11,13 @@ using System.Windows.Forms;
 using Zalneren.Forms.Properties;
 using System.Linq.Expressions;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.PinPad;
-using Zalneren.Forms.Forms.Cadastro;
-using Zalneren.Forms.Forms.Movimento;
 using Zalneren.Forms.Forms.Relatorio;
-using Zalneren.Forms.Reports.Relatorio.Foods;
 using Zalneren.Forms.Util;
 using Zalneren.BLL;
-using Zalneren.Component.Infra.Data;
 using Zalneren.Component.Infra.Extensions;
-using Zalneren.Forms.Dialog;
-using Zalneren.Integracao.Foods.Solucoes.FundoVerdeAPI;
-using Zalneren.Forms.Schedule;
-using Pos = Zalneren.Componentes.Pos;
 using Zalneren.Util;
 using System.Windows.Forms.VisualStyles;
-using Zalneren.Integracao.Foods.Solucoes.RappiTicket;
-using Zalneren.Integracao.Foods.Solucoes.Pedidos;
 using DevExpress.XtraReports.UI;
-using Zalneren.Forms.Reports.Modelo.Foods.Cupom;
 
 namespace Zalneren.Forms.Forms.Foods
 {
@@ -496,12 +484,12 @@ namespace Zalneren.Forms.Forms.Foods
                 switch (this._acaoSalvar.ToLower())
                 {
                     case "automático":
-                        this.clickSimpleButton(this.btnSalvarPedido);
+                        clickSimpleButton(this.btnSalvarPedido);
                         break;
                     case "perguntar":
                         if (ControlMessage.ShowMessageConfirmation("Deseja salvar o pedido?"))
                         {
-                            this.clickSimpleButton(this.btnSalvarPedido);
+                            clickSimpleButton(this.btnSalvarPedido);
                             break;
                         }
                         break;

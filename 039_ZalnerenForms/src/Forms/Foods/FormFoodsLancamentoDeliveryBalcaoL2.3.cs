@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using Zalneren.BLL;
-using Zalneren.Component.Infra.Session;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Manutencao;
@@ -17,10 +16,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Zalneren.Entity.Maps;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
-using Zalneren.NFC.Componentes.TEF.Classes;
 using System.Drawing;
 using NHibernate.Hql.Ast.ANTLR.Tree;
 using Zalneren.Component.Infra.Util;
@@ -29,9 +26,7 @@ using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Componentes.eDoc;
 using Zalneren.Util;
 using Zalneren.Integracao.Foods.Solucoes;
-using Rel.Graficos;
 using System.Transactions;
-using Zalneren.Forms.Forms.Gerenciador;
 
 namespace Zalneren.Forms.Forms.Foods {
     public partial class FormFoodsLancamentoDeliveryBalcaoL2 : FormBase {

@@ -1,15 +1,11 @@
 using DevExpress.XtraReports.UI;
 using Zalneren.BLL;
-using Zalneren.Component.Exceptions;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Listas;
 using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Reports;
 using Zalneren.Forms.Util;
-using Zalneren.Integracao.Foods.Solucoes.Entity;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,7 +14,7 @@ using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Foods
 {
-    public partial class FormFoodsLancamentoDeliveryBalcaoL2 : Forms.FormBase
+    public partial class FormFoodsLancamentoDeliveryBalcaoL2 : FormBase
     {
         #region Métodos auxiliares do processo (1.3)
         private void exibirInformacoesFinanceirasPessoa(Pessoas pessoa)

@@ -15,8 +15,6 @@ using Zalneren.BLL;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.Enum;
-using Zalneren.Entity.Helper;
-using Zalneren.Forms.Components;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
@@ -31,19 +29,10 @@ using System.Timers;
 using System.Transactions;
 using System.Windows.Forms;
 using System.Xml;
-using Zalneren.EDoc.v4_00;
-using Zalneren.Componentes.eDoc.Report.Base;
-using Zalneren.Componentes.eDoc.Maps;
-using Zalneren.Componentes.eDoc.Maps.System.IO;
-using Zalneren.Componentes.eDoc.Maps.Zalneren.EDoc.v4_00;
-using Zalneren.Component.Report;
-using Zalneren.Component.Infra.EDoc.v4_00;
 using Zalneren.Entity.DTO;
-using Zalneren.Entity.Helper.ECommerce;
 using DevExpress.XtraSplashScreen;
 using Zalneren.Forms.Util.Foods;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Entity.Helper.Foods;
 
 #endregion
 

@@ -1,3 +1,4 @@
+using Zalneren.EDoc.Entity;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -11,7 +12,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.CaixasTerminal;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Rotina;
-using Zalneren.Forms.GerenciadorNFCe.Util;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Util;

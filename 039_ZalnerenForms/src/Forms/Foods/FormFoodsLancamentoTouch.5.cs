@@ -10,7 +10,6 @@ using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Entity.Enum;
-using Zalneren.Entity.Helper;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;

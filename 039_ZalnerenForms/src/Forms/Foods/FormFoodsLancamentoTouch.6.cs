@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using Zalneren.Entity;
 using Zalneren.Entity.Enum;
 using Zalneren.BLL;
-using Zalneren.Entity.Xml;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraLayout;
-using FileHelpers.RunTime;
 using Zalneren.BLL;
 using Zalneren.Component;
 using Zalneren.Component.Infra.Extensions;

@@ -4,13 +4,7 @@ using DevExpress.XtraEditors;
 using FileHelpers;
 using NHibernate;
 using Zalneren.Entity;
-using Zalneren.Report;
 using Zalneren.Util;
-using Zalneren.Integracao.Foods.Solucoes.ConsoleFullNET.Helpers;
-using Zalneren.Integracao.Foods.Solucoes.ConsoleFullNET.Messages;
-using Zalneren.Integracao.Foods.Solucoes.Cc.Entity;
-using Zalneren.Integracao.Foods.Solucoes.Client.Model.BaseApi;
-using Zalneren.Integracao.Foods.Solucoes.Client.Model.Pedido;
 using Zalneren.Forms.Util;
 
 namespace Zalneren.Forms.Forms.Foods

@@ -1,3 +1,4 @@
+using Zalneren.EDoc.Entity;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
@@ -6,21 +7,15 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 using Zalneren.BLL;
 using Zalneren.BLL.DocumentoEletronico;
-using Zalneren.BLL.Foods;
-using Zalneren.BLL.Operacoes;
 using Zalneren.Component;
 using Zalneren.Component.Balancas;
-using Zalneren.Component.Integration.Foods;
 using Zalneren.Forms.Controls;
 using Zalneren.Util;
-using Zalneren.Componentes.eDoc.Generic;
 using Zalneren.Componentes.eDoc.Enum;
 using Zalneren.Entity;
 using Zalneren.Entity.Enum;
 using Zalneren.Forms.Forms.Foods.Framework;
 using Zalneren.Forms.Properties;
-using Zalneren.Util.Formatting;
-using Zalneren.Util.Int;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -31,8 +26,6 @@ using Timer = System.Timers.Timer;
 using System.Xml;
 using System.IO;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Forms.Components;
-using Zalneren.Componentes.eDoc.Interfaces;
 
 namespace Zalneren.Forms.Forms.Foods
 {
@@ -425,7 +418,6 @@ namespace Zalneren.Forms.Forms.Foods
         /// again through Control.Invoke on the control's owning thread. Invoke blocks the timer
         /// thread until the UI thread has run the call.
         /// </summary>
-        delegate void ControlFocusItem(ComboBoxEdit control);
         private static void setFocusItem(ComboBoxEdit control)
         {
             if (control.InvokeRequired)
@@ -438,7 +430,6 @@ namespace Zalneren.Forms.Forms.Foods
             }
         }
 
-        delegate void ControlEnableItem(ComboBoxEdit control, bool valor);
         private static void setEnableItem(ComboBoxEdit control, bool valor)
         {
             if (control.InvokeRequired)
@@ -451,7 +442,6 @@ namespace Zalneren.Forms.Forms.Foods
             }
         }
 
-        delegate void ControlStringConsumer(SpinEdit control, decimal valor);
         private static void setValor(SpinEdit control, decimal valor)
         {
             if (control.InvokeRequired)
@@ -467,7 +457,6 @@ namespace Zalneren.Forms.Forms.Foods
         /// <summary>
         /// Same marshalling pattern, used to press a button from a non-UI thread.
         /// </summary>
-        delegate void ControlClickSimpleButton(SimpleButton control);
         private static void clickSimpleButton(SimpleButton control)
         {
             if (control.InvokeRequired)

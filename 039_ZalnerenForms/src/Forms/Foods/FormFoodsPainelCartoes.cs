@@ -8,20 +8,16 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Helpers;
 using Zalneren.BLL;
-using Zalneren.Component.Infra.Behaviors;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.Auxiliares;
-using Zalneren.Entity.Helper;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.PDV;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Util;
-using Zalneren.Component.Infra.Dao;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Zalneren.Entity.Enum;
@@ -41,7 +37,7 @@ namespace Zalneren.Forms.Forms.Foods
         private string _filterItens { get; set; }
         private int _handleTela { get; set; }
 
-        private Pesquisa _pesquisaItens = null;
+        private Zalneren.Entity.Pesquisa _pesquisaItens = null;
         private bool _podeAtualizarTela = false;                
 
         public FormFoodsPainelCartoes()

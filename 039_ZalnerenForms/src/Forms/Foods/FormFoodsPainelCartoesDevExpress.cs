@@ -8,24 +8,13 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using Zalneren.BLL;
 using Zalneren.Component.Infra;
-using Zalneren.Component.NHibernate;
 using Zalneren.Entity;
-using Zalneren.Entity.Cargas;
-using Zalneren.Entity.Components;
-using Zalneren.Forms.Adapter;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Frames;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Properties;
-using Zalneren.Component.Composites.Base.Ui.Session;
-using Zalneren.Component.Composites.Base.Ui.Adapter;
-using Zalneren.Integracao.Foods.Solucoes.DTO;
 using Zalneren.Entity.Enum;
-using Zalneren.Component.Composites.Base.Ui.Entity;
-using Zalneren.Entity.Helper;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Entity.Relatorio;
 using DevExpress.XtraGrid.Columns;
 using Zalneren.Forms.Forms.Foods;
 using Zalneren.Entity.Auxiliares;
@@ -58,7 +47,7 @@ namespace Zalneren.Forms.Forms.Foods
         static System.Windows.Forms.Timer _myTimer = new System.Windows.Forms.Timer();
         private static FormFoodsPainelCartoesDevExpress _self;
 
-        private Pesquisa _pesquisaItens = null;
+        private Zalneren.Entity.Pesquisa _pesquisaItens = null;
 
         private IList<FoodsCartoes> listaFoodsCartoes;
         private IList<PainelCartao> listaPainelCartao;

@@ -10,7 +10,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Util;
-using Zalneren.Util.Enumeration;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,12 +3,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Zalneren.BLL.EntityManager;
 using Zalneren.Entity;
 using Zalneren.Entity.Enum;
 using Zalneren.Forms.Controls;
-using Zalneren.Integracao.Foods.DTO;
-using Zalneren.Interface.ViewInterface.Food;
 using Zalneren.Util;
 using System;
 

@@ -1,7 +1,4 @@
 using DevExpress.XtraEditors;
-using Zalneren.BLL.Foods;
-using Zalneren.Component.CustomComponents;
-using Zalneren.Component.Helper;
 using Zalneren.Entity;
 using Zalneren.Util;
 using System;

@@ -13,14 +13,7 @@ namespace Zalneren.Forms.Forms.Foods
     using DevExpress.XtraLayout;
     using Zalneren.BLL;
     using Zalneren.Component;
-    using Zalneren.Component.Data;
-    using Zalneren.Component.Infra.Log;
     using Zalneren.Component.Infra.Util;
-    using Zalneren.Component.Util;
-    using Zalneren.Component.Util.FileUtil;
-    using Zalneren.Component.Util.ProgressBarUtil;
-    using Zalneren.Component.XtraGridUtil;
-    using Zalneren.Controller;
     using Zalneren.Entity;
     using Zalneren.Forms.Controls;
     using System;

@@ -1,3 +1,4 @@
+using Zalneren.EDoc.Entity;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -14,7 +15,6 @@ using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Foods;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.WindowsUtil;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using System;

@@ -9,28 +9,16 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using NHibernate.Criterion;
 using Zalneren.BLL;
-using Zalneren.BLLReport;
-using Zalneren.BLLReport.ReportBLL;
-using Zalneren.BLLReport.ReportEnum;
-using Zalneren.BLLReport.ReportEntity;
-using Zalneren.Component.Business;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.EntityBank;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Relatorio;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.Retorno;
-using Zalneren.Forms.Util.Utils;
 using Zalneren.Util;
-using Zalneren.Manager.Framework;
 using Zalneren.Forms;
-using Account;
-using Zalneren.Functional;
-using Zalneren.Controle;
 
 namespace Zalneren.Forms.Forms.Foods
 {

@@ -1,3 +1,4 @@
+using Zalneren.EDoc.Entity;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -17,11 +18,7 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Zalneren.BLL;
-using Zalneren.Components.EDoc;
-using Zalneren.DAL.DataBase;
 using Zalneren.Entity;
-using Zalneren.EntityValidacao;
-using Zalneren.Enum;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
 using Zalneren.Util;

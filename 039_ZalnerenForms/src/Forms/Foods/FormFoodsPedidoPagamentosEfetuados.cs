@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using Zalneren.BLL;
-using Zalneren.Component.Controller;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using Zalneren.BLL;
-using Zalneren.Component.ComponentControl;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.CaixasTerminal;

@@ -11,19 +11,10 @@ using DevExpress.XtraPrinting;
 using Zalneren.BLL;
 using Zalneren.Component;
 using Zalneren.Entity;
-using Zalneren.EDoc.Common;
-using Zalneren.EDoc.Nfe;
-using Zalneren.EDoc.NfceImpressao;
-using Zalneren.Integracao.Foods.Common;
-using Zalneren.Integracao.Foods.Common.Models;
-using Zalneren.Integracao.Foods.Service;
 using Zalneren.Util;
-using RoundCativo;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraLayout.Customization.Controls;
 using DevExpress.Utils;
-using Zalneren.Entity.AppConfiguracao;
-using Zalneren.Licenciamento;
 
 namespace Zalneren.Forms.Forms.FrenteLoja
 {

@@ -1,3 +1,4 @@
+using Zalneren.EDoc.Entity;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -10,8 +11,6 @@ using Zalneren.Component.Infra.Extensions;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Forms.Tool;
-using papper = Zalneren.Util.Extensions;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using QRCoder;

@@ -1,10 +1,10 @@
+using Zalneren.EDoc.Entity;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalneren.Entity;
 using Zalneren.BLL;
-using Zalneren.Forms.Propriedades;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
@@ -16,15 +16,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Core.Interface;
-using Zalneren.BLL.Utils;
-using Zalneren.Forms.Common;
 using Zalneren.Forms.Properties;
 using Zalneren.Entity.Enum;
 using Zalneren.Forms.Util;
 using DevExpress.XtraReports.UI;
 using FileHelpers;
-using Zalneren.Forms.Core;
 using Zalneren.DAL;
 using DevExpress.XtraEditors.Controls;
 

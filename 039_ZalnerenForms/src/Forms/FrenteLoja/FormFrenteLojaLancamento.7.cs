@@ -7,22 +7,16 @@ using Zalneren.BLL;
 using Zalneren.Forms.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Zalneren.Forms.Locators;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Util;
-using Zalneren.Forms.Forms.Cadastro;
-using Zalneren.Component.Services;
-using Zalneren.Component.Exceptions;
 using Zalneren.Util;
 using DevExpress.XtraGrid.Views.Grid;
 using Zalneren.Forms.Properties;
-using Zalneren.Component.Base;
 using DevExpress.XtraReports.Extensions;
 using DevExpress.XtraBars;
 using Zalneren.Forms.Util;
 using DevExpress.XtraGrid.Columns;
 using Zalneren.BLL.DocumentoEletronico;
-using Zalneren.EDoc.NFE.Classes.Enum;
 using FileHelpers;
 using Zalneren.DAL;
 using Zalneren.Entity.DTO;
@@ -30,7 +24,7 @@ using Zalneren.EDoc.CFE;
 
 namespace Zalneren.Forms.Forms.FrenteLoja
 {
-    public partial class FormFrenteLojaLancamento : Zalneren.Forms.Controls.FormBase
+    public partial class FormFrenteLojaLancamento : FormBase
     {
         private string executarEnvioNFCe(Notas nota)
         {
@@ -425,12 +419,12 @@ namespace Zalneren.Forms.Forms.FrenteLoja
             switch (this._acaoSalvar.ToLower())
             {
                 case "automático":
-                    this.clickSimpleButton(this.btnFormaPgto);
+                    clickSimpleButton(this.btnFormaPgto);
                     break;
                 case "perguntar":
 
                     if (ControlMessage.ShowMessageConfirmation("Deseja salvar o pedido?"))
-                        this.clickSimpleButton(this.btnFormaPgto);
+                        clickSimpleButton(this.btnFormaPgto);
                     break;
             }
         }

@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using ST = Zalneren.Util.ST;
 using DevExpress.Utils;
 
 namespace Zalneren.Forms.Forms.FrenteLoja

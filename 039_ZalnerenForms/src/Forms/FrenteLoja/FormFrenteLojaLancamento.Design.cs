@@ -6,20 +6,9 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using My;
-using My.Resources;
-using Zalneren.Componentes.Controles.Atributo;
-using Zalneren.Componentes.Controles.Constantes;
-using Zalneren.Componentes.Controles.Coolite.Core;
-using Zalneren.Componentes.Controles.UserControls;
-using Zalneren.Componentes.Funcoes.Classes.Constantes;
-using Zalneren.Componentes.Funcoes.Classes.Funcoes;
-using Zalneren.Componentes.Funcoes.Classes.Mensagens;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Trade.Classes;
-using Trade.UserControls;
 using Zalneren.Forms;
 
 namespace Zalneren.Forms.Forms.FrenteLoja

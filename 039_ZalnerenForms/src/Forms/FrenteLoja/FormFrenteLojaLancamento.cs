@@ -1,3 +1,4 @@
+using Zalneren.EDoc.Entity;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -7,34 +8,11 @@ using DevExpress.XtraTab;
 using log4net;
 using Newtonsoft.Json;
 using Zalneren.BLL;
-using Zalneren.BLL.Contabil;
-using Zalneren.BLL.NFe;
 using Zalneren.Component.Balancas;
-using Zalneren.Controller;
-using Zalneren.Controller.DataSet;
-using Zalneren.Controller.Model.Config;
-using Zalneren.Controller.Model.Pdv;
-using Zalneren.Controller.Service;
-using Zalneren.Controller.Service.Nfe;
-using Zalneren.DAL.Contabil;
-using Zalneren.DAL.EDoc;
-using Zalneren.DAL.FinanceiroC;
-using Zalneren.DAL.Pdv;
-using Zalneren.EDoc.Nota;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Datasets;
-using Zalneren.Forms.Forms.EDoc;
 using Zalneren.Forms.Forms.Foods.Framework;
-using Zalneren.Forms.Forms.PreVendas;
-using Zalneren.Forms.Helper;
-using Zalneren.Forms.Helpers;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.ReferenceData;
-using Zalneren.Info.Parametro;
-using Zalneren.Integracao.ArrecadaFacil.Models.WebService;
-using Zalneren.Integracao.ArrecadaFacil.Services;
-using Zalneren.Util.Logging;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -117,7 +95,6 @@ namespace Zalneren.Forms.Forms.FrenteLoja
 
         private ManagerPdv managerPdv;
 
-        private System.ComponentModel.IContainer components = null;
 
         private PanelControl pnlBotoesOperacoes;
         private PanelControl pnlBottom;

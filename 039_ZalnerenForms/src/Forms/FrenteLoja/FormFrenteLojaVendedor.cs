@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.FinanceiroGeral;
 using Zalneren.Forms.Forms.Relatorio;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Properties;

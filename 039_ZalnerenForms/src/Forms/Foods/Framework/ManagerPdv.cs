@@ -1,5 +1,4 @@
 using Zalneren.BLL;
-using Zalneren.Componentes.Dev;
 using Zalneren.Componentes.eDoc;
 using Zalneren.Componentes.eDoc.Dto;
 using Zalneren.Componentes.eDoc.Infra;
@@ -22,9 +21,9 @@ namespace Zalneren.Forms.Forms.Foods.Framework
         private readonly PdvConfig pdvConfig;
         private readonly PdvConfigFilial pdvConfigFilial;
         private bool _paramDesconsiderarNotaSemFinanceiroCaixa = false;
-        private Form source;
+        private System.Windows.Forms.Form source;
 
-        public ManagerPdv(Form source)
+        public ManagerPdv(System.Windows.Forms.Form source)
         {
             managerBll = new EntityManagerBLL("FormFoodsLancamentoTouch", true);
             this.source = source;

@@ -1,5 +1,4 @@
 using NHibernate;
-using NHibernate.Expression;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Forms.Foods.Framework.Dto;

@@ -1,5 +1,4 @@
 using NHibernate;
-using NHibernate.Expression;
 using NHibernate.Transform;
 using Zalneren.BLL;
 using Zalneren.Entity;
