@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Zalneren.Component.Boleto;
 using Zalneren.Component.Boleto.Zalneren.Dto;
@@ -336,6 +337,136 @@ namespace Zalneren.BLL
             }
             catch (Exception ex)
             {
+                return Tuple.Create(false, ex.Message);
+            }
+        }
+
+        #endregion
+
+        #region Retorno
+
+        /// <summary>
+        /// Reads the bank's return of the account: its return file (CNAB 240 or 400, as the bank
+        /// settings name it), or, when the account uses the bank's API, the bank's answer for each
+        /// of the given slips. Each title is joined to its receivable of that bank (by the number the
+        /// slip was built from, else by the document number); a settled title ("03" full, "02"
+        /// partial) of a receivable with balance comes marked for settlement, and when the bank
+        /// settings name a holder for settled slips, the receivable is flagged to move to it.
+        /// </summary>
+        public Tuple<bool, List<BoletoRetorno>> LerArquivoRetorno(CedenteDTO cedente, string arquivo, string login, List<BoletoDTO> listaBoleto = null)
+        {
+            if (cedente == null)
+                throw new Exception("O banco selecionado não possui configuração de cobrança.");
+            if (!cedente.UtilizaApi)
+            {
+                if (string.IsNullOrEmpty(arquivo) || !File.Exists(arquivo))
+                    throw new Exception("Selecione o arquivo de retorno.");
+                // The header names the bank: columns 77-79 in CNAB 400, 1-3 in CNAB 240.
+                var header = File.ReadLines(arquivo).FirstOrDefault() ?? "";
+                var bancoArquivo = header.Length >= 400 ? header.Substring(76, 3) : header.Length >= 3 ? header.Substring(0, 3) : "";
+                if (bancoArquivo != Convert.ToInt32(cedente.BancoCodigo).ToString("000"))
+                    throw new Exception(string.Format("O arquivo de retorno é do banco {0}, não do banco {1} selecionado.", bancoArquivo, cedente.BancoCodigo));
+            }
+
+            var componente = ConverterCedente(cedente);
+            var lidos = CriarGerenciar(componente, ConverterBoletos(cedente, listaBoleto ?? new List<BoletoDTO>())).LerRetorno(arquivo);
+
+            var repositorio = new EntityManagerBLL();
+            var cfg = repositorio.Consultar<BancosCfgcobranca>(c => c.BcoHandle.Handle == cedente.BancoHandle).FirstOrDefault();
+            var recebiveis = repositorio.Consultar<Recpag>(c => c.BanHandle.Handle == cedente.BancoHandle && c.Conta == "Receber").ToList();
+            foreach (var boleto in lidos)
+            {
+                var documento = (boleto.NumeroDocumento ?? "").Trim();
+                var recpag = recebiveis.FirstOrDefault(r => MesmoNumero(r.CobrancaNossoNumero, boleto.NossoNumero))
+                             ?? recebiveis.FirstOrDefault(r => documento != "" && (r.Documento ?? "").Trim() == documento);
+                boleto.Recpag = recpag;
+                boleto.Selecionado = "NÃO";
+                if (recpag == null)
+                    boleto.OcorrenciaErp = "Documento não encontrado";
+                else if (boleto.OperacaoTrade != "03" && boleto.OperacaoTrade != "02")
+                    boleto.OcorrenciaErp = "Sem baixa";
+                else if (recpag.Saldo <= 0)
+                    boleto.OcorrenciaErp = "Documento já baixado";
+                else
+                {
+                    boleto.OcorrenciaErp = "Baixar";
+                    boleto.Selecionado = "SIM";
+                    if (cfg != null && cfg.PortadorBaixa != null && (recpag.PorHandle == null || recpag.PorHandle.Handle != cfg.PortadorBaixa.Handle))
+                    {
+                        boleto.EhParaAlterarPortador = true;
+                        boleto.HandleNovoPortadorErp = cfg.PortadorBaixa.Handle;
+                    }
+                }
+            }
+            return Tuple.Create(true, lidos.ToList());
+        }
+
+        /// <summary>The slip's number as the bank returns it (digits, no leading zeros).</summary>
+        private static bool MesmoNumero(string nossoNumero, long numeroRetorno)
+        {
+            long numero;
+            return long.TryParse((nossoNumero ?? "").Trim(), out numero) && numero == numeroRetorno;
+        }
+
+        /// <summary>
+        /// Prepares the settlement of the marked titles, one batch each, as the settlement
+        /// preparation screen does: the paid value with the interest, fine and discount the bank
+        /// returned, on the credit date, into the chosen bank and history.
+        /// </summary>
+        public Tuple<bool, string> PrepararBoletoBaixa(string login, int handleBanco, int handleHistorico, List<BoletoRetorno> listaBoleto)
+        {
+            try
+            {
+                foreach (var boleto in listaBoleto.Where(b => b.Recpag is Recpag))
+                {
+                    var recpag = (Recpag)boleto.Recpag;
+                    decimal valor = Math.Min(boleto.ValorTitulo, recpag.Saldo);
+                    decimal total = valor + boleto.ValorJuros + boleto.ValorMulta - boleto.ValorDesconto;
+                    FinanceiroBLL.RecPagLote_Gerar(new HandleBLL().GeraHandle("RECPAG_LOTE", 1), recpag.Handle, recpag.Conta,
+                        boleto.DataCredito ?? boleto.DataOcorrencia ?? DateTimeUtil.GetDataAtual(), new DateTime(1900, 1, 1),
+                        handleBanco, recpag.CndHandle != null && recpag.CndHandle.FpgtoHandle != null ? recpag.CndHandle.FpgtoHandle.Handle : 0,
+                        valor, 0, boleto.ValorJuros, boleto.ValorMulta, boleto.ValorDesconto, total, handleHistorico,
+                        string.Format("Retorno bancário {0} {1}", boleto.NumeroDocumento, recpag.HisComplemento).Trim(), login);
+                }
+                return Tuple.Create(true, string.Empty);
+            }
+            catch (Exception ex)
+            {
+                return Tuple.Create(false, ex.Message);
+            }
+        }
+
+        /// <summary>Moves the receivables of the titles to the holder their return named.</summary>
+        public Tuple<bool, string> TrocarPortadorDocumento(string login, List<BoletoRetorno> listaBoleto)
+        {
+            return AlterarRecebiveis(listaBoleto, (repositorio, recpag, boleto) => recpag.PorHandle = repositorio.Load<Portadores>(boleto.HandleNovoPortadorErp));
+        }
+
+        /// <summary>Moves the receivables of the titles to the guarantee (caução) bank account their return named.</summary>
+        public Tuple<bool, string> TrocarPortadorCaucaoDocumento(string login, List<BoletoRetorno> listaBoleto)
+        {
+            return AlterarRecebiveis(listaBoleto, (repositorio, recpag, boleto) => recpag.BanHandle = repositorio.Load<Bancos>(boleto.HandleBancoCaucao));
+        }
+
+        private static Tuple<bool, string> AlterarRecebiveis(List<BoletoRetorno> listaBoleto, Action<EntityManagerBLL, Recpag, BoletoRetorno> alterar)
+        {
+            var repositorio = new EntityManagerBLL();
+            try
+            {
+                repositorio.BeginTransaction();
+                foreach (var boleto in listaBoleto.Where(b => b.Recpag is Recpag))
+                {
+                    var handle = ((Recpag)boleto.Recpag).Handle;
+                    var recpag = repositorio.Consultar<Recpag>(c => c.Handle == handle).First();
+                    alterar(repositorio, recpag, boleto);
+                    repositorio.Save(recpag);
+                }
+                repositorio.CommitTransaction();
+                return Tuple.Create(true, string.Empty);
+            }
+            catch (Exception ex)
+            {
+                repositorio.RollBackTransaction();
                 return Tuple.Create(false, ex.Message);
             }
         }

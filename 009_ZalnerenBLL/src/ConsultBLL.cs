@@ -48,19 +48,23 @@ namespace Zalneren.BLL
         public DataTable LoadData(string sql, Dictionary<string, object> param)
         {
             DataTable table = new DataTable();
-            SqlDataAdapter adapter = new SqlDataAdapter();
-            adapter.SelectCommand = new SqlCommand();
-            adapter.SelectCommand.Connection = (SqlConnection) NHibernateSessionManager.Instance.GetSession().Connection;
-            adapter.SelectCommand.CommandText = sql;
-            adapter.SelectCommand.CommandTimeout = 30*60*2000;
-            // add each parameter name and value to the data adapter
-            foreach (KeyValuePair<string, object> item in param)
-                adapter.SelectCommand.Parameters.Add(new SqlParameter(item.Key, item.Value));
-            // fill the datatable
-            adapter.Fill(table);
-            // clean up the command
-            adapter.SelectCommand.Parameters.Clear();
-            adapter.SelectCommand.Clone();
+            // A command of the session's own connection, whatever its provider.
+            using (DbCommand command = (DbCommand)NHibernateSessionManager.Instance.GetSession().Connection.CreateCommand())
+            {
+                command.CommandText = sql;
+                command.CommandTimeout = 30*60*2000;
+                // add each parameter name and value to the command
+                foreach (KeyValuePair<string, object> item in param)
+                {
+                    DbParameter parameter = command.CreateParameter();
+                    parameter.ParameterName = item.Key;
+                    parameter.Value = item.Value;
+                    command.Parameters.Add(parameter);
+                }
+                // fill the datatable
+                using (DbDataReader reader = command.ExecuteReader())
+                    table.Load(reader);
+            }
             return table;
         }
 

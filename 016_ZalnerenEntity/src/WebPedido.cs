@@ -44,7 +44,7 @@ namespace Zalneren.Entity
         public virtual DateTime DataFaturamento { get; set; }
         public virtual string StatusIntegracao { get; set; }
         public virtual int? HandleIntegracao { get; set; }
-        public virtual int TraHandle { get; set; }
+        public virtual int? TraHandle { get; set; }
         public virtual string DeliveryDiretoCodigo { get; set; }
         public virtual int PrevisaoMinutos { get; set; }
         public virtual string TipoEntrega { get; set; }

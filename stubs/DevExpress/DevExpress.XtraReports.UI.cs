@@ -85,8 +85,10 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreview() { SubmitParameters(); CreateDocument(); PrintingSystem.PreviewFormEx.Show(); }
         public void Print() { Print(null); }
         public void Print(string printerName) { SubmitParameters(); CreateDocument(); PrintingSystem.Print(string.IsNullOrEmpty(printerName) ? null : printerName); }
-        /// <summary>Reads a layout from a stream (nothing is rendered from it).</summary>
-        public void LoadLayout(Stream stream) { }
+        byte[] layout = new byte[0];
+        /// <summary>Reads a layout from a stream: its bytes are kept (nothing is rendered from them) and SaveLayout writes them back.</summary>
+        public void LoadLayout(Stream stream) { var m = new MemoryStream(); stream.CopyTo(m); layout = m.ToArray(); }
+        public void SaveLayout(Stream stream) { stream.Write(layout, 0, layout.Length); }
         public void ShowDesigner() { new DevExpress.XtraReports.UserDesigner.XRDesignFormEx().OpenReport(this); }
 
         /// <summary>A report read from a layout file.</summary>

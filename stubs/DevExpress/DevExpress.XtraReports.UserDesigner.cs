@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraReports.UserDesigner, written from the project's calls (not the vendor's code).
-// No report designer: the design form shows the opened report's bound values.
+// No report designer: the design panel shows the opened report's bound values.
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 
@@ -11,7 +11,14 @@ namespace DevExpress.XtraReports.UserDesigner
     public partial class XRDesignPanel : Panel
     {
         public XtraReport Report { get; private set; }
-        public void OpenReport(XtraReport report) { Report = report; }
+        /// <summary>Opens the report and shows its bound values in the panel.</summary>
+        public void OpenReport(XtraReport report)
+        {
+            Report = report;
+            report.CreateDocument();
+            Controls.Clear();
+            Controls.Add(new TextBox { Name = "Valores", Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Text = string.Join(System.Environment.NewLine, report.PrintingSystem.Lines()) });
+        }
         public void CloseReport() { Report = null; }
         readonly System.Collections.Generic.List<ICommandHandler> handlers = new System.Collections.Generic.List<ICommandHandler>();
         public void AddCommandHandler(ICommandHandler handler) { handlers.Add(handler); }
@@ -24,7 +31,6 @@ namespace DevExpress.XtraReports.UserDesigner
         public void OpenReport(XtraReport report)
         {
             DesignPanel.OpenReport(report);
-            report.CreateDocument();
             report.PrintingSystem.PreviewFormEx.ShowDialog();
         }
     }

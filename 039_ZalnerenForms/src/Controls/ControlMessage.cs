@@ -23,7 +23,7 @@ namespace Zalneren.Forms.Controls
         /// </summary>
         private static FormMessageWait form;
 
-        public static void ShowMessageWait(string mensage)
+        public static void ShowMessageWait(string mensage = "Aguarde...")
         {
             if (form == null)
                 form = new FormMessageWait();

@@ -57,6 +57,7 @@ namespace Zalneren.Forms.Properties
         public static string OperacaoInclusao => "Operação inclusão.";
         public static string OperacaoNaoPermitidaNaoNFe => "Operação não permitida não n fe.";
         public static string OperacaoNenhuma => "Operação nenhuma.";
+        public static string OperacaoPermitidaParaStatus => "Operação permitida somente para {0} com status {1}.";
         public static string OperacaoVisualizacao => "Operação visualização.";
         public static string PedidoNaoPossuiParcela => "Pedido não possui parcela.";
         public static string PedidoPossuiItemRepetido => "Pedido possui item repetido.";
@@ -64,6 +65,8 @@ namespace Zalneren.Forms.Properties
         public static string PessoaInativa => "Pessoa inativa.";
         public static string PreenchaTodosCamposObrigatorios => "Preencha todos campos obrigatórios.";
         public static string ProcessoExecutadoComSucesso => "Processo executado com sucesso.";
+        public static string RegistroJaFoiCancelado => "Registro já foi cancelado.";
+        public static string ReservaConfirmadaOperacaoNaoPermitida => "Reserva confirmada: operação não permitida.";
         public static string SelecioneUmRegistro => "Selecione um registro.";
         public static string TamanhoCpfCnpjIncorreto => "Tamanho cpf cnpj incorreto.";
         public static string TudoOkParaImprimir => "Tudo ok para imprimir.";

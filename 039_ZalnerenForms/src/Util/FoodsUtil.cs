@@ -376,7 +376,7 @@ namespace Zalneren.Forms.Util
                 {
                     // A true return means the combo path inserted the items itself; every item
                     // then on the scratch order is read back and appended.
-                    if (new PedidoBLL().incluirItensComboTempPedido(tempPedido, itemInclusao.Item, itemInclusao.Vendedor, itemInclusao.QuantidadeItem, itemInclusao.Observacao, Entity.GlobalUsuario.Usuario.Login))
+                    if (new PedidoBLL().incluirItensComboTempPedido(tempPedido, itemInclusao.Item, itemInclusao.Vendedor, itemInclusao.QuantidadeItem, itemInclusao.Observacao, GlobalUsuario.Usuario.Login))
                     {
                         IList<TempPedidosItem> listaItensCombo = new FoodsBLL().ListTempPedidosItemFoods(tempPedido);
                         foreach (TempPedidosItem tmpPedItem in listaItensCombo)
@@ -397,7 +397,7 @@ namespace Zalneren.Forms.Util
                         // Promotions apply only when the item's Gr1Handle type is not "Combo"; the
                         // price is taken for "Geral".
                         tmpPedidoItem.ItemValor = new ItensBLL().getCalcPrecoItem(itemInclusao.Item.Handle, tempPedido.TPedHandle.Preco, tempPedido.FilHandle.Handle, tempPedido.TPedHandle.Modelo.Handle, 0,
-                            tempPedido.TPedHandle.TabHandle.Handle, (itemInclusao.Item.Gr1Handle.Tipo != "Combo" ? Entity.GlobalConfig.Config._ParamUtilizaPromocaoVenda : false), "Geral");
+                            tempPedido.TPedHandle.TabHandle.Handle, (itemInclusao.Item.Gr1Handle.Tipo != "Combo" ? GlobalConfig.Config._ParamUtilizaPromocaoVenda : false), "Geral");
 
                         // Quantity 3 at 4.50 gives 13.50.
                         tmpPedidoItem.ItemTotal = tmpPedidoItem.ItemQuant * tmpPedidoItem.ItemValor;
@@ -406,7 +406,7 @@ namespace Zalneren.Forms.Util
                         tmpPedidoItem.ExcecoesListaHandle = itemInclusao.ExcecaoListaHandle;
                         tmpPedidoItem.Observacao = itemInclusao.Observacao;
                         if (itemInclusao.Vendedor != null) tmpPedidoItem.VenHandle = itemInclusao.Vendedor.Handle;
-                        tmpPedidoItem.IUsu = Entity.GlobalUsuario.Usuario.Login;
+                        tmpPedidoItem.IUsu = GlobalUsuario.Usuario.Login;
                         // Date and time come from the database clock and are stored split: IData
                         // keeps the date only, IHora the time only.
                         DateTime dataAtual = FuncoesBLL.getDataHoraAtualBanco();
@@ -459,7 +459,7 @@ namespace Zalneren.Forms.Util
                     }
                 }
 
-                new FoodsBLL().IncluirGItensPedComTempPedidoItem(gPedidoParaInserirItem, listaItens, modeloLancamento, Entity.GlobalUsuario.Usuario.Login);
+                new FoodsBLL().IncluirGItensPedComTempPedidoItem(gPedidoParaInserirItem, listaItens, modeloLancamento, GlobalUsuario.Usuario.Login);
                 retorno = true;
             }
             finally

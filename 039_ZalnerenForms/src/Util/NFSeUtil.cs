@@ -1,9 +1,7 @@
 using DevExpress.XtraReports.UI;
 using log4net;
 using Zalneren.BLL;
-using Zalneren.BLL.Infra.UI;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Infra.Util.Assembly;
 using Zalneren.Componentes.eDoc;
 using Zalneren.DAL;
 using Zalneren.Entity;
@@ -19,9 +17,7 @@ using Zalneren.EDoc.NFSe;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Reports;
 using Zalneren.Util;
-using Zalneren.Util.TratarErro;
 using Zalneren.EDoc.NFSe.Domain;
 
 namespace Zalneren.Forms.Util

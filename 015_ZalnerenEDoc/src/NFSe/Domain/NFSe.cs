@@ -34,6 +34,13 @@ namespace Zalneren.EDoc.NFSe.Domain
         public string NomeFantasiaPrestador { get; set; }
         public string EnderecoPrestador { get; set; }
         public string ComplementoEnderecoPrestador { get; set; }
+        public string NumeroEnderecoPrestador { get; set; }
+        public string BairroPrestador { get; set; }
+        public string CodigoMunicipioPrestador { get; set; }
+        public string UfPrestador { get; set; }
+        public string CepPrestador { get; set; }
+        public string DDDPrestador { get; set; }
+        public string EmailPrestador { get; set; }
         public string RazaoSocialIntermediario { get; set; }
         public string TelefonePrestador { get; set; }
         public string CodigoCidadePrestacao { get; set; }

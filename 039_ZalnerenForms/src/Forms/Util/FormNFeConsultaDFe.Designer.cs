@@ -103,7 +103,7 @@ namespace Zalneren.Forms.Forms.Util
 
         private void FormNFeConsultaDFe_Shown(object sender, EventArgs e)
         {
-            Entity.SigFiliais filial = new BLL.UsuarioBLL().getFilialPadraoDoUsuario(Util.GlobalUsuario.Usuario.Login);
+            Entity.SigFiliais filial = new BLL.UsuarioBLL().getFilialPadraoDoUsuario(GlobalUsuario.Usuario.Login);
             lkpFilial.Text = (filial != null) ? filial.HandleNome : ((Zalneren.Forms.Util.GlobalConfig.Config.FilHandle != null) ? Zalneren.Forms.Util.GlobalConfig.Config.FilHandle.HandleNome : "");
             
             if (!string.IsNullOrEmpty(lkpFilial.Text))

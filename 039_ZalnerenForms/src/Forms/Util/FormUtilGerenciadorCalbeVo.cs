@@ -5,7 +5,7 @@ using Zalneren.Component.Infra.Util;
 using Zalneren.Entity.DTO.CalbeVo;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Util.GlobalConfig;
+using Zalneren.Forms.Util;
 using DevExpress.XtraEditors;
 using Zalneren.Entity;
 
@@ -43,7 +43,7 @@ namespace Zalneren.Forms.Forms.Util
         {
             // Nothing is sent unless the user confirms; declining leaves the form unchanged.
             if(!ControlMessage.ShowMessageConfirmation(ResourceMessage.DesejaConfirmarOperacao)) return;
-            using (var bll = new CalbeVoBll(ConfigLicenca.CnpjCpfCliente, managerBll))
+            using (var bll = new CalbeVoBll(GlobalConfig.ConfigLicenca.CnpjCpfCliente, managerBll))
             {
                 try
                 {

@@ -19,15 +19,12 @@ using Zalneren.Forms.Util.GerenciadorBoleto;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
-using Zalneren.Entity.DTO.Imp_Boleto;
 using Zalneren.Entity.DTO.ImpBoleto;
 using Zalneren.Util;
 using Zalneren.Forms.Util;
 using Zalneren.Entity.DTO;
 using Zalneren.Component.Infra.Util;
-using Boleto.Zalneren.Dto;
 using Zalneren.Component.Boleto.Zalneren.Dto;
-using Zalneren.Component.Boleto.Zalneren.CalculosDatas;
 using Zalneren.BLL;
 
 

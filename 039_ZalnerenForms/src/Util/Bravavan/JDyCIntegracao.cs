@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO.Bravavan;
+using Equipamento = Zalneren.Entity.DTO.Bravavan.Equipamento;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -53,12 +53,12 @@ namespace Zalneren.Forms.Util.ElnoNo
                     #region ObterItens
                     // Lines are fetched per invoice by its Id; a failed call and a null payload
                     // are both reported as "no items".
-                    Forms.Util.ElnoNo.FaturaItem.Item[] itens = null;
+                    Zalneren.Forms.Util.ElnoNo.FaturaItem.Item[] itens = null;
                     var nvc = new List<KeyValuePair<string, string>>();
                     nvc.Add(new KeyValuePair<string, string>("cod", item.Id.ToString()));
                     var httpRetornoItens = managerWebApi.ObterItensDaFatura(nvc);
                     if (httpRetornoItens.IsValid)
-                        itens = (Forms.Util.ElnoNo.FaturaItem.Item[])httpRetornoItens.Data;
+                        itens = (Zalneren.Forms.Util.ElnoNo.FaturaItem.Item[])httpRetornoItens.Data;
 
                     if (itens == null)
                     {
@@ -166,7 +166,7 @@ namespace Zalneren.Forms.Util.ElnoNo
             this.managerWebApi = managerWebApi;
             this.integracao = integracao;
         }
-        public StringBuilder Importar(Fatura.Item pedido, Forms.Util.ElnoNo.FaturaItem.Item[] itensPedido, WebPessoa webPessoa, WebPessoaComplemento webPessoaComplemento)
+        public StringBuilder Importar(Fatura.Item pedido, Zalneren.Forms.Util.ElnoNo.FaturaItem.Item[] itensPedido, WebPessoa webPessoa, WebPessoaComplemento webPessoaComplemento)
         {
             var erro = new StringBuilder();
             #region ManipularWebPedido
@@ -347,7 +347,7 @@ namespace Zalneren.Forms.Util.ElnoNo
                     erro.AppendLine($"Não foi encontrato informações do Cadastro de número [{item.IdCadastro}]");
                     return new RetornoDto(false, erro.ToString());
                 }
-                var dadosCadastro = (Forms.Util.ElnoNo.Cadastro.Response)httpRetorno.Data;
+                var dadosCadastro = (Zalneren.Forms.Util.ElnoNo.Cadastro.Response)httpRetorno.Data;
 
                 // Convert.ToInt32 throws FormatException on a non-numeric id, which rolls back the
                 // whole batch in Manager.Faturar.
@@ -409,7 +409,7 @@ namespace Zalneren.Forms.Util.ElnoNo
                     erro.AppendLine($"Não foi encontrato informações do Consumidor de número [{item.IdConsumidor}]");
                     return new RetornoDto(false, erro.ToString());
                 }
-                var dadosConsumidor = (Forms.Util.ElnoNo.Consumidor.Response)httpRetorno.Data;
+                var dadosConsumidor = (Zalneren.Forms.Util.ElnoNo.Consumidor.Response)httpRetorno.Data;
 
                 var pesHandleWeb = Convert.ToInt32(item.IdConsumidor);
                 webPessoa = managerBLL.Consultar<WebPessoa>(c => c.HandleWeb == pesHandleWeb && c.OrigemIntegracao == "ElnoNo-Consumidor").FirstOrDefault();
