@@ -66,7 +66,6 @@ namespace Zalneren.Forms.Properties
         public static string PreenchaTodosCamposObrigatorios => "Preencha todos campos obrigatórios.";
         public static string ProcessoExecutadoComSucesso => "Processo executado com sucesso.";
         public static string RegistroJaFoiCancelado => "Registro já foi cancelado.";
-        public static string ReservaConfirmadaOperacaoNaoPermitida => "Reserva confirmada: operação não permitida.";
         public static string SelecioneUmRegistro => "Selecione um registro.";
         public static string TamanhoCpfCnpjIncorreto => "Tamanho cpf cnpj incorreto.";
         public static string TudoOkParaImprimir => "Tudo ok para imprimir.";
