@@ -29,4 +29,10 @@ namespace Zalneren.Entity
         public virtual string Pis { get; set; }
         public virtual int TipoFator { get; set; }
     }
+
+    /// <summary>How a supplier link's factor converts the supplier's quantity (PessoasProdutos.TipoFator): 1 divides.</summary>
+    public static class TipoFatorEnum
+    {
+        public const int Divisor = 1;
+    }
 }

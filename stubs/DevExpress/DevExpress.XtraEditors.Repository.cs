@@ -355,7 +355,7 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool AutoSearchColumnIndex { get; set; }
+        public int AutoSearchColumnIndex { get; set; }
         public BestFitMode BestFitMode { get; set; }
         public void PopulateColumns()
         {

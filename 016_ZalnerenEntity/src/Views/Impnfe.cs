@@ -94,8 +94,8 @@ namespace Zalneren.Entity
         public virtual string Erro { get; set; }
         public virtual string RefNFe { get; set; }
         public virtual int NumLoteTxt { get; set; }
-        public virtual int ImpnfeModeloPorHandle { get; set; }
-        public virtual int ImpnfeModeloBanHandle { get; set; }
-        public virtual int ImpnfeModeloTpdocHandle { get; set; }
+        public virtual Portadores ImpnfeModeloPorHandle { get; set; }
+        public virtual Bancos ImpnfeModeloBanHandle { get; set; }
+        public virtual TipoDocumento ImpnfeModeloTpdocHandle { get; set; }
     }
 }

@@ -26,6 +26,13 @@ namespace Zalneren.Forms.Properties
         public static string DesejaConfirmarOperacao => "Deseja confirmar operação.";
         public static string DesejaExcluirRegistro => "Deseja excluir registro.";
         public static string DesejaImprimirRelatorioGerencial => "Deseja imprimir relatório gerencial.";
+        public static string DesejaRestaurarConfiguracaoGrid => "Deseja restaurar a configuração da grade?";
+        public static string ExisteNumeroNota => "Já existe uma nota com este número.";
+        public static string InformeCaminhoArquivo => "Informe o caminho do arquivo.";
+        public static string OpcaoDisponivelApenasParaDevExpress => "Opção disponível apenas para relatórios DevExpress.";
+        public static string RegistroNaoPossuiParcelas => "Registro não possui parcelas.";
+        public static string SubstituirArquivo => "O arquivo já existe. Deseja substituí-lo?";
+        public static string SucessoDownload => "Download concluído com sucesso.";
         public static string DocumentoNaoPossuiSaldo => "Documento não possui saldo.";
         public static string EntreComUmValor => "Entre com um valor.";
         public static string ExcluirTodosItensNota => "Excluir todos itens nota.";

@@ -23,6 +23,7 @@ namespace Zalneren.Forms.Properties
         internal static Bitmap confirmar => Vazia();
         internal static Bitmap copy => Vazia();
         internal static Bitmap database_16x16 => Vazia();
+        internal static Bitmap desclonga => Vazia();
         internal static Bitmap detail => Vazia();
         internal static Bitmap duplicate => Vazia();
         internal static Bitmap edit => Vazia();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Zalneren.BLL;
 using Zalneren.Componentes.eDoc;
 using Zalneren.Entity.DTO;
@@ -64,6 +65,25 @@ namespace Zalneren.Forms.Controllers.NFe
         public ReturnApiDTO GetCancelarNFe(string acao, string handleNota, string justificativa, DateTime dataHora, string usuario, bool manterVinculoPedido)
         {
             return cancelarNota(55, handleNota, justificativa, dataHora, usuario, manterVinculoPedido);
+        }
+
+        /// <summary>
+        /// Converts a note file in the tax authority's text layout into an NF-e XML beside it, with
+        /// the NF-e settings of the branch; answers the XML's path.
+        /// </summary>
+        public string getConverterArquivoRecParaXml(string arquivo, string handleFilial)
+        {
+            NFeHelper helper = new NFeHelper();
+            try
+            {
+                ConfigNfe config = NFeBLL.getConfiguracoesPorFilial(new EntityManagerBLL().Consultar<SigFiliais>(f => f.Handle == Convert.ToInt32(handleFilial)).FirstOrDefault());
+                helper.ConfigurarComponente(config, null);
+                return helper.ConverterArquivoLayoutRecParaXml(config, arquivo);
+            }
+            finally
+            {
+                helper.FinalizarComponente();
+            }
         }
 
         /// <summary>

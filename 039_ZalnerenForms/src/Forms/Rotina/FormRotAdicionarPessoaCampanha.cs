@@ -12,16 +12,8 @@ using System.Windows.Forms;
 using Zalneren.Util;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using Zalneren.DAL.DAO;
-using Zalneren.Publicacao.Servicos;
-using Zalneren.Forms.Componentes;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.Auxiliar;
-using Zalneren.Forms.Forms.Config;
 using DevExpress.XtraEditors.Controls;
-using Zalneren.Projeto.Forms.Componentes;
-using Zalneren.Mail;
-using Publicidade.Util;
 
 namespace Zalneren.Forms.Forms.Rotina
 {
@@ -178,7 +170,7 @@ namespace Zalneren.Forms.Forms.Rotina
             if (lkpPessoa.Enabled && !lkpPessoa.Properties.ReadOnly)
             {
 
-                Pessoas pes = new LookupPessoa().LookupPessoasPorCodigoNome<Pessoas>(lkpPessoa);
+                Pessoas pes = new LookupPessoa().LookupPessoasPorCodigoNome<Pessoas>(lkpPessoa, "Codigo_Nome");
                 if (pes != null)
                 {
                     PessoasFone pesFone = managerBll.Consultar<PessoasFone>(c => c.PesHandle.Handle == pes.Handle && c.Whatsapp == true).FirstOrDefault();

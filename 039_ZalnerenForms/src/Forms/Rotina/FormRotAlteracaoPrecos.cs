@@ -1,4 +1,3 @@
-using Zalneren.Component.Controls;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using System;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Forms.Comercial.Cliente;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Properties;

@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.CustomControl;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -8,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalneren.Component;
 using Zalneren.Entity;
-using Zalneren.Forms.Validation;
 using Zalneren.Forms.Util;
 using DevExpress.XtraEditors;
 using Zalneren.Util;

@@ -5,7 +5,6 @@ using Zalneren.Entity;
 using Zalneren.BLL;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Reports;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
 using DevExpress.XtraEditors.Controls;
@@ -13,8 +12,6 @@ using DevExpress.XtraEditors.Repository;
 using System.Resources;
 using Zalneren.Componentes.eDoc;
 using System.Transactions;
-using ProdutoTO = Zalneren.Integracao.Foods.Solucoes.TO.ProdutoTO;
-using Zalneren.Forms.Util.Json;
 
 namespace Zalneren.Forms.Forms.Rotina
 {

@@ -16,7 +16,7 @@ using Zalneren.Forms.Util;
 
 namespace Zalneren.Forms.Forms.Rotina
 {
-	public partial class FormRotCadastroItensPorReferencia : Zalneren.Forms.Forms.FormBase
+	public partial class FormRotCadastroItensPorReferencia : FormBase
 	{
 		#region Metodos
 

@@ -8,21 +8,12 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 
 using Zalneren.DAL;
-using Zalneren.DAL.Criteria;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Component.Datacontrol;
-using Zalneren.Component.Entity;
-using Zalneren.Component.Value;
-using Zalneren.Entity.Rule;
-using Zalneren.Component.Util;
-using Zalneren.Component.Rule;
 using Zalneren.Util;
 using NHibernate.Exceptions;
-using Zalneren.Component.Persistence.Exceptions;
 using DevExpress.XtraPrinting;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Forms.Controls.Util;
 using NHibernate.Criterion;
  
 using DevExpress.XtraEditors;

@@ -2,6 +2,7 @@
 
 using Zalneren.BLL;
 using Zalneren.Entity;
+using Zalneren.Forms.Util;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Util;
@@ -131,7 +132,7 @@ namespace Zalneren.Forms.Forms.Rotina
             if (lkpFilial.Enabled && !lkpFilial.Properties.ReadOnly)
             {
                 // When the lookup returns null, the typed text is left unchanged.
-                SigFiliais entity = Util.LookupFilial.LookupFilialGeral<SigFiliais>(lkpFilial, "HandleNome");
+                SigFiliais entity = LookupFilial.LookupFilialGeral<SigFiliais>(lkpFilial, "HandleNome");
                 if (entity != null)
                     lkpFilial.Text = entity.HandleNome;
             }

@@ -1,11 +1,8 @@
 using DevExpress.XtraGrid.Columns;
 using Zalneren.BLL;
-using Zalneren.BLL.ExRecord;
-using Zalneren.BLL.ExRecord.Fin;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Utilities;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;

@@ -5,11 +5,9 @@ using Zalneren.BLL;
 using Zalneren.Component;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Financeiro;
 using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.Relatorios;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;
@@ -65,7 +63,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 frmFiltro.ShowDialog();
                 // Only OK reloads. A cancelled dialog leaves the current list and its ticks
                 // unchanged.
-                if (frmFiltro.DialogResult == DialogResult.OK)
+                if (frmFiltro.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                     ControlMessage.ShowMessageWait(ResourceMessage.AguardeCarregandoRegistros);
                     try

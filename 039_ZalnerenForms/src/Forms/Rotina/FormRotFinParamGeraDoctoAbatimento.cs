@@ -4,10 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Zalneren.Forms;
-using Zalneren.Forms.Forms.Datasets;
-using Zalneren.Forms.Forms.Grid;
-using Zalneren.Forms.DAL;
-using Zalneren.Forms.Details;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
@@ -72,7 +68,7 @@ namespace Zalneren.Forms.Forms.Rotina
             // Resolves the typed code or name to a customer and rewrites the field to its
             // Codigo_Nome form. A blocked customer and an inactive one each show a message, so
             // both can appear. Focus returns to the field, but the value is not cleared.
-            Pessoas pessoa = new Util.LookupPessoa().LookupPessoasPorCodigoNome<Pessoas>(lkpPessoa, "Codigo_Nome", "CLIENTE");
+            Pessoas pessoa = new LookupPessoa().LookupPessoasPorCodigoNome<Pessoas>(lkpPessoa, "Codigo_Nome", "CLIENTE");
             if (pessoa != null)
             {
                 lkpPessoa.Text = pessoa.Codigo_Nome;
@@ -98,7 +94,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 // Only analytic accounts of the ledger plan PlnHandle are accepted. An unmatched
                 // entry leaves the text unchanged.
-                LgPlanoctas contabil = new Util.LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaContabilPes, "Reduzido_Descricao", Zalneren.Forms.Util.GlobalConfig.Config.PlnHandle);
+                LgPlanoctas contabil = new LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaContabilPes, "Reduzido_Descricao", Zalneren.Forms.Util.GlobalConfig.Config.PlnHandle);
                 if (contabil != null) lkpCtaContabilPes.Text = contabil.Reduzido_Descricao;
             }
         }
@@ -137,7 +133,7 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (lkpCtaCtbMov.Enabled && lkpCtaCtbMov.Properties.ReadOnly == false)
             {
-                LgPlanoctas contabil = new Util.LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaCtbMov, "Reduzido_Descricao", Zalneren.Forms.Util.GlobalConfig.Config.PlnHandle);
+                LgPlanoctas contabil = new LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaCtbMov, "Reduzido_Descricao", Zalneren.Forms.Util.GlobalConfig.Config.PlnHandle);
                 if (contabil != null) lkpCtaCtbMov.Text = contabil.Reduzido_Descricao;
             }
         }
@@ -161,14 +157,14 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 // The financial account is looked up in PlnHandleFin, not in the ledger plan used
                 // by the two contábil fields.
-                LgPlanoctas financeiro = new Util.LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaFin, "Reduzido_Descricao", Zalneren.Forms.Util.GlobalConfig.Config.PlnHandleFin);
+                LgPlanoctas financeiro = new LookupPlanoCtas().LookupContasReduzidoDescricaoSomenteAnaliticas<LgPlanoctas>(lkpCtaFin, "Reduzido_Descricao", Zalneren.Forms.Util.GlobalConfig.Config.PlnHandleFin);
                 if (financeiro != null) lkpCtaFin.Text = financeiro.Reduzido_Descricao;
             }
         }
 
         private void lkpHistorico_Leave(object sender, EventArgs e)
         {
-            Historicos historico = new Util.LookupHistoricos().LookupHistoricoCodigoDescricao<Historicos>(lkpHistorico, "Historico_Descricao");
+            Historicos historico = new LookupHistoricos().LookupHistoricoCodigoDescricao<Historicos>(lkpHistorico, "Historico_Descricao");
             if (historico != null)
             {
                 // The memo is rebuilt only when a different history is chosen, so leaving this

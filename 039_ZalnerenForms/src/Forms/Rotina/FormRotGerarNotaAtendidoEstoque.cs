@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Entity.Filter;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Accessibility;
-using Nucleo.DAL;
 using Nucleo.Forms.Util;
 using Zalneren;
 using Zalneren.BLL;

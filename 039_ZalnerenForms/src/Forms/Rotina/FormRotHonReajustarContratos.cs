@@ -19,7 +19,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using Zalneren.DAL;
-using Zalneren.Forms.Forms.Base;
 
 namespace Zalneren.Forms.Forms.Rotina
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using FormBase = Zalneren.Forms.Controls.FormBase;
 using Zalneren.Component.Infra.Util;
 using Zalneren.BLL;
-using Zalneren.Entity.Custom;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;

@@ -4,6 +4,7 @@ using log4net;
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.EDoc;
+using Zalneren.EDoc.Entity;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
 using Zalneren.Forms.Controllers;
@@ -240,7 +241,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 if (validarFilial(false))
                 {
-                    Tiponota tipoNota = new Util.LookupTipoNota().TipoNotaHandleDescricaoFilialModeloDocto<Tiponota>(lkpTipoNota, "Handle_Descricao", _filial.Handle, ((int)EModelosDocumentoNotaFiscal.NFCE));
+                    Tiponota tipoNota = new LookupTipoNota().TipoNotaHandleDescricaoFilialModeloDocto<Tiponota>(lkpTipoNota, "Handle_Descricao", _filial.Handle, ((int)EModelosDocumentoNotaFiscal.NFCE));
                     lkpTipoNota.Text = tipoNota != null ? tipoNota.Handle_Descricao : "";
 
                     int handleTipoNota = tipoNota != null ? tipoNota.Handle : 0;
@@ -281,7 +282,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 if (validarFilial(false))
                 {
-                    Itens item = new Util.LookupItem().LookupItemPorCodigoBarraNome<Itens>(lkpItemPadrao, "Codigo_Descricao_Complemento", "");
+                    Itens item = new LookupItem().LookupItemPorCodigoBarraNome<Itens>(lkpItemPadrao, "Codigo_Descricao_Complemento", "");
                     lkpItemPadrao.EditValue = (item != null ? item.Codigo_Descricao_Complemento : "");
 
                     int handleItem = item != null ? item.Handle : 0;

@@ -7,6 +7,7 @@ using DevExpress.XtraEditors.Controls;
 using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Extensions;
+using InformacaoArquivoNFe = Zalneren.Componentes.eDoc.Dto.InformacaoArquivoNFe;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;

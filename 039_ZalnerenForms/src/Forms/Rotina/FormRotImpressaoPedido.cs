@@ -55,7 +55,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 formFiltroPedido.ShowDialog();
 
-                if (formFiltroPedido.DialogResult == DialogResult.OK)
+                if (formFiltroPedido.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                     ControlMessage.ShowMessageWait(ResourceMessage.AguardeCarregandoRegistros);
 

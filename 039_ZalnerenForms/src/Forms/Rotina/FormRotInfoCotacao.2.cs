@@ -8,9 +8,6 @@ using Zalneren.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using Zalneren.Forms.Forms.Printer;
-using Zalneren.Forms.Forms.Utilitarios;
-using Zalneren.Forms.Forms.Cadastro;
 using System.Linq;
 
 namespace Zalneren.Forms.Forms.Rotina

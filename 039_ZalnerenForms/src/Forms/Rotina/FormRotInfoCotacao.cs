@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
 using Zalneren.BLL;
-using Zalneren.Component.Helpers.Criteria;
 using Zalneren.Entity;
-using Zalneren.Forms.Forms.Base;
 
 namespace Zalneren.Forms.Forms.Rotina
 {

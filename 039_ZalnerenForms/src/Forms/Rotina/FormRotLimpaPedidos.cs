@@ -81,7 +81,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 check._value = "Handle";
                 check._value_Selecionados = edtTiposPedidos.Text;
                 check.ShowDialog();
-                if (check.DialogResult == DialogResult.OK)
+                if (check.DialogResult == System.Windows.Forms.DialogResult.OK)
                     edtTiposPedidos.Text = check._value_Selecionados;
             }
         }

@@ -3,7 +3,6 @@ using Zalneren.Forms.Properties;
 using Zalneren.Util;
 using System;
 using System.Transactions;
-using Zalneren.Entity.Impressao;
 using Zalneren.DAL;
 using Zalneren.BLL;
 using System.IO;

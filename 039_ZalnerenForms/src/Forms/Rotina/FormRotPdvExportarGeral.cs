@@ -10,7 +10,6 @@ using Zalneren.Entity;
 using Zalneren.Component;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Zalneren.Reports.Nfe;
 
 
 namespace Zalneren.Forms.Forms.Rotina

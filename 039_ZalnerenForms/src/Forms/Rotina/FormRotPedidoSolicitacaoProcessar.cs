@@ -10,8 +10,6 @@ using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
-using Zalneren.Forms.Forms.Escolher;
-using Zalneren.Forms.Printing;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Componentes.eDoc.XtraReports;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Manutencao;

@@ -11,7 +11,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
 using Zalneren.Entity;
 using System.ComponentModel;
-using ElernToWincash;
 
 
 

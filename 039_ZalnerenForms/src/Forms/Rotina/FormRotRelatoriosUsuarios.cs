@@ -142,7 +142,7 @@ namespace Zalneren.Forms.Forms.Rotina {
                 var nome = rel.RelHandle.Base;
                 // A report with an empty Base opens nothing and shows no message.
                 if (!String.IsNullOrEmpty(nome))
-                    executarRelatorios.ExecutarRelatorio(this.getUsuarioSelecionado(), GlobalConfig.Config.Empresa, "Trade", nome);
+                    executarRelatorios.ExecutarRelatorio(this.getUsuarioSelecionado(), GlobalConfig.Config.Empresa, "Trade", nome, "");
             }
         }
     }

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Controls;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Cadastro;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
