@@ -13,7 +13,7 @@ namespace Zalneren.Entity
         public virtual int HandleNotas { get; set; }
         public virtual string ModalidadeFrete { get; set; }
         public virtual Transportadoras TransHandle { get; set; }
-        public virtual DateTime? Data { get; set; }
+        public virtual DateTime Data { get; set; }
         public virtual decimal PesoTotal { get; set; }
         public virtual decimal PesoLiquido { get; set; }
         public virtual decimal PesoLiquidoM3 { get; set; }

@@ -12,7 +12,7 @@ namespace Zalneren.Entity
         public virtual byte Abril { get; set; }
         public virtual byte Agosto { get; set; }
         public virtual bool AplicarReajuste { get; set; }
-        public virtual DateTime DataCancelamento { get; set; }
+        public virtual DateTime? DataCancelamento { get; set; }
         public virtual DateTime? DataF { get; set; }
         public virtual DateTime? DataI { get; set; }
         public virtual DateTime? DataVenda { get; set; }

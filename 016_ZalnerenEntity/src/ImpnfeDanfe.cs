@@ -22,7 +22,7 @@ namespace Zalneren.Entity
         public virtual int ManifestoDestinatario { get; set; }
         public virtual string Modelo { get; set; }
         public virtual string NomeEmitente { get; set; }
-        public virtual int Numero { get; set; }
+        public virtual string Numero { get; set; }
         public virtual string Serie { get; set; }
         public virtual string TipoDocumento { get; set; }
     }

@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     public class MensagemSowZalneren
     {
         public virtual int Handle { get; set; }
-        public virtual DateTime? DataFinal { get; set; }
+        public virtual DateTime DataFinal { get; set; }
         public virtual Vendedores HandleVendedor { get; set; }
         public virtual string Mensagem { get; set; }
         public virtual string Plataforma { get; set; }

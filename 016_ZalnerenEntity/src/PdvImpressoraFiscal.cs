@@ -8,7 +8,7 @@ namespace Zalneren.Entity
         public virtual int Handle { get; set; }
         public virtual DateTime ADataHora { get; set; }
         public virtual string AUsuario { get; set; }
-        public virtual DateTime DataBaixaEcf { get; set; }
+        public virtual DateTime? DataBaixaEcf { get; set; }
         public virtual SigFiliais HandleFiliais { get; set; }
         public virtual DateTime IDataHora { get; set; }
         public virtual string IUsuario { get; set; }

@@ -15,7 +15,7 @@ namespace Zalneren.Entity
         public virtual DateTime? DataFim { get; set; }
         public virtual DateTime? DataIni { get; set; }
         public virtual bool Delivery { get; set; }
-        public virtual string Domingo { get; set; }
+        public virtual bool Domingo { get; set; }
         public virtual SigFiliais FilHandle { get; set; }
         public virtual DateTime? HoraFim { get; set; }
         public virtual DateTime? HoraIni { get; set; }
@@ -27,12 +27,12 @@ namespace Zalneren.Entity
         public virtual decimal PercentualDescontoFixo { get; set; }
         public virtual string Plataforma { get; set; }
         public virtual Promocoes PmoHandle { get; set; }
-        public virtual string Quarta { get; set; }
-        public virtual string Quinta { get; set; }
-        public virtual string Sabado { get; set; }
-        public virtual string Segunda { get; set; }
-        public virtual string Sexta { get; set; }
-        public virtual string Terca { get; set; }
+        public virtual bool Quarta { get; set; }
+        public virtual bool Quinta { get; set; }
+        public virtual bool Sabado { get; set; }
+        public virtual bool Segunda { get; set; }
+        public virtual bool Sexta { get; set; }
+        public virtual bool Terca { get; set; }
         public virtual decimal ValorPromocional { get; set; }
     }
 }

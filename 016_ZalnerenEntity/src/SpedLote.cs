@@ -21,11 +21,11 @@ namespace Zalneren.Entity
         public virtual DateTime IData { get; set; }
         public virtual DateTime IHora { get; set; }
         public virtual string IUsuario { get; set; }
-        public virtual bool IndAproCred { get; set; }
-        public virtual bool IndNatPj { get; set; }
-        public virtual bool IndPerfil { get; set; }
-        public virtual bool IndRegCum { get; set; }
-        public virtual bool IndSitEsp { get; set; }
+        public virtual string IndAproCred { get; set; }
+        public virtual string IndNatPj { get; set; }
+        public virtual string IndPerfil { get; set; }
+        public virtual string IndRegCum { get; set; }
+        public virtual string IndSitEsp { get; set; }
         public virtual LgPlanoctas LgPctaHandleFim { get; set; }
         public virtual LgPlanoctas LgPctaHandleIni { get; set; }
         public virtual LoteInventario LotInvEstoqueHandle { get; set; }

@@ -20,7 +20,7 @@ namespace Zalneren.Entity
         public virtual Modelos Modelo { get; set; }
         public virtual string NcontribCfop { get; set; }
         public virtual string NcontribCfopDesc { get; set; }
-        public virtual int RmatHandle { get; set; }
+        public virtual RamoAtividade RmatHandle { get; set; }
         public virtual string SimplesCfop { get; set; }
         public virtual string SimplesCfopDesc { get; set; }
         public virtual TributacaoAplicacao TribAplicHandle { get; set; }

@@ -17,7 +17,7 @@ namespace Zalneren.Entity
         public virtual DateTime IData { get; set; }
         public virtual DateTime IHora { get; set; }
         public virtual string IUsuario { get; set; }
-        public virtual int ItesHandle { get; set; }
+        public virtual ItemListaServico ItesHandle { get; set; }
         public virtual Modelos Modelo { get; set; }
         public virtual string NcontribCfop { get; set; }
         public virtual string NcontribCfopDesc { get; set; }

@@ -15,6 +15,7 @@ namespace Zalneren.Forms.Properties
         public static string BloquearDuplPedido => "Bloquear dupl pedido.";
         public static string CampoObrigatorio => "Campo obrigatório: {0}.";
         public static string CertificadoEstaVencido => "Certificado está vencido.";
+        public static string ChaveNFeIncompleta => "Chave da NF-e incompleta.";
         public static string CnpjCpfInvalido => "Cnpj cpf inválido.";
         public static string CondicaoInativa => "Condicao inativa.";
         public static string ConfirmaAtualizarPrecoPedido => "Confirma atualizar preco pedido.";
@@ -22,6 +23,8 @@ namespace Zalneren.Forms.Properties
         public static string ConfirmaExclusaoRegistro => "Confirma exclusão registro.";
         public static string ConfirmaFaturamentoRegistro => "Confirma faturamento registro.";
         public static string ConfirmarCancelamentoPedido => "Confirmar cancelamento pedido.";
+        public static string DataFinalForaPeriodoSPED => "Data final fora do período do SPED.";
+        public static string DataInicialForaPeriodoSPED => "Data inicial fora do período do SPED.";
         public static string DataInicialMaiorDataFinal => "Data inicial maior data final.";
         public static string DesejaConfirmarOperacao => "Deseja confirmar operação.";
         public static string DesejaExcluirRegistro => "Deseja excluir registro.";
@@ -33,6 +36,7 @@ namespace Zalneren.Forms.Properties
         public static string RegistroNaoPossuiParcelas => "Registro não possui parcelas.";
         public static string SubstituirArquivo => "O arquivo já existe. Deseja substituí-lo?";
         public static string SucessoDownload => "Download concluído com sucesso.";
+        public static string DesejaVisualizarRelatorioDe => "Deseja visualizar o relatório de {0}?";
         public static string DocumentoNaoPossuiSaldo => "Documento não possui saldo.";
         public static string EntreComUmValor => "Entre com um valor.";
         public static string ExcluirTodosItensNota => "Excluir todos itens nota.";
@@ -41,6 +45,8 @@ namespace Zalneren.Forms.Properties
         public static string FusoHorarioAtualizado => "Fuso horario atualizado.";
         public static string ItemInativo => "Item inativo.";
         public static string ItemSemNcm => "Item sem ncm.";
+        public static string MesEscrituracaoDataFinal => "A data final deve ser o último dia do mês de escrituração.";
+        public static string MesEscrituracaoDataInicial => "A data inicial deve ser o primeiro dia do mês de escrituração.";
         public static string NaoExistemRegistrosParaProcessar => "Não existem registros para processar.";
         public static string NaoFoiEncontradaComissaoItem => "Não foi encontrada comissao item.";
         public static string NaoFoiEncontradaComissaoTabelaItem => "Não foi encontrada comissao tabela item.";
@@ -59,6 +65,7 @@ namespace Zalneren.Forms.Properties
         public static string NaoSeraPermitidoValorNegativo => "Não será permitido valor negativo.";
         public static string NotaEstaCancelada => "Nota está cancelada.";
         public static string NotaNaoEstaAutorizada => "Nota não está autorizada.";
+        public static string NumeroRegistroAnterior => "Informe o número do recibo da escrituração anterior.";
         public static string OperacaoAlteracao => "Operação alteração.";
         public static string OperacaoExclusao => "Operação exclusão.";
         public static string OperacaoInclusao => "Operação inclusão.";
@@ -66,6 +73,7 @@ namespace Zalneren.Forms.Properties
         public static string OperacaoNenhuma => "Operação nenhuma.";
         public static string OperacaoPermitidaParaStatus => "Operação permitida somente para {0} com status {1}.";
         public static string OperacaoVisualizacao => "Operação visualização.";
+        public static string ParametroPrecisaSerConfigurado => "O parâmetro {0} precisa ser configurado.";
         public static string PedidoNaoPossuiParcela => "Pedido não possui parcela.";
         public static string PedidoPossuiItemRepetido => "Pedido possui item repetido.";
         public static string PessoaBloqueada => "Pessoa bloqueada.";
@@ -80,9 +88,11 @@ namespace Zalneren.Forms.Properties
         public static string ValidaAlteracaoNotaTradeClarion => "Valida alteração nota trade clarion.";
         public static string ValidaDataMenorQueDataBase => "A data não pode ser menor que a data base {0}.";
         public static string ValidaDuplOS => "Valida dupl OS.";
+        public static string ValidaInclusaoFluxoCaixaLimite => "Já existe um limite de fluxo de caixa para a filial neste período.";
         public static string ValidaRevisao => "Valida revisão.";
         public static string ValorParcelaDiferenteTotal => "Valor parcela diferente total.";
         public static string ValorParcelaNegativo => "Valor parcela negativo.";
+        public static string VeiculoInativo => "Veículo inativo.";
         public static string VendedorInativo => "Vendedor inativo.";
         public static string AguardeCarregandoInformacoes => "Aguarde carregando informações.";
         public static string AguardeProcessamento => "Aguarde processamento.";

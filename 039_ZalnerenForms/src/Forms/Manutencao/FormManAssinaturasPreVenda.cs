@@ -12,7 +12,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.Validacoes;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

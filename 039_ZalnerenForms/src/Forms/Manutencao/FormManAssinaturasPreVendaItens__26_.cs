@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
 using Zalneren.BLL;
-using Zalneren.Component.Assinaturas;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;

@@ -3,7 +3,6 @@ using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
-using Zalneren.Util.License;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

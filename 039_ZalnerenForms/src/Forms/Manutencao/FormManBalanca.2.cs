@@ -9,7 +9,6 @@ using Zalneren.Forms.Util;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Converter = Zalneren.Entity.Util.Converter;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 

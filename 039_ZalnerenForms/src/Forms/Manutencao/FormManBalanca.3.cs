@@ -6,11 +6,8 @@ using DevExpress.XtraEditors.Controls;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.Entity.Enumeradores;
-using Zalneren.Entity.eDoc;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Forms.Relatorios;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using System;
@@ -295,7 +292,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         public void AbrirRelatorio(string pathRelatorio, int handle)
         {
             SistemasExternos sistemasExternos = new SistemasExternos();
-            sistemasExternos.ExecutarRelatorio(Forms.GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", pathRelatorio, handle.ToString());
+            sistemasExternos.ExecutarRelatorio(GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", pathRelatorio, handle.ToString());
         }
 
         /// <summary>
@@ -363,7 +360,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpObra_Validated(object sender, EventArgs e)
         {
-            var entity = new Util.LookupObra().LookupObraPorCodigoNome<Zalneren.Entity.Obra>(this.lkpObra, "Handle_Descricao");
+            var entity = new Zalneren.Forms.Util.LookupObra().LookupObraPorCodigoNome<Zalneren.Entity.Obra>(this.lkpObra, "Handle_Descricao");
             if (entity != null)
             {
                 lkpObra.Text = entity.Handle_Descricao;
@@ -406,7 +403,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             // field keeps its entity.
             if(lkpBalEntrada.Enabled && !lkpBalEntrada.Properties.ReadOnly)
             {
-                var entity = new Util.LookupBalancaEquipamento().LookupBalancaEquipamentoporHandleDescricao<BalancaEquipamento>(this.lkpBalEntrada, "Handle_Descricao");
+                var entity = new Zalneren.Forms.Util.LookupBalancaEquipamento().LookupBalancaEquipamentoporHandleDescricao<BalancaEquipamento>(this.lkpBalEntrada, "Handle_Descricao");
                 if (entity != null)
                 {
                     lkpBalEntrada.Text = entity.Handle_Descricao;
@@ -530,7 +527,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (lkpBalSaida.Enabled && !lkpBalSaida.Properties.ReadOnly)
             {
-                var entity = new Util.LookupBalancaEquipamento().LookupBalancaEquipamentoporHandleDescricao<BalancaEquipamento>(this.lkpBalSaida, "Handle_Descricao");
+                var entity = new Zalneren.Forms.Util.LookupBalancaEquipamento().LookupBalancaEquipamentoporHandleDescricao<BalancaEquipamento>(this.lkpBalSaida, "Handle_Descricao");
                 if (entity != null)
                 {
                     lkpBalSaida.Text = entity.Handle_Descricao;
@@ -688,7 +685,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (lkpTransportadora.Enabled && !lkpTransportadora.Properties.ReadOnly)
             {
-                Transportadoras entity = Util.LookupTransportadoras.Lookup<Transportadoras>(this.lkpTransportadora, "Handle_Nome");
+                Transportadoras entity = Zalneren.Forms.Util.LookupTransportadoras.Lookup<Transportadoras>(this.lkpTransportadora, "Handle_Nome");
 
                 // The carrier is assigned only when it differs from _Handle_Transportadora.
                 if (entity != null && _Handle_Transportadora != entity.Handle)

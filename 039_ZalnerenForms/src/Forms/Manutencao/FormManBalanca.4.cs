@@ -1,11 +1,8 @@
 using DevExpress.XtraEditors.Controls;
 using Zalneren.BLL;
 using Zalneren.Component;
-using Zalneren.Component.Infra.Attribute;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.Entity.Infra.Enums;
-using Zalneren.Forms.Common;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Util;

@@ -9,15 +9,13 @@ using System.Drawing.Printing;
 using DevExpress.XtraEditors.Controls;
 using Zalneren.Component;
 using DevExpress.XtraEditors;
-using Zalneren.EFD;
-using Nucleo.Windows.Forms.Component;
 using Nucleo.Forms;
 using Nucleo.Forms.Util;
 using DevExpress.XtraReports.Wizard;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using StringUtil = Zalneren.Component.Infra.Util.StringUtil;
+using Zalneren.Entity.Functions;
 
 namespace Zalneren.Forms.Forms.Manutencao {
     public partial class FormManBalanca : FormMan {

@@ -18,7 +18,7 @@ namespace Zalneren.Forms.Forms.Manutencao
     /// Maintenance form for one group-1 commission entry. It belongs to the table assigned to
     /// comissaoTabGrupo1, which is only applied when a new record is inserted.
     /// </summary>
-    public class FormManComissaoGrupo1 : Zalneren.Forms.Controls.FormMan
+    public class FormManComissaoGrupo1 : Zalneren.Forms.FormMan
     {
         private DevExpress.XtraEditors.ComboBoxEdit lkpGrupos1;
         private DevExpress.XtraEditors.LabelControl lblGrupo1;

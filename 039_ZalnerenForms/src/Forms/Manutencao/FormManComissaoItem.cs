@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using FormStyle.Default;
 using Zalneren.BLL;
-using Zalneren.Context;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;

@@ -9,9 +9,7 @@ using Zalneren.Util;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.ManutencaoGenerica;
 using NHibernate.Util;
-using Zalneren.Forms.Common;
 using Zalneren.Forms.Properties;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Zalneren.Component.Forms.Manutencao;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
-using Zalneren.Util.Enum;
 using Zalneren.Entity;
 using Zalneren.BLL;
 

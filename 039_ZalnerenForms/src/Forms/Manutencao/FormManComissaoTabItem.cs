@@ -1,6 +1,5 @@
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Forms.Components;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using System;

@@ -1,7 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Zalneren.Entity;
-using Zalneren.Manager;
 using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Manutencao

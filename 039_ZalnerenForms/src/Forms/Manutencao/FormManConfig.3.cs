@@ -5,10 +5,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Forms.Component;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
-using Zalneren.Util.Log;
 using System;
 using System.Windows.Forms;
 

@@ -4,22 +4,15 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using Zalneren.Controller;
-using Zalneren.BLL.Usuario;
 using Zalneren.Entity;
 using DevExpress.XtraEditors;
-using Zalneren.Entity.Usuario;
 using Zalneren.Util;
-using Zalneren.Util.UserAccount;
 using Zalneren.EDoc;
 using System.Windows;
-using Zalneren.Reports;
 using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
 using System.Xml.Serialization;
 using Zalneren.BLL;
-using Zalneren.Util.Email;
-using Zalneren.Expression;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

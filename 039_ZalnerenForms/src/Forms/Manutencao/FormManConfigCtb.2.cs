@@ -6,9 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Zalneren.Forms.Forms.Manutencao;
-using Zalneren.Forms.Design;
 using Zalneren.Util;
-using eDoc;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

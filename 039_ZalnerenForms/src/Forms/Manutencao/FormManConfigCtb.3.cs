@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Zalneren.BLL.Core;
-using Zalneren.BLL.Validation;
 using Zalneren.Entity;
 using Zalneren.Util;
 using DevExpress.XtraEditors;
@@ -11,9 +9,7 @@ using Zalneren.Forms.Util;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
-using Zalneren.Forms.Forms.Relatorios;
 using DevExpress.XtraReports.UserDesigner;
-using Zalneren.ConsumirServico.Services;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -8,8 +8,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Util.Cptec;
-using Zalneren.Forms.Forms.Relatorios;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
@@ -548,7 +546,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void FormManCotacoes_Shown(object sender, EventArgs e)
         {
-            if (Operation == Util.OperationForm.Insert)
+            if (Operation == OperationForm.Insert)
             {
                 edtData.Focus();
                 if (cbbStatus.SelectedIndex == -1)

@@ -82,7 +82,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.edtOrdem.Properties.BeginInit();
             this.edtDescricao.Properties.BeginInit();
             this.chkImprime.Properties.BeginInit();
-            this.bsDREFilho.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsDREFilho).BeginInit();
             this.chkNegrito.Properties.BeginInit();
             this.chkBordaSuperior.Properties.BeginInit();
             this.chkBordaInferior.Properties.BeginInit();
@@ -228,7 +228,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.edtOrdem.Properties.EndInit();
             this.edtDescricao.Properties.EndInit();
             this.chkImprime.Properties.EndInit();
-            this.bsDREFilho.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsDREFilho).EndInit();
             this.chkNegrito.Properties.EndInit();
             this.chkBordaSuperior.Properties.EndInit();
             this.chkBordaInferior.Properties.EndInit();

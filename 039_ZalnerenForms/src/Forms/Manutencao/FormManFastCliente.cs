@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.Forms.Consulta;
 using Zalneren.Forms.Forms.Util;
 using System;
 using System.Linq;

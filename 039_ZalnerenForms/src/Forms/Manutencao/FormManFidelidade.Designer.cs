@@ -1,4 +1,3 @@
-using Zalneren.Components;
 namespace Zalneren.Forms.Forms.Manutencao
 {
     partial class FormManFidelidade

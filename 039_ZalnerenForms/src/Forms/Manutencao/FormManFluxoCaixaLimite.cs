@@ -2,16 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Zalneren.Profiles;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Forms.Controls.Formularios;
 using Zalneren.Forms.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Zalneren.Util;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Forms.Properties;
-using Zalneren.Forms.Controls.ComboBoxes;
 using DevExpress.XtraEditors;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -1,4 +1,3 @@
-using Zalneren.Controls.DataBound;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Manutencao;
@@ -108,7 +107,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (lkpFilial.Enabled && !lkpFilial.Properties.ReadOnly)
             {
-                SigFiliais filiais = Util.LookupFilial.LookupFilialGeral<SigFiliais>(lkpFilial, "HandleNome");
+                SigFiliais filiais = Zalneren.Forms.Util.LookupFilial.LookupFilialGeral<SigFiliais>(lkpFilial, "HandleNome");
                 // A null lookup result (text that matches no branch) leaves the record and
                 // _HandleFilial as they were. Re-selecting the same branch also changes nothing,
                 // so chosen types survive leaving the field.
@@ -593,7 +592,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 // The carrier is not branch-filtered. An unresolved entry clears the record's
                 // carrier the same way as the other lookups.
-                Transportadoras transportadoras = Util.LookupTransportadoras.Lookup<Transportadoras>(lkpTransportadora, "Handle_Nome");
+                Transportadoras transportadoras = Zalneren.Forms.Util.LookupTransportadoras.Lookup<Transportadoras>(lkpTransportadora, "Handle_Nome");
                 (bsFoodsConfigFilial.DataSource as FoodsConfigFilial).HandleTransportadora = transportadoras;
                 lkpTransportadora.Text = transportadoras != null ? transportadoras.Handle_Nome : "";
             }

@@ -351,7 +351,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // Preloading applies only to new reservations, so an existing reservation keeps the
             // tables it was stored with.
-            if (Operation == OperationState.Inserting && !String.IsNullOrEmpty(_ListaHandleMesa))
+            if (Operation == OperationForm.Insert && !String.IsNullOrEmpty(_ListaHandleMesa))
             {
                 ((Entity.FoodsReservas)bsFoodsReservas.DataSource).ListaHandleMesa = _ListaHandleMesa;
                 edtListaHandleMesa.Text = _ListaHandleMesa;

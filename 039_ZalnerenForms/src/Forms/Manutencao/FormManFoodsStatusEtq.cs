@@ -86,7 +86,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpImpressora_Leave(object sender, EventArgs e)
         {
-            Impressoras imp = new Util.LookupImpressora().LookupImpressorasHandleDescricao<Impressoras>(this.lkpImpressora, "Handle_Descricao");
+            Impressoras imp = new Zalneren.Forms.Util.LookupImpressora().LookupImpressorasHandleDescricao<Impressoras>(this.lkpImpressora, "Handle_Descricao");
             FoodsStatusEtq foodsEtq = (bsFoodsStatusEtq.DataSource as FoodsStatusEtq);
             if(foodsEtq != null)
                 foodsEtq.ImpHandle = imp;

@@ -5,21 +5,7 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Newtonsoft.Json;
-using Zalneren.BLL.P_CAIXA_NFCE;
-using Zalneren.BLL.P_CONFIG_ENVIRONMENT;
-using Zalneren.BLL.RNPadrao;
-using Zalneren.Component.Forms;
-using Zalneren.Component.Forms.Manutencao;
-using Zalneren.Component.Forms.Pesquisa;
-using Zalneren.Component.Util;
 using Zalneren.Entity;
-using Zalneren.Entity.BaseTabelas;
-using Zalneren.EntityIntegracao;
-using Zalneren.EntityIntegracao.Entidades4u;
-using Zalneren.EntityIntegracao.Entidades4u.View;
-using Zalneren.IntegracaoEletronica.Entities;
-using Zalneren.IntegracaoEletronica.IbptProdutoService;
-using Zalneren.Report;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;
@@ -28,8 +14,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Zalneren.DAL.BASE_TABELAS.PRECO_PIZZA;
-using Zalneren.DAL.DELIVERY.PEDIDO_OTEX;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

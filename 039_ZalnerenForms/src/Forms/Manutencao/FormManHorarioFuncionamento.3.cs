@@ -1,8 +1,6 @@
 #region Directives
-using Zalneren.Component.Forms;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
-using Zalneren.Util.ExtensionMethods;
 using System;
 using System.Collections.Generic;
 using System.Timers;
@@ -11,18 +9,12 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Zalneren.Entity;
-using Zalneren.Forms.Interface;
-using Zalneren.Forms.Utils;
 using Zalneren.BLL;
 using Zalneren.Util;
 using System.Drawing;
 using QRCoder;
-using Zalneren.Forms.Forms.ReportClass;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Zalneren.Component.Util.ExtensionMethods;
-using Zalneren.Forms.Forms.Login;
-using Zalneren.Forms.Forms.Security;
 
 #endregion
 

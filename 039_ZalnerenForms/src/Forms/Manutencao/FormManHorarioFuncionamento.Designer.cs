@@ -1,4 +1,3 @@
-using Zalneren.Forms.Classes;
 using DevExpress.XtraEditors;
 
 namespace Zalneren.Forms.Forms.Manutencao

@@ -1,22 +1,12 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Zalneren.BLL;
-using Zalneren.Component.Component.UsuarioLogado;
-using Zalneren.Component.Entity;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
-using Zalneren.Entity.DTO.Api.PedidosWhatsApp;
-using Zalneren.Entity.DTO.EcommerceAliMre;
 using Zalneren.Entity.DTO.CalbeVo;
-using Zalneren.Entity.DTO.Zalneren;
 using Zalneren.Forms.Controls;
-using Zalneren.Forms.UserControls;
 using Zalneren.Forms.Util;
-using Zalneren.Util.Api.Ecommerce;
 using Zalneren.Util.Api.PedidosWhatsApp;
-using Zalneren.Util.Api.TeltevoCore;
-using Zalneren.Util.Api.CalbeVo;
-using Zalneren.Util.ExportImport.Util.Filtro;
 using QRCoder;
 using System;
 using System.ComponentModel;
@@ -27,7 +17,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Windows.Forms;
-using static Zalneren.Component.Component.Util;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

@@ -15,7 +15,7 @@ using DevExpress.Utils;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
-    public class FormManImpLote_Notas : Zalneren.Forms.Util.FormMan
+    public class FormManImpLote_Notas : Zalneren.Forms.FormMan
     {
         private BindingSource bsImpLote_Notas;
         private GroupControl grpPessoa;

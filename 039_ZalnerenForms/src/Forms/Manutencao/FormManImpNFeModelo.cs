@@ -205,7 +205,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private CodFiscal getDescCfop(ComboBoxEdit edit, TextEdit editDesc)
         {
-            CodFiscal cfop = new Util.LookupCfop().LookupCodFiscal<CodFiscal>(edit, "Cfop_Descricao");
+            CodFiscal cfop = new Zalneren.Forms.Util.LookupCfop().LookupCodFiscal<CodFiscal>(edit, "Cfop_Descricao");
             if (cfop != null)
                 editDesc.Text = cfop.Descricao.RetornarSubstring(50);
             return cfop;

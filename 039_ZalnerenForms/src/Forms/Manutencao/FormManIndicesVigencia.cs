@@ -41,7 +41,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 if (this.edtVigenciaI.DateTime > this.edtVigenciaF.DateTime)
                 {
-                    Forms.Controls.ControlMessage.ShowMessage(Properties.ResourceMessage.DataInicialMaiorDataFinal);
+                    Zalneren.Forms.Controls.ControlMessage.ShowMessage(Properties.ResourceMessage.DataInicialMaiorDataFinal);
                     this.edtVigenciaI.Focus();
 
                     return false;

@@ -172,7 +172,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         private void FormManItensInventario_Shown(object sender, EventArgs e)
         {
             // Only on insert. For an edit, LoadKey fills the label from the loaded line's batch.
-            if (Operation == OperationState.Insert && loteinventario != null)
+            if (Operation == OperationForm.Insert && loteinventario != null)
                 lblInventario.Text = loteinventario.Handle.ToString();
         }
 

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Util;
 using System;

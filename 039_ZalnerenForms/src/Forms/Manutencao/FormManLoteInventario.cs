@@ -414,7 +414,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // The item form needs a focused row to read the item from.
             if (_itensInventario.Count > 0 && grdvwItensInventario.GetFocusedRow() != null)
-                ChamarManutencaoItemInventario(Zalneren.Forms.Util.OperationForm.Update);
+                ChamarManutencaoItemInventario(OperationForm.Update);
             else
                 ControlMessage.ShowMessage(Properties.ResourceMessage.SelecioneUmRegistro);
         }
@@ -505,7 +505,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         private void grdvwItensInventario_DoubleClick(object sender, EventArgs e)
         {
             if (_itensInventario.Count > 0 && grdvwItensInventario.GetFocusedRow() != null)
-                ChamarManutencaoItemInventario(Operation == OperationForm.View ? Operation : Zalneren.Forms.Util.OperationForm.Update);
+                ChamarManutencaoItemInventario(Operation == OperationForm.View ? Operation : OperationForm.Update);
         }
 
         /// <summary>

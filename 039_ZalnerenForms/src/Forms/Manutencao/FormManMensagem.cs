@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Trade;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {

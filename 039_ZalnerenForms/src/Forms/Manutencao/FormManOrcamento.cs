@@ -6,8 +6,7 @@ namespace Zalneren.Forms.Forms.Manutencao {
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.Utils;
     using Zalneren.Entity;
-    using Zalneren.Forms.Forms.Forms;
-    using Util;
+    using Zalneren.Forms.Util;
     using Zalneren.Forms.Controls;
     using Zalneren.Component.Infra.Util;
     using LookupGrupoGerencial = Zalneren.Forms.Util.LookupGrupoGerencial;

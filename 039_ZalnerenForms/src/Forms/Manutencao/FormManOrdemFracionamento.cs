@@ -1,6 +1,5 @@
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
-using Zalneren.Component.Util;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;

@@ -2,7 +2,6 @@ using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Util;
-using Zalneren.Forms.Util.Notificacao;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using NHibernate.Linq;
 using Zalneren.BLL;
 using Zalneren.Component;
-using Zalneren.Component.Enumerator;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Forms.Controls;
@@ -103,7 +102,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // On a new record, a parameter preset in _Parametro is copied into the record and its
             // text is shown by hand, since the binding never updates from the record.
-            if ((Operation == Operation.New) && _Parametro != null)
+            if ((Operation == OperationForm.Insert) && _Parametro != null)
             {
                 lkpParametro.Text = _Parametro._ModuloDescricao;
                 (bsParametrosFilial.DataSource as ParametrosFilial).ParHandle = _Parametro;

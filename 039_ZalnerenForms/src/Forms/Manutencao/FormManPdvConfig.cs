@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Zalneren.Entity;
 using Zalneren.BLL;
-using Zalneren.Forms.Forms.Suporte;
-using Zalneren.Forms.Forms.Consultas;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using System.Windows.Forms.ComponentModel;
@@ -202,13 +200,13 @@ namespace Zalneren.Forms.Forms.Manutencao
             // The mask is stripped first. 11 digits are formatted as CPF and 14 as CNPJ. Any other
             // non-empty length shows a message and leaves the bare digits in the field. An empty
             // field stays empty.
-            _Valor = edtDocumentoConsumidor.Text.RemoverMascara();
+            _Valor = Validacao.RemoverMascara(edtDocumentoConsumidor.Text);
             if (_Valor != "")
             {
                 if (_Valor.Length == 11)
-                    _Valor = _Valor.FormatarCPF();
+                    _Valor = Validacao.FormatarCPF(_Valor);
                 else if (_Valor.Length == 14)
-                    _Valor = _Valor.FormatarCNPJ();
+                    _Valor = Validacao.FormatarCNPJ(_Valor);
                 else
                 {
                     ControlMessage.ShowMessage("CPF/CNPJ com tamanho inválido.");

@@ -25,7 +25,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         public FormManPesquisa()
         {
             this.InitializeComponent();
-            this.bsPesquisa.DataSource = (object)new Pesquisa();
+            this.bsPesquisa.DataSource = (object)new Zalneren.Entity.Pesquisa();
             this.edtChave.DataBindings.Add("EditValue", (object)this.bsPesquisa, "Chave");
             this.edtDescricao.DataBindings.Add("EditValue", (object)this.bsPesquisa, "Descricao");
             this.chkAbrirTelaFiltro.DataBindings.Add("Checked", (object)this.bsPesquisa, "AbrirTelaFiltro");
@@ -42,31 +42,31 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // This replaces the whole data source, so the defaults from setValoresPadroes only
             // hold for new records. value must be a boxed int; any other type throws on unboxing.
-            this.bsPesquisa.DataSource = (object)new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Pesquisa>((object)(int)value);
+            this.bsPesquisa.DataSource = (object)new EntityManagerBLL().LoadAbortarRegistroNaoExiste<Zalneren.Entity.Pesquisa>((object)(int)value);
         }
 
         protected override bool Save()
         {
             // Handle 0 marks a record never saved; anything else is updated by that handle.
-            if ((this.bsPesquisa.DataSource as Pesquisa).Handle == 0)
+            if ((this.bsPesquisa.DataSource as Zalneren.Entity.Pesquisa).Handle == 0)
             {
                 // If generating the handle, loading the type or inserting fails, Handle goes back
                 // to 0 so the next Save still inserts instead of updating a row that was never
                 // written.
                 try
                 {
-                    (this.bsPesquisa.DataSource as Pesquisa).Handle = new HandleBLL().GeraHandleSemBase("Pesquisa");
-                    (this.bsPesquisa.DataSource as Pesquisa).Htipoinstrucaosql = new PesquisaBLL().LoadTipoInstrucaoSQL(1);
-                    new EntityManagerBLL().InsertAutoTransaction((object)(this.bsPesquisa.DataSource as Pesquisa));
+                    (this.bsPesquisa.DataSource as Zalneren.Entity.Pesquisa).Handle = new HandleBLL().GeraHandleSemBase("Zalneren.Entity.Pesquisa");
+                    (this.bsPesquisa.DataSource as Zalneren.Entity.Pesquisa).Htipoinstrucaosql = new PesquisaBLL().LoadTipoInstrucaoSQL(1);
+                    new EntityManagerBLL().InsertAutoTransaction((object)(this.bsPesquisa.DataSource as Zalneren.Entity.Pesquisa));
                 }
                 catch (Exception)
                 {
-                    (this.bsPesquisa.DataSource as Pesquisa).Handle = 0;
+                    (this.bsPesquisa.DataSource as Zalneren.Entity.Pesquisa).Handle = 0;
                     throw;
                 }
             }
             else
-                new EntityManagerBLL().UpdateAutoTransaction((object)(this.bsPesquisa.DataSource as Pesquisa), (this.bsPesquisa.DataSource as Pesquisa).Handle);
+                new EntityManagerBLL().UpdateAutoTransaction((object)(this.bsPesquisa.DataSource as Zalneren.Entity.Pesquisa), (this.bsPesquisa.DataSource as Zalneren.Entity.Pesquisa).Handle);
 
             return true;
         }
@@ -74,13 +74,13 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override object AfterPersist()
         {
             // After an insert this is the handle generated in Save.
-            return (object)(this.bsPesquisa.DataSource as Pesquisa).Handle;
+            return (object)(this.bsPesquisa.DataSource as Zalneren.Entity.Pesquisa).Handle;
         }
 
         private void setValoresPadroes()
         {
-            (this.bsPesquisa.DataSource as Pesquisa).AbrirTelaFiltro = false;
-            (this.bsPesquisa.DataSource as Pesquisa).CarregarRegistrosAuto = false;
+            (this.bsPesquisa.DataSource as Zalneren.Entity.Pesquisa).AbrirTelaFiltro = false;
+            (this.bsPesquisa.DataSource as Zalneren.Entity.Pesquisa).CarregarRegistrosAuto = false;
         }
 
         protected override void Dispose(bool disposing)

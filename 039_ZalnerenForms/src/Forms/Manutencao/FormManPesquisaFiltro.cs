@@ -24,7 +24,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             lkpPesquisa.DataBindings.Add("EditValue", bsPesquisaFiltro, "Hpesquisa.Handle", true, DataSourceUpdateMode.Never);
             lkpTipodado.DataBindings.Add("EditValue", bsPesquisaFiltro, "Htipodado.Handle", true, DataSourceUpdateMode.Never);
        
-            lkpPesquisa.SetDataSource(new EntityManagerBLL().List<Pesquisa>(), "Chave", "Handle");
+            lkpPesquisa.SetDataSource(new EntityManagerBLL().List<Zalneren.Entity.Pesquisa>(), "Chave", "Handle");
             lkpTipodado.SetDataSource(new EntityManagerBLL().List<Tipodado>(), "Descricao", "Handle");
 
             dxValidationProvider.SetValidationRule(lkpPesquisa, ValidationRuleNotSelected);
@@ -77,7 +77,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpPesquisa_Validated(object sender, EventArgs e)
         {
-            (bsPesquisaFiltro.DataSource as Pesquisafiltro).Hpesquisa = lkpPesquisa.GetSelectedObject<Pesquisa>();
+            (bsPesquisaFiltro.DataSource as Pesquisafiltro).Hpesquisa = lkpPesquisa.GetSelectedObject<Zalneren.Entity.Pesquisa>();
         }
 
         private void lkpTipodado_Validated(object sender, EventArgs e)

@@ -5,8 +5,6 @@ using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
-using Zalneren.Util.Util;
-using Zalneren.Util.Windows;
 using System;
 using System.Windows.Forms;
 

@@ -10,7 +10,6 @@ using Zalneren.Entity;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Forms.Janelas;
 using Zalneren.Forms.Properties;
 
 #endregion

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Zalneren.Entity;
 using Zalneren.BLL;
-using Zalneren.Component.APP_GlobalConfig;
 using Zalneren.Forms.Util;
 using Zalneren.Forms.Controls;
 using Zalneren.Util;
@@ -18,7 +17,6 @@ using Zalneren.Component;
 using Zalneren.Entity.DTO;
 using Zalneren.Entity.DTO.WhatsApp;
 using Zalneren.Entity.Auxiliares;
-using Zalneren.Component.Login;
 using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Properties;
 
@@ -186,7 +184,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             //Sincronizar promocoes itens
             var promocoesItens = managerBll.Consultar<PromocoesItens>
-            (c => (c.PmoHandle == (bsPromocoes.DataSource as Entity.Promocoes).Handle));
+            (c => (c.PmoHandle.Handle == (bsPromocoes.DataSource as Entity.Promocoes).Handle));
             // Each item is synced on its own. A failed sync shows its message and the loop goes
             // on, and Save still returns true with the promotion already stored.
             foreach (var promoItem in promocoesItens.ToList())

@@ -6,9 +6,7 @@ using DevExpress.XtraEditors.Controls;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Forms.Pesquisa;
-using Zalneren.Forms.Skins;
 using Zalneren.Forms.Util;
-using Zalneren.Library.ComponenteBD;
 
 #endregion
 

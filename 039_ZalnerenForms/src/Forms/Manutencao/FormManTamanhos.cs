@@ -117,7 +117,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.pnlTitulo.SuspendLayout();
             this.styleController.BeginInit();
             this.lkpGrupos5.Properties.BeginInit();
-            this.bsTamanhos.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsTamanhos).BeginInit();
             this.SuspendLayout();
             this.btnConfirmar.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.btnConfirmar.Appearance.Options.UseFont = true;
@@ -194,7 +194,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.pnlTitulo.PerformLayout();
             this.styleController.EndInit();
             this.lkpGrupos5.Properties.EndInit();
-            this.bsTamanhos.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsTamanhos).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -96,7 +96,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.edtClasseFull.Properties.BeginInit();
             this.edtDescricao.Properties.BeginInit();
             this.edtDescricaoLonga.Properties.BeginInit();
-            this.bsTela.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsTela).BeginInit();
             this.chkShowModal.Properties.BeginInit();
             this.SuspendLayout();
             this.btnConfirmar.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -215,7 +215,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.edtClasseFull.Properties.EndInit();
             this.edtDescricao.Properties.EndInit();
             this.edtDescricaoLonga.Properties.EndInit();
-            this.bsTela.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsTela).EndInit();
             this.chkShowModal.Properties.EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

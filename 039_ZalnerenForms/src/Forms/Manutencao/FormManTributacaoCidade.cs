@@ -132,7 +132,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             // An insert stamps the I* user, date and time fields, and any other operation stamps
             // the A* fields. Both branches take the login from GlobalUsuario.
-            if (Operation == Component.Infra.Util.VariableUtil.OperationForm.Insert)
+            if (Operation == OperationForm.Insert)
             {
                 if (trib == null)
                 {
@@ -361,7 +361,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void FormManTributacaoCidade_Shown(object sender, EventArgs e)
         {
-            if (Operation == Component.Infra.Util.VariableUtil.OperationForm.Insert)
+            if (Operation == OperationForm.Insert)
                 setConfiguracoes();
         }
 

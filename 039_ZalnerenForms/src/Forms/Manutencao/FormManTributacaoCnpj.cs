@@ -95,7 +95,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             // yet; anything else blocks the insert.
             IList<TributacaoCnpj> validaInclusao = new TributacaoBLL().ValidaInclusaoTributacaoCnpj(bsTributacaoCnpj.DataSource as TributacaoCnpj);
             
-            if (Operation == Zalneren.Component.Infra.Util.OperationForm.Insert)
+            if (Operation == OperationForm.Insert)
             {
                 if (validaInclusao == null)
                 {       
@@ -383,7 +383,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
              // Only new records get the defaults, so opening an existing rule never overwrites its
              // loaded values.
-             if (Operation == Component.Infra.Util.OperationForm.Insert) setConfiguracoes();
+             if (Operation == OperationForm.Insert) setConfiguracoes();
         }
         #endregion
 

@@ -9,7 +9,6 @@ using Zalneren.Forms.Util;
 using Zalneren.Forms.Util.Lookup;
 using System;
 using System.Windows.Forms;
-using Zalneren.FormMDI;
 
 namespace Zalneren.Forms.Forms.Manutencao
 {
