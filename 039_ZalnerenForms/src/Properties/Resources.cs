@@ -35,7 +35,6 @@ namespace Zalneren.Forms.Properties
         internal static Bitmap filter_icon => Vazia();
         internal static Bitmap finOS => Vazia();
         internal static Bitmap finalizado => Vazia();
-        internal static Bitmap food_agrupar => Vazia();
         internal static Bitmap food_deletar => Vazia();
         internal static Bitmap food_excecoes => Vazia();
         internal static Bitmap food_teclado => Vazia();
