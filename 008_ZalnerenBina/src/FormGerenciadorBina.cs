@@ -11,7 +11,7 @@ using Zalneren.Entity;
 
 namespace Zalneren.Bina
 {
-    public partial class FormGerenciadorBina : Form
+    public partial class FormGerenciadorBina : System.Windows.Forms.Form
     {
         private IBina _bina;
         private BinaFactory _binaFactory;

@@ -12,7 +12,7 @@ using Zalneren.Entity.DTO;
 using Zalneren.Forms.Controls;
 namespace Zalneren.Forms
 {
-    static class Program
+    public static class Program
     {
         public static string editarCaixaAlta { get; set; }
         public static string enterPulaMemoEdit { get; set; }        

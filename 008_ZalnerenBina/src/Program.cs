@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+using Zalneren.Forms.Forms.Rotina;
+using Zalneren.Forms.Util;
+using Zalneren.Util;
+
+namespace Zalneren.Bina
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            if (string.IsNullOrEmpty(AppConfig.getStringConexaoNativa()))
+            {
+                using (FormRotConfBanco frmConfBanco = new FormRotConfBanco())
+                {
+                    frmConfBanco.ShowDialog();
+                }
+            }
+
+            FormUtilLogin frmLogin = new FormUtilLogin();
+            frmLogin.ShowDialog();
+
+            if (frmLogin.Logado)
+                Application.Run(new FormGerenciadorBina());
+        }
+    }
+}
