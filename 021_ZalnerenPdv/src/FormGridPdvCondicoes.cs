@@ -10,7 +10,6 @@ using Zalneren.Pdv.Util;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Zalneren.Design;
 
 namespace Zalneren.Pdv
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Trade.Linq;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Pdv.Framework;

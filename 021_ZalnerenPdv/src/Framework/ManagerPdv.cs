@@ -1,11 +1,9 @@
 using Zalneren.BLL;
 using Zalneren.Component.Balancas;
-using Zalneren.Component.Infra.Logging;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
 using Zalneren.Entity.Procedures;
-using Zalneren.Entity.Prototypes;
 using Zalneren.Forms;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.CaixasTerminal;

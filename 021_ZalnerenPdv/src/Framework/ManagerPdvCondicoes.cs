@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Forms.Framework;
 using Zalneren.Pdv.Dto;
 
 namespace Zalneren.Pdv.Framework {
