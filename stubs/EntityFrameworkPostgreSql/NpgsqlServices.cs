@@ -10,7 +10,6 @@ using System.Data.Entity.Core.Common;
 using System.Data.Entity.Core.Common.CommandTrees;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.SqlServer;
-using System.Linq;
 using Npgsql;
 
 namespace EntityFrameworkPostgreSql
@@ -30,41 +29,6 @@ namespace EntityFrameworkPostgreSql
 
         protected override string DbCreateDatabaseScript(string providerManifestToken, StoreItemCollection storeItemCollection)
             => SqlServer.CreateDatabaseScript(providerManifestToken, storeItemCollection);
-
-        /// <summary>The database itself is made by the setup (tests/setup-db.sh); this makes the model's tables in it.</summary>
-        protected override void DbCreateDatabase(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
-        {
-            bool abriu = connection.State != System.Data.ConnectionState.Open;
-            if (abriu) connection.Open();
-            try
-            {
-                using (var comando = connection.CreateCommand())
-                {
-                    comando.CommandText = DbCreateDatabaseScript("2008", storeItemCollection);
-                    comando.ExecuteNonQuery();
-                }
-            }
-            finally { if (abriu) connection.Close(); }
-        }
-
-        /// <summary>"Exists" when the model's first table is there.</summary>
-        protected override bool DbDatabaseExists(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
-        {
-            var tabela = storeItemCollection.GetItems<EntityContainer>().SelectMany(c => c.BaseEntitySets).FirstOrDefault();
-            if (tabela == null) return true;
-            bool abriu = connection.State != System.Data.ConnectionState.Open;
-            if (abriu) connection.Open();
-            try
-            {
-                using (var comando = connection.CreateCommand())
-                {
-                    comando.CommandText = "select to_regclass(@nome) is not null";
-                    comando.Parameters.Add(new NpgsqlParameter("nome", "\"" + ((string)tabela.MetadataProperties["Table"].Value ?? tabela.Name).ToLowerInvariant() + "\""));
-                    return (bool)comando.ExecuteScalar();
-                }
-            }
-            finally { if (abriu) connection.Close(); }
-        }
 
         /// <summary>The SQL Server provider's command, its text and parameters moved to an Npgsql command.</summary>
         private sealed class Definicao : DbCommandDefinition

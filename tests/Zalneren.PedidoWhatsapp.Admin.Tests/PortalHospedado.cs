@@ -86,6 +86,34 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
                 => filter == null ? Lista.AsQueryable() : Lista.AsQueryable().Where(filter);
         }
 
+        /// <summary>
+        /// The portal's database (its Web.config's WebApiConectionString, on the PostgreSQL stand-in)
+        /// with the tables of the portal's model, a user of the panel and a city.
+        /// </summary>
+        public long UsarBanco(string login, string senha)
+        {
+            string conexao = System.Configuration.ConfigurationManager.ConnectionStrings["WebApiConectionString"].ConnectionString;
+            using (var contexto = new Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto.DataContext(conexao))
+            {
+                contexto.Database.ExecuteSqlCommand(((System.Data.Entity.Infrastructure.IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
+                contexto.Database.ExecuteSqlCommand("DELETE FROM Cidade; DELETE FROM Usuario WHERE Login = @p0", login);
+                var usuario = new Usuario { Login = login, Nome = "Maria", Role = "Administrador", Solucao = "Portal", Vendedor_SowZalneren = 1, HandleFilial = 1,
+                    Senha = Zalneren.PedidoWhatsapp.Admin.Infra.Cripitografia.GetMd5Hash(System.Security.Cryptography.MD5.Create(), senha).ToUpper() };
+                var cidade = new Cidade { Nome = "Maringa", UF = "PR", Ibge = "4115200", HandleFilial = 1 };
+                contexto.Set<Usuario>().Add(usuario);
+                contexto.Set<Cidade>().Add(cidade);
+                contexto.SaveChanges();
+                return cidade.Handle;
+            }
+        }
+
+        public string[] Cidades()
+        {
+            string conexao = System.Configuration.ConfigurationManager.ConnectionStrings["WebApiConectionString"].ConnectionString;
+            using (var contexto = new Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto.DataContext(conexao))
+                return contexto.Set<Cidade>().Select(c => c.Nome).ToArray();
+        }
+
         public string[] BairrosAtualizados() => Atualizados.Select(b => b.Handle + "|" + b.Nome + "|" + b.Valor + "|" + b.Ordem).ToArray();
 
         /// <summary>The sign-in cookie that UsuarioController.LogOn would give this user.</summary>

@@ -48,6 +48,31 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
         }
 
         [Fact]
+        public void LogOn_com_o_usuario_do_banco_lista_e_salva_a_cidade()
+        {
+            long cidade = portal.UsarBanco("maria", "123");
+
+            var negado = portal.Requisitar("POST", "/Usuario/LogOn", null, "Usuario=maria&Senha=errada");
+            Assert.True(negado.Corpo.Contains("Senha inv"), negado.Corpo);
+
+            var entrou = portal.Requisitar("POST", "/Usuario/LogOn", null, "Usuario=maria&Senha=123");
+            Assert.True(entrou.Status == 302, entrou.Corpo);
+            var cookie = Regex.Match(entrou.Cabecalhos["Set-Cookie"], "(\\.\\w+AUTH=[^;]+)").Groups[1].Value;
+
+            var lista = portal.Requisitar("GET", "/Cadastro/Cidade", cookie, null);
+            Assert.Contains("Maringa", lista.Corpo);
+
+            var formulario = portal.Requisitar("GET", "/Cadastro/Cidade/Edit/" + cidade, cookie, null);
+            var token = Regex.Match(formulario.Corpo, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            var cookieToken = Regex.Match(formulario.Cabecalhos["Set-Cookie"], "(__RequestVerificationToken[^=]*=[^;]+)").Groups[1].Value;
+            var salvo = portal.Requisitar("POST", "/Cadastro/Cidade/Edit/" + cidade, cookie + "; " + cookieToken,
+                "__RequestVerificationToken=" + HttpUtility.UrlEncode(token) + "&Entidade.Handle=" + cidade + "&Entidade.Nome=Maringa+Velho&Entidade.UF=PR&Entidade.Ibge=4115200");
+            Assert.True(salvo.Status == 302, salvo.Corpo);
+            Assert.Equal("/Cadastro/Cidade/Details/" + cidade, salvo.Cabecalhos["Location"]);
+            Assert.Equal(new[] { "Maringa Velho" }, portal.Cidades());
+        }
+
+        [Fact]
         public void Edit_postado_preenche_o_view_model_e_atualiza()
         {
             var cookie = portal.CookieDeAcesso("ana", "Administrador");

@@ -19,13 +19,12 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
         private static HttpResponseMessage Postar(HttpClient client, string rota, string json) =>
             client.PostAsync("http://localhost/" + rota, new StringContent(json, Encoding.UTF8, "application/json")).Result;
 
-        /// <summary>The orders' database on the PostgreSQL stand-in, its tables made from the context's model, emptied.</summary>
+        /// <summary>The orders' database on the PostgreSQL stand-in, with the tables of the context's model, emptied.</summary>
         internal static void BancoVazio()
         {
             using (var contexto = new ApiDataContext())
             {
-                if (!contexto.Database.Exists())
-                    contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
+                contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
                 contexto.Database.ExecuteSqlCommand("DELETE FROM CupomDesconto; DELETE FROM Bairro; DELETE FROM HorarioFuncionamento; DELETE FROM Filial");
             }
         }

@@ -23,8 +23,7 @@ namespace Zalneren.QuaviLor.Tests
         {
             using (var contexto = new QuabeRoDataContext())
             {
-                if (!contexto.Database.Exists())
-                    contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
+                contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
                 contexto.Database.ExecuteSqlCommand("DELETE FROM FOODS_MESAS; DELETE FROM VENDEDORES");
                 contexto.Garcom.Add(new Garcom { Handle = 7, Nome = "JOAO DA SILVA ", Apelido = "JOAO ", Senha = Crypto.Encrypt("1234", true), Fil_Handle = 1 });
                 contexto.Mesa.Add(new Mesa { Handle = 3, Numero = "3", Status = "LIVRE", Ativo = true });

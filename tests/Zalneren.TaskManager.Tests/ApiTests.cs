@@ -37,8 +37,7 @@ namespace Zalneren.TaskManager.Tests
             // The users in the API's database on the PostgreSQL stand-in, its tables made from the context's model.
             using (var contexto = new ApiDataContext())
             {
-                if (!contexto.Database.Exists())
-                    contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
+                contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
                 contexto.Database.ExecuteSqlCommand("DELETE FROM Usuario");
                 contexto.Usuario.Add(new Usuario { Login = "admin ", Senha = Crypto.Encrypt("123"), Role = "Administrador" });
                 contexto.Usuario.Add(new Usuario { Login = "caixa", Senha = Crypto.Encrypt("456"), Role = "Operador" });
