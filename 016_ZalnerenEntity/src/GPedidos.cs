@@ -9,7 +9,7 @@ namespace Zalneren.Entity
         public virtual DateTime? AData { get; set; }
         public virtual DateTime? AHora { get; set; }
         public virtual string AUsu { get; set; }
-        public virtual int AgendamentoPedidoHandle { get; set; }
+        public virtual int? AgendamentoPedidoHandle { get; set; }
         public virtual DateTime AprovacaoData { get; set; }
         public virtual string AprovacaoUsu { get; set; }
         public virtual bool AuxProc { get; set; }

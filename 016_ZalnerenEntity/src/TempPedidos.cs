@@ -6,7 +6,7 @@ namespace Zalneren.Entity
     public class TempPedidos
     {
         public virtual int Handle { get; set; }
-        public virtual int AgendamentoPedidoHandle { get; set; }
+        public virtual int? AgendamentoPedidoHandle { get; set; }
         public virtual Condicoes CndHandle { get; set; }
         public virtual DateTime? Data { get; set; }
         public virtual SigFiliais FilHandle { get; set; }

@@ -41,7 +41,7 @@ namespace Zalneren.Entity
         public virtual decimal ValorFrete { get; set; }
         public virtual decimal ValorTroco { get; set; }
         public virtual bool ProblemaEndereco { get; set; }
-        public virtual DateTime DataFaturamento { get; set; }
+        public virtual DateTime? DataFaturamento { get; set; }
         public virtual string StatusIntegracao { get; set; }
         public virtual int? HandleIntegracao { get; set; }
         public virtual int? TraHandle { get; set; }

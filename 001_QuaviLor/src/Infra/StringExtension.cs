@@ -84,15 +84,6 @@ namespace QuaviLor.Infra
         }
 
         /// <summary>
-        /// The first word of a name, cut to at most tamanho characters. Null gives an empty string.
-        /// </summary>
-        public static string PegarPrimeiroNome(this string nome, int tamanho)
-        {
-            var primeiro = (nome ?? string.Empty).Trim().Split(' ')[0];
-            return primeiro.Length > tamanho ? primeiro.Substring(0, tamanho) : primeiro;
-        }
-
-        /// <summary>
         /// Keeps letters, digits and spaces, for the label printers. Null gives an empty string.
         /// </summary>
         public static string RemoverCaracteresEspeciais(this string texto)

@@ -53,7 +53,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
             // Scheduled orders take the billing day as the order date instead of the creation day.
             if (pedidoWeb.Scheduled == "true")
-                webPedido.Data = DateTimeUtil.RemoveHoras(webPedido.DataFaturamento);
+                webPedido.Data = DateTimeUtil.RemoveHoras(webPedido.DataFaturamento.Value);
 
             webPedido.Observacao = "Delivery iFood";
 

@@ -50,6 +50,12 @@ namespace Zalneren.Forms.Controls
             }
         }
 
+        /// <summary>The exception window, as the Foods order screens show a failed lookup.</summary>
+        public static DialogResult ShowMessageDiscod(Exception e) => ShowMessageException(e);
+
+        /// <summary>The exception's text in an information box (a list of results, not a failure).</summary>
+        public static void ShowMessageExceptionInformation(Exception e) => ShowMessageInformation(e.Message);
+
         public static void ShowMessage(string message)
         {
             XtraMessageBox.Show(message, Titulo, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

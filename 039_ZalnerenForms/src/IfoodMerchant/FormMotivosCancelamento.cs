@@ -44,7 +44,7 @@ namespace Zalneren.Forms.IfoodMerchant
         public FormMotivosCancelamento()
         {
             this.InitializeComponent();
-            this.lkpMotivoCancelamento.SetDataSource<TradeListas>((object) new FuncoesBLL().getTradeListasOrderByHandle("iFoodMerchant-cancellationCode"), "Descricao", "Valor");
+            this.lkpMotivoCancelamento.SetDataSource<TradeListas>(new FuncoesBLL().getTradeListasOrderByHandle("iFoodMerchant-cancellationCode"), "Descricao", "Valor");
             this.dxValidationProvider.SetValidationRule((Control) this.lkpMotivoCancelamento, (DevExpress.XtraEditors.DXErrorProvider.ValidationRuleBase) this.ValidationRuleNotEmpty);
         }
 

@@ -313,7 +313,7 @@ namespace Zalneren.Forms.MarktPlace
                 // The classification list is fetched again from the service every time the dialog
                 // opens.
                 var classifitemMarketPlace = ralriDexManager.GetItemClassificacao();
-                frm._lista = classifitemMarketPlace.Data;
+                frm._lista = (System.Collections.IEnumerable)classifitemMarketPlace.Data;
                 frm._display = "Descricao";
                 frm._value = "Handle";
                 frm._value_Selecionados = this.edtClassificacao.Text;

@@ -489,6 +489,8 @@ namespace Zalneren.Forms.Util
         }
 
 
+        public Itens LookupComposicaoItem(ComboBoxEdit edit, string displayMember, IList<Itens> listaItens) => LookupComposicaoItem<Itens>(edit, displayMember, listaItens);
+
         public T LookupComposicaoItem<T>(ComboBoxEdit edit, string displayMember, IList<Itens> listaItens)
              where T : class, new()
         {

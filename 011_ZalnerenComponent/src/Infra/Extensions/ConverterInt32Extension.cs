@@ -16,5 +16,8 @@ namespace Zalneren.Component.Infra.Extensions
                 return 0;
             }
         }
+
+        /// <summary>An empty value gives 0.</summary>
+        public static int ToInt(this int? valor) => valor ?? 0;
     }
 }

@@ -8,6 +8,18 @@ namespace Zalneren.Component.Infra.Extensions
     public static class StringExtension
     {
         /// <summary>
+        /// The first word of a name, cut to at most tamanho characters. Null gives an empty string.
+        /// </summary>
+        public static string PegarPrimeiroNome(this string nome, int tamanho)
+        {
+            var primeiro = (nome ?? string.Empty).Trim().Split(' ')[0];
+            return primeiro.Length > tamanho ? primeiro.Substring(0, tamanho) : primeiro;
+        }
+
+        /// <summary>string.Format with the text as the format.</summary>
+        public static string FormatWith(this string formato, params object[] valores) => string.Format(formato, valores);
+
+        /// <summary>
         /// Pads with zeros on the left up to tamanho; longer text is kept whole. Null counts as "".
         /// </summary>
         public static string CompletarZerosEsquerda(this string texto, int tamanho)

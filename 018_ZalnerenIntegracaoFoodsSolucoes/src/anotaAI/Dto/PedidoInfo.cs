@@ -165,6 +165,12 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI.Dto
         /// </summary>
         [JsonProperty("changeFor")]
         public decimal? ChangeFor { get; set; }
+
+        [JsonProperty("cardSelected")]
+        public string CardSelected { get; set; }
+
+        [JsonProperty("prepaid")]
+        public bool Prepaid { get; set; }
     }
 
     /// <summary>

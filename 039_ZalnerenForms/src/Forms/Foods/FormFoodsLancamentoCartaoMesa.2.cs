@@ -4,6 +4,7 @@ using Nucleo.Forms.Util;
 using Zalneren.BLL;
 using Zalneren.BLL.DocumentoEletronico;
 using Zalneren.Component.Infra.Extensions;
+using Zalneren.Componentes.eDoc.Infra;
 using Zalneren.Entity;
 using Zalneren.Entity.Enum;
 using Zalneren.Forms.Controls;

@@ -1,3 +1,4 @@
+using Zalneren.Component.Infra.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Microsoft.Win32;

@@ -1,3 +1,4 @@
+using Zalneren.Entity.Helper;
 using System;
 using System.IO;
 using System.Collections.Generic;

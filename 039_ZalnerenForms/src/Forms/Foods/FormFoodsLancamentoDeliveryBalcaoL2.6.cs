@@ -1,5 +1,6 @@
 #region using directives
 
+using Zalneren.Entity.Helper;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;

@@ -1,3 +1,4 @@
+using Zalneren.Entity.Helper;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Layout.Events;

@@ -1,3 +1,4 @@
+using Zalneren.Entity.Helper;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -1251,7 +1252,7 @@ namespace Zalneren.Forms.Forms.Foods
                 {
                     if (menu.Items[cont] is ToolStripMenuItem)
                     {
-                        var existePemissao = listPermissoes.Any(x => x.Objeto.Label == ((ToolStripMenuItem)menu.Items[cont]).Name);
+                        var existePemissao = listPermissoes.Any(x => x.Objeto == ((ToolStripMenuItem)menu.Items[cont]).Name);
 
                         if (existePemissao)
                             ((ToolStripMenuItem)menu.Items[cont]).Enabled = false;

@@ -99,7 +99,7 @@ namespace Zalneren.Forms.Forms.Foods
                 // Only the date is tested, and the time is cast as present whenever the date is.
                 // With no date, the field keeps its empty designer value.
                 if (_itemPedido.IData != null)
-                    edtI_DataHora.Text = Convert.ToDateTime(DateTimeUtil.GetAddDataHora((DateTime)_itemPedido.IData, (TimeSpan)_itemPedido.IHora)).ToString("dd/MM/yyyy HH:mm:ss");
+                    edtI_DataHora.Text = Convert.ToDateTime(DateTimeUtil.GetAddDataHora((DateTime)_itemPedido.IData, (DateTime)_itemPedido.IHora)).ToString("dd/MM/yyyy HH:mm:ss");
 
                 edtA_Usu.EditValue = _itemPedido.AUsu;
 

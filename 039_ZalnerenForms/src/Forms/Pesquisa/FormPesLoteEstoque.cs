@@ -15,16 +15,24 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// </summary>
         public Itens _item;
 
+        /// <summary>
+        /// Checked by the order screens: only the lots that still have stock (the search's saldo column).
+        /// </summary>
+        public DevExpress.XtraEditors.CheckEdit chkComSaldo = new DevExpress.XtraEditors.CheckEdit { Text = "Somente com saldo", Dock = System.Windows.Forms.DockStyle.Top };
+
         public FormPesLoteEstoque()
         {
             Key = "handle";
             Chave = "pesLoteEstoque";
             ClassForm = typeof(FormManLoteEstoque);
+            Controls.Add(chkComSaldo);
         }
 
         public override void BeforeLoadData()
         {
             Filter = _item != null ? "itehandle = " + _item.Handle : "";
+            if (chkComSaldo.Checked)
+                Filter += (Filter.Length > 0 ? " and " : "") + "saldo > 0";
         }
     }
 }

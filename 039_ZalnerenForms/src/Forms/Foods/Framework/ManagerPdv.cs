@@ -1,6 +1,10 @@
 using Zalneren.BLL;
 using Zalneren.Componentes.eDoc;
 using Zalneren.Componentes.eDoc.Dto;
+using Config = Zalneren.Componentes.eDoc.Dto.Config;
+using NotaEndereco = Zalneren.Componentes.eDoc.Dto.NotaEndereco;
+using NotaReferenciada = Zalneren.Componentes.eDoc.Dto.NotaReferenciada;
+using NotaTransporte = Zalneren.Componentes.eDoc.Dto.NotaTransporte;
 using Zalneren.Componentes.eDoc.Infra;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;

@@ -20,6 +20,8 @@ namespace Zalneren.Componentes.eDoc.Enum {
         /// <summary>
         /// The default integration, chosen for any other setting (the fiscal components).
         /// </summary>
-        Dinamico = Tecnospeed
+        Dinamico = Tecnospeed,
+        /// <summary>The name the Foods PDV gives the default integration.</summary>
+        Documento = Dinamico
     }
 }

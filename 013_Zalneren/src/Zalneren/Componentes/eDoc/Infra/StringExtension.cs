@@ -1,5 +1,5 @@
 namespace Zalneren.Componentes.eDoc.Infra {
-	internal static class StringExtension {
+	public static class StringExtension {
 		/// <summary>
 		/// Método responsável por remover, da <see cref="string"/> em questão, todos os caracteres que não sejam numéricos.
 		/// </summary>
