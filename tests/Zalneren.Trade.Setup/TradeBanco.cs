@@ -2,6 +2,7 @@
 // started by tests/setup-db.sh.
 using System;
 using System.Collections.Generic;
+using System.Xml.Linq;
 using NHibernate.Cfg;
 using NHibernate.Tool.hbm2ddl;
 using Zalneren.BLL;
@@ -69,6 +70,42 @@ namespace Zalneren.Trade.Setup
             var em = new EntityManagerNHibernate();
             em.BeginTransaction();
             em.Save(new Atualizacoes { Lote = lote, SqlData = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
+            em.CommitTransaction();
+        }
+
+        /// <summary>
+        /// The search definitions shipped beside Trade.exe (Pesquisas.xml): one Pesquisa row per
+        /// Chave with its SQL, and its filter fields (Pesquisafiltro, data type 3 a date range).
+        /// </summary>
+        public static void CriarPesquisas(string arquivo)
+        {
+            var em = new EntityManagerNHibernate();
+            em.BeginTransaction();
+            foreach (int tipo in new[] { 1, 3 })
+                NHibernateSessionManager.Instance.GetSession()
+                    .CreateSQLQuery("insert into Tipodado (Handle) values (:handle)").SetInt32("handle", tipo).ExecuteUpdate();
+            foreach (XElement p in XDocument.Load(arquivo).Root.Elements("pesquisa"))
+            {
+                var pesquisa = new Pesquisa
+                {
+                    Chave = (string)p.Attribute("chave"),
+                    Descricao = (string)p.Attribute("tela"),
+                    Instrucaosql = (string)p.Element("sql"),
+                    AbrirTelaFiltro = (bool)p.Attribute("abrirTelaFiltro"),
+                    CarregarRegistrosAuto = true
+                };
+                em.Save(pesquisa);
+                int ordem = 0;
+                foreach (XElement f in p.Elements("filtro"))
+                    em.Save(new Pesquisafiltro
+                    {
+                        Hpesquisa = pesquisa,
+                        Parametro = (string)f.Attribute("parametro"),
+                        Descricao = (string)f.Attribute("descricao"),
+                        Htipodado = new Tipodado { Handle = (int)f.Attribute("tipo") },
+                        Ordem = ++ordem
+                    });
+            }
             em.CommitTransaction();
         }
 
