@@ -6,7 +6,6 @@ using Zalneren.Entity;
 using Zalneren.Entity.DTO.CalbeVo;
 using Zalneren.Forms;
 using Zalneren.Forms.Util;
-using Zalneren.Forms.Util.GlobalConfig;
 using System;
 using System.Linq;
 using System.Threading;

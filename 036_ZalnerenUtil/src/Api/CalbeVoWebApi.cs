@@ -15,7 +15,7 @@ namespace Zalneren.Util.Api
     /// is a JSON POST with a bearer token; a 401 fetches a new token from "/token" and repeats the
     /// call. Failures come back with IsValid = false instead of throwing.
     /// </summary>
-    public class CalbeVoWebApi
+    public class CalbeVoWebApi : IDisposable
     {
         private string tokenAcesso = string.Empty;
         private readonly string _url;
@@ -110,6 +110,12 @@ namespace Zalneren.Util.Api
             {
                 return new RetornoApiCalbeVo { IsValid = false, Message = ex.ToString() };
             }
+        }
+
+        /// <summary>Each call disposes its own HttpClient; only the token is held.</summary>
+        public void Dispose()
+        {
+            tokenAcesso = string.Empty;
         }
 
         private void GetToken()
