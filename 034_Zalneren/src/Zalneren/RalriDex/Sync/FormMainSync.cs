@@ -47,7 +47,7 @@ namespace Zalneren.RalriDex.Sync
 
             // Only the first matching integration row is used. Its Url, Empresa, Chave, TempoSync,
             // TipoPedido and HandleFiliais drive every cycle.
-            integracao = managerBll.Consultar<Integracoes>(c => c.TipoIntegracao.ToLower().Equals("MercadoLivre")).FirstOrDefault();
+            integracao = managerBll.Consultar<Integracoes>(c => c.TipoIntegracao.ToLower().Equals("mercadolivre")).FirstOrDefault();
 
             if (integracao == null)
             {

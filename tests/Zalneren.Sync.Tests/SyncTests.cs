@@ -1,0 +1,98 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using Zalneren.Bi.Tests;
+using Zalneren.DAL;
+using Zalneren.Entity;
+using Zalneren.Forms;
+using Zalneren.Forms.Util;
+using Zalneren.Trade.Setup;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Zalneren.Sync.Tests
+{
+    /// <summary>
+    /// The tray sync programs on the stand-in database (schema from the mappings, the company with
+    /// its branch), logged in as their start leaves them: the user's branch and the licence row.
+    /// </summary>
+    public class SyncTests
+    {
+        private static SigFiliais filial;
+
+        public SyncTests()
+        {
+            Zalneren.Bi.Tests.Tela.Garantir();
+            if (filial != null) return;
+            string configuracao = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Trade.exe.config");
+            if (configuracao != Zalneren.Util.AppConfig.getArquivoConfigSistema())
+                System.IO.File.Copy(configuracao, Zalneren.Util.AppConfig.getArquivoConfigSistema(), true);
+            TradeBanco.GravarConexao("127.0.0.1", Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB_SYNC") ?? "zalneren_sync", "zalneren", "zalneren");
+            TradeBanco.CriarEsquema();
+            TradeBanco.CriarEmpresa("Empresa Teste");
+            filial = new EntityManagerNHibernate().List<SigFiliais>().First();
+            filial.CgcCpf = "12.345.678/0001-90";
+            Salvar(filial);
+            GlobalUsuario.FilialPadraoUsuario = filial;
+            GlobalConfig.ConfigLicenca = new ConfigLicenca { CnpjCpfCliente = "12.345.678/0001-90" };
+        }
+
+        private static void Salvar(params object[] registros)
+        {
+            var em = new EntityManagerNHibernate();
+            em.BeginTransaction();
+            foreach (var registro in registros)
+                em.Save(registro);
+            em.CommitTransaction();
+        }
+
+        /// <summary>Shows the tray form and pumps its messages until the API is called.</summary>
+        private static Tuple<string, string> PrimeiraChamada(System.Windows.Forms.Form form, Escuta escuta, string caminho)
+        {
+            using (form)
+            {
+                form.Show();
+                var limite = DateTime.Now.AddSeconds(60);
+                while (DateTime.Now < limite)
+                {
+                    Application.DoEvents();
+                    if (escuta.Chamadas.TryTake(out var chamada, 100) && chamada.Item1 == caminho)
+                        return chamada;
+                }
+                return null;
+            }
+        }
+
+        [Fact]
+        public void TeltevoDash_envia_as_formas_de_pagamento_ao_endereco_da_sua_integracao()
+        {
+            using (var escuta = new Escuta("{\"IsValid\":true}"))
+            {
+                Salvar(new Integracoes { TipoIntegracao = "Zalneren", Url = escuta.Url, UserNameRestaurante = "dash", PasswordRestaurante = "dash", HandleFiliais = filial },
+                       new Parametros { Modulo = "WEB", Descricao = "TEMPO_SYNC_PUBLIDASH", Valor = "5" },
+                       new FormaPagto { Descricao = "Dinheiro" });
+
+                var chamada = PrimeiraChamada(new TeltevoDash.TeltevoDashSync.FormTeltevoDashSync(), escuta, "/api/formapagamento/insert");
+
+                Assert.NotNull(chamada);
+                Assert.Contains("\"Descricao\":\"Dinheiro\"", chamada.Item2);
+                Assert.Contains("\"Ufoperador\":\"12345678000190\"", chamada.Item2);
+            }
+        }
+
+        [Fact]
+        public void RalriDex_pede_os_pedidos_pendentes_da_empresa_da_sua_integracao()
+        {
+            using (var escuta = new Escuta("{\"IsValid\":true,\"Data\":[]}"))
+            {
+                Salvar(new Integracoes { TipoIntegracao = "MercadoLivre", Url = escuta.Url, Empresa = "loja-7", Chave = "k", TempoSync = 60, HandleFiliais = filial });
+
+                var chamada = PrimeiraChamada(new RalriDex.Sync.FormMainSync(), escuta, "/api/Consultar/ObterPedidosPendentes");
+
+                Assert.NotNull(chamada);
+                Assert.Contains("\"empresa\":\"loja-7\"", chamada.Item2);
+            }
+        }
+    }
+}
