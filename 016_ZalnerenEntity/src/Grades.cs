@@ -7,6 +7,7 @@ namespace Zalneren.Entity
     {
         public virtual int Handle { get; set; }
         public virtual string Descricao { get; set; }
+        public virtual string Reduzida { get; set; }
         public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
     }
 }

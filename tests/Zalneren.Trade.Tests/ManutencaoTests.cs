@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Tela = Zalneren.Bi.Tests.Tela;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms;
+using Zalneren.Forms.Forms.Manutencao;
+using Zalneren.Trade.Setup;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// The maintenance screens as a search screen opens them (KeyValue and Operation, then shown)
+    /// and confirmed as their Confirmar button does, over the stand-in database.
+    /// </summary>
+    public class ManutencaoTests : IClassFixture<BackupDocumentosTests.Banco>
+    {
+        public ManutencaoTests()
+        {
+            Tela.Garantir();
+            // The parameter the program's start reads after the login, which the screens use.
+            Zalneren.Forms.Program.editarCaixaAlta = new ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
+        }
+
+        private static T Abrir<T>(int handle) where T : FormMan, new()
+        {
+            var tela = new T { KeyValue = handle };
+            tela.Operation = OperationForm.Update;
+            tela.Show();
+            Application.DoEvents();
+            return tela;
+        }
+
+        /// <summary>
+        /// Runs the screen's Confirmar; the texts of the message boxes it shows are returned (and
+        /// the boxes closed).
+        /// </summary>
+        private static List<string> Confirmar(FormMan tela)
+        {
+            // Leaving the edited field writes its value to the record, as the click on Confirmar does.
+            tela.ValidateChildren();
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var caixa = Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f != tela);
+                    if (caixa == null) return;
+                    mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                    caixa.Close();
+                };
+                timer.Start();
+                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(tela, new object[] { tela, EventArgs.Empty });
+            }
+            return mensagens;
+        }
+
+        private static T Reler<T>(int handle) where T : class, new()
+        {
+            var em = new EntityManagerBLL();
+            em.Clear();
+            return em.Load<T>(handle);
+        }
+
+        [Fact]
+        public void GradeCarregadaAlteradaESalvaERelida()
+        {
+            var grade = new Grades { Descricao = "Grade P M G", Reduzida = "PMG" };
+            new EntityManagerBLL().InsertAutoTransaction(grade);
+
+            using (var tela = Abrir<FormManGrades>(grade.Handle))
+            {
+                var descricao = Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtDescricao");
+                Assert.Equal("Grade P M G", descricao.Text);
+                descricao.EditValue = "Grade infantil";
+                Assert.Empty(Confirmar(tela));
+                Assert.Equal(DialogResult.OK, tela.DialogResult);
+            }
+            Assert.Equal("Grade infantil", Reler<Grades>(grade.Handle).Descricao);
+        }
+
+        [Fact]
+        public void CampoObrigatorioVazioNaoSalva()
+        {
+            var grade = new Grades { Descricao = "Grade 36 a 44", Reduzida = "36-44" };
+            new EntityManagerBLL().InsertAutoTransaction(grade);
+
+            using (var tela = Abrir<FormManGrades>(grade.Handle))
+            {
+                Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtDescricao").EditValue = "";
+                Assert.Contains(Confirmar(tela), m => m.Contains("Preencha todos campos obrigatórios"));
+                Assert.NotEqual(DialogResult.OK, tela.DialogResult);
+            }
+            Assert.Equal("Grade 36 a 44", Reler<Grades>(grade.Handle).Descricao);
+        }
+    }
+}
