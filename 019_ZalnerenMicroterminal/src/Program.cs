@@ -69,7 +69,12 @@ namespace Zalneren.Microterminal
                     {
                         // The log directory is redirected only after a successful login, since it
                         // depends on the logged-in user's configuration path.
-                        ConfigurationManager.AppSettings["logDirectory"] = GlobalUsuario.PathConfig;
+                        // Mono hands out a read-only copy of the settings, so there the value is not kept.
+                        try
+                        {
+                            ConfigurationManager.AppSettings["logDirectory"] = GlobalUsuario.PathConfig;
+                        }
+                        catch (NotSupportedException) { }
 
                         GlobalConfig.ConfigLicenca = new LicencaBLL().getLicenca();
                         // The parameter is upper-cased so later comparisons do not depend on how

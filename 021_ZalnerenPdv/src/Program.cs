@@ -64,8 +64,13 @@ namespace Zalneren.Pdv
                     if (_frmLogin.Logado)
                     {
                         UserLookAndFeel.Default.SetSkinStyle("Zalneren PDV");
-                        System.Configuration.ConfigurationManager.
-                            AppSettings["logDirectory"] = GlobalUsuario.PathConfig;
+                        // Mono hands out a read-only copy of the settings, so there the value is not kept.
+                        try
+                        {
+                            System.Configuration.ConfigurationManager.
+                                AppSettings["logDirectory"] = GlobalUsuario.PathConfig;
+                        }
+                        catch (NotSupportedException) { }
                         GlobalConfig.ConfigLicenca = new LicencaBLL().getLicenca();
                         Forms.Program.editarCaixaAlta =
                             new ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();

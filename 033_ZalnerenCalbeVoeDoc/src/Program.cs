@@ -148,7 +148,12 @@ namespace Zalneren.CalbeVo.eDoc
                                 FrmLogin.ShowDialog();
                                 if (FrmLogin.Logado)
                                 {
-                                    System.Configuration.ConfigurationManager.AppSettings["logDirectory"] = GlobalUsuario.PathConfig;
+                                    // Mono hands out a read-only copy of the settings, so there the value is not kept.
+                                    try
+                                    {
+                                        System.Configuration.ConfigurationManager.AppSettings["logDirectory"] = GlobalUsuario.PathConfig;
+                                    }
+                                    catch (NotSupportedException) { }
                                     GlobalConfig.ConfigLicenca = new BLL.LicencaBLL().getLicenca();
                                     Forms.Program.editarCaixaAlta = new BLL.ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
                                     System.Windows.Forms.Application.Run(formularioPrincipal);
@@ -158,7 +163,12 @@ namespace Zalneren.CalbeVo.eDoc
                             }
                             else
                             {
-                                System.Configuration.ConfigurationManager.AppSettings["logDirectory"] = GlobalUsuario.PathConfig;
+                                // Mono hands out a read-only copy of the settings, so there the value is not kept.
+                                try
+                                {
+                                    System.Configuration.ConfigurationManager.AppSettings["logDirectory"] = GlobalUsuario.PathConfig;
+                                }
+                                catch (NotSupportedException) { }
                                 GlobalConfig.ConfigLicenca = new BLL.LicencaBLL().getLicenca();
                                 Forms.Program.editarCaixaAlta = new BLL.ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
                                 System.Windows.Forms.Application.Run(formularioPrincipal);

@@ -87,6 +87,36 @@ namespace Zalneren.Forms.Controllers.NFe
         }
 
         /// <summary>
+        /// Sends the note to the tax authority with its branch's settings; a printer given becomes
+        /// the user's DANFE printer of that branch first (the settings read it).
+        /// </summary>
+        public ReturnApiDTO GetEnviarReceita(string acao, string handleNota, string impressora)
+        {
+            return executarNaFilialDaNota(handleNota, impressora, (bll, handle) => bll.Enviar(handle, GlobalUsuario.Usuario.Login));
+        }
+
+        public ReturnApiDTO GetImprimirDanfe(string acao, string handleNota, string impressora)
+        {
+            return executarNaFilialDaNota(handleNota, impressora, (bll, handle) => bll.Imprimir(handle));
+        }
+
+        /// <summary>The note's XML and DANFE to its recipients' addresses (as GetEmailsDestinatarios gives them).</summary>
+        public ReturnApiDTO GetEnviarNFePorEmail(string acao, string handleNota, string emailDestinatario)
+        {
+            return executarNaFilialDaNota(handleNota, null, (bll, handle) => bll.EnviarPorEmail(handle));
+        }
+
+        private static ReturnApiDTO executarNaFilialDaNota(string handleNota, string impressora, Func<DocEletronicoBll, int, ReturnApiDTO> operacao)
+        {
+            int handle = Convert.ToInt32(handleNota);
+            Notas nota = new EntityManagerBLL().Consultar<Notas>(c => c.Handle == handle).First();
+            if (!string.IsNullOrEmpty(impressora))
+                setImpressoraPadraoUsuarioNaFilial(nota.FilHandle.Handle.ToString(), impressora);
+            using (DocEletronicoBll bll = new DocEletronicoBll(55, nota.FilHandle.Handle, GlobalUsuario.Usuario.Login))
+                return operacao(bll, handle);
+        }
+
+        /// <summary>
         /// Registration of a taxpayer at the state's service, through the NF-e settings of the
         /// user's branch; a refusal is raised with the service's message.
         /// </summary>
