@@ -55,5 +55,80 @@ namespace Zalneren.BLL.Tests
             Assert.Equal("E", conferencia.Load<Lotes>(lote.Handle).Situacao);
             Assert.Equal(7, conferencia.Load<BancosCfgcobranca>(cfg.Handle).RemessaSequencia);
         }
+
+        /// <summary>An Itaú CNAB 400 line of zeros with each value written from its 1-based column.</summary>
+        private static string Linha400(params (int coluna, string valor)[] campos)
+        {
+            var linha = new string('0', 400).ToCharArray();
+            foreach (var (coluna, valor) in campos)
+                valor.CopyTo(0, linha, coluna - 1, valor.Length);
+            return new string(linha);
+        }
+
+        private static string ArquivoRetorno(string banco, params (string nossoNumero, string documento, string ocorrencia, string valor)[] titulos)
+        {
+            var linhas = new List<string> { Linha400((1, "02RETORNO01COBRANCA       "), (77, banco), (95, "141226")) };
+            foreach (var t in titulos)
+                linhas.Add(Linha400((1, "1021234567800019500570012345"), (63, t.nossoNumero), (83, "109"), (108, "I" + t.ocorrencia + "100127"),
+                    (117, t.documento), (147, "150127"), (153, t.valor), (166, "341"), (296, "110127"), (325, "FULANO DE TAL                 ")));
+            linhas.Add(Linha400((1, "9201341")));
+            var arquivo = Path.Combine(Path.GetTempPath(), "retorno-bll-" + Guid.NewGuid().ToString("N") + ".ret");
+            File.WriteAllLines(arquivo, linhas);
+            return arquivo;
+        }
+
+        [Fact]
+        public void RetornoDoBancoMarcaParaBaixaOsTitulosLiquidadosDosSeusRecebiveis()
+        {
+            var em = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Loja", Razao = "Empresa Retorno Ltda", CgcCpf = "12.345.678/0001-95", Cep = "80000-000" };
+            em.InsertAutoTransaction(filial);
+            var banco = new Bancos { Nome = "ITAU", Banco = "341", Agencia = "0057", Conta = "12345", Carteira = "109", FilHandle = filial };
+            em.InsertAutoTransaction(banco);
+            var portadorBaixa = new Portadores { Nome = "Cobrança liquidada" };
+            em.InsertAutoTransaction(portadorBaixa);
+            em.InsertAutoTransaction(new BancosCfgcobranca { BcoHandle = banco, RemessaLayout = "CNAB 400", RetornoLayout = "CNAB 400", PortadorBaixa = portadorBaixa });
+            var pessoa = new Pessoas { Nome = "Fulano de Tal", Tipo = "F", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(pessoa);
+            Recpag Recebivel(string documento, string nossoNumero, decimal saldo)
+            {
+                var r = new Recpag { Conta = "Receber", Documento = documento, CobrancaNossoNumero = nossoNumero, BanHandle = banco, FilHandle = filial,
+                    PesHandle = pessoa, DtVenc = new DateTime(2027, 1, 15), Valor = 100m, Saldo = saldo };
+                em.InsertAutoTransaction(r);
+                return r;
+            }
+            var porNossoNumero = Recebivel("A-1", "12345678", 1234.56m);
+            var porDocumento = Recebivel("0000000124", null, 100m);
+            var jaBaixado = Recebivel("B-3", "00000077", 0m);
+            var rejeitado = Recebivel("B-4", "00000088", 50m);
+
+            var bll = new BoletoBLL("ADMIN");
+            var cedente = bll.CarregarListaCedente(banco.Handle).Single();
+            var arquivo = ArquivoRetorno("341", ("12345678", "0000000123", "06", "0000000123456"), ("00000099", "0000000124", "06", "0000000010000"),
+                ("00000077", "0000000125", "06", "0000000010000"), ("00000088", "0000000126", "03", "0000000005000"), ("00000055", "0000000127", "06", "0000000001000"));
+            var lido = bll.LerArquivoRetorno(cedente, arquivo, "ADMIN");
+
+            Assert.True(lido.Item1);
+            var titulos = lido.Item2;
+            Assert.Equal(new[] { porNossoNumero.Handle, porDocumento.Handle }, titulos.Where(t => t.Selecionado == "SIM").Select(t => ((Recpag)t.Recpag).Handle));
+            Assert.All(titulos.Take(2), t => Assert.Equal("Baixar", t.OcorrenciaErp));
+            Assert.All(titulos.Take(2), t => Assert.True(t.EhParaAlterarPortador));
+            Assert.Equal(1234.56m, titulos[0].ValorTitulo);
+            Assert.Equal("Documento já baixado", titulos[2].OcorrenciaErp);
+            Assert.Equal("Sem baixa", titulos[3].OcorrenciaErp);
+            Assert.Equal("Documento não encontrado", titulos[4].OcorrenciaErp);
+            Assert.Null(titulos[4].Recpag);
+
+            // The settled receivables move to the bank's holder for settled slips.
+            Assert.True(bll.TrocarPortadorDocumento("ADMIN", titulos.Where(t => t.EhParaAlterarPortador).ToList()).Item1);
+            var conferencia = new EntityManagerBLL("conferencia", true);
+            Assert.Equal(portadorBaixa.Handle, conferencia.Load<Recpag>(porNossoNumero.Handle).PorHandle.Handle);
+            Assert.Equal(portadorBaixa.Handle, conferencia.Load<Recpag>(porDocumento.Handle).PorHandle.Handle);
+            Assert.Null(conferencia.Load<Recpag>(rejeitado.Handle).PorHandle);
+
+            // A return file of another bank is refused before any title is read.
+            var erro = Assert.Throws<Exception>(() => bll.LerArquivoRetorno(cedente, ArquivoRetorno("237", ("12345678", "0000000123", "06", "0000000123456")), "ADMIN"));
+            Assert.Contains("banco 237", erro.Message);
+        }
     }
 }
