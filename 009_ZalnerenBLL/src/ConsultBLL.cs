@@ -52,7 +52,8 @@ namespace Zalneren.BLL
             using (DbCommand command = (DbCommand)NHibernateSessionManager.Instance.GetSession().Connection.CreateCommand())
             {
                 command.CommandText = sql;
-                command.CommandTimeout = 30*60*2000;
+                // No limit (the 1000 hours given before are past what a socket timeout can hold).
+                command.CommandTimeout = 0;
                 // add each parameter name and value to the command
                 foreach (KeyValuePair<string, object> item in param)
                 {

@@ -63,10 +63,12 @@ namespace DevExpress.XtraReports.UI
         public void CreateDocument()
         {
             var rows = new List<string[]>();
-            var list = DataSource == null ? null : (DataSource is IEnumerable e && !(DataSource is string) ? ToList(e) : new List<object> { DataSource });
+            // A DataTable or DataSet binds its rows (its list), as a grid does.
+            var fonte = DataSource is IListSource ? ListBindingHelper.GetList(DataSource) : DataSource;
+            var list = fonte == null ? null : (fonte is IEnumerable e && !(fonte is string) ? ToList(e) : new List<object> { fonte });
             if (list != null && list.Count > 0)
             {
-                var props = ListBindingHelper.GetListItemProperties(DataSource is IList il ? il : list).Cast<PropertyDescriptor>().ToList();
+                var props = ListBindingHelper.GetListItemProperties(fonte is IList il ? il : list).Cast<PropertyDescriptor>().ToList();
                 if (props.Count == 0) props = TypeDescriptor.GetProperties(list[0]).Cast<PropertyDescriptor>().ToList();
                 rows.Add(props.Select(p => p.Name).ToArray());
                 foreach (var item in list) rows.Add(props.Select(p => { try { return Convert.ToString(p.GetValue(item)); } catch (Exception) { return ""; } }).ToArray());

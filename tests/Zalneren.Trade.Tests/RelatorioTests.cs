@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UserDesigner;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms;
+using Tela = Zalneren.Bi.Tests.Tela;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// The report maintenance screen (FormManRelatorio): its editor runs the report's SQL with a
+    /// placeholder for each parameter and binds the rows to the report it opens.
+    /// </summary>
+    public class RelatorioTests : IClassFixture<BackupDocumentosTests.Banco>
+    {
+        public RelatorioTests() { Tela.Garantir(); }
+
+        [Fact]
+        public void EditorDoRelatorioMostraAsLinhasDaConsultaEGuardaOLayout()
+        {
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new Pessoas { Codigo = 9102, Nome = "Cliente Relatorio B", Tipo = "F", Ativo = true });
+            em.InsertAutoTransaction(new Pessoas { Codigo = 9101, Nome = "Cliente Relatorio A", Tipo = "F", Ativo = true });
+            em.InsertAutoTransaction(new Pessoas { Codigo = 17, Nome = "Fora do relatorio", Tipo = "F", Ativo = true });
+            var layout = Encoding.UTF8.GetBytes("<XtraReportsLayout/>");
+
+            using (var form = new FormManRelatorio())
+            {
+                var relatorio = Tela.Campo<Relatorio>(form, "relatorio");
+                relatorio.Instrucaosql = "select Codigo, Nome from Pessoas where Codigo > 9100 + @minimo order by Codigo";
+                relatorio.Arquivo = layout;
+                // An integer parameter (data type 1) runs with the placeholder 0.
+                Tela.Campo<IList<Relatorioparametro>>(form, "relatorioparametros").Add(new Relatorioparametro { Parametro = "@minimo", Htipodado = new Tipodado { Handle = 1 } });
+
+                string valores = null;
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var designer = Application.OpenForms.OfType<XRDesignFormEx>().FirstOrDefault();
+                        if (designer == null) return;
+                        valores = designer.DesignPanel.Controls["Valores"]?.Text;
+                        designer.Close();
+                    };
+                    timer.Start();
+                    typeof(FormManRelatorio).GetMethod("btnEditor_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { form, EventArgs.Empty });
+                }
+
+                Assert.Equal(new[] { "codigo\tnome", "9101\tCliente Relatorio A", "9102\tCliente Relatorio B" },
+                    valores.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
+                Assert.Equal(layout, relatorio.Arquivo);
+            }
+        }
+    }
+}
