@@ -16,7 +16,7 @@ namespace Zalneren.Entity
         public virtual int PscHandle { get; set; }
         public virtual PedidoSolicitacao PsoHandle { get; set; }
         public virtual decimal Quantidade { get; set; }
-        public virtual int QuantidadeAtendidaEstoque { get; set; }
+        public virtual decimal QuantidadeAtendidaEstoque { get; set; }
         public virtual string Status { get; set; }
         public virtual string UsuAlteracao { get; set; }
         public virtual decimal Valor { get; set; }

@@ -23,6 +23,8 @@ namespace DevExpress.XtraEditors
         public FormBorderEffect FormBorderEffect { get; set; }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public System.Drawing.Color ActiveGlowColor { get; set; }
+        public System.Drawing.Color InactiveGlowColor { get; set; }
     }
 
     public partial class XtraUserControl : UserControl

@@ -123,5 +123,19 @@ namespace Zalneren.Forms.Properties
         public static string PessoaCartaoX => "Pessoa com cartão X.";
         public static string ReservaConfirmadaOperacaoNaoPermitida => "Reserva confirmada, operação não permitida.";
         public static string UsuarioNaoPossuiFilialPadrao => "Usuário não possui filial padrão.";
+        public static string ConfirmaAtualizaStatus => "Confirma a atualização do status?";
+        public static string ConfirmaEnvioEmail => "Confirma o envio do e-mail?";
+        public static string ConfirmaImpressaoRegistro => "Confirma a impressão do registro?";
+        public static string DiretorioNaoEncontrado => "Diretório não encontrado: {0}.";
+        public static string NaoSeraPermitidoConcluirOS => "Não será permitido concluir a OS.";
+        public static string NaoSeraPermitidoEstornarRegistro => "Não será permitido estornar o registro.";
+        public static string NaoSeraPermitidoFaturarRegistro => "Não será permitido faturar o registro.";
+        public static string NotaExcluidaComSucesso => "Nota excluída com sucesso.";
+        public static string ParametroRelatorio => "Parâmetro do relatório: {0}.";
+        public static string ProducaoJaFinalizada => "Produção já finalizada.";
+        public static string RegistroNaoTemOrigemContaCorrentePessoa => "O registro não tem origem na conta corrente da pessoa.";
+        public static string RegistroNaoTemOrigemFinanceiro => "O registro não tem origem no financeiro.";
+        public static string RegistroNaoTemOrigemNota => "O registro não tem origem em nota.";
+        public static string ValidaAlteracaoOS => "Valida alteração OS.";
     }
 }

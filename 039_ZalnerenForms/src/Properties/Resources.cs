@@ -95,5 +95,8 @@ namespace Zalneren.Forms.Properties
         internal static Bitmap food_salvar => Vazia();
         internal static Bitmap food_touch => Vazia();
         internal static Bitmap food_troca => Vazia();
+        internal static Bitmap check => Vazia();
+        internal static Bitmap excel => Vazia();
+        internal static Bitmap unlock => Vazia();
     }
 }

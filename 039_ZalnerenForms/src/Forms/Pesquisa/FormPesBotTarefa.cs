@@ -96,7 +96,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
             catch (Exception ex)
             {
-                Util.TratarExcecao.Executar(ex);
+                Zalneren.Forms.Util.TratarExcecao.Executar(ex);
             }
         }
     }

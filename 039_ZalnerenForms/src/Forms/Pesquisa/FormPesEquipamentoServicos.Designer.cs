@@ -50,7 +50,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             int handle = (int)gridViewPes.GetFocusedRowCellValue("handle");
             var Equip = new BLL.EquipamentoBLL().LoadEquipamentoServicos(handle);
-            if (op == Util.OperationForm.Update)
+            if (op == OperationForm.Update)
             {
                 if (Equip.Status == "Faturado")
                 {
@@ -58,7 +58,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     return false;
                 }
             }
-            if (op == Util.OperationForm.Delete && Equip.NtaHandle > 0)
+            if (op == OperationForm.Delete && Equip.NtaHandle > 0)
             {
                 Zalneren.Forms.Controls.ControlMessage.ShowMessage("Esta Atividade do Equipamento gerou uma Nota.\nExclusão ou Alteração  não serão permitidas.");
                 return false;

@@ -297,7 +297,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                         
 
                         string mensagemRetorno;
-                        String message = new OsBLL().Validar_Exclusao_OS(pHandleOS,out mensagemRetorno);
+                        String message = new OsBLL().Validar_Exclusao_OS(pHandleOS,out mensagemRetorno, true);
 
                         if (message == string.Empty)
                         {

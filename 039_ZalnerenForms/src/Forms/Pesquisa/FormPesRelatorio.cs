@@ -28,7 +28,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             // Unboxing to int throws InvalidCastException if the key arrives as another numeric
             // type, such as long.
-            new EntityManagerBLL().DeleteAutoTransaction<Relatorio>((int)KeyValue);
+            new EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.Relatorio>((int)KeyValue);
         }
 
         protected override void Dispose(bool disposing)
