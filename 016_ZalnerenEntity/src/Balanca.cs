@@ -7,6 +7,8 @@ namespace Zalneren.Entity
     public class Balanca
     {
         public virtual int Handle { get; set; }
+        public virtual decimal QtdeCarregar { get; set; }
+        public virtual string Observacao { get; set; }
         public virtual bool El { get; set; }
         public virtual string Elu { get; set; }
         public virtual BalancaStatus HandleBalancaStatus { get; set; }

@@ -6,6 +6,8 @@ namespace Zalneren.Entity
     public class DMSeRegistros
     {
         public virtual int Handle { get; set; }
+        public virtual string ContatoTelefone { get; set; }
+        public virtual string ContatoEmail { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsuario { get; set; }

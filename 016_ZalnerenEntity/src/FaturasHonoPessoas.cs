@@ -6,6 +6,8 @@ namespace Zalneren.Entity
     public class FaturasHonoPessoas
     {
         public virtual int Handle { get; set; }
+        public virtual string Observacao { get; set; }
+        public virtual decimal Valor { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }

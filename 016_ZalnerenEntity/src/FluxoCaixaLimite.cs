@@ -6,6 +6,8 @@ namespace Zalneren.Entity
     public class FluxoCaixaLimite
     {
         public virtual int Handle { get; set; }
+        public virtual decimal ValorValidacaoInicial { get; set; }
+        public virtual string TipoLimite { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }

@@ -11,6 +11,7 @@ namespace Zalneren.Entity
         public virtual bool EhParaImprimirExtrato { get; set; }
         public virtual bool EhParaImprimirPedido { get; set; }
         public virtual int Handle { get; set; }
+        public virtual bool ImprimeEtiqueta { get; set; }
         public virtual string CorDestaque { get; set; }
     }
 }

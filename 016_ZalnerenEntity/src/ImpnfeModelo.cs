@@ -6,6 +6,7 @@ namespace Zalneren.Entity
     public class ImpnfeModelo
     {
         public virtual int Handle { get; set; }
+        public virtual string Descricao { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsuario { get; set; }

@@ -6,6 +6,8 @@ namespace Zalneren.Entity
     public class Indices
     {
         public virtual int Handle { get; set; }
+        public virtual string DescReduzida { get; set; }
+        public virtual string Descricao { get; set; }
         public virtual string _Handle_Descricao { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace Zalneren.Entity
     public class LGPD_Contratos
     {
         public virtual int Handle { get; set; }
+        public virtual string Descricao { get; set; }
     }
 }

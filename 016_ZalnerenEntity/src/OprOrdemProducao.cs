@@ -6,6 +6,11 @@ namespace Zalneren.Entity
     public class OprOrdemProducao
     {
         public virtual int Handle { get; set; }
+        public virtual decimal QtdePerdaOp2 { get; set; }
+        public virtual decimal QtdeProduzidaOp2 { get; set; }
+        public virtual decimal QtdePerdaOp1 { get; set; }
+        public virtual decimal QtdeProduzidaOp1 { get; set; }
+        public virtual decimal QtdeSolicitada { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsuario { get; set; }

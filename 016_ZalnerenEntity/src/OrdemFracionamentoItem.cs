@@ -6,6 +6,7 @@ namespace Zalneren.Entity
     public class OrdemFracionamentoItem
     {
         public virtual int Handle { get; set; }
+        public virtual string Observacao { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }

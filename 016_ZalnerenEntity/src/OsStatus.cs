@@ -11,5 +11,6 @@ namespace Zalneren.Entity
         public virtual string Relatorio { get; set; }
         public virtual string Descricao { get; set; }
         public virtual bool PermiteManutencao { get; set; }
+        public virtual bool ReservaEstoque { get; set; }
     }
 }

@@ -11,6 +11,8 @@ namespace Zalneren.Entity
         public virtual string AUsu { get; set; }
         public virtual string Descricao { get; set; }
         public virtual int Handle { get; set; }
+        public virtual string Observacao { get; set; }
+        public virtual bool Inativo { get; set; }
         public virtual string Modulo { get; set; }
         public virtual string Valor { get; set; }
         public virtual string _ModuloDescricao { get; set; }

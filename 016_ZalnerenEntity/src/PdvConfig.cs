@@ -6,6 +6,11 @@ namespace Zalneren.Entity
     public class PdvConfig
     {
         public virtual int Handle { get; set; }
+        public virtual bool ImprimirObservacaoNoCupom { get; set; }
+        public virtual string PathImagemDescanso { get; set; }
+        public virtual string PathLogotipoEmpresa { get; set; }
+        public virtual string MensagemPadraoCupom { get; set; }
+        public virtual string Descricao { get; set; }
         public virtual DateTime ADataHora { get; set; }
         public virtual string AUsuario { get; set; }
         public virtual string DocumentoConsumidor { get; set; }

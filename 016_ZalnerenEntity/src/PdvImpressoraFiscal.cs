@@ -6,6 +6,12 @@ namespace Zalneren.Entity
     public class PdvImpressoraFiscal
     {
         public virtual int Handle { get; set; }
+        public virtual string CodigoModeloFiscal { get; set; }
+        public virtual string NumeroCaixaEcf { get; set; }
+        public virtual string Modelo { get; set; }
+        public virtual string Marca { get; set; }
+        public virtual string TipoEquipamento { get; set; }
+        public virtual string Codigo { get; set; }
         public virtual DateTime ADataHora { get; set; }
         public virtual string AUsuario { get; set; }
         public virtual DateTime? DataBaixaEcf { get; set; }

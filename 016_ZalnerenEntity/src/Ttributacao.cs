@@ -6,6 +6,7 @@ namespace Zalneren.Entity
     public class Ttributacao
     {
         public virtual int Handle { get; set; }
+        public virtual string Cdstributacao { get; set; }
         public virtual string Servico { get; set; }
     }
 }

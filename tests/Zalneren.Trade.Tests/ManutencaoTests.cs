@@ -22,6 +22,7 @@ namespace Zalneren.Trade.Tests
         public ManutencaoTests()
         {
             Tela.Garantir();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
             // The parameter the program's start reads after the login, which the screens use.
             Zalneren.Forms.Program.editarCaixaAlta = new ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
         }
@@ -98,6 +99,31 @@ namespace Zalneren.Trade.Tests
                 Assert.NotEqual(DialogResult.OK, tela.DialogResult);
             }
             Assert.Equal("Grade 36 a 44", Reler<Grades>(grade.Handle).Descricao);
+        }
+    
+        [Fact]
+        public void LimiteDeCaixaRecusaCompetenciaRepetidaOuMalFormada()
+        {
+            var em = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Limites", CgcCpf = "12.345.678/0001-95" };
+            em.InsertAutoTransaction(filial);
+            FluxoCaixaLimite Limite(int mes) => new FluxoCaixaLimite { FilHandle = filial, DataInicial = new DateTime(2026, mes, 1), DataFinal = new DateTime(2026, mes, 1).AddMonths(1).AddDays(-1), ValorLimite = 100m * mes, TipoLimite = "Saídas", IData = DateTime.Today, IHora = DateTime.Now, AData = DateTime.Today, AHora = DateTime.Now };
+            em.InsertAutoTransaction(Limite(1));
+            var fevereiro = Limite(2);
+            em.InsertAutoTransaction(fevereiro);
+
+            using (var tela = Abrir<FormManFluxoCaixaLimite>(fevereiro.Handle))
+            {
+                tela.filial = filial;
+                var competencia = Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtCompetencia");
+                Assert.Equal("02/2026", competencia.Text);
+                competencia.EditValue = "01/2026";
+                Assert.Contains(Confirmar(tela), m => m.Contains("Já existe um limite de fluxo de caixa"));
+                competencia.EditValue = "2026";
+                Assert.Contains(Confirmar(tela), m => m.Contains("MM/yyyy"));
+                Assert.NotEqual(DialogResult.OK, tela.DialogResult);
+            }
+            Assert.Equal(new DateTime(2026, 2, 28), Reler<FluxoCaixaLimite>(fevereiro.Handle).DataFinal);
         }
     }
 }

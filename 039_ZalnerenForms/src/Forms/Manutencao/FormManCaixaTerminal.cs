@@ -27,11 +27,11 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             // The combo never writes back to the record; lkpBanco_Leave assigns BanHandle from the
             // resolved bank instead.
-            lkpBanco.DataBindings.Add("EditValue", bsCaixaTerminal, "Bancos.Handle_Nome", true, DataSourceUpdateMode.Never);
+            lkpBanco.DataBindings.Add("EditValue", bsCaixaTerminal, "BanHandle.Handle_Nome", true, DataSourceUpdateMode.Never);
             edtMaquina.DataBindings.Add("EditValue", bsCaixaTerminal, "NomeMaquina");
             edtCodigo.DataBindings.Add("EditValue", bsCaixaTerminal, "Handle");
             edtDataAbertura.DataBindings.Add("EditValue", bsCaixaTerminal, "DataHoraAbertura");
-            edtUsuarioAbertura.DataBindings.Add("EditValue", bsCaixaTerminal, "UsuarioAbertura");
+            edtUsuarioAbertura.DataBindings.Add("EditValue", bsCaixaTerminal, "UsuAbertura");
         }
 
         protected override void LoadKey(object value)
