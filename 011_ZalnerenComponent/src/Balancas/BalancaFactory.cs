@@ -13,6 +13,8 @@ namespace Zalneren.Component.Balancas
         BalancaComercial = Fisica, BalancaIndustrial = Fisica, ModoEsperar = Fisica, ModoAutomatico = Fisica,
         FAKE = Fake, BalancaFake = Fake,
         FAKE_SEM_PESO = FakeSemPeso, BalancaFake_SemPeso = FakeSemPeso, DUMMY = FakeSemPeso,
+        // The name the PDV gives the serial scale.
+        Sejatron = Fisica,
     }
 
     /// <summary>
@@ -29,23 +31,23 @@ namespace Zalneren.Component.Balancas
             _tipo = tipo;
         }
 
-        public IBalanca Criar(string porta, int baudRate, int dataBits, int parity, int stopBits, decimal capacidadeBalanca, int tempoExtraEspera, string modeloBalanca = "")
+        public IBalanca Criar(string porta, int velocidade, int dadosPorStop, int paridade, int stopsPorPaciote, decimal capacidadeLeitura, int tempoExtraEsperaLerPeso, string fonteDllBalanca = "")
         {
             switch (_tipo)
             {
                 case BalancaEnum.Fisica:
                     // Only the exact name "Urano.bll" selects BalancaUrano, which takes no
                     // tempoExtraEspera. Any other name gets Balanca.
-                    if(modeloBalanca == "Urano.bll")
-                        _balanca = new BalancaUrano(porta, baudRate, dataBits, parity, stopBits, capacidadeBalanca);
+                    if(fonteDllBalanca == "Urano.bll")
+                        _balanca = new BalancaUrano(porta, velocidade, dadosPorStop, paridade, stopsPorPaciote, capacidadeLeitura);
                     else
-                        _balanca = new Balanca(porta, baudRate, dataBits, parity, stopBits, capacidadeBalanca,  tempoExtraEspera);
+                        _balanca = new Balanca(porta, velocidade, dadosPorStop, paridade, stopsPorPaciote, capacidadeLeitura, tempoExtraEsperaLerPeso);
                     break;
                 case BalancaEnum.Fake:
-                    _balanca = new BalancaFake(porta, baudRate, dataBits, parity, stopBits, capacidadeBalanca, tempoExtraEspera);
+                    _balanca = new BalancaFake(porta, velocidade, dadosPorStop, paridade, stopsPorPaciote, capacidadeLeitura, tempoExtraEsperaLerPeso);
                     break;
                 case BalancaEnum.FakeSemPeso:
-                    _balanca = new BalancaFakeSemPeso(porta, baudRate, dataBits, parity, stopBits, capacidadeBalanca,  tempoExtraEspera);
+                    _balanca = new BalancaFakeSemPeso(porta, velocidade, dadosPorStop, paridade, stopsPorPaciote, capacidadeLeitura, tempoExtraEsperaLerPeso);
                     break;
             }
 

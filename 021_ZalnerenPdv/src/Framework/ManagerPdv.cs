@@ -1,6 +1,7 @@
 using Zalneren.BLL;
 using Zalneren.Component.Balancas;
 using Zalneren.Component.Infra.Util;
+using static Zalneren.Componentes.eDoc.Infra.StringExtension;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO;
 using Zalneren.Entity.Procedures;

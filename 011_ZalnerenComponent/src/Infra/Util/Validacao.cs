@@ -84,7 +84,7 @@ namespace Zalneren.Component.Infra.Util
         /// <summary>
         /// Check digits of a CPF, with or without mask; a number of eleven equal digits is refused.
         /// </summary>
-        public static bool ValidaCPF(string cpf)
+        public static bool ValidaCPF(this string cpf)
         {
             cpf = RemoverMascara(cpf);
             if (cpf.Length != 11 || !cpf.All(char.IsDigit) || cpf.Distinct().Count() == 1)
@@ -95,7 +95,7 @@ namespace Zalneren.Component.Infra.Util
         /// <summary>
         /// Check digits of a CNPJ, with or without mask; fourteen equal digits are refused.
         /// </summary>
-        public static bool ValidaCNPJ(string cnpj)
+        public static bool ValidaCNPJ(this string cnpj)
         {
             cnpj = RemoverMascara(cnpj);
             if (cnpj.Length != 14 || !cnpj.All(char.IsDigit) || cnpj.Distinct().Count() == 1)

@@ -18,6 +18,6 @@ namespace Zalneren.Componentes.eDoc {
         /// <summary>
         /// Método que retorna o path de arquivo XML da NF conforme CNPJ do destinatário, personalizado na implementação desejada pelo cliente.
         /// </summary>
-        string getPathArquivoXmlDestinatario(string chave, string cnpjFilial, byte[] conteudoXml);
+        string getPathArquivoXmlDestinatario(string chave, string cnpjFilial, byte[] conteudoXml = null);
     }
 }

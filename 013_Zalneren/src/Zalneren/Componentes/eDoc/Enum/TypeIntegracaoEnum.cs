@@ -22,6 +22,8 @@ namespace Zalneren.Componentes.eDoc.Enum {
         /// </summary>
         Dinamico = Tecnospeed,
         /// <summary>The name the Foods PDV gives the default integration.</summary>
-        Documento = Dinamico
+        Documento = Dinamico,
+        /// <summary>The name the PDV gives the default integration.</summary>
+        TradeWin = Dinamico
     }
 }
