@@ -8,7 +8,6 @@ using Zalneren.Entity.DTO.WhatsApp;
 using Zalneren.Forms.Util.PedidosWhatsApp;
 using Zalneren.Util;
 using Zalneren.Util.Api.PedidosWhatsApp;
-using Zalneren.Util.Util;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -17,7 +16,6 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 
-using Zalneren.Util.Api.CalbeVo.Exception;
 using System.Collections.Concurrent;
 
 namespace Zalneren.PedidoWhats.Sync
@@ -40,7 +38,7 @@ namespace Zalneren.PedidoWhats.Sync
         private void FormPedidoWhatsSync_Shown(object sender, EventArgs e)
         {
 
-            integracao = managerBll.Consultar<Integracoes>(c => c.TipoIntegracao.ToLower().Equals("Pedido Whatsapp")).FirstOrDefault();
+            integracao = managerBll.Consultar<Integracoes>(c => c.TipoIntegracao.ToLower().Equals("pedido whatsapp")).FirstOrDefault();
 
             if (integracao == null)
             {
