@@ -94,5 +94,20 @@ namespace Zalneren.Sync.Tests
                 Assert.Contains("\"empresa\":\"loja-7\"", chamada.Item2);
             }
         }
+
+        [Fact]
+        public void PedidoWhatsApp_pede_os_pedidos_novos_do_site_da_sua_integracao()
+        {
+            using (var escuta = new Escuta("{\"IsValid\":true,\"Data\":[]}"))
+            {
+                filial.SiteName = "loja-whats";
+                Salvar(filial, new Integracoes { TipoIntegracao = "Pedido Whatsapp", Url = escuta.Url, Empresa = "e", Chave = "k", TempoSync = 60, HandleFiliais = filial });
+
+                var chamada = PrimeiraChamada(new PedidoWhats.Sync.FormPedidoWhatsSync(), escuta, "/pbl/pedido/GetAll");
+
+                Assert.NotNull(chamada);
+                Assert.Contains("\"site\":\"loja-whats\"", chamada.Item2);
+            }
+        }
     }
 }
