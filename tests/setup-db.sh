@@ -18,6 +18,7 @@ for i in $(seq 1 30); do pg "select 1" >/dev/null 2>&1 && break; sleep 1; done
 [ "$(pg "select 1 from pg_database where datname = 'zalneren_foods'")" = 1 ] || pg "create database zalneren_foods owner zalneren"
 [ "$(pg "select 1 from pg_database where datname = 'zalneren_trade'")" = 1 ] || pg "create database zalneren_trade owner zalneren"
 [ "$(pg "select 1 from pg_database where datname = 'zalneren_sync'")" = 1 ] || pg "create database zalneren_sync owner zalneren"
+[ "$(pg "select 1 from pg_database where datname = 'zalneren_programas'")" = 1 ] || pg "create database zalneren_programas owner zalneren"
 # The Entity Framework apps' databases (tables made from each context's model): the WhatsApp
 # ordering API and its portal, the QuaviLor waiter API, TaskManager, BI, and EvdeNix's tests.
 for db in zalneren_whats zalneren_portal zalneren_quavilor zalneren_taskmanager zalneren_bi zalneren_evdenix; do

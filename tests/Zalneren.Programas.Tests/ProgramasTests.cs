@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Tela = Zalneren.Bi.Tests.Tela;
+using Zalneren.DAL;
+using Zalneren.Entity;
+using Zalneren.Trade.Setup;
+
+namespace Zalneren.Programas.Tests
+{
+    public class ProgramasTests : IClassFixture<BancoFixture>
+    {
+        public ProgramasTests() { Tela.Garantir(); }
+
+        private static void Chamar(object tela, string metodo, EventArgs argumentos)
+        {
+            tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, argumentos });
+        }
+
+        private static T Salvar<T>(T entidade)
+        {
+            var em = new EntityManagerNHibernate();
+            em.BeginTransaction();
+            em.Save(entidade);
+            em.CommitTransaction();
+            return entidade;
+        }
+
+        /// <summary>
+        /// The Atualizador's Conectar stores the typed connection in its own settings and where the
+        /// session manager reads it, then tests it (SQL Server's catalog: refused by the stand-in).
+        /// </summary>
+        [Fact]
+        public void Atualizador_Conectar_grava_a_conexao_digitada()
+        {
+            using (var tela = new Zalneren.Atualizador.Telas.FormAtualizadorScripts())
+            {
+                tela.Show();
+                Tela.Campo<Control>(tela, "edtServidor").Text = "localhost";
+                Tela.Campo<Control>(tela, "edtBanco").Text = BancoFixture.Banco;
+                Tela.Campo<Control>(tela, "edtUsuario_Caminho").Text = "zalneren";
+                Tela.Campo<Control>(tela, "edtSenha").Text = "zalneren";
+                try
+                {
+                    string[] mensagens = BancoFixture.Mensagens(tela, () => Chamar(tela, "btnConectar_Click", EventArgs.Empty));
+
+                    Assert.Equal("localhost", Zalneren.Atualizador.Classes.AppConfig.getBdServidor());
+                    Assert.Equal("localhost", Zalneren.Util.AppConfig.getBdServidor());
+                    Assert.Equal(BancoFixture.Banco, Zalneren.Util.AppConfig.getBdBanco());
+                    Assert.Equal("DESCONECTADO", Tela.Campo<Control>(tela, "edtStatus").Text);
+                    Assert.NotEmpty(mensagens);
+                }
+                finally
+                {
+                    TradeBanco.GravarConexao("127.0.0.1", BancoFixture.Banco, "zalneren", "zalneren");
+                    NHibernateSessionManager.Instance.CloseConection();
+                }
+            }
+        }
+
+        /// <summary>
+        /// CalbeVo eDoc reads a TX2 file as its window's poll does (PrepararArquivo, then Importar)
+        /// and refuses a lot whose note was already made.
+        /// </summary>
+        [Fact]
+        public void CalbeVo_recusa_lote_ja_importado()
+        {
+            // The branch's NF-e settings, which the note import reads: a state, a CNPJ, test environment.
+            var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
+            filial.CidHandle = Salvar(new Cidades { Nome = "SAO PAULO", UfHandle = Salvar(new Uf { Sigla = "SP" }) });
+            filial.CgcCpf = "11.222.333/0001-81";
+            Salvar(filial);
+            Salvar(new ConfigNfe { FilHandle = filial, ReceitaAmbiente = "Homologação", ReceitaModo = "Normal", ReceitaVersaoManual = "4.00", CertificadoTipo = "A1" });
+            Salvar(new Tiponota { Descricao = "VENDA 5102" });
+            Salvar(new Impnfe { NumLoteTxt = 42, HandleDestino = 7 });
+            string arquivo = Path.Combine(Path.GetTempPath(), "calbevo-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(arquivo, new[] { "FORMATO=TX2", "NUMLOTE=42", "IMPRESSORA=PDF", "BANCO=", "INCLUIR", "CFOP_I08=5102", "SALVAR" });
+
+            var importacao = new Zalneren.CalbeVo.eDoc.ImportacaoTx2(Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario.Handle);
+            var tx2 = importacao.PrepararArquivo(new FileInfo(arquivo));
+
+            Assert.True(tx2.Sucesso);
+            Assert.Equal(42, tx2.NumLote);
+            Assert.Equal("VENDA 5102", tx2.Tiponota.Descricao);
+            Assert.Equal(new[] { "INCLUIR", "CFOP_I08=5102", "SALVAR" }, File.ReadAllLines(arquivo));
+
+            var retorno = importacao.Importar(new List<Zalneren.CalbeVo.eDoc.Arquivo> { tx2 });
+
+            Assert.True(retorno.IsValid, retorno.Message);
+            Assert.False(tx2.Sucesso);
+            Assert.Equal("Lote já foi importado, 42.", tx2.Retorno);
+        }
+
+        /// <summary>
+        /// The PDV's window refuses a product code that no item has, and the sale stays empty.
+        /// </summary>
+        [Fact]
+        public void Pdv_recusa_codigo_de_item_desconhecido()
+        {
+            var consumidor = Salvar(new Pessoas { Nome = "CONSUMIDOR", CgcCpf = "000.000.000-00" });
+            Salvar(new PessoasComplemento { PesHandle = consumidor, Cobranca = 1 });
+            var condicao = Salvar(new Condicoes { Descricao = "A VISTA" });
+            var tipoNota = Salvar(new Tiponota { Descricao = "VENDA PDV", CndHandle = condicao });
+            var tabela = Salvar(new Tabelas { Descricao = "VAREJO" });
+            Salvar(new PdvConfig { HandleConsumidor = consumidor });
+            Salvar(new PdvConfigFilial
+            {
+                HandleFiliais = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario,
+                HandleTipoNotaConsumidor = tipoNota,
+                HandleTipoNotaCupom = tipoNota,
+                HandleTipoNotaRefCupom = tipoNota,
+                HandleTabela = tabela
+            });
+
+            using (var tela = new Zalneren.Pdv.FormPdv_v3())
+            {
+                tela.Show();
+                Application.DoEvents();
+                var edtProduto = Tela.Campo<Control>(tela, "edtProduto");
+                edtProduto.Text = "SEMCADASTRO";
+                string[] mensagens = BancoFixture.Mensagens(tela, () => Chamar(tela, "edtProduto_KeyDown", new KeyEventArgs(Keys.Enter)));
+
+                var manager = Tela.Campo<Zalneren.Pdv.Framework.ManagerPdv>(tela, "_managerPdv");
+                Assert.Empty(manager.PdvDto.Produtos);
+                Assert.Equal(0m, manager.PdvDto.TotalVenda);
+                Assert.Equal("SEMCADASTRO", edtProduto.Text);
+                Assert.NotEmpty(mensagens);
+            }
+        }
+    }
+}
