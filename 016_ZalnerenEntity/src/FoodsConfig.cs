@@ -6,6 +6,7 @@ namespace Zalneren.Entity
     public class FoodsConfig
     {
         public virtual int Handle { get; set; }
+        public virtual string Descricao { get; set; }
         public virtual DateTime ADataHora { get; set; }
         public virtual string AUsuario { get; set; }
         public virtual string AcaoSalvarLancamento { get; set; }

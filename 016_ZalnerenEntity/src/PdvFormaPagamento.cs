@@ -6,6 +6,9 @@ namespace Zalneren.Entity
     public class PdvFormaPagamento
     {
         public virtual int Handle { get; set; }
+        public virtual string Situacao { get; set; }
+        public virtual string Suprimento { get; set; }
+        public virtual string Sangria { get; set; }
         public virtual DateTime ADataHora { get; set; }
         public virtual string AUsuario { get; set; }
         public virtual string Descricao { get; set; }

@@ -21,5 +21,6 @@ namespace Zalneren.Entity
         public virtual string UsuAlteracao { get; set; }
         public virtual decimal Valor { get; set; }
         public virtual int _QuantidadeSolicitar { get; set; }
+        public virtual decimal _TotalSolicitar { get; set; }
     }
 }

@@ -6,6 +6,8 @@ namespace Zalneren.Entity
     public class Promocoes
     {
         public virtual int Handle { get; set; }
+        public virtual string Observacoes { get; set; }
+        public virtual string Descricao { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }

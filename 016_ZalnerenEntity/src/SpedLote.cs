@@ -6,6 +6,10 @@ namespace Zalneren.Entity
     public class SpedLote
     {
         public virtual int Handle { get; set; }
+        public virtual string FiltroTipoNota { get; set; }
+        public virtual string FiltroBloco { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual string IndAtiv { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsuario { get; set; }
