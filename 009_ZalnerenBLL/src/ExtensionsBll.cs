@@ -22,12 +22,6 @@ namespace Zalneren.Component.Infra.Extensions
             return string.IsNullOrEmpty(texto) ? valor : texto + separador + valor;
         }
 
-        /// <summary>Keeps letters, digits and spaces. Null gives an empty string.</summary>
-        public static string RemoverCaracteresEspeciais(this string texto)
-        {
-            return Regex.Replace(texto ?? string.Empty, @"[^\p{L}\p{Nd}\s]", string.Empty);
-        }
-
         /// <summary>Replaces only the first match; text without a match comes back unchanged.</summary>
         public static string ReplaceFirst(this string text, string search, string replace)
         {

@@ -858,7 +858,7 @@ namespace Zalneren.BLL
         /// Deletes an order through p_Excluir_Pedido. With usarTransacao false, no transaction is
         /// opened here, so the caller owns commit and rollback.
         /// </summary>
-        public bool ExcluirPedido(int handlePedido, string usuario, bool usarTransacao, bool criarLog, string motivoExclusao)
+        public bool ExcluirPedido(int handlePedido, string usuario, bool usarTransacao = true, bool criarLog = false, string motivoExclusao = "")
         {
             EntityManagerBLL entityManager = new EntityManagerBLL();
             entityManager.Clear();

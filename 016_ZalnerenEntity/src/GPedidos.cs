@@ -74,7 +74,7 @@ namespace Zalneren.Entity
         public virtual decimal IcmsRetido { get; set; }
         public virtual string IdFoodyDelivery { get; set; }
         public virtual bool? Inativo { get; set; }
-        public virtual int? IndicadorPresenca { get; set; }
+        public virtual short? IndicadorPresenca { get; set; }
         public virtual Integracoes Integracao { get; set; }
         public virtual LgCentcust LgCcHandle { get; set; }
         public virtual int Liberado { get; set; }

@@ -24,7 +24,7 @@ namespace Zalneren.Entity
         public virtual DateTime? IHora { get; set; }
         public virtual string IUsu { get; set; }
         public virtual string IdFoodyDelivery { get; set; }
-        public virtual int? IndicadorPresenca { get; set; }
+        public virtual short? IndicadorPresenca { get; set; }
         public virtual Integracoes Integracao { get; set; }
         public virtual int? Numero { get; set; }
         public virtual string Observacao { get; set; }

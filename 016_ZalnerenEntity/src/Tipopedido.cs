@@ -17,7 +17,7 @@ namespace Zalneren.Entity
         public virtual SigFiliais FilHandle { get; set; }
         public virtual Fmtpedido Formato { get; set; }
         public virtual string Frete { get; set; }
-        public virtual int? IndicadorPresenca { get; set; }
+        public virtual short? IndicadorPresenca { get; set; }
         public virtual LgCentcust LgCcHandle { get; set; }
         public virtual Modelos Modelo { get; set; }
         public virtual string NomeCodigoAutomaticoPedido { get; set; }

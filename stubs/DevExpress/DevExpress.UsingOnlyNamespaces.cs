@@ -18,7 +18,6 @@ namespace DevExpress.Office.Layout { internal static class NamespaceMarker { } }
 namespace DevExpress.Printing { internal static class NamespaceMarker { } }
 namespace DevExpress.Printing.Core { internal static class NamespaceMarker { } }
 namespace DevExpress.Printing.Core.PdfExport.Metafile { internal static class NamespaceMarker { } }
-namespace DevExpress.Utils.Extensions { internal static class NamespaceMarker { } }
 namespace DevExpress.Utils.Frames { internal static class NamespaceMarker { } }
 namespace DevExpress.Utils.Gesture { internal static class NamespaceMarker { } }
 namespace DevExpress.Utils.Serializing { internal static class NamespaceMarker { } }

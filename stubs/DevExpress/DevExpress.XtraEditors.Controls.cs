@@ -216,7 +216,9 @@ namespace DevExpress.XtraEditors.Controls
         public CheckedListBoxItem(object value, string description, CheckState checkState, bool enabled) : this(value, description, checkState) { Enabled = enabled; }
         public object Value { get; set; }
         public string Description { get; set; }
-        public CheckState CheckState { get; set; }
+        private CheckState checkState;
+        internal Action<CheckState> AoMudarCheckState;
+        public CheckState CheckState { get => checkState; set { checkState = value; AoMudarCheckState?.Invoke(value); } }
         public bool Enabled { get; set; } = true;
         public object Tag { get; set; }
         public override string ToString() { return Description ?? Convert.ToString(Value); }

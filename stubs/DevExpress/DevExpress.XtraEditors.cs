@@ -1190,6 +1190,27 @@ namespace DevExpress.XtraEditors
         public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
         public bool IncrementalSearch { get; set; }
         public int HorzScrollStep { get; set; }
+        protected override ListBox.ObjectCollection CreateItemCollection() => new CheckedListBoxItemCollection(this);
+        public new CheckedListBoxItemCollection Items => (CheckedListBoxItemCollection)base.Items;
+
+        /// <summary>The list's items as CheckedListBoxItem: setting an item's CheckState checks the row.</summary>
+        public class CheckedListBoxItemCollection : CheckedListBox.ObjectCollection
+        {
+            private readonly CheckedListBoxControl dono;
+            public CheckedListBoxItemCollection(CheckedListBoxControl dono) : base(dono) { this.dono = dono; }
+            public new DevExpress.XtraEditors.Controls.CheckedListBoxItem this[int index]
+            {
+                get
+                {
+                    var item = base[index] as DevExpress.XtraEditors.Controls.CheckedListBoxItem ?? new DevExpress.XtraEditors.Controls.CheckedListBoxItem(base[index]);
+                    item.AoMudarCheckState = null;
+                    item.CheckState = dono.GetItemCheckState(index);
+                    item.AoMudarCheckState = estado => dono.SetItemCheckState(index, estado);
+                    return item;
+                }
+                set { base[index] = value; }
+            }
+        }
     }
 
     public partial class FilterControl : Control

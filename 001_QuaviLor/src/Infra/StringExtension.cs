@@ -82,13 +82,5 @@ namespace QuaviLor.Infra
         {
             return long.TryParse(texto?.Trim(), out var numero) ? numero : 0;
         }
-
-        /// <summary>
-        /// Keeps letters, digits and spaces, for the label printers. Null gives an empty string.
-        /// </summary>
-        public static string RemoverCaracteresEspeciais(this string texto)
-        {
-            return Regex.Replace(texto ?? string.Empty, @"[^\p{L}\p{Nd}\s]", string.Empty);
-        }
     }
 }

@@ -9,6 +9,11 @@ namespace Zalneren.EDoc.NFCe
         NFCE_TELEATENDIMENTO = 3,
         NFCE_ENTREGA_DOMICILIO = 4,
         NFCE_PRESENCIAL_FORA_ESTABELECIMENTO = 5,
-        NFCE_OUTROS = 9
+        NFCE_OUTROS = 9,
+        // The names the Foods order screens give them (delivery is the home-delivery sale).
+        NaoSeAplica = NFCE_NAO_SE_APLICA,
+        Delivery = NFCE_ENTREGA_DOMICILIO,
+        Entrega = NFCE_ENTREGA_DOMICILIO,
+        Remoto = NFCE_ENTREGA_DOMICILIO
     }
 }

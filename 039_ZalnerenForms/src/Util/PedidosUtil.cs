@@ -317,7 +317,7 @@ namespace Zalneren.Forms.Util
             return true;
         }
 
-        public static bool ExecutarRelatorioPedido(int handlePedido, bool validarSemRelatorioParametro)
+        public static bool ExecutarRelatorioPedido(int handlePedido, bool validarSemRelatorioParametro = false)
         {
             if (handlePedido == 0)
                 return false;

@@ -575,7 +575,7 @@ namespace Zalneren.Forms.Util
         /// Blocks the calling thread until Trade_Processos ends, and returns its exit code; it
         /// returns 0 when the executable is missing.
         /// </summary>
-        public int ExecutarTradeProcessos_Grade(string opcao, string usuario, string handleFilial, string handlePedido, string entSai, string preco, string handleTabela, string prazoEntrega)
+        public int ExecutarTradeProcessos_Grade(string opcao, string usuario, string handleFilial, string handlePedido, string entSai, string preco, string handleTabela, string prazoEntrega = "")
         {
             int exitCode = 0;
             try

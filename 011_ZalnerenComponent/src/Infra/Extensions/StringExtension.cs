@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace Zalneren.Component.Infra.Extensions
 {
@@ -14,6 +15,12 @@ namespace Zalneren.Component.Infra.Extensions
         {
             var primeiro = (nome ?? string.Empty).Trim().Split(' ')[0];
             return primeiro.Length > tamanho ? primeiro.Substring(0, tamanho) : primeiro;
+        }
+
+        /// <summary>Keeps letters, digits and spaces. Null gives an empty string.</summary>
+        public static string RemoverCaracteresEspeciais(this string texto)
+        {
+            return Regex.Replace(texto ?? string.Empty, @"[^\p{L}\p{Nd}\s]", string.Empty);
         }
 
         /// <summary>string.Format with the text as the format.</summary>

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using Zalneren.BLL;
 using Zalneren.Componentes.eDoc;
 using Zalneren.EDoc.NFCe;
 using Zalneren.Entity.DTO;
@@ -62,6 +64,30 @@ namespace Zalneren.Forms.Controllers.NFCe
         public ReturnApiDTO GetCancelarNFCe(string acao, string handleNota, string justificativa, DateTime dataHora, string usuario, bool manterVinculoPedido)
         {
             return cancelarNota(65, handleNota, justificativa, dataHora, usuario, manterVinculoPedido);
+        }
+
+        /// <summary>The tax authority's service status for the branch of the NFC-e settings.</summary>
+        public ReturnApiDTO GetStatusServicoReceita(ConfigNfce config)
+        {
+            using (DocEletronicoBll bll = new DocEletronicoBll(65, config.FilHandle.Handle, GlobalUsuario.Usuario.Login))
+                return bll.StatusServicoReceita(0);
+        }
+
+        /// <summary>acao names the operation as the screens call it ("enviar"): sends the note's NFC-e.</summary>
+        public ReturnApiDTO GetEnviarReceita(string acao, string handleNota) => comNota(handleNota, (bll, handle) => bll.Enviar(handle, GlobalUsuario.Usuario.Login));
+
+        /// <summary>acao "imprimir": prints the note's DANFC-e.</summary>
+        public ReturnApiDTO GetImprimirDanfce(string acao, string handleNota) => comNota(handleNota, (bll, handle) => bll.Imprimir(handle));
+
+        /// <summary>acao "visualizar": shows the note's DANFC-e.</summary>
+        public ReturnApiDTO GetVisualizarDanfce(string acao, string handleNota) => comNota(handleNota, (bll, handle) => bll.Visualizar(handle));
+
+        private static ReturnApiDTO comNota(string handleNota, Func<DocEletronicoBll, int, ReturnApiDTO> operacao)
+        {
+            int handle = Convert.ToInt32(handleNota);
+            Notas nota = new EntityManagerBLL().Consultar<Notas>(c => c.Handle == handle).First();
+            using (DocEletronicoBll bll = new DocEletronicoBll(65, nota.FilHandle.Handle, GlobalUsuario.Usuario.Login))
+                return operacao(bll, handle);
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalneren.Entity;
 using Zalneren.Forms.Util;
+using Zalneren.Forms.Forms.Util;
 using Zalneren.BLL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -1,3 +1,4 @@
+using IndicadorPresencaEnum = Zalneren.EDoc.NFCe.IndicadorPresencaComprador;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -475,7 +476,7 @@ namespace Zalneren.Forms.Forms.Foods
         /// </summary>
         /// <param name="pessoa">Pessoa selecionada.</param>
         /// <param name="endereco">Endereço da pessoa; quando nulo é utilizado o endereço de cobrança.</param>
-        private void executarLookupPessoa(Zalneren.Entity.Pessoas pessoa, PessoasComplemento endereco, bool ehParaValidarFilial = true)
+        private void executarLookupPessoa(Zalneren.Entity.Pessoas pessoa, PessoasComplemento endereco = null, bool ehParaValidarFilial = true)
         {
             // Nothing is reloaded when the same person is chosen again, so a repeated lookup keeps
             // the fee and address already on screen.

@@ -1,3 +1,4 @@
+using Enum_IndicadorPresenca = Zalneren.EDoc.NFCe.IndicadorPresencaComprador;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
@@ -264,7 +265,7 @@ namespace Zalneren.Forms.Forms.Foods
         /// Renumbers the item sequence, then rebinds the grid. The row to refocus is looked up
         /// before the data source is reset; a missing or zero handle leaves the focus alone.
         /// </summary>
-        private void atualizarGridItens(int handleItemPosicionar)
+        private void atualizarGridItens(int handleItemPosicionar = 0)
         {
             PedidoBLL.atualizarSequenciaTempPedidosItem(_pedidoItem);
 

@@ -1,3 +1,4 @@
+using FoodsTIndicadorPresenca = Zalneren.EDoc.NFCe.IndicadorPresencaComprador;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -87,7 +87,7 @@ namespace Zalneren.Forms.Forms.Foods
             }
         }
 
-        private bool executarTelaCadastroPessoa(bool inclusaoTelefone)
+        private bool executarTelaCadastroPessoa(bool inclusaoTelefone = false)
         {
             bool retorno = false;
             FormCadastroPessoaSimplificado tela = new FormCadastroPessoaSimplificado();
@@ -190,7 +190,7 @@ namespace Zalneren.Forms.Forms.Foods
                     // The branch is chosen from the customer's address before the branch config is
                     // reloaded, because the seller, default consumer, carrier, order type and note
                     // type below all come from that branch's config.
-                    filialMaisProxima = filialMaisProximaBll.Encontrar(enderecoPessoa: this._enderecoPessoa);
+                    filialMaisProxima = filialMaisProximaBll.Encontrar(this._enderecoPessoa);
 
                     // _filial must be set before CalcularFrete further down, since the freight
                     // table is looked up per branch.
@@ -244,7 +244,7 @@ namespace Zalneren.Forms.Forms.Foods
                             {
                                 if (ex.Code == ZalnerenExceptionEnum.FreteNaoCadastrado)
                                 {
-                                    filialMaisProximaBll.Encontrar(enderecoPessoa: _enderecoPessoa);
+                                    filialMaisProximaBll.Encontrar(_enderecoPessoa);
                                 }
                             }
                             catch (Exception ex)

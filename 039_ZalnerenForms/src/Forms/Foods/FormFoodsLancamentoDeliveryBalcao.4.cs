@@ -1,3 +1,4 @@
+using IndicadorPresenca = Zalneren.EDoc.NFCe.IndicadorPresencaComprador;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -427,7 +428,7 @@ namespace Zalneren.Forms.Forms.Foods
             grdUltimosProdutos.DataSource = bsUltimosProdutos;
         }
 
-        private bool salvarPedido(bool validar, bool validarParcelas)
+        private bool salvarPedido(bool validar, bool validarParcelas = false)
         {
             if (validar && (!validarPedido(validarParcelas))) return false;
 

@@ -506,6 +506,13 @@ namespace Zalneren.Forms.Forms.Foods
         /// themselves again on the control's UI thread through a synchronous Invoke; otherwise they
         /// set the value directly.
         /// </summary>
+        private delegate void ControlEnablePanel(DevExpress.XtraEditors.PanelControl control, bool valor);
+        private delegate void ControlEnableSimpleButton(DevExpress.XtraEditors.SimpleButton control, bool valor);
+        private delegate void ControlFocusItem(DevExpress.XtraEditors.ComboBoxEdit control);
+        private delegate void ControlEnableItem(DevExpress.XtraEditors.ComboBoxEdit control, bool valor);
+        private delegate void ControlStringConsumer(DevExpress.XtraEditors.SpinEdit control, decimal valor);
+        private delegate void ControlClickSimpleButton(DevExpress.XtraEditors.SimpleButton control);
+
         private static void setEnablePanel(DevExpress.XtraEditors.PanelControl control, bool valor)
         {
             if (control.InvokeRequired)

@@ -176,7 +176,7 @@ namespace Zalneren.Forms.Forms.Foods {
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
         }
 
-        private void executarLookupPessoa(Pessoas pessoa, PessoasComplemento endereco) {
+        private void executarLookupPessoa(Pessoas pessoa, PessoasComplemento endereco = null) {
             // The address is reloaded only when a different person is picked. Picking the same
             // person again only repeats the checks below.
             if (pessoa != null && pessoa.Handle != _handlePessoa) {

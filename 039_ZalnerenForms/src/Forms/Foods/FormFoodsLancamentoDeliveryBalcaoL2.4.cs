@@ -65,7 +65,7 @@ namespace Zalneren.Forms.Forms.Foods
         /// afterwards. Returns false only when validation is requested and fails; insert or update
         /// errors propagate to the caller.
         /// </summary>
-        private bool salvarPedido(bool validar, bool validarParcelas)
+        private bool salvarPedido(bool validar, bool validarParcelas = false)
         {
             if (validar && !validarPedido(validarParcelas))
                 return false;

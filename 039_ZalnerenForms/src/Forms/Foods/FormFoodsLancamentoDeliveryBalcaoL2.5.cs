@@ -314,7 +314,7 @@ namespace Zalneren.Forms.Forms.Foods
         /// returns the result of salvarGerarPedido. The order is saved first so the payment form
         /// reads current data by handle.
         /// </summary>
-        private int executarPagamentoPedido(bool faturarPedido)
+        private int executarPagamentoPedido(bool faturarPedido = false)
         {
             int resultado = 0;
             if (salvarPedido(true))

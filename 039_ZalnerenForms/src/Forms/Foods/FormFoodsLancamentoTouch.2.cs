@@ -670,7 +670,7 @@ namespace Zalneren.Forms.Forms.Foods
             }
         }
 
-        private void atualizarValorFrete(decimal valorFrete)
+        private void atualizarValorFrete(decimal valorFrete = 0)
         {
             seqExecucao++;
             Logger.append(string.Format("{0:00000} {1}", seqExecucao, MethodBase.GetCurrentMethod().Name), Logger.TELAS);

@@ -1,3 +1,4 @@
+using Zalneren.Component.Infra.Extensions;
 using Zalneren.Entity.Helper;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

@@ -1,3 +1,4 @@
+using IndicadorPresencaEnum = Zalneren.EDoc.NFCe.IndicadorPresencaComprador;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

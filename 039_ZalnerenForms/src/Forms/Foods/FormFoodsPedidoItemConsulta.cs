@@ -104,7 +104,7 @@ namespace Zalneren.Forms.Forms.Foods
                 edtA_Usu.EditValue = _itemPedido.AUsu;
 
                 if (_itemPedido.AData != null)
-                    edtA_DataHora.Text = Convert.ToDateTime(DateTimeUtil.GetAddDataHora((DateTime)_itemPedido.AData, (TimeSpan)_itemPedido.AHora)).ToString("dd/MM/yyyy HH:mm:ss");
+                    edtA_DataHora.Text = Convert.ToDateTime(DateTimeUtil.GetAddDataHora((DateTime)_itemPedido.AData, (DateTime)_itemPedido.AHora)).ToString("dd/MM/yyyy HH:mm:ss");
 
                 // This runs before the percentage because that line divides by the rounded
                 // subtotal. The casts unbox, so the editors must hold decimals. Example: 12.50 × 3

@@ -13,6 +13,7 @@ using Zalneren.Entity.Procedures;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
+using GerenciadorBoleto = Zalneren.Forms.Util.GerenciadorBoleto;
 
 namespace Zalneren.Forms.Forms.FrenteLoja
 {
