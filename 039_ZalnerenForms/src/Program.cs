@@ -91,7 +91,7 @@ namespace Zalneren.Forms
 
                     if (string.IsNullOrEmpty(appSettings))
                     {
-                        using (Forms.Rotina.FormRotConfBanco form = new Forms.Rotina.FormRotConfBanco())
+                        using (Forms.Rotina.FormRotConfBanco form = new Forms.Rotina.FormRotConfBanco(false))
                         {
                             form.ShowDialog();
                         }

@@ -14,6 +14,9 @@ namespace Zalneren.Trade.Setup
                 Console.Error.WriteLine("uso: Zalneren.Trade.Setup.exe <servidor> <banco> <usuario do banco> <senha do banco> <login> <senha> <pasta do Trade.exe>");
                 return 2;
             }
+            // The connection is stored in the exe's own settings (with the binding redirects the
+            // build merged in), as FormRotConfBanco stores it.
+            File.Copy(Path.Combine(args[6], "Trade.exe.config"), AppConfig(), true);
             TradeBanco.GravarConexao(args[0], args[1], args[2], args[3]);
             TradeBanco.CriarEsquema();
             TradeBanco.CriarEmpresa("Empresa " + args[1]);

@@ -18,6 +18,8 @@ namespace Zalneren.Form.Form.Util
 
         public FormMessageException()
         {
+            // The error window shows errors of the connection too, so it opens no session.
+            utilizarManagerBll = false;
             Text = "Erro";
             Width = 600;
             Height = 400;
