@@ -43,7 +43,7 @@ namespace Zalneren.Entity
         public virtual LgPlanoctas LgPctaHandleFinAp { get; set; }
         public virtual LgPlanoctas LgPctaHandleFinAv { get; set; }
         public virtual Modelos Modelo { get; set; }
-        public virtual int ModeloDocto { get; set; }
+        public virtual short ModeloDocto { get; set; }
         public virtual string NfOrigem { get; set; }
         public virtual decimal PercReducao { get; set; }
         public virtual bool PermiteSelectItens { get; set; }

@@ -248,7 +248,8 @@ namespace Tecnospeed.DataSets
         protected virtual string NomeParte(string parte) => parte;
 
         /// <summary>Loads a document XML back: every element with text becomes a field named after it,
-        /// read by GetCampo with any id ("cProd_I02" finds cProd).</summary>
+        /// read by GetCampo with any id ("cProd_I02" finds cProd), and also under its group
+        /// ("emit/xNome"), so that fields of one name in two groups stay apart.</summary>
         public void ConverterXmlParaDataSet(string xml, string versao = null)
         {
             var doc = new XmlDocument();
@@ -256,28 +257,33 @@ namespace Tecnospeed.DataSets
             var info = doc.GetElementsByTagName(RaizInfo).Cast<XmlElement>().FirstOrDefault() ?? doc.DocumentElement;
             Incluir();
             foreach (XmlAttribute a in info.Attributes) Atual.Incluir(a.Name, a.Value);
-            Ler(info, Atual);
+            Ler(info, Atual, null);
             Documentos.Add(Atual);
         }
 
-        private void Ler(XmlElement e, Registro r)
+        private void Ler(XmlElement e, Registro r, string grupo)
         {
+            if (EhGrupo(e.Name)) grupo = e.Name;
             foreach (XmlNode n in e.ChildNodes)
             {
                 if (!(n is XmlElement filho)) continue;
                 if (filho.ChildNodes.Count == 1 && filho.FirstChild is XmlText)
+                {
                     r.Incluir(filho.Name, filho.InnerText);
+                    if (grupo != null) r.Incluir(grupo + "/" + filho.Name, filho.InnerText);
+                }
                 else if (EhParteRepetida(filho.Name))
                 {
                     var sub = new Registro { Nome = ParteDoElemento(filho.Name), Pai = r };
                     r.Adicionar(sub);
                     foreach (XmlAttribute a in filho.Attributes) sub.Incluir(a.Name, a.Value);
-                    Ler(filho, sub);
+                    Ler(filho, sub, grupo);
                 }
-                else Ler(filho, r);
+                else Ler(filho, r, grupo);
             }
         }
 
+        protected virtual bool EhGrupo(string elemento) => false;
         protected virtual bool EhParteRepetida(string elemento) => false;
         protected virtual string ParteDoElemento(string elemento) => elemento;
 
@@ -342,9 +348,15 @@ namespace Tecnospeed.DataSets
             Atual.Set("Id_A03", id);
         }
 
+        protected override bool EhGrupo(string elemento) => Grupos.ContainsValue(elemento);
+
+        /// <summary>A field set by its full name, else the loaded field of the group its id names, else of any group.</summary>
         public new string GetCampo(string campo)
         {
             var v = base.GetCampo(campo);
+            int i = campo.LastIndexOf('_');
+            string grupo = i > 0 ? Grupo(campo.Substring(i + 1)) : null;
+            if (v == null && grupo != null) v = base.GetCampo(grupo + "/" + SemId(campo));
             return v ?? base.GetCampo(SemId(campo));
         }
     }

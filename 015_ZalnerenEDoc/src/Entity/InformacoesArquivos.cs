@@ -96,15 +96,18 @@ namespace Zalneren.EDoc.Entity
 {
     using Zalneren.Entity;
 
-    /// <summary>Everything read from one NF-e XML for import: header, party, transport, items, taxes, instalments.</summary>
+    /// <summary>
+    /// Everything read from one NF-e XML for import: header, party, transport, items, taxes,
+    /// instalments. A new one holds empty records and lists, which the import fills.
+    /// </summary>
     public class ImportacaoNFe
     {
-        public Impnfe impNFe { get; set; }
-        public ImpnfePessoa impNFePessoa { get; set; }
-        public ImpnfeTransporte impNFeTransporte { get; set; }
-        public IList<ImpnfeProduto> listNFeProdutos { get; set; }
-        public IList<ImpnfeImposto> listNFeImpostos { get; set; }
-        public IList<ImpnfeDuplicatas> listNFeDuplicatas { get; set; }
+        public Impnfe impNFe { get; set; } = new Impnfe();
+        public ImpnfePessoa impNFePessoa { get; set; } = new ImpnfePessoa();
+        public ImpnfeTransporte impNFeTransporte { get; set; } = new ImpnfeTransporte();
+        public IList<ImpnfeProduto> listNFeProdutos { get; set; } = new List<ImpnfeProduto>();
+        public IList<ImpnfeImposto> listNFeImpostos { get; set; } = new List<ImpnfeImposto>();
+        public IList<ImpnfeDuplicatas> listNFeDuplicatas { get; set; } = new List<ImpnfeDuplicatas>();
     }
 
     /// <summary>Everything read from one NF-C-e XML for import; NFC-e carries no instalments.</summary>

@@ -318,10 +318,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
 
             try
             {
-                // The COM class is resolved by CLSID at run time, so the NFeX component must be
-                // registered on the machine; if it is missing, CreateInstance throws and the catch
-                // below turns that into an invalid result rather than an exception.
-                var Tecnospeed = Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("443DDDD3-7E78-44C6-865C-7984C9D2B08A"))) as NFeX.spdNFeX;
+                var Tecnospeed = new NFeX.spdNFeX();
                 // The software house must be configured before the certificate name is set and the
                 // expiry is read. GetVencimentoCertificado's text is passed back unchanged as
                 // Message.

@@ -50,8 +50,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
         {
             try
             {
-                Type type = Type.GetTypeFromCLSID(new Guid("443DDDD3-7E78-44C6-865C-7984C9D2B08A"));
-                componente = (NFeX.spdNFeX)Activator.CreateInstance(type);
+                componente = new NFeX.spdNFeX();
 
                 componente.ConfigurarSoftwareHouse("<SOFTWARE_HOUSE_CNPJ>", "<SOFTWARE_HOUSE_TOKEN>");
                 componente.NomeCertificado = nomeCertificado;
@@ -291,8 +290,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
 
                 var caminhoAuditor = configDir.getPathDiretorioExe(true) + configDir.GetDiretorioDefault + "Auditor\\";
 
-                Type type = Type.GetTypeFromCLSID(new Guid("214FD218-292C-420B-8821-ABA0C4B31EC5"));
-                ValidadorClientX.spdValidadorClientX validador = (ValidadorClientX.spdValidadorClientX)Activator.CreateInstance(type);
+                ValidadorClientX.spdValidadorClientX validador = new ValidadorClientX.spdValidadorClientX();
 
                 validador.ExibirRegrasValidacao = true;
                 validador.DiretorioTemplates = caminhoAuditor;
@@ -350,8 +348,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
 
                 var caminhoAuditor = configDir.getPathDiretorioExe(true) + configDir.GetDiretorioDefault + "Auditor\\";
 
-                Type type = Type.GetTypeFromCLSID(new Guid("214FD218-292C-420B-8821-ABA0C4B31EC5"));
-                ValidadorClientX.spdValidadorClientX validador = (ValidadorClientX.spdValidadorClientX)Activator.CreateInstance(type);
+                ValidadorClientX.spdValidadorClientX validador = new ValidadorClientX.spdValidadorClientX();
 
                 validador.ExibirRegrasValidacao = true;
                 validador.DiretorioTemplates = caminhoAuditor;
@@ -450,8 +447,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
 
             try
             {
-                Type type = Type.GetTypeFromCLSID(new Guid("CFDDD15C-C6AD-4396-9ED9-1245D1A0F52A"));
-                NFeDataSetX.spdNFeDataSetX converterXml = (NFeDataSetX.spdNFeDataSetX)Activator.CreateInstance(type);
+                NFeDataSetX.spdNFeDataSetX converterXml = new NFeDataSetX.spdNFeDataSetX();
 
                 converterXml = getConverterXmlParaDataset(converterXml, pathArquivoXml, "");
 

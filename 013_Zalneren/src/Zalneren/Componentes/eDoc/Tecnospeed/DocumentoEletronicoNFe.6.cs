@@ -32,9 +32,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
                 XmlDocument doc = new XmlDocument();
                 doc.Load(pathArquivoXml);
 
-                // The COM component is created from its class id, so the NFeDataSetX library must
-                // be registered on the machine or this line throws before any parsing happens.
-                NFeDataSetX.spdNFeDataSetX converter = (NFeDataSetX.spdNFeDataSetX)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("CFDDD15C-C6AD-4396-9ED9-1245D1A0F52A")));
+                NFeDataSetX.spdNFeDataSetX converter = new NFeDataSetX.spdNFeDataSetX();
                 // The converter is loaded from both the file path and the XML text already read;
                 // every later GetCampo call reads from the dataset filled here.
                 converter = getConverterXmlParaDataset(converter, pathArquivoXml, doc.InnerXml);

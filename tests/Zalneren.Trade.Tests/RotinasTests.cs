@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms.Forms.Rotina;
+using Zalneren.Forms.Util;
+using Zalneren.Trade.Setup;
+using InformacaoArquivoNFe = Zalneren.Componentes.eDoc.Dto.InformacaoArquivoNFe;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// The routines run as their buttons run them, on the stand-in database with the schema from
+    /// the mappings, a branch in Curitiba and the logged-in user, in the program's pt-BR culture.
+    /// </summary>
+    public class RotinasTests : IClassFixture<RotinasTests.Banco>
+    {
+        public class Banco
+        {
+            public readonly SigFiliais Filial;
+
+            public Banco()
+            {
+                BancoLoginFixture.GravarConexaoDoTeste();
+                TradeBanco.CriarEsquema();
+                var em = new EntityManagerBLL();
+                em.Clear();
+                var uf = new Uf { Sigla = "PR", Nome = "Paraná" };
+                em.InsertAutoTransaction(uf);
+                var cidade = new Cidades { Nome = "Curitiba", UfHandle = uf };
+                em.InsertAutoTransaction(cidade);
+                Filial = new SigFiliais { Nome = "Matriz", CgcCpf = "12.345.678/0001-95", CidHandle = cidade };
+                em.InsertAutoTransaction(Filial);
+                em.InsertAutoTransaction(new TradeListas { Tipo = "infRespTec", Descricao = "CNPJ", Valor = "12345678000195", Ativo = true });
+                TradeBanco.CriarUsuario("rotinas", "s3nha!", true);
+                Zalneren.Forms.GlobalUsuario.Usuario = em.Consultar<Usuario>(u => u.Login == "rotinas").First();
+            }
+        }
+
+        private readonly Banco banco;
+
+        public RotinasTests(Banco banco)
+        {
+            this.banco = banco;
+            Zalneren.Bi.Tests.Tela.Garantir();
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
+        }
+
+        private static object Chamar(object tela, string metodo, params object[] argumentos)
+        {
+            return tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(tela, argumentos);
+        }
+
+        private static T Valor<T>(object tela, string propriedade)
+        {
+            return (T)tela.GetType().GetProperty(propriedade, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(tela);
+        }
+
+        /// <summary>Runs a button's handler, answers each message box it shows and gives back their texts.</summary>
+        private static List<string> Clicar(object tela, string botao)
+        {
+            var mensagens = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        mensagens.Add((string)caixa.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(caixa));
+                        caixa.Close();
+                    }
+                };
+                timer.Start();
+                Chamar(tela, botao, tela, EventArgs.Empty);
+            }
+            return mensagens;
+        }
+
+        /// <summary>Opens the screen as the program does (its Load and Shown run).</summary>
+        private static void Abrir(System.Windows.Forms.Form tela)
+        {
+            tela.Show();
+            Application.DoEvents();
+        }
+
+        private static string Pasta(string nome)
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), nome + "-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            return pasta;
+        }
+
+        [Fact]
+        public void ImportacaoNFeListaOXmlDaPastaEImportaAteOFornecedor()
+        {
+            var em = new EntityManagerBLL();
+            string pasta = Pasta("impnfe");
+            var tipoNota = new Tiponota { Descricao = "Compra", ModeloDocto = 55, FilHandle = banco.Filial, Mostra = 1 };
+            em.InsertAutoTransaction(tipoNota);
+            var item = new Itens { Codigo = "GEN", Descricao = "Item genérico" };
+            em.InsertAutoTransaction(item);
+            em.InsertAutoTransaction(new ConfigNfe { FilHandle = banco.Filial, ImpNFeDiretorio = pasta, ImpNFeHandleTipoNota = tipoNota.Handle, ImpNFeHandleItemPadrao = item.Handle, ReceitaAmbiente = "HOMOLOGAÇÃO", ReceitaModo = "NORMAL", ReceitaVersaoManual = "4.00" });
+            string chave = "41261298765432000198550010000012341000012345";
+            File.WriteAllText(Path.Combine(pasta, chave + "-nfe.xml"), NotaDeCompra(chave));
+
+            using (var tela = new FormRotImpNFe { _filial = banco.Filial })
+            {
+                Abrir(tela);
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "edtDiretorio").Text = "";
+                Assert.Equal(new[] { "Informe antes o diretório." }, Clicar(tela, "btnCarregarArquivos_Click"));
+
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "edtDiretorio").Text = pasta;
+                Chamar(tela, "edtDiretorio_Leave", tela, EventArgs.Empty);
+                Assert.Empty(Clicar(tela, "btnCarregarArquivos_Click"));
+                var arquivo = Assert.Single(Valor<IList<InformacaoArquivoNFe>>(tela, "_listaArquivosNFe"));
+                Assert.Equal(new object[] { chave, "1234", "1", 35.5m, "Fornecedor de Grãos Ltda", "98.765.432/0001-98", new DateTime(2026, 12, 10) },
+                    new object[] { arquivo.Chave, arquivo.Numero, arquivo.Serie, arquivo.Total, arquivo.EmitenteNome, arquivo.EmitenteCpfCnpj, arquivo.Data.Date });
+                arquivo.HandleTipoNota = tipoNota.Handle;
+
+                // The supplier is matched through the product database's f_RetornarSomenteNumeros,
+                // which the stand-in does not hold: the import stops there and names the note.
+                Assert.StartsWith("Número = 1234 | Erro = ", Assert.Single(Clicar(tela, "btnGerarNota_Click")));
+            }
+        }
+
+        /// <summary>An authorised NF-e from a supplier to the branch: two items, total 35.50.</summary>
+        private static string NotaDeCompra(string chave)
+        {
+            string Item(int n, string codigo, string nome, string quantidade, string unitario, string total) =>
+                $"<det nItem=\"{n}\"><prod><cProd>{codigo}</cProd><cEAN>SEM GTIN</cEAN><xProd>{nome}</xProd><NCM>10063021</NCM><CFOP>5102</CFOP><uCom>UN</uCom><qCom>{quantidade}</qCom><vUnCom>{unitario}</vUnCom><vProd>{total}</vProd><cEANTrib>SEM GTIN</cEANTrib><uTrib>UN</uTrib><qTrib>{quantidade}</qTrib><vUnTrib>{unitario}</vUnTrib><indTot>1</indTot></prod>" +
+                $"<imposto><ICMS><ICMS00><orig>0</orig><CST>00</CST><modBC>3</modBC><vBC>{total}</vBC><pICMS>12.00</pICMS><vICMS>0.00</vICMS></ICMS00></ICMS><PIS><PISNT><CST>07</CST></PISNT></PIS><COFINS><COFINSNT><CST>07</CST></COFINSNT></COFINS></imposto></det>";
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><nfeProc xmlns=\"http://www.portalfiscal.inf.br/nfe\" versao=\"4.00\"><NFe><infNFe Id=\"NFe" + chave + "\" versao=\"4.00\">" +
+                "<ide><cUF>41</cUF><cNF>00012345</cNF><natOp>VENDA</natOp><mod>55</mod><serie>1</serie><nNF>1234</nNF><dhEmi>2026-12-10T10:00:00-03:00</dhEmi><tpNF>1</tpNF><idDest>1</idDest><cMunFG>4106902</cMunFG><tpImp>1</tpImp><tpEmis>1</tpEmis><cDV>5</cDV><tpAmb>2</tpAmb><finNFe>1</finNFe><indFinal>0</indFinal><indPres>1</indPres><procEmi>0</procEmi><verProc>1.0</verProc></ide>" +
+                "<emit><CNPJ>98765432000198</CNPJ><xNome>Fornecedor de Grãos Ltda</xNome><enderEmit><xLgr>Rua A</xLgr><nro>10</nro><xBairro>Centro</xBairro><cMun>4106902</cMun><xMun>Curitiba</xMun><UF>PR</UF><CEP>80000000</CEP><cPais>1058</cPais><xPais>Brasil</xPais></enderEmit><IE>1234567890</IE><CRT>3</CRT></emit>" +
+                "<dest><CNPJ>12345678000195</CNPJ><xNome>Matriz</xNome><enderDest><xLgr>Rua B</xLgr><nro>20</nro><xBairro>Centro</xBairro><cMun>4106902</cMun><xMun>Curitiba</xMun><UF>PR</UF><CEP>80000000</CEP><cPais>1058</cPais><xPais>Brasil</xPais></enderDest><indIEDest>9</indIEDest></dest>" +
+                Item(1, "A1", "Arroz 5kg", "1.0000", "25.5000", "25.50") + Item(2, "F1", "Feijão 1kg", "2.0000", "5.0000", "10.00") +
+                "<total><ICMSTot><vBC>35.50</vBC><vICMS>0.00</vICMS><vICMSDeson>0.00</vICMSDeson><vFCP>0.00</vFCP><vBCST>0.00</vBCST><vST>0.00</vST><vFCPST>0.00</vFCPST><vFCPSTRet>0.00</vFCPSTRet><vProd>35.50</vProd><vFrete>0.00</vFrete><vSeg>0.00</vSeg><vDesc>0.00</vDesc><vII>0.00</vII><vIPI>0.00</vIPI><vIPIDevol>0.00</vIPIDevol><vPIS>0.00</vPIS><vCOFINS>0.00</vCOFINS><vOutro>0.00</vOutro><vNF>35.50</vNF></ICMSTot></total>" +
+                "<transp><modFrete>9</modFrete></transp><pag><detPag><tPag>01</tPag><vPag>35.50</vPag></detPag></pag></infNFe></NFe>" +
+                "<protNFe versao=\"4.00\"><infProt><tpAmb>2</tpAmb><chNFe>" + chave + "</chNFe><dhRecbto>2026-12-10T10:01:00-03:00</dhRecbto><nProt>141260000000001</nProt><cStat>100</cStat><xMotivo>Autorizado o uso da NF-e</xMotivo></infProt></protNFe></nfeProc>";
+        }
+    }
+}
