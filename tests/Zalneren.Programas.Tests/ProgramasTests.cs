@@ -95,6 +95,41 @@ namespace Zalneren.Programas.Tests
         }
 
         /// <summary>
+        /// The microterminal server started from its window walks a terminal (stubs/Pmtger: a TCP
+        /// client) through its first steps and refuses a table that does not exist.
+        /// </summary>
+        [Fact]
+        public void Microterminal_conduz_o_terminal_e_recusa_mesa_inexistente()
+        {
+            Environment.SetEnvironmentVariable("PMTGER_PORTA", "18927");
+            using (var tela = new Zalneren.Microterminal.FormServidorMicroterminal())
+            {
+                Chamar(tela, "btnServidor_Click", EventArgs.Empty);
+                Assert.Equal("Finalizar Servidor", Tela.Campo<Control>(tela, "btnServidor").Text);
+                var tela_do_terminal = new System.Text.StringBuilder();
+                using (var terminal = new System.Net.Sockets.TcpClient("127.0.0.1", 18927))
+                {
+                    var fluxo = terminal.GetStream();
+                    byte[] teclas = System.Text.Encoding.ASCII.GetBytes("\n1\n5\n");
+                    fluxo.Write(teclas, 0, teclas.Length);
+                    var buffer = new byte[4096];
+                    for (var fim = DateTime.Now.AddSeconds(8); DateTime.Now < fim && !tela_do_terminal.ToString().Contains("INVALIDA"); )
+                    {
+                        Application.DoEvents();
+                        while (fluxo.DataAvailable)
+                            tela_do_terminal.Append(System.Text.Encoding.ASCII.GetString(buffer, 0, fluxo.Read(buffer, 0, buffer.Length)));
+                        System.Threading.Thread.Sleep(50);
+                    }
+                }
+                Chamar(tela, "btnServidor_Click", EventArgs.Empty);
+
+                Assert.Contains("1=Mesa ou 2=Cartao", tela_do_terminal.ToString());
+                Assert.Contains("Mesa:5", tela_do_terminal.ToString());
+                Assert.Contains("INVALIDA!!!", tela_do_terminal.ToString());
+            }
+        }
+
+        /// <summary>
         /// The PDV's window refuses a product code that no item has, and the sale stays empty.
         /// </summary>
         [Fact]
