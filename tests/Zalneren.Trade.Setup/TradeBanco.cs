@@ -30,6 +30,11 @@ namespace Zalneren.Trade.Setup
         /// </summary>
         public static void CriarEsquema()
         {
+            // The program's session is one for the whole process (the test fixtures share it): it
+            // starts afresh on the new schema, with nothing of the old one in it.
+            var sessaoDoPrograma = NHibernateSessionManager.Instance.GetSession();
+            sessaoDoPrograma.Clear();
+            sessaoDoPrograma.Close();
             var config = new Configuration();
             config.Configure(AppDomain.CurrentDomain.BaseDirectory + "Trade.exe.config");
             config.AddAssembly("Zalneren.Entity");
