@@ -38,13 +38,16 @@ namespace Zalneren.Sync.Tests
             GlobalConfig.ConfigLicenca = new ConfigLicenca { CnpjCpfCliente = "12.345.678/0001-90" };
         }
 
+        /// <summary>Saves in a session of its own: the program's session may still be busy with a tray form's sync of the test before.</summary>
         private static void Salvar(params object[] registros)
         {
-            var em = new EntityManagerNHibernate();
-            em.BeginTransaction();
-            foreach (var registro in registros)
-                em.Save(registro);
-            em.CommitTransaction();
+            using (var sessao = NHibernateSessionManager.Instance.NewSession())
+            using (var transacao = sessao.BeginTransaction())
+            {
+                foreach (var registro in registros)
+                    sessao.SaveOrUpdate(registro);
+                transacao.Commit();
+            }
         }
 
         /// <summary>Shows the tray form and pumps its messages until the API is called.</summary>
