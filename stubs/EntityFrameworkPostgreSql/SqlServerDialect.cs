@@ -110,10 +110,10 @@ namespace EntityFrameworkPostgreSql
             return tipo;
         }
 
-        /// <summary>SELECT TOP (n) ... becomes SELECT ... LIMIT n at the end of that select (its closing parenthesis or the statement's end).</summary>
+        /// <summary>SELECT TOP (n) (or TOP n) ... becomes SELECT ... LIMIT n at the end of that select (its closing parenthesis or the statement's end).</summary>
         private static string Top(string s)
         {
-            var top = new Regex(@"\bTOP\s*\(\s*([^)]+?)\s*\)\s*", I);
+            var top = new Regex(@"\bTOP\s*(?:\(\s*([^)]+?)\s*\)|(\d+))\s*", I);
             Match m;
             while ((m = top.Match(s)).Success)
             {
@@ -125,7 +125,7 @@ namespace EntityFrameworkPostgreSql
                     else if (c == ')') { if (nivel == 0) break; nivel--; }
                     else if (c == ';' && nivel == 0) break;
                 }
-                s = s.Substring(0, m.Index) + s.Substring(m.Index + m.Length, fim - m.Index - m.Length).TrimEnd() + " LIMIT " + m.Groups[1].Value + s.Substring(fim);
+                s = s.Substring(0, m.Index) + s.Substring(m.Index + m.Length, fim - m.Index - m.Length).TrimEnd() + " LIMIT " + m.Groups[1].Value + m.Groups[2].Value + s.Substring(fim);
             }
             return s;
         }
