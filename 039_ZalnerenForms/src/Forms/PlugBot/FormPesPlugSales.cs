@@ -16,6 +16,7 @@ using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
+using PedidosWhatsApp = Zalneren.Forms.Util.PedidosWhatsApp;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
