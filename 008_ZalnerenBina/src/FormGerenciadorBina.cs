@@ -89,9 +89,14 @@ namespace Zalneren.Bina
         /// </summary>
         private void DesabilitarBotaoFechar()
         {
-            IntPtr menu = GetSystemMenu(this.Handle, false);
-            int quantidadeItens = GetMenuItemCount(menu);
-            RemoveMenu(menu, quantidadeItens - 1, MF_BYPOSITION);
+            // Mono has no User32: there the window keeps its close item.
+            try
+            {
+                IntPtr menu = GetSystemMenu(this.Handle, false);
+                int quantidadeItens = GetMenuItemCount(menu);
+                RemoveMenu(menu, quantidadeItens - 1, MF_BYPOSITION);
+            }
+            catch (TypeLoadException) { }
         }
 
         private void Form1_Load(object sender, EventArgs e)

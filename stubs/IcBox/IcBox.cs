@@ -20,8 +20,11 @@ namespace IcBoxClassLibrary
         {
         }
 
+        /// <summary>Listens for calls; a port already open stays open.</summary>
         public bool openCom(string porta)
         {
+            if (_servidor != null)
+                return true;
             int numero;
             if (!int.TryParse(Environment.GetEnvironmentVariable("ICBOX_PORTA"), out numero))
                 numero = 8008;
