@@ -291,12 +291,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRow() { return GetRow(focusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
 
+        /// <summary>A column reads and writes the row's field of its FieldName when the row has one, unbound or not; else its own values.</summary>
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
             if (column == null) return null;
             object row = GetRow(rowHandle);
             if (row == null) return null;
-            if (column.UnboundType != UnboundColumnType.Bound || !HasField(row, column.FieldName))
+            if (!HasField(row, column.FieldName))
             {
                 Dictionary<GridColumn, object> d;
                 object stored = unboundValues.TryGetValue(row, out d) && d.ContainsKey(column) ? d[column] : null;
@@ -328,7 +329,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = GetRow(rowHandle);
             if (row == null || column == null) return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
-            if (column.UnboundType != UnboundColumnType.Bound || !HasField(row, column.FieldName))
+            if (!HasField(row, column.FieldName))
             {
                 Dictionary<GridColumn, object> d;
                 if (!unboundValues.TryGetValue(row, out d)) unboundValues[row] = d = new Dictionary<GridColumn, object>();

@@ -41,6 +41,7 @@ namespace Zalneren.Trade.Tests
                 em.InsertAutoTransaction(new TradeListas { Tipo = "infRespTec", Descricao = "CNPJ", Valor = "12345678000195", Ativo = true });
                 TradeBanco.CriarUsuario("rotinas", "s3nha!", true);
                 Zalneren.Forms.GlobalUsuario.Usuario = em.Consultar<Usuario>(u => u.Login == "rotinas").First();
+                GlobalConfig.setAtualizarGlobalConfig(new Config { FilHandle = Filial });
             }
         }
 
@@ -63,7 +64,7 @@ namespace Zalneren.Trade.Tests
             return (T)tela.GetType().GetProperty(propriedade, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(tela);
         }
 
-        /// <summary>Runs a button's handler, answers each message box it shows and gives back their texts.</summary>
+        /// <summary>Runs a button's handler, answers each message box it shows (Yes to a question) and gives back their texts.</summary>
         private static List<string> Clicar(object tela, string botao)
         {
             var mensagens = new List<string>();
@@ -74,7 +75,8 @@ namespace Zalneren.Trade.Tests
                     foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
                         mensagens.Add((string)caixa.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(caixa));
-                        caixa.Close();
+                        var sim = caixa.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes");
+                        if (sim != null) sim.PerformClick(); else caixa.Close();
                     }
                 };
                 timer.Start();
@@ -128,6 +130,79 @@ namespace Zalneren.Trade.Tests
                 // which the stand-in does not hold: the import stops there and names the note.
                 Assert.StartsWith("Número = 1234 | Erro = ", Assert.Single(Clicar(tela, "btnGerarNota_Click")));
             }
+        }
+
+        [Fact]
+        public void ConciliacaoBancariaListaDoOfxOQueOBancoAindaNaoTem()
+        {
+            var em = new EntityManagerBLL();
+            var banco = new Bancos { Nome = "Banco Teste" };
+            em.InsertAutoTransaction(banco);
+            em.InsertAutoTransaction(new MovBanco { BanHandle = banco, OfxId = "T1", Data = new DateTime(2026, 12, 1), Valor = 100m, ES = "E", Documento = "D1" });
+            em.InsertAutoTransaction(new MovBanco { BanHandle = banco, Data = new DateTime(2026, 12, 3), Valor = 42m, ES = "S", Documento = "D2", PessoaNome = "Fornecedor" });
+            string ofx = Path.Combine(Pasta("ofx"), "extrato.ofx");
+            File.WriteAllText(ofx, "OFXHEADER:100\nDATA:OFXSGML\nENCODING:USASCII\n\n<OFX><BANKMSGSRSV1><STMTTRNRS><STMTRS><BANKTRANLIST>\n" +
+                "<STMTTRN><TRNTYPE>CREDIT<DTPOSTED>20261201<TRNAMT>100.00<FITID>T1<MEMO>Deposito\n</STMTTRN>\n" +
+                "<STMTTRN><TRNTYPE>DEBIT<DTPOSTED>20261203120000[-3:BRT]<TRNAMT>-42,00<FITID>T2<MEMO>Pagamento fornecedor\n</STMTTRN>\n" +
+                "</BANKTRANLIST></STMTRS></STMTTRNRS></BANKMSGSRSV1></OFX>\n");
+
+            using (var tela = new FormRotConciliacaoBancaria())
+            {
+                Abrir(tela);
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "lkpBanco").Text = banco.Handle + " | Banco Teste";
+                tela.edtPeriodoIni.EditValue = new DateTime(2026, 12, 1);
+                Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.DateEdit>(tela, "edtPeriodoFim").EditValue = new DateTime(2026, 12, 31);
+                Assert.Equal(new[] { "Não foi selecionado nenhum arquivo OFX para ser processado." }, Clicar(tela, "btnProcessarArquivo_Click"));
+
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "edtArquivoOfx").Text = ofx;
+                Assert.Empty(Clicar(tela, "btnProcessarArquivo_Click"));
+                var extrato = Assert.Single((List<Zalneren.Component.Ofx.Dto.Extrato>)Zalneren.Bi.Tests.Tela.Campo<BindingSource>(tela, "bsExtratoOfx").DataSource);
+                Assert.Equal(new object[] { "T2", new DateTime(2026, 12, 3), -42m, "Pagamento fornecedor" }, new object[] { extrato.IdTransacao, extrato.Data, extrato.Valor, extrato.Historico });
+                Assert.Equal(2, ((System.Collections.IList)Zalneren.Bi.Tests.Tela.Campo<BindingSource>(tela, "bsMovimentos").DataSource).Count);
+            }
+        }
+
+        [Fact]
+        public void ExportacaoMgv6GravaOsItensMarcadosNoArquivoDaBalanca()
+        {
+            string arquivo = Path.Combine(Pasta("mgv6"), "ITENSMGV.TXT");
+            using (var tela = new FormRotExportarItensMgv6())
+            {
+                Abrir(tela);
+                // The rows as the item query gives them (the query itself runs product database functions).
+                var itens = new System.Data.DataTable();
+                foreach (var coluna in new[] { "DESCRICAO", "CODIGO", "CODIGO_ORIGINAL", "LOTE_BALANCA" })
+                    itens.Columns.Add(coluna, typeof(string));
+                foreach (var coluna in new[] { "BalancaFoodsCodDep", "BalancaFoodsTipoVenda", "BalancaFoodsDiasVal", "BalancaCodInfoExtra", "BalancaCodImagem", "BalancaCodInfNutricional", "BalancaFoodsImpDtVal", "BalancaFoodsImpDtEmb" })
+                    itens.Columns.Add(coluna, typeof(int));
+                itens.Columns.Add("PRECO_1", typeof(decimal));
+                itens.Columns.Add("AUX_PROC", typeof(bool));
+                itens.Rows.Add("QUEIJO MUSSARELA", "123", "123", "dd/mm", 7, 0, 3, 42, 0, 0, 1, 1, 39.90m, true);
+                itens.Rows.Add("PRESUNTO", "124", "124", "", 7, 0, 5, 0, 0, 0, 1, 1, 29.50m, false);
+                typeof(FormRotExportarItensMgv6).GetField("_dtItens", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(tela, itens);
+                Chamar(tela, "AtualizarGridItens");
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "cbbModeloArquivo").Text = "MGV6";
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "edtPathArquivo").Text = arquivo;
+
+                Assert.Equal(new[] { "Deseja exportar os itens selecionados ?", "Processo executado com sucesso." }, Clicar(tela, "btnExportar_Click"));
+            }
+            string linha = Assert.Single(File.ReadAllLines(arquivo));
+            // Department 07, sold by weight (0), code 000123, price 39.90, 3 days, then the description.
+            Assert.StartsWith("070000123003990003QUEIJO MUSSARELA ", linha);
+            // The lot "dd/mm" is written as today's date.
+            Assert.Contains(DateTime.Now.ToString("dd/MM"), linha);
+        }
+
+        [Fact]
+        public void PlanilhaDeImportacaoLeAAbaPedidaComOsNomesDoCabecalho()
+        {
+            string planilha = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados", "pessoas.xlsx");
+            var tabela = Assert.Single(Zalneren.Util.ExcelUtil.ImportarPlanilhaParaDataset(planilha, "pessoas").Tables.Cast<System.Data.DataTable>());
+            Assert.Equal(new[] { "Nome", "CNPJ_CPF", "Numero_Endereco", "Cidade" }, tabela.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
+            // The blank row between the two people is left out; empty cells read as empty text.
+            Assert.Equal(new[] { "Maria da Silva|529.982.247-25|120|Curitiba", "Comércio Exemplo Ltda|11.222.333/0001-81||Londrina" },
+                tabela.Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)));
+            Assert.Contains("'Clientes'", Assert.ThrowsAny<Exception>(() => Zalneren.Util.ExcelUtil.ImportarPlanilhaParaDataset(planilha, "Clientes")).Message);
         }
 
         /// <summary>An authorised NF-e from a supplier to the branch: two items, total 35.50.</summary>
