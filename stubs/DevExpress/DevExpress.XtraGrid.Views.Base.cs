@@ -644,6 +644,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (IsCheckColumn(col))
             {
                 var v = GetRowCellValue(rowHandle, col);
+                if (col.ColumnEdit is RepositoryItemCheckEdit ce) return Equals(v, ce.ValueChecked);
                 return v is bool ? v : (object)false;
             }
             return GetRowCellDisplayText(rowHandle, col);
@@ -654,6 +655,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = ColumnAt(gridColumnIndex);
             if (col == null || !IsValidRowHandle(rowHandle)) return;
             object parsed = value;
+            // A check cell gives a bool: the column's editor names the values it stands for.
+            if (value is bool marcado && col.ColumnEdit is RepositoryItemCheckEdit ce) parsed = value = marcado ? ce.ValueChecked : ce.ValueUnchecked;
             var type = GetColumnType(col);
             if (value is string s && type != typeof(string) && type != typeof(object))
             {
