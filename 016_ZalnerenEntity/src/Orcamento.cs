@@ -17,5 +17,6 @@ namespace Zalneren.Entity
         public virtual string IUsu { get; set; }
         public virtual LgPlanos PlnHandle { get; set; }
         public virtual string TipoValidacao { get; set; }
+        public virtual decimal ValorValidacaoInicial { get; set; }
     }
 }

@@ -66,6 +66,9 @@ namespace Zalneren.Forms.Forms.Manutencao
         public FormManImpNFeModelo()
         {
             InitializeComponent();
+			// Gives the bindings an empty entity for a new record; LoadKey replaces it when an
+			// existing record is opened. Set before the bindings, which need its members.
+			this.bsImpNFeModelo.DataSource = new ImpnfeModelo();
 
             #region DataBinding
             this.edtDescricao.DataBindings.Add("EditValue", this.bsImpNFeModelo, "Descricao");
@@ -123,10 +126,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 			dxValidationProvider.SetValidationRule(this.lkpTipoDocumento, this.ValidationRuleNotSelected);
 			dxValidationProvider.SetValidationRule(this.lkpFilial, this.ValidationRuleNotSelected);
 			#endregion
-			
-			// Gives the bindings an empty entity for a new record; LoadKey replaces it when an
-			// existing record is opened.
-			this.bsImpNFeModelo.DataSource = new ImpnfeModelo();
+
         }
 
         protected override void LoadKey(object value)
