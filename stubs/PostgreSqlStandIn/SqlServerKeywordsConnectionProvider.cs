@@ -3,16 +3,47 @@
 // program stores its connection in SQL Server form (Data Source, Initial Catalog, User Id,
 // Password, Connect Timeout, as AppConfig.atualizarConexaoBanco writes it); this provider renames
 // those keywords to Npgsql's before a connection opens, so the stored setting is used as written.
+// SQL Server's one-byte tinyint (a byte in the views' row classes, e.g. v_NFe_Parcela.Parcela) is
+// PostgreSQL's one-byte "char" in the stand-in's functions: the provider's connections read it as a byte.
 using System;
 using System.Data.Common;
 using NHibernate.Connection;
 using Npgsql;
+using Npgsql.BackendMessages;
+using Npgsql.PostgresTypes;
+using Npgsql.TypeHandling;
+using Npgsql.TypeMapping;
 
 namespace PostgreSqlStandIn
 {
     public class SqlServerKeywordsConnectionProvider : DriverConnectionProvider
     {
         protected override string ConnectionString => ParaNpgsql(base.ConnectionString);
+
+        public override DbConnection GetConnection()
+        {
+            var conexao = base.GetConnection();
+            ((NpgsqlConnection)conexao).TypeMapper.AddMapping(new NpgsqlTypeMappingBuilder
+            {
+                PgTypeName = "char",
+                ClrTypes = Type.EmptyTypes,
+                TypeHandlerFactory = new TinyintFactory()
+            }.Build());
+            return conexao;
+        }
+
+        class TinyintFactory : NpgsqlTypeHandlerFactory<byte>
+        {
+            public override NpgsqlTypeHandler<byte> Create(PostgresType pgType, NpgsqlConnection conn) => new Tinyint(pgType);
+        }
+
+        class Tinyint : NpgsqlSimpleTypeHandler<byte>
+        {
+            public Tinyint(PostgresType pgType) : base(pgType) { }
+            public override byte Read(NpgsqlReadBuffer buf, int len, FieldDescription fieldDescription = null) => buf.ReadByte();
+            public override int ValidateAndGetLength(byte value, NpgsqlParameter parameter) => 1;
+            public override void Write(byte value, NpgsqlWriteBuffer buf, NpgsqlParameter parameter) => buf.WriteByte(value);
+        }
 
         public static string ParaNpgsql(string connectionString)
         {

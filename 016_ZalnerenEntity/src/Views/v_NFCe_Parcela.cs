@@ -17,5 +17,17 @@ namespace Zalneren.Entity
         public virtual string NFCE_YA02_tPag { get; set; }
         public virtual string Descricao { get; set; }
         public virtual string DescricaoCondicaoPagamento { get; set; }
+
+        public v_NFCe_Parcela(int ntaHandle, string documento, byte parcela, DateTime vencimento, decimal valor, string nFCE_YA02_tPag, string descricao, string descricaoCondicaoPagamento)
+        {
+            this.NtaHandle = ntaHandle;
+            this.Documento = documento;
+            this.Parcela = parcela;
+            this.Vencimento = vencimento;
+            this.Valor = valor;
+            this.NFCE_YA02_tPag = nFCE_YA02_tPag;
+            this.Descricao = descricao;
+            this.DescricaoCondicaoPagamento = descricaoCondicaoPagamento;
+        }
     }
 }

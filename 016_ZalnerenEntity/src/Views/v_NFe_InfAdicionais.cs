@@ -11,5 +11,11 @@ namespace Zalneren.Entity
     {
         public virtual Int32 NtaHandle { get; set; }
         public virtual String IcmsTriTexto { get; set; }
+
+        public v_NFe_InfAdicionais(Int32 ntaHandle, String icmsTriTexto)
+        {
+            this.NtaHandle = ntaHandle;
+            this.IcmsTriTexto = icmsTriTexto;
+        }
     }
 }

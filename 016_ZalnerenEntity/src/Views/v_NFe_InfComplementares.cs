@@ -15,5 +15,15 @@ namespace Zalneren.Entity
         public virtual String Obs3 { get; set; }
         public virtual String Obs4 { get; set; }
         public virtual String ObsFoods { get; set; }
+
+        public v_NFe_InfComplementares(Int32 ntaHandle, String obs1, String obs2, String obs3, String obs4, String obsFoods)
+        {
+            this.NtaHandle = ntaHandle;
+            this.Obs1 = obs1;
+            this.Obs2 = obs2;
+            this.Obs3 = obs3;
+            this.Obs4 = obs4;
+            this.ObsFoods = obsFoods;
+        }
     }
 }

@@ -28,5 +28,28 @@ namespace Zalneren.Entity
         public virtual string Telefone { get; set; }
         public virtual string Email { get; set; }
         public virtual string IE { get; set; }
+
+        public v_NFe_NotaEndereco(int handle, int notaHandle, int pessoasComplementoHandle, string tipo, string cnpjCpf, string nome, string logradouro, string numero, string complemento, string bairro, int codigoMunicipio, string nomeMunicipio, string siglaEstado, string cep, int codigoPais, string nomePais, string telefone, string email, string iE)
+        {
+            this.Handle = handle;
+            this.NotaHandle = notaHandle;
+            this.PessoasComplementoHandle = pessoasComplementoHandle;
+            this.Tipo = tipo;
+            this.CnpjCpf = cnpjCpf;
+            this.Nome = nome;
+            this.Logradouro = logradouro;
+            this.Numero = numero;
+            this.Complemento = complemento;
+            this.Bairro = bairro;
+            this.CodigoMunicipio = codigoMunicipio;
+            this.NomeMunicipio = nomeMunicipio;
+            this.SiglaEstado = siglaEstado;
+            this.Cep = cep;
+            this.CodigoPais = codigoPais;
+            this.NomePais = nomePais;
+            this.Telefone = telefone;
+            this.Email = email;
+            this.IE = iE;
+        }
     }
 }

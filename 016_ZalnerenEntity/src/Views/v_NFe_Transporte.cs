@@ -29,5 +29,29 @@ namespace Zalneren.Entity
         public virtual string ReboquePlacaNum { get; set; }
         public virtual string ReboquePlacaUf { get; set; }
         public virtual string ReboqueRntc { get; set; }
+
+        public v_NFe_Transporte(int ntaHandle, string transCnpjcpf, string transNome, string transIe, string transEndereco, string transCidade, string transUf, string transPlacaNum, string transPlacaUf, string transEmail, string transRntc, decimal volQuant, string volEspecie, string volMarca, string volNumero, decimal volPesoLiq, decimal volPesoBruto, string reboquePlacaNum, string reboquePlacaUf, string reboqueRntc)
+        {
+            this.NtaHandle = ntaHandle;
+            this.TransCnpjcpf = transCnpjcpf;
+            this.TransNome = transNome;
+            this.TransIe = transIe;
+            this.TransEndereco = transEndereco;
+            this.TransCidade = transCidade;
+            this.TransUf = transUf;
+            this.TransPlacaNum = transPlacaNum;
+            this.TransPlacaUf = transPlacaUf;
+            this.TransEmail = transEmail;
+            this.TransRntc = transRntc;
+            this.VolQuant = volQuant;
+            this.VolEspecie = volEspecie;
+            this.VolMarca = volMarca;
+            this.VolNumero = volNumero;
+            this.VolPesoLiq = volPesoLiq;
+            this.VolPesoBruto = volPesoBruto;
+            this.ReboquePlacaNum = reboquePlacaNum;
+            this.ReboquePlacaUf = reboquePlacaUf;
+            this.ReboqueRntc = reboqueRntc;
+        }
     }
 }

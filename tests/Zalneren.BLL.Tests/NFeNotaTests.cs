@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using Npgsql;
+using PostgreSqlStandIn;
+using Xunit;
+using Zalneren.EDoc.NFe;
+using Zalneren.Entity;
+using Zalneren.Entity.DTO;
+using Zalneren.Util;
+
+namespace Zalneren.BLL.Tests
+{
+    /// <summary>The NF-e of a note stored on the database stand-in, read through the views' named queries.</summary>
+    [Collection("banco")]
+    public class NFeNotaTests
+    {
+        private static void Executar(string sql, params object[] valores)
+        {
+            using (var conexao = new NpgsqlConnection(SqlServerKeywordsConnectionProvider.ParaNpgsql(AppConfig.getStringConexaoNativa())))
+            using (var comando = new NpgsqlCommand(sql, conexao))
+            {
+                conexao.Open();
+                for (int i = 0; i < valores.Length; i++)
+                    comando.Parameters.AddWithValue("p" + i, valores[i]);
+                comando.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void MontaOXmlDaNFeComOsValoresDaNotaGravada()
+        {
+            Executar("insert into pais (handle, nome, ibge) values (9001, 'Brasil', '1058');" +
+                "insert into uf (handle, sigla, nome, ibge, paihandle) values (9001, 'SP', 'São Paulo', '35', 9001);" +
+                "insert into cidades (handle, nome, ufhandle, ibge) values (9001, 'São Paulo', 9001, '3550308');" +
+                "insert into sigfiliais (handle, nome, razao, cgccpf, endereco, numero, bairro, cep, cidhandle, estado, inscrg) values (9001, 'Mercado', 'Mercado Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9001, 'SP', '111111111111');" +
+                "insert into pessoas (handle, nome, cgccpf, tipo) values (9001, 'Cliente Exemplo', '98.765.432/0001-98', 'J');" +
+                "insert into itens (handle, codigo, descricao, clasfiscal) values (9001, 'P-1', 'Arroz', '10063021'), (9002, 'P-2', 'Feijão', '07133399');" +
+                "insert into notas (handle, filhandle, peshandle, modelodocto, numero, serie, entsai, dataemissao, horaemissao, datasaida, horasaida, pessoanome, pessoacgccpf, pessoaendereco, pessoanumeroendereco, pessoabairro, pessoacidade, pessoauf, pessoacep, pessoacontrib, itenstotal, total)" +
+                " values (9001, 9001, 9001, 55, '777', '1', 'S', @p0, @p0, @p0, @p0, 'Cliente Exemplo', '98.765.432/0001-98', 'Rua B', 20, 'Vila', 'São Paulo', 'SP', '02002000', 1, 45.5, 45.5);" +
+                "insert into itensnota (handle, ntahandle, itehandle, seq, itedescricao, iteunid, itetrib, itetribpis, itetribcofins, tribcfop, quantidade, valor, total) values" +
+                " (9001, 9001, 9001, 1, 'Arroz', 'UN', '000', '01', '01', '5102', 2, 12.5, 25), (9002, 9001, 9002, 2, 'Feijão', 'KG', '000', '01', '01', '5102', 1, 20.5, 20.5);" +
+                "insert into notaparc (handle, ntahandle, parcela, documento, vencimento, valor) values (9001, 9001, 1, '777/1', @p0, 45.5)",
+                new DateTime(2024, 5, 10, 8, 30, 0));
+
+            var config = new ConfigNfe { ReceitaAmbiente = "Homologação", ReceitaModo = "NORMAL", ReceitaVersaoManual = "4.00", FusoHorario = "-03:00",
+                FilHandle = new SigFiliais { CgcCpf = "12.345.678/0001-95", CidHandle = new Cidades { UfHandle = new Uf { Sigla = "SP" } } } };
+            string xml = new NFeHelper().getMontarXmlEnvioNFe(config, NFeBLL.getDadosNFe(9001)[0], NFeBLL.getDadosNFeItemNota(9001),
+                NFeBLL.getDadosNFeParcela(9001), NFeBLL.getDadosNFeInfAdicionais(9001), NFeBLL.getDadosNFeInfComplementares(9001),
+                NFeBLL.getDadosNFeTransporte(9001), NFeBLL.getDadosNFeNotaReferenciada(9001), NFeBLL.getDadosNFeNotaEndereco(9001),
+                new ResponsavelTecnico(new List<TradeListas>()));
+
+            var doc = new XmlDocument();
+            doc.LoadXml(xml);
+            Assert.Equal("777", doc.SelectSingleNode("//ide/nNF").InnerText);
+            Assert.Equal("Cliente Exemplo", doc.SelectSingleNode("//dest/xNome").InnerText);
+            Assert.Equal("3550308", doc.SelectSingleNode("//dest/cMun").InnerText);
+            var produtos = doc.SelectNodes("//det/prod/xProd");
+            Assert.Equal(new[] { "Arroz", "Feijão" }, new[] { produtos[0].InnerText, produtos[1].InnerText });
+            Assert.Equal("45.50", doc.SelectSingleNode("//total/vNF").InnerText);
+            Assert.Equal("45.50", doc.SelectSingleNode("//dup/cobr/vDup").InnerText);
+        }
+    }
+}
