@@ -77,7 +77,7 @@ namespace Zalneren.Forms.Util
         /// <summary>
         /// Abre Tela de Cadastro de Reserva de Mesas
         /// </summary>
-        public static int abrirCadastroReservaMesa(FoodsConfig config, OperationForm operacao, object handle, string mesaDefault)
+        public static int abrirCadastroReservaMesa(FoodsConfig config, OperationForm operacao, object handle = null, string mesaDefault = "")
         {
             int handleManutencao = 0;
 
