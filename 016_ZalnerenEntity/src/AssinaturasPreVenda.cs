@@ -6,6 +6,8 @@ namespace Zalneren.Entity
     public class AssinaturasPreVenda
     {
         public virtual int Handle { get; set; }
+        public virtual string NrAutorizacaoCartao { get; set; }
+        public virtual string ModalidadeEnvio { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }

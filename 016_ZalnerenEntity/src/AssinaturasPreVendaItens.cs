@@ -6,6 +6,7 @@ namespace Zalneren.Entity
     public class AssinaturasPreVendaItens
     {
         public virtual int Handle { get; set; }
+        public virtual string Observacao { get; set; }
         public virtual AssinaturasPreVenda ApvHandle { get; set; }
         public virtual bool Assinatura { get; set; }
         public virtual AssinaturasTipo AsstHandle { get; set; }

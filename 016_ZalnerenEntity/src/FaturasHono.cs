@@ -6,6 +6,19 @@ namespace Zalneren.Entity
     public class FaturasHono
     {
         public virtual int Handle { get; set; }
+        public virtual bool ContratoComLgpd { get; set; }
+        public virtual bool Ativo { get; set; }
+        public virtual string FiadorProfissao { get; set; }
+        public virtual string FiadorRg { get; set; }
+        public virtual string FiadorNome { get; set; }
+        public virtual string FiadorNacional { get; set; }
+        public virtual string FiadorEstadoCivil { get; set; }
+        public virtual string FiadorCpf { get; set; }
+        public virtual string FiadorCep { get; set; }
+        public virtual string Observacao { get; set; }
+        public virtual string RespDocumento { get; set; }
+        public virtual string RespFuncao { get; set; }
+        public virtual string RespNome { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }

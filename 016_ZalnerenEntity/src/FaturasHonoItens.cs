@@ -6,6 +6,9 @@ namespace Zalneren.Entity
     public class FaturasHonoItens
     {
         public virtual int Handle { get; set; }
+        public virtual string Observacao { get; set; }
+        public virtual bool Irrf { get; set; }
+        public virtual bool Issqn { get; set; }
         public virtual DateTime AData { get; set; }
         public virtual DateTime AHora { get; set; }
         public virtual string AUsu { get; set; }
