@@ -10,7 +10,7 @@ namespace Zalneren.Entity
         public virtual DateTime? DataFinal { get; set; }
         public virtual DateTime? DataInicial { get; set; }
         public virtual CupomDesconto HandleCupomDesconto { get; set; }
-        public virtual string Image { get; set; }
+        public virtual byte[] Image { get; set; }
         public virtual string MensagemEmail { get; set; }
         public virtual string Nome { get; set; }
     }
