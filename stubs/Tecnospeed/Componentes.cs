@@ -55,6 +55,7 @@ namespace NFeX
         public string EnviarNFSincrono(string aNumLote, string aLoteNota, bool aCompactado)
         {
             var docs = ServidorFiscal.Autorizar(aLoteNota, "infNFe", "NFe");
+            ServidorFiscal.GravarProcessados(DiretorioXmlDestinatario, "-nfe.xml", TpAmb, docs);
             return ServidorFiscal.Resposta("retEnviNFe", "protNFe", "chNFe", TpAmb, 104, "Lote processado", docs);
         }
 
@@ -172,8 +173,12 @@ namespace NFCeX
 
         public string AssinarNota(string aXML) => ServidorFiscal.Assinar(aXML, "infNFe");
 
-        public string EnviarNFSincrono(string aNumLote, string aLoteNota, bool aCompactado) =>
-            ServidorFiscal.Resposta("retEnviNFe", "protNFe", "chNFe", TpAmb, 104, "Lote processado", ServidorFiscal.Autorizar(aLoteNota, "infNFe", "NFe"));
+        public string EnviarNFSincrono(string aNumLote, string aLoteNota, bool aCompactado)
+        {
+            var docs = ServidorFiscal.Autorizar(aLoteNota, "infNFe", "NFe");
+            ServidorFiscal.GravarProcessados(DiretorioXmlDestinatario, "-nfce.xml", TpAmb, docs);
+            return ServidorFiscal.Resposta("retEnviNFe", "protNFe", "chNFe", TpAmb, 104, "Lote processado", docs);
+        }
 
         public string ConsultarNF(string aChave) =>
             ServidorFiscal.Resposta("retConsSitNFe", "protNFe", "chNFe", TpAmb, 138, "Consulta processada", new[] { ServidorFiscal.Consultar(aChave) });

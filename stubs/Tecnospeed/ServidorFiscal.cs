@@ -138,11 +138,29 @@ namespace Tecnospeed.Servidor
             sb.AppendFormat("<{0} versao=\"4.00\"><tpAmb>{1}</tpAmb><verAplic>STAND-IN</verAplic><cStat>{2}</cStat><xMotivo>{3}</xMotivo><dhRecbto>{4}</dhRecbto>{5}",
                 raiz, tpAmb, cStat, xMotivo, Agora(), extra);
             foreach (var d in docs ?? Enumerable.Empty<DocumentoAutorizado>())
-                sb.AppendFormat("<{0} versao=\"4.00\"><infProt><tpAmb>{1}</tpAmb><verAplic>STAND-IN</verAplic><{2}>{3}</{2}><dhRecbto>{4}</dhRecbto>{5}<cStat>{6}</cStat><xMotivo>{7}</xMotivo></infProt></{0}>",
-                    grupoProt, tpAmb, tagChave, d.Chave, (d.Recebimento == default(DateTime) ? DateTime.Now : d.Recebimento).ToString("yyyy-MM-ddTHH:mm:ss") + "-03:00",
-                    string.IsNullOrEmpty(d.Protocolo) ? "" : "<nProt>" + d.Protocolo + "</nProt>", d.cStat, d.xMotivo);
+                sb.Append(Protocolo(grupoProt, tagChave, tpAmb, d));
             sb.AppendFormat("</{0}>", raiz);
             return sb.ToString();
+        }
+
+        private static string Protocolo(string grupoProt, string tagChave, int tpAmb, DocumentoAutorizado d) =>
+            string.Format("<{0} versao=\"4.00\"><infProt><tpAmb>{1}</tpAmb><verAplic>STAND-IN</verAplic><{2}>{3}</{2}><dhRecbto>{4}</dhRecbto>{5}<cStat>{6}</cStat><xMotivo>{7}</xMotivo></infProt></{0}>",
+                grupoProt, tpAmb, tagChave, d.Chave, (d.Recebimento == default(DateTime) ? DateTime.Now : d.Recebimento).ToString("yyyy-MM-ddTHH:mm:ss") + "-03:00",
+                string.IsNullOrEmpty(d.Protocolo) ? "" : "<nProt>" + d.Protocolo + "</nProt>", d.cStat, d.xMotivo);
+
+        /// <summary>
+        /// As the component does on authorisation: each authorised document with its protocol
+        /// ("&lt;chave&gt;-nfe.xml", the nfeProc) in its recipient-XML folder, where the program takes it
+        /// from (ConfigDir.getPathArquivoXmlDestinatario moves it into the branch's folder).
+        /// </summary>
+        public static void GravarProcessados(string diretorio, string sufixo, int tpAmb, IEnumerable<DocumentoAutorizado> docs)
+        {
+            if (string.IsNullOrEmpty(diretorio)) return;
+            foreach (var d in docs.Where(d => d.cStat == 100))
+            {
+                Directory.CreateDirectory(diretorio);
+                File.WriteAllText(diretorio + d.Chave + sufixo, "<nfeProc versao=\"4.00\">" + d.Xml + Protocolo("protNFe", "chNFe", tpAmb, d) + "</nfeProc>");
+            }
         }
 
         public static string RespostaEvento(string raiz, string tagChave, int tpAmb, string tpEvento, int nSeqEvento, DocumentoAutorizado d)

@@ -1,0 +1,127 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Xml;
+using Npgsql;
+using PostgreSqlStandIn;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Entity.DTO;
+using Zalneren.Forms;
+using Zalneren.Forms.Controllers.NFCe;
+using Zalneren.Forms.Controllers.NFe;
+using Zalneren.Util;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// A note stored on the stand-in sent to the tax authority as the NF-e and NFC-e managers send
+    /// it (NFeController/NFCeController, the fiscal components' stand-in answering): the
+    /// authorised XML kept on the note carries its recipient, items, total and instalment.
+    /// </summary>
+    public class NFeEnvioTests : IClassFixture<BackupDocumentosTests.Banco>
+    {
+        private static void Executar(string sql, params object[] valores)
+        {
+            using (var conexao = new NpgsqlConnection(SqlServerKeywordsConnectionProvider.ParaNpgsql(AppConfig.getStringConexaoNativa())))
+            using (var comando = new NpgsqlCommand(sql, conexao))
+            {
+                conexao.Open();
+                for (int i = 0; i < valores.Length; i++)
+                    comando.Parameters.AddWithValue("p" + i, valores[i]);
+                comando.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>A branch with its NF-e and NFC-e settings and a note of the model given, with two items (of the simple-tax situation given) and one instalment.</summary>
+        private static int Nota(int handle, short modelo, string tributacaoSimples = "102")
+        {
+            Executar("insert into pais (handle, nome, ibge) select 9301, 'Brasil', '1058' where not exists (select 1 from pais where handle = 9301);" +
+                "insert into uf (handle, sigla, nome, ibge, paihandle) select 9301, 'SP', 'São Paulo', '35', 9301 where not exists (select 1 from uf where handle = 9301);" +
+                "insert into cidades (handle, nome, ufhandle, ibge) select 9301, 'São Paulo', 9301, '3550308' where not exists (select 1 from cidades where handle = 9301);" +
+                "insert into modelos (handle, descricao) select 1, 'Venda' where not exists (select 1 from modelos where handle = 1);" +
+                "insert into parametros (handle, modulo, descricao, valor) select 9301, 'GERAL', 'COMPONENTE_EDOC', 'Tecnospeed' where not exists (select 1 from parametros where handle = 9301);" +
+                "insert into tradelistas (handle, tipo, descricao, valor) select 9301, 'infRespTec', 'CNPJ', '11222333000181' where not exists (select 1 from tradelistas where handle = 9301);" +
+                "insert into sigfiliais (handle, nome, razao, cgccpf, endereco, numero, bairro, cep, cidhandle, estado, inscrg) values (@p1, 'Mercado', 'Mercado Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9301, 'SP', '111111111111');" +
+                "insert into confignfe (handle, filhandle, receitamodo, receitaambiente, receitaversaomanual, fusohorario, danfemodoimpressao, danfeimprimirautomatico) values (@p1, @p1, 'NORMAL', 'Homologação', '4.00', '-03:00', 'Nenhum', 0);" +
+                "insert into confignfce (handle, filhandle, receitamodo, receitaambiente, receitaversaomanual, fusohorario, danfcemodoimpressao, danfceimprimirautomatico, tokenid, tokennumero) values (@p1, @p1, 'NORMAL', 'Homologação', '4.00', '-03:00', 'Nenhum', 0, '000001', 'TOKEN');" +
+                "insert into pessoas (handle, nome, cgccpf, tipo) values (@p1, 'Cliente Exemplo', '98.765.432/0001-98', 'J');" +
+                "insert into itens (handle, codigo, descricao, clasfiscal) values (@p1, 'P-1', 'Arroz', '10063021'), (@p1 + 1, 'P-2', 'Feijão', '07133399');" +
+                "insert into notas (handle, filhandle, peshandle, modelo, modelodocto, numero, serie, entsai, dataemissao, horaemissao, datasaida, horasaida, pessoanome, pessoacgccpf, pessoaendereco, pessoanumeroendereco, pessoabairro, pessoacidade, pessoauf, pessoacep, pessoacontrib, itenstotal, total)" +
+                " values (@p1, @p1, @p1, 1, @p2, '777', '1', 'S', @p0, @p0, @p0, @p0, 'Cliente Exemplo', '98.765.432/0001-98', 'Rua B', 20, 'Vila', 'São Paulo', 'SP', '02002000', 1, 45.5, 45.5);" +
+                "insert into itensnota (handle, ntahandle, itehandle, seq, itedescricao, iteunid, itetrib, itetribsn, itetribpis, itetribcofins, tribcfop, quantidade, valor, total) values" +
+                " (@p1, @p1, @p1, 1, 'Arroz', 'UN', '000', @p3, '01', '01', '5102', 2, 12.5, 25), (@p1 + 1, @p1, @p1 + 1, 2, 'Feijão', 'KG', '000', @p3, '01', '01', '5102', 1, 20.5, 20.5);" +
+                "insert into notaparc (handle, ntahandle, parcela, documento, vencimento, valor) values (@p1, @p1, 1, '777/1', @p0, 45.5)",
+                DateTime.Now, handle, modelo, (object)tributacaoSimples ?? DBNull.Value);
+            return handle;
+        }
+
+        private static XmlDocument XmlAutorizado(int nota)
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(Encoding.UTF8.GetString(new EntityManagerBLL().Consultar<NotaNfe>(n => n.NtaHandle.Handle == nota).First().Arquivo));
+            return doc;
+        }
+
+        /// <summary>The texts of the elements at the path given (element names, namespace aside).</summary>
+        private static string[] Valores(XmlDocument xml, params string[] caminho)
+        {
+            return xml.SelectNodes("//" + string.Join("/", caminho.Select(n => "*[local-name()='" + n + "']"))).Cast<XmlNode>().Select(n => n.InnerText).ToArray();
+        }
+
+        private static void ValoresDaNota(XmlDocument xml)
+        {
+            Assert.Equal(new[] { "Cliente Exemplo" }, Valores(xml, "dest", "xNome"));
+            Assert.Equal(new[] { "98765432000198" }, Valores(xml, "dest", "CNPJ"));
+            Assert.Equal(new[] { "Arroz", "Feijão" }, Valores(xml, "det", "prod", "xProd"));
+            Assert.Equal(new[] { "45.50" }, Valores(xml, "total", "vNF"));
+        }
+
+        [Fact]
+        public void NFeAutorizadaGuardaOXmlComOsValoresDaNota()
+        {
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa" };
+            int nota = Nota(9301, 55);
+
+            ReturnApiDTO retorno;
+            using (var controller = new NFeController())
+                retorno = controller.GetEnviarReceita("enviar", nota.ToString(), null);
+
+            Assert.True(retorno.IsValid, retorno.Message);
+            Assert.Equal("AUTORIZADA", new EntityManagerBLL().Load<Notas>(nota).NfeStatus);
+            var xml = XmlAutorizado(nota);
+            ValoresDaNota(xml);
+            Assert.Equal(new[] { "45.50" }, Valores(xml, "dup", "cobr", "vDup"));
+        }
+
+        [Fact]
+        public void NFCeAutorizadaGuardaOXmlComOsValoresDaNota()
+        {
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa" };
+            int nota = Nota(9311, 65);
+
+            ReturnApiDTO retorno;
+            using (var controller = new NFCeController())
+                retorno = controller.GetEnviarReceita("enviar", nota.ToString());
+
+            Assert.True(retorno.IsValid, retorno.Message);
+            ValoresDaNota(XmlAutorizado(nota));
+        }
+
+        [Fact]
+        public void NFeComItemSemTributacaoERecusadaSemEnviar()
+        {
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa" };
+            int nota = Nota(9321, 55, null);
+
+            ReturnApiDTO retorno;
+            using (var controller = new NFeController())
+                retorno = controller.GetEnviarReceita("enviar", nota.ToString(), null);
+
+            Assert.False(retorno.IsValid);
+            Assert.Contains("O Item Arroz não possui tributação, verifique!", retorno.Message);
+            Assert.Null(new EntityManagerBLL().Load<Notas>(nota).NfeStatus);
+        }
+    }
+}
