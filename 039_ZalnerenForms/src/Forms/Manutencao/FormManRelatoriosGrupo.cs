@@ -1,0 +1,67 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalneren.BLL;
+using Zalneren.Entity;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Manutenção dos grupos de relatórios, aberta pelo cadastro de relatórios
+    /// (FormRotCadastroDeRelatorio) para incluir e alterar um grupo.
+    /// </summary>
+    public class FormManRelatoriosGrupo : FormMan
+    {
+        private readonly BindingSource bsGrupo = new BindingSource();
+        private readonly TextEdit edtNome = new TextEdit { Name = "edtNome" };
+
+        public FormManRelatoriosGrupo()
+        {
+            Text = "Grupos de Relatórios";
+            ClientSize = new Size(440, 110);
+            int y = 40;
+            Controls.Add(new LabelControl { Name = "lbledtNome", Text = "Nome : ", Location = new Point(12, y + 3) });
+            edtNome.Location = new Point(100, y);
+            edtNome.Size = new Size(300, 20);
+            edtNome.StyleController = styleController;
+            Controls.Add(edtNome);
+
+            bsGrupo.DataSource = new RelatoriosGrupos();
+            edtNome.DataBindings.Add("EditValue", bsGrupo, "Nome");
+            dxValidationProvider.SetValidationRule(edtNome, ValidationRuleNotEmpty);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsGrupo.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<RelatoriosGrupos>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            RelatoriosGrupos grupo = bsGrupo.DataSource as RelatoriosGrupos;
+            if (grupo.Handle == 0)
+            {
+                // A failed insert puts Handle back to zero, so a retry inserts again.
+                try
+                {
+                    grupo.Handle = new HandleBLL().GeraHandle("RelatoriosGrupos", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(grupo);
+                }
+                catch (Exception)
+                {
+                    grupo.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(grupo, grupo.Handle);
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsGrupo.DataSource as RelatoriosGrupos).Handle;
+        }
+    }
+}
