@@ -6,6 +6,8 @@ namespace Zalneren.Entity
     public class LgPlanogrupos
     {
         public virtual int Handle { get; set; }
+        public virtual bool Lrateio { get; set; }
+        public virtual string CdsGrupo { get; set; }
         public virtual string Cclasse { get; set; }
         public virtual string Cmascara { get; set; }
         public virtual string Cnatureza { get; set; }
