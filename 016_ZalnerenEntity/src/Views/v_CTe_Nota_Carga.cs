@@ -11,6 +11,12 @@ namespace Zalneren.Entity
         public virtual string CodigoUnidadeMedida { get; set; }
         public virtual string TipoMedida { get; set; }
         public virtual decimal Quantidade { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_Carga(string codigoUnidadeMedida, string tipoMedida, decimal quantidade)
+        {
+            this.CodigoUnidadeMedida = codigoUnidadeMedida;
+            this.TipoMedida = tipoMedida;
+            this.Quantidade = quantidade;
+        }
     }
 }

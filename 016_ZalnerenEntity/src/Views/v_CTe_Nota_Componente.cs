@@ -10,6 +10,11 @@ namespace Zalneren.Entity
     {
         public virtual string NomeComponente { get; set; }
         public virtual decimal ValorComponente { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_Componente(string nomeComponente, decimal valorComponente)
+        {
+            this.NomeComponente = nomeComponente;
+            this.ValorComponente = valorComponente;
+        }
     }
 }

@@ -19,6 +19,20 @@ namespace Zalneren.Entity
         public virtual string subser { get; set; }
         public virtual string nDoc { get; set; }
         public virtual string dEmi { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_DocAnt(string cnpj, string cpf, string ie, string uf, string xNome, string chave, string tpDoc, string serie, string subser, string nDoc, string dEmi)
+        {
+            this.Cnpj = cnpj;
+            this.Cpf = cpf;
+            this.Ie = ie;
+            this.Uf = uf;
+            this.xNome = xNome;
+            this.chave = chave;
+            this.tpDoc = tpDoc;
+            this.serie = serie;
+            this.subser = subser;
+            this.nDoc = nDoc;
+            this.dEmi = dEmi;
+        }
     }
 }

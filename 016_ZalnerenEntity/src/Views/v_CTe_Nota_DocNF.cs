@@ -23,6 +23,24 @@ namespace Zalneren.Entity
         public virtual string CfopPredominante { get; set; }
         public virtual decimal PesoTotalKg { get; set; }
         public virtual string PinSuframa { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_DocNF(string numeroRomaneio, string numeroPedido, string modeloNF, string serieNF, string numeroNF, DateTime dataEmissao, decimal baseCalculoIcms, decimal valorTotalIcms, decimal baseCalculoIcmsST, decimal valorTotalIcmsST, decimal valorTotalProdutos, decimal valorTotalNF, string cfopPredominante, decimal pesoTotalKg, string pinSuframa)
+        {
+            this.NumeroRomaneio = numeroRomaneio;
+            this.NumeroPedido = numeroPedido;
+            this.ModeloNF = modeloNF;
+            this.SerieNF = serieNF;
+            this.NumeroNF = numeroNF;
+            this.DataEmissao = dataEmissao;
+            this.BaseCalculoIcms = baseCalculoIcms;
+            this.ValorTotalIcms = valorTotalIcms;
+            this.BaseCalculoIcmsST = baseCalculoIcmsST;
+            this.ValorTotalIcmsST = valorTotalIcmsST;
+            this.ValorTotalProdutos = valorTotalProdutos;
+            this.ValorTotalNF = valorTotalNF;
+            this.CfopPredominante = cfopPredominante;
+            this.PesoTotalKg = pesoTotalKg;
+            this.PinSuframa = pinSuframa;
+        }
     }
 }

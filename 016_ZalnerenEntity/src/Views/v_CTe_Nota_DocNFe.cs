@@ -10,6 +10,11 @@ namespace Zalneren.Entity
     {
         public virtual string ChaveAcesso { get; set; }
         public virtual string PinSuframa { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_DocNFe(string chaveAcesso, string pinSuframa)
+        {
+            this.ChaveAcesso = chaveAcesso;
+            this.PinSuframa = pinSuframa;
+        }
     }
 }

@@ -13,6 +13,14 @@ namespace Zalneren.Entity
         public virtual string Numero { get; set; }
         public virtual DateTime DataEmissao { get; set; }
         public virtual decimal ValorDocumento { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_DocOutros(string tipoDocumento, string descricaoOutros, string numero, DateTime dataEmissao, decimal valorDocumento)
+        {
+            this.TipoDocumento = tipoDocumento;
+            this.DescricaoOutros = descricaoOutros;
+            this.Numero = numero;
+            this.DataEmissao = dataEmissao;
+            this.ValorDocumento = valorDocumento;
+        }
     }
 }

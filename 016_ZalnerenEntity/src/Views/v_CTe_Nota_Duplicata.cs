@@ -11,6 +11,12 @@ namespace Zalneren.Entity
         public virtual int Numero { get; set; }
         public virtual DateTime Vencimento { get; set; }
         public virtual decimal Valor { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_Duplicata(int numero, DateTime vencimento, decimal valor)
+        {
+            this.Numero = numero;
+            this.Vencimento = vencimento;
+            this.Valor = valor;
+        }
     }
 }

@@ -27,6 +27,28 @@ namespace Zalneren.Entity
         public virtual decimal IcmsStBase { get; set; }
         public virtual decimal IcmsStValor { get; set; }
         public virtual decimal IcmsStAliq { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_Imposto(string iteTribSn, string iteTrib, int icmsOutraUF, int enviarPartilhaIcms, decimal partilhaValorBaseUfDestino, decimal partilhaPercFcpUfDestino, decimal partilhaAliqInternaUfDestino, decimal partilhaAliqInterestadual, decimal partilhaPercUfDestino, decimal partilhaValorFcpUfDestino, decimal partilhaValorUfDestino, decimal partilhaValorUfOrigem, decimal icmsBase, decimal icmsAliq, decimal icmsValor, decimal percRedBaseCalculo, decimal icmsStBase, decimal icmsStValor, decimal icmsStAliq)
+        {
+            this.IteTribSn = iteTribSn;
+            this.IteTrib = iteTrib;
+            this.IcmsOutraUF = icmsOutraUF;
+            this.EnviarPartilhaIcms = enviarPartilhaIcms;
+            this.PartilhaValorBaseUfDestino = partilhaValorBaseUfDestino;
+            this.PartilhaPercFcpUfDestino = partilhaPercFcpUfDestino;
+            this.PartilhaAliqInternaUfDestino = partilhaAliqInternaUfDestino;
+            this.PartilhaAliqInterestadual = partilhaAliqInterestadual;
+            this.PartilhaPercUfDestino = partilhaPercUfDestino;
+            this.PartilhaValorFcpUfDestino = partilhaValorFcpUfDestino;
+            this.PartilhaValorUfDestino = partilhaValorUfDestino;
+            this.PartilhaValorUfOrigem = partilhaValorUfOrigem;
+            this.IcmsBase = icmsBase;
+            this.IcmsAliq = icmsAliq;
+            this.IcmsValor = icmsValor;
+            this.PercRedBaseCalculo = percRedBaseCalculo;
+            this.IcmsStBase = icmsStBase;
+            this.IcmsStValor = icmsStValor;
+            this.IcmsStAliq = icmsStAliq;
+        }
     }
 }

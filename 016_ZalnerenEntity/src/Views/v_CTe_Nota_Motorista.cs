@@ -10,6 +10,11 @@ namespace Zalneren.Entity
     {
         public virtual string NomeMotorista { get; set; }
         public virtual string CpfMotorista { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_Motorista(string nomeMotorista, string cpfMotorista)
+        {
+            this.NomeMotorista = nomeMotorista;
+            this.CpfMotorista = cpfMotorista;
+        }
     }
 }

@@ -15,6 +15,16 @@ namespace Zalneren.Entity
         public virtual string qTotProd { get; set; }
         public virtual string qVolTipo { get; set; }
         public virtual string pontoFulgor { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_ProdPerigoso(string nONU, string xNomeAE, string xClaRisco, string grEmb, string qTotProd, string qVolTipo, string pontoFulgor)
+        {
+            this.nONU = nONU;
+            this.xNomeAE = xNomeAE;
+            this.xClaRisco = xClaRisco;
+            this.grEmb = grEmb;
+            this.qTotProd = qTotProd;
+            this.qVolTipo = qVolTipo;
+            this.pontoFulgor = pontoFulgor;
+        }
     }
 }

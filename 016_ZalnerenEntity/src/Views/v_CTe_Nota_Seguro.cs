@@ -13,6 +13,14 @@ namespace Zalneren.Entity
         public virtual string NumeroApolice { get; set; }
         public virtual string NumeroAverbacao { get; set; }
         public virtual decimal ValorCargaAverbacao { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_Seguro(int responsavelSeguroCarga, string nomeSeguradora, string numeroApolice, string numeroAverbacao, decimal valorCargaAverbacao)
+        {
+            this.ResponsavelSeguroCarga = responsavelSeguroCarga;
+            this.NomeSeguradora = nomeSeguradora;
+            this.NumeroApolice = numeroApolice;
+            this.NumeroAverbacao = numeroAverbacao;
+            this.ValorCargaAverbacao = valorCargaAverbacao;
+        }
     }
 }

@@ -27,6 +27,28 @@ namespace Zalneren.Entity
         public virtual string IeProprietario { get; set; }
         public virtual string UfProprietario { get; set; }
         public virtual string TipoProprietario { get; set; }
-//MEMBERS
+
+        public v_CTe_Nota_Veiculo(string codigoInternoVeiculo, string renavamVeiculo, string placaVeiculo, int taraEmKg, int capacidadeEmKg, int capacidadeEmM3, string tipoPropriedadeVeiculo, int tipoVeiculo, string tipoRodado, string tipoCarroceria, string ufVeiculo, bool proprietario, string cpfProprietario, string cnpjProprietario, string rntrcProprietario, string nomeProprietario, string ieProprietario, string ufProprietario, string tipoProprietario)
+        {
+            this.CodigoInternoVeiculo = codigoInternoVeiculo;
+            this.RenavamVeiculo = renavamVeiculo;
+            this.PlacaVeiculo = placaVeiculo;
+            this.TaraEmKg = taraEmKg;
+            this.CapacidadeEmKg = capacidadeEmKg;
+            this.CapacidadeEmM3 = capacidadeEmM3;
+            this.TipoPropriedadeVeiculo = tipoPropriedadeVeiculo;
+            this.TipoVeiculo = tipoVeiculo;
+            this.TipoRodado = tipoRodado;
+            this.TipoCarroceria = tipoCarroceria;
+            this.UfVeiculo = ufVeiculo;
+            this.Proprietario = proprietario;
+            this.CpfProprietario = cpfProprietario;
+            this.CnpjProprietario = cnpjProprietario;
+            this.RntrcProprietario = rntrcProprietario;
+            this.NomeProprietario = nomeProprietario;
+            this.IeProprietario = ieProprietario;
+            this.UfProprietario = ufProprietario;
+            this.TipoProprietario = tipoProprietario;
+        }
     }
 }

@@ -1,0 +1,68 @@
+using System;
+using System.Linq;
+using System.Xml;
+using Npgsql;
+using PostgreSqlStandIn;
+using Xunit;
+using Zalneren.EDoc.CTe;
+using Zalneren.Entity;
+using Zalneren.Util;
+
+namespace Zalneren.BLL.Tests
+{
+    /// <summary>The CT-e of a transport note stored on the database stand-in, read through the views' named queries.</summary>
+    [Collection("banco")]
+    public class CTeNotaTests
+    {
+        private static void Executar(string sql, params object[] valores)
+        {
+            using (var conexao = new NpgsqlConnection(SqlServerKeywordsConnectionProvider.ParaNpgsql(AppConfig.getStringConexaoNativa())))
+            using (var comando = new NpgsqlCommand(sql, conexao))
+            {
+                conexao.Open();
+                for (int i = 0; i < valores.Length; i++)
+                    comando.Parameters.AddWithValue("p" + i, valores[i]);
+                comando.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void MontaOCTeComOsValoresDaNotaDeTransporteGravada()
+        {
+            Executar("insert into pais (handle, nome, ibge) values (9101, 'Brasil', '1058');" +
+                "insert into uf (handle, sigla, nome, ibge, paihandle) values (9101, 'SP', 'São Paulo', '35', 9101);" +
+                "insert into cidades (handle, nome, ufhandle, ibge) values (9101, 'São Paulo', 9101, '3550308'), (9102, 'Campinas', 9101, '3509502');" +
+                "insert into sigfiliais (handle, nome, razao, cgccpf, endereco, numero, bairro, cep, cidhandle, estado, inscrg) values (9101, 'Transportes', 'Transportes Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9101, 'SP', '111111111111');" +
+                "insert into pessoas (handle, nome, cgccpf, insc, tipo) values (9101, 'Remetente Ltda', '11.111.111/0001-91', 'ISENTO', 'J'), (9102, 'Destinatário SA', '22.222.222/0001-72', '222333444', 'J');" +
+                "insert into pessoascomplemento (handle, peshandle, endereco, numero, bairro, cep, cidhandle) values (9101, 9101, 'Rua R', 1, 'Centro', '01002000', 9101), (9102, 9102, 'Rua D', 2, 'Vila', '13010000', 9102);" +
+                "insert into notas (handle, filhandle, modelodocto, numero, serie, entsai, codfiscal, codfiscaldesc, dataemissao, horaemissao, total) values (9101, 9101, 57, '321', '1', 'S', '5353', 'Prestação de serviço de transporte', @p0, @p0, 150);" +
+                "insert into notatransporte (handle, ntahandle, peshandleremetente, pechandleremetente, peshandledestinatario, pechandledestinatario, peshandletomador, pechandletomador, cidhandleenv, cidhandleini, cidhandlefim, modal, tpcte, tpserv, forpag, vtprest, vrec, vcarga, propred, rntrc, toma, retira, lota)" +
+                " values (9101, 9101, 9101, 9101, 9102, 9102, 9101, 9101, 9101, 9101, 9102, '01', 0, 0, 0, 150, 150, 1000, 'Grãos', '1234567', 0, 1, 0);" +
+                "insert into notatransportecarga (handle, ntrhandle, cunid, tpmed, qcarga) values (9101, 9101, '01', 'PESO BRUTO', 500);" +
+                "insert into itensnota (handle, ntahandle, seq, itetrib, icmsbase, icmsaliq, icmsvalor) values (9101, 9101, 1, '000', 150, 12, 18)",
+                new DateTime(2024, 6, 3, 14, 0, 0));
+
+            var cte = CTeBLL.getDadosCTe(9101)[0];
+            Assert.Equal("35", cte.UfEmitente);
+            Assert.Equal("Campinas", cte.NomeMunicipioPrestacaoFinal);
+            var config = new ConfigCte { ReceitaAmbiente = "Homologação", ReceitaModo = "NORMAL", ReceitaVersaoManual = "3.00", FusoHorario = "-03:00",
+                FilHandle = new SigFiliais { CgcCpf = "12.345.678/0001-95", CidHandle = new Cidades { UfHandle = new Uf { Sigla = "SP" } } } };
+            var helper = new CTeHelper();
+            helper.ConfigurarComponente(config);
+            var retorno = helper.Enviar(config, cte, CTeBLL.getDadosCTeCarga(9101), CTeBLL.getDadosCTeComponente(9101), CTeBLL.getDadosCTeDocAnt(9101),
+                CTeBLL.getDadosCTeDocNF(9101), CTeBLL.getDadosCTeDocNFe(9101), CTeBLL.getDadosCTeDocOutros(9101), CTeBLL.getDadosCTeDuplicata(9101),
+                CTeBLL.getDadosCTeImposto(9101)[0], CTeBLL.getDadosCTeMotorista(9101), CTeBLL.getDadosCTeProdPerigoso(9101),
+                CTeBLL.getDadosCTeSeguro(9101), CTeBLL.getDadosCTeVeiculo(9101));
+
+            Assert.True(retorno.Sucesso, retorno.MensagemFalha);
+            var doc = new XmlDocument();
+            doc.Load(Zalneren.EDoc.CTe.Componente.Config.getDiretorioFilial(Zalneren.EDoc.CTe.Componente.Config.getPathDiretorioXmlEnvio(), "12.345.678/0001-95") + retorno.chave + ".xml");
+            Assert.Equal(new[] { "Transportes Exemplo Ltda", "Remetente Ltda", "Destinatário SA" },
+                doc.GetElementsByTagName("xNome").Cast<XmlNode>().Select(n => n.InnerText));
+            Assert.Equal("3509502", doc.GetElementsByTagName("cMunFim")[0].InnerText);
+            Assert.Equal("18.00", doc.GetElementsByTagName("vICMS")[0].InnerText);
+            Assert.Equal("150.00", doc.GetElementsByTagName("vTPrest")[0].InnerText);
+            Assert.Equal("500.0000", doc.GetElementsByTagName("qCarga")[0].InnerText);
+        }
+    }
+}
