@@ -1,4 +1,3 @@
-using Nucleo.Classes;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -23,7 +23,7 @@ using Zalneren.Entity.Foods.Infra;
 
 namespace Zalneren.Integracao.Foods
 {
-    public partial class FormGerenciador : FormBase
+    public partial class FormGerenciadorReceberPedidos : FormBase
     {
         /// <summary>
         /// Cancels the GPedidos launched from the "Liberado" web order. After that succeeds, it

@@ -20,7 +20,7 @@ using System.Windows.Forms;
 
 namespace Zalneren.Integracao.Foods
 {
-    public partial class FormGerenciador : FormBase
+    public partial class FormGerenciadorReceberPedidos : FormBase
     {
         #region Integração - Pedidos a faturar
 
@@ -54,12 +54,12 @@ namespace Zalneren.Integracao.Foods
             {
                 // incluir
                 f.SetCodigoFornecedor(webPedidoParcela.FormaPagto);
-                f.Operation = OperationForm.New;
+                f.Operation = OperationForm.Insert;
             }
             else
             {
                 // alterar
-                f.Operation = OperationForm.Edit;
+                f.Operation = OperationForm.Update;
                 f.KeyValue = integracaoCondicao.Handle;
             }
 
@@ -82,7 +82,7 @@ namespace Zalneren.Integracao.Foods
                     // For a new mapping only installments with no condition yet are touched, so
                     // existing mappings stay. For an edit only those still on the condition read
                     // before the dialog are moved to the chosen one.
-                    webPedidosParcelas = f.Operation == OperationForm.New
+                    webPedidosParcelas = f.Operation == OperationForm.Insert
                         ? webPedidosParcelas.Where(w => w.CndHandle == null)
                         : webPedidosParcelas.Where(w => w.CndHandle.Handle == integracaoCondicao.HandleCondicao.Handle);
 
@@ -204,12 +204,12 @@ namespace Zalneren.Integracao.Foods
             {
                 // incluir
                 f.SetCodigoFornecedor(webPedidoItem.CodItem.Copiar(15));
-                f.Operation = OperationForm.New;
+                f.Operation = OperationForm.Insert;
             }
             else
             {
                 // alterar
-                f.Operation = OperationForm.Edit;
+                f.Operation = OperationForm.Update;
                 f.KeyValue = integracaoItens.Handle;
             }
 
@@ -229,7 +229,7 @@ namespace Zalneren.Integracao.Foods
 
                     // For a new mapping only unmapped items change; for an edit only items still
                     // on the previously mapped item move to the new one.
-                    webPedidosItens = f.Operation == OperationForm.New
+                    webPedidosItens = f.Operation == OperationForm.Insert
                         ? webPedidosItens.Where(w => w.IteHandle == null)
                         : webPedidosItens.Where(w => w.IteHandle.Handle == integracaoItens.HandleItem.Handle);
 
@@ -350,12 +350,12 @@ namespace Zalneren.Integracao.Foods
             {
                 // incluir
                 f.SetCodigoFornecedor(webPedidoItemExec.CodAdicional);
-                f.Operation = OperationForm.New;
+                f.Operation = OperationForm.Insert;
             }
             else
             {
                 // alterar
-                f.Operation = OperationForm.Edit;
+                f.Operation = OperationForm.Update;
                 f.KeyValue = integracaoExcecao.Handle;
             }
 
@@ -381,7 +381,7 @@ namespace Zalneren.Integracao.Foods
 
                     // For a new mapping only unmapped extras change; for an edit only those still
                     // on the previously mapped exception move to the new one.
-                    webPedidoItemExecs = f.Operation == OperationForm.New
+                    webPedidoItemExecs = f.Operation == OperationForm.Insert
                         ? webPedidoItemExecs.Where(w => w.ExcHandle == null)
                         : webPedidoItemExecs.Where(w => w.ExcHandle.Handle == integracaoExcecao.HandleExcecao.Handle);
 
@@ -572,7 +572,7 @@ namespace Zalneren.Integracao.Foods
                         }
 
                         // Faturar pedido
-                        bool retornofaturarPedido = new PedidosUtil().FaturarPedido(lstPedidosAceitos[0].Handle);
+                        bool retornofaturarPedido = new PedidosUtil().FaturarPedido(lstPedidosAceitos[0].Handle, false);
                         // A false return becomes an exception so the whole order is rolled back.
                         if (!retornofaturarPedido)
                             throw new Exception("Erro ao faturar um pedido.");

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Zalneren.Integracao.Foods
 {
-	public partial class FormGerenciador : FormBase
+	public partial class FormGerenciadorReceberPedidos : FormBase
 	{
 		private void gridViewPedidosAceitos_RowStyle(object sender, RowStyleEventArgs e)
 		{

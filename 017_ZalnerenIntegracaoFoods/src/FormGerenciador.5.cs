@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Timer = System.Threading.Timer;
 
 namespace Zalneren.Integracao.Foods {
-	public partial class FormGerenciador : FormBase {
+	public partial class FormGerenciadorReceberPedidos : FormBase {
 		/// <summary>
 		/// Carries a text result together with the label that should display it.
 		/// </summary>

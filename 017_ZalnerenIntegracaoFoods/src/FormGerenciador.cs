@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Zalneren.BLL;
 using Zalneren.BLL.FoodyDelivery;
-using Zalneren.BLL.Repository;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Forms;
@@ -34,7 +33,7 @@ using Zalneren.Entity.Foods.Infra;
 
 namespace Zalneren.Integracao.Foods
 {
-    public partial class FormGerenciador : FormBase
+    public partial class FormGerenciadorReceberPedidos : FormBase
     {
         #region Propriedades
 
@@ -187,7 +186,7 @@ namespace Zalneren.Integracao.Foods
 
         #region Construtores
 
-        public FormGerenciador()
+        public FormGerenciadorReceberPedidos()
         {
             InitializeComponent();
             _repositorio = new EntityManagerBLL();

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Zalneren.BLL;
 using Zalneren.Entity;
-using Zalneren.Entity.Foods.Enum;
 using Zalneren.Forms;
 using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
@@ -376,7 +375,7 @@ namespace Zalneren.Integracao.Foods
                     var data = webPedido.OrigemIntegracao.Split('|');
                     Int32 handleIntegracao = Convert.ToInt32(data[1]);
                     Integracoes integracoes = _repositorio.Consultar<Integracoes>(c => c.TipoIntegracao.Equals("iFood") && c.Handle == handleIntegracao).FirstOrDefault();
-                    abstractGerenciador = new Gerenciador(integracoes);
+                    abstractGerenciador = new Solucoes.iFood.Gerenciador(integracoes);
                     //Saiu para Entrega
                     if (integracoes != null && integracoes.HandleFoodsStatusSaiuEntrega == foodsStatus.Codigo)
                     {

@@ -17,8 +17,6 @@ using Zalneren.BLL;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.Foods.Infra;
-using Zalneren.Entity.Tool.Collections;
-using Zalneren.Entity.Tool.Query;
 using Zalneren.Forms;
 using Zalneren.Integracao.Foods.Dto;
 using Zalneren.Integracao.Foods.Solucoes;

@@ -18,16 +18,9 @@ using NHibernate.Criterion;
 using NHibernate.Linq;
 using NHibernate.Util;
 using Zalneren.Component;
-using Zalneren.Component.Common.Util;
-using Zalneren.Component.Datagrid;
-using Zalneren.Component.Datagrid.Column.Grid;
-using Zalneren.Component.Datagrid.Column.TreeList;
-using Zalneren.Component.Datagrid.Views;
 using Zalneren.Forms;
 using Zalneren.Forms.Forms;
-using Zalneren.Forms.Forms.Base.Grid;
 using Zalneren.DAL;
-using Zalneren.Security.Generic;
 using Zalneren.BLL;
 using Zalneren.BLL.FoodyDelivery;
 using Zalneren.Entity;
@@ -37,7 +30,6 @@ using Zalneren.Forms.Forms.Foods;
 using Zalneren.Forms.Util;
 using Zalneren.Integracao.Foods.Dto;
 using Zalneren.Integracao.Foods.Util;
-using Zalneren.Util.Extensions;
 
 namespace Zalneren.Integracao.Foods
 {

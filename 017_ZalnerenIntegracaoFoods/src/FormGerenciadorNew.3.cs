@@ -11,7 +11,6 @@ using Zalneren.Forms;
 using Zalneren.Component.Infra.Extensions;
 using System.Linq.Expressions;
 using Zalneren.Integracao.Foods.Dto;
-using Zalneren.Integracao.Foods.Fachada;
 using DevExpress.XtraGrid.Views.Grid;
 using Zalneren.Forms.Controls;
 

@@ -434,7 +434,7 @@ namespace Zalneren.Integracao.Foods
 
                         Integracoes integracaoInfo = _repositorio.Consultar<Integracoes>(obj => obj.TipoIntegracao.Equals("iFood") && obj.Handle == handleIntegracao).FirstOrDefault();
 
-                        integracao = new Gerenciador(integracaoInfo);
+                        integracao = new Solucoes.iFood.Gerenciador(integracaoInfo);
 
                         // Each check compares the status code configured on the integration with
                         // the new code. More than one can match, and then each matching

@@ -20,7 +20,6 @@ using Zalneren.Entity;
 using Zalneren.Entity.Foods.Infra;
 using Zalneren.Forms;
 using Zalneren.Integracao.Foods.Dto;
-using Zalneren.Integracao.Foods.Solucoes.App.Forms;
 using Zalneren.Integracao.Foods.Util;
 using Zalneren.Util;
 using System.Data;

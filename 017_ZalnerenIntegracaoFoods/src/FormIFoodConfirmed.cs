@@ -11,7 +11,6 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Foods;
 using Zalneren.Forms.Util;
 using Zalneren.Integracao.Foods.Dto;
-using Zalneren.Integracao.Foods.Service;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;
@@ -283,7 +282,7 @@ namespace Zalneren.Integracao.Foods
                                         // Invoicing runs after the ticket, the delivery send and
                                         // the success log line. A false result throws, but the
                                         // acceptance committed earlier remains.
-                                        bool faturado = new PedidosUtil().FaturarPedido(listaPedidoIntegracao[0].Handle);
+                                        bool faturado = new PedidosUtil().FaturarPedido(listaPedidoIntegracao[0].Handle, false);
                                         if (!faturado)
                                         {
                                             throw new Exception("Erro ao faturar um pedido.");
@@ -451,7 +450,7 @@ namespace Zalneren.Integracao.Foods
                                             List<IFoodPayments> payments = managerBll.Consultar<IFoodPayments>(c => c.Order.Reference == webPedido.IfoodId && c.Prepaid == true).ToList();
                                             if (payments.Any())
                                             {
-                                                bool faturado = new PedidosUtil().FaturarPedido(listaPedidoIntegracao[0].Handle);
+                                                bool faturado = new PedidosUtil().FaturarPedido(listaPedidoIntegracao[0].Handle, false);
                                                 if (!faturado)
                                                 {
                                                     throw new Exception("Erro ao faturar um pedido.");

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Zalneren.BLL.Foods.Infra;
 using Zalneren.Entity;
 using Zalneren.Entity.Foods.Infra;
-using Zalneren.Entity.Foods.Model.Pedido.iFood;
 using Zalneren.Forms;
 using DevExpress.XtraEditors;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Zalneren.DAL.Foods;
 using Zalneren.Entity.Foods.Infra;
 using Zalneren.Forms;
 

@@ -1,9 +1,6 @@
 using DevExpress.XtraEditors;
-using Zalneren.BLL.Foods.Infra;
-using Zalneren.Control;
 using Zalneren.Entity;
 using Zalneren.Entity.Foods.Infra;
-using Zalneren.Entity.Foods.Model.Pedido.iFood;
 using Zalneren.Forms;
 using Zalneren.Integracao.Foods.Util;
 using System;
