@@ -105,7 +105,12 @@ namespace Zalneren.Integracao.Foods
                                 // Only after a successful login: user paths, licence and
                                 // parameters need the logged-in session, so they are loaded before
                                 // the main form starts.
-                                System.Configuration.ConfigurationManager.AppSettings["logDirectory"] = Zalneren.Forms.GlobalUsuario.PathConfig;
+                                // Mono hands out a read-only copy of the settings, so there the value is not kept.
+                                try
+                                {
+                                    System.Configuration.ConfigurationManager.AppSettings["logDirectory"] = Zalneren.Forms.GlobalUsuario.PathConfig;
+                                }
+                                catch (NotSupportedException) { }
                                 GlobalConfig.ConfigLicenca = new Zalneren.BLL.LicencaBLL().getLicenca();
                                 Zalneren.Forms.Program.editarCaixaAlta = new Zalneren.BLL.ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
                                 //Exibe o Form Principal do Sistema
