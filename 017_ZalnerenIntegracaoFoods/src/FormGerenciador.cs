@@ -400,6 +400,7 @@ namespace Zalneren.Integracao.Foods
                     case "reinventt":
                         break;
                     case "ifood":
+                        integracaoFactory = new IntegracaoFactory(TipoIntegracaoEnum.IFood, this, intConfig, lbl);
                         break;
                     default:
                         break;
