@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using Xunit;
 using Zalneren.Bi.Tests;
 using Zalneren.BLL;
+using Cargas = Zalneren.Entity.Cargas;
 using Usuario = Zalneren.Entity.Usuario;
 using Zalneren.Forms;
 using Zalneren.Forms.Forms.Pesquisa;
@@ -17,7 +18,7 @@ namespace Zalneren.Trade.Tests
 {
     /// <summary>
     /// The test database with the shipped search definitions (Pesquisas.xml, loaded as the setup
-    /// step loads them) and two users for the user search to find.
+    /// step loads them), two users and two loads for the searches to find.
     /// </summary>
     public class BancoPesquisaFixture
     {
@@ -29,34 +30,42 @@ namespace Zalneren.Trade.Tests
             TradeBanco.CriarPesquisas(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pesquisas.xml"));
             TradeBanco.CriarUsuario("maria", "s3nha!", false);
             TradeBanco.CriarUsuario("joana", "s3nha!", false);
+            var em = new Zalneren.DAL.EntityManagerNHibernate();
+            em.BeginTransaction();
+            em.Save(new Cargas { Numero = 1, Data = new DateTime(2026, 1, 10) });
+            em.Save(new Cargas { Numero = 2, Data = new DateTime(2026, 3, 10) });
+            em.CommitTransaction();
             GlobalUsuario.Usuario = new EntityManagerBLL().Localizar<Usuario>(u => u.Login == "maria");
         }
     }
 
     /// <summary>
-    /// The user search (FormPesUsuario) on its shipped definition: the rows its SQL returns, the
-    /// filter panel built from its filter rows and the fixed Filter that callers set.
+    /// Searches on their shipped definitions: the rows their SQL returns, the filter panel built
+    /// from their filter rows (text contains, date range) and the fixed Filter that callers set.
     /// </summary>
     public class PesquisaTests : IClassFixture<BancoPesquisaFixture>
     {
         public PesquisaTests() { Tela.Garantir(); }
 
-        private static string[] Pesquisar(string nome, string filtroFixo)
+        /// <summary>The rows a search shows once its filter panel is filled and applied.</summary>
+        private static string[] Pesquisar(FormPes pesquisa, string coluna, Action<BaseEdit[]> preencher)
         {
-            using (var pesquisa = new FormPesUsuario { Filter = filtroFixo })
+            using (pesquisa)
             {
                 pesquisa.Show();
                 Application.DoEvents();
                 var painel = (Control)typeof(FormPes).GetField("userControlFilter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pesquisa);
-                var campos = painel.Controls[0].Controls.OfType<TextEdit>().ToArray();
-                // Filter rows in order: Nome, Login.
-                campos[0].Text = nome;
+                preencher(painel.Controls[0].Controls.OfType<BaseEdit>().ToArray());
                 typeof(FormPes).GetMethod("btnAplicar_Click", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(pesquisa, new object[] { pesquisa, EventArgs.Empty });
                 return Enumerable.Range(0, pesquisa.gridViewPes.RowCount)
-                    .Select(i => (string)pesquisa.gridViewPes.GetRowCellValue(i, "login")).OrderBy(l => l).ToArray();
+                    .Select(i => Convert.ToString(pesquisa.gridViewPes.GetRowCellValue(i, coluna))).OrderBy(l => l).ToArray();
             }
         }
+
+        // Filter fields of the user search in order: Nome, Login.
+        private static string[] Pesquisar(string nome, string filtroFixo) =>
+            Pesquisar(new FormPesUsuario { Filter = filtroFixo }, "login", campos => campos[0].Text = nome);
 
         [Fact]
         public void PesquisaDeUsuariosListaFiltraENaoAchaNada()
@@ -74,6 +83,20 @@ namespace Zalneren.Trade.Tests
             Assert.Empty(Pesquisar("mar", "p.login = 'joana'"));
             // A quote in the typed value stays part of the value.
             Assert.Empty(Pesquisar("ma'ria", null));
+        }
+
+        [Fact]
+        public void IntervaloDeDatasFiltraSoComAsDuasDatas()
+        {
+            // Filter fields of the loads search: Número (text), Data (date range).
+            Func<object, object, string[]> cargas = (inicio, fim) => Pesquisar(new FormPesCargas(), "numero", campos =>
+            {
+                campos[1].EditValue = inicio;
+                campos[2].EditValue = fim;
+            });
+            Assert.Equal(new[] { "1" }, cargas(new DateTime(2026, 1, 1), new DateTime(2026, 1, 31)));
+            Assert.Equal(new[] { "1", "2" }, cargas(new DateTime(2026, 1, 1), null));
+            Assert.Equal(new[] { "2" }, Pesquisar(new FormPesCargas(), "numero", campos => campos[0].Text = "2"));
         }
     }
 }
