@@ -44,7 +44,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // message but leaves the deletion in place.
                 if (GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
                 {
-                    var syncFidelidade = new Util.PedidosWhatsApp.SyncFidelidade();
+                    var syncFidelidade = new Zalneren.Forms.Util.PedidosWhatsApp.SyncFidelidade();
                     var retorno = syncFidelidade.Executar(fidelidade);
 
                     if (!retorno.IsValid)
