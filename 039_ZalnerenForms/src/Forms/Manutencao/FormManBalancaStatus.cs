@@ -1,0 +1,72 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalneren.BLL;
+using Zalneren.Entity;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Manutenção dos status de pesagem da balança, aberta pela pesquisa FormPesBalancaStatus (ausente do primeiro commit).
+    /// </summary>
+    public class FormManBalancaStatus : FormMan
+    {
+        private readonly BindingSource bsBalancaStatus = new BindingSource();
+        private readonly TextEdit edtDescricao = new TextEdit { Name = "edtDescricao" };
+
+        public FormManBalancaStatus()
+        {
+            Text = "Status da Balança";
+            ClientSize = new Size(440, 110);
+            Campo("Descrição : ", edtDescricao, 0, 300);
+
+            bsBalancaStatus.DataSource = new BalancaStatus();
+            edtDescricao.DataBindings.Add("EditValue", bsBalancaStatus, "Descricao");
+            dxValidationProvider.SetValidationRule(edtDescricao, ValidationRuleNotEmpty);
+        }
+
+        private void Campo(string rotulo, BaseEdit editor, int linha, int largura)
+        {
+            int y = 40 + linha * 26;
+            Controls.Add(new LabelControl { Name = "lbl" + editor.Name, Text = rotulo, Location = new Point(12, y + 3) });
+            editor.Location = new Point(100, y);
+            editor.Size = new Size(largura, 20);
+            editor.StyleController = styleController;
+            editor.TabIndex = linha;
+            Controls.Add(editor);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsBalancaStatus.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<BalancaStatus>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            BalancaStatus registro = bsBalancaStatus.DataSource as BalancaStatus;
+            if (registro.Handle == 0)
+            {
+                // A failed insert puts Handle back to zero, so a retry inserts again.
+                try
+                {
+                    registro.Handle = new HandleBLL().GeraHandle("BalancaStatus", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(registro);
+                }
+                catch (Exception)
+                {
+                    registro.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(registro, registro.Handle);
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsBalancaStatus.DataSource as BalancaStatus).Handle;
+        }
+    }
+}
