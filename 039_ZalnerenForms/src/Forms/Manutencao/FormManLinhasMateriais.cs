@@ -1,0 +1,72 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalneren.BLL;
+using Zalneren.Entity;
+
+namespace Zalneren.Forms.Forms.Manutencao
+{
+    /// <summary>
+    /// Manutenção das linhas de materiais, aberta pela pesquisa FormPesLinhasMateriais (ausente do primeiro commit).
+    /// </summary>
+    public class FormManLinhasMateriais : FormMan
+    {
+        private readonly BindingSource bsLinhasMateriais = new BindingSource();
+        private readonly TextEdit edtDescricao = new TextEdit { Name = "edtDescricao" };
+
+        public FormManLinhasMateriais()
+        {
+            Text = "Linhas de Materiais";
+            ClientSize = new Size(440, 110);
+            Campo("Descrição : ", edtDescricao, 0, 300);
+
+            bsLinhasMateriais.DataSource = new LinhasMateriais();
+            edtDescricao.DataBindings.Add("EditValue", bsLinhasMateriais, "Descricao");
+            dxValidationProvider.SetValidationRule(edtDescricao, ValidationRuleNotEmpty);
+        }
+
+        private void Campo(string rotulo, BaseEdit editor, int linha, int largura)
+        {
+            int y = 40 + linha * 26;
+            Controls.Add(new LabelControl { Name = "lbl" + editor.Name, Text = rotulo, Location = new Point(12, y + 3) });
+            editor.Location = new Point(100, y);
+            editor.Size = new Size(largura, 20);
+            editor.StyleController = styleController;
+            editor.TabIndex = linha;
+            Controls.Add(editor);
+        }
+
+        protected override void LoadKey(object value)
+        {
+            bsLinhasMateriais.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<LinhasMateriais>((int)value);
+        }
+
+        protected override bool Save()
+        {
+            LinhasMateriais registro = bsLinhasMateriais.DataSource as LinhasMateriais;
+            if (registro.Handle == 0)
+            {
+                // A failed insert puts Handle back to zero, so a retry inserts again.
+                try
+                {
+                    registro.Handle = new HandleBLL().GeraHandle("LinhasMateriais", 1);
+                    new EntityManagerBLL().InsertAutoTransaction(registro);
+                }
+                catch (Exception)
+                {
+                    registro.Handle = 0;
+                    throw;
+                }
+            }
+            else
+                new EntityManagerBLL().UpdateAutoTransaction(registro, registro.Handle);
+            return true;
+        }
+
+        protected override object AfterPersist()
+        {
+            return (bsLinhasMateriais.DataSource as LinhasMateriais).Handle;
+        }
+    }
+}
