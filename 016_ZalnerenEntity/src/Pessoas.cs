@@ -12,6 +12,7 @@ namespace Zalneren.Entity
         public virtual string Apelido { get; set; }
         public virtual bool Ativo { get; set; }
         public virtual bool Bloqueado { get; set; }
+        public virtual int? Anonimo { get; set; }
         public virtual string Cartao { get; set; }
         public virtual Categorias CatHandle { get; set; }
         public virtual string CgcCpf { get; set; }

@@ -59,11 +59,12 @@ namespace Zalneren.Entity
         public virtual decimal _FoodsItemDesconto { get; set; }
         public virtual string _FoodsItemDescricao { get; set; }
         public virtual decimal _FoodsItemQuant { get; set; }
-        public virtual decimal _FoodsItemQuantFaltaPagar { get; set; }
+        /// <summary>What is left to pay of the item: the Foods lists fill quantity and total and what was paid.</summary>
+        public virtual decimal _FoodsItemQuantFaltaPagar { get { return _FoodsItemQuant - _FoodsItemQuantPago; } }
         public virtual decimal _FoodsItemQuantPago { get; set; }
         public virtual decimal _FoodsItemSubTotal { get; set; }
         public virtual decimal _FoodsItemTotal { get; set; }
-        public virtual int _FoodsItemTotalFaltaPagar { get; set; }
+        public virtual decimal _FoodsItemTotalFaltaPagar { get { return _FoodsItemTotal - _FoodsItemTotalPago; } }
         public virtual decimal _FoodsItemTotalPago { get; set; }
         public virtual decimal _ItemQuantProcessar { get; set; }
         public virtual int _ItemSequencia { get; set; }
