@@ -98,5 +98,20 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "1", "2" }, cargas(new DateTime(2026, 1, 1), null));
             Assert.Equal(new[] { "2" }, Pesquisar(new FormPesCargas(), "numero", campos => campos[0].Text = "2"));
         }
+
+        [Fact]
+        public void TodaDefinicaoEnviadaRodaNoBanco()
+        {
+            // Each shipped definition, lowered and without a filter as FormPes runs it: a mapping
+            // that changes under a definition shows here.
+            var erros = new System.Collections.Generic.List<string>();
+            var manager = new EntityManagerBLL();
+            foreach (var pesquisa in manager.Consultar<Zalneren.Entity.Pesquisa>(p => p.Handle > 0))
+            {
+                try { new FilterBLL(manager).NativeQuery(pesquisa.Instrucaosql.ToLower(), ""); }
+                catch (Exception ex) { erros.Add(pesquisa.Chave + ": " + ex.Message); }
+            }
+            Assert.Empty(erros);
+        }
     }
 }
