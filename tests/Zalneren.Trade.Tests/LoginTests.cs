@@ -62,16 +62,18 @@ namespace Zalneren.Trade.Tests
                 Tela.Campo<Control>(login, "edtUsuario").Text = usuario;
                 Tela.Campo<Control>(login, "edtSenha").Text = senha;
 
-                // A refused login shows a message box; the timer notes and closes it.
+                // A refused login shows a message box; the timer notes and closes it (and any other
+                // window shown over the login, such as one another test left open).
                 bool aviso = false;
                 using (var timer = new Timer { Interval = 200 })
                 {
                     timer.Tick += (s, e) =>
                     {
-                        var caixa = Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f != login);
-                        if (caixa == null) return;
-                        aviso = true;
-                        caixa.Close();
+                        foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != login && f.Visible).ToList())
+                        {
+                            aviso = true;
+                            caixa.Close();
+                        }
                     };
                     timer.Start();
                     typeof(FormUtilLogin).GetMethod("btnConfirmar_Click", BindingFlags.Instance | BindingFlags.NonPublic)
