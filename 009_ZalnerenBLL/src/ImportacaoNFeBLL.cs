@@ -133,6 +133,51 @@ namespace Zalneren.BLL
                         d = (ImpnfeDuplicatas)Ferramenta.CopiaPropriedades(dup, d);
                         nfe.listNFeDuplicatas.Add(d);
                     }
+                    Gravar(nfe, pathProcessado, usuario, returnDto);
+                }
+            }
+            catch (Exception ex)
+            {
+                returnDto.isValid = false;
+                // The inner exception's message is preferred because NHibernate and ADO errors
+                // usually carry the database reason there. The caller gets isValid false and
+                // handle 0 instead of an exception.
+                returnDto.msg = ex.InnerException != null ? ex.InnerException.Message : ex.Message;
+                returnDto.handles = 0;
+            }
+
+            return returnDto;
+        }
+
+        /// <summary>
+        /// Imports an NFC-e XML the way Importar imports an NF-e; the consumer given stands for a
+        /// note that names no buyer.
+        /// </summary>
+        public ReturnApiDTO ImportarNFCe(string pathArquivo, string usuario, ConfigNfce configNfce, InformacaoConsumidorNFCe consumidor)
+        {
+            ReturnApiDTO returnDto = new ReturnApiDTO();
+            try
+            {
+                ImportacaoNFCe dados = new Zalneren.EDoc.NFCe.NFCeHelper().getConverterXmlParaImportacaoNFCe(configNfce, pathArquivo, consumidor);
+                ImportacaoNFe nfe = new ImportacaoNFe { impNFe = dados.impNFe, impNFePessoa = dados.impNFePessoa, impNFeTransporte = dados.impNFeTransporte };
+                foreach (var p in dados.listNFeProdutos)
+                    nfe.listNFeProdutos.Add(p);
+                foreach (var i in dados.listNFeImpostos)
+                    nfe.listNFeImpostos.Add(i);
+                Gravar(nfe, pathArquivo, usuario, returnDto);
+            }
+            catch (Exception ex)
+            {
+                returnDto.isValid = false;
+                returnDto.msg = ex.InnerException != null ? ex.InnerException.Message : ex.Message;
+                returnDto.handles = 0;
+            }
+            return returnDto;
+        }
+
+        /// <summary>Stages the note read from a file: the IMPNFE rows of the note, its person, products, taxes, carrier and instalments.</summary>
+        private void Gravar(ImportacaoNFe nfe, string pathProcessado, string usuario, ReturnApiDTO returnDto)
+        {
                     DateTime dataAtual = DateTimeUtil.GetDataAtual();
                     DateTime horaAtual = DateTimeUtil.GetHoraAtual();
 
@@ -255,19 +300,6 @@ namespace Zalneren.BLL
                     {
                         throw ex;
                     }
-                }
-            }
-            catch (Exception ex)
-            {
-                returnDto.isValid = false;
-                // The inner exception's message is preferred because NHibernate and ADO errors
-                // usually carry the database reason there. The caller gets isValid false and
-                // handle 0 instead of an exception.
-                returnDto.msg = ex.InnerException != null ? ex.InnerException.Message : ex.Message;
-                returnDto.handles = 0;
-            }
-
-            return returnDto;
         }
 
         public int GerarNota(int handleImpNFe, int handleTipoNota, string usuario)

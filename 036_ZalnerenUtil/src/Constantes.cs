@@ -176,6 +176,8 @@ namespace Zalneren.Util
         public const int _ModeloDoctoCTe                    = 57;
         public const int _ModeloDoctoCFe                    = 59;
         public const int _ModeloDoctoNFCe                   = 65;
+        /// <summary>The NF-e model under the name the NF-e manager uses.</summary>
+        public const int _cModeloDoctoFiscal_NFe            = _ModeloDoctoNFe;
 
         #endregion
 

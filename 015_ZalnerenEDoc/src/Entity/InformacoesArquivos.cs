@@ -29,6 +29,8 @@ namespace Zalneren.EDoc.Entity
     public class InformacaoArquivoNFCe : InformacaoArquivoNFe
     {
         public decimal ValorTroco { get; set; }
+        /// <summary>The error met while importing the file, shown on its row.</summary>
+        public string Informacao { get; set; }
     }
 
     /// <summary>Consumer data typed in for an NFC-e that names no buyer.</summary>

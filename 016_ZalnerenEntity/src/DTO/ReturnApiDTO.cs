@@ -6,7 +6,7 @@ namespace Zalneren.Entity.DTO
     /// </summary>
     public class ReturnApiDTO
     {
-        public object Data { get; set; }
+        public dynamic Data { get; set; }
         public object data { get; set; }
         public bool IsValid { get; set; }
         public bool isValid { get; set; }

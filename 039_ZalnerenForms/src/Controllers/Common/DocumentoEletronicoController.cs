@@ -125,7 +125,37 @@ namespace Zalneren.Forms.Controllers.Common
             return resultado(!erros.Any(), string.Join("\n", erros), null, handles.Count);
         }
 
-        private static ReturnApiDTO resultado(bool valido, string mensagem, object dados, int? handles)
+        /// <summary>
+        /// A layout opened in the fiscal component's editor over an authorized note's XML (kept in
+        /// NotaNfe.Arquivo), written to a temporary file while the editor has it.
+        /// </summary>
+        protected static ReturnApiDTO editarModeloComNota(string handleNota, Func<Notas, string, Tuple<bool, string>> editar)
+        {
+            int handle = Convert.ToInt32(handleNota);
+            Notas nota = new EntityManagerBLL().Consultar<Notas>(c => c.Handle == handle).First();
+            NotaNfe nfe = new EntityManagerBLL().Consultar<NotaNfe>(c => c.NtaHandle.Handle == handle).FirstOrDefault();
+            if (nota.NfeStatus != "AUTORIZADA" || nfe == null || nfe.Arquivo == null)
+                return resultado(false, "Para editar a Danfe deve ser informado um documento autorizado.", null, null);
+            string xml = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllBytes(xml, nfe.Arquivo);
+                Tuple<bool, string> retorno = editar(nota, xml);
+                return resultado(retorno.Item1, retorno.Item2, null, null);
+            }
+            finally
+            {
+                File.Delete(xml);
+            }
+        }
+
+        /// <summary>The recipient's, the copy and the carrier's addresses, joined with ';', empty ones skipped.</summary>
+        protected static string juntarEmails(params string[] emails)
+        {
+            return string.Join(";", emails.Where(e => !string.IsNullOrWhiteSpace(e)).Select(e => e.Trim()));
+        }
+
+        protected static ReturnApiDTO resultado(bool valido, string mensagem, object dados, int? handles)
         {
             return new ReturnApiDTO { IsValid = valido, isValid = valido, Message = mensagem, msg = mensagem, Data = dados, data = dados, handles = handles };
         }

@@ -106,6 +106,50 @@ namespace Zalneren.Forms.Controllers.NFe
             return executarNaFilialDaNota(handleNota, null, (bll, handle) => bll.EnviarPorEmail(handle));
         }
 
+        /// <summary>The e-mail addresses an NF-e goes to (recipient, the settings' copy address, carrier).</summary>
+        public static string GetEmailsDestinatarios(ConfigNfe config, Notas nota)
+        {
+            return juntarEmails(nota.PessoaEmail, config.EmailEnderecoCopia, nota.TraHandle?.Email);
+        }
+
+        /// <summary>The DANFE layout file opened in the component's editor over the authorized note.</summary>
+        public ReturnApiDTO GetEditarDanfe(string acao, string handleNota, string pathModelo)
+        {
+            return editarModeloComNota(handleNota, (nota, xml) =>
+            {
+                NFeHelper helper = new NFeHelper();
+                try
+                {
+                    helper.ConfigurarComponente(NFeBLL.getConfiguracoesPorFilial(nota.FilHandle), null);
+                    return helper.EditarModeloDanfe(xml, pathModelo);
+                }
+                finally
+                {
+                    helper.FinalizarComponente();
+                }
+            });
+        }
+
+        /// <summary>The correction letter's layout opened in the component's editor over the letter's XML.</summary>
+        public ReturnApiDTO GetCCeEditarModelo(string acao, string handleFilial, NotaNfeCce cce)
+        {
+            NFeHelper helper = new NFeHelper();
+            string xml = System.IO.Path.GetTempFileName();
+            try
+            {
+                System.IO.File.WriteAllBytes(xml, cce.Arquivo ?? new byte[0]);
+                int filial = Convert.ToInt32(handleFilial);
+                helper.ConfigurarComponente(NFeBLL.getConfiguracoesPorFilial(new EntityManagerBLL().Consultar<SigFiliais>(f => f.Handle == filial).First()), null);
+                Tuple<bool, string> retorno = helper.EditarModeloCCe(xml);
+                return resultado(retorno.Item1, retorno.Item2, null, null);
+            }
+            finally
+            {
+                helper.FinalizarComponente();
+                System.IO.File.Delete(xml);
+            }
+        }
+
         private static ReturnApiDTO executarNaFilialDaNota(string handleNota, string impressora, Func<DocEletronicoBll, int, ReturnApiDTO> operacao)
         {
             int handle = Convert.ToInt32(handleNota);

@@ -335,7 +335,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                             : 0;
 
             new Zalneren.Forms.Util.SistemasExternos().ExecutarRelatorio(
-                                        Zalneren.Forms.Util.GlobalUsuario.Usuario.Login,
+                                        Zalneren.Forms.GlobalUsuario.Usuario.Login,
                                         Zalneren.Forms.Util.GlobalConfig.Config.Empresa,
                                         "Trade",
                                         relatorio.Base,

@@ -17,6 +17,7 @@ using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Properties;
 using Zalneren.Forms.Util;
+using Zalneren.Forms.Util.GerenciadorBoleto;
 using Zalneren.Util;
 
 #endregion

@@ -428,7 +428,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // is unboxed straight to int, so that cell must hold an int.
             int handle = this.gridViewNotasNFe.RowCount > 0 ? (int)gridViewNotasNFe.GetFocusedRowCellValue("handle") : 0;
 
-            Util.SistemasExternos relExterno = new Util.SistemasExternos();
+            Zalneren.Forms.Util.SistemasExternos relExterno = new Zalneren.Forms.Util.SistemasExternos();
             // The report receives the user login, the company, the fixed "Trade" argument, the
             // report's Base and the invoice handle as text, in that order.
             relExterno.ExecutarRelatorio(GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", relatorio.Base, handle.ToString());

@@ -24,6 +24,13 @@ namespace Zalneren.Componentes.eDoc.Enum {
         /// <summary>The name the Foods PDV gives the default integration.</summary>
         Documento = Dinamico,
         /// <summary>The name the PDV gives the default integration.</summary>
-        TradeWin = Dinamico
+        TradeWin = Dinamico,
+        /// <summary>The names the NF-e/NFC-e managers give the default integration (settings tab).</summary>
+        Webservice = Dinamico,
+        Floddado = Dinamico,
+        /// <summary>The names the NF-e/NFC-e managers give the ACBr integration (ACBr tab).</summary>
+        ACBrNFe = ACBr,
+        ACBr_v1 = ACBr,
+        FacturaFacil = ACBr
     }
 }
