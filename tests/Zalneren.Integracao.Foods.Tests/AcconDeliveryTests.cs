@@ -15,6 +15,8 @@ using Zalneren.Util;
 
 namespace Zalneren.Integracao.Foods.Tests
 {
+    using Gerenciador = Zalneren.Integracao.Foods.Solucoes.AcconDelivery.Gerenciador;
+
     /// <summary>
     /// The marketplace polled on this machine (a listener answering the platform's calls) and its
     /// orders stored in the PostgreSQL stand-in through the integration's own manager.

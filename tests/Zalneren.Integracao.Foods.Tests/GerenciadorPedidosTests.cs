@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms;
+using Zalneren.Integracao.Foods.Dto;
+using Zalneren.Trade.Setup;
+using Zalneren.Util;
+
+namespace Zalneren.Integracao.Foods.Tests
+{
+    /// <summary>
+    /// The order manager of Zalneren.Integracao.Foods.exe (FormGerenciadorReceberPedidos) polling an
+    /// iFood integration whose Url is a listener on this machine: the two orders it places are
+    /// imported through 018's iFood client and listed; the one without items is refused on accept.
+    /// </summary>
+    public class GerenciadorPedidosTests : IDisposable
+    {
+        private static string Pedido(string id, string itens) => @"{""id"":""" + id + @""",""shortReference"":""" + id.Substring(4) + @""",""createdAt"":""2026-12-14T15:00:00Z"",
+            ""customer"":{""id"":""" + id.Substring(4) + @""",""name"":""Carla Souza"",""phone"":""(11) 98888-7777"",""taxPayerIdentificationNumber"":""""},
+            ""merchant"":{""id"":""m-1"",""name"":""Loja"",""phones"":[""1133334444""],""address"":{""city"":""São Paulo""}},
+            ""deliveryMethod"":{""id"":""DEFAULT"",""mode"":""DELIVERY"",""minTime"":30,""maxTime"":60},
+            ""deliveryAddress"":{""formattedAddress"":""Rua A, 12"",""streetName"":""Rua A"",""streetNumber"":""12"",""neighborhood"":""Centro"",""city"":""São Paulo"",""state"":""SP"",""postalCode"":""01001000"",""complement"":"""",""coordinates"":{""latitude"":0,""longitude"":0}},
+            ""items"":[" + itens + @"],""payments"":[{""name"":""DINHEIRO"",""code"":""DIN"",""value"":49.0,""prepaid"":false}],
+            ""subTotal"":44.0,""deliveryFee"":5.0,""totalPrice"":49.0}";
+
+        private readonly HttpListener listener = new HttpListener();
+        private readonly string url;
+
+        public GerenciadorPedidosTests()
+        {
+            Zalneren.Bi.Tests.Tela.Garantir();
+            string configuracao = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Trade.exe.config");
+            if (configuracao != AppConfig.getArquivoConfigSistema())
+                File.Copy(configuracao, AppConfig.getArquivoConfigSistema(), true);
+            TradeBanco.GravarConexao("127.0.0.1", System.Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB_FOODS") ?? "zalneren_foods", "zalneren", "zalneren");
+            TradeBanco.CriarEsquema();
+
+            int porta = new Random().Next(20000, 40000);
+            url = $"http://127.0.0.1:{porta}";
+            listener.Prefixes.Add(url + "/");
+            listener.Start();
+            new Thread(Responder) { IsBackground = true }.Start();
+
+            var repo = new EntityManagerBLL();
+            var filial = new SigFiliais { CgcCpf = "11.222.333/0001-81", Cep = "01001-000", Nome = "Loja" };
+            var consumidor = new Pessoas { CgcCpf = "000.000.001-91" };
+            var tipo = new Tipopedido();
+            var condicao = new Condicoes();
+            repo.SaveAutoTransaction(filial);
+            repo.SaveAutoTransaction(consumidor);
+            repo.SaveAutoTransaction(tipo);
+            repo.SaveAutoTransaction(condicao);
+            repo.SaveAutoTransaction(new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo });
+            repo.SaveAutoTransaction(new Parametros { Modulo = "WEB", Descricao = "API_CEP", Valor = url });
+            var integracao = new Integracoes { HandleFiliais = filial, Url = url, TipoIntegracao = "iFood" };
+            repo.SaveAutoTransaction(integracao);
+            repo.SaveAutoTransaction(new IntegracoesCondicoes { CodigoFornecedor = "DIN", HandleIntegracao = integracao, HandleCondicao = condicao });
+            GlobalUsuario.FilialPadraoUsuario = filial;
+        }
+
+        /// <summary>The platform's answers: two placed orders, the second without items; the postal-code service.</summary>
+        private void Responder()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext contexto;
+                try { contexto = listener.GetContext(); } catch (HttpListenerException) { return; }
+                string caminho = contexto.Request.Url.AbsolutePath;
+                string corpo = caminho == "/v3.0/events:polling" ? @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-1001""},{""id"":""ev-2"",""code"":""PLACED"",""correlationId"":""ped-1002""}]"
+                    : caminho == "/v3.0/orders/ped-1001" ? Pedido("ped-1001", @"{""name"":""Pizza"",""quantity"":2,""price"":22.0,""totalPrice"":44.0,""externalCode"":""7""}")
+                    : caminho == "/v3.0/orders/ped-1002" ? Pedido("ped-1002", "")
+                    : caminho.StartsWith("/ws/") ? @"{""cep"":""01001-000"",""logradouro"":""Rua A"",""bairro"":""Centro"",""localidade"":""São Paulo"",""uf"":""SP"",""ibge"":""3550308""}"
+                    : "{}";
+                byte[] bytes = Encoding.UTF8.GetBytes(corpo);
+                contexto.Response.ContentType = "application/json";
+                contexto.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                contexto.Response.Close();
+            }
+        }
+
+        public void Dispose() => listener.Close();
+
+        [Fact]
+        public void RecebeOsDoisPedidosDaIntegracaoERecusaAceitarOPedidoSemItens()
+        {
+            // Each message box is noted and answered yes (the accept's confirmation among them).
+            var mensagens = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            using (var form = new FormGerenciadorReceberPedidos())
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        mensagens.Add((string)caixa.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(caixa));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                form.Show();
+                var pedidos = Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsWebPedido");
+                var limite = DateTime.Now.AddSeconds(90);
+                while (DateTime.Now < limite && (pedidos.DataSource as IList<WebPedidoDto>)?.Count != 2)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                var lista = (IList<WebPedidoDto>)pedidos.DataSource;
+                var divergencias = string.Join(" | ", Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.ListBoxControl>(form, "lbxDivergencia").Items.Cast<object>().Concat(mensagens));
+                Assert.True(lista?.Count == 2, divergencias);
+                Assert.Equal(new[] { "1001", "1002" }, lista.Select(p => p.IdentificadorPedidoWeb).OrderBy(p => p));
+
+                // Only the order without items is selected and accepted.
+                foreach (var pedido in lista) pedido.Selecionado = pedido.IdentificadorPedidoWeb == "1002" ? "SIM" : "NÃO";
+                mensagens.Clear();
+                typeof(FormGerenciadorReceberPedidos).GetMethod("btnAceitarPedido_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { form, EventArgs.Empty });
+                Assert.Contains(mensagens, m => m.Contains("está sem itens"));
+                Assert.Equal(0, new EntityManagerBLL().Consultar<GPedidos>(c => c.Handle > 0).Count());
+            }
+        }
+    }
+}
