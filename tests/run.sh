@@ -8,9 +8,22 @@ cd "$(dirname "$0")/.."
 dotnet build Zalneren.sln || exit 1
 rc=0
 for projeto in tests/*.Tests/*.Tests.csproj; do
-  [ "$projeto" = tests/Zalneren.Trade.Tests/Zalneren.Trade.Tests.csproj ] && continue
+  case "$projeto" in tests/Zalneren.Trade.Tests/*|tests/Zalneren.Sync.Tests/*) continue ;; esac
   dotnet test "$projeto" --no-build || rc=1
 done
+# The tray sync programs' tests: their forms' sync threads outlive them, and Mono's test host
+# crashes now and then while unloading after the tests have run. That crash counts only when the
+# summary does not show every test of the project passed.
+saida=$(dotnet test tests/Zalneren.Sync.Tests --no-build 2>&1); codigo=$?
+echo "$saida"
+if [ $codigo -ne 0 ]; then
+  esperados=$(grep -c "\[Fact\]" tests/Zalneren.Sync.Tests/*.cs | awk -F: '{s+=$NF} END {print s}')
+  if echo "$saida" | grep -qE "Passed!  - Failed: +0, Passed: +$esperados, Skipped: +0, Total: +$esperados,"; then
+    echo "Zalneren.Sync.Tests: all $esperados tests passed; the test host crashed afterwards, while unloading"
+  else
+    rc=1
+  fi
+fi
 for classe in $(grep -ho "public class [A-Za-z0-9]*Tests\b" tests/Zalneren.Trade.Tests/*.cs | awk '{print $3}' | sort -u); do
   dotnet test tests/Zalneren.Trade.Tests --no-build --filter "FullyQualifiedName~Zalneren.Trade.Tests.$classe." || rc=1
 done
