@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # The README's test command: builds the solution, then runs each test project in a test host of
-# its own, and Trade.exe's screen tests one test class per host. Mono's WinForms keeps one
+# its own, and Trade.exe's screen tests (and the Foods order programs') one test class per host. Mono's WinForms keeps one
 # application state per process: the screens, timers and program session of one class must not
 # meet another's (run together in one host they crash it now and then; each class alone is steady).
 set -uo pipefail
@@ -8,7 +8,7 @@ cd "$(dirname "$0")/.."
 dotnet build Zalneren.sln || exit 1
 rc=0
 for projeto in tests/*.Tests/*.Tests.csproj; do
-  case "$projeto" in tests/Zalneren.Trade.Tests/*|tests/Zalneren.Sync.Tests/*) continue ;; esac
+  case "$projeto" in tests/Zalneren.Trade.Tests/*|tests/Zalneren.Sync.Tests/*|tests/Zalneren.Integracao.Foods.Tests/*) continue ;; esac
   dotnet test "$projeto" --no-build || rc=1
 done
 # The tray sync programs' tests: their forms' sync threads outlive them, and Mono's test host
@@ -24,7 +24,9 @@ if [ $codigo -ne 0 ]; then
     rc=1
   fi
 fi
-for classe in $(grep -ho "public class [A-Za-z0-9]*Tests\b" tests/Zalneren.Trade.Tests/*.cs | awk '{print $3}' | sort -u); do
-  dotnet test tests/Zalneren.Trade.Tests --no-build --filter "FullyQualifiedName~Zalneren.Trade.Tests.$classe." || rc=1
+for area in Trade Integracao.Foods; do
+  for classe in $(grep -ho "public class [A-Za-z0-9]*Tests\b" tests/Zalneren.$area.Tests/*.cs | awk '{print $3}' | sort -u); do
+    dotnet test tests/Zalneren.$area.Tests --no-build --filter "FullyQualifiedName~Zalneren.$area.Tests.$classe." || rc=1
+  done
 done
 exit $rc
