@@ -11,19 +11,20 @@ for projeto in tests/*.Tests/*.Tests.csproj; do
   case "$projeto" in tests/Zalneren.Trade.Tests/*|tests/Zalneren.Sync.Tests/*|tests/Zalneren.Integracao.Foods.Tests/*) continue ;; esac
   dotnet test "$projeto" --no-build || rc=1
 done
-# The tray sync programs' tests: their forms' sync threads outlive them, and Mono's test host
-# crashes now and then while unloading after the tests have run. That crash counts only when the
-# summary does not show every test of the project passed.
-saida=$(dotnet test tests/Zalneren.Sync.Tests --no-build 2>&1); codigo=$?
-echo "$saida"
-if [ $codigo -ne 0 ]; then
-  esperados=$(grep -c "\[Fact\]" tests/Zalneren.Sync.Tests/*.cs | awk -F: '{s+=$NF} END {print s}')
-  if echo "$saida" | grep -qE "Passed!  - Failed: +0, Passed: +$esperados, Skipped: +0, Total: +$esperados,"; then
-    echo "Zalneren.Sync.Tests: all $esperados tests passed; the test host crashed afterwards, while unloading"
-  else
-    rc=1
+# The tray sync programs' tests, one test per host: their forms' sync threads outlive them, and
+# Mono's test host crashes now and then while unloading after the test has run. That crash counts
+# only when the summary does not show the test passed.
+for teste in $(grep -ho "public void [A-Za-z0-9_]*" tests/Zalneren.Sync.Tests/*.cs | awk '{print $3}'); do
+  saida=$(dotnet test tests/Zalneren.Sync.Tests --no-build --filter "FullyQualifiedName~.$teste" 2>&1); codigo=$?
+  echo "$saida"
+  if [ $codigo -ne 0 ]; then
+    if echo "$saida" | grep -qE "Passed!  - Failed: +0, Passed: +1, Skipped: +0, Total: +1,"; then
+      echo "Zalneren.Sync.Tests.$teste passed; the test host crashed afterwards, while unloading"
+    else
+      rc=1
+    fi
   fi
-fi
+done
 for area in Trade Integracao.Foods; do
   for classe in $(grep -ho "public class [A-Za-z0-9]*Tests\b" tests/Zalneren.$area.Tests/*.cs | awk '{print $3}' | sort -u); do
     dotnet test tests/Zalneren.$area.Tests --no-build --filter "FullyQualifiedName~Zalneren.$area.Tests.$classe." || rc=1
