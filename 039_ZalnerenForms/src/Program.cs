@@ -230,6 +230,31 @@ namespace Zalneren.Forms
             Log.Fatal("Exception: " + e.Message);
         }
 
+        /// <summary>
+        /// The start of the tray programs that run beside Trade.exe, on its settings file and
+        /// database: the database setup when no connection is stored, the login (the form reads
+        /// the user and the licence), then the program's own form.
+        /// </summary>
+        public static void IniciarAoLado(Func<System.Windows.Forms.Form> criarForm)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            if (string.IsNullOrEmpty(AppConfig.getStringConexaoNativa()))
+            {
+                using (var formConfigConexaoBanco = new Forms.Rotina.FormRotConfBanco(false))
+                    formConfigConexaoBanco.ShowDialog();
+            }
+
+            var formLogin = new FormUtilLogin();
+            formLogin.ShowDialog();
+            if (!formLogin.Logado)
+                return;
+
+            GlobalConfig.ConfigLicenca = new LicencaBLL().getLicenca();
+            Application.Run(criarForm());
+        }
+
         internal class CustomExceptionHandler
         {
             public void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs t)
