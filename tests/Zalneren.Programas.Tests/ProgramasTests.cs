@@ -165,5 +165,52 @@ namespace Zalneren.Programas.Tests
                 Assert.NotEmpty(mensagens);
             }
         }
+
+        /// <summary>
+        /// Bina: the device stand-in raises a call with the number sent to it; the manager window
+        /// shows the caller's person for a known number and says none was found for an unknown one.
+        /// </summary>
+        [Fact]
+        public void Bina_mostra_a_pessoa_do_numero_que_liga()
+        {
+            Salvar(new Parametros { Modulo = "GERAL", Descricao = "UTILIZA_MODULO_BINA", Valor = "SIM" });
+            var pessoa = Salvar(new Pessoas { Nome = "CLIENTE DA BINA", CgcCpf = "111.444.777-35" });
+            Salvar(new PessoasFone { PesHandle = pessoa, Numero = "(41) 3333-4444", NumeroSemMascara = "4133334444" });
+            Environment.SetEnvironmentVariable("ICBOX_PORTA", "18928");
+            using (var tela = new Zalneren.Bina.FormGerenciadorBina())
+            {
+                tela.Show();
+                Application.DoEvents();
+                try
+                {
+                    Assert.Equal("4133334444|CLIENTE DA BINA", Ligar(tela, "4133334444"));
+                    Assert.Equal("4199998888|Telefone informado não foi encontrado.", Ligar(tela, "4199998888"));
+                }
+                finally
+                {
+                    object bina = Tela.Campo<object>(tela, "_bina");
+                    bina.GetType().GetMethod("Desconectar").Invoke(bina, null);
+                    ((IDisposable)bina).Dispose();
+                }
+            }
+        }
+
+        private static string Ligar(System.Windows.Forms.Form tela, string numero)
+        {
+            var telefone = Tela.Campo<Control>(tela, "edtTelefone");
+            var nome = Tela.Campo<Control>(tela, "edtNome");
+            nome.Text = "";
+            using (var linha = new System.Net.Sockets.TcpClient("127.0.0.1", 18928))
+            {
+                byte[] chamada = System.Text.Encoding.ASCII.GetBytes(numero + "\n");
+                linha.GetStream().Write(chamada, 0, chamada.Length);
+                for (var fim = DateTime.Now.AddSeconds(10); DateTime.Now < fim && nome.Text == ""; )
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+            }
+            return telefone.Text + "|" + nome.Text;
+        }
     }
 }

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Xunit;
 using Zalneren.BLL;
 using Zalneren.Entity;
+using Zalneren.Entity.Procedures;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Util;
 using Zalneren.Trade.Setup;
@@ -203,6 +204,87 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "Maria da Silva|529.982.247-25|120|Curitiba", "Comércio Exemplo Ltda|11.222.333/0001-81||Londrina" },
                 tabela.Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)));
             Assert.Contains("'Clientes'", Assert.ThrowsAny<Exception>(() => Zalneren.Util.ExcelUtil.ImportarPlanilhaParaDataset(planilha, "Clientes")).Message);
+        }
+
+        /// <summary>
+        /// The person's statement: a load without a branch is refused; the documents the load reads
+        /// (the database's p_ListaExtratoPessoaPeriodo rows, handed on as its button does), once ticked,
+        /// add up per account, an interest typed on a row raises its montante, and settling needs a
+        /// ticked document and a bank.
+        /// </summary>
+        [Fact]
+        public void ExtratoPessoaSomaOsDocumentosMarcadosPorConta()
+        {
+            p_ListaExtratoPessoaPeriodo Documento(int handle, string conta, decimal saldo) =>
+                new p_ListaExtratoPessoaPeriodo("", handle, "D" + handle, "1", conta, "Duplicata", 1, 0, DateTime.Today, DateTime.Today.AddDays(handle), saldo, saldo, 0, 0, 0, "", "", "", "", 0, "", 0, 0);
+            using (var tela = new FormRotExtratoPessoa())
+            {
+                Abrir(tela);
+                Assert.Equal(new[] { "Campo obrigatório: Filial." }, Clicar(tela, "btnCarregarDados_Click"));
+
+                var documentos = new List<p_ListaExtratoPessoaPeriodo> { Documento(1, "Receber", 100m), Documento(2, "Pagar", 40m), Documento(3, "Receber", 7m) };
+                tela.GetType().GetProperty("_saldos", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(tela, documentos.ToDictionary(x => x.Handle, x => x.Saldo));
+                Chamar(tela, "atualizarDoctosFinanceiro", documentos);
+                Chamar(tela, "AtualizarGridDoctos");
+                Assert.Equal(new[] { "Não existem registros para processar." }, Clicar(tela, "btnBaixar_Click"));
+
+                Clicar(tela, "btnTodos_Click");
+                var grade = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwDocumentos");
+                grade.FocusedRowHandle = 0;
+                Chamar(tela, "AtualizarValorMontante", null, new DevExpress.XtraEditors.SpinEdit { EditValue = 5m }, null);
+                decimal Total(string campo) => Convert.ToDecimal(Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.SpinEdit>(tela, campo).EditValue);
+                Assert.Equal(new[] { 107m, 5m, 112m, 40m, 40m, 147m, 152m },
+                    new[] { "edtReceberValor", "edtReceberJuros", "edtReceberMontante", "edtPagarValor", "edtPagarMontante", "edtTotalValor", "edtTotalMontante" }.Select(Total));
+                Assert.Equal(new[] { "Campo obrigatório: Banco." }, Clicar(tela, "btnBaixar_Click"));
+
+                Clicar(tela, "btnNenhum_Click");
+                Assert.Equal(0m, Total("edtTotalMontante"));
+            }
+        }
+
+        /// <summary>
+        /// The CT-e web export sends the active billing customers, as the API reads them, in one POST
+        /// to the CT-e web API that the settings name (the test's listener); an inactive one stays out.
+        /// </summary>
+        [Fact]
+        public void ExportacaoCteWebEnviaOsClientesAApi()
+        {
+            var em = new EntityManagerBLL();
+            var cidade = new Cidades { Nome = "Londrina", Ibge = "4113700" };
+            em.InsertAutoTransaction(cidade);
+            foreach (bool ativo in new[] { true, false })
+            {
+                var pessoa = new Pessoas { Nome = ativo ? "Transportes Ativos Ltda" : "Inativa Ltda", Fantasia = "Ativos", Indcli = true, Ativo = ativo, SimplesNormal = "Simples", Email1 = "fiscal@ativos.example" };
+                em.InsertAutoTransaction(pessoa);
+                em.InsertAutoTransaction(new PessoasComplemento { PesHandle = pessoa, Cobranca = 1, CgcCpf = "11.222.333/0001-81", Endereco = "Rua C", Numero = 30, Bairro = "Centro", Cep = "86000-000", CidHandle = cidade });
+            }
+            GlobalConfig.ConfigLicenca = new ConfigLicenca { CnpjCpfCliente = "98.765.432/0001-98" };
+            string pedido = null, corpo = null;
+            using (var api = new System.Net.HttpListener())
+            {
+                api.Prefixes.Add(System.Configuration.ConfigurationManager.AppSettings["UrlApiCteWeb"] + "/");
+                api.Start();
+                var escuta = new Thread(() =>
+                {
+                    var contexto = api.GetContext();
+                    pedido = contexto.Request.HttpMethod + " " + contexto.Request.Url.PathAndQuery;
+                    using (var leitor = new StreamReader(contexto.Request.InputStream)) corpo = leitor.ReadToEnd();
+                    byte[] resposta = System.Text.Encoding.UTF8.GetBytes("{\"IsValid\":true}");
+                    contexto.Response.OutputStream.Write(resposta, 0, resposta.Length);
+                    contexto.Response.Close();
+                });
+                escuta.Start();
+                using (var tela = new FormRotExpDadosCteWeb())
+                {
+                    Abrir(tela);
+                    Clicar(tela, "btnConfirmar_Click");
+                }
+                escuta.Join(10000);
+            }
+            Assert.Equal("POST /api/pessoa?migracao=sim&cpfcnpjLicenca=98765432000198", pedido);
+            var cliente = Assert.Single(Newtonsoft.Json.Linq.JArray.Parse(corpo));
+            Assert.Equal("Transportes Ativos Ltda|11222333000181|ISENTO|Rua C|30|2|4113700",
+                string.Join("|", new[] { "RazaoSocial", "Cnpj", "Inscricao", "Endereco", "Numero", "RegimeEspecial" }.Select(c => (string)cliente[c]).Concat(new[] { (string)cliente["Municipio"]["Codigo"] })));
         }
 
         /// <summary>An authorised NF-e from a supplier to the branch: two items, total 35.50.</summary>

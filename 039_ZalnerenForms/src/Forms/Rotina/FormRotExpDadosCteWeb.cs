@@ -5,6 +5,7 @@ using Zalneren.Entity.DTO;
 using Zalneren.Forms.Util;
 using Zalneren.Util.Api;
 using System;
+using System.Configuration;
 using System.Linq;
 
 namespace Zalneren.Forms.Forms.Rotina
@@ -55,7 +56,7 @@ namespace Zalneren.Forms.Forms.Rotina
             var url = string.Format(@"api/pessoa?migracao=sim&cpfcnpjLicenca={0}",
                 configLicenca.CnpjCpfCliente.RemoverFormatacao());
 
-            ReturnApiDTO ret = ElteDor.Enviar("http://api.cteweb.example:8095", url, json);
+            ReturnApiDTO ret = ElteDor.Enviar(ConfigurationManager.AppSettings["UrlApiCteWeb"], url, json);
         }
     }
 }

@@ -18,6 +18,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.IO;
+using System.Xml;
+using Zalneren.Component.Infra.Util;
 
 namespace Zalneren.Forms.Forms.Rotina
 {
@@ -383,6 +386,222 @@ namespace Zalneren.Forms.Forms.Rotina
                 // 100, juros 5, multa 2, desconto 3 gives 104.
                 item.valorMontante = _saldoAnterior + item.valorJuros + item.valorMulta - item.valorDesconto;
                 AtualizarTotalizadores();
+            }
+        }
+
+        // The members below are wired by the designer and called above; no file of the first commit
+        // holds them. They follow the settlement screen FormRotFinPreparaBaixaDoctos: ticked
+        // documents ("SIM"), totals per account, one settlement batch per document or one for all.
+
+        private BaseEdit[] controlesConfiguracao => new BaseEdit[] { lkpFilial, lkpAcrescimo, lkpBanco, rdgContas, rdgSaldo, rdgLote, cbbBaixa };
+
+        /// <summary>The filter and settlement choices of the last close (the form's XML file), their lookups run again.</summary>
+        private void restaurarConfiguracoes()
+        {
+            if (File.Exists(pathConfigForm))
+            {
+                var doc = new XmlDocument();
+                doc.Load(pathConfigForm);
+                foreach (BaseEdit controle in controlesConfiguracao)
+                {
+                    XmlNode nodo = doc.SelectSingleNode("Root/Configuracoes/" + controle.Name);
+                    if (nodo != null) controle.EditValue = nodo.InnerText;
+                }
+            }
+            lkpFilial_Leave(this, EventArgs.Empty);
+            lkpAcrescimo_Leave(this, EventArgs.Empty);
+            lkpBanco_Leave(this, EventArgs.Empty);
+        }
+
+        private void FormRotExtratoPessoa_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            if (string.IsNullOrEmpty(pathConfigForm)) return;
+            var doc = new XmlDocument();
+            if (!File.Exists(pathConfigForm)) XmlUtil.CreateXmlDoc(doc, "Root", pathConfigForm);
+            doc.Load(pathConfigForm);
+            XmlElement configuracoes = XmlUtil.GetNodo(doc, null, "Root/Configuracoes");
+            foreach (BaseEdit controle in controlesConfiguracao)
+                XmlUtil.GetNodo(doc, configuracoes, "Root/Configuracoes/" + controle.Name).InnerText = Convert.ToString(controle.EditValue);
+            doc.Save(pathConfigForm);
+        }
+
+        /// <summary>Individual batches: each document's interest, fine and discount may be edited. A partial amount is spread over one grouped batch.</summary>
+        private void atualizarLayoutLote()
+        {
+            bool individual = rdgLote.SelectedIndex == 0;
+            gridColumnValorJuros.OptionsColumn.AllowEdit = gridColumnValorMulta.OptionsColumn.AllowEdit = gridColumnValorDesconto.OptionsColumn.AllowEdit = individual;
+            cbbBaixa.Enabled = !individual;
+            if (individual) cbbBaixa.EditValue = "Total";
+        }
+
+        private void rdgLote_Leave(object sender, EventArgs e) => atualizarLayoutLote();
+
+        private void cbbBaixa_EditValueChanged(object sender, EventArgs e) => lblValorAPagar.Visible = edtValorPagar.Visible = cbbBaixa.Text == "Parcial";
+
+        private void AtualizarGridDoctos()
+        {
+            bsDoctos.DataSource = _doctos;
+            grdvwDocumentos.RefreshData();
+        }
+
+        /// <summary>The ticked documents' values, montante and saldo added up per account (Pagar, Receber) and in all.</summary>
+        private void AtualizarTotalizadores()
+        {
+            grdvwDocumentos.CloseEditor();
+            var marcados = (_doctos ?? new List<ValueItem>()).Where(x => x.auxProc == "SIM").ToList();
+            Func<string, Func<ValueItem, decimal>, decimal> somar = (conta, valor) => marcados.Where(x => conta == null || x.conta == conta).Sum(valor);
+            foreach (var linha in new[] { new { Conta = "Pagar", Campos = new[] { edtPagarValor, edtPagarJuros, edtPagarMulta, edtPagarDesconto, edtPagarMontante, edtPagarSaldo } },
+                                          new { Conta = "Receber", Campos = new[] { edtReceberValor, edtReceberJuros, edtReceberMulta, edtReceberDesconto, edtReceberMontante, edtReceberSaldo } },
+                                          new { Conta = (string)null, Campos = new[] { edtTotalValor, edtTotalJuros, edtTotalMulta, edtTotalDesconto, edtTotalMontante, edtTotalSaldo } } })
+            {
+                linha.Campos[0].EditValue = somar(linha.Conta, x => x.valor);
+                linha.Campos[1].EditValue = somar(linha.Conta, x => x.valorJuros);
+                linha.Campos[2].EditValue = somar(linha.Conta, x => x.valorMulta);
+                linha.Campos[3].EditValue = somar(linha.Conta, x => x.valorDesconto);
+                linha.Campos[4].EditValue = somar(linha.Conta, x => x.valorMontante);
+                linha.Campos[5].EditValue = somar(linha.Conta, x => x.saldo);
+            }
+        }
+
+        private void marcarDocumentos(string marca)
+        {
+            foreach (var item in _doctos ?? new List<ValueItem>()) item.auxProc = marca;
+            AtualizarGridDoctos();
+            AtualizarTotalizadores();
+        }
+
+        private void btnTodos_Click(object sender, EventArgs e) => marcarDocumentos("SIM");
+
+        private void btnNenhum_Click(object sender, EventArgs e) => marcarDocumentos("NÃO");
+
+        private void chkAuxProc_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            if (e.KeyCode != System.Windows.Forms.Keys.Space) return;
+            grdvwDocumentos.SetFocusedRowCellValue(gridColumnAuxProc, (string)grdvwDocumentos.GetFocusedRowCellValue(gridColumnAuxProc) == "SIM" ? "NÃO" : "SIM");
+            AtualizarTotalizadores();
+        }
+
+        /// <summary>Overdue documents with a balance are painted, as in the person's central screen.</summary>
+        private void grdvwDocumentos_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
+        {
+            if (grdvwDocumentos.GetRow(e.RowHandle) is ValueItem item && item.dtVenc < DateTime.Today && item.saldo != 0)
+                e.Appearance.BackColor = System.Drawing.Color.OrangeRed;
+        }
+
+        private void repositoryItemVlrJuros_EditValueChanged(object sender, EventArgs e) => AtualizarValorMontante(null, (SpinEdit)sender, null);
+
+        private void repositoryItemMulta_EditValueChanged(object sender, EventArgs e) => AtualizarValorMontante(null, null, (SpinEdit)sender);
+
+        private void repositoryItemDesconto_EditValueChanged(object sender, EventArgs e) => AtualizarValorMontante((SpinEdit)sender, null, null);
+
+        // A click in a value cell selects it whole, so typing replaces it.
+        private void repositoryItemSaldo_Click(object sender, EventArgs e) => (sender as SpinEdit).SelectAll();
+
+        private void repositoryItemVlrJuros_Click(object sender, EventArgs e) => (sender as SpinEdit).SelectAll();
+
+        private void repositoryItemMulta_Click(object sender, EventArgs e) => (sender as SpinEdit).SelectAll();
+
+        private void repositoryItemDesconto_Click(object sender, EventArgs e) => (sender as SpinEdit).SelectAll();
+
+        private void repositoryItemVlrAcrescimo_Click(object sender, EventArgs e) => (sender as SpinEdit).SelectAll();
+
+        private void lkpBanco_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            if (e.Button.Kind != ButtonPredefines.Ellipsis) return;
+            using (FormPesBancos frmPesquisar = new FormPesBancos())
+            {
+                frmPesquisar._handleFilial = _filial != null ? _filial.Handle : 0;
+                frmPesquisar.ShowDialog();
+                object valor = !frmPesquisar.donotlookup ? frmPesquisar.GetValueSelectedByFieldName("nome") : null;
+                if (valor != null) lkpBanco.Text = valor.ToString();
+            }
+            lkpBanco.Focus();
+        }
+
+        private void lkpBanco_Leave(object sender, EventArgs e)
+        {
+            _banco = new LookupBancos().LookupBancosHandleNome<Zalneren.Entity.Bancos>(lkpBanco, "Handle_Nome");
+            lkpBanco.Text = _banco != null ? _banco.Handle_Nome : "";
+        }
+
+        private void lkpFormaPagamento_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            if (e.Button.Kind != ButtonPredefines.Ellipsis) return;
+            using (FormPesFormaPagto frmPesquisar = new FormPesFormaPagto())
+            {
+                frmPesquisar.ShowDialog();
+                object valor = !frmPesquisar.donotlookup ? frmPesquisar.GetValueSelectedByFieldName("descricao") : null;
+                if (valor != null) lkpFormaPagamento.Text = valor.ToString();
+            }
+            lkpFormaPagamento.Focus();
+        }
+
+        private void lkpFormaPagamento_Leave(object sender, EventArgs e) => _formaPagto = lkpFormaPagamento.GetSelectedObject<Zalneren.Entity.FormaPagto>();
+
+        private void mniExpGridDocumentosExcel_Click(object sender, EventArgs e) => exportarDocumentos("Documento Excel", "Arquivos Excel Xlsx|*.xlsx", grdvwDocumentos.ExportToXlsx);
+
+        private void mniExpGridDocumentosTxt_Click(object sender, EventArgs e) => exportarDocumentos("Documento Texto", "Arquivos Texto|*.txt", grdvwDocumentos.ExportToText);
+
+        private void mniExpGridDocumentosPdf_Click(object sender, EventArgs e) => exportarDocumentos("Documento PDF", "Arquivos PDF|*.pdf", grdvwDocumentos.ExportToPdf);
+
+        private void mniExpGridDocumentosHtml_Click(object sender, EventArgs e) => exportarDocumentos("Documento HTML", "Arquivos HTML|*.html", grdvwDocumentos.ExportToHtml);
+
+        private void exportarDocumentos(string titulo, string filtro, Action<string> exportar)
+        {
+            string arquivo = ControlMessage.ShowSaveFileDialog(titulo, "ExtratoPessoa", filtro);
+            if (!string.IsNullOrEmpty(arquivo)) exportar(arquivo);
+        }
+
+        private void mniSalvarLayoutGridDocumentos_Click(object sender, EventArgs e) => grid_SaveConfXml(grdvwDocumentos, grdvwDocumentos.Name);
+
+        private void mniRestaurarLayoutGridDocumentos_Click(object sender, EventArgs e) => grid_DeleteConfXml(grdvwDocumentos.Name);
+
+        private void btnCalculadora_Click(object sender, EventArgs e)
+        {
+            try { System.Diagnostics.Process.Start("calc.exe"); }
+            catch (Exception ex) { ControlMessage.ShowMessageException(ex); }
+        }
+
+        /// <summary>
+        /// Prepares the settlement of the ticked documents as FormRotFinPreparaBaixaDoctos does
+        /// (FinanceiroBLL.RecPagLote_Gerar at the base date): each with its montante, or, for a
+        /// partial settlement, the amount to pay spread over them in grid order.
+        /// </summary>
+        private void btnBaixar_Click(object sender, EventArgs e)
+        {
+            var marcados = (_doctos ?? new List<ValueItem>()).Where(x => x.auxProc == "SIM").ToList();
+            bool parcial = cbbBaixa.Text == "Parcial";
+            if (marcados.Count == 0)
+                ControlMessage.ShowMessage(ResourceMessage.NaoExistemRegistrosParaProcessar);
+            else if (_banco == null)
+                ControlMessage.ShowMessage(String.Format(ResourceMessage.CampoObrigatorio, "Banco"));
+            else if (parcial && edtValorPagar.Value <= 0)
+                ControlMessage.ShowMessage(String.Format(ResourceMessage.CampoObrigatorio, "Valor a pagar"));
+            else
+            {
+                try
+                {
+                    int handleLote = 0;
+                    decimal restante = edtValorPagar.Value;
+                    foreach (ValueItem item in marcados)
+                    {
+                        decimal montante = parcial ? Math.Min(restante, item.valorMontante) : item.valorMontante;
+                        if (montante <= 0) break;
+                        restante -= montante;
+                        if (rdgLote.SelectedIndex == 0 || handleLote == 0)
+                            handleLote = new HandleBLL().GeraHandle("RECPAG_LOTE", 1);
+                        FinanceiroBLL.RecPagLote_Gerar(handleLote, item.handle, item.conta, edtDataBase.DateTime, Convert.ToDateTime("01/01/1900"),
+                                                       _banco.Handle, _formaPagto != null ? _formaPagto.Handle : 0,
+                                                       montante - item.valorJuros - item.valorMulta + item.valorDesconto, 0, item.valorJuros, item.valorMulta, item.valorDesconto, montante,
+                                                       0, "", GlobalUsuario.Usuario.Login);
+                    }
+                    ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                    btnCarregarDados_Click(sender, e);
+                }
+                catch (Exception erro)
+                {
+                    ControlMessage.ShowMessageError("Não foi possível executar o processo de Baixa.\n\n" + erro.Message);
+                }
             }
         }
 
