@@ -77,56 +77,118 @@ namespace Zalneren.Trade.Tests
 
     /// <summary>
     /// The Foods payment screen as the counter order opens it: the order's total comes from its
-    /// items still to pay, and saving with no amount on any payment line is refused.
+    /// items still to pay; saving with no amount on any payment line is refused; an amount split
+    /// between two conditions becomes each condition's instalments (p_Gera_Parcelas), the change on
+    /// the cash one.
     /// </summary>
     public class FoodsPagamentoTests : IClassFixture<BackupDocumentosTests.Banco>
     {
-        [Fact]
-        public void PagamentoSemValorERecusadoComOTotalDoPedidoNaTela()
+        private readonly List<string> mensagens = new List<string>();
+
+        private static Condicoes Condicao(EntityManagerBLL em, string descricao, string tipo, params short[] dias)
         {
-            Tela.Garantir();
+            var forma = new FormaPagto { Descricao = descricao, NfceYa02TPag = tipo };
+            em.InsertAutoTransaction(forma);
+            var condicao = new Condicoes { Descricao = descricao, VisivelModuloFoods = true, FpgtoHandle = forma, ParcCentavo = 1 };
+            em.InsertAutoTransaction(condicao);
+            foreach (var dia in dias)
+                em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = dia });
+            return condicao;
+        }
+
+        /// <summary>A counter order of two X-BURGER at 10.00 for a customer, on the payment screen with its note type chosen.</summary>
+        private FormFoodsPedidoPagamento Tela(EntityManagerBLL em, out TempPedidos pedido)
+        {
+            Zalneren.Bi.Tests.Tela.Garantir();
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
             GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
             Zalneren.Forms.Util.GlobalConfig.setAtualizarGlobalConfig(new Config { ArredondaQtd = 0.001m, ArredondaVlr = 0.01m });
-            var em = new EntityManagerBLL();
             var filial = new SigFiliais { Nome = "Foods", CgcCpf = "12.345.678/0001-95" };
             em.InsertAutoTransaction(filial);
             // The note types of the Foods screens are those of model 51 (enumTipoNotaModelo).
-            em.ExecuteNonQuery("insert into Modelos (Handle, Descricao) values (51, 'Foods')");
+            em.ExecuteNonQuery("insert into Modelos (Handle, Descricao) values (51, 'Foods') on conflict do nothing");
             var tipoNota = new Tiponota { Descricao = "VENDA FOODS", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(51) };
             em.InsertAutoTransaction(tipoNota);
-            var dinheiro = new FormaPagto { Descricao = "DINHEIRO", NfceYa02TPag = "01" };
-            em.InsertAutoTransaction(dinheiro);
-            em.InsertAutoTransaction(new Condicoes { Descricao = "DINHEIRO", VisivelModuloFoods = true, FpgtoHandle = dinheiro });
-            var pedido = new TempPedidos { FilHandle = filial };
+            var tipoPedido = new Tipopedido { Descricao = "Balcão", TnoHandle = tipoNota };
+            em.InsertAutoTransaction(tipoPedido);
+            var cliente = new Pessoas { Nome = "Cliente Balcão" };
+            em.InsertAutoTransaction(cliente);
+            pedido = new TempPedidos { FilHandle = filial, TPedHandle = tipoPedido, PesHandle = cliente };
             em.InsertAutoTransaction(pedido);
             var lanche = new Itens { Descricao = "X-BURGER" };
             em.InsertAutoTransaction(lanche);
             em.InsertAutoTransaction(new TempPedidosItem { GpeHandle = pedido, IteHandle = lanche, ItemDescricao = "X-BURGER", ItemQuant = 2, ItemValor = 10m, ItemTotal = 20m });
-            var mensagens = new List<string>();
-            using (var tela = new FormFoodsPedidoPagamento { _modeloLancamento = "Balcão", _handleTempPedido = pedido.Handle })
-            using (var timer = new Timer { Interval = 300 })
+            var tela = new FormFoodsPedidoPagamento { _modeloLancamento = "Balcão", _handleTempPedido = pedido.Handle };
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
             {
-                timer.Tick += (s, e) =>
+                foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
-                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
-                        caixa.Close();
-                    }
-                };
-                timer.Start();
-                tela.Show();
-                Application.DoEvents();
-                Tela.Campo<DevExpress.XtraEditors.ComboBoxEdit>(tela, "lkpTipoNota").Text = tipoNota.Handle.ToString();
-                typeof(FormFoodsPedidoPagamento).GetMethod("lkpTipoNota_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
-                Assert.Equal(20m, Convert.ToDecimal(Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotalPedido").EditValue));
+                    mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                    caixa.Close();
+                }
+            };
+            tela.Disposed += (s, e) => timer.Dispose();
+            timer.Start();
+            tela.Show();
+            Application.DoEvents();
+            Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.ComboBoxEdit>(tela, "lkpTipoNota").Text = tipoNota.Handle.ToString();
+            Chamar(tela, "lkpTipoNota_Leave", tela, EventArgs.Empty);
+            return tela;
+        }
 
-                typeof(FormFoodsPedidoPagamento).GetMethod("btnSalvarPagamento_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+        private static object Chamar(FormFoodsPedidoPagamento tela, string metodo, params object[] argumentos)
+        {
+            return typeof(FormFoodsPedidoPagamento).GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, argumentos);
+        }
+
+        [Fact]
+        public void PagamentoSemValorERecusadoComOTotalDoPedidoNaTela()
+        {
+            var em = new EntityManagerBLL();
+            Condicao(em, "DINHEIRO", "01", 0);
+            using (var tela = Tela(em, out _))
+            {
+                Assert.Equal(20m, Convert.ToDecimal(Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotalPedido").EditValue));
+
+                Chamar(tela, "btnSalvarPagamento_Click", tela, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Contains(mensagens, m => m.Contains("Pedido não possui parcela."));
                 Assert.NotEqual(DialogResult.OK, tela.DialogResult);
             }
+        }
+
+        [Fact]
+        public void PagamentoDivididoGeraAsParcelasDeCadaCondicaoEOTrocoFicaNoDinheiro()
+        {
+            var em = new EntityManagerBLL();
+            var dinheiro = Condicao(em, "DINHEIRO", "01", 0);
+            var cartao = Condicao(em, "CARTAO 30/60", "03", 30, 60);
+            TempPedidos pedido;
+            using (var tela = Tela(em, out pedido))
+            {
+                var linhas = Zalneren.Bi.Tests.Tela.Campo<IList<InformacoesPagamento>>(tela, "_listPagamentos");
+                var pagamentos = Zalneren.Bi.Tests.Tela.Campo<BindingSource>(tela, "bsPagamentos");
+                // 7.01 typed on the card line and 15.00 on the cash line: 2.01 of change.
+                foreach (var (condicao, valor) in new[] { (cartao, 7.01m), (dinheiro, 15m) })
+                {
+                    pagamentos.Position = linhas.IndexOf(linhas.Single(l => l.HandleCondicaoPagamento == condicao.Handle));
+                    linhas[pagamentos.Position].ValorPagamento = valor;
+                    Chamar(tela, "repositoryFormaPgtoValor_Leave", tela, EventArgs.Empty);
+                }
+                Assert.Equal(2.01m, Convert.ToDecimal(Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtValorTroco").EditValue));
+
+                Chamar(tela, "btnSalvarPagamento_Click", tela, EventArgs.Empty);
+                Application.DoEvents();
+                Assert.Empty(mensagens);
+                Assert.Equal(DialogResult.OK, tela.DialogResult);
+            }
+            em.Clear();
+            var parcelas = em.Consultar<TempPedidosParc>(p => p.GpeHandle.Handle == pedido.Handle).OrderBy(p => p.Parcela).ToList();
+            Func<int, DateTime> dia = d => DateTime.Today.AddDays(d).DayOfWeek == DayOfWeek.Sunday ? DateTime.Today.AddDays(d + 1) : DateTime.Today.AddDays(d);
+            // The card's 7.01 in two: the cent left over on its first instalment (ParcCentavo 1).
+            Assert.Equal(new[] { (1, 3.50m, dia(30), 0m), (2, 3.51m, dia(60), 0m), (3, 15m, dia(0), 2.01m) }, parcelas.Select(p => ((int)p.Parcela, p.Valor, p.Vencimento, p.ValorTroco)));
+            Assert.Equal(new[] { cartao.Handle, cartao.Handle, dinheiro.Handle }, parcelas.Select(p => p.CndHandle.Handle));
         }
     }
 }
