@@ -18,6 +18,19 @@ namespace Zalneren.Entity
         NFCE = 65
     }
 
+    /// <summary>Fiscal document models (Notas.ModeloDocto) as the CT-e manager names them.</summary>
+    public enum ModeloDocumentoFiscal
+    {
+        Cte = 57
+    }
+
+    /// <summary>Values of Notas.NfeStatus as the CT-e manager compares them.</summary>
+    public static class nfeStatus
+    {
+        public const string AUTORIZADA = "AUTORIZADA";
+        public const string CANCELADA = "CANCELADA";
+    }
+
     /// <summary>Values of Notas.NfeStatus.</summary>
     public enum NfeStatusEnum
     {

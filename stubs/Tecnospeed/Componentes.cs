@@ -289,8 +289,12 @@ namespace CTeX
             return doc.GetElementsByTagName("nRec")[0]?.InnerText ?? string.Empty;
         }
 
-        public string ConsultarRecibo(string aRecibo) =>
-            ServidorFiscal.Resposta("retConsReciCTe", "protCTe", "chCTe", TpAmb, 104, "Lote processado", ServidorFiscal.DoRecibo(aRecibo), "<nRec>" + aRecibo + "</nRec>");
+        public string ConsultarRecibo(string aRecibo)
+        {
+            var docs = ServidorFiscal.DoRecibo(aRecibo);
+            ServidorFiscal.GravarProcessados(DiretorioXMLTomadorServico, "-cte.xml", TpAmb, docs, "CTe");
+            return ServidorFiscal.Resposta("retConsReciCTe", "protCTe", "chCTe", TpAmb, 104, "Lote processado", docs, "<nRec>" + aRecibo + "</nRec>");
+        }
 
         public string ConsultarCT(string aChave) =>
             ServidorFiscal.Resposta("retConsSitCTe", "protCTe", "chCTe", TpAmb, 100, "Consulta processada", new[] { ServidorFiscal.Consultar(aChave) });

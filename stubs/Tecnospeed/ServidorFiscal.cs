@@ -150,16 +150,16 @@ namespace Tecnospeed.Servidor
 
         /// <summary>
         /// As the component does on authorisation: each authorised document with its protocol
-        /// ("&lt;chave&gt;-nfe.xml", the nfeProc) in its recipient-XML folder, where the program takes it
-        /// from (ConfigDir.getPathArquivoXmlDestinatario moves it into the branch's folder).
+        /// ("&lt;chave&gt;-nfe.xml", the nfeProc; "-cte.xml", the cteProc) in its recipient-XML folder, where the
+        /// program takes it from (ConfigDir.getPathArquivoXmlDestinatario moves it into the branch's folder).
         /// </summary>
-        public static void GravarProcessados(string diretorio, string sufixo, int tpAmb, IEnumerable<DocumentoAutorizado> docs)
+        public static void GravarProcessados(string diretorio, string sufixo, int tpAmb, IEnumerable<DocumentoAutorizado> docs, string documento = "NFe")
         {
             if (string.IsNullOrEmpty(diretorio)) return;
             foreach (var d in docs.Where(d => d.cStat == 100))
             {
                 Directory.CreateDirectory(diretorio);
-                File.WriteAllText(diretorio + d.Chave + sufixo, "<nfeProc versao=\"4.00\">" + d.Xml + Protocolo("protNFe", "chNFe", tpAmb, d) + "</nfeProc>");
+                File.WriteAllText(diretorio + d.Chave + sufixo, "<" + documento.ToLower() + "Proc versao=\"4.00\">" + d.Xml + Protocolo("prot" + documento, "ch" + documento, tpAmb, d) + "</" + documento.ToLower() + "Proc>");
             }
         }
 

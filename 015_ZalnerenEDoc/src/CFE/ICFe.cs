@@ -10,7 +10,8 @@ namespace Zalneren.EDoc.CFE
     {
         Fake,
         MaxFacil,
-        CFeVenda
+        CFeVenda,
+        SAT
     }
 
     public interface ICFe

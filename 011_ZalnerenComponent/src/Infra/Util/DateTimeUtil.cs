@@ -57,7 +57,7 @@ namespace Zalneren.Component.Infra.Util
         /// <summary>
         /// Keeps the time of day on the fixed date 1900-01-01.
         /// </summary>
-        public static DateTime RemoveData(DateTime? value)
+        public static DateTime RemoveData(this DateTime? value)
         {
             var _value = Convert.ToDateTime(value);
             return new DateTime(1900, 01, 01, _value.Hour, _value.Minute, _value.Second);

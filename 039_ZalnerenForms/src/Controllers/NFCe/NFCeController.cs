@@ -77,6 +77,12 @@ namespace Zalneren.Forms.Controllers.NFCe
         /// <summary>acao names the operation as the screens call it ("enviar"): sends the note's NFC-e.</summary>
         public ReturnApiDTO GetEnviarReceita(string acao, string handleNota) => comNota(handleNota, (bll, handle) => bll.Enviar(handle, GlobalUsuario.Usuario.Login));
 
+        /// <summary>acao "sincronizar": the note's situation at the tax authority recorded on it.</summary>
+        public ReturnApiDTO GetSincronizarNFCe(string acao, string handleNota) => comNota(handleNota, (bll, handle) => bll.Sincronizar(handle));
+
+        /// <summary>acao "enviarEmail": the note's XML and DANFC-e by e-mail to the address given.</summary>
+        public ReturnApiDTO GetEnviarNFCePorEmail(string acao, string handleNota, string emailDestinatario) => comNota(handleNota, (bll, handle) => bll.EnviarPorEmail(handle));
+
         /// <summary>acao "imprimir": prints the note's DANFC-e.</summary>
         public ReturnApiDTO GetImprimirDanfce(string acao, string handleNota) => comNota(handleNota, (bll, handle) => bll.Imprimir(handle));
 

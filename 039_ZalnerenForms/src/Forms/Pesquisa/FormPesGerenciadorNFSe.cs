@@ -21,6 +21,7 @@ using Zalneren.Forms.Util;
 using Zalneren.Forms.Util.GerenciadorBoleto;
 using Zalneren.Util;
 using Zalneren.Util.Api;
+using Zalneren.Util.WhatsApp;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -1625,7 +1626,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                         WhatsAppBot bot = new WhatsAppBot
                         {
                             Chave = chave.ToString(),
-                            Documento = nota.Numero,
+                            Documento = Convert.ToInt32(nota.Numero),
                             LinhaDigitavel = "",
                             Nome = nota.PesHandle.Nome,
                             PDF = fileBytes,
