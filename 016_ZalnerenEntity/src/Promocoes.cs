@@ -32,6 +32,9 @@ namespace Zalneren.Entity
         public virtual bool Segunda { get; set; }
         public virtual bool Sexta { get; set; }
         public virtual bool Terca { get; set; }
-        public virtual string _HandleDescricao { get; set; }
+        /// <summary>
+        /// The lookups' display text, as "Handle | Descricao" (e.g. "7 | Verão").
+        /// </summary>
+        public virtual string _HandleDescricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
     }
 }
