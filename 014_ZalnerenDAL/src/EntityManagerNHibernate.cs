@@ -1118,14 +1118,13 @@ namespace Zalneren.DAL
                                 string.Format( "sql: {0} [{1}]", sql, _origem );
             Logger.append( nomeMetodo, Logger.NH );
 
-            // The command uses the session's connection and is enlisted in the session's
-            // transaction, like ExecuteNonQuery. The SQL text runs exactly as it is given.
+            // The command comes from the session's driver, as NHibernate's own do, on the session's
+            // connection, and is enlisted in the session's transaction, like ExecuteNonQuery.
             var conn = ( System.Data.Common.DbConnection )session.Connection;
 
 
-            using( var command = conn.CreateCommand() )
+            using( var command = ComandoNativo( sql ) )
             {
-                command.CommandText = sql;
                 command.CommandTimeout = NHibernateSessionManager.CommandTimeout;
                 if( session.Transaction != null )
                     session.Transaction.Enlist( command );
@@ -1162,9 +1161,8 @@ namespace Zalneren.DAL
             TratamentoSession();
             Logger.append( "EntityManagerNHibernate.NativeQuery // " + string.Format( "sql: {0} [{1}]", sql, _origem ), Logger.NH );
 
-            using( var command = ( ( System.Data.Common.DbConnection )session.Connection ).CreateCommand() )
+            using( var command = ComandoNativo( sql ) )
             {
-                command.CommandText = sql;
                 command.CommandTimeout = timeout;
                 command.Transaction = transacao;
                 var dt = new DataTable();
@@ -1172,6 +1170,14 @@ namespace Zalneren.DAL
                     dt.Load( reader );
                 return dt;
             }
+        }
+
+        /// <summary>A native command made by the session's driver, on the session's connection.</summary>
+        private System.Data.Common.DbCommand ComandoNativo( string sql )
+        {
+            var command = session.GetSessionImplementation().Factory.ConnectionProvider.Driver.GenerateCommand( CommandType.Text, new NHibernate.SqlCommand.SqlString( sql ), new NHibernate.SqlTypes.SqlType[ 0 ] );
+            command.Connection = ( System.Data.Common.DbConnection )session.Connection;
+            return command;
         }
 
         /// <summary>

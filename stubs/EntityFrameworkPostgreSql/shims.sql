@@ -22,3 +22,14 @@ begin
     create operator + (leftarg = text, rightarg = text, function = textcat);
   end if;
 end $$;
+-- SQL Server's server catalog (master.dbo.sysprocesses, master.dbo.sysdatabases), as the code's own
+-- SQL reads it: PostgreSQL's sessions and databases under those names, in a schema master (the
+-- translations resolve master.dbo. to it).
+create schema if not exists master;
+create or replace view master.sysprocesses as
+  select pid as spid, datid::int as dbid, usename::text as loginame, coalesce(client_hostname, host(client_addr), '')::text as hostname,
+         application_name::text as program_name
+  from pg_stat_activity;
+create or replace view master.sysdatabases as select oid::int as dbid, datname::text as name from pg_database;
+grant usage on schema master to public;
+grant select on all tables in schema master to public;

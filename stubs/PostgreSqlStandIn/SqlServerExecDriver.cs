@@ -2,7 +2,9 @@
 // database are given as SQL Server's `exec name @PARAM = :PARAM, ...` (NamedQueries.hbm.xml); the
 // stand-in's plainest forms of those procedures are PostgreSQL functions with the same parameter
 // names, so when such a command runs it is called as `select * from name("PARAM" => ...)`.
-// Every other statement goes to PostgreSQL as NHibernate wrote it.
+// SQL Server's server catalog, `master.dbo.` names, is the `master` schema of
+// stubs/EntityFrameworkPostgreSql/shims.sql, and a bracketed name is a quoted lower-case one, as
+// the schema has it. Every other statement goes to PostgreSQL as NHibernate wrote it.
 using System.Data;
 using System.Data.Common;
 using System.Linq;
@@ -29,7 +31,7 @@ namespace PostgreSqlStandIn
         {
             var exec = Exec.Match(sql ?? "");
             if (!exec.Success)
-                return sql;
+                return Regex.Replace(Regex.Replace(sql ?? "", @"\bmaster\.dbo\.", "master.", RegexOptions.IgnoreCase), @"\[([A-Za-z_]\w*)\]", m => "\"" + m.Groups[1].Value.ToLowerInvariant() + "\"");
             var argumentos = Argumento.Matches(exec.Groups[2].Value).Cast<Match>().Select(a => "\"" + a.Groups[1].Value + "\" => " + a.Groups[2].Value.Trim());
             return "select * from " + exec.Groups[1].Value + "(" + string.Join(", ", argumentos) + ")";
         }

@@ -27,6 +27,7 @@ namespace Zalneren.Programas.Tests
             TradeBanco.GravarConexao("127.0.0.1", Banco, "zalneren", "zalneren");
             TradeBanco.CriarEsquema();
             TradeBanco.CriarEmpresa("Empresa Teste");
+            TradeBanco.CriarAtualizacao("0.0.0.0");
             TradeBanco.CriarUsuario("caixa", "s3nha!", false);
             Zalneren.Forms.GlobalUsuario.Usuario = new Zalneren.BLL.UsuarioBLL().LoginAcesso("caixa", "s3nha!");
             Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario = new Zalneren.BLL.ConfigBLL().getConfig().FilHandle;
@@ -49,7 +50,9 @@ namespace Zalneren.Programas.Tests
                 {
                     foreach (System.Windows.Forms.Form caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != tela && f.Modal).ToList())
                     {
-                        textos.Add(string.Join(" ", caixa.Controls.Cast<Control>().Select(c => c.Text)));
+                        // Mono's message box draws its text (msgbox_text) rather than holding it in a control.
+                        var texto = caixa.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                        textos.Add(texto != null ? (string)texto.GetValue(caixa) : string.Join(" ", caixa.Controls.Cast<Control>().Select(c => c.Text)));
                         caixa.Close();
                     }
                 };

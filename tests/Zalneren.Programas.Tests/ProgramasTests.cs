@@ -31,33 +31,106 @@ namespace Zalneren.Programas.Tests
 
         /// <summary>
         /// The Atualizador's Conectar stores the typed connection in its own settings and where the
-        /// session manager reads it, then tests it (SQL Server's catalog: refused by the stand-in).
+        /// session manager reads it, tests it on SQL Server's catalog (the stand-in's master views)
+        /// and shows the update history.
         /// </summary>
         [Fact]
         public void Atualizador_Conectar_grava_a_conexao_digitada()
         {
             using (var tela = new Zalneren.Atualizador.Telas.FormAtualizadorScripts())
             {
-                tela.Show();
-                Tela.Campo<Control>(tela, "edtServidor").Text = "localhost";
-                Tela.Campo<Control>(tela, "edtBanco").Text = BancoFixture.Banco;
-                Tela.Campo<Control>(tela, "edtUsuario_Caminho").Text = "zalneren";
-                Tela.Campo<Control>(tela, "edtSenha").Text = "zalneren";
                 try
                 {
-                    string[] mensagens = BancoFixture.Mensagens(tela, () => Chamar(tela, "btnConectar_Click", EventArgs.Empty));
+                    string[] mensagens = Conectar(tela);
 
                     Assert.Equal("localhost", Zalneren.Atualizador.Classes.AppConfig.getBdServidor());
                     Assert.Equal("localhost", Zalneren.Util.AppConfig.getBdServidor());
                     Assert.Equal(BancoFixture.Banco, Zalneren.Util.AppConfig.getBdBanco());
-                    Assert.Equal("DESCONECTADO", Tela.Campo<Control>(tela, "edtStatus").Text);
-                    Assert.NotEmpty(mensagens);
+                    Assert.Empty(mensagens);
+                    Assert.Equal("CONECTADO", Tela.Campo<Control>(tela, "edtStatus").Text);
+                    Assert.Equal("0.0.0.0", Tela.Campo<System.Data.DataTable>(tela, "_dtResultado").Rows[0]["lote"]);
                 }
                 finally
                 {
                     TradeBanco.GravarConexao("127.0.0.1", BancoFixture.Banco, "zalneren", "zalneren");
                     NHibernateSessionManager.Instance.CloseConection();
                 }
+            }
+        }
+
+        /// <summary>
+        /// The Atualizador lists a folder's scripts (by their ATUALIZACOES insert), runs them in one
+        /// transaction and shows them executed; a folder whose second script fails shows the
+        /// program's error and leaves both undone.
+        /// </summary>
+        [Fact]
+        public void Atualizador_executa_os_scripts_da_pasta_e_desfaz_a_pasta_com_erro()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "atualizador-" + Guid.NewGuid().ToString("N"));
+            Func<string, string, string> script = (num, sql) => sql + "\nGO\nINSERT INTO ATUALIZACOES\nSELECT MAX(HANDLE) + 1,'" + num + "','2026-12-15','TESTE_ATUALIZADOR',CURRENT_TIMESTAMP,'1.0.0.1','2026.12','2026.12','ZALNEREN','ZALNEREN' FROM ATUALIZACOES\nGO\n";
+            Directory.CreateDirectory(Path.Combine(pasta, "dois"));
+            Directory.CreateDirectory(Path.Combine(pasta, "quebrado"));
+            File.WriteAllText(Path.Combine(pasta, "dois", "0002.sql"), script("0002", "INSERT INTO TESTE_ATUALIZADOR (HANDLE) VALUES (1)"));
+            File.WriteAllText(Path.Combine(pasta, "dois", "0001.sql"), script("0001", "DROP TABLE IF EXISTS TESTE_ATUALIZADOR\nGO\nCREATE TABLE TESTE_ATUALIZADOR (HANDLE INT)"));
+            File.WriteAllText(Path.Combine(pasta, "quebrado", "0003.sql"), script("0003", "INSERT INTO TESTE_ATUALIZADOR (HANDLE) VALUES (2)"));
+            File.WriteAllText(Path.Combine(pasta, "quebrado", "0004.sql"), script("0004", "INSERT INTO TABELA_QUE_NAO_EXISTE (HANDLE) VALUES (1)"));
+            using (var tela = new Zalneren.Atualizador.Telas.FormAtualizadorScripts())
+            {
+                try
+                {
+                    Conectar(tela);
+                    var scripts = Tela.Campo<List<Zalneren.Atualizador.Classes.ScriptAtualizacao>>(tela, "_listaScripts");
+
+                    IncluirPasta(tela, Path.Combine(pasta, "dois"));
+                    Assert.Equal(new[] { "0001|False", "0002|False" }, scripts.ConvertAll(s => s.Num + "|" + s.Executado));
+                    Assert.Equal(new[] { "Script(s) executado(s) com sucesso." }, BancoFixture.Mensagens(tela, () => Chamar(tela, "btnExecutarScripts_Click", EventArgs.Empty)));
+                    Assert.Equal(new[] { "0001|True", "0002|True" }, scripts.ConvertAll(s => s.Num + "|" + s.Executado));
+
+                    IncluirPasta(tela, Path.Combine(pasta, "quebrado"));
+                    string[] mensagens = BancoFixture.Mensagens(tela, () =>
+                    {
+                        // After the error the program opens the script with the desktop's program
+                        // for .sql files, which this machine has not.
+                        try { Chamar(tela, "btnExecutarScripts_Click", EventArgs.Empty); }
+                        catch (TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception) { }
+                    });
+                    Assert.Contains(Path.Combine(pasta, "quebrado", "0004.sql"), Assert.Single(mensagens));
+                    Assert.Contains("tabela_que_nao_existe", mensagens[0]);
+                    Assert.Equal(new[] { "0003|False", "0004|False" }, scripts.ConvertAll(s => s.Num + "|" + s.Executado));
+                    Assert.Equal(1, new EntityManagerNHibernate().NativeQuery("SELECT HANDLE FROM TESTE_ATUALIZADOR").Rows.Count);
+                }
+                finally
+                {
+                    TradeBanco.GravarConexao("127.0.0.1", BancoFixture.Banco, "zalneren", "zalneren");
+                    NHibernateSessionManager.Instance.CloseConection();
+                    Directory.Delete(pasta, true);
+                }
+            }
+        }
+
+        private static string[] Conectar(Zalneren.Atualizador.Telas.FormAtualizadorScripts tela)
+        {
+            tela.Show();
+            Tela.Campo<Control>(tela, "edtServidor").Text = "localhost";
+            Tela.Campo<Control>(tela, "edtBanco").Text = BancoFixture.Banco;
+            Tela.Campo<Control>(tela, "edtUsuario_Caminho").Text = "zalneren";
+            Tela.Campo<Control>(tela, "edtSenha").Text = "zalneren";
+            return BancoFixture.Mensagens(tela, () => Chamar(tela, "btnConectar_Click", EventArgs.Empty));
+        }
+
+        /// <summary>Incluir arquivos: the folder dialog opens on the remembered folder, and its OK takes it.</summary>
+        private static void IncluirPasta(System.Windows.Forms.Form tela, string pasta)
+        {
+            Zalneren.Atualizador.Classes.AppConfig.setValorChave("/configuration/appSettings", "ultimo_diretorio", pasta);
+            using (var ok = new Timer { Interval = 200 })
+            {
+                ok.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form dialogo in Application.OpenForms)
+                        if (dialogo != tela && dialogo.Modal && dialogo.AcceptButton != null) { dialogo.AcceptButton.PerformClick(); break; }
+                };
+                ok.Start();
+                Chamar(tela, "mniIncluirArquivos_Click", EventArgs.Empty);
             }
         }
 

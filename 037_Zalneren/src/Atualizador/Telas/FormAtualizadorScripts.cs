@@ -311,6 +311,8 @@ namespace Zalneren.Atualizador.Telas
                 _listaScripts.Clear();
                 DirectoryInfo dir = new DirectoryInfo(folderBrowserDialog1.SelectedPath);
                 var files = dir.GetFiles("*.sql", SearchOption.AllDirectories);
+                // In name order, as Windows lists a folder (Mono gives the file system's order).
+                Array.Sort(files, (a, b) => string.Compare(a.FullName, b.FullName, StringComparison.OrdinalIgnoreCase));
                 
                 foreach (var file in files)
                 {
@@ -682,8 +684,9 @@ namespace Zalneren.Atualizador.Telas
                 reader.Close();
             }
 
+            // Content read as UTF-8 (the system's code page on Mono) is returned one element per line too.
             if (encode == Encoding.UTF8)
-                return new string[]{ fileContent };
+                return File.ReadAllLines(pathArquivoSql, Encoding.UTF8);
             else
             {
                 // Content not read as UTF-8 is converted and written to ScriptUtf8.txt in the
