@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml;
@@ -122,6 +123,44 @@ namespace Zalneren.Trade.Tests
             Assert.False(retorno.IsValid);
             Assert.Contains("O Item Arroz não possui tributação, verifique!", retorno.Message);
             Assert.Null(new EntityManagerBLL().Load<Notas>(nota).NfeStatus);
+        }
+        /// <summary>
+        /// The received-NF-e search's jobs (FormPesImpNfeDanfe) through NFeController: an NF-e the
+        /// authority holds, downloaded by its key from the distribution (DF-e), is listed among the
+        /// branch's received documents with the values of its key and its XML in the download
+        /// folder; the recipient's manifest keeps its event type; an unknown key is refused.
+        /// </summary>
+        [Fact]
+        public void NFeDaDistribuicaoBaixadaPelaChaveEManifestada()
+        {
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa" };
+            int nota = Nota(9331, 55);
+            string pasta = Path.Combine(Path.GetTempPath(), "dfe-" + Guid.NewGuid().ToString("N")) + "/";
+            Directory.CreateDirectory(pasta);
+            Executar("update confignfe set downloaddiretorio = @p0 where handle = 9331", pasta);
+            var filial = new EntityManagerBLL().Load<SigFiliais>(9331);
+
+            using (var controller = new NFeController())
+            {
+                Assert.True(controller.GetEnviarReceita("enviar", nota.ToString(), null).IsValid);
+                string chave = new EntityManagerBLL().Consultar<NotaNfe>(n => n.NtaHandle.Handle == nota).First().Chave;
+
+                var desconhecida = controller.GetConsultarDistribuicaoDFeChave(filial, chave.Substring(0, 43) + "9", "35", "Download", "caixa");
+                Assert.False(desconhecida.isValid);
+                Assert.Contains("Nenhum documento localizado", desconhecida.msg);
+
+                Assert.True(controller.GetConsultarDistribuicaoDFeChave(filial, chave, "35", "Download", "caixa").isValid);
+                var recebida = new NFeBLL().getImpNfeDanfePorChave(chave);
+                Assert.Equal(new object[] { "000000777", "001", "12345678000195", 1, 9331 },
+                    new object[] { recebida.Numero, recebida.Serie, recebida.CnpjEmitente, recebida.DownloadReceita, recebida.FilHandle.Handle });
+                var xml = new XmlDocument();
+                xml.Load(pasta + chave + "-nfe.xml");
+                Assert.Equal(new[] { "98765432000198" }, Valores(xml, "dest", "CNPJ"));
+                Assert.Equal(new[] { "45.50" }, Valores(xml, "total", "vNF"));
+
+                Assert.True(controller.GetManifestoDestinatario(recebida.Handle.ToString(), 1, "", DateTime.Now, 1, "91", "caixa").isValid);
+                Assert.Equal(1, new NFeBLL().getImpNfeDanfePorHandle(recebida.Handle).ManifestoDestinatario);
+            }
         }
     }
 }
