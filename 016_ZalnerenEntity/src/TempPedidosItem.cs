@@ -63,7 +63,9 @@ namespace Zalneren.Entity
         public virtual decimal _FoodsItemQuantFaltaPagar { get { return _FoodsItemQuant - _FoodsItemQuantPago; } }
         public virtual decimal _FoodsItemQuantPago { get; set; }
         public virtual decimal _FoodsItemSubTotal { get; set; }
-        public virtual decimal _FoodsItemTotal { get; set; }
+        private decimal? foodsItemTotal;
+        /// <summary>The item's total with its composition, as the Foods lists fill it; a line the screen has just added counts its own total.</summary>
+        public virtual decimal _FoodsItemTotal { get { return foodsItemTotal ?? ItemTotal; } set { foodsItemTotal = value; } }
         public virtual decimal _FoodsItemTotalFaltaPagar { get { return _FoodsItemTotal - _FoodsItemTotalPago; } }
         public virtual decimal _FoodsItemTotalPago { get; set; }
         public virtual decimal _ItemQuantProcessar { get; set; }

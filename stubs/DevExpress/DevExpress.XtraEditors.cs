@@ -730,6 +730,12 @@ namespace DevExpress.XtraEditors
     public partial class SpinEdit : BaseSpinEdit
     {
         public SpinEdit() { EditValue = 0m; }
+        /// <summary>A number assigned in code is stored as the editor's decimal, as the callers cast it back.</summary>
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set { base.EditValue = value is int || value is long || value is short || value is double || value is float ? Convert.ToDecimal(value) : value; }
+        }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSpinEdit(); }
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
         public event EventHandler ValueChanged;

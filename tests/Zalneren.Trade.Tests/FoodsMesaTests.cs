@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms;
+using Zalneren.Forms.Forms.Foods;
+using Tela = Zalneren.Bi.Tests.Tela;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// A table on the Foods order screen, opened as the seller screen opens it for the table mode:
+    /// the free table is taken, two items are added (the waiter types the price, which the Foods
+    /// settings allow; the product database's price function is not on the stand-in), a code that
+    /// does not exist adds nothing, and the bill is paid in cash on the payment screen. Closing
+    /// goes on to the product database's discount-limit function and order procedure (README).
+    /// </summary>
+    public class FoodsMesaTests : IClassFixture<BackupDocumentosTests.Banco>
+    {
+        private static object Chamar(object tela, string metodo, params object[] argumentos)
+        {
+            return tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, argumentos);
+        }
+
+        [Fact]
+        public void MesaComDoisItensPagaEmDinheiro()
+        {
+            Tela.Garantir();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            GlobalUsuario.Usuario = new Usuario { Login = "garcom", Administrador = true };
+            Zalneren.Forms.Util.GlobalConfig.setAtualizarGlobalConfig(new Config { ArredondaQtd = 0.001m, ArredondaVlr = 0.01m });
+            var em = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Foods", CgcCpf = "12.345.678/0001-95" };
+            em.InsertAutoTransaction(filial);
+            em.ExecuteNonQuery("insert into Modelos (Handle, Descricao) values (51, 'Foods'), (151, 'Pedido Foods')");
+            var tipoNota = new Tiponota { Descricao = "VENDA FOODS", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(51) };
+            em.InsertAutoTransaction(tipoNota);
+            var tabela = new Tabelas { Descricao = "CARDAPIO" };
+            em.InsertAutoTransaction(tabela);
+            var tipoMesa = new Tipopedido { Descricao = "Mesa", TnoHandle = tipoNota, Modelo = em.Load<Modelos>(151), TabHandle = tabela, Preco = "1" };
+            em.InsertAutoTransaction(tipoMesa);
+            var consumidor = new Pessoas { Nome = "CONSUMIDOR", Ativo = true };
+            em.InsertAutoTransaction(consumidor);
+            em.InsertAutoTransaction(new PessoasComplemento { PesHandle = consumidor, Cobranca = 1 });
+            var garcom = new Vendedores { Apelido = "Garçom" };
+            em.InsertAutoTransaction(garcom);
+            var config = new FoodsConfigFilial { HandleFiliais = filial, HandleTipoPedidoMesa = tipoMesa, HandleTipoNotaMesa = tipoNota, HandleConsumidor = consumidor, HandleVendedor = garcom };
+            em.InsertAutoTransaction(config);
+            em.InsertAutoTransaction(new FoodsConfig { HabilitarQuantidadeItem = true, HabilitarValorUnitarioItem = true, HabilitarTotalItem = true });
+            var forma = new FormaPagto { Descricao = "DINHEIRO", NfceYa02TPag = "01" };
+            em.InsertAutoTransaction(forma);
+            var dinheiro = new Condicoes { Descricao = "DINHEIRO", VisivelModuloFoods = true, FpgtoHandle = forma, ParcCentavo = 1 };
+            em.InsertAutoTransaction(dinheiro);
+            em.InsertAutoTransaction(new CondicoesParc { CndHandle = dinheiro, MesDia = "D" });
+            var mesa = new FoodsMesas { Codigo = "7", Status = "LIVRE", Ativo = true };
+            em.InsertAutoTransaction(mesa);
+            var grupo = new Grupos1 { Nome = "LANCHES", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var subgrupo = new Grupos2 { Nome = "LANCHES" };
+            em.InsertAutoTransaction(subgrupo);
+            foreach (var (codigo, nome) in new[] { ("101", "X-BURGER"), ("102", "REFRIGERANTE") })
+                em.InsertAutoTransaction(new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, Gr2Handle = subgrupo, ClasFiscal = "21069090", ComposicaoBarra = "NÃO" });
+
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 200 })
+            using (var tela = new FormFoodsLancamentoCartaoMesa { _modeloLancamento = "Mesa", _filial = filial, _vendedor = garcom, _foodsConfigFilial = config })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    // The payment screen: what is left to pay goes on the cash line (Insert), then saved.
+                    foreach (var pagamento in Application.OpenForms.OfType<FormFoodsPedidoPagamento>().Where(f => f.Visible && f.Tag == null).ToList())
+                    {
+                        pagamento.Tag = "pago";
+                        var linhas = Tela.Campo<IList<InformacoesPagamento>>(pagamento, "_listPagamentos");
+                        var atual = Tela.Campo<BindingSource>(pagamento, "bsPagamentos");
+                        atual.Position = linhas.IndexOf(linhas.Single(l => l.HandleCondicaoPagamento == dinheiro.Handle));
+                        Chamar(pagamento, "executarOperacaoFormaPgto", atual.Current, "AtribuirSaldo");
+                        Chamar(pagamento, "btnSalvarPagamento_Click", pagamento, EventArgs.Empty);
+                    }
+                    // Messages and the error window of the item price are read and closed.
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFoodsPedidoPagamento)).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.Close();
+                    }
+                };
+                timer.Start();
+                tela.Show();
+                Application.DoEvents();
+                Tela.Campo<Control>(tela, "lkpCartaoMesa").Text = "7";
+                Chamar(tela, "lkpCartaoMesa_Validated", tela, EventArgs.Empty);
+                Assert.Equal("OCUPADA", em.Load<FoodsMesas>(mesa.Handle).Status);
+
+                foreach (var (codigo, quantidade, valor) in new[] { ("101", 1m, 18m), ("102", 2m, 6m), ("999", 0m, 0m) })
+                {
+                    Chamar(tela, "lkpItem_Enter", tela, EventArgs.Empty);
+                    Tela.Campo<Control>(tela, "lkpItem").Text = codigo;
+                    Chamar(tela, "lkpItem_PreviewKeyDown", tela, new PreviewKeyDownEventArgs(Keys.Return));
+                    Chamar(tela, "lkpItem_Validated", tela, EventArgs.Empty);
+                    Application.DoEvents();
+                    if (quantidade > 0)
+                    {
+                        Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtItemQuantidade").EditValue = quantidade;
+                        Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtItemValor").EditValue = valor;
+                        Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtItemTotal").EditValue = quantidade * valor;
+                    }
+                    Chamar(tela, "btnItemAdicionar_Click", tela, EventArgs.Empty);
+                    Application.DoEvents();
+                }
+                Assert.Contains(mensagens, m => m.Contains("O produto não foi informado."));
+                Assert.Equal("30,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
+
+                try { Chamar(tela, "btnFaturarPedido_Click", tela, EventArgs.Empty); }
+                catch (TargetInvocationException) { }
+            }
+            em.Clear();
+            var pedido = em.Consultar<TempPedidos>(p => p.FoodsMesaHandle == mesa.Handle).Single();
+            Assert.Equal(new[] { ("X-BURGER", 1m, 18m), ("REFRIGERANTE", 2m, 12m) },
+                em.Consultar<TempPedidosItem>(i => i.GpeHandle.Handle == pedido.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.ItemDescricao, i.ItemQuant, i.ItemTotal)));
+            var parcela = em.Consultar<TempPedidosParc>(p => p.GpeHandle.Handle == pedido.Handle).Single();
+            Assert.Equal((30m, dinheiro.Handle), (parcela.Valor, parcela.CndHandle.Handle));
+            Assert.Equal("OCUPADA", em.Load<FoodsMesas>(mesa.Handle).Status);
+        }
+    }
+}
