@@ -125,5 +125,52 @@ namespace Zalneren.Trade.Tests
             }
             Assert.Equal(new DateTime(2026, 2, 28), Reler<FluxoCaixaLimite>(fevereiro.Handle).DataFinal);
         }
+
+        /// <summary>
+        /// The system configuration (which the screen loads from GlobalConfig) is refused with a
+        /// posting period that ends before it starts, and while its people's bank is inactive.
+        /// </summary>
+        [Fact]
+        public void ConfiguracaoRecusaPeriodoInvertidoEBancoInativo()
+        {
+            var em = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Matriz" };
+            em.InsertAutoTransaction(filial);
+            var plano = new LgPlanos { NCdPlano = 1, CDsPlano = "Plano geral" };
+            em.InsertAutoTransaction(plano);
+            var banco = new Bancos { Nome = "Banco encerrado", Inativo = true };
+            em.InsertAutoTransaction(banco);
+            Config Configuracao(short? pesBanco)
+            {
+                var config = new Config { Empresa = "Configurada", FilHandle = filial, PlnHandle = plano.Handle, PlnHandleFin = plano.Handle, PesBanco = pesBanco, DataPermissaoLanctoIni = new DateTime(2026, 1, 1), DataPermissaoLanctoFim = new DateTime(2026, 12, 31) };
+                em.InsertAutoTransaction(config);
+                Zalneren.Forms.Util.GlobalConfig.Config = config;
+                return config;
+            }
+            List<string> Confirmada(Config config, Action<FormManConfig> alterar)
+            {
+                using (var tela = Abrir<FormManConfig>(config.Handle))
+                {
+                    // The branch field's two-level display binding stays empty on Mono: typed, as a user does.
+                    Tela.Campo<DevExpress.XtraEditors.ComboBoxEdit>(tela, "lkpFilial").Text = filial.Handle.ToString();
+                    Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtEmpresa").EditValue = "Alterada";
+                    alterar(tela);
+                    // The account fields holding 0 find no account when validated and open their
+                    // empty pick lists, closed here as a user does.
+                    tela.ValidateChildren();
+                    foreach (var lista in Application.OpenForms.OfType<DevExpress.XtraEditors.Popup.PopupBaseForm>().ToList())
+                        lista.Close();
+                    var mensagens = Confirmar(tela);
+                    Assert.NotEqual(DialogResult.OK, tela.DialogResult);
+                    return mensagens;
+                }
+            }
+
+            var invertida = Configuracao(null);
+            Assert.Contains(Confirmada(invertida, tela => Tela.Campo<DevExpress.XtraEditors.DateEdit>(tela, "edtDataPermissaoLanctoIni").EditValue = new DateTime(2027, 1, 1)),
+                m => m.Contains("Data inicial maior data final"));
+            Assert.Equal("Configurada", Reler<Config>(invertida.Handle).Empresa);
+            Assert.Contains(Confirmada(Configuracao((short)banco.Handle), tela => { }), m => m.Contains("Banco inativo"));
+        }
     }
 }
