@@ -18,5 +18,7 @@ namespace Zalneren.Entity
         public virtual Pessoas HandlePessoa { get; set; }
         public virtual string RazaoSocial { get; set; }
         public virtual string Telefone { get; set; }
+        /// <summary>Ticked on the campaign's customer list (its "Selecionado" column) for a send; not stored.</summary>
+        public virtual bool Selecionado { get; set; }
     }
 }
