@@ -126,6 +126,19 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new DateTime(2026, 2, 28), Reler<FluxoCaixaLimite>(fevereiro.Handle).DataFinal);
         }
 
+        [Fact]
+        public void RemessaParaIndustrializacaoSemItensNaoSalva()
+        {
+            using (var tela = new FormManRemessaIndustrializacao { Operation = OperationForm.Insert })
+            {
+                tela.Show();
+                Application.DoEvents();
+                Assert.Contains(Confirmar(tela), m => m.Contains("Deve-se incluir ao menos 1 Item"));
+                Assert.NotEqual(DialogResult.OK, tela.DialogResult);
+            }
+            Assert.Empty(new EntityManagerBLL().Consultar<RemessaIndustrializacao>(r => r.Handle > 0).ToList());
+        }
+
         /// <summary>
         /// The system configuration (which the screen loads from GlobalConfig) is refused with a
         /// posting period that ends before it starts, and while its people's bank is inactive.

@@ -33,10 +33,10 @@ namespace Zalneren.Forms.Forms
         public BindingSource bsRemessaIndustrializacaoMatPrima;
         private ItensBLL itensBLL;
         /// <summary>
-        /// Filled only by LoadKey. The grid actions then add, replace and remove entries here
-        /// instead of reloading from the database.
+        /// Empty for a new material and filled by LoadKey. The grid actions then add, replace and
+        /// remove entries here instead of reloading from the database.
         /// </summary>
-        private IList<RemessaIndustrializacaoNotaBaixada> listaRemessaIndustrializacaoNotaBaixada;
+        private IList<RemessaIndustrializacaoNotaBaixada> listaRemessaIndustrializacaoNotaBaixada = new List<RemessaIndustrializacaoNotaBaixada>();
 
         private PanelControl panelTopDadosMatPrima;
         public DevExpress.XtraGrid.GridControl grdRemessaIndustrializacaoNotaBaixada;
