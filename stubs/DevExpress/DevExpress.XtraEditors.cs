@@ -250,8 +250,23 @@ namespace DevExpress.XtraEditors
             properties.SetOwner(this);
             DataBindings.CollectionChanged += (s, e) =>
             {
-                if (e.Action == CollectionChangeAction.Add && e.Element is Binding b && b.PropertyName == "EditValue") b.Parse += ParseVazio;
+                if (e.Action == CollectionChangeAction.Add && e.Element is Binding b && b.PropertyName == "EditValue")
+                {
+                    b.Parse += ParseVazio;
+                    // Mono's binding to a member of a member ("FilHandle.Handle") keeps the object it
+                    // first read and doesn't follow a new record put into the BindingSource; the
+                    // editor reads the path itself whenever the current record changes.
+                    if (b.DataSource is BindingSource fonte && b.BindingMemberInfo.BindingPath != "")
+                        fonte.CurrentItemChanged += (o, a) => { if (b.Control == this) SetEditValue(ValorDoCaminho(fonte.Current, b.BindingMemberInfo.BindingMember), true); };
+                }
             };
+        }
+
+        static object ValorDoCaminho(object valor, string caminho)
+        {
+            foreach (var membro in caminho.Split('.'))
+                valor = valor == null ? null : TypeDescriptor.GetProperties(valor)[membro]?.GetValue(valor);
+            return valor;
         }
 
         /// <summary>

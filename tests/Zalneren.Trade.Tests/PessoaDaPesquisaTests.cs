@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Xunit;
+using Tela = Zalneren.Bi.Tests.Tela;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms.Forms.Manutencao;
+using Zalneren.Forms.Forms.Pesquisa;
+using Zalneren.Forms.Forms.Util;
+using FormPes = Zalneren.Forms.Pesquisa.FormPes;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// A person opened from the people search into its maintenance screen, as the search's Alterar
+    /// opens it, edited and saved.
+    /// </summary>
+    public class PessoaDaPesquisaTests : IClassFixture<BancoPesquisaFixture>
+    {
+        public PessoaDaPesquisaTests()
+        {
+            Tela.Garantir();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            // Logged in as the program's start does: the company settings and the user.
+            using (var login = new Zalneren.Forms.Util.FormUtilLogin(false))
+            {
+                Tela.Campo<Control>(login, "edtUsuario").Text = "maria";
+                Tela.Campo<Control>(login, "edtSenha").Text = "s3nha!";
+                typeof(Zalneren.Forms.Util.FormUtilLogin).GetMethod("btnConfirmar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(login, new object[] { login, EventArgs.Empty });
+            }
+            // Behind the main window's licence check, which holds the licence row (no module released).
+            Zalneren.Forms.Util.GlobalConfig.ConfigLicenca = new ConfigLicenca();
+            Zalneren.Forms.Program.editarCaixaAlta = new ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
+        }
+
+        [Fact]
+        public void PessoaAbertaDaPesquisaAlteradaESalva()
+        {
+            var em = new EntityManagerBLL();
+            var filial = Zalneren.Forms.Util.GlobalConfig.Config.FilHandle;
+            var ana = new Pessoas { FilHandle = filial, Codigo = 1, Nome = "Ana Souza", Tipo = "F", Ativo = true, Indcli = true, SimplesNormal = "Simples" };
+            em.InsertAutoTransaction(ana);
+            // A customer's ledger account, which the screen requires of a customer.
+            var clientes = new LgPlanoctas { NReduzido = 1101, CClassificacao = "1.1.2.01", CDsConta = "Clientes", CTpConta = "A" };
+            em.InsertAutoTransaction(clientes);
+            em.InsertAutoTransaction(new PessoasLgPlanoctas { PesHandle = ana, LgPctaHandle = clientes, Tipo = "Cliente" });
+            // The address panel's lookups: a street type and a city.
+            var rua = new SiglaLogradouro { Sigla = "R", Descricao = "Rua" };
+            em.InsertAutoTransaction(rua);
+            var uf = new Uf { Sigla = "PR" };
+            em.InsertAutoTransaction(uf);
+            var cidade = new Cidades { Nome = "Curitiba", UfHandle = uf };
+            em.InsertAutoTransaction(cidade);
+            em.InsertAutoTransaction(new Pessoas { FilHandle = filial, Codigo = 2, Nome = "Bruno Lima", Tipo = "F", Ativo = true, Indcli = true, SimplesNormal = "Simples" });
+
+            var mensagens = new List<string>();
+            string filialNaTela = null;
+            using (var pesquisa = new FormPesPessoas())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The filter dialog the search opens first is accepted as it is; the maintenance
+                // screen gets its name changed and is confirmed; any message box is read and closed.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa).ToList())
+                    {
+                        if (tela is FormFiltroPesquisaPessoas filtro)
+                            typeof(FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtro, new object[] { filtro, EventArgs.Empty });
+                        else if (tela is FormManPessoas manutencao)
+                        {
+                            if (manutencao.Tag == null)
+                            {
+                                manutencao.Tag = "editada";
+                                filialNaTela = Tela.Campo<LookUpEdit>(manutencao, "lkpFilial").Text;
+                                // Out of the timer's tick, so that the boxes Confirmar may show are read by it.
+                                manutencao.BeginInvoke(new Action(() =>
+                                {
+                                    // The person has no address yet: the panel's fields become its billing address.
+                                    Tela.Campo<LookUpEdit>(manutencao, "lkpLogradouro").EditValue = rua.Handle;
+                                    Tela.Campo<TextEdit>(manutencao, "edtEndereco").EditValue = "XV de Novembro";
+                                    Tela.Campo<ComboBoxEdit>(manutencao, "lkpCidade").Text = "Curitiba | PR";
+                                    Tela.Campo<ComboBoxEdit>(manutencao, "lkpBairro").Text = "Centro";
+                                    Tela.Campo<TextEdit>(manutencao, "edtNome").EditValue = "Ana Souza Pereira";
+                                    manutencao.ValidateChildren();
+                                    typeof(Zalneren.Forms.FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manutencao, new object[] { manutencao, EventArgs.Empty });
+                                }));
+                            }
+                            else if (mensagens.Count > 0)
+                                manutencao.BeginInvoke(new Action(manutencao.Close));
+                        }
+                        else
+                        {
+                            mensagens.Add(string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Select(c => c.GetValue(tela)).Select(v => v is MemoEdit m ? m.Text : v as string)));
+                            tela.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                var painel = (Control)typeof(FormPes).GetField("userControlFilter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pesquisa);
+                // Filter fields of the people search: Código, Nome, Fantasia, CNPJ/CPF.
+                painel.Controls[0].Controls.OfType<BaseEdit>().ToArray()[1].Text = "ana";
+                typeof(FormPes).GetMethod("btnAplicar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, new object[] { pesquisa, EventArgs.Empty });
+                Assert.Equal(1, pesquisa.gridViewPes.RowCount);
+                typeof(FormPes).GetMethod("Alterar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, null);
+            }
+            Assert.Empty(mensagens);
+            // The person's branch, a lookup bound to "FilHandle.Handle", shows the loaded record's.
+            Assert.Equal("Empresa Teste", filialNaTela);
+            em.Clear();
+            Assert.Equal("Ana Souza Pereira", em.Load<Pessoas>(ana.Handle).Nome);
+        }
+    }
+}
