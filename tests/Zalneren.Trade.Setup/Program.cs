@@ -22,6 +22,7 @@ namespace Zalneren.Trade.Setup
             TradeBanco.CriarEmpresa("Empresa " + args[1]);
             TradeBanco.CriarUsuario(args[4], args[5], true);
             TradeBanco.CriarPesquisas(Path.Combine(args[6], "Pesquisas.xml"));
+            TradeBanco.CriarOrigensIcms();
             TradeBanco.CriarAtualizacao(FileVersionInfo.GetVersionInfo(Path.Combine(args[6], "Trade.exe")).ProductVersion);
             File.Copy(AppConfig(), Path.Combine(args[6], "Trade.exe.config"), true);
             Console.WriteLine("Banco " + args[1] + " pronto, usuario " + args[4] + "; conexao gravada em " + Path.Combine(args[6], "Trade.exe.config"));

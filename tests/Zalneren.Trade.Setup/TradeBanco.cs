@@ -67,6 +67,23 @@ namespace Zalneren.Trade.Setup
         }
 
         /// <summary>
+        /// The product origins of the ICMS (the list the item screen requires one of, read as
+        /// SpedBLL.getEfdLista("ORIGEM_ICMS")), in their plainest form: the code and its name.
+        /// </summary>
+        public static void CriarOrigensIcms()
+        {
+            var em = new EntityManagerNHibernate();
+            em.BeginTransaction();
+            string[] origens = { "Nacional", "Estrangeira - importação direta", "Estrangeira - adquirida no mercado interno",
+                "Nacional, conteúdo de importação acima de 40% e até 70%", "Nacional, processos produtivos básicos",
+                "Nacional, conteúdo de importação até 40%", "Estrangeira - importação direta, sem similar nacional",
+                "Estrangeira - adquirida no mercado interno, sem similar nacional", "Nacional, conteúdo de importação acima de 70%" };
+            for (int i = 0; i < origens.Length; i++)
+                em.Save(new EfdLista { Tipo = "ORIGEM_ICMS", Valor = i.ToString(), Descricao = i + " - " + origens[i] });
+            em.CommitTransaction();
+        }
+
+        /// <summary>
         /// The update batch the database is at (FuncoesBLL.getUltimoLoteAtualizado, shown and
         /// checked against the program's version by FormMain): the version of the Trade.exe given.
         /// </summary>
