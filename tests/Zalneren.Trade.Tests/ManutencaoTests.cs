@@ -164,8 +164,6 @@ namespace Zalneren.Trade.Tests
             {
                 using (var tela = Abrir<FormManConfig>(config.Handle))
                 {
-                    // The branch field's two-level display binding stays empty on Mono: typed, as a user does.
-                    Tela.Campo<DevExpress.XtraEditors.ComboBoxEdit>(tela, "lkpFilial").Text = filial.Handle.ToString();
                     Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtEmpresa").EditValue = "Alterada";
                     alterar(tela);
                     // The account fields holding 0 find no account when validated and open their
