@@ -2,6 +2,7 @@
 -- stubs/EntityFrameworkPostgreSql. SQL Server compares its bit columns with 1 and 0, as EF writes
 -- them ("1 = [Ativo]"); these operators let a boolean column be compared with an integer the same
 -- way. Run on each database by tests/setup-db.sh.
+set client_min_messages = warning;
 create or replace function ef_bool_int_eq(boolean, integer) returns boolean language sql immutable as 'select $1 = ($2 <> 0)';
 create or replace function ef_int_bool_eq(integer, boolean) returns boolean language sql immutable as 'select ($1 <> 0) = $2';
 create or replace function ef_bool_int_ne(boolean, integer) returns boolean language sql immutable as 'select $1 <> ($2 <> 0)';
