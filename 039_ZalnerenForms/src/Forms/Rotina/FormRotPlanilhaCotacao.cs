@@ -15,7 +15,7 @@ namespace Zalneren.Forms.Forms.Rotina
 {
     /// <summary>
     /// The price sheet of a quotation (missing from the first commit; written from FormPesCotacoes,
-    /// which opens it with the quotation): one row per quoted item with the first and second price
+    /// which opens it with the quotation): one row per quoted item (code, description, unit, quantity) with the first and second price
     /// of each of the quotation's six suppliers, typed in the grid and stored by
     /// CotacoesBLL.SetCotacaoPreco; a double click on a supplier's price opens that supplier's
     /// details for the item (FormRotInfoCotacao: terms, discount, delivery).
@@ -67,8 +67,10 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             base.OnLoad(e);
             Text = string.Format("Planilha de Cotação - {0}", cotacao.Handle);
-            gvItens.Columns.Add(new GridColumn { Caption = "Item", FieldName = "IteDescricao", VisibleIndex = 0, Width = 220, OptionsColumn = { AllowEdit = false } });
-            gvItens.Columns.Add(new GridColumn { Caption = "Quantidade", FieldName = "Quantidade", VisibleIndex = 1, OptionsColumn = { AllowEdit = false } });
+            gvItens.Columns.Add(new GridColumn { Caption = "Código", FieldName = "IteHandle.Codigo", VisibleIndex = 0, OptionsColumn = { AllowEdit = false } });
+            gvItens.Columns.Add(new GridColumn { Caption = "Item", FieldName = "IteDescricao", VisibleIndex = 1, Width = 220, OptionsColumn = { AllowEdit = false } });
+            gvItens.Columns.Add(new GridColumn { Caption = "Unidade", FieldName = "IteHandle.UniHandle.Sigla", VisibleIndex = 2, OptionsColumn = { AllowEdit = false } });
+            gvItens.Columns.Add(new GridColumn { Caption = "Quantidade", FieldName = "Quantidade", VisibleIndex = 3, OptionsColumn = { AllowEdit = false } });
             // The supplier slots the quotation has, each with its first (0n) and second (1n) price.
             for (int n = 1; n <= 6; n++)
             {
