@@ -183,5 +183,39 @@ namespace Zalneren.Trade.Tests
             Assert.Equal("Configurada", Reler<Config>(invertida.Handle).Empresa);
             Assert.Contains(Confirmada(Configuracao((short)banco.Handle), tela => { }), m => m.Contains("Banco inativo"));
         }
+
+        /// <summary>
+        /// The opening hours screen, as the menu opens it, edits the user's default branch: an
+        /// opening hour and the menu's price table typed by its handle are saved on it.
+        /// </summary>
+        [Fact]
+        public void HorarioDaFilialDoUsuarioAlteradoESalvo()
+        {
+            var em = new EntityManagerBLL();
+            var tabela = new Tabelas { Descricao = "Cardápio balcão" };
+            em.InsertAutoTransaction(tabela);
+            var filial = new SigFiliais { Nome = "Pizzaria", HorarioAberturaSeg = new DateTime(1900, 1, 1, 18, 0, 0), HorarioFechamentoSeg = new DateTime(1900, 1, 1, 23, 0, 0) };
+            em.InsertAutoTransaction(filial);
+            Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario = filial;
+            Zalneren.Forms.Util.GlobalConfig.ConfigLicenca = new ConfigLicenca();
+
+            using (var tela = (FormMan)Activator.CreateInstance(Type.GetType("Zalneren.Forms.Forms.Manutencao.FormManHorarioFuncionamento, Trade")))
+            {
+                tela.Show();
+                Application.DoEvents();
+                var abertura = Tela.Campo<DevExpress.XtraEditors.TimeEdit>(tela, "edtAberturaSeg");
+                Assert.Equal(18, Convert.ToDateTime(abertura.EditValue).Hour);
+                abertura.EditValue = new DateTime(1900, 1, 1, 17, 30, 0);
+                var lkpTabela = Tela.Campo<DevExpress.XtraEditors.ComboBoxEdit>(tela, "lkpTabela");
+                lkpTabela.Text = tabela.Handle.ToString();
+                typeof(FormMan).Assembly.GetType("Zalneren.Forms.Forms.Manutencao.FormManHorarioFuncionamento").GetMethod("lkpTabela_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { lkpTabela, EventArgs.Empty });
+                Assert.Equal("Cardápio balcão", Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtTabelaDesc").Text);
+                Assert.Empty(Confirmar(tela));
+            }
+            var salva = Reler<SigFiliais>(filial.Handle);
+            Assert.Equal(new TimeSpan(17, 30, 0), salva.HorarioAberturaSeg.TimeOfDay);
+            Assert.Equal(new TimeSpan(23, 0, 0), salva.HorarioFechamentoSeg.TimeOfDay);
+            Assert.Equal(tabela.Handle, salva.TabelaCardapio.Handle);
+        }
     }
 }

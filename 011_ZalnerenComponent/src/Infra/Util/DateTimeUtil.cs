@@ -63,6 +63,11 @@ namespace Zalneren.Component.Infra.Util
             return new DateTime(1900, 01, 01, _value.Hour, _value.Minute, _value.Second);
         }
 
+        public static DateTime RemoveData(this DateTime value)
+        {
+            return RemoveData((DateTime?)value);
+        }
+
         /// <summary>
         /// Returns "01/MM/yyyy" for the current year as a plain string and throws for a month
         /// outside 1–12.

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using NHibernate;
-using Zalneren.Business;
 using Zalneren.Entity;
 using Zalneren.Util;
 using System.Collections.Generic;
