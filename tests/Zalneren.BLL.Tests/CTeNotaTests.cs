@@ -14,22 +14,10 @@ namespace Zalneren.BLL.Tests
     [Collection("banco")]
     public class CTeNotaTests
     {
-        private static void Executar(string sql, params object[] valores)
-        {
-            using (var conexao = new NpgsqlConnection(SqlServerKeywordsConnectionProvider.ParaNpgsql(AppConfig.getStringConexaoNativa())))
-            using (var comando = new NpgsqlCommand(sql, conexao))
-            {
-                conexao.Open();
-                for (int i = 0; i < valores.Length; i++)
-                    comando.Parameters.AddWithValue("p" + i, valores[i]);
-                comando.ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public void MontaOCTeComOsValoresDaNotaDeTransporteGravada()
         {
-            Executar("insert into pais (handle, nome, ibge) values (9101, 'Brasil', '1058');" +
+            NFeNotaTests.Executar("insert into pais (handle, nome, ibge) values (9101, 'Brasil', '1058');" +
                 "insert into uf (handle, sigla, nome, ibge, paihandle) values (9101, 'SP', 'São Paulo', '35', 9101);" +
                 "insert into cidades (handle, nome, ufhandle, ibge) values (9101, 'São Paulo', 9101, '3550308'), (9102, 'Campinas', 9101, '3509502');" +
                 "insert into sigfiliais (handle, nome, razao, cgccpf, endereco, numero, bairro, cep, cidhandle, estado, inscrg) values (9101, 'Transportes', 'Transportes Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9101, 'SP', '111111111111');" +

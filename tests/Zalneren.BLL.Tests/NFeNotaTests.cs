@@ -15,7 +15,7 @@ namespace Zalneren.BLL.Tests
     [Collection("banco")]
     public class NFeNotaTests
     {
-        private static void Executar(string sql, params object[] valores)
+        internal static void Executar(string sql, params object[] valores)
         {
             using (var conexao = new NpgsqlConnection(SqlServerKeywordsConnectionProvider.ParaNpgsql(AppConfig.getStringConexaoNativa())))
             using (var comando = new NpgsqlCommand(sql, conexao))

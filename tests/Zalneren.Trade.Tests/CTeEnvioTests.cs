@@ -33,18 +33,6 @@ namespace Zalneren.Trade.Tests
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
         }
 
-        private static void Executar(string sql, params object[] valores)
-        {
-            using (var conexao = new NpgsqlConnection(SqlServerKeywordsConnectionProvider.ParaNpgsql(AppConfig.getStringConexaoNativa())))
-            using (var comando = new NpgsqlCommand(sql, conexao))
-            {
-                conexao.Open();
-                for (int i = 0; i < valores.Length; i++)
-                    comando.Parameters.AddWithValue("p" + i, valores[i]);
-                comando.ExecuteNonQuery();
-            }
-        }
-
         /// <summary>Runs a handler of the screen; the texts of the message boxes it shows are returned (and the boxes closed).</summary>
         private static List<string> Executar(System.Windows.Forms.Form tela, string metodo)
         {
@@ -73,7 +61,7 @@ namespace Zalneren.Trade.Tests
             TradeBanco.CriarPesquisas(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pesquisas.xml"));
             TradeBanco.CriarUsuario("caixa", "s3nha!", true);
             GlobalUsuario.Usuario = new EntityManagerBLL().Localizar<Usuario>(u => u.Login == "caixa");
-            Executar("insert into pais (handle, nome, ibge) values (9401, 'Brasil', '1058');" +
+            NFeEnvioTests.Executar("insert into pais (handle, nome, ibge) values (9401, 'Brasil', '1058');" +
                 "insert into uf (handle, sigla, nome, ibge, paihandle) values (9401, 'SP', 'São Paulo', '35', 9401);" +
                 "insert into cidades (handle, nome, ufhandle, ibge) values (9401, 'São Paulo', 9401, '3550308'), (9402, 'Campinas', 9401, '3509502');" +
                 "insert into sigfiliais (handle, nome, razao, cgccpf, endereco, numero, bairro, cep, cidhandle, estado, inscrg) values (9401, 'Transportes', 'Transportes Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9401, 'SP', '111111111111');" +

@@ -23,7 +23,7 @@ namespace Zalneren.Trade.Tests
     /// </summary>
     public class NFeEnvioTests : IClassFixture<BackupDocumentosTests.Banco>
     {
-        private static void Executar(string sql, params object[] valores)
+        internal static void Executar(string sql, params object[] valores)
         {
             using (var conexao = new NpgsqlConnection(SqlServerKeywordsConnectionProvider.ParaNpgsql(AppConfig.getStringConexaoNativa())))
             using (var comando = new NpgsqlCommand(sql, conexao))
