@@ -689,6 +689,21 @@ namespace Zalneren.Forms
         }
         #endregion
 
+        /// <summary>
+        /// Lays out a labelled editor of a screen built in code: one row per line under the
+        /// toolbar, the label at the left, the editor in the screen's style.
+        /// </summary>
+        protected void Campo(string rotulo, BaseEdit editor, int linha, int largura)
+        {
+            int y = 40 + linha * 26;
+            Controls.Add(new LabelControl { Name = "lbl" + editor.Name, Text = rotulo, Location = new System.Drawing.Point(12, y + 3) });
+            editor.Location = new System.Drawing.Point(100, y);
+            editor.Size = new System.Drawing.Size(largura, 20);
+            editor.StyleController = styleController;
+            editor.TabIndex = linha;
+            Controls.Add(editor);
+        }
+
 
         #region Windows Form Designer generated code
 

@@ -26,17 +26,6 @@ namespace Zalneren.Forms.Forms.Manutencao
             dxValidationProvider.SetValidationRule(edtDescricao, ValidationRuleNotEmpty);
         }
 
-        private void Campo(string rotulo, BaseEdit editor, int linha, int largura)
-        {
-            int y = 40 + linha * 26;
-            Controls.Add(new LabelControl { Name = "lbl" + editor.Name, Text = rotulo, Location = new Point(12, y + 3) });
-            editor.Location = new Point(100, y);
-            editor.Size = new Size(largura, 20);
-            editor.StyleController = styleController;
-            editor.TabIndex = linha;
-            Controls.Add(editor);
-        }
-
         protected override void LoadKey(object value)
         {
             bsLinhasMateriais.DataSource = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<LinhasMateriais>((int)value);
