@@ -704,6 +704,30 @@ namespace Zalneren.Forms
             Controls.Add(editor);
         }
 
+        /// <summary>
+        /// Saves the record of a screen written in code: a new one (handle 0) is inserted under the
+        /// handle the database gives its table, a stored one updated. A failed insert puts the handle
+        /// back to zero, so a retry inserts again.
+        /// </summary>
+        protected static void Gravar<T>(T registro, string tabela, Func<T, int> handle, Action<T, int> definirHandle)
+        {
+            if (handle(registro) == 0)
+            {
+                try
+                {
+                    definirHandle(registro, new Zalneren.BLL.HandleBLL().GeraHandle(tabela, 1));
+                    new Zalneren.BLL.EntityManagerBLL().InsertAutoTransaction(registro);
+                }
+                catch (Exception)
+                {
+                    definirHandle(registro, 0);
+                    throw;
+                }
+            }
+            else
+                new Zalneren.BLL.EntityManagerBLL().UpdateAutoTransaction(registro, handle(registro));
+        }
+
 
         #region Windows Form Designer generated code
 

@@ -39,22 +39,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool Save()
         {
             Bacen registro = bsBacen.DataSource as Bacen;
-            if (registro.Handle == 0)
-            {
-                // A failed insert puts Handle back to zero, so a retry inserts again.
-                try
-                {
-                    registro.Handle = new HandleBLL().GeraHandle("Bacen", 1);
-                    new EntityManagerBLL().InsertAutoTransaction(registro);
-                }
-                catch (Exception)
-                {
-                    registro.Handle = 0;
-                    throw;
-                }
-            }
-            else
-                new EntityManagerBLL().UpdateAutoTransaction(registro, registro.Handle);
+            Gravar(registro, "Bacen", r => r.Handle, (r, h) => r.Handle = h);
             return true;
         }
 

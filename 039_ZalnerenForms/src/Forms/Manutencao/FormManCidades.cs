@@ -83,22 +83,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             Cidades cidade = bsCidades.DataSource as Cidades;
             cidade.UfHandle = lkpUf.GetSelectedDataRow() as Uf;
             cidade.PaiHandle = cidade.UfHandle.PaiHandle;
-            if (cidade.Handle == 0)
-            {
-                // A failed insert puts Handle back to zero, so a retry inserts again.
-                try
-                {
-                    cidade.Handle = new HandleBLL().GeraHandle("Cidades", 1);
-                    new EntityManagerBLL().InsertAutoTransaction(cidade);
-                }
-                catch (Exception)
-                {
-                    cidade.Handle = 0;
-                    throw;
-                }
-            }
-            else
-                new EntityManagerBLL().UpdateAutoTransaction(cidade, cidade.Handle);
+            Gravar(cidade, "Cidades", r => r.Handle, (r, h) => r.Handle = h);
 
             // The city is saved by now; a failed sync is only reported, as on delete.
             if (GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)

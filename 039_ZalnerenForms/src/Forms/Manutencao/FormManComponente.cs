@@ -34,22 +34,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool Save()
         {
             Componente registro = bsComponente.DataSource as Componente;
-            if (registro.Handle == 0)
-            {
-                // A failed insert puts Handle back to zero, so a retry inserts again.
-                try
-                {
-                    registro.Handle = new HandleBLL().GeraHandle("Componente", 1);
-                    new EntityManagerBLL().InsertAutoTransaction(registro);
-                }
-                catch (Exception)
-                {
-                    registro.Handle = 0;
-                    throw;
-                }
-            }
-            else
-                new EntityManagerBLL().UpdateAutoTransaction(registro, registro.Handle);
+            Gravar(registro, "Componente", r => r.Handle, (r, h) => r.Handle = h);
             return true;
         }
 

@@ -39,22 +39,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool Save()
         {
             Impostos imposto = bsImpostos.DataSource as Impostos;
-            if (imposto.Handle == 0)
-            {
-                // A failed insert puts Handle back to zero, so a retry inserts again.
-                try
-                {
-                    imposto.Handle = new HandleBLL().GeraHandle("Impostos", 1);
-                    new EntityManagerBLL().InsertAutoTransaction(imposto);
-                }
-                catch (Exception)
-                {
-                    imposto.Handle = 0;
-                    throw;
-                }
-            }
-            else
-                new EntityManagerBLL().UpdateAutoTransaction(imposto, imposto.Handle);
+            Gravar(imposto, "Impostos", r => r.Handle, (r, h) => r.Handle = h);
             return true;
         }
 

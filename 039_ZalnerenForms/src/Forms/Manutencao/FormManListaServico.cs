@@ -43,22 +43,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool Save()
         {
             ItemListaServico item = bsItemListaServico.DataSource as ItemListaServico;
-            if (item.Handle == 0)
-            {
-                // A failed insert puts Handle back to zero, so a retry inserts again.
-                try
-                {
-                    item.Handle = new HandleBLL().GeraHandle("ItemListaServico", 1);
-                    new EntityManagerBLL().InsertAutoTransaction(item);
-                }
-                catch (Exception)
-                {
-                    item.Handle = 0;
-                    throw;
-                }
-            }
-            else
-                new EntityManagerBLL().UpdateAutoTransaction(item, item.Handle);
+            Gravar(item, "ItemListaServico", r => r.Handle, (r, h) => r.Handle = h);
             return true;
         }
 

@@ -34,22 +34,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool Save()
         {
             Marcas marca = bsMarcas.DataSource as Marcas;
-            if (marca.Handle == 0)
-            {
-                // A failed insert puts Handle back to zero, so a retry inserts again.
-                try
-                {
-                    marca.Handle = new HandleBLL().GeraHandle("Marcas", 1);
-                    new EntityManagerBLL().InsertAutoTransaction(marca);
-                }
-                catch (Exception)
-                {
-                    marca.Handle = 0;
-                    throw;
-                }
-            }
-            else
-                new EntityManagerBLL().UpdateAutoTransaction(marca, marca.Handle);
+            Gravar(marca, "Marcas", r => r.Handle, (r, h) => r.Handle = h);
             return true;
         }
 

@@ -40,22 +40,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool Save()
         {
             RelatoriosGrupos grupo = bsGrupo.DataSource as RelatoriosGrupos;
-            if (grupo.Handle == 0)
-            {
-                // A failed insert puts Handle back to zero, so a retry inserts again.
-                try
-                {
-                    grupo.Handle = new HandleBLL().GeraHandle("RelatoriosGrupos", 1);
-                    new EntityManagerBLL().InsertAutoTransaction(grupo);
-                }
-                catch (Exception)
-                {
-                    grupo.Handle = 0;
-                    throw;
-                }
-            }
-            else
-                new EntityManagerBLL().UpdateAutoTransaction(grupo, grupo.Handle);
+            Gravar(grupo, "RelatoriosGrupos", r => r.Handle, (r, h) => r.Handle = h);
             return true;
         }
 

@@ -42,22 +42,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool Save()
         {
             Series serie = bsSeries.DataSource as Series;
-            if (serie.Handle == 0)
-            {
-                // A failed insert puts Handle back to zero, so a retry inserts again.
-                try
-                {
-                    serie.Handle = new HandleBLL().GeraHandle("Series", 1);
-                    new EntityManagerBLL().InsertAutoTransaction(serie);
-                }
-                catch (Exception)
-                {
-                    serie.Handle = 0;
-                    throw;
-                }
-            }
-            else
-                new EntityManagerBLL().UpdateAutoTransaction(serie, serie.Handle);
+            Gravar(serie, "Series", r => r.Handle, (r, h) => r.Handle = h);
             return true;
         }
 

@@ -80,22 +80,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             Tabelas tabela = bsTabelas.DataSource as Tabelas;
             tabela.FmlHandle = lkpFormula.GetSelectedDataRow() as Formulas;
-            if (tabela.Handle == 0)
-            {
-                // A failed insert puts Handle back to zero, so a retry inserts again.
-                try
-                {
-                    tabela.Handle = new HandleBLL().GeraHandle("Tabelas", 1);
-                    new EntityManagerBLL().InsertAutoTransaction(tabela);
-                }
-                catch (Exception)
-                {
-                    tabela.Handle = 0;
-                    throw;
-                }
-            }
-            else
-                new EntityManagerBLL().UpdateAutoTransaction(tabela, tabela.Handle);
+            Gravar(tabela, "Tabelas", r => r.Handle, (r, h) => r.Handle = h);
 
             // The table is saved by now; a failed sync is only reported, as on delete.
             if (GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)

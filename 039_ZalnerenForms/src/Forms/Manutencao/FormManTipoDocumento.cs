@@ -55,22 +55,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool Save()
         {
             TipoDocumento tipo = bsTipoDocumento.DataSource as TipoDocumento;
-            if (tipo.Handle == 0)
-            {
-                // A failed insert puts Handle back to zero, so a retry inserts again.
-                try
-                {
-                    tipo.Handle = new HandleBLL().GeraHandle("TipoDocumento", 1);
-                    new EntityManagerBLL().InsertAutoTransaction(tipo);
-                }
-                catch (Exception)
-                {
-                    tipo.Handle = 0;
-                    throw;
-                }
-            }
-            else
-                new EntityManagerBLL().UpdateAutoTransaction(tipo, tipo.Handle);
+            Gravar(tipo, "TipoDocumento", r => r.Handle, (r, h) => r.Handle = h);
             return true;
         }
 

@@ -72,22 +72,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             Vendedores vendedor = bsVendedores.DataSource as Vendedores;
             vendedor.FilHandle = lkpFilial.GetSelectedDataRow() as SigFiliais;
-            if (vendedor.Handle == 0)
-            {
-                // A failed insert puts Handle back to zero, so a retry inserts again.
-                try
-                {
-                    vendedor.Handle = new HandleBLL().GeraHandle("Vendedores", 1);
-                    new EntityManagerBLL().InsertAutoTransaction(vendedor);
-                }
-                catch (Exception)
-                {
-                    vendedor.Handle = 0;
-                    throw;
-                }
-            }
-            else
-                new EntityManagerBLL().UpdateAutoTransaction(vendedor, vendedor.Handle);
+            Gravar(vendedor, "Vendedores", r => r.Handle, (r, h) => r.Handle = h);
 
             // The salesperson is saved by now; a failed sync is only reported, as on delete.
             if (GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
