@@ -6,8 +6,10 @@ using Hangfire;
 namespace TaskManager.Api
 {
     /// <summary>
-    /// Start of the application: the Web API routes, and Hangfire's job storage (the SQL Server
-    /// database of ApiConectionString) with the server that runs the queued jobs.
+    /// Start of the application: the Web API routes, and Hangfire's job storage with the server that
+    /// runs the queued jobs. The storage is Hangfire's in-memory one: SQL Server's cannot run here, and
+    /// Hangfire's PostgreSQL storage needs a later Npgsql than the database stand-in's (README). Queued
+    /// jobs last while the application runs.
     /// </summary>
     public class WebApiApplication : HttpApplication
     {
@@ -17,7 +19,7 @@ namespace TaskManager.Api
         {
             System.Web.Http.GlobalConfiguration.Configure(WebApiConfig.Register);
 
-            Hangfire.GlobalConfiguration.Configuration.UseSqlServerStorage("ApiConectionString");
+            Hangfire.GlobalConfiguration.Configuration.UseInMemoryStorage();
             servidorJobs = new BackgroundJobServer();
         }
 

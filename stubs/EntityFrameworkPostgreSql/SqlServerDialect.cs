@@ -52,6 +52,7 @@ namespace EntityFrameworkPostgreSql
             s = Regex.Replace(s, @"\bDELETE\s+(?!FROM\b)", "DELETE FROM ", I);
             s = Regex.Replace(s, @"\b(GETDATE|SYSDATETIME|CURRENT_TIMESTAMP)\s*\(\s*\)", "localtimestamp", I);
             s = Regex.Replace(s, @"\bISNULL\s*\(", "coalesce(", I);
+            s = Coalesce(s);
             s = Regex.Replace(s, @"\bLEN\s*\(", "length(", I);
             s = Regex.Replace(s, @"@(\d)", "@p$1");
             s = Top(s);
@@ -87,6 +88,30 @@ namespace EntityFrameworkPostgreSql
                 }
                 return saida.ToString();
             }, I | RegexOptions.Singleline);
+        }
+
+        /// <summary>
+        /// T-SQL's ISNULL(a, 0) and COALESCE(a, 0) take a bit column with a number (and compare the result
+        /// with 1); PostgreSQL's coalesce wants one type. A whole number given as the last argument is
+        /// written as an untyped literal ('0'), which PostgreSQL reads in the others' type: a boolean's
+        /// false, a number's 0.
+        /// </summary>
+        private static string Coalesce(string s)
+        {
+            var chamadas = Regex.Matches(s, @"\bcoalesce\s*\(", I);
+            for (int k = chamadas.Count - 1; k >= 0; k--)
+            {
+                int fim = chamadas[k].Index + chamadas[k].Length, nivel = 0, virgula = -1;
+                for (; fim < s.Length && (s[fim] != ')' || nivel > 0); fim++)
+                {
+                    if (s[fim] == '(') nivel++;
+                    else if (s[fim] == ')') nivel--;
+                    else if (s[fim] == ',' && nivel == 0) virgula = fim;
+                }
+                if (fim < s.Length && virgula > 0 && Regex.IsMatch(s.Substring(virgula + 1, fim - virgula - 1), @"^\s*-?\d+\s*$"))
+                    s = s.Substring(0, virgula + 1) + " '" + s.Substring(virgula + 1, fim - virgula - 1).Trim() + "'" + s.Substring(fim);
+            }
+            return s;
         }
 
         private static bool EhTipo(string nome)

@@ -61,6 +61,9 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
 
             var lista = portal.Requisitar("GET", "/Cadastro/Cidade", cookie, null);
             Assert.Contains("Maringa", lista.Corpo);
+            // "Novo" links the list's Create only where its controller has one (cities have none).
+            Assert.DoesNotContain("/Create", lista.Corpo);
+            Assert.Contains("href=\"/Cadastro/GrupoFilial/Create\"", portal.Requisitar("GET", "/Cadastro/GrupoFilial", cookie, null).Corpo);
 
             var formulario = portal.Requisitar("GET", "/Cadastro/Cidade/Edit/" + cidade, cookie, null);
             var token = Regex.Match(formulario.Corpo, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;

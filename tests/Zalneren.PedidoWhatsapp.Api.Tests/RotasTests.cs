@@ -1,12 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Text;
 using System.Web.Http;
 using Ninject;
 using Ninject.WebApi.DependencyResolver;
+using Newtonsoft.Json.Linq;
 using Xunit;
 using Zalneren.PedidoWhatsapp.Api.App_Start;
 using Zalneren.PedidoWhatsapp.Api.Contexto;
@@ -16,8 +20,26 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
 {
     public class RotasTests
     {
-        private static HttpResponseMessage Postar(HttpClient client, string rota, string json) =>
-            client.PostAsync("http://localhost/" + rota, new StringContent(json, Encoding.UTF8, "application/json")).Result;
+        private static HttpResponseMessage Postar(HttpClient client, string rota, string json, string token = null)
+        {
+            var requisicao = new HttpRequestMessage(HttpMethod.Post, "http://localhost/" + rota) { Content = new StringContent(json, Encoding.UTF8, "application/json") };
+            if (token != null) requisicao.Headers.Authorization = new AuthenticationHeaderValue("bearer", token);
+            return client.SendAsync(requisicao).Result;
+        }
+
+        /// <summary>The API served in memory from the application's own start pieces: its routes, settings and sign-in, and its kernel bindings.</summary>
+        private static HttpClient Cliente()
+        {
+            var kernel = new StandardKernel();
+            NinjectWebCommon.RegisterServices(kernel);
+            var config = new HttpConfiguration { IncludeErrorDetailPolicy = IncludeErrorDetailPolicy.Always };
+            WebApiConfig.Register(config);
+            config.DependencyResolver = new NinjectDependencyResolver(kernel);
+            return new HttpClient(new HttpServer(config));
+        }
+
+        private static HttpResponseMessage PedirToken(HttpClient client, string login, string senha) =>
+            client.PostAsync("http://localhost/token", new FormUrlEncodedContent(new Dictionary<string, string> { ["grant_type"] = "password", ["username"] = login, ["password"] = senha })).Result;
 
         /// <summary>The orders' database on the PostgreSQL stand-in, with the tables of the context's model, emptied.</summary>
         internal static void BancoVazio()
@@ -25,7 +47,8 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
             using (var contexto = new ApiDataContext())
             {
                 contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
-                contexto.Database.ExecuteSqlCommand("DELETE FROM CupomDesconto; DELETE FROM Bairro; DELETE FROM HorarioFuncionamento; DELETE FROM Filial");
+                contexto.Database.ExecuteSqlCommand("DELETE FROM CupomDesconto; DELETE FROM Bairro; DELETE FROM HorarioFuncionamento; DELETE FROM Filial; "
+                    + "DELETE FROM Usuario; DELETE FROM Condicao; DELETE FROM Item; DELETE FROM PedidoItem; DELETE FROM Pedido");
             }
         }
 
@@ -46,14 +69,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
                 contexto.SaveChanges();
             }
 
-            // The application's own start pieces: its routes and settings, and its kernel bindings.
-            var kernel = new StandardKernel();
-            NinjectWebCommon.RegisterServices(kernel);
-            var config = new HttpConfiguration { IncludeErrorDetailPolicy = IncludeErrorDetailPolicy.Always };
-            WebApiConfig.Register(config);
-            config.DependencyResolver = new NinjectDependencyResolver(kernel);
-
-            using (var client = new HttpClient(new HttpServer(config)))
+            using (var client = Cliente())
             {
                 // The shop by its site name, with today's opening hours and its neighbourhoods; a shop with no hours for today is refused.
                 string loja = Postar(client, "api/Whats/GetBySiteNameHome", "{\"SiteName\":\"pizzaria\"}").Content.ReadAsStringAsync().Result;
@@ -65,9 +81,83 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
                 Assert.Contains("Cupom Expirado!", Postar(client, "api/Whats/GetCupom", "{\"SiteName\":\"pizzaria\",\"Cupom\":\"VELHO\"}").Content.ReadAsStringAsync().Result);
                 Assert.Contains("Empresa não foi encontrada", Postar(client, "api/Whats/GetCupom", "{\"SiteName\":\"outra\",\"Cupom\":\"DEZ\"}").Content.ReadAsStringAsync().Result);
 
-                // Actions are POST only, and the [Authorize] controllers refuse a caller without sign-in.
+                // Actions are POST only.
                 Assert.Equal(HttpStatusCode.MethodNotAllowed, client.GetAsync("http://localhost/api/Whats/GetBySiteName").Result.StatusCode);
-                Assert.Equal(HttpStatusCode.Unauthorized, Postar(client, "api/Bairro/GetAll", "{\"SiteName\":\"loja\"}").StatusCode);
+            }
+        }
+
+        /// <summary>The shop, its payment condition and two items, and users with the password stored as the portal stores it (upper-case MD5).</summary>
+        private static void LojaComUsuarios()
+        {
+            BancoVazio();
+            using (var contexto = new ApiDataContext())
+            {
+                var filial = new Filial { Nome = "Pizzaria", NomeSite = "pizzaria" };
+                contexto.Filial.Add(filial);
+                contexto.SaveChanges();
+                contexto.Condicao.Add(new Condicao { HandleFilial = filial.Handle, Descricao = "Dinheiro", HandleTrade = 3 });
+                contexto.Item.Add(new Item { HandleFilial = filial.Handle, Descricao = "Pizza calabresa", HandleTrade = 101 });
+                contexto.Item.Add(new Item { HandleFilial = filial.Handle, Descricao = "Refrigerante", HandleTrade = 102 });
+                contexto.Usuario.Add(new Usuario { Login = "gerente", Senha = "202CB962AC59075B964B07152D234B70", Role = "Administrador", Ativo = true });
+                contexto.Usuario.Add(new Usuario { Login = "caixa", Senha = "250CF8B51C773F3F8DC8B4BE867A9A02", Role = "Operador", Ativo = true });
+                contexto.Usuario.Add(new Usuario { Login = "antigo", Senha = "68053AF2923E00204C3CA7C6A3150CF7", Role = "Administrador", Ativo = false });
+                contexto.SaveChanges();
+            }
+        }
+
+        [Fact]
+        public void Administrador_Com_Token_Grava_O_Pedido_Da_Loja_E_O_Le_De_Volta()
+        {
+            LojaComUsuarios();
+            using (var client = Cliente())
+            {
+                var token = (string)JObject.Parse(PedirToken(client, "gerente", "123").Content.ReadAsStringAsync().Result)["access_token"];
+                long condicao, calabresa, refrigerante;
+                using (var contexto = new ApiDataContext())
+                {
+                    condicao = contexto.Condicao.Single().Handle;
+                    calabresa = contexto.Item.Single(i => i.HandleTrade == 101).Handle;
+                    refrigerante = contexto.Item.Single(i => i.HandleTrade == 102).Handle;
+                }
+                var pedido = new JObject
+                {
+                    ["HandleCondicao"] = condicao, ["Data"] = "2025-06-01T19:30:00", ["CliNome"] = "Joana", ["CliFone"] = "44999990000", ["Total"] = 48m,
+                    ["Itens"] = new JArray(
+                        new JObject { ["HandleItem"] = calabresa, ["Sequencia"] = 1, ["ItemDescricao"] = "Pizza calabresa", ["ItemQuant"] = 1m, ["ItemValor"] = 40m, ["ItemTotal"] = 40m, ["Excecoes"] = new JArray() },
+                        new JObject { ["HandleItem"] = refrigerante, ["Sequencia"] = 2, ["ItemDescricao"] = "Refrigerante", ["ItemQuant"] = 2m, ["ItemValor"] = 4m, ["ItemTotal"] = 8m, ["Excecoes"] = new JArray() })
+                };
+
+                var gravado = JObject.Parse(Postar(client, "api/Pedido/Insert", new JObject { ["SiteName"] = "Pizzaria", ["Entity"] = pedido }.ToString(), token).Content.ReadAsStringAsync().Result);
+                Assert.True((bool)gravado["IsValid"], gravado.ToString());
+
+                var lido = JObject.Parse(Postar(client, "api/Pedido/GetByHandle", "{\"Handle\":" + gravado["Data"] + "}", token).Content.ReadAsStringAsync().Result)["Data"];
+                Assert.Equal("Joana", (string)lido["CliNome"]);
+                Assert.Equal(3, (int)lido["HandleCondicao"]);
+                Assert.Equal(new[] { "101 x 1.00", "102 x 2.00" }, lido["Itens"].Select(i => i["HandleItem"] + " x " + ((decimal)i["ItemQuant"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
+
+                // The customer's orders by name and phone, from the given SQL (COALESCE over the groups' bit columns).
+                var historico = JObject.Parse(Postar(client, "api/Whats/GetPedidosByNomeTelefone", "{\"SiteName\":\"pizzaria\",\"CliNome\":\"Joana\",\"CliFone\":\"44999990000\"}").Content.ReadAsStringAsync().Result);
+                Assert.Equal(new[] { "Pizza calabresa", "Refrigerante" }, historico["Data"].Single()["Produtos"].Select(p => (string)p["Produto"]));
+            }
+        }
+
+        [Fact]
+        public void Token_Recusado_A_Senha_Errada_E_Ao_Usuario_Inativo_Rotas_Recusadas_Sem_Token_Ou_Fora_Do_Papel()
+        {
+            LojaComUsuarios();
+            using (var client = Cliente())
+            {
+                foreach (var (login, senha) in new[] { ("gerente", "errada"), ("antigo", "789") })
+                {
+                    var recusado = PedirToken(client, login, senha);
+                    Assert.Equal(HttpStatusCode.BadRequest, recusado.StatusCode);
+                    Assert.Equal("invalid_grant", (string)JObject.Parse(recusado.Content.ReadAsStringAsync().Result)["error"]);
+                }
+
+                Assert.Equal(HttpStatusCode.Unauthorized, Postar(client, "api/Bairro/GetAll", "{\"SiteName\":\"pizzaria\"}").StatusCode);
+                var operador = (string)JObject.Parse(PedirToken(client, "caixa", "456").Content.ReadAsStringAsync().Result)["access_token"];
+                Assert.Equal(HttpStatusCode.OK, Postar(client, "api/Bairro/GetAll", "{\"SiteName\":\"pizzaria\"}", operador).StatusCode);
+                Assert.Equal(HttpStatusCode.Unauthorized, Postar(client, "api/Pedido/Insert", "{\"SiteName\":\"pizzaria\"}", operador).StatusCode);
             }
         }
     }

@@ -8,6 +8,7 @@ using System.Text;
 using System.Web.Http;
 using Hangfire;
 using Hangfire.InMemory;
+using Hangfire.Storage;
 using Newtonsoft.Json.Linq;
 using Ninject;
 using Ninject.WebApi.DependencyResolver;
@@ -17,6 +18,7 @@ using TaskManager.Api.Contexto;
 using TaskManager.Api.Infra;
 using TaskManager.Api.Infra.Util;
 using TaskManager.Api.Models;
+using TaskManager.Api.Negocio.Job;
 using Xunit;
 
 namespace Zalneren.TaskManager.Tests
@@ -108,6 +110,23 @@ namespace Zalneren.TaskManager.Tests
             var job = JobStorage.Current.GetMonitoringApi().EnqueuedJobs("default", 0, 10).Single().Value.Job;
             Assert.Equal("EnviarCobrancaBot", job.Method.Name);
             Assert.Equal("77", job.Args.Single());
+        }
+
+        [Fact]
+        public void StartJob_Enfileira_A_Tarefa_E_StopJob_Remove_A_Recorrente()
+        {
+            JobStorage.Current = new InMemoryStorage();
+            RecurringJob.AddOrUpdate("JobWriterTest", () => new ClassWrite().Write("Teste Cron"), Cron.Minutely());
+
+            Assert.True((bool)JObject.Parse(Postar("api/Task/StartJob", Token("caixa", "456"), new { }).Content.ReadAsStringAsync().Result)["IsValid"]);
+            var job = JobStorage.Current.GetMonitoringApi().EnqueuedJobs("default", 0, 10).Single().Value.Job;
+            Assert.Equal(typeof(ClassWrite), job.Type);
+
+            var parar = new HttpRequestMessage(HttpMethod.Get, "api/Task/StopJob");
+            parar.Headers.Authorization = new AuthenticationHeaderValue("bearer", Token("caixa", "456"));
+            Assert.Equal(HttpStatusCode.NoContent, cliente.SendAsync(parar).Result.StatusCode);
+            using (var conexao = JobStorage.Current.GetConnection())
+                Assert.Empty(conexao.GetRecurringJobs());
         }
     }
 }

@@ -1,5 +1,7 @@
 using System.Web.Http;
 using Newtonsoft.Json;
+using TaskManager.Api;
+using Zalneren.PedidoWhatsapp.Api.Negocio.Interface;
 
 namespace Zalneren.PedidoWhatsapp.Api
 {
@@ -7,7 +9,16 @@ namespace Zalneren.PedidoWhatsapp.Api
     {
         public static void Register(HttpConfiguration config)
         {
+            // Sign-in (POST token) as TaskManager's, over this API's users: a user made inactive (the
+            // licence check of Filial/VerificarAparelhoAtivo) gets no token.
+            config.MessageHandlers.Add(new TokenHandler((escopo, login, senha) =>
+            {
+                var usuario = ((IUsuarioBo)escopo.GetService(typeof(IUsuarioBo))).Get(login, senha);
+                return usuario?.Ativo == false ? null : usuario?.Role;
+            }));
+
             config.MapHttpAttributeRoutes();
+            config.Routes.MapHttpRoute("Token", "token");
 
             // The controllers expose named actions (GetAll, GetBySiteName, ...), so the action is part of the route.
             config.Routes.MapHttpRoute(

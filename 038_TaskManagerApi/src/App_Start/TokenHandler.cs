@@ -8,21 +8,30 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Web;
 using System.Web.Http;
-using TaskManager.Api.Negocio.Interface;
+using System.Web.Http.Dependencies;
 
 namespace TaskManager.Api
 {
     /// <summary>
     /// Sign-in of the API. POST /token with grant_type=password, username and password (form
-    /// fields) checks the user through IUsuarioBo and answers a bearer access_token; a request that
-    /// sends "Authorization: bearer token" runs as that user, in the user's Role, which is what
-    /// [Authorize] checks. Tokens are kept in memory and last TempoToken.
+    /// fields) asks the application for the user's role (papelDoUsuario, over its IUsuarioBo) and
+    /// answers a bearer access_token; a request that sends "Authorization: bearer token" runs as that
+    /// user, in that role, which is what [Authorize] checks. Tokens are kept in memory and last
+    /// TempoToken. The WhatsApp ordering API (028) compiles this same file for its sign-in.
     /// </summary>
     public class TokenHandler : DelegatingHandler
     {
         public static readonly TimeSpan TempoToken = TimeSpan.FromDays(1);
 
         private static readonly ConcurrentDictionary<string, Tuple<IPrincipal, DateTime>> Tokens = new ConcurrentDictionary<string, Tuple<IPrincipal, DateTime>>();
+
+        /// <summary>The role of the user of a login and password, read in the request's scope; null signs no one in.</summary>
+        private readonly Func<IDependencyScope, string, string, string> papelDoUsuario;
+
+        public TokenHandler(Func<IDependencyScope, string, string, string> papelDoUsuario)
+        {
+            this.papelDoUsuario = papelDoUsuario;
+        }
 
         protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {
@@ -43,7 +52,7 @@ namespace TaskManager.Api
             return await base.SendAsync(request, cancellationToken);
         }
 
-        private static async Task<HttpResponseMessage> GerarToken(HttpRequestMessage request)
+        private async Task<HttpResponseMessage> GerarToken(HttpRequestMessage request)
         {
             var campos = request.Content == null ? null : await request.Content.ReadAsFormDataAsync();
             if (campos == null || campos["grant_type"] != "password")
@@ -51,9 +60,8 @@ namespace TaskManager.Api
                 return request.CreateResponse(HttpStatusCode.BadRequest, new { error = "unsupported_grant_type" });
             }
 
-            var usuarioBo = (IUsuarioBo)request.GetDependencyScope().GetService(typeof(IUsuarioBo));
-            var usuario = usuarioBo.Get(campos["username"], campos["password"]);
-            if (usuario == null)
+            var papel = papelDoUsuario(request.GetDependencyScope(), campos["username"], campos["password"]);
+            if (papel == null)
             {
                 return request.CreateResponse(HttpStatusCode.BadRequest, new { error = "invalid_grant", error_description = "Usuário ou senha inválidos." });
             }
@@ -62,7 +70,7 @@ namespace TaskManager.Api
             using (var rng = RandomNumberGenerator.Create()) { rng.GetBytes(bytes); }
             var accessToken = HttpServerUtility.UrlTokenEncode(bytes);
 
-            var principal = new GenericPrincipal(new GenericIdentity(usuario.Login.Trim(), "Bearer"), new[] { usuario.Role?.Trim() });
+            var principal = new GenericPrincipal(new GenericIdentity(campos["username"].Trim(), "Bearer"), new[] { papel.Trim() });
             Tokens[accessToken] = Tuple.Create((IPrincipal)principal, DateTime.Now.Add(TempoToken));
 
             return request.CreateResponse(HttpStatusCode.OK, new { access_token = accessToken, token_type = "bearer", expires_in = (long)TempoToken.TotalSeconds });

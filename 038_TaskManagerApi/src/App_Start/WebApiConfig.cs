@@ -15,7 +15,7 @@ namespace TaskManager.Api
         {
             config.DependencyResolver = new NinjectDependencyResolver(CriarKernel());
 
-            config.MessageHandlers.Add(new TokenHandler());
+            config.MessageHandlers.Add(new TokenHandler((escopo, login, senha) => ((IUsuarioBo)escopo.GetService(typeof(IUsuarioBo))).Get(login, senha)?.Role));
 
             config.MapHttpAttributeRoutes();
             config.Routes.MapHttpRoute("Token", "token");
