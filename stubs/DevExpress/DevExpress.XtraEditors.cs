@@ -835,6 +835,8 @@ namespace DevExpress.XtraEditors
             }
         }
         protected internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); if (textBox != null && !textBox.Focused) UpdateDisplay(); }
+        /// <summary>Text picks the row that shows it, as typing does; a text that no row shows stays the value.</summary>
+        public override string Text { get { return base.Text; } set { EditValue = Properties.GetKeyValueByDisplayValue(value) ?? value; } }
 
         protected override Control CreatePopupControl()
         {

@@ -21,7 +21,10 @@ namespace Zalneren.Trade.Tests
     /// </summary>
     public class PessoaDaPesquisaTests : IClassFixture<BancoPesquisaFixture>
     {
-        public PessoaDaPesquisaTests()
+        public PessoaDaPesquisaTests() { Entrar(); }
+
+        /// <summary>The user maria logged in as the program's start does, behind its licence check.</summary>
+        internal static void Entrar()
         {
             Tela.Garantir();
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
@@ -35,6 +38,61 @@ namespace Zalneren.Trade.Tests
             // Behind the main window's licence check, which holds the licence row (no module released).
             Zalneren.Forms.Util.GlobalConfig.ConfigLicenca = new ConfigLicenca();
             Zalneren.Forms.Program.editarCaixaAlta = new ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
+        }
+
+        /// <summary>
+        /// The one person the search finds by the name filter is opened as the search's Alterar opens
+        /// it, edited and confirmed; the messages shown (and closed) are returned.
+        /// </summary>
+        private static List<string> AlterarDaPesquisa(string nome, Action<FormManPessoas> editar)
+        {
+            var mensagens = new List<string>();
+            using (var pesquisa = new FormPesPessoas())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The filter dialog the search opens first is accepted as it is; the maintenance
+                // screen is edited and confirmed; any message box is read and closed.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa).ToList())
+                    {
+                        if (tela is FormFiltroPesquisaPessoas filtro)
+                            typeof(FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtro, new object[] { filtro, EventArgs.Empty });
+                        else if (tela is FormManPessoas manutencao)
+                        {
+                            if (manutencao.Tag == null)
+                            {
+                                manutencao.Tag = "editada";
+                                // Out of the timer's tick, so that the boxes Confirmar may show are read by it.
+                                manutencao.BeginInvoke(new Action(() =>
+                                {
+                                    editar(manutencao);
+                                    manutencao.ValidateChildren();
+                                    typeof(Zalneren.Forms.FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manutencao, new object[] { manutencao, EventArgs.Empty });
+                                }));
+                            }
+                            else if (mensagens.Count > 0)
+                                manutencao.BeginInvoke(new Action(manutencao.Close));
+                        }
+                        else
+                        {
+                            mensagens.Add(string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Select(c => c.GetValue(tela)).Select(v => v is MemoEdit m ? m.Text : v as string)));
+                            tela.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                var painel = (Control)typeof(FormPes).GetField("userControlFilter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pesquisa);
+                // Filter fields of the people search: Código, Nome, Fantasia, CNPJ/CPF.
+                painel.Controls[0].Controls.OfType<BaseEdit>().ToArray()[1].Text = nome;
+                typeof(FormPes).GetMethod("btnAplicar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, new object[] { pesquisa, EventArgs.Empty });
+                Assert.Equal(1, pesquisa.gridViewPes.RowCount);
+                typeof(FormPes).GetMethod("Alterar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, null);
+            }
+            return mensagens;
         }
 
         [Fact]
@@ -57,64 +115,67 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(cidade);
             em.InsertAutoTransaction(new Pessoas { FilHandle = filial, Codigo = 2, Nome = "Bruno Lima", Tipo = "F", Ativo = true, Indcli = true, SimplesNormal = "Simples" });
 
-            var mensagens = new List<string>();
             string filialNaTela = null;
-            using (var pesquisa = new FormPesPessoas())
-            using (var timer = new Timer { Interval = 200 })
+            var mensagens = AlterarDaPesquisa("ana", manutencao =>
             {
-                // The filter dialog the search opens first is accepted as it is; the maintenance
-                // screen gets its name changed and is confirmed; any message box is read and closed.
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa).ToList())
-                    {
-                        if (tela is FormFiltroPesquisaPessoas filtro)
-                            typeof(FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtro, new object[] { filtro, EventArgs.Empty });
-                        else if (tela is FormManPessoas manutencao)
-                        {
-                            if (manutencao.Tag == null)
-                            {
-                                manutencao.Tag = "editada";
-                                filialNaTela = Tela.Campo<LookUpEdit>(manutencao, "lkpFilial").Text;
-                                // Out of the timer's tick, so that the boxes Confirmar may show are read by it.
-                                manutencao.BeginInvoke(new Action(() =>
-                                {
-                                    // The person has no address yet: the panel's fields become its billing address.
-                                    Tela.Campo<LookUpEdit>(manutencao, "lkpLogradouro").EditValue = rua.Handle;
-                                    Tela.Campo<TextEdit>(manutencao, "edtEndereco").EditValue = "XV de Novembro";
-                                    Tela.Campo<ComboBoxEdit>(manutencao, "lkpCidade").Text = "Curitiba | PR";
-                                    Tela.Campo<ComboBoxEdit>(manutencao, "lkpBairro").Text = "Centro";
-                                    Tela.Campo<TextEdit>(manutencao, "edtNome").EditValue = "Ana Souza Pereira";
-                                    manutencao.ValidateChildren();
-                                    typeof(Zalneren.Forms.FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manutencao, new object[] { manutencao, EventArgs.Empty });
-                                }));
-                            }
-                            else if (mensagens.Count > 0)
-                                manutencao.BeginInvoke(new Action(manutencao.Close));
-                        }
-                        else
-                        {
-                            mensagens.Add(string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                                .Select(c => c.GetValue(tela)).Select(v => v is MemoEdit m ? m.Text : v as string)));
-                            tela.Close();
-                        }
-                    }
-                };
-                timer.Start();
-                pesquisa.Show();
-                Application.DoEvents();
-                var painel = (Control)typeof(FormPes).GetField("userControlFilter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pesquisa);
-                // Filter fields of the people search: Código, Nome, Fantasia, CNPJ/CPF.
-                painel.Controls[0].Controls.OfType<BaseEdit>().ToArray()[1].Text = "ana";
-                typeof(FormPes).GetMethod("btnAplicar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, new object[] { pesquisa, EventArgs.Empty });
-                Assert.Equal(1, pesquisa.gridViewPes.RowCount);
-                typeof(FormPes).GetMethod("Alterar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, null);
-            }
+                filialNaTela = Tela.Campo<LookUpEdit>(manutencao, "lkpFilial").Text;
+                // The person has no address yet: the panel's fields become its billing address.
+                Tela.Campo<LookUpEdit>(manutencao, "lkpLogradouro").EditValue = rua.Handle;
+                Tela.Campo<TextEdit>(manutencao, "edtEndereco").EditValue = "XV de Novembro";
+                Tela.Campo<ComboBoxEdit>(manutencao, "lkpCidade").Text = "Curitiba | PR";
+                Tela.Campo<ComboBoxEdit>(manutencao, "lkpBairro").Text = "Centro";
+                Tela.Campo<TextEdit>(manutencao, "edtNome").EditValue = "Ana Souza Pereira";
+            });
             Assert.Empty(mensagens);
             // The person's branch, a lookup bound to "FilHandle.Handle", shows the loaded record's.
             Assert.Equal("Empresa Teste", filialNaTela);
             em.Clear();
             Assert.Equal("Ana Souza Pereira", em.Load<Pessoas>(ana.Handle).Nome);
+        }
+
+        [Fact]
+        public void PessoaComDoisEnderecosAbreNoPrimeiroESalva()
+        {
+            var em = new EntityManagerBLL();
+            var carla = new Pessoas { FilHandle = Zalneren.Forms.Util.GlobalConfig.Config.FilHandle, Codigo = 3, Nome = "Carla Dias", Tipo = "F", Ativo = true, Indcli = true, SimplesNormal = "Simples" };
+            em.InsertAutoTransaction(carla);
+            var clientes = new LgPlanoctas { NReduzido = 1102, CClassificacao = "1.1.2.02", CDsConta = "Clientes SC", CTpConta = "A" };
+            em.InsertAutoTransaction(clientes);
+            em.InsertAutoTransaction(new PessoasLgPlanoctas { PesHandle = carla, LgPctaHandle = clientes, Tipo = "Cliente" });
+            var avenida = new SiglaLogradouro { Sigla = "AV", Descricao = "Avenida" };
+            em.InsertAutoTransaction(avenida);
+            var uf = new Uf { Sigla = "SC" };
+            em.InsertAutoTransaction(uf);
+            var cidade = new Cidades { Nome = "Joinville", UfHandle = uf };
+            em.InsertAutoTransaction(cidade);
+            // Her billing address and a delivery one, each with its own phone.
+            var foneDoEndereco = new Dictionary<int, string>();
+            foreach (var (rua, cobranca, fone) in new[] { ("Beira Rio", (byte)1, "47 3433-1010"), ("Santos Dumont", (byte)0, "47 3433-2020") })
+            {
+                var endereco = new PessoasComplemento { PesHandle = carla, Cobranca = cobranca, SigHandle = avenida, Endereco = rua, Numero = 10, Bairro = "Centro", CidHandle = cidade };
+                em.InsertAutoTransaction(endereco);
+                em.InsertAutoTransaction(new PessoasFone { PecHandle = endereco, PesHandle = carla, Numero = fone, Classificacao = "Residencial" });
+                foneDoEndereco[endereco.Handle] = fone;
+            }
+
+            PessoasComplemento atual = null;
+            string[] fones = null;
+            string logradouro = null;
+            var mensagens = AlterarDaPesquisa("carla", manutencao =>
+            {
+                // The address grid stands on an address, and the phone grid shows that address's phone.
+                atual = (PessoasComplemento)Tela.Campo<BindingSource>(manutencao, "bsEnderecos").Current;
+                fones = Tela.Campo<BindingSource>(manutencao, "bsTelefones").List.Cast<PessoasFone>().Select(f => f.Numero).ToArray();
+                logradouro = Tela.Campo<LookUpEdit>(manutencao, "lkpLogradouro").Text;
+                Tela.Campo<TextEdit>(manutencao, "edtNome").EditValue = "Carla Dias Souza";
+            });
+            Assert.Empty(mensagens);
+            Assert.Equal(new[] { foneDoEndereco[atual.Handle] }, fones);
+            // The panel shows the billing address, whose street type the save requires.
+            Assert.Equal("AV", logradouro);
+            em.Clear();
+            Assert.Equal("Carla Dias Souza", em.Load<Pessoas>(carla.Handle).Nome);
+            Assert.Equal(2, em.Consultar<PessoasComplemento>(c => c.PesHandle.Handle == carla.Handle).Count());
         }
     }
 }

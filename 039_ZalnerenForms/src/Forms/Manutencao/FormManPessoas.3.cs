@@ -346,6 +346,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void bsEnderecos_PositionChanged(object sender, EventArgs e)
         {
+            // Mono raises this while a list is bound, before it has a current row.
+            if (bsEnderecos.Position < 0 && bsEnderecos.Count > 0) return;
             CarregarGridTelefoneContato();
         }
 
