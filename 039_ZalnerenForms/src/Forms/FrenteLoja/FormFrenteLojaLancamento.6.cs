@@ -176,6 +176,8 @@ namespace Zalneren.Forms.Forms.FrenteLoja
 
         private void bsFormaPagto_PositionChanged(object sender, EventArgs e)
         {
+            // Mono raises this before the list has a current row (at EndInit and while a list is bound).
+            if (bsFormaPagto.Position < 0) return;
             bsCondicoesPagto.DataSource = null;
             // Setting the source to null first makes the binding source drop the previous
             // condition list, so the conditions grid rebinds even when the new list has the same
@@ -186,6 +188,8 @@ namespace Zalneren.Forms.Forms.FrenteLoja
 
         private void bsCondicoesPagto_PositionChanged(object sender, EventArgs e)
         {
+            // Mono raises this while a list is bound, before it has a current row.
+            if (bsCondicoesPagto.Position < 0 && bsCondicoesPagto.Count > 0) return;
             _condicao = bsCondicoesPagto.Current as Condicoes;
             if (_condicao != null)
             {
