@@ -279,7 +279,7 @@ namespace Zalneren.Integracao.Foods
             this.simpleButton1.Location = new System.Drawing.Point(738, 8);
             this.simpleButton1.Name = "simpleButton1";
             this.simpleButton1.Size = new System.Drawing.Size(140, 30);
-            this.simpleButton1.Text = "Atualizar";
+            this.simpleButton1.Text = "Corrigir cliente";
             this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
             this.panelControlBarra.Controls.Add(this.simpleButton1);
             //

@@ -20,7 +20,8 @@ namespace Zalneren.Integracao.Foods.Tests
     /// <summary>
     /// The order manager of Zalneren.Integracao.Foods.exe (FormGerenciadorReceberPedidos) polling an
     /// iFood integration whose Url is a listener on this machine: the two orders it places are
-    /// imported through 018's iFood client and listed; the one without items is refused on accept.
+    /// imported through 018's iFood client and listed; the customer button opens the customer form
+    /// on the focused one; the one without items is refused on accept.
     /// </summary>
     public class GerenciadorPedidosTests : IDisposable
     {
@@ -92,8 +93,10 @@ namespace Zalneren.Integracao.Foods.Tests
         [Fact]
         public void RecebeOsDoisPedidosDaIntegracaoERecusaAceitarOPedidoSemItens()
         {
-            // Each message box is noted and answered yes (the accept's confirmation among them).
+            // Each message box is noted and answered yes (the accept's confirmation among them);
+            // the customer form is noted with the name it shows and cancelled.
             var mensagens = new List<string>();
+            string clienteAberto = null;
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             using (var form = new FormGerenciadorReceberPedidos())
             {
@@ -103,6 +106,11 @@ namespace Zalneren.Integracao.Foods.Tests
                     {
                         mensagens.Add((string)caixa.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(caixa));
                         caixa.DialogResult = DialogResult.Yes;
+                    }
+                    foreach (var cliente in Application.OpenForms.OfType<FormCadastroPessoaSimplificado>().ToList())
+                    {
+                        clienteAberto = cliente.edtNome.Text;
+                        cliente.DialogResult = DialogResult.Cancel;
                     }
                 };
                 timer.Start();
@@ -118,6 +126,12 @@ namespace Zalneren.Integracao.Foods.Tests
                 var divergencias = string.Join(" | ", Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.ListBoxControl>(form, "lbxDivergencia").Items.Cast<object>().Concat(mensagens));
                 Assert.True(lista?.Count == 2, divergencias);
                 Assert.Equal(new[] { "1001", "1002" }, lista.Select(p => p.IdentificadorPedidoWeb).OrderBy(p => p));
+
+                // The top bar's customer button opens the customer form on the focused order.
+                var grade = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewWebPedido");
+                grade.FocusedRowHandle = lista.IndexOf(lista.First(p => p.IdentificadorPedidoWeb == "1001"));
+                Zalneren.Bi.Tests.Tela.Campo<Control>(form, "panelControlBarra").Controls.OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "Corrigir cliente").PerformClick();
+                Assert.Equal("Carla Souza", clienteAberto);
 
                 // Only the order without items is selected and accepted.
                 foreach (var pedido in lista) pedido.Selecionado = pedido.IdentificadorPedidoWeb == "1002" ? "SIM" : "NÃO";
