@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.Reflection;
-using System.Threading;
 
 namespace Zalneren.Bi.Tests
 {
@@ -18,13 +16,15 @@ namespace Zalneren.Bi.Tests
             lock (trava)
             {
                 if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY"))) return;
-                var numero = 90 + Process.GetCurrentProcess().Id % 100;
-                while (File.Exists($"/tmp/.X{numero}-lock")) numero++;
-                // A watchdog shell ends the Xvfb once this test process is gone.
+                // Xvfb takes a free display and writes its number on the pipe (fd 3) once it accepts
+                // connections; the pipe closes empty when it exits first. A watchdog shell ends the
+                // Xvfb once this test process is gone.
                 var teste = Process.GetCurrentProcess().Id;
-                Process.Start(new ProcessStartInfo("sh", $"-c \"Xvfb :{numero} -screen 0 1280x800x24 -nolisten tcp & x=$!; while kill -0 {teste} 2>/dev/null; do sleep 1; done; kill $x\"") { UseShellExecute = false });
-                for (int i = 0; i < 50 && !File.Exists($"/tmp/.X11-unix/X{numero}"); i++) Thread.Sleep(100);
-                Environment.SetEnvironmentVariable("DISPLAY", $":{numero}");
+                using (var xvfb = Process.Start(new ProcessStartInfo("sh", $"-c \"exec 3>&1 >/dev/null; Xvfb -displayfd 3 -screen 0 1280x800x24 -nolisten tcp & x=$!; exec 3>&-; while kill -0 {teste} 2>/dev/null; do sleep 1; done; kill $x\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+                {
+                    var numero = xvfb.StandardOutput.ReadLine();
+                    if (!string.IsNullOrEmpty(numero)) Environment.SetEnvironmentVariable("DISPLAY", ":" + numero.Trim());
+                }
             }
         }
 
