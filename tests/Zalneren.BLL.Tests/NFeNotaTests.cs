@@ -30,17 +30,17 @@ namespace Zalneren.BLL.Tests
         [Fact]
         public void MontaOXmlDaNFeComOsValoresDaNotaGravada()
         {
-            Executar("insert into pais (handle, nome, ibge) values (9001, 'Brasil', '1058');" +
-                "insert into uf (handle, sigla, nome, ibge, paihandle) values (9001, 'SP', 'São Paulo', '35', 9001);" +
-                "insert into cidades (handle, nome, ufhandle, ibge) values (9001, 'São Paulo', 9001, '3550308');" +
-                "insert into sigfiliais (handle, nome, razao, cgccpf, endereco, numero, bairro, cep, cidhandle, estado, inscrg) values (9001, 'Mercado', 'Mercado Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9001, 'SP', '111111111111');" +
-                "insert into pessoas (handle, nome, cgccpf, tipo) values (9001, 'Cliente Exemplo', '98.765.432/0001-98', 'J');" +
-                "insert into itens (handle, codigo, descricao, clasfiscal) values (9001, 'P-1', 'Arroz', '10063021'), (9002, 'P-2', 'Feijão', '07133399');" +
-                "insert into notas (handle, filhandle, peshandle, modelodocto, numero, serie, entsai, dataemissao, horaemissao, datasaida, horasaida, pessoanome, pessoacgccpf, pessoaendereco, pessoanumeroendereco, pessoabairro, pessoacidade, pessoauf, pessoacep, pessoacontrib, itenstotal, total)" +
+            Executar("insert into Pais (HANDLE, NOME, IBGE) values (9001, 'Brasil', '1058');" +
+                "insert into UF (Handle, Sigla, Nome, IBGE, PAI_HANDLE) values (9001, 'SP', 'São Paulo', '35', 9001);" +
+                "insert into CIDADES (HANDLE, NOME, UF_HANDLE, IBGE) values (9001, 'São Paulo', 9001, '3550308');" +
+                "insert into SIG_FILIAIS (Handle, NOME, Razao, CGC_CPF, ENDERECO, NUMERO, BAIRRO, CEP, CID_HANDLE, ESTADO, InscRg) values (9001, 'Mercado', 'Mercado Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9001, 'SP', '111111111111');" +
+                "insert into PESSOAS (HANDLE, NOME, CGC_CPF, TIPO) values (9001, 'Cliente Exemplo', '98.765.432/0001-98', 'J');" +
+                "insert into ITENS (HANDLE, Codigo, Descricao, CLAS_FISCAL) values (9001, 'P-1', 'Arroz', '10063021'), (9002, 'P-2', 'Feijão', '07133399');" +
+                "insert into NOTAS (HANDLE, FIL_HANDLE, PES_HANDLE, MODELO_DOCTO, NUMERO, SERIE, ENT_SAI, DATA_EMISSAO, HoraEmissao, DataSaida, HoraSaida, PESSOA_NOME, PESSOA_CGC_CPF, PessoaEndereco, PessoaNumeroEndereco, PessoaBairro, PessoaCidade, PessoaUf, PessoaCep, PessoaContrib, ItensTotal, TOTAL)" +
                 " values (9001, 9001, 9001, 55, '777', '1', 'S', @p0, @p0, @p0, @p0, 'Cliente Exemplo', '98.765.432/0001-98', 'Rua B', 20, 'Vila', 'São Paulo', 'SP', '02002000', 1, 45.5, 45.5);" +
-                "insert into itensnota (handle, ntahandle, itehandle, seq, itedescricao, iteunid, itetrib, itetribpis, itetribcofins, tribcfop, quantidade, valor, total) values" +
+                "insert into ITENS_NOTA (HANDLE, NTA_HANDLE, ITE_HANDLE, SEQ, ITE_DESCRICAO, IteUnid, IteTrib, IteTribPis, IteTribCofins, TribCfop, QUANTIDADE, VALOR, TOTAL) values" +
                 " (9001, 9001, 9001, 1, 'Arroz', 'UN', '000', '01', '01', '5102', 2, 12.5, 25), (9002, 9001, 9002, 2, 'Feijão', 'KG', '000', '01', '01', '5102', 1, 20.5, 20.5);" +
-                "insert into notaparc (handle, ntahandle, parcela, documento, vencimento, valor) values (9001, 9001, 1, '777/1', @p0, 45.5)",
+                "insert into NOTA_PARC (HANDLE, NTA_HANDLE, PARCELA, DOCUMENTO, VENCIMENTO, VALOR) values (9001, 9001, 1, '777/1', @p0, 45.5)",
                 new DateTime(2024, 5, 10, 8, 30, 0));
 
             var config = new ConfigNfe { ReceitaAmbiente = "Homologação", ReceitaModo = "NORMAL", ReceitaVersaoManual = "4.00", FusoHorario = "-03:00",

@@ -68,15 +68,15 @@ namespace Zalneren.DAL.Tests
         public void SqlNativoCorreNaConexaoDaSessaoDentroEForaDaTransacao()
         {
             var em = new EntityManagerNHibernate("teste", true);
-            Assert.Equal(1, em.ExecuteNonQuery("insert into Uf (Handle, Sigla, Nome) values (901, 'AC', 'Acre')"));
+            Assert.Equal(1, em.ExecuteNonQuery("insert into UF (Handle, Sigla, Nome) values (901, 'AC', 'Acre')"));
 
             em.BeginTransaction();
-            em.ExecuteNonQuery("update Uf set Nome = 'Acre (alterado)' where Handle = 901");
-            Assert.Equal("Acre (alterado)", em.NativeQuery("select Nome from Uf where Handle = 901").Rows[0]["Nome"]);
+            em.ExecuteNonQuery("update UF set Nome = 'Acre (alterado)' where Handle = 901");
+            Assert.Equal("Acre (alterado)", em.NativeQuery("select Nome from UF where Handle = 901").Rows[0]["Nome"]);
             em.RollBackTransaction();
 
             var outro = new EntityManagerNHibernate("conferencia", true);
-            Assert.Equal("Acre", outro.NativeQuery("select Nome from Uf where Handle = 901").Rows[0]["Nome"]);
+            Assert.Equal("Acre", outro.NativeQuery("select Nome from UF where Handle = 901").Rows[0]["Nome"]);
         }
     }
 }

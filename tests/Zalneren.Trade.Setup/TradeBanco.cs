@@ -49,7 +49,7 @@ namespace Zalneren.Trade.Setup
                 sessao.CreateSQLQuery(
                     "create or replace function f_RetornaValorParametro(pModulo varchar, pDescricao varchar) " +
                     "returns table(Resultado varchar) language sql as " +
-                    "$$ select (select p.Valor from Parametros p where p.Modulo = pModulo and p.Descricao = pDescricao limit 1) $$")
+                    "$$ select (select p.VALOR from PARAMETROS p where p.MODULO = pModulo and p.DESCRICAO = pDescricao limit 1) $$")
                     .ExecuteUpdate();
         }
 
@@ -105,7 +105,7 @@ namespace Zalneren.Trade.Setup
             em.BeginTransaction();
             foreach (int tipo in new[] { 1, 3 })
                 NHibernateSessionManager.Instance.GetSession()
-                    .CreateSQLQuery("insert into Tipodado (Handle) values (:handle)").SetInt32("handle", tipo).ExecuteUpdate();
+                    .CreateSQLQuery("insert into Tipodado (HANDLE) values (:handle)").SetInt32("handle", tipo).ExecuteUpdate();
             foreach (XElement p in XDocument.Load(arquivo).Root.Elements("pesquisa"))
             {
                 var pesquisa = new Pesquisa

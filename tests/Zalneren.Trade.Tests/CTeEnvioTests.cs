@@ -61,19 +61,19 @@ namespace Zalneren.Trade.Tests
             TradeBanco.CriarPesquisas(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pesquisas.xml"));
             TradeBanco.CriarUsuario("caixa", "s3nha!", true);
             GlobalUsuario.Usuario = new EntityManagerBLL().Localizar<Usuario>(u => u.Login == "caixa");
-            NFeEnvioTests.Executar("insert into pais (handle, nome, ibge) values (9401, 'Brasil', '1058');" +
-                "insert into uf (handle, sigla, nome, ibge, paihandle) values (9401, 'SP', 'São Paulo', '35', 9401);" +
-                "insert into cidades (handle, nome, ufhandle, ibge) values (9401, 'São Paulo', 9401, '3550308'), (9402, 'Campinas', 9401, '3509502');" +
-                "insert into sigfiliais (handle, nome, razao, cgccpf, endereco, numero, bairro, cep, cidhandle, estado, inscrg) values (9401, 'Transportes', 'Transportes Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9401, 'SP', '111111111111');" +
-                "insert into sigfiliaisusu (handle, filhandle, usuario, padrao) values (9401, 9401, 'caixa', 1);" +
-                "insert into configcte (handle, filhandle, receitamodo, receitaambiente, receitaversaomanual, fusohorario, dactemodoimpressao) values (9401, 9401, 'NORMAL', 'Homologação', '3.00', '-03:00', 'Nenhum');" +
-                "insert into pessoas (handle, nome, cgccpf, insc, tipo) values (9401, 'Remetente Ltda', '11.111.111/0001-91', 'ISENTO', 'J'), (9402, 'Destinatário SA', '22.222.222/0001-72', '222333444', 'J');" +
-                "insert into pessoascomplemento (handle, peshandle, endereco, numero, bairro, cep, cidhandle) values (9401, 9401, 'Rua R', 1, 'Centro', '01002000', 9401), (9402, 9402, 'Rua D', 2, 'Vila', '13010000', 9402);" +
-                "insert into notas (handle, filhandle, modelodocto, numero, serie, entsai, codfiscal, codfiscaldesc, data, dataemissao, horaemissao, total) values (9401, 9401, 57, '321', '1', 'S', '5353', 'Prestação de serviço de transporte', @p0, @p0, @p0, 150);" +
-                "insert into notatransporte (handle, ntahandle, peshandleremetente, pechandleremetente, peshandledestinatario, pechandledestinatario, peshandletomador, pechandletomador, cidhandleenv, cidhandleini, cidhandlefim, modal, tpcte, tpserv, forpag, vtprest, vrec, vcarga, propred, rntrc, toma, retira, lota)" +
+            NFeEnvioTests.Executar("insert into Pais (HANDLE, NOME, IBGE) values (9401, 'Brasil', '1058');" +
+                "insert into UF (Handle, Sigla, Nome, IBGE, PAI_HANDLE) values (9401, 'SP', 'São Paulo', '35', 9401);" +
+                "insert into CIDADES (HANDLE, NOME, UF_HANDLE, IBGE) values (9401, 'São Paulo', 9401, '3550308'), (9402, 'Campinas', 9401, '3509502');" +
+                "insert into SIG_FILIAIS (Handle, NOME, Razao, CGC_CPF, ENDERECO, NUMERO, BAIRRO, CEP, CID_HANDLE, ESTADO, InscRg) values (9401, 'Transportes', 'Transportes Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9401, 'SP', '111111111111');" +
+                "insert into SIG_FILIAIS_USU (HANDLE, FIL_HANDLE, USUARIO, PADRAO) values (9401, 9401, 'caixa', 1);" +
+                "insert into ConfigCte (HANDLE, FIL_HANDLE, RECEITAMODO, RECEITAAMBIENTE, RECEITAVERSAOMANUAL, FUSOHORARIO, DACTEMODOIMPRESSAO) values (9401, 9401, 'NORMAL', 'Homologação', '3.00', '-03:00', 'Nenhum');" +
+                "insert into PESSOAS (HANDLE, NOME, CGC_CPF, insc, TIPO) values (9401, 'Remetente Ltda', '11.111.111/0001-91', 'ISENTO', 'J'), (9402, 'Destinatário SA', '22.222.222/0001-72', '222333444', 'J');" +
+                "insert into PESSOAS_COMPLEMENTO (HANDLE, PES_HANDLE, ENDERECO, NUMERO, BAIRRO, CEP, CID_HANDLE) values (9401, 9401, 'Rua R', 1, 'Centro', '01002000', 9401), (9402, 9402, 'Rua D', 2, 'Vila', '13010000', 9402);" +
+                "insert into NOTAS (HANDLE, FIL_HANDLE, MODELO_DOCTO, NUMERO, SERIE, ENT_SAI, CodFiscal, CodFiscalDesc, DATA, DATA_EMISSAO, HoraEmissao, TOTAL) values (9401, 9401, 57, '321', '1', 'S', '5353', 'Prestação de serviço de transporte', @p0, @p0, @p0, 150);" +
+                "insert into NOTA_TRANSPORTE (HANDLE, NTA_HANDLE, PES_HANDLE_REMETENTE, PEC_HANDLE_REMETENTE, PES_HANDLE_DESTINATARIO, PEC_HANDLE_DESTINATARIO, PES_HANDLE_TOMADOR, PEC_HANDLE_TOMADOR, CID_HANDLE_ENV, CID_HANDLE_INI, CID_HANDLE_FIM, MODAL, TPCTE, TPSERV, FORPAG, VTPREST, VREC, VCARGA, PROPRED, RNTRC, TOMA, RETIRA, LOTA)" +
                 " values (9401, 9401, 9401, 9401, 9402, 9402, 9401, 9401, 9401, 9401, 9402, '01', 0, 0, 0, 150, 150, 1000, 'Grãos', '1234567', 0, 1, 0);" +
-                "insert into notatransportecarga (handle, ntrhandle, cunid, tpmed, qcarga) values (9401, 9401, '01', 'PESO BRUTO', 500);" +
-                "insert into itensnota (handle, ntahandle, seq, itetrib, icmsbase, icmsaliq, icmsvalor) values (9401, 9401, 1, '000', 150, 12, 18)",
+                "insert into NOTA_TRANSPORTE_CARGA (HANDLE, NTR_HANDLE, CUNID, TPMED, QCARGA) values (9401, 9401, '01', 'PESO BRUTO', 500);" +
+                "insert into ITENS_NOTA (HANDLE, NTA_HANDLE, SEQ, IteTrib, IcmsBase, IcmsAliq, ICMS_VALOR) values (9401, 9401, 1, '000', 150, 12, 18)",
                 DateTime.Now);
 
             GlobalUsuario.FilialPadraoUsuario = new EntityManagerBLL().Load<SigFiliais>(9401);

@@ -36,7 +36,7 @@ namespace Zalneren.Trade.Tests
             var em = new EntityManagerBLL();
             var filial = new SigFiliais { Nome = "Foods", CgcCpf = "12.345.678/0001-95" };
             em.InsertAutoTransaction(filial);
-            em.ExecuteNonQuery("insert into Modelos (Handle, Descricao) values (51, 'Foods'), (151, 'Pedido Foods')");
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (51, 'Foods'), (151, 'Pedido Foods')");
             var tipoNota = new Tiponota { Descricao = "VENDA FOODS", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(51) };
             em.InsertAutoTransaction(tipoNota);
             var tabela = new Tabelas { Descricao = "CARDAPIO" };

@@ -106,7 +106,7 @@ namespace Zalneren.Trade.Tests
             var filial = new SigFiliais { Nome = "Foods", CgcCpf = "12.345.678/0001-95" };
             em.InsertAutoTransaction(filial);
             // The note types of the Foods screens are those of model 51 (enumTipoNotaModelo).
-            em.ExecuteNonQuery("insert into Modelos (Handle, Descricao) values (51, 'Foods') on conflict do nothing");
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (51, 'Foods') on conflict do nothing");
             var tipoNota = new Tiponota { Descricao = "VENDA FOODS", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(51) };
             em.InsertAutoTransaction(tipoNota);
             var tipoPedido = new Tipopedido { Descricao = "Balcão", TnoHandle = tipoNota };

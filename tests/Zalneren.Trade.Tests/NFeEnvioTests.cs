@@ -38,22 +38,22 @@ namespace Zalneren.Trade.Tests
         /// <summary>A branch with its NF-e and NFC-e settings and a note of the model given, with two items (of the simple-tax situation given) and one instalment.</summary>
         private static int Nota(int handle, short modelo, string tributacaoSimples = "102")
         {
-            Executar("insert into pais (handle, nome, ibge) select 9301, 'Brasil', '1058' where not exists (select 1 from pais where handle = 9301);" +
-                "insert into uf (handle, sigla, nome, ibge, paihandle) select 9301, 'SP', 'São Paulo', '35', 9301 where not exists (select 1 from uf where handle = 9301);" +
-                "insert into cidades (handle, nome, ufhandle, ibge) select 9301, 'São Paulo', 9301, '3550308' where not exists (select 1 from cidades where handle = 9301);" +
-                "insert into modelos (handle, descricao) select 1, 'Venda' where not exists (select 1 from modelos where handle = 1);" +
-                "insert into parametros (handle, modulo, descricao, valor) select 9301, 'GERAL', 'COMPONENTE_EDOC', 'Tecnospeed' where not exists (select 1 from parametros where handle = 9301);" +
-                "insert into tradelistas (handle, tipo, descricao, valor) select 9301, 'infRespTec', 'CNPJ', '11222333000181' where not exists (select 1 from tradelistas where handle = 9301);" +
-                "insert into sigfiliais (handle, nome, razao, cgccpf, endereco, numero, bairro, cep, cidhandle, estado, inscrg) values (@p1, 'Mercado', 'Mercado Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9301, 'SP', '111111111111');" +
-                "insert into confignfe (handle, filhandle, receitamodo, receitaambiente, receitaversaomanual, fusohorario, danfemodoimpressao, danfeimprimirautomatico) values (@p1, @p1, 'NORMAL', 'Homologação', '4.00', '-03:00', 'Nenhum', 0);" +
-                "insert into confignfce (handle, filhandle, receitamodo, receitaambiente, receitaversaomanual, fusohorario, danfcemodoimpressao, danfceimprimirautomatico, tokenid, tokennumero) values (@p1, @p1, 'NORMAL', 'Homologação', '4.00', '-03:00', 'Nenhum', 0, '000001', 'TOKEN');" +
-                "insert into pessoas (handle, nome, cgccpf, tipo) values (@p1, 'Cliente Exemplo', '98.765.432/0001-98', 'J');" +
-                "insert into itens (handle, codigo, descricao, clasfiscal) values (@p1, 'P-1', 'Arroz', '10063021'), (@p1 + 1, 'P-2', 'Feijão', '07133399');" +
-                "insert into notas (handle, filhandle, peshandle, modelo, modelodocto, numero, serie, entsai, dataemissao, horaemissao, datasaida, horasaida, pessoanome, pessoacgccpf, pessoaendereco, pessoanumeroendereco, pessoabairro, pessoacidade, pessoauf, pessoacep, pessoacontrib, itenstotal, total)" +
+            Executar("insert into Pais (HANDLE, NOME, IBGE) select 9301, 'Brasil', '1058' where not exists (select 1 from Pais where HANDLE = 9301);" +
+                "insert into UF (Handle, Sigla, Nome, IBGE, PAI_HANDLE) select 9301, 'SP', 'São Paulo', '35', 9301 where not exists (select 1 from UF where Handle = 9301);" +
+                "insert into CIDADES (HANDLE, NOME, UF_HANDLE, IBGE) select 9301, 'São Paulo', 9301, '3550308' where not exists (select 1 from CIDADES where HANDLE = 9301);" +
+                "insert into Modelos (HANDLE, DESCRICAO) select 1, 'Venda' where not exists (select 1 from Modelos where HANDLE = 1);" +
+                "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) select 9301, 'GERAL', 'COMPONENTE_EDOC', 'Tecnospeed' where not exists (select 1 from PARAMETROS where HANDLE = 9301);" +
+                "insert into TRADE_LISTAS (HANDLE, TIPO, DESCRICAO, VALOR) select 9301, 'infRespTec', 'CNPJ', '11222333000181' where not exists (select 1 from TRADE_LISTAS where HANDLE = 9301);" +
+                "insert into SIG_FILIAIS (Handle, NOME, Razao, CGC_CPF, ENDERECO, NUMERO, BAIRRO, CEP, CID_HANDLE, ESTADO, InscRg) values (@p1, 'Mercado', 'Mercado Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9301, 'SP', '111111111111');" +
+                "insert into ConfigNfe (HANDLE, FIL_HANDLE, ReceitaModo, ReceitaAmbiente, ReceitaVersaoManual, FusoHorario, DanfeModoImpressao, DanfeImprimirAutomatico) values (@p1, @p1, 'NORMAL', 'Homologação', '4.00', '-03:00', 'Nenhum', 0);" +
+                "insert into ConfigNfce (HANDLE, FIL_HANDLE, RECEITAMODO, RECEITAAMBIENTE, RECEITAVERSAOMANUAL, FUSOHORARIO, DANFCEMODOIMPRESSAO, DANFCEIMPRIMIRAUTOMATICO, TOKENID, TOKENNUMERO) values (@p1, @p1, 'NORMAL', 'Homologação', '4.00', '-03:00', 'Nenhum', 0, '000001', 'TOKEN');" +
+                "insert into PESSOAS (HANDLE, NOME, CGC_CPF, TIPO) values (@p1, 'Cliente Exemplo', '98.765.432/0001-98', 'J');" +
+                "insert into ITENS (HANDLE, Codigo, Descricao, CLAS_FISCAL) values (@p1, 'P-1', 'Arroz', '10063021'), (@p1 + 1, 'P-2', 'Feijão', '07133399');" +
+                "insert into NOTAS (HANDLE, FIL_HANDLE, PES_HANDLE, MODELO, MODELO_DOCTO, NUMERO, SERIE, ENT_SAI, DATA_EMISSAO, HoraEmissao, DataSaida, HoraSaida, PESSOA_NOME, PESSOA_CGC_CPF, PessoaEndereco, PessoaNumeroEndereco, PessoaBairro, PessoaCidade, PessoaUf, PessoaCep, PessoaContrib, ItensTotal, TOTAL)" +
                 " values (@p1, @p1, @p1, 1, @p2, '777', '1', 'S', @p0, @p0, @p0, @p0, 'Cliente Exemplo', '98.765.432/0001-98', 'Rua B', 20, 'Vila', 'São Paulo', 'SP', '02002000', 1, 45.5, 45.5);" +
-                "insert into itensnota (handle, ntahandle, itehandle, seq, itedescricao, iteunid, itetrib, itetribsn, itetribpis, itetribcofins, tribcfop, quantidade, valor, total) values" +
+                "insert into ITENS_NOTA (HANDLE, NTA_HANDLE, ITE_HANDLE, SEQ, ITE_DESCRICAO, IteUnid, IteTrib, IteTribSn, IteTribPis, IteTribCofins, TribCfop, QUANTIDADE, VALOR, TOTAL) values" +
                 " (@p1, @p1, @p1, 1, 'Arroz', 'UN', '000', @p3, '01', '01', '5102', 2, 12.5, 25), (@p1 + 1, @p1, @p1 + 1, 2, 'Feijão', 'KG', '000', @p3, '01', '01', '5102', 1, 20.5, 20.5);" +
-                "insert into notaparc (handle, ntahandle, parcela, documento, vencimento, valor) values (@p1, @p1, 1, '777/1', @p0, 45.5)",
+                "insert into NOTA_PARC (HANDLE, NTA_HANDLE, PARCELA, DOCUMENTO, VENCIMENTO, VALOR) values (@p1, @p1, 1, '777/1', @p0, 45.5)",
                 DateTime.Now, handle, modelo, (object)tributacaoSimples ?? DBNull.Value);
             return handle;
         }
@@ -137,7 +137,7 @@ namespace Zalneren.Trade.Tests
             int nota = Nota(9331, 55);
             string pasta = Path.Combine(Path.GetTempPath(), "dfe-" + Guid.NewGuid().ToString("N")) + "/";
             Directory.CreateDirectory(pasta);
-            Executar("update confignfe set downloaddiretorio = @p0 where handle = 9331", pasta);
+            Executar("update ConfigNfe set DownloadDiretorio = @p0 where HANDLE = 9331", pasta);
             var filial = new EntityManagerBLL().Load<SigFiliais>(9331);
 
             using (var controller = new NFeController())

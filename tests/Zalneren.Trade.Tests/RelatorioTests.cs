@@ -33,7 +33,7 @@ namespace Zalneren.Trade.Tests
             using (var form = new FormManRelatorio())
             {
                 var relatorio = Tela.Campo<Relatorio>(form, "relatorio");
-                relatorio.Instrucaosql = "select Codigo, Nome from Pessoas where Codigo > 9100 + @minimo order by Codigo";
+                relatorio.Instrucaosql = "select CODIGO, NOME from PESSOAS where CODIGO > 9100 + @minimo order by CODIGO";
                 relatorio.Arquivo = layout;
                 // An integer parameter (data type 1) runs with the placeholder 0.
                 Tela.Campo<IList<Relatorioparametro>>(form, "relatorioparametros").Add(new Relatorioparametro { Parametro = "@minimo", Htipodado = new Tipodado { Handle = 1 } });

@@ -20,7 +20,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 new GridColumn { Caption = "Controle", FieldName = "handle", VisibleIndex = 0 },
                 new GridColumn { Caption = "Descrição", FieldName = "descricao", VisibleIndex = 1 },
-                new GridColumn { Caption = "Desc. Reduzida", FieldName = "descreduzida", VisibleIndex = 2 }
+                new GridColumn { Caption = "Desc. Reduzida", FieldName = "desc_reduzida", VisibleIndex = 2 }
             });
         }
     }

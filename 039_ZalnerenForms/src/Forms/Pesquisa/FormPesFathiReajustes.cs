@@ -26,10 +26,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 new GridColumn { Caption = "Item", FieldName = "item", VisibleIndex = 1 },
                 new GridColumn { Caption = "Índice", FieldName = "indice", VisibleIndex = 2 },
                 new GridColumn { Caption = "Aplicar Reajuste", FieldName = "aplicarreajuste", VisibleIndex = 3 },
-                new GridColumn { Caption = "Próx. Reajuste", FieldName = "proxreajuste", VisibleIndex = 4 },
+                new GridColumn { Caption = "Próx. Reajuste", FieldName = "prox_reajuste", VisibleIndex = 4 },
                 new GridColumn { Caption = "Valor Unitário", FieldName = "valorunitario", VisibleIndex = 5 },
-                new GridColumn { Caption = "Alterado em", FieldName = "adata", VisibleIndex = 6 },
-                new GridColumn { Caption = "Usuário", FieldName = "ausu", VisibleIndex = 7 }
+                new GridColumn { Caption = "Alterado em", FieldName = "a_data", VisibleIndex = 6 },
+                new GridColumn { Caption = "Usuário", FieldName = "a_usu", VisibleIndex = 7 }
             });
         }
 
