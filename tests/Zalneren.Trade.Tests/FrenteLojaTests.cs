@@ -27,7 +27,7 @@ namespace Zalneren.Trade.Tests
             var filial = new SigFiliais { Nome = "Loja", CgcCpf = "12.345.678/0001-95" };
             em.InsertAutoTransaction(filial);
             GlobalUsuario.FilialPadraoUsuario = filial;
-            em.ExecuteNonQuery("insert into Modelos (Handle, Descricao) values (65, 'NFC-e'), (165, 'Pedido Cupom')");
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (65, 'NFC-e'), (165, 'Pedido Cupom')");
             var tipoNota = new Tiponota { Descricao = "VENDA CUPOM", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(65) };
             em.InsertAutoTransaction(tipoNota);
             var tipoPedido = new Tipopedido { Descricao = "Cupom", TnoHandle = tipoNota, Preco = "1", Modelo = em.Load<Modelos>(165) };
