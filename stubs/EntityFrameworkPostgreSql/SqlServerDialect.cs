@@ -55,7 +55,7 @@ namespace EntityFrameworkPostgreSql
             s = Coalesce(s);
             s = Regex.Replace(s, @"\bLEN\s*\(", "length(", I);
             s = Regex.Replace(s, @"@(\d)", "@p$1");
-            s = Top(s);
+            s = PostgreSqlStandIn.SqlServerExecDriver.Top(s);
             return Restaurar(s, literais);
         }
 
@@ -133,26 +133,6 @@ namespace EntityFrameworkPostgreSql
             foreach (var (regex, pg) in Tipos)
                 if (regex.IsMatch(tipo)) return regex.Replace(tipo, pg);
             return tipo;
-        }
-
-        /// <summary>SELECT TOP (n) (or TOP n) ... becomes SELECT ... LIMIT n at the end of that select (its closing parenthesis or the statement's end).</summary>
-        private static string Top(string s)
-        {
-            var top = new Regex(@"\bTOP\s*(?:\(\s*([^)]+?)\s*\)|(\d+))\s*", I);
-            Match m;
-            while ((m = top.Match(s)).Success)
-            {
-                int fim = m.Index + m.Length, nivel = 0;
-                for (; fim < s.Length; fim++)
-                {
-                    char c = s[fim];
-                    if (c == '(') nivel++;
-                    else if (c == ')') { if (nivel == 0) break; nivel--; }
-                    else if (c == ';' && nivel == 0) break;
-                }
-                s = s.Substring(0, m.Index) + s.Substring(m.Index + m.Length, fim - m.Index - m.Length).TrimEnd() + " LIMIT " + m.Groups[1].Value + m.Groups[2].Value + s.Substring(fim);
-            }
-            return s;
         }
 
         private static string Mascarar(string sql, List<string> literais)
