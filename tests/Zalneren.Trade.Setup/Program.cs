@@ -23,6 +23,7 @@ namespace Zalneren.Trade.Setup
             TradeBanco.CriarUsuario(args[4], args[5], true);
             TradeBanco.CriarPesquisas(Path.Combine(args[6], "Pesquisas.xml"));
             TradeBanco.CriarOrigensIcms();
+            TradeBanco.CriarIndicadoresPresenca();
             TradeBanco.CriarAtualizacao(FileVersionInfo.GetVersionInfo(Path.Combine(args[6], "Trade.exe")).ProductVersion);
             File.Copy(AppConfig(), Path.Combine(args[6], "Trade.exe.config"), true);
             Console.WriteLine("Banco " + args[1] + " pronto, usuario " + args[4] + "; conexao gravada em " + Path.Combine(args[6], "Trade.exe.config"));

@@ -84,6 +84,23 @@ namespace Zalneren.Trade.Setup
         }
 
         /// <summary>
+        /// The NF-e presence indicators (TradeListas "NFE_indPres", the list the storefront, order,
+        /// note and note-type screens show, read as FuncoesBLL.getTradeListasOrderByDescricao): the
+        /// code of each and its name.
+        /// </summary>
+        public static void CriarIndicadoresPresenca()
+        {
+            var em = new EntityManagerNHibernate();
+            em.BeginTransaction();
+            var indicadores = new Dictionary<int, string> { [0] = "Não se aplica", [1] = "Operação presencial", [2] = "Operação não presencial, pela Internet",
+                [3] = "Operação não presencial, Teleatendimento", [4] = "NFC-e em operação com entrega a domicílio",
+                [5] = "Operação presencial, fora do estabelecimento", [9] = "Operação não presencial, outros" };
+            foreach (var i in indicadores)
+                em.Save(new TradeListas { Tipo = "NFE_indPres", Valor = i.Key.ToString(), Descricao = i.Key + " - " + i.Value, Ativo = true });
+            em.CommitTransaction();
+        }
+
+        /// <summary>
         /// The update batch the database is at (FuncoesBLL.getUltimoLoteAtualizado, shown and
         /// checked against the program's version by FormMain): the version of the Trade.exe given.
         /// </summary>

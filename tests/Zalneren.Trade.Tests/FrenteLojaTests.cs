@@ -40,8 +40,8 @@ namespace Zalneren.Trade.Tests
             var config = new PdvConfigFilial { HandleFiliais = filial, HandleTipoPedidoCupom = tipoPedido, HandleTipoNotaCupom = tipoNota, HandleConsumidor = consumidor, HandleVendedor = vendedor };
             em.InsertAutoTransaction(config);
             em.InsertAutoTransaction(new PdvConfig { Descricao = "PDV", HandleConsumidor = consumidor });
-            // The NF-e presence indicators the screen lists, which the setup step does not make.
-            em.InsertAutoTransaction(new TradeListas { Tipo = "NFE_indPres", Valor = "1", Descricao = "1 - Operação presencial", Ativo = true });
+            // The NF-e presence indicators the screen lists, as the setup step makes them.
+            Zalneren.Trade.Setup.TradeBanco.CriarIndicadoresPresenca();
             foreach (var nome in new[] { "DINHEIRO", "CARTAO" })
             {
                 var forma = new FormaPagto { Descricao = nome };
