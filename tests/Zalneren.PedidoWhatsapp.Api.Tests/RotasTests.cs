@@ -41,14 +41,15 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
         private static HttpResponseMessage PedirToken(HttpClient client, string login, string senha) =>
             client.PostAsync("http://localhost/token", new FormUrlEncodedContent(new Dictionary<string, string> { ["grant_type"] = "password", ["username"] = login, ["password"] = senha })).Result;
 
-        /// <summary>The orders' database on the PostgreSQL stand-in, with the tables of the context's model, emptied.</summary>
+        /// <summary>The orders' database on the PostgreSQL stand-in, with the tables of the context's model and its functions (the setup step's), emptied.</summary>
         internal static void BancoVazio()
         {
             using (var contexto = new ApiDataContext())
             {
                 contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
+                Zalneren.EntityFramework.Setup.Program.Funcoes(contexto);
                 contexto.Database.ExecuteSqlCommand("DELETE FROM CupomDesconto; DELETE FROM Bairro; DELETE FROM HorarioFuncionamento; DELETE FROM Filial; "
-                    + "DELETE FROM Usuario; DELETE FROM Condicao; DELETE FROM Item; DELETE FROM PedidoItem; DELETE FROM Pedido");
+                    + "DELETE FROM Usuario; DELETE FROM Condicao; DELETE FROM Item; DELETE FROM PedidoItem; DELETE FROM Pedido; DELETE FROM Grupo2; DELETE FROM IteTabFor");
             }
         }
 
@@ -83,6 +84,48 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
 
                 // Actions are POST only.
                 Assert.Equal(HttpStatusCode.MethodNotAllowed, client.GetAsync("http://localhost/api/Whats/GetBySiteName").Result.StatusCode);
+            }
+        }
+
+        [Fact]
+        public void Cardapio_Lista_Os_Itens_Com_O_Preco_Da_Tabela_Da_Loja()
+        {
+            BancoVazio();
+            using (var contexto = new ApiDataContext())
+            {
+                var tabela = new Tabela { Descricao = "Balcão" };
+                contexto.Tabela.Add(tabela);
+                contexto.SaveChanges();
+                var filial = new Filial { Nome = "Pizzaria", NomeSite = "pizzaria", HandleTabela = tabela.Handle, Preco = 1 };
+                contexto.Filial.Add(filial);
+                contexto.SaveChanges();
+                var lanches = new Grupo2 { HandleFilial = filial.Handle, Nome = "Lanches", Codigo = "1", Plataforma = "WhatsApp,Cardápio", PossuiComposicao = false, PossuiCaracteristicaItem = false };
+                var pizzas = new Grupo2 { HandleFilial = filial.Handle, Nome = "Pizzas", Codigo = "2", Plataforma = "WhatsApp,Cardápio", PossuiComposicao = false, PossuiCaracteristicaItem = true };
+                contexto.Grupo2.Add(lanches);
+                contexto.Grupo2.Add(pizzas);
+                contexto.SaveChanges();
+                var lanche = new Item { HandleFilial = filial.Handle, HandleGrupo2 = lanches.Handle, Codigo = "10", Descricao = "X-Burger", Plataforma = "WhatsApp,Cardápio", PrecoValor = 20m };
+                var pequena = new Item { HandleFilial = filial.Handle, HandleGrupo2 = pizzas.Handle, Codigo = "20", Descricao = "Pizza pequena", Plataforma = "WhatsApp,Cardápio", PrecoValor = 30m };
+                contexto.Item.Add(lanche);
+                contexto.Item.Add(pequena);
+                contexto.Item.Add(new Item { HandleFilial = filial.Handle, HandleGrupo2 = pizzas.Handle, Codigo = "21", Descricao = "Pizza grande", Plataforma = "WhatsApp,Cardápio", PrecoValor = 45m });
+                contexto.SaveChanges();
+                contexto.IteTabFor.Add(new IteTabFor { HandleFilial = filial.Handle, HandleItem = lanche.Handle, HandleTabela = tabela.Handle, Valor11 = 18m });
+                contexto.IteTabFor.Add(new IteTabFor { HandleFilial = filial.Handle, HandleItem = pequena.Handle, HandleTabela = tabela.Handle, Valor11 = 28m });
+                contexto.Usuario.Add(new Usuario { Login = "gerente", Senha = "202CB962AC59075B964B07152D234B70", Role = "Administrador", Ativo = true });
+                contexto.SaveChanges();
+            }
+
+            using (var client = Cliente())
+            {
+                // The WhatsApp menu: an item at its stored price, a group of options at its lowest item price in the shop's table.
+                var whats = JObject.Parse(Postar(client, "api/Whats/GetBySiteName", "{\"SiteName\":\"pizzaria\"}").Content.ReadAsStringAsync().Result);
+                Assert.Equal(new[] { "Pizzas 28.00", "X-Burger 20.00" }, whats["Data"]["itens"].Select(i => i["descricao"] + " " + ((decimal)i["precoValor"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)).OrderBy(d => d));
+
+                // The menu site's: each item at its price in the shop's table.
+                var token = (string)JObject.Parse(PedirToken(client, "gerente", "123").Content.ReadAsStringAsync().Result)["access_token"];
+                var cardapio = JObject.Parse(Postar(client, "api/Filial/GetBySiteName", "{\"SiteName\":\"pizzaria\",\"Plataforma\":\"Cardápio\"}", token).Content.ReadAsStringAsync().Result);
+                Assert.Equal(18m, (decimal)cardapio["Data"]["Item"].Single(i => (string)i["Descricao"] == "X-Burger")["PrecoValor"]);
             }
         }
 
