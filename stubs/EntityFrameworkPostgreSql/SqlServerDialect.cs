@@ -37,6 +37,8 @@ namespace EntityFrameworkPostgreSql
             string s = Mascarar(sql, literais);
 
             s = Regex.Replace(s, @"(\[dbo\]|\bdbo)\s*\.\s*", "", I);
+            // A procedure called for its return value (DECLARE @v INT EXECUTE @v = name args SELECT @v) is its function's value.
+            s = Regex.Replace(s, @"^\s*DECLARE\s+(@\w+)\s+\w+\s+EXEC(UTE)?\s+\1\s*=\s*(\w+)\s+(.*?)\s+SELECT\s+\1\s*;?\s*$", "SELECT $3($4)", I | RegexOptions.Singleline);
             // EF's insert with a store-generated key: INSERT t(...) VALUES (...) SELECT [k] FROM t WHERE @@ROWCOUNT > 0 AND [k] = scope_identity()
             // becomes INSERT INTO t(...) VALUES (...) RETURNING k AS "k", the key under the name EF reads.
             s = Regex.Replace(s, @"\bINSERT\s+(?!INTO\b)", "INSERT INTO ", I);
@@ -54,6 +56,7 @@ namespace EntityFrameworkPostgreSql
             s = Regex.Replace(s, @"\bISNULL\s*\(", "coalesce(", I);
             s = Coalesce(s);
             s = Regex.Replace(s, @"\bLEN\s*\(", "length(", I);
+            s = Regex.Replace(s, @"\bDATEDIFF\s*\(\s*(\w+)\s*,", "datediff('$1',", I);
             s = Regex.Replace(s, @"@(\d)", "@p$1");
             s = PostgreSqlStandIn.SqlServerExecDriver.Top(s);
             return Restaurar(s, literais);

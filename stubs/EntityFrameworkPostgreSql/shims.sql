@@ -23,6 +23,9 @@ begin
     create operator + (leftarg = text, rightarg = text, function = textcat);
   end if;
 end $$;
+-- T-SQL's DATEDIFF(part, start, end) (the translation quotes the part): the part's boundaries crossed between the two.
+create or replace function datediff(parte text, inicio timestamp, fim timestamp) returns integer language sql immutable as
+  $$ select (extract(epoch from date_trunc(parte, fim) - date_trunc(parte, inicio)) / extract(epoch from ('1 ' || parte)::interval))::integer $$;
 -- SQL Server's server catalog (master.dbo.sysprocesses, master.dbo.sysdatabases), as the code's own
 -- SQL reads it: PostgreSQL's sessions and databases under those names, in a schema master (the
 -- translations resolve master.dbo. to it).
