@@ -38,7 +38,7 @@ namespace Zalneren.QuaviLor.Tests
             {
                 contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
                 contexto.Database.ExecuteSqlCommand("INSERT INTO SIG_FILIAIS (HANDLE, NOME) VALUES (1, 'MATRIZ'); INSERT INTO MODELOS (HANDLE) VALUES (2);" +
-                    " INSERT INTO PESSOAS (HANDLE, NOME) VALUES (99, 'CONSUMIDOR'); INSERT INTO ITENS (HANDLE, DESCRICAO) VALUES (50, 'PIZZA'), (52, 'REFRIGERANTE');" +
+                    " INSERT INTO PESSOAS (HANDLE, NOME) VALUES (99, 'CONSUMIDOR'); INSERT INTO ITENS (HANDLE, CODIGO, DESCRICAO, VENDA_VALOR, PDV_EXPORTAR) VALUES (50, '50', 'PIZZA', 42.5, true), (52, '52', 'REFRIGERANTE', 6, true);" +
                     " INSERT INTO TIPOPEDIDO (HANDLE, MODELO, PRECO) VALUES (5, 2, '1')");
                 contexto.Garcom.Add(new Garcom { Handle = 7, Nome = "JOAO DA SILVA ", Apelido = "JOAO ", Senha = Crypto.Encrypt("1234", true), Fil_Handle = 1 });
                 contexto.Mesa.Add(new Mesa { Handle = 3, Numero = "3", Status = "LIVRE", Ativo = true, Quantidade = 0, HandlePedido = 0 });
@@ -58,6 +58,8 @@ namespace Zalneren.QuaviLor.Tests
 
         private JToken Post(string rota, object corpo)
             => JToken.Parse(cliente.PostAsync(rota, new StringContent(JToken.FromObject(corpo).ToString(), Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result);
+
+        private JToken Get(string rota) => JToken.Parse(cliente.GetAsync(rota).Result.Content.ReadAsStringAsync().Result);
 
         [Fact]
         public void Garcom_Entra_Com_A_Senha_E_Abre_A_Mesa_No_Banco()
@@ -92,9 +94,17 @@ namespace Zalneren.QuaviLor.Tests
                 Assert.Equal(54.5m, contexto.Pedido.Single().Total);
             }
 
-            var mesas = JToken.Parse(cliente.GetAsync("api/mesa").Result.Content.ReadAsStringAsync().Result)["Data"];
+            var mesas = Get("api/mesa")["Data"];
             Assert.Equal("OCUPADA", (string)mesas.Single()["Status"]);
             Assert.Equal(11, (int)mesas.Single()["GrupoXuser"]);
+        }
+
+        [Fact]
+        public void Sincronizacao_Traz_Os_Produtos_Com_Seus_Precos()
+        {
+            var sincronizado = Get("api/sincronizar?handleGarcom=7");
+            Assert.True((bool)sincronizado["IsValid"], sincronizado.ToString());
+            Assert.Equal(new[] { 42.5m, 6m }, sincronizado["Data"]["tabProduto"].OrderBy(p => (int)p["Handle"]).Select(p => (decimal)p["ValorUnitario"]));
         }
     }
 }
