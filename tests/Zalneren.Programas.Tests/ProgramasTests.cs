@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -203,26 +204,60 @@ namespace Zalneren.Programas.Tests
         }
 
         /// <summary>
+        /// The PDV's settings on the user's branch (made once): the walk-in consumer, the consumer,
+        /// NFC-e and NF-e note types, the price table with two items, a cash condition and the
+        /// user's seller.
+        /// </summary>
+        private static void ConfigurarPdv()
+        {
+            var em = new Zalneren.BLL.EntityManagerBLL();
+            var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
+            if (!em.Consultar<PdvConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).Any())
+            {
+                var forma = Salvar(new FormaPagto { Descricao = "DINHEIRO", NfceYa02TPag = "01" });
+                var condicao = Salvar(new Condicoes { Descricao = "A VISTA", FpgtoHandle = forma, VisivelModuloFoods = true, ParcCentavo = 1 });
+                Salvar(new CondicoesParc { CndHandle = condicao, MesDia = "D" });
+                // The branch's address and NFC-e settings, which the fiscal components' stand-in serves.
+                em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (65, 'NFC-e');" +
+                    "insert into Pais (HANDLE, NOME, IBGE) values (9301, 'Brasil', '1058');" +
+                    "insert into UF (Handle, Sigla, Nome, IBGE, PAI_HANDLE) values (9301, 'SP', 'São Paulo', '35', 9301);" +
+                    "insert into CIDADES (HANDLE, NOME, UF_HANDLE, IBGE) values (9301, 'São Paulo', 9301, '3550308');" +
+                    "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9301, 'GERAL', 'COMPONENTE_EDOC', 'Tecnospeed');" +
+                    "insert into TRADE_LISTAS (HANDLE, TIPO, DESCRICAO, VALOR) values (9301, 'infRespTec', 'CNPJ', '11222333000181');" +
+                    "update SIG_FILIAIS set Razao = 'Mercado Exemplo Ltda', CGC_CPF = '12.345.678/0001-95', ENDERECO = 'Rua A', NUMERO = 10, BAIRRO = 'Centro', CEP = '01001000', CID_HANDLE = 9301, ESTADO = 'SP', InscRg = '111111111111' where Handle = " + filial.Handle + ";" +
+                    "insert into ConfigNfce (HANDLE, FIL_HANDLE, RECEITAMODO, RECEITAAMBIENTE, RECEITAVERSAOMANUAL, FUSOHORARIO, DANFCEMODOIMPRESSAO, DANFCEIMPRIMIRAUTOMATICO, TOKENID, TOKENNUMERO, CERTIFICADONOME) values (9301, " + filial.Handle + ", 'NORMAL', 'Homologação', '4.00', '-03:00', 'Nenhum', 0, '000001', 'TOKEN', 'Certificado Exemplo')");
+                var consumidor = Salvar(new Pessoas { Nome = "CONSUMIDOR", CgcCpf = "000.000.000-00" });
+                Salvar(new PessoasComplemento { PesHandle = consumidor, Cobranca = 1, CidHandle = em.Load<Cidades>(9301) });
+                var tipoNota = Salvar(new Tiponota { Descricao = "VENDA PDV", CndHandle = condicao, Modelo = em.Load<Modelos>(65), Preco = "1" });
+                var cupom = Salvar(new Tiponota { Descricao = "VENDA NFC-E", CndHandle = condicao, FilHandle = filial, Modelo = em.Load<Modelos>(65), ModeloDocto = 65, NfOrigem = "P",
+                    SnfHandle = Salvar(new Series { Codigo = "1" }), TpdocHandle = Salvar(new TipoDocumento { Descricao = "DINHEIRO" }), Banco = Salvar(new Bancos { Nome = "CAIXA" }), PorHandle = Salvar(new Portadores { Nome = "CARTEIRA" }) });
+                var tabela = Salvar(new Tabelas { Descricao = "VAREJO" });
+                var grupo = Salvar(new Grupos1 { Nome = "MERCEARIA", Tipo = "Produto" });
+                var unidade = Salvar(new Unidades { Sigla = "UN", Descricao = "UNIDADE" });
+                foreach (var (codigo, nome, preco) in new[] { ("301", "ARROZ", 12.5m), ("302", "FEIJÃO", 20.5m) })
+                    Salvar(new Itetabfor { IteHandle = Salvar(new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, UniHandle = unidade, ClasFiscal = "10063021", ComposicaoBarra = "NÃO" }), TabHandle = tabela, Valor11 = preco });
+                Salvar(new PdvConfig { HandleConsumidor = consumidor });
+                Salvar(new PdvConfigFilial { HandleFiliais = filial, HandleTipoNotaConsumidor = tipoNota, HandleTipoNotaCupom = cupom, HandleTipoNotaRefCupom = tipoNota, HandleTabela = tabela });
+                var usuario = em.Localizar<Usuario>(u => u.Login == "caixa");
+                usuario.VenHandle = Salvar(new Vendedores { Nome = "CAIXA" });
+                em.UpdateAutoTransaction(usuario, usuario.Handle);
+            }
+            // Logged in as the PDV's start does (FormUtilLogin: the company settings, the user and its seller).
+            using (var login = new Zalneren.Forms.Util.FormUtilLogin(false))
+            {
+                Tela.Campo<Control>(login, "edtUsuario").Text = "caixa";
+                Tela.Campo<Control>(login, "edtSenha").Text = "s3nha!";
+                Chamar(login, "btnConfirmar_Click", EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
         /// The PDV's window refuses a product code that no item has, and the sale stays empty.
         /// </summary>
         [Fact]
         public void Pdv_recusa_codigo_de_item_desconhecido()
         {
-            var consumidor = Salvar(new Pessoas { Nome = "CONSUMIDOR", CgcCpf = "000.000.000-00" });
-            Salvar(new PessoasComplemento { PesHandle = consumidor, Cobranca = 1 });
-            var condicao = Salvar(new Condicoes { Descricao = "A VISTA" });
-            var tipoNota = Salvar(new Tiponota { Descricao = "VENDA PDV", CndHandle = condicao });
-            var tabela = Salvar(new Tabelas { Descricao = "VAREJO" });
-            Salvar(new PdvConfig { HandleConsumidor = consumidor });
-            Salvar(new PdvConfigFilial
-            {
-                HandleFiliais = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario,
-                HandleTipoNotaConsumidor = tipoNota,
-                HandleTipoNotaCupom = tipoNota,
-                HandleTipoNotaRefCupom = tipoNota,
-                HandleTabela = tabela
-            });
-
+            ConfigurarPdv();
             using (var tela = new Zalneren.Pdv.FormPdv_v3())
             {
                 tela.Show();
@@ -237,6 +272,57 @@ namespace Zalneren.Programas.Tests
                 Assert.Equal("SEMCADASTRO", edtProduto.Text);
                 Assert.NotEmpty(mensagens);
             }
+        }
+
+        /// <summary>
+        /// A PDV sale finished into its note: two codes at the price table's prices, the cash
+        /// condition picked from the F4 list, F10 and NFC-e chosen: the product database's
+        /// p_Gerar_Nota_PDV makes the note of the sale's items and payment, and the NFC-e send
+        /// follows.
+        /// </summary>
+        [Fact]
+        public void Pdv_finaliza_venda_em_nota()
+        {
+            ConfigurarPdv();
+            var em = new Zalneren.BLL.EntityManagerBLL();
+            int notasAntes = em.Consultar<Notas>(n => n.Handle > 0).Count();
+            string[] mensagens;
+            using (var tela = new Zalneren.Pdv.FormPdv_v3())
+            {
+                tela.Show();
+                Application.DoEvents();
+                var edtProduto = Tela.Campo<Control>(tela, "edtProduto");
+                foreach (var codigo in new[] { "2 301", "302" })
+                {
+                    edtProduto.Text = codigo;
+                    Chamar(tela, "edtProduto_KeyDown", new KeyEventArgs(Keys.Enter));
+                }
+                Assert.Equal(45.5m, Tela.Campo<Zalneren.Pdv.Framework.ManagerPdv>(tela, "_managerPdv").PdvDto.TotalVenda);
+                // The lists the keys open: the first condition is chosen (Enter) and the NFC-e is issued.
+                using (var timer = new Timer { Interval = 150 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var lista in Application.OpenForms.OfType<Zalneren.Pdv.FormGridPdvCondicoes>().Where(f => f.Visible).ToList())
+                            lista.GetType().GetMethod("FormGridPdvCondicoes_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, new object[] { lista, new KeyPressEventArgs((char)Keys.Return) });
+                        foreach (var documento in Application.OpenForms.OfType<Zalneren.Pdv.MessageBoxDocumentoEletronico>().Where(f => f.Visible).ToList())
+                            Chamar(documento, "btnNao_Click", EventArgs.Empty);
+                    };
+                    timer.Start();
+                    Chamar(tela, "FormPdv_v3_KeyDown", new KeyEventArgs(Keys.F4));
+                    mensagens = BancoFixture.Mensagens(tela, () => Chamar(tela, "FormPdv_v3_KeyDown", new KeyEventArgs(Keys.F10)));
+                }
+            }
+            em.Clear();
+            var nota = em.Consultar<Notas>(n => n.Handle > 0).OrderByDescending(n => n.Handle).First();
+            Assert.Equal(notasAntes + 1, em.Consultar<Notas>(n => n.Handle > 0).Count());
+            Assert.Equal((65, "CONSUMIDOR", 45.5m), (nota.ModeloDocto, nota.PessoaNome, nota.Total));
+            Assert.Equal(new[] { ("ARROZ", 2m, 25m), ("FEIJÃO", 1m, 20.5m) },
+                em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Quantidade, i.Total)));
+            Assert.Equal(new[] { 45.5m }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => p.Valor));
+            // The NFC-e send stops at the items' tax situation, which the product database's tax
+            // function fills (README).
+            Assert.Contains(mensagens, m => m.Contains("O Item ARROZ não possui tributação"));
         }
 
         /// <summary>

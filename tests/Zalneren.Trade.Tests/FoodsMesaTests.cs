@@ -14,10 +14,10 @@ namespace Zalneren.Trade.Tests
 {
     /// <summary>
     /// A table on the Foods order screen, opened as the seller screen opens it for the table mode:
-    /// the free table is taken, two items are added (the waiter types the price, which the Foods
-    /// settings allow; the product database's price function is not on the stand-in), a code that
-    /// does not exist adds nothing, and the bill is paid in cash on the payment screen. Closing
-    /// goes on to the product database's discount-limit function and order procedure (README).
+    /// the free table is taken, two items are added at the menu's price table, a code that does not
+    /// exist adds nothing, the bill is paid in cash on the payment screen and the table is closed:
+    /// its order and the order's NFC-e note are made by the product database's procedures, the note
+    /// goes on to the NFC-e send and the table is free again.
     /// </summary>
     public class FoodsMesaTests : IClassFixture<BackupDocumentosTests.Banco>
     {
@@ -27,17 +27,21 @@ namespace Zalneren.Trade.Tests
         }
 
         [Fact]
-        public void MesaComDoisItensPagaEmDinheiro()
+        public void MesaComDoisItensPagaEmDinheiroFechaEmPedidoENota()
         {
             Tela.Garantir();
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
             GlobalUsuario.Usuario = new Usuario { Login = "garcom", Administrador = true };
             Zalneren.Forms.Util.GlobalConfig.setAtualizarGlobalConfig(new Config { ArredondaQtd = 0.001m, ArredondaVlr = 0.01m });
+            Zalneren.Forms.Util.GlobalConfig.ConfigLicenca = new ConfigLicenca { CnpjCpfCliente = "12.345.678/0001-95" };
             var em = new EntityManagerBLL();
-            var filial = new SigFiliais { Nome = "Foods", CgcCpf = "12.345.678/0001-95" };
-            em.InsertAutoTransaction(filial);
-            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (51, 'Foods'), (151, 'Pedido Foods')");
-            var tipoNota = new Tiponota { Descricao = "VENDA FOODS", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(51) };
+            NFeEnvioTests.FilialComNFCe(9401);
+            var filial = em.Load<SigFiliais>(9401);
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (51, 'Foods'), (151, 'Pedido Foods');" +
+                "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9401, 'GERAL', 'UTILIZA_MODULO_NFCE', 'SIM'), (9402, 'FRENTE_LOJA / FOODS', 'ENVIO_NFCE', '1')");
+            var serie = new Series { Codigo = "1" };
+            em.InsertAutoTransaction(serie);
+            var tipoNota = new Tiponota { Descricao = "VENDA FOODS", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(51), ModeloDocto = 65, NfOrigem = "P", SnfHandle = serie };
             em.InsertAutoTransaction(tipoNota);
             var tabela = new Tabelas { Descricao = "CARDAPIO" };
             em.InsertAutoTransaction(tabela);
@@ -62,8 +66,12 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(grupo);
             var subgrupo = new Grupos2 { Nome = "LANCHES" };
             em.InsertAutoTransaction(subgrupo);
-            foreach (var (codigo, nome) in new[] { ("101", "X-BURGER"), ("102", "REFRIGERANTE") })
-                em.InsertAutoTransaction(new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, Gr2Handle = subgrupo, ClasFiscal = "21069090", ComposicaoBarra = "NÃO" });
+            foreach (var (codigo, nome, preco) in new[] { ("101", "X-BURGER", 18m), ("102", "REFRIGERANTE", 6m) })
+            {
+                var item = new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, Gr2Handle = subgrupo, ClasFiscal = "21069090", ComposicaoBarra = "NÃO" };
+                em.InsertAutoTransaction(item);
+                em.InsertAutoTransaction(new Itetabfor { IteHandle = item, TabHandle = tabela, Valor11 = preco });
+            }
 
             var mensagens = new List<string>();
             using (var timer = new Timer { Interval = 200 })
@@ -95,18 +103,18 @@ namespace Zalneren.Trade.Tests
                 Chamar(tela, "lkpCartaoMesa_Validated", tela, EventArgs.Empty);
                 Assert.Equal("OCUPADA", em.Load<FoodsMesas>(mesa.Handle).Status);
 
-                foreach (var (codigo, quantidade, valor) in new[] { ("101", 1m, 18m), ("102", 2m, 6m), ("999", 0m, 0m) })
+                foreach (var (codigo, quantidade) in new[] { ("101", 1m), ("102", 2m), ("999", 0m) })
                 {
-                    Chamar(tela, "lkpItem_Enter", tela, EventArgs.Empty);
+                    Tela.Campo<Control>(tela, "lkpItem").Focus();
+                    Application.DoEvents();
                     Tela.Campo<Control>(tela, "lkpItem").Text = codigo;
                     Chamar(tela, "lkpItem_PreviewKeyDown", tela, new PreviewKeyDownEventArgs(Keys.Return));
-                    Chamar(tela, "lkpItem_Validated", tela, EventArgs.Empty);
+                    Tela.Campo<Control>(tela, "edtItemQuantidade").Focus();
                     Application.DoEvents();
                     if (quantidade > 0)
                     {
                         Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtItemQuantidade").EditValue = quantidade;
-                        Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtItemValor").EditValue = valor;
-                        Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtItemTotal").EditValue = quantidade * valor;
+                        Chamar(tela, "edtItemQuantidade_Validated", tela, EventArgs.Empty);
                     }
                     Chamar(tela, "btnItemAdicionar_Click", tela, EventArgs.Empty);
                     Application.DoEvents();
@@ -114,16 +122,22 @@ namespace Zalneren.Trade.Tests
                 Assert.Contains(mensagens, m => m.Contains("O produto não foi informado."));
                 Assert.Equal("30,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
 
-                try { Chamar(tela, "btnFaturarPedido_Click", tela, EventArgs.Empty); }
-                catch (TargetInvocationException) { }
+                Chamar(tela, "btnFaturarPedido_Click", tela, EventArgs.Empty);
             }
             em.Clear();
-            var pedido = em.Consultar<TempPedidos>(p => p.FoodsMesaHandle == mesa.Handle).Single();
+            Assert.Equal("LIVRE", em.Load<FoodsMesas>(mesa.Handle).Status);
+            var pedido = em.Consultar<GPedidos>(p => p.FoodsMesaHandle == mesa.Handle).Single();
+            Assert.Equal(("Baixado", 30m), (pedido.FSituacao, pedido.Total));
             Assert.Equal(new[] { ("X-BURGER", 1m, 18m), ("REFRIGERANTE", 2m, 12m) },
-                em.Consultar<TempPedidosItem>(i => i.GpeHandle.Handle == pedido.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.ItemDescricao, i.ItemQuant, i.ItemTotal)));
-            var parcela = em.Consultar<TempPedidosParc>(p => p.GpeHandle.Handle == pedido.Handle).Single();
-            Assert.Equal((30m, dinheiro.Handle), (parcela.Valor, parcela.CndHandle.Handle));
-            Assert.Equal("OCUPADA", em.Load<FoodsMesas>(mesa.Handle).Status);
+                em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.ItemDescricao, i.ItemQuant, i.ItemTotal)));
+            Assert.Equal(30m, em.Consultar<GPedidosParc>(p => p.GpeHandle.Handle == pedido.Handle).Single().Valor);
+            var nota = em.Consultar<NotaPedido>(n => n.GpeHandle.Handle == pedido.Handle).Select(n => n.NtaHandle).Distinct().ToList().Single();
+            Assert.Equal((65, "000000001", 30m), (nota.ModeloDocto, nota.Numero, nota.Total));
+            Assert.Equal(new[] { ("X-BURGER", 18m), ("REFRIGERANTE", 12m) }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Total)));
+            Assert.Equal((30m, dinheiro.Handle), em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => (p.Valor, p.CndHandle.Handle)).Single());
+            // The note goes to the NFC-e send, which stops at its items' tax situation: the product
+            // database's tax function, which the stand-in lacks, would have filled it (README).
+            Assert.Contains(mensagens, m => m.Contains("O Item X-BURGER não possui tributação"));
         }
     }
 }

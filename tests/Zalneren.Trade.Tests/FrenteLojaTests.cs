@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using Zalneren.BLL;
@@ -13,67 +14,196 @@ using Tela = Zalneren.Bi.Tests.Tela;
 namespace Zalneren.Trade.Tests
 {
     /// <summary>
-    /// The storefront sale screen, opened as the seller screen opens it for a sale, lists the
-    /// active payment forms and the conditions of the one it stands on.
+    /// The storefront sale screen, opened from its seller screen as the program opens it (the
+    /// branch's settings name the seller, so the seller screen opens the sale at once, on the
+    /// user's default branch it loaded): it lists the active payment forms and the conditions of
+    /// the one it stands on, and sells items priced in its price table into an order and its note.
     /// </summary>
     public class FrenteLojaTests : IClassFixture<BancoPesquisaFixture>
     {
-        [Fact]
-        public void VendaAbreComAsFormasDePagamento()
+        private static object Chamar(object tela, string metodo, params object[] argumentos)
         {
-            PessoaDaPesquisaTests.Entrar();
+            return tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, argumentos);
+        }
+
+        /// <summary>The user's default branch with its storefront settings, its seller, the cash and card forms and two items in the sale's price table.</summary>
+        private static SigFiliais Configurar()
+        {
             var em = new EntityManagerBLL();
-            // The user's branch, handed over loaded (a branch proxy fails once the screen clears the session: README).
-            var filial = new SigFiliais { Nome = "Loja", CgcCpf = "12.345.678/0001-95" };
-            em.InsertAutoTransaction(filial);
-            GlobalUsuario.FilialPadraoUsuario = filial;
-            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (65, 'NFC-e'), (165, 'Pedido Cupom')");
-            var tipoNota = new Tiponota { Descricao = "VENDA CUPOM", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(65) };
+            if (!em.Consultar<PdvConfigFilial>(c => c.HandleFiliais.Handle == 9501).Any())
+                Cadastrar(em);
+            // The login takes the user's default branch.
+            PessoaDaPesquisaTests.Entrar();
+            Zalneren.Forms.Util.GlobalConfig.ConfigLicenca = new ConfigLicenca { CnpjCpfCliente = "12.345.678/0001-95" };
+            var filial = em.Load<SigFiliais>(9501);
+            // The program's screens clear its session as they work: what the login loaded is gone.
+            em.Clear();
+            return filial;
+        }
+
+        private static void Cadastrar(EntityManagerBLL em)
+        {
+            NFeEnvioTests.FilialComNFCe(9501);
+            var filial = em.Load<SigFiliais>(9501);
+            em.InsertAutoTransaction(new SigFiliaisUsu { FilHandle = filial, Usuario = "maria", Padrao = 1 });
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (65, 'NFC-e'), (165, 'Pedido Cupom');" +
+                "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9501, 'GERAL', 'UTILIZA_MODULO_NFCE', 'SIM'), (9502, 'FRENTE_LOJA / FOODS', 'ENVIO_NFCE', '1')");
+            var serie = new Series { Codigo = "1" };
+            em.InsertAutoTransaction(serie);
+            var tipoNota = new Tiponota { Descricao = "VENDA CUPOM", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(65), ModeloDocto = 65, NfOrigem = "P", SnfHandle = serie };
             em.InsertAutoTransaction(tipoNota);
-            var tipoPedido = new Tipopedido { Descricao = "Cupom", TnoHandle = tipoNota, Preco = "1", Modelo = em.Load<Modelos>(165) };
+            var tabela = new Tabelas { Descricao = "VAREJO" };
+            em.InsertAutoTransaction(tabela);
+            var tipoPedido = new Tipopedido { Descricao = "Cupom", TnoHandle = tipoNota, Preco = "1", Modelo = em.Load<Modelos>(165), TabHandle = tabela };
             em.InsertAutoTransaction(tipoPedido);
             var consumidor = new Pessoas { FilHandle = filial, Codigo = 90, Nome = "CONSUMIDOR", Tipo = "F", Ativo = true, Indcli = true };
             em.InsertAutoTransaction(consumidor);
             em.InsertAutoTransaction(new PessoasComplemento { PesHandle = consumidor, Cobranca = 1 });
             var vendedor = new Vendedores { Apelido = "Balcão", Nome = "Balcão" };
             em.InsertAutoTransaction(vendedor);
-            var config = new PdvConfigFilial { HandleFiliais = filial, HandleTipoPedidoCupom = tipoPedido, HandleTipoNotaCupom = tipoNota, HandleConsumidor = consumidor, HandleVendedor = vendedor };
-            em.InsertAutoTransaction(config);
+            em.InsertAutoTransaction(new PdvConfigFilial { HandleFiliais = filial, HandleTipoPedidoCupom = tipoPedido, HandleTipoNotaCupom = tipoNota, HandleConsumidor = consumidor, HandleVendedor = vendedor });
             em.InsertAutoTransaction(new PdvConfig { Descricao = "PDV", HandleConsumidor = consumidor });
             // The NF-e presence indicators the screen lists, as the setup step makes them.
             Zalneren.Trade.Setup.TradeBanco.CriarIndicadoresPresenca();
-            foreach (var nome in new[] { "DINHEIRO", "CARTAO" })
+            foreach (var (nome, pagamento) in new[] { ("DINHEIRO", "01"), ("CARTAO", "03") })
             {
-                var forma = new FormaPagto { Descricao = nome };
+                var forma = new FormaPagto { Descricao = nome, NfceYa02TPag = pagamento };
                 em.InsertAutoTransaction(forma);
-                em.InsertAutoTransaction(new Condicoes { Descricao = nome + " A VISTA", FpgtoHandle = forma, Classificacao = "Ambas", ParcCentavo = 1 });
+                var condicao = new Condicoes { Descricao = nome + " A VISTA", FpgtoHandle = forma, Classificacao = "Ambas", ParcCentavo = 1 };
+                em.InsertAutoTransaction(condicao);
+                em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D" });
             }
-
-            var mensagens = new List<string>();
-            using (var timer = new Timer { Interval = 200 })
-            using (var tela = new FormFrenteLojaLancamento { _modeloPedido = "Venda", _filial = filial, _pdvConfigFilial = config, _vendedor = vendedor })
+            var grupo = new Grupos1 { Nome = "MERCEARIA", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var subgrupo = new Grupos2 { Nome = "MERCEARIA" };
+            em.InsertAutoTransaction(subgrupo);
+            foreach (var (codigo, nome, preco) in new[] { ("201", "ARROZ", 12.5m), ("202", "FEIJÃO", 20.5m) })
             {
-                timer.Tick += (s, e) =>
+                var item = new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, Gr2Handle = subgrupo, ClasFiscal = "10063021", ComposicaoBarra = "NÃO" };
+                em.InsertAutoTransaction(item);
+                em.InsertAutoTransaction(new Itetabfor { IteHandle = item, TabHandle = tabela, Valor11 = preco });
+            }
+        }
+
+        /// <summary>
+        /// Opens the seller screen as the program does; the sale screen it opens is handed to
+        /// vender, then closed if still open. The messages shown (and closed) are returned.
+        /// </summary>
+        private static List<string> AbrirVenda(Action<FormFrenteLojaLancamento> vender)
+        {
+            var mensagens = new List<string>();
+            Exception erro = null;
+            bool vendido = false, sair = false;
+            using (var fechar = new System.Windows.Forms.Timer { Interval = 200 })
+            using (var dirigir = new System.Windows.Forms.Timer { Interval = 300 })
+            using (var vendedores = new FormFrenteLojaVendedor())
+            {
+                fechar.Tick += (s, e) =>
                 {
-                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFrenteLojaLancamento)).ToList())
                     {
                         mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
-                        caixa.Close();
+                        if (sair)
+                            caixa.DialogResult = DialogResult.Yes;
+                        else
+                            caixa.Close();
                     }
                 };
-                timer.Start();
-                tela.Show();
+                dirigir.Tick += (s, e) =>
+                {
+                    var tela = Application.OpenForms.OfType<FormFrenteLojaLancamento>().FirstOrDefault(f => f.Visible);
+                    if (tela == null || vendido)
+                        return;
+                    vendido = true;
+                    dirigir.Stop();
+                    try { vender(tela); }
+                    catch (Exception ex) { erro = erro ?? ex; }
+                    // A screen still open (nothing sold, or a sale that stopped) is left by its Sair,
+                    // confirmed.
+                    sair = true;
+                    if (tela.Visible)
+                        Chamar(tela, "btnSair_Click", tela, EventArgs.Empty);
+                };
+                fechar.Start();
+                dirigir.Start();
+                // An exception of the screens' event handlers, which the program's window would show.
+                ThreadExceptionEventHandler falha = (o, a) => erro = erro ?? a.Exception;
+                Application.ThreadException += falha;
+                vendedores.Show();
                 Application.DoEvents();
-                Assert.True(tela.Visible);
+                Application.ThreadException -= falha;
+            }
+            if (erro != null)
+                throw new Exception(string.Join(" | ", mensagens), erro);
+            Assert.True(vendido, string.Join(" | ", mensagens));
+            return mensagens;
+        }
+
+        [Fact]
+        public void VendaAbreComAsFormasDePagamento()
+        {
+            Configurar();
+            var mensagens = AbrirVenda(tela =>
+            {
+                Assert.EndsWith("Filial: Mercado | Vendedor: Balcão", tela.Text);
                 var formas = Tela.Campo<BindingSource>(tela, "bsFormaPagto");
                 var condicoes = Tela.Campo<BindingSource>(tela, "bsCondicoesPagto");
                 Assert.Equal(new[] { "CARTAO", "DINHEIRO" }, formas.List.Cast<FormaPagto>().Select(f => f.Descricao).OrderBy(d => d));
                 Assert.Equal(new[] { ((FormaPagto)formas.Current).Descricao + " A VISTA" }, condicoes.List.Cast<Condicoes>().Select(c => c.Descricao));
                 formas.Position = 1 - formas.Position;
                 Assert.Equal(new[] { ((FormaPagto)formas.Current).Descricao + " A VISTA" }, condicoes.List.Cast<Condicoes>().Select(c => c.Descricao));
-                tela.Close();
-            }
+            });
             Assert.Empty(mensagens);
+        }
+
+        /// <summary>
+        /// Two items typed by code at the price table's prices, paid in cash and finished: the order
+        /// and its NFC-e note hold them and the note goes on to the NFC-e send.
+        /// </summary>
+        [Fact]
+        public void VendaDeDoisItensFinalizadaEmPedidoENota()
+        {
+            var filial = Configurar();
+            var em = new EntityManagerBLL();
+            int notasAntes = em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Count();
+            var mensagens = AbrirVenda(tela =>
+            {
+                foreach (var (codigo, quantidade) in new[] { ("201", 2m), ("202", 1m) })
+                {
+                    Tela.Campo<Control>(tela, "lkpItem").Focus();
+                    Application.DoEvents();
+                    Tela.Campo<Control>(tela, "lkpItem").Text = codigo;
+                    Tela.Campo<Control>(tela, "edtIteQuantidade").Focus();
+                    Application.DoEvents();
+                    Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtIteQuantidade").EditValue = quantidade;
+                    // Tab through the discount fields; leaving the last one saves the item.
+                    foreach (var campo in new[] { "edtItePercDesconto", "edtIteVlrDesconto", "lkpItem" })
+                    {
+                        Tela.Campo<Control>(tela, campo).Focus();
+                        Application.DoEvents();
+                    }
+                }
+                Assert.Equal(45.5m, (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotPedido").EditValue);
+                Chamar(tela, "btnFormaPgto_Click", tela, EventArgs.Empty);
+                var formas = Tela.Campo<BindingSource>(tela, "bsFormaPagto");
+                formas.Position = formas.List.Cast<FormaPagto>().ToList().FindIndex(f => f.Descricao == "DINHEIRO");
+                Application.DoEvents();
+                Chamar(tela, "btnConfirmarValorPagamento_Click", tela, EventArgs.Empty);
+                Chamar(tela, "btnFinalizarPedido_Click", tela, EventArgs.Empty);
+                Application.DoEvents();
+            });
+            em.Clear();
+            var nota = em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).OrderByDescending(n => n.Handle).First();
+            Assert.Equal(notasAntes + 1, em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Count());
+            Assert.Equal((65, 45.5m), (nota.ModeloDocto, nota.Total));
+            Assert.Equal(new[] { ("ARROZ", 2m, 25m), ("FEIJÃO", 1m, 20.5m) },
+                em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Quantidade, i.Total)));
+            Assert.Equal(new[] { 45.5m }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => p.Valor));
+            var pedido = em.Consultar<NotaPedido>(n => n.NtaHandle.Handle == nota.Handle).Select(n => n.GpeHandle).Distinct().ToList().Single();
+            Assert.Equal(("Baixado", 45.5m), (pedido.FSituacao, pedido.Total));
+            // The NFC-e send stops at the items' tax situation, which the product database's tax
+            // function fills (README).
+            Assert.Contains(mensagens, m => m.Contains("O Item ARROZ não possui tributação"));
         }
     }
 }

@@ -35,8 +35,8 @@ namespace Zalneren.Trade.Tests
             }
         }
 
-        /// <summary>A branch with its NF-e and NFC-e settings and a note of the model given, with two items (of the simple-tax situation given) and one instalment.</summary>
-        private static int Nota(int handle, short modelo, string tributacaoSimples = "102")
+        /// <summary>A branch (of the handle given) in São Paulo with its NF-e and NFC-e settings, which the fiscal components' stand-in serves.</summary>
+        internal static void FilialComNFCe(int handle)
         {
             Executar("insert into Pais (HANDLE, NOME, IBGE) select 9301, 'Brasil', '1058' where not exists (select 1 from Pais where HANDLE = 9301);" +
                 "insert into UF (Handle, Sigla, Nome, IBGE, PAI_HANDLE) select 9301, 'SP', 'São Paulo', '35', 9301 where not exists (select 1 from UF where Handle = 9301);" +
@@ -46,8 +46,15 @@ namespace Zalneren.Trade.Tests
                 "insert into TRADE_LISTAS (HANDLE, TIPO, DESCRICAO, VALOR) select 9301, 'infRespTec', 'CNPJ', '11222333000181' where not exists (select 1 from TRADE_LISTAS where HANDLE = 9301);" +
                 "insert into SIG_FILIAIS (Handle, NOME, Razao, CGC_CPF, ENDERECO, NUMERO, BAIRRO, CEP, CID_HANDLE, ESTADO, InscRg) values (@p1, 'Mercado', 'Mercado Exemplo Ltda', '12.345.678/0001-95', 'Rua A', 10, 'Centro', '01001000', 9301, 'SP', '111111111111');" +
                 "insert into ConfigNfe (HANDLE, FIL_HANDLE, ReceitaModo, ReceitaAmbiente, ReceitaVersaoManual, FusoHorario, DanfeModoImpressao, DanfeImprimirAutomatico) values (@p1, @p1, 'NORMAL', 'Homologação', '4.00', '-03:00', 'Nenhum', 0);" +
-                "insert into ConfigNfce (HANDLE, FIL_HANDLE, RECEITAMODO, RECEITAAMBIENTE, RECEITAVERSAOMANUAL, FUSOHORARIO, DANFCEMODOIMPRESSAO, DANFCEIMPRIMIRAUTOMATICO, TOKENID, TOKENNUMERO) values (@p1, @p1, 'NORMAL', 'Homologação', '4.00', '-03:00', 'Nenhum', 0, '000001', 'TOKEN');" +
-                "insert into PESSOAS (HANDLE, NOME, CGC_CPF, TIPO) values (@p1, 'Cliente Exemplo', '98.765.432/0001-98', 'J');" +
+                "insert into ConfigNfce (HANDLE, FIL_HANDLE, RECEITAMODO, RECEITAAMBIENTE, RECEITAVERSAOMANUAL, FUSOHORARIO, DANFCEMODOIMPRESSAO, DANFCEIMPRIMIRAUTOMATICO, TOKENID, TOKENNUMERO, CERTIFICADONOME) values (@p1, @p1, 'NORMAL', 'Homologação', '4.00', '-03:00', 'Nenhum', 0, '000001', 'TOKEN', 'Certificado Exemplo')",
+                DateTime.Now, handle);
+        }
+
+        /// <summary>A branch with its NF-e and NFC-e settings and a note of the model given, with two items (of the simple-tax situation given) and one instalment.</summary>
+        private static int Nota(int handle, short modelo, string tributacaoSimples = "102")
+        {
+            FilialComNFCe(handle);
+            Executar("insert into PESSOAS (HANDLE, NOME, CGC_CPF, TIPO) values (@p1, 'Cliente Exemplo', '98.765.432/0001-98', 'J');" +
                 "insert into ITENS (HANDLE, Codigo, Descricao, CLAS_FISCAL) values (@p1, 'P-1', 'Arroz', '10063021'), (@p1 + 1, 'P-2', 'Feijão', '07133399');" +
                 "insert into NOTAS (HANDLE, FIL_HANDLE, PES_HANDLE, MODELO, MODELO_DOCTO, NUMERO, SERIE, ENT_SAI, DATA_EMISSAO, HoraEmissao, DataSaida, HoraSaida, PESSOA_NOME, PESSOA_CGC_CPF, PessoaEndereco, PessoaNumeroEndereco, PessoaBairro, PessoaCidade, PessoaUf, PessoaCep, PessoaContrib, ItensTotal, TOTAL)" +
                 " values (@p1, @p1, @p1, 1, @p2, '777', '1', 'S', @p0, @p0, @p0, @p0, 'Cliente Exemplo', '98.765.432/0001-98', 'Rua B', 20, 'Vila', 'São Paulo', 'SP', '02002000', 1, 45.5, 45.5);" +
