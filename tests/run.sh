@@ -13,12 +13,12 @@ for projeto in tests/*.Tests/*.Tests.csproj; do
 done
 # The tray sync programs' tests, one test per host: their forms' sync threads outlive them, and
 # Mono's test host crashes now and then while unloading after the test has run. That crash counts
-# only when the summary does not show the test passed.
-for teste in $(grep -ho "public void [A-Za-z0-9_]*" tests/Zalneren.Sync.Tests/*.cs | awk '{print $3}'); do
-  saida=$(dotnet test tests/Zalneren.Sync.Tests --no-build --filter "FullyQualifiedName~.$teste" 2>&1); codigo=$?
+# only when neither the test's own result line nor the summary shows the test passed.
+for teste in $(grep -h -A1 "\[Fact" tests/Zalneren.Sync.Tests/*.cs | grep -o "public void [A-Za-z0-9_]*" | awk '{print $3}'); do
+  saida=$(dotnet test tests/Zalneren.Sync.Tests --no-build --filter "FullyQualifiedName~.$teste" --logger "console;verbosity=normal" 2>&1); codigo=$?
   echo "$saida"
   if [ $codigo -ne 0 ]; then
-    if echo "$saida" | grep -qE "Passed!  - Failed: +0, Passed: +1, Skipped: +0, Total: +1,"; then
+    if echo "$saida" | grep -qE "^ +Passed [A-Za-z0-9_.]*\.$teste \[|Passed!  - Failed: +0, Passed: +1, Skipped: +0, Total: +1,"; then
       echo "Zalneren.Sync.Tests.$teste passed; the test host crashed afterwards, while unloading"
     else
       rc=1
