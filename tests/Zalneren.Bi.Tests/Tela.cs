@@ -28,6 +28,12 @@ namespace Zalneren.Bi.Tests
             }
         }
 
+        /// <summary>Calls a screen's own (private) method, as its buttons and handlers do.</summary>
+        public static object Chamar(object dono, string nome, params object[] argumentos)
+        {
+            return dono.GetType().GetMethod(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(dono, argumentos);
+        }
+
         public static T Campo<T>(object dono, string nome)
         {
             return (T)dono.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dono);

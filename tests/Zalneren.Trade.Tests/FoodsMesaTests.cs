@@ -21,11 +21,6 @@ namespace Zalneren.Trade.Tests
     /// </summary>
     public class FoodsMesaTests : IClassFixture<BackupDocumentosTests.Banco>
     {
-        private static object Chamar(object tela, string metodo, params object[] argumentos)
-        {
-            return tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, argumentos);
-        }
-
         [Fact]
         public void MesaComDoisItensPagaEmDinheiroFechaEmPedidoENota()
         {
@@ -86,8 +81,8 @@ namespace Zalneren.Trade.Tests
                         var linhas = Tela.Campo<IList<InformacoesPagamento>>(pagamento, "_listPagamentos");
                         var atual = Tela.Campo<BindingSource>(pagamento, "bsPagamentos");
                         atual.Position = linhas.IndexOf(linhas.Single(l => l.HandleCondicaoPagamento == dinheiro.Handle));
-                        Chamar(pagamento, "executarOperacaoFormaPgto", atual.Current, "AtribuirSaldo");
-                        Chamar(pagamento, "btnSalvarPagamento_Click", pagamento, EventArgs.Empty);
+                        Tela.Chamar(pagamento, "executarOperacaoFormaPgto", atual.Current, "AtribuirSaldo");
+                        Tela.Chamar(pagamento, "btnSalvarPagamento_Click", pagamento, EventArgs.Empty);
                     }
                     // Messages and the error window of the item price are read and closed.
                     foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFoodsPedidoPagamento)).ToList())
@@ -100,7 +95,7 @@ namespace Zalneren.Trade.Tests
                 tela.Show();
                 Application.DoEvents();
                 Tela.Campo<Control>(tela, "lkpCartaoMesa").Text = "7";
-                Chamar(tela, "lkpCartaoMesa_Validated", tela, EventArgs.Empty);
+                Tela.Chamar(tela, "lkpCartaoMesa_Validated", tela, EventArgs.Empty);
                 Assert.Equal("OCUPADA", em.Load<FoodsMesas>(mesa.Handle).Status);
 
                 foreach (var (codigo, quantidade) in new[] { ("101", 1m), ("102", 2m), ("999", 0m) })
@@ -108,21 +103,21 @@ namespace Zalneren.Trade.Tests
                     Tela.Campo<Control>(tela, "lkpItem").Focus();
                     Application.DoEvents();
                     Tela.Campo<Control>(tela, "lkpItem").Text = codigo;
-                    Chamar(tela, "lkpItem_PreviewKeyDown", tela, new PreviewKeyDownEventArgs(Keys.Return));
+                    Tela.Chamar(tela, "lkpItem_PreviewKeyDown", tela, new PreviewKeyDownEventArgs(Keys.Return));
                     Tela.Campo<Control>(tela, "edtItemQuantidade").Focus();
                     Application.DoEvents();
                     if (quantidade > 0)
                     {
                         Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtItemQuantidade").EditValue = quantidade;
-                        Chamar(tela, "edtItemQuantidade_Validated", tela, EventArgs.Empty);
+                        Tela.Chamar(tela, "edtItemQuantidade_Validated", tela, EventArgs.Empty);
                     }
-                    Chamar(tela, "btnItemAdicionar_Click", tela, EventArgs.Empty);
+                    Tela.Chamar(tela, "btnItemAdicionar_Click", tela, EventArgs.Empty);
                     Application.DoEvents();
                 }
                 Assert.Contains(mensagens, m => m.Contains("O produto não foi informado."));
                 Assert.Equal("30,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
 
-                Chamar(tela, "btnFaturarPedido_Click", tela, EventArgs.Empty);
+                Tela.Chamar(tela, "btnFaturarPedido_Click", tela, EventArgs.Empty);
             }
             em.Clear();
             Assert.Equal("LIVRE", em.Load<FoodsMesas>(mesa.Handle).Status);

@@ -133,13 +133,8 @@ namespace Zalneren.Trade.Tests
             tela.Show();
             Application.DoEvents();
             Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.ComboBoxEdit>(tela, "lkpTipoNota").Text = tipoNota.Handle.ToString();
-            Chamar(tela, "lkpTipoNota_Leave", tela, EventArgs.Empty);
+            Zalneren.Bi.Tests.Tela.Chamar(tela, "lkpTipoNota_Leave", tela, EventArgs.Empty);
             return tela;
-        }
-
-        private static object Chamar(FormFoodsPedidoPagamento tela, string metodo, params object[] argumentos)
-        {
-            return typeof(FormFoodsPedidoPagamento).GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, argumentos);
         }
 
         [Fact]
@@ -151,7 +146,7 @@ namespace Zalneren.Trade.Tests
             {
                 Assert.Equal(20m, Convert.ToDecimal(Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotalPedido").EditValue));
 
-                Chamar(tela, "btnSalvarPagamento_Click", tela, EventArgs.Empty);
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "btnSalvarPagamento_Click", tela, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Contains(mensagens, m => m.Contains("Pedido não possui parcela."));
                 Assert.NotEqual(DialogResult.OK, tela.DialogResult);
@@ -174,11 +169,11 @@ namespace Zalneren.Trade.Tests
                 {
                     pagamentos.Position = linhas.IndexOf(linhas.Single(l => l.HandleCondicaoPagamento == condicao.Handle));
                     linhas[pagamentos.Position].ValorPagamento = valor;
-                    Chamar(tela, "repositoryFormaPgtoValor_Leave", tela, EventArgs.Empty);
+                    Zalneren.Bi.Tests.Tela.Chamar(tela, "repositoryFormaPgtoValor_Leave", tela, EventArgs.Empty);
                 }
                 Assert.Equal(2.01m, Convert.ToDecimal(Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtValorTroco").EditValue));
 
-                Chamar(tela, "btnSalvarPagamento_Click", tela, EventArgs.Empty);
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "btnSalvarPagamento_Click", tela, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Empty(mensagens);
                 Assert.Equal(DialogResult.OK, tela.DialogResult);

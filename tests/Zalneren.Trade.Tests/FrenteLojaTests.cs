@@ -21,11 +21,6 @@ namespace Zalneren.Trade.Tests
     /// </summary>
     public class FrenteLojaTests : IClassFixture<BancoPesquisaFixture>
     {
-        private static object Chamar(object tela, string metodo, params object[] argumentos)
-        {
-            return tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, argumentos);
-        }
-
         /// <summary>The user's default branch with its storefront settings, its seller, the cash and card forms and two items in the sale's price table.</summary>
         private static SigFiliais Configurar()
         {
@@ -122,7 +117,7 @@ namespace Zalneren.Trade.Tests
                     // confirmed.
                     sair = true;
                     if (tela.Visible)
-                        Chamar(tela, "btnSair_Click", tela, EventArgs.Empty);
+                        Tela.Chamar(tela, "btnSair_Click", tela, EventArgs.Empty);
                 };
                 fechar.Start();
                 dirigir.Start();
@@ -184,12 +179,12 @@ namespace Zalneren.Trade.Tests
                     }
                 }
                 Assert.Equal(45.5m, (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotPedido").EditValue);
-                Chamar(tela, "btnFormaPgto_Click", tela, EventArgs.Empty);
+                Tela.Chamar(tela, "btnFormaPgto_Click", tela, EventArgs.Empty);
                 var formas = Tela.Campo<BindingSource>(tela, "bsFormaPagto");
                 formas.Position = formas.List.Cast<FormaPagto>().ToList().FindIndex(f => f.Descricao == "DINHEIRO");
                 Application.DoEvents();
-                Chamar(tela, "btnConfirmarValorPagamento_Click", tela, EventArgs.Empty);
-                Chamar(tela, "btnFinalizarPedido_Click", tela, EventArgs.Empty);
+                Tela.Chamar(tela, "btnConfirmarValorPagamento_Click", tela, EventArgs.Empty);
+                Tela.Chamar(tela, "btnFinalizarPedido_Click", tela, EventArgs.Empty);
                 Application.DoEvents();
             });
             em.Clear();

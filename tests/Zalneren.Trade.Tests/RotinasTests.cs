@@ -55,11 +55,6 @@ namespace Zalneren.Trade.Tests
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
         }
 
-        private static object Chamar(object tela, string metodo, params object[] argumentos)
-        {
-            return tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(tela, argumentos);
-        }
-
         private static T Valor<T>(object tela, string propriedade)
         {
             return (T)tela.GetType().GetProperty(propriedade, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(tela);
@@ -81,7 +76,7 @@ namespace Zalneren.Trade.Tests
                     }
                 };
                 timer.Start();
-                Chamar(tela, botao, tela, EventArgs.Empty);
+                Zalneren.Bi.Tests.Tela.Chamar(tela, botao, tela, EventArgs.Empty);
             }
             return mensagens;
         }
@@ -120,7 +115,7 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal(new[] { "Informe antes o diretório." }, Clicar(tela, "btnCarregarArquivos_Click"));
 
                 Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "edtDiretorio").Text = pasta;
-                Chamar(tela, "edtDiretorio_Leave", tela, EventArgs.Empty);
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "edtDiretorio_Leave", tela, EventArgs.Empty);
                 Assert.Empty(Clicar(tela, "btnCarregarArquivos_Click"));
                 var arquivo = Assert.Single(Valor<IList<InformacaoArquivoNFe>>(tela, "_listaArquivosNFe"));
                 Assert.Equal(new object[] { chave, "1234", "1", 35.5m, "Fornecedor de Grãos Ltda", "98.765.432/0001-98", new DateTime(2026, 12, 10) },
@@ -181,7 +176,7 @@ namespace Zalneren.Trade.Tests
                 itens.Rows.Add("QUEIJO MUSSARELA", "123", "123", "dd/mm", 7, 0, 3, 42, 0, 0, 1, 1, 39.90m, true);
                 itens.Rows.Add("PRESUNTO", "124", "124", "", 7, 0, 5, 0, 0, 0, 1, 1, 29.50m, false);
                 typeof(FormRotExportarItensMgv6).GetField("_dtItens", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(tela, itens);
-                Chamar(tela, "AtualizarGridItens");
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "AtualizarGridItens");
                 Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "cbbModeloArquivo").Text = "MGV6";
                 Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "edtPathArquivo").Text = arquivo;
 
@@ -224,14 +219,14 @@ namespace Zalneren.Trade.Tests
 
                 var documentos = new List<p_ListaExtratoPessoaPeriodo> { Documento(1, "Receber", 100m), Documento(2, "Pagar", 40m), Documento(3, "Receber", 7m) };
                 tela.GetType().GetProperty("_saldos", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(tela, documentos.ToDictionary(x => x.Handle, x => x.Saldo));
-                Chamar(tela, "atualizarDoctosFinanceiro", documentos);
-                Chamar(tela, "AtualizarGridDoctos");
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "atualizarDoctosFinanceiro", documentos);
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "AtualizarGridDoctos");
                 Assert.Equal(new[] { "Não existem registros para processar." }, Clicar(tela, "btnBaixar_Click"));
 
                 Clicar(tela, "btnTodos_Click");
                 var grade = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwDocumentos");
                 grade.FocusedRowHandle = 0;
-                Chamar(tela, "AtualizarValorMontante", null, new DevExpress.XtraEditors.SpinEdit { EditValue = 5m }, null);
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "AtualizarValorMontante", null, new DevExpress.XtraEditors.SpinEdit { EditValue = 5m }, null);
                 decimal Total(string campo) => Convert.ToDecimal(Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.SpinEdit>(tela, campo).EditValue);
                 Assert.Equal(new[] { 107m, 5m, 112m, 40m, 40m, 147m, 152m },
                     new[] { "edtReceberValor", "edtReceberJuros", "edtReceberMontante", "edtPagarValor", "edtPagarMontante", "edtTotalValor", "edtTotalMontante" }.Select(Total));
