@@ -2,8 +2,8 @@
 // database are given as SQL Server's `exec name @PARAM = :PARAM, ...` (NamedQueries.hbm.xml); the
 // stand-in's plainest forms of those procedures are PostgreSQL functions with the same parameter
 // names, so when such a command runs it is called as `select * from name("PARAM" => ...)`.
-// SQL Server's server catalog, `master.dbo.` names, is the `master` schema of
-// stubs/EntityFrameworkPostgreSql/shims.sql, other `dbo.` names are PostgreSQL's default schema,
+// `dbo.` is dropped: other `dbo.` names are PostgreSQL's default schema, and SQL Server's server
+// catalog, `master.dbo.` names, the `master` schema of stubs/EntityFrameworkPostgreSql/shims.sql;
 // a bracketed name is a quoted lower-case one, as the schema has it, and T-SQL's TOP n is LIMIT n.
 // Every other statement goes to PostgreSQL as NHibernate wrote it.
 using System.Data;
@@ -33,7 +33,7 @@ namespace PostgreSqlStandIn
             var exec = Exec.Match(sql ?? "");
             if (!exec.Success)
             {
-                string s = Regex.Replace(Regex.Replace(sql ?? "", @"\bmaster\.dbo\.", "master.", RegexOptions.IgnoreCase), @"\bdbo\.", "", RegexOptions.IgnoreCase);
+                string s = Regex.Replace(sql ?? "", @"\bdbo\.", "", RegexOptions.IgnoreCase);
                 return Top(Regex.Replace(s, @"\[([A-Za-z_]\w*)\]", m => "\"" + m.Groups[1].Value.ToLowerInvariant() + "\""));
             }
             var argumentos = Argumento.Matches(exec.Groups[2].Value).Cast<Match>().Select(a => "\"" + a.Groups[1].Value + "\" => " + a.Groups[2].Value.Trim());
