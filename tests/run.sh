@@ -14,9 +14,9 @@ done
 # The tray sync programs' tests, one test per host: their forms' sync threads outlive them, and
 # Mono's test host crashes now and then while unloading after the test has run. That crash counts
 # only when neither the test's own result line nor the summary shows the test passed; when the host
-# crashed before the test's result was printed at all, the test is run again (three tries at most).
+# crashed before the test's result was printed at all, the test is run again (five tries at most).
 for teste in $(grep -h -A1 "\[Fact" tests/Zalneren.Sync.Tests/*.cs | grep -o "public void [A-Za-z0-9_]*" | awk '{print $3}'); do
-  for tentativa in 1 2 3; do
+  for tentativa in 1 2 3 4 5; do
     saida=$(dotnet test tests/Zalneren.Sync.Tests --no-build --filter "FullyQualifiedName~.$teste" --logger "console;verbosity=normal" 2>&1); codigo=$?
     echo "$saida"
     [ $codigo -eq 0 ] && break
@@ -24,7 +24,7 @@ for teste in $(grep -h -A1 "\[Fact" tests/Zalneren.Sync.Tests/*.cs | grep -o "pu
       echo "Zalneren.Sync.Tests.$teste passed; the test host crashed afterwards, while unloading"
       break
     fi
-    if [ $tentativa -eq 3 ] || echo "$saida" | grep -qE "^ +Failed [A-Za-z0-9_.]*\.$teste \[|Failed!|Test Run Failed"; then
+    if [ $tentativa -eq 5 ] || echo "$saida" | grep -qE "^ +Failed [A-Za-z0-9_.]*\.$teste \[|Failed!|Test Run Failed"; then
       rc=1
       break
     fi
