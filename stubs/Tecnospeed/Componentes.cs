@@ -114,8 +114,13 @@ namespace NFeX
             return Convert.ToBase64String(saida.ToArray());
         }
 
-        public string ConverterLoteParaXML(string aLote, LayoutConv aLayout, string aVersao) =>
-            throw new NotSupportedException("A conversão de layouts TXT/REC depende dos dicionários do componente e não existe no stand-in.");
+        /// <summary>A TX2 lot (the file aLote names) through the NF-e dataset; the REC layout needs the component's dictionaries.</summary>
+        public string ConverterLoteParaXML(string aLote, LayoutConv aLayout, string aVersao)
+        {
+            if (aLayout != LayoutConv.lkTx2)
+                throw new NotSupportedException("A conversão do layout REC depende dos dicionários do componente e não existe no stand-in.");
+            return new NFeDataSetX.spdNFeDataSetX { VersaoEsquema = aVersao }.ConverterTx2(File.ReadAllLines(aLote));
+        }
 
         public string ImprimirDanfe(string aNumLote, string aLoteNotas, string aArquivoModelo, string aImpressora) { ServidorFiscal.Verificar(aLoteNotas); return string.Empty; }
         public string ExportarDanfe(string aNumLote, string aLoteNotas, string aArquivoModelo, int aFormato, string aExportarParaArquivo) { ServidorFiscal.Exportar(aLoteNotas, aExportarParaArquivo); return aExportarParaArquivo; }

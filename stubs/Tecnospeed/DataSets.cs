@@ -154,6 +154,24 @@ namespace Tecnospeed.DataSets
             Documentos.Add(Atual);
         }
 
+        /// <summary>Reads a TX2 lot, the component's text form of these very calls: INCLUIR and SALVAR open and
+        /// close a document, INCLUIRITEM and SALVARITEM an item, any other line is a field as SetCampo takes it
+        /// ("campo_ID=valor"). Gives each document's XML, one a line.</summary>
+        public string ConverterTx2(string[] linhas)
+        {
+            foreach (var linha in linhas.Where(l => l.Trim().Length > 0))
+                switch (linha.Trim().ToUpperInvariant())
+                {
+                    case "INCLUIR": Incluir(); break;
+                    case "SALVAR": Salvar(); break;
+                    case "INCLUIRITEM": IncluirItem(); break;
+                    case "SALVARITEM": SalvarItem(); break;
+                    default: SetCampo(linha); break;
+                }
+            var doc = new XmlDocument();
+            return string.Join(Environment.NewLine, Documentos.Select(d => EscreverDocumento(doc, d).OuterXml));
+        }
+
         protected abstract string MontarChaveSemDigito();
         protected abstract void GravarDigitoEId(int dv, string id);
 
