@@ -448,9 +448,9 @@ namespace Zalneren.Util
         public static string getIpMaquina(int indice)
         {
             var nome = Dns.GetHostName();
-            // Index 1 is the default address, so this throws when the host resolves to fewer than
-            // two addresses. An out-of-range indice keeps that default.
-            var ip = Dns.GetHostAddresses(nome)[1].ToString();
+            // Index 1 is the default address, or index 0 when the host resolves to one address.
+            // An out-of-range indice keeps that default.
+            var ip = Dns.GetHostAddresses(nome)[Math.Min(1, Dns.GetHostAddresses(nome).Length - 1)].ToString();
 
             if (Dns.GetHostAddresses(nome).Count() > indice)
                 ip = Dns.GetHostAddresses(nome)[indice].ToString();

@@ -169,15 +169,24 @@ namespace Zalneren.Programas.Tests
         }
 
         /// <summary>
-        /// The microterminal server started from its window walks a terminal (stubs/Pmtger: a TCP
-        /// client) through its first steps and refuses a table that does not exist.
+        /// The microterminal server opened as its start opens it (Load: the machine's address, where
+        /// its name may have one only, then the user's branch and its Foods settings) and started
+        /// from its window walks a terminal (stubs/Pmtger: a TCP client) through its first steps and
+        /// refuses a table that does not exist.
         /// </summary>
         [Fact]
         public void Microterminal_conduz_o_terminal_e_recusa_mesa_inexistente()
         {
+            var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
+            Salvar(new SigFiliaisUsu { FilHandle = filial, Usuario = "caixa", Padrao = 1 });
+            Salvar(new FoodsConfigFilial { HandleFiliais = filial });
             Environment.SetEnvironmentVariable("PMTGER_PORTA", "18927");
             using (var tela = new Zalneren.Microterminal.FormServidorMicroterminal())
             {
+                tela.Show();
+                Application.DoEvents();
+                Assert.Contains(Tela.Campo<Control>(tela, "lblIpServidor").Text, System.Net.Dns.GetHostAddresses(System.Net.Dns.GetHostName()).Select(a => a.ToString()));
+                Assert.NotNull(Tela.Campo<FoodsConfigFilial>(tela, "_foodsConfigFilial"));
                 Chamar(tela, "btnServidor_Click", EventArgs.Empty);
                 Assert.Equal("Finalizar Servidor", Tela.Campo<Control>(tela, "btnServidor").Text);
                 var tela_do_terminal = new System.Text.StringBuilder();
