@@ -9,6 +9,8 @@ pg_ctlcluster "$ver" main status >/dev/null 2>&1 || pg_ctlcluster "$ver" main st
 pg() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -qtAc "$1"; }
 for i in $(seq 1 30); do pg "select 1" >/dev/null 2>&1 && break; sleep 1; done
 [ "$(pg "select 1 from pg_roles where rolname = 'zalneren'")" = 1 ] || pg "create role zalneren login password 'zalneren'"
+# EvdeNix's backup procedure has the server run pg_dump (COPY ... TO PROGRAM).
+pg "grant pg_execute_server_program to zalneren"
 [ "$(pg "select 1 from pg_database where datname = 'zalneren'")" = 1 ] || pg "create database zalneren owner zalneren"
 # A second database for the DAL tests, which make their own schema while the entity tests run.
 [ "$(pg "select 1 from pg_database where datname = 'zalneren_dal'")" = 1 ] || pg "create database zalneren_dal owner zalneren"

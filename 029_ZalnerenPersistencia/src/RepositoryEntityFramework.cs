@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Linq;
 using System.Linq.Expressions;
 using Zalneren.Infra;
@@ -176,14 +177,17 @@ namespace Zalneren.Persistencia
         }
         public void ExecuteSqlCommand(string connectionString, string sql, object[] parameters)
         {
-            using (SqlConnection cn = new SqlConnection(connectionString))
+            // The connection comes from the context's own provider, the one the settings name.
+            using (DbConnection cn = DbProviderFactories.GetFactory(DataContext.Database.Connection).CreateConnection())
             {
+                cn.ConnectionString = connectionString;
                 // The setting is in minutes: a value of 2 gives a 120-second command timeout. A
                 // missing setting converts to 0, which ADO.NET treats as no timeout.
                 int timeOut = Convert.ToInt32(ConfigurationManager.AppSettings["TimeOutSqlCommand"]);
 
                 // The procedure name is placed inside the dbo brackets without escaping.
-                SqlCommand cmd = new SqlCommand("[dbo].[" + sql + "]", cn);
+                DbCommand cmd = cn.CreateCommand();
+                cmd.CommandText = "[dbo].[" + sql + "]";
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddRange(parameters);
 

@@ -118,10 +118,10 @@ namespace EntityFrameworkPostgreSql
                     Direction = origem.Direction,
                     Value = origem.Value ?? DBNull.Value,
                 };
-                if (origem is System.Data.SqlClient.SqlParameter && origem.Direction == ParameterDirection.Input && (origem.Value is string || origem.Value == null || origem.Value == DBNull.Value))
+                if (CommandType == CommandType.Text && origem is System.Data.SqlClient.SqlParameter && origem.Direction == ParameterDirection.Input && (origem.Value is string || origem.Value == null || origem.Value == DBNull.Value))
                 {
                     // SQL Server converts the code's text (or null) parameter wherever another type is wanted (a function's int
-                    // argument): each place gets its own copy, its type left open for PostgreSQL to read as that place needs.
+                    // argument): each place of the text gets its own copy, its type left open for PostgreSQL to read as that place needs.
                     int n = 0;
                     comando.CommandText = System.Text.RegularExpressions.Regex.Replace(comando.CommandText, "@" + nome + @"(?!\w)", m => m.Value + "_" + ++n, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                     for (int i = 1; i <= n; i++)

@@ -26,11 +26,11 @@ namespace Zalneren.EvdeNix.Tests
             pasta = Path.Combine(Path.GetTempPath(), "evdenix-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
 
-            // The program reads the database name from Trade.exe.config one folder above its own.
+            // The program reads the database from Trade.exe.config one folder above its own: the tests' one.
             var configTrade = Zalneren.Infra.AppConfig.getArquivoConfigTrade();
             File.WriteAllText(configTrade,
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><appSettings>" +
-                "<add key=\"connection_string_native\" value=\"Data Source=127.0.0.1;Initial Catalog=ZALNEREN_TESTE;User ID=sa;Password=x\" />" +
+                "<add key=\"connection_string_native\" value=\"Data Source=127.0.0.1;Initial Catalog=zalneren_evdenix;User ID=zalneren;Password=zalneren\" />" +
                 "</appSettings></configuration>");
         }
 
@@ -72,6 +72,54 @@ namespace Zalneren.EvdeNix.Tests
                 }
             }
             Assert.Empty(Directory.GetFiles(Path.Combine(pasta, "TesteBackup")));
+        }
+
+        /// <summary>
+        /// The run's backup: the database's p_Executar_Backup_Banco (shipped with the context, as the
+        /// setup step makes it) writes the named database's dump to the program's .bak, which the
+        /// upload zips and posts to the API, here a local listener that refuses it (no status call
+        /// or e-mail follows).
+        /// </summary>
+        [Fact]
+        public void Executar_GeraODumpDoBancoQueOUploadEnviaCompactado()
+        {
+            using (var banco = new Zalneren.Persistencia.EFUnitOfWork())
+                Zalneren.EntityFramework.Setup.Program.Funcoes(banco.Context);
+            // The database server writes the file as its own system user.
+            Process.Start("chmod", "777 " + pasta).WaitForExit();
+            int porta = PortaLivre();
+            var corpos = new System.Collections.Generic.List<string>();
+            using (var api = new System.Net.HttpListener())
+            {
+                api.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+                api.Start();
+                new Thread(() =>
+                {
+                    while (true)
+                    {
+                        var contexto = api.GetContext();
+                        using (var leitor = new StreamReader(contexto.Request.InputStream)) corpos.Add(contexto.Request.Url.AbsolutePath + " " + leitor.ReadToEnd());
+                        byte[] resposta = System.Text.Encoding.UTF8.GetBytes("{\"IsValid\":false,\"Message\":\"recusado\"}");
+                        contexto.Response.OutputStream.Write(resposta, 0, resposta.Length);
+                        contexto.Response.Close();
+                    }
+                }) { IsBackground = true }.Start();
+                var backup = new TaskBackup(new ConfigLicenca { CnpjCpfCliente = "12.345.678/0001-90", BackupAutomatico = "Ambos" }, pasta, "ftp://127.0.0.1/", "http://127.0.0.1:" + porta + "/");
+
+                backup.Executar("pbl-backup");
+                Assert.Contains("PostgreSQL database dump", File.ReadAllText(backup.GetNomeArquivoBackupBak));
+                backup.UpLoadApi("pbl-backup", new FilialDto { Nome = "Filial Teste" }, pasta);
+            }
+
+            Assert.Equal(3, corpos.Count);
+            Assert.StartsWith("/api/document/upload {", corpos[0]);
+            var arquivo = Newtonsoft.Json.Linq.JObject.Parse(corpos[0].Substring(corpos[0].IndexOf(' ') + 1))["Arquivos"][0];
+            using (var zip = ZipFile.Read(new MemoryStream(Convert.FromBase64String((string)arquivo["Conteudo"]))))
+            using (var lido = new MemoryStream())
+            {
+                Assert.Single(zip.Entries).Extract(lido);
+                Assert.Contains("PostgreSQL database dump", System.Text.Encoding.UTF8.GetString(lido.ToArray()));
+            }
         }
 
         [Fact]
