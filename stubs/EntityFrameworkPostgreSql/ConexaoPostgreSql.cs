@@ -2,7 +2,7 @@
 // the invariant name "Npgsql" on this machine. It wraps Npgsql's connection so that the code's own
 // SQL and parameters, written for SQL Server (T-SQL text, SqlParameter objects handed to
 // Database.SqlQuery / ExecuteSqlCommand), run on the PostgreSQL stand-in: each command is translated
-// (SqlServerDialect) and its parameters copied to Npgsql's when it runs, so given SQL stays as
+// (stubs/PostgreSqlStandIn's SqlServerDialect) and its parameters copied to Npgsql's when it runs, so given SQL stays as
 // written. Connection strings may be in SQL Server form (Data Source, Initial Catalog ...).
 using System;
 using System.Collections;
@@ -103,7 +103,7 @@ namespace EntityFrameworkPostgreSql
         /// <summary>Runs the translated text on the Npgsql connection, in its transaction, with the parameters copied; output values come back.</summary>
         private T Executar<T>(Func<NpgsqlCommand, T> executar)
         {
-            var comando = new NpgsqlCommand(SqlServerDialect.Traduzir(CommandText), ((ConexaoPostgreSql)DbConnection).Npgsql, (DbTransaction as TransacaoPostgreSql)?.Npgsql)
+            var comando = new NpgsqlCommand(PostgreSqlStandIn.SqlServerDialect.Traduzir(CommandText), ((ConexaoPostgreSql)DbConnection).Npgsql, (DbTransaction as TransacaoPostgreSql)?.Npgsql)
             {
                 CommandType = CommandType,
                 CommandTimeout = CommandTimeout,

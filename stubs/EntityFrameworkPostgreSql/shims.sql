@@ -1,5 +1,5 @@
--- Database stand-in (not product code): what the PostgreSQL stand-in needs beside the translation of
--- stubs/EntityFrameworkPostgreSql. SQL Server compares its bit columns with 1 and 0, as EF writes
+-- Database stand-in (not product code): what the PostgreSQL stand-in needs beside the T-SQL translation of
+-- stubs/PostgreSqlStandIn (SqlServerDialect, for both NHibernate and EF). SQL Server compares its bit columns with 1 and 0, as EF writes
 -- them ("1 = [Ativo]"); these operators let a boolean column be compared with an integer the same
 -- way. Run on each database by tests/setup-db.sh.
 set client_min_messages = warning;
@@ -26,6 +26,16 @@ end $$;
 -- T-SQL's DATEDIFF(part, start, end) (the translation quotes the part): the part's boundaries crossed between the two.
 create or replace function datediff(parte text, inicio timestamp, fim timestamp) returns integer language sql immutable as
   $$ select (extract(epoch from date_trunc(parte, fim) - date_trunc(parte, inicio)) / extract(epoch from ('1 ' || parte)::interval))::integer $$;
+-- T-SQL adds two datetimes as numbers of days since 1900-01-01: a date plus a time of day kept on
+-- that day (I_DATA + I_HORA, as the code stores them) is the moment they name.
+create or replace function tsql_datetime_soma(timestamp, timestamp) returns timestamp language sql immutable as
+  $$ select $1 + ($2 - timestamp '1900-01-01') $$;
+do $$
+begin
+  if not exists (select 1 from pg_operator where oprname = '+' and oprleft = 'timestamp'::regtype and oprright = 'timestamp'::regtype) then
+    create operator + (leftarg = timestamp, rightarg = timestamp, function = tsql_datetime_soma, commutator = +);
+  end if;
+end $$;
 -- SQL Server's server catalog (master.dbo.sysprocesses, master.dbo.sysdatabases), as the code's own
 -- SQL reads it: PostgreSQL's sessions and databases under those names, in a schema master (the
 -- translations resolve master.dbo. to it).

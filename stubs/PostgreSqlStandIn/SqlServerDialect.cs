@@ -1,5 +1,6 @@
 // Database stand-in (not product code): a plain translation of the T-SQL that EF's SQL Server
-// provider writes (and that the code gives as text) to PostgreSQL. Names in brackets become quoted
+// provider writes and that the code gives as text, through Entity Framework
+// (stubs/EntityFrameworkPostgreSql) or NHibernate (SqlServerExecDriver), to PostgreSQL. Names in brackets become quoted
 // lower-case names, as NHibernate's PostgreSQL schema has them; the dbo schema is PostgreSQL's
 // default one; TOP (n) becomes LIMIT n; EF's insert followed by scope_identity() becomes
 // INSERT ... RETURNING; N'...' literals, SQL Server type names and a few functions get their
@@ -9,7 +10,7 @@ using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 
-namespace EntityFrameworkPostgreSql
+namespace PostgreSqlStandIn
 {
     public static class SqlServerDialect
     {
@@ -58,8 +59,28 @@ namespace EntityFrameworkPostgreSql
             s = Regex.Replace(s, @"\bLEN\s*\(", "length(", I);
             s = Regex.Replace(s, @"\bDATEDIFF\s*\(\s*(\w+)\s*,", "datediff('$1',", I);
             s = Regex.Replace(s, @"@(\d)", "@p$1");
-            s = PostgreSqlStandIn.SqlServerExecDriver.Top(s);
+            s = Top(s);
             return Restaurar(s, literais);
+        }
+
+        /// <summary>SELECT TOP (n) (or TOP n) ... becomes SELECT ... LIMIT n at the end of that select (its closing parenthesis or the statement's end).</summary>
+        private static string Top(string s)
+        {
+            var top = new Regex(@"\bTOP\s*(?:\(\s*([^)]+?)\s*\)|(\d+)(?!\w))\s*", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+            Match m;
+            while ((m = top.Match(s)).Success)
+            {
+                int fim = m.Index + m.Length, nivel = 0;
+                for (; fim < s.Length; fim++)
+                {
+                    char c = s[fim];
+                    if (c == '(') nivel++;
+                    else if (c == ')') { if (nivel == 0) break; nivel--; }
+                    else if (c == ';' && nivel == 0) break;
+                }
+                s = s.Substring(0, m.Index) + s.Substring(m.Index + m.Length, fim - m.Index - m.Length).TrimEnd() + " LIMIT " + m.Groups[1].Value + m.Groups[2].Value + s.Substring(fim);
+            }
+            return s;
         }
 
         /// <summary>

@@ -1,0 +1,53 @@
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Component.Infra.Util;
+using Zalneren.Entity;
+using Zalneren.Trade.Setup;
+using Zalneren.Util;
+
+namespace Zalneren.Integracao.Foods.Tests
+{
+    /// <summary>
+    /// The managers' accepted-orders list (ManagerControl.AtualizarListaPedidosAceitos), SQL Server's
+    /// own query, on the PostgreSQL stand-in: the order's date and time of day joined, its minutes
+    /// since then, its payment's name.
+    /// </summary>
+    public class PedidosAceitosTests
+    {
+        public PedidosAceitosTests()
+        {
+            string configuracao = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Trade.exe.config");
+            if (configuracao != AppConfig.getArquivoConfigSistema())
+                File.Copy(configuracao, AppConfig.getArquivoConfigSistema(), true);
+            TradeBanco.GravarConexao("127.0.0.1", Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB_FOODS") ?? "zalneren_foods", "zalneren", "zalneren");
+            TradeBanco.CriarEsquema();
+        }
+
+        [Fact]
+        public void PedidoFeitoHaDozeMinutosEListadoComSeusMinutos()
+        {
+            var repo = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Loja" };
+            repo.SaveAutoTransaction(filial);
+            var feito = DateTime.Now.AddMinutes(-12);
+            var pedido = new GPedidos { FilHandle = filial, CliNome = "Carla Souza", Total = 49m, StatusProducao = 5, IData = feito.Date, IHora = feito.RemoveData() };
+            repo.SaveAutoTransaction(pedido);
+            var webPedido = new WebPedido { GpeHandle = pedido.Handle };
+            repo.SaveAutoTransaction(webPedido);
+            repo.SaveAutoTransaction(new WebPedidoParcela { WebPedido = webPedido, FormaPagto = "DIN" });
+            repo.SaveAutoTransaction(new TradeListas { Tipo = "ifood_pagto", Valor = "DIN", Descricao = "Dinheiro" });
+
+            var manager = new ManagerControl();
+            manager.AtualizarListaPedidosAceitos();
+
+            var aceito = Assert.Single(manager.ListaPedidosAceitos);
+            Assert.Equal(pedido.Handle, aceito.Handle);
+            Assert.Equal(("Carla Souza", 49m, "Dinheiro"), (aceito.NomePessoa, aceito.Total, aceito.FormaPagto));
+            Assert.Equal(feito.ToString("dd/MM/yyyy HH:mm:ss"), aceito.DataHoraPedido.ToString("dd/MM/yyyy HH:mm:ss"));
+            Assert.InRange(aceito.TempoMin, 12, 13);
+        }
+    }
+}
