@@ -16,6 +16,9 @@ begin
     create operator <> (leftarg = integer, rightarg = boolean, function = ef_int_bool_ne, commutator = <>);
   end if;
 end $$;
+-- T-SQL stores a number in a bit column (INSERT ... SELECT ..., 0, 0 FROM PARAMETROS): PostgreSQL's
+-- integer-to-boolean cast is made an assignment one, so a whole number is stored there as its truth value.
+update pg_cast set castcontext = 'a' where castsource = 'integer'::regtype and casttarget = 'boolean'::regtype;
 -- T-SQL joins strings with +, as the code's own SQL does ('%' + @plataforma + '%').
 do $$
 begin

@@ -5,6 +5,7 @@
 // default one; TOP (n) becomes LIMIT n; EF's insert followed by scope_identity() becomes
 // INSERT ... RETURNING; N'...' literals, SQL Server type names and a few functions get their
 // PostgreSQL twins. String literals are never touched.
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
@@ -59,8 +60,61 @@ namespace PostgreSqlStandIn
             s = Regex.Replace(s, @"\bLEN\s*\(", "length(", I);
             s = Regex.Replace(s, @"\bDATEDIFF\s*\(\s*(\w+)\s*,", "datediff('$1',", I);
             s = Regex.Replace(s, @"@(\d)", "@p$1");
+            s = Lotes(s);
             s = Top(s);
             return Restaurar(s, literais);
+        }
+
+        private static readonly HashSet<string> Continuacoes = new HashSet<string> { "UNION", "ALL", "EXCEPT", "INTERSECT", "FOR", "ON", "DO", "THEN" };
+
+        /// <summary>
+        /// T-SQL runs a batch of statements that nothing separates (INSERT ... SELECT ... FROM t GO SELECT ...,
+        /// where GO is the table's alias); PostgreSQL wants a semicolon between them. At the top level, a
+        /// SELECT, INSERT, UPDATE or DELETE starts the next statement once the one before has its FROM,
+        /// VALUES or SET, unless it carries that one on (after UNION, ALL, EXCEPT, INTERSECT; FOR UPDATE,
+        /// ON DELETE, DO UPDATE, THEN UPDATE).
+        /// </summary>
+        private static string Lotes(string s)
+        {
+            var saida = new StringBuilder();
+            int nivel = 0;
+            bool corpo = false;
+            string anterior = "";
+            for (int i = 0; i < s.Length;)
+            {
+                char c = s[i];
+                int j = i + 1;
+                if (c == '"' || (c == '-' || c == '$') && j < s.Length && s[j] == c)
+                {
+                    // A quoted name, a comment, a function's $$ body: copied as they are.
+                    string fim = c == '"' ? "\"" : c == '$' ? "$$" : "\n";
+                    j = s.IndexOf(fim, c == '"' ? j : j + 1, StringComparison.Ordinal);
+                    j = j < 0 ? s.Length : j + fim.Length;
+                }
+                else if (char.IsLetter(c) || c == '_' || c == '@' || c == '#')
+                {
+                    while (j < s.Length && (char.IsLetterOrDigit(s[j]) || s[j] == '_' || s[j] == '@' || s[j] == '#' || s[j] == '$')) j++;
+                    string palavra = s.Substring(i, j - i).ToUpperInvariant();
+                    if (nivel == 0 && corpo && (palavra == "SELECT" || palavra == "INSERT" || palavra == "UPDATE" || palavra == "DELETE") && !Continuacoes.Contains(anterior))
+                    {
+                        saida.Append("; ");
+                        corpo = false;
+                    }
+                    else if (nivel == 0 && (palavra == "FROM" || palavra == "VALUES" || palavra == "SET"))
+                        corpo = true;
+                    anterior = palavra;
+                }
+                else if (!char.IsWhiteSpace(c))
+                {
+                    if (c == '(') nivel++;
+                    else if (c == ')') nivel--;
+                    else if (c == ';' && nivel == 0) corpo = false;
+                    anterior = c.ToString();
+                }
+                saida.Append(s, i, j - i);
+                i = j;
+            }
+            return saida.ToString();
         }
 
         /// <summary>SELECT TOP (n) (or TOP n) ... becomes SELECT ... LIMIT n at the end of that select (its closing parenthesis or the statement's end).</summary>
