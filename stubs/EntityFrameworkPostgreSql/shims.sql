@@ -26,6 +26,18 @@ begin
     create operator + (leftarg = text, rightarg = text, function = textcat);
   end if;
 end $$;
+-- SQL Server compares text with = and <> ignoring trailing spaces ('101 ' = '101': the code that a
+-- lookup's text gives, as FormManNotasItem looks its item up): so are a varchar column and a text or
+-- varchar value compared here.
+create or replace function tsql_texto_igual(varchar, text) returns boolean language sql immutable as $$ select rtrim($1, ' ') = rtrim($2, ' ') $$;
+create or replace function tsql_texto_diferente(varchar, text) returns boolean language sql immutable as $$ select rtrim($1, ' ') <> rtrim($2, ' ') $$;
+do $$
+begin
+  if not exists (select 1 from pg_operator where oprname = '=' and oprleft = 'varchar'::regtype and oprright = 'text'::regtype) then
+    create operator = (leftarg = varchar, rightarg = text, function = tsql_texto_igual, negator = <>, restrict = eqsel, join = eqjoinsel);
+    create operator <> (leftarg = varchar, rightarg = text, function = tsql_texto_diferente, negator = =, restrict = neqsel, join = neqjoinsel);
+  end if;
+end $$;
 -- T-SQL's DATEDIFF(part, start, end) (the translation quotes the part): the part's boundaries crossed between the two.
 create or replace function datediff(parte text, inicio timestamp, fim timestamp) returns integer language sql immutable as
   $$ select (extract(epoch from date_trunc(parte, fim) - date_trunc(parte, inicio)) / extract(epoch from ('1 ' || parte)::interval))::integer $$;
