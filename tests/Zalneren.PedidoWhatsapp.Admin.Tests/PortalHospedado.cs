@@ -96,7 +96,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
             using (var contexto = new Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto.DataContext(conexao))
             {
                 contexto.Database.ExecuteSqlCommand(((System.Data.Entity.Infrastructure.IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
-                contexto.Database.ExecuteSqlCommand("DELETE FROM Cidade; DELETE FROM Usuario WHERE Login = @p0", login);
+                contexto.Database.ExecuteSqlCommand("DELETE FROM Cidade; DELETE FROM RamoAtividade; DELETE FROM Item; DELETE FROM Usuario WHERE Login = @p0", login);
                 var usuario = new Usuario { Login = login, Nome = "Maria", Role = "Administrador", Solucao = "Portal", Vendedor_SowZalneren = 1, HandleFilial = 1,
                     Senha = Zalneren.PedidoWhatsapp.Admin.Infra.Cripitografia.GetMd5Hash(System.Security.Cryptography.MD5.Create(), senha).ToUpper() };
                 var cidade = new Cidade { Nome = "Maringa", UF = "PR", Ibge = "4115200", HandleFilial = 1 };
@@ -112,6 +112,30 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
             string conexao = System.Configuration.ConfigurationManager.ConnectionStrings["WebApiConectionString"].ConnectionString;
             using (var contexto = new Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto.DataContext(conexao))
                 return contexto.Set<Cidade>().Select(c => c.Nome).ToArray();
+        }
+
+        /// <summary>An item of branch 1 with both of its boxes false.</summary>
+        public long UsarItem(string descricao)
+        {
+            string conexao = System.Configuration.ConfigurationManager.ConnectionStrings["WebApiConectionString"].ConnectionString;
+            using (var contexto = new Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto.DataContext(conexao))
+            {
+                var item = new Item { Descricao = descricao, HandleFilial = 1, Composicao = false, NaoPermiteDesconto = false };
+                contexto.Set<Item>().Add(item);
+                contexto.SaveChanges();
+                return item.Handle;
+            }
+        }
+
+        /// <summary>The item's Composicao and NaoPermiteDesconto as stored ("" for NULL).</summary>
+        public string MarcacoesDoItem(long handle)
+        {
+            string conexao = System.Configuration.ConfigurationManager.ConnectionStrings["WebApiConectionString"].ConnectionString;
+            using (var contexto = new Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto.DataContext(conexao))
+            {
+                var item = contexto.Set<Item>().Single(i => i.Handle == handle);
+                return item.Composicao + "|" + item.NaoPermiteDesconto;
+            }
         }
 
         public string[] BairrosAtualizados() => Atualizados.Select(b => b.Handle + "|" + b.Nome + "|" + b.Valor + "|" + b.Ordem).ToArray();

@@ -76,6 +76,41 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
         }
 
         [Fact]
+        public void Ramo_de_atividade_criado_no_admin_fica_no_banco_e_na_lista()
+        {
+            portal.UsarBanco("maria", "123");
+            var cookie = portal.CookieDeAcesso("ana", "Administrador");
+            var formulario = portal.Requisitar("GET", "/Admin/RamoAtividade/Create", cookie, null);
+            Assert.True(formulario.Status == 200, formulario.Corpo);
+            var token = Regex.Match(formulario.Corpo, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            var cookieToken = Regex.Match(formulario.Cabecalhos["Set-Cookie"], "(__RequestVerificationToken[^=]*=[^;]+)").Groups[1].Value;
+
+            var salvo = portal.Requisitar("POST", "/Admin/RamoAtividade/Create", cookie + "; " + cookieToken,
+                "__RequestVerificationToken=" + HttpUtility.UrlEncode(token) + "&Entidade.Descricao=Pizzaria&Entidade.HandleFilial=1&Entidade.Plataforma=Nenhuma");
+
+            Assert.True(salvo.Status == 302, salvo.Corpo);
+            Assert.Contains("<td>Pizzaria</td>", portal.Requisitar("GET", "/Admin/RamoAtividade", cookie, null).Corpo);
+        }
+
+        [Fact]
+        public void Item_salvo_como_servido_guarda_as_marcacoes_falsas()
+        {
+            portal.UsarBanco("maria", "123");
+            long item = portal.UsarItem("PIZZA");
+            var cookie = portal.CookieDeAcesso("ana", "Administrador");
+            var formulario = portal.Requisitar("GET", "/Cadastro/Item/Edit/" + item, cookie, null);
+            var cookieToken = Regex.Match(formulario.Cabecalhos["Set-Cookie"], "(__RequestVerificationToken[^=]*=[^;]+)").Groups[1].Value;
+            // Every field of the form as it was served, unchanged.
+            var campos = Regex.Matches(formulario.Corpo, "<input[^>]*name=\"([^\"]+)\"[^>]*value=\"([^\"]*)\"").Cast<Match>()
+                .Select(m => m.Groups[1].Value + "=" + HttpUtility.UrlEncode(HttpUtility.HtmlDecode(m.Groups[2].Value)));
+
+            var salvo = portal.Requisitar("POST", "/Cadastro/Item/Edit/" + item, cookie + "; " + cookieToken, string.Join("&", campos));
+
+            Assert.True(salvo.Status == 302, salvo.Corpo);
+            Assert.Equal("False|False", portal.MarcacoesDoItem(item));
+        }
+
+        [Fact]
         public void Edit_postado_preenche_o_view_model_e_atualiza()
         {
             var cookie = portal.CookieDeAcesso("ana", "Administrador");

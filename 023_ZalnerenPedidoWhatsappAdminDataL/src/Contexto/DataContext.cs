@@ -144,6 +144,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto
         public IDbSet<Bairro> Bairro { get; set; }
         public IDbSet<Unidade> Unidade { get; set; }
         public IDbSet<Condicao> Condicao { get; set; }
+        public IDbSet<RamoAtividade> RamoAtividade { get; set; }
 
 
         #endregion
