@@ -100,6 +100,22 @@ namespace Zalneren.QuaviLor.Tests
         }
 
         [Fact]
+        public void Visao_Do_Garcom_Mostra_Os_Itens_Da_Mesa_Aos_Seus_Precos()
+        {
+            var salvo = Post("api/pedido/Salvar", new[]
+            {
+                new { NumeroMesa = "3", HandleGarcom = 7, HandleItem = 50, DescricaoItem = "PIZZA", Quantidade = 1m, Valor = 42.5m },
+                new { NumeroMesa = "3", HandleGarcom = 7, HandleItem = 52, DescricaoItem = "REFRIGERANTE", Quantidade = 2m, Valor = 6m }
+            });
+            Assert.True((bool)salvo["IsValid"], salvo.ToString());
+
+            var pedido = Get("api/pedido?handleGarcom=7&numero=3&tipo=mesa");
+            Assert.True((bool)pedido["IsValid"], pedido.ToString());
+            Assert.Equal(new[] { 42.5m, 6m }, pedido["Data"].Select(l => (decimal)l["Valor"]));
+            Assert.Equal(new[] { 42.5m, 12m }, pedido["Data"].Select(l => (decimal)l["Total"]));
+        }
+
+        [Fact]
         public void Sincronizacao_Traz_Os_Produtos_Com_Seus_Precos()
         {
             var sincronizado = Get("api/sincronizar?handleGarcom=7");

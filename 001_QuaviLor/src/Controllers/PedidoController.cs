@@ -67,7 +67,7 @@ namespace QuaviLor.Controllers
                 var handlePedido = itemPedido.Handle;
                 var listaComposicao = result.Itens.Where(w => w.HandlePedidoItemOrigem == handlePedido);
 
-                var valor = itemPedido.ValorUnitario + (itemPedido.ValorAcrescimo / itemPedido.Quantidade);
+                var valor = itemPedido.ValorUnitario + ((itemPedido.ValorAcrescimo ?? 0) / itemPedido.Quantidade);
 
                 var excecao = itemPedido.ListaDescricaoExcecoes.Add(itemPedido.Observacao, ",").Trim().ToUpper();
                 var descricaoComposicao = itemPedido.DescricaoItem + _pedidoBo.GetDescricaoComposicao(listaComposicao);
