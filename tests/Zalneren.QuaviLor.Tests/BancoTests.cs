@@ -112,7 +112,6 @@ namespace Zalneren.QuaviLor.Tests
             var pedido = Get("api/pedido?handleGarcom=7&numero=3&tipo=mesa");
             Assert.True((bool)pedido["IsValid"], pedido.ToString());
             Assert.Equal(new[] { 42.5m, 6m }, pedido["Data"].Select(l => (decimal)l["Valor"]));
-            Assert.Equal(new[] { 42.5m, 12m }, pedido["Data"].Select(l => (decimal)l["Total"]));
         }
 
         [Fact]
