@@ -454,7 +454,8 @@ namespace DevExpress.XtraEditors
             textBox.UseSystemPasswordChar = p.UseSystemPasswordChar;
             if (p.Appearance.Options.UseFont) textBox.Font = p.Appearance.Font;
             if (p.Appearance.Options.UseForeColor) textBox.ForeColor = p.Appearance.ForeColor;
-            if (p.Appearance.Options.UseBackColor) textBox.BackColor = p.Appearance.BackColor;
+            // A transparent back colour shows the parent's, which a TextBox cannot take as such.
+            if (p.Appearance.Options.UseBackColor) textBox.BackColor = p.Appearance.BackColor.A < 255 ? BackColor : p.Appearance.BackColor;
             switch (p.Appearance.TextOptions.HAlignment)
             {
                 case HorzAlignment.Far: textBox.TextAlign = HorizontalAlignment.Right; break;
@@ -470,6 +471,7 @@ namespace DevExpress.XtraEditors
             base.SetBoundsCore(x, y, width, height, specified);
         }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (textBox != null && !textBox.Multiline && Properties.AutoHeight) Height = Math.Max(Height, textBox.PreferredHeight); }
+        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); OnPropertiesChanged(); }
 
         public override void SelectAll() { textBox.SelectAll(); }
         public int SelectionStart { get { return textBox.SelectionStart; } set { textBox.SelectionStart = value; } }

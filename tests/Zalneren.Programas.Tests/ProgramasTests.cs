@@ -177,9 +177,7 @@ namespace Zalneren.Programas.Tests
         [Fact]
         public void Microterminal_conduz_o_terminal_e_recusa_mesa_inexistente()
         {
-            var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
-            Salvar(new SigFiliaisUsu { FilHandle = filial, Usuario = "caixa", Padrao = 1 });
-            Salvar(new FoodsConfigFilial { HandleFiliais = filial });
+            ConfigurarFoods();
             Environment.SetEnvironmentVariable("PMTGER_PORTA", "18927");
             using (var tela = new Zalneren.Microterminal.FormServidorMicroterminal())
             {
@@ -210,6 +208,16 @@ namespace Zalneren.Programas.Tests
                 Assert.Contains("Mesa:5", tela_do_terminal.ToString());
                 Assert.Contains("INVALIDA!!!", tela_do_terminal.ToString());
             }
+        }
+
+        /// <summary>The user's default branch and its Foods settings (made once).</summary>
+        private static void ConfigurarFoods()
+        {
+            var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
+            if (new Zalneren.BLL.UsuarioBLL().getFilialPadraoDoUsuario("caixa") != null)
+                return;
+            Salvar(new SigFiliaisUsu { FilHandle = filial, Usuario = "caixa", Padrao = 1 });
+            Salvar(new FoodsConfigFilial { HandleFiliais = filial });
         }
 
         /// <summary>
@@ -336,11 +344,17 @@ namespace Zalneren.Programas.Tests
 
         /// <summary>
         /// Bina: the device stand-in raises a call with the number sent to it; the manager window
-        /// shows the caller's person for a known number and says none was found for an unknown one.
+        /// shows the caller's person for a known number, whose F4 opens the delivery screen (its
+        /// larger-font layout, on the branch's Foods, PDV and NF-e settings) with the caller's number,
+        /// and says none was found for an unknown one.
         /// </summary>
         [Fact]
         public void Bina_mostra_a_pessoa_do_numero_que_liga()
         {
+            ConfigurarPdv();
+            ConfigurarFoods();
+            Salvar(new Parametros { Modulo = "FRENTE_LOJA / FOODS", Descricao = "DELIVERY_BALCAO_FONTE_MAIOR", Valor = "SIM" });
+            Salvar(new ConfigNfe { FilHandle = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario });
             Salvar(new Parametros { Modulo = "GERAL", Descricao = "UTILIZA_MODULO_BINA", Valor = "SIM" });
             var pessoa = Salvar(new Pessoas { Nome = "CLIENTE DA BINA", CgcCpf = "111.444.777-35" });
             Salvar(new PessoasFone { PesHandle = pessoa, Numero = "(41) 3333-4444", NumeroSemMascara = "4133334444" });
@@ -352,6 +366,22 @@ namespace Zalneren.Programas.Tests
                 try
                 {
                     Assert.Equal("4133334444|CLIENTE DA BINA", Ligar(tela, "4133334444"));
+                    // F4 answers the call: the delivery screen opens with the caller's number.
+                    string atendida = null;
+                    using (var timer = new Timer { Interval = 300 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (var entrega in Application.OpenForms.OfType<Zalneren.Forms.Forms.Foods.FormFoodsLancamentoDeliveryBalcao>().Where(f => f.Visible).ToList())
+                            {
+                                atendida = new string(Tela.Campo<Control>(entrega, "lkpClienteTelefone").Text.Where(char.IsDigit).ToArray());
+                                entrega.DialogResult = DialogResult.Cancel;
+                            }
+                        };
+                        timer.Start();
+                        Chamar(tela, "FormGerenciadorBina_KeyDown", new KeyEventArgs(Keys.F4));
+                    }
+                    Assert.Equal("4133334444", atendida);
                     Assert.Equal("4199998888|Telefone informado não foi encontrado.", Ligar(tela, "4199998888"));
                 }
                 finally
