@@ -169,6 +169,58 @@ namespace Zalneren.Programas.Tests
         }
 
         /// <summary>
+        /// CalbeVo eDoc imports a TX2 lot of two items (converted to the NF-e by the fiscal component's
+        /// dataset), makes its note and has it authorised by the fiscal server (the print that 033 runs
+        /// next stops at the integration the send stored, see README).
+        /// </summary>
+        [Fact]
+        public void CalbeVo_importa_o_lote_TX2_na_sua_nota()
+        {
+            var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
+            filial.CidHandle = Salvar(new Cidades { Nome = "SAO PAULO", Ibge = "3550308", UfHandle = Salvar(new Uf { Sigla = "SP", Ibge = "35" }) });
+            filial.CgcCpf = "11.222.333/0001-81";
+            Salvar(filial);
+            Salvar(new ConfigNfe { FilHandle = filial, ReceitaAmbiente = "Homologação", ReceitaModo = "Normal", ReceitaVersaoManual = "4.00", CertificadoTipo = "A1" });
+            Salvar(new Tiponota { Descricao = "VENDA 5405", Modelo = Salvar(new Modelos { Descricao = "Venda" }), ModeloDocto = 55 });
+            Salvar(new TradeListas { Tipo = "infRespTec", Descricao = "CNPJ", Valor = "11222333000181", Ativo = true });
+            Salvar(new SiglaLogradouro { Sigla = "RUA", Descricao = "RUA" });
+            Salvar(new Itens { Codigo = "P1", Descricao = "ARROZ" });
+            Salvar(new Itens { Codigo = "P2", Descricao = "FEIJAO" });
+            string arquivo = Path.Combine(Path.GetTempPath(), "calbevo-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(arquivo, new[] { "FORMATO=TX2", "NUMLOTE=51", "IMPRESSORA=PDF", "BANCO=",
+                "INCLUIR", "versao_A02=4.00", "cUF_B02=35", "cNF_B03=00000051", "natOp_B04=VENDA", "mod_B06=55", "serie_B07=1", "nNF_B08=51",
+                "dhEmi_B09=2026-12-15T08:00:00-03:00", "tpNF_B11=1", "idDest_B11a=1", "cMunFG_B12=3550308", "tpImp_B21=1", "tpEmis_B22=1",
+                "tpAmb_B24=2", "finNFe_B25=1", "indFinal_B25a=1", "indPres_B25b=1", "procEmi_B26=0", "verProc_B27=1.0",
+                "CNPJ_C02=11222333000181", "xNome_C03=EMPRESA TESTE", "xLgr_C06=RUA A", "nro_C07=1", "xBairro_C09=CENTRO", "cMun_C10=3550308",
+                "xMun_C11=SAO PAULO", "UF_C12=SP", "CEP_C13=01001000", "IE_C17=ISENTO", "CRT_C21=3",
+                "CPF_E03=52998224725", "xNome_E04=CLIENTE TX2", "xLgr_E06=RUA B", "nro_E07=2", "xBairro_E09=CENTRO", "cMun_E10=3550308",
+                "xMun_E11=SAO PAULO", "UF_E12=SP", "CEP_E13=01001000", "indIEDest_E16a=9",
+                "INCLUIRITEM", "nItem_H02=1", "cProd_I02=P1", "xProd_I04=ARROZ", "NCM_I05=10063021", "CFOP_I08=5405", "uCom_I09=UN", "qCom_I10=2",
+                "vUnCom_I10a=10.00", "vProd_I11=20.00", "uTrib_I13=UN", "qTrib_I14=2", "vUnTrib_I14a=10.00", "indTot_I17b=1", "orig_N11=0", "CST_N12=00",
+                "SALVARITEM",
+                "INCLUIRITEM", "nItem_H02=2", "cProd_I02=P2", "xProd_I04=FEIJAO", "NCM_I05=07133319", "CFOP_I08=5405", "uCom_I09=UN", "qCom_I10=1",
+                "vUnCom_I10a=8.50", "vProd_I11=8.50", "uTrib_I13=UN", "qTrib_I14=1", "vUnTrib_I14a=8.50", "indTot_I17b=1", "orig_N11=0", "CST_N12=00",
+                "SALVARITEM",
+                "vProd_W07=28.50", "vNF_W16=28.50", "modFrete_X02=9", "SALVAR" });
+
+            // The file's values are read in the culture of the program's machine.
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            var importacao = new Zalneren.CalbeVo.eDoc.ImportacaoTx2(filial.Handle);
+            var tx2 = importacao.PrepararArquivo(new FileInfo(arquivo));
+            var retorno = importacao.Importar(new List<Zalneren.CalbeVo.eDoc.Arquivo> { tx2 });
+            System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+
+            Assert.True(retorno.IsValid, retorno.Message);
+            var nfe = new EntityManagerNHibernate().Consultar<NotaNfe>(n => n.Chave == tx2.ChaveNota).Single();
+            Assert.Equal(100, nfe.Cstat);
+            var nota = new EntityManagerNHibernate().Load<Notas>(nfe.NtaHandle.Handle);
+            Assert.Equal("AUTORIZADA|000000051|28.50", nota.NfeStatus + "|" + nota.Numero + "|" + nota.Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(new[] { "ARROZ|P1|20.00", "FEIJAO|P2|8.50" }, new EntityManagerNHibernate().Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList()
+                .Select(i => i.IteDescricao + "|" + i.IteHandle.Codigo + "|" + i.Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
+        }
+
+        /// <summary>
         /// The microterminal server opened as its start opens it (Load: the machine's address, where
         /// its name may have one only, then the user's branch and its Foods settings) and started
         /// from its window walks a terminal (stubs/Pmtger: a TCP client) through its first steps and

@@ -122,8 +122,8 @@ namespace Zalneren.Trade.Tests
                     new object[] { arquivo.Chave, arquivo.Numero, arquivo.Serie, arquivo.Total, arquivo.EmitenteNome, arquivo.EmitenteCpfCnpj, arquivo.Data.Date });
                 arquivo.HandleTipoNota = tipoNota.Handle;
 
-                // The supplier is matched through the product database's f_RetornarSomenteNumeros,
-                // which the stand-in does not hold: the import stops there and names the note.
+                // The supplier is new, and its registration finds no street type or city (IBGE) in this
+                // database: the import stops there and names the note.
                 Assert.StartsWith("Número = 1234 | Erro = ", Assert.Single(Clicar(tela, "btnGerarNota_Click")));
             }
         }
