@@ -96,12 +96,12 @@ namespace Zalneren.Entity
         }
 
         /// <summary>
-        /// Unlike Cidade_Uf, this needs UfHandle and its Nome to be non-null. Sigla is shown
-        /// untrimmed and Nome trimmed.
+        /// The state's abbreviation ("PR"), as its callers read it (UfBLL.GetUfPorSigla, the NFS-e
+        /// provider's state, "Lapa | PR" lookup texts); empty with no state.
         /// </summary>
         public virtual string Sigla_Uf
         {
-            get { return string.Format("{0} | {1}", this.uf_handle.Sigla, this.uf_handle.Nome.Trim()); }
+            get { return this.uf_handle != null ? this.uf_handle.Sigla.Trim() : ""; }
         }
 
         /// <summary>

@@ -13,6 +13,12 @@ namespace Zalneren.Entity
         public virtual DateTime AprovacaoData { get; set; }
         public virtual string AprovacaoUsu { get; set; }
         public virtual bool AuxProc { get; set; }
+        public virtual string AuxEmbalagem { get; set; }
+        public virtual string AuxImpostos { get; set; }
+        public virtual string AuxMontagem { get; set; }
+        public virtual string AuxPrazoentrega { get; set; }
+        public virtual string AuxReferente { get; set; }
+        public virtual string AuxValidadeproposta { get; set; }
         public virtual decimal BaseCofins { get; set; }
         public virtual decimal BaseIcms { get; set; }
         public virtual decimal BaseIcmsSubst { get; set; }
@@ -101,6 +107,7 @@ namespace Zalneren.Entity
         public virtual Pessoas PesHandleFat { get; set; }
         public virtual Portadores PorHandle { get; set; }
         public virtual string Preco { get; set; }
+        public virtual string Placa { get; set; }
         public virtual int PrevisaoMinutos { get; set; }
         public virtual decimal QtdContratada { get; set; }
         public virtual int StatusProducao { get; set; }
@@ -118,6 +125,7 @@ namespace Zalneren.Entity
         public virtual decimal ValorIpi { get; set; }
         public virtual decimal ValorOutros { get; set; }
         public virtual decimal ValorTroco { get; set; }
+        public virtual string Veiculo { get; set; }
         public virtual Vendedores VenHandle { get; set; }
         public virtual decimal VlrCofins { get; set; }
         public virtual decimal VlrIcms { get; set; }
@@ -127,6 +135,7 @@ namespace Zalneren.Entity
         public virtual string _MotivoExclusaoPedidoFoods { get; set; }
         public virtual string _Observacoes { get; set; }
         public virtual bool _Processar { get; set; }
-        public virtual decimal _Total { get; set; }
+        /// <summary>The order's total as the screen computes it: the items less the discount, plus other charges, freight, financing, IPI and withheld ICMS.</summary>
+        public virtual decimal _Total { get { return TotalItens - TotalDesconto + ValorOutros + ValorFrete + ValorFinanc + ValorIpi + IcmsRetido; } }
     }
 }
