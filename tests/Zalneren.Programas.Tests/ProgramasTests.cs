@@ -170,8 +170,8 @@ namespace Zalneren.Programas.Tests
 
         /// <summary>
         /// CalbeVo eDoc imports a TX2 lot of two items (converted to the NF-e by the fiscal component's
-        /// dataset), makes its note and has it authorised by the fiscal server (the print that 033 runs
-        /// next stops at the integration the send stored, see README).
+        /// dataset), makes its note, has it authorised by the fiscal server and prints it through the integration
+        /// that the send stored.
         /// </summary>
         [Fact]
         public void CalbeVo_importa_o_lote_TX2_na_sua_nota()
@@ -212,6 +212,7 @@ namespace Zalneren.Programas.Tests
             System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
 
             Assert.True(retorno.IsValid, retorno.Message);
+            Assert.True(tx2.Sucesso, tx2.Retorno);
             var nfe = new EntityManagerNHibernate().Consultar<NotaNfe>(n => n.Chave == tx2.ChaveNota).Single();
             Assert.Equal(100, nfe.Cstat);
             var nota = new EntityManagerNHibernate().Load<Notas>(nfe.NtaHandle.Handle);

@@ -671,7 +671,9 @@ namespace Zalneren.BLL.DocumentoEletronico
                         // previous status as fallback input.
                         notas.NfeStatus = gerenciadorDocumentoEletronico.DefineStatus(notaNfe.Cstat, notaNfe.Erro, ((RetornoReceita)retornoEnvio.Data).xEvento, notaDocEletronico.NfeStatus);
                         notas.NfeModo = configDocEletronico.ReceitaModo.ToUpper();
-                        notas.GatewayDocEletronico = typeIntegracaoEnum.ToString();
+                        // The name getTypeIntegracaoEnum reads back: the enum's other names of its two values make
+                        // ToString give any of them (Mono gave "Floddado", read back as ACBr).
+                        notas.GatewayDocEletronico = typeIntegracaoEnum == Componentes.eDoc.Enum.TypeIntegracaoEnum.ACBr ? "ACBr" : "Tecnospeed";
                         this.managerBll.SaveAutoTransaction(notas);
 
                         //2 Validações Finais do recebimento
