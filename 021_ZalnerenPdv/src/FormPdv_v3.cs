@@ -180,7 +180,9 @@ namespace Zalneren.Pdv
 
         /// <summary>
         /// A paid sale becomes the note of the document chosen (NF-e, NFC-e or the plain note),
-        /// then its electronic document; a new sale starts.
+        /// then its electronic document; once its note exists the sale is finished and a new one
+        /// starts, a failed electronic document showing its message (the note stays for the note
+        /// screens to send again).
         /// </summary>
         private void finalizarVenda()
         {
@@ -197,12 +199,16 @@ namespace Zalneren.Pdv
             }
             TipoMovimentacaoEnum tipo = MessageBoxDocumentoEletronico.Mostrar("Qual documento deseja emitir?", "");
             retorno = _managerPdv.GerarMovimentacaoNota(tipo);
-            if (retorno.IsValid && tipo != TipoMovimentacaoEnum.Nota)
-                retorno = _managerPdv.GerarDocumentoEletronico(Convert.ToInt32(retorno.Data));
             if (!retorno.IsValid)
             {
                 mostrar(retorno);
                 return;
+            }
+            if (tipo != TipoMovimentacaoEnum.Nota)
+            {
+                Retorno documento = _managerPdv.GerarDocumentoEletronico(Convert.ToInt32(retorno.Data));
+                if (!documento.IsValid && !string.IsNullOrEmpty(documento.Message))
+                    ControlMessage.ShowMessage(documento.Message);
             }
             novaVenda();
         }

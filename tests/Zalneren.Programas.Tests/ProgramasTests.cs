@@ -358,31 +358,7 @@ namespace Zalneren.Programas.Tests
             int notasAntes = em.Consultar<Notas>(n => n.Handle > 0).Count();
             string[] mensagens;
             using (var tela = new Zalneren.Pdv.FormPdv_v3())
-            {
-                tela.Show();
-                Application.DoEvents();
-                var edtProduto = Tela.Campo<Control>(tela, "edtProduto");
-                foreach (var codigo in new[] { "2 301", "302" })
-                {
-                    edtProduto.Text = codigo;
-                    Chamar(tela, "edtProduto_KeyDown", new KeyEventArgs(Keys.Enter));
-                }
-                Assert.Equal(45.5m, Tela.Campo<Zalneren.Pdv.Framework.ManagerPdv>(tela, "_managerPdv").PdvDto.TotalVenda);
-                // The lists the keys open: the first condition is chosen (Enter) and the NFC-e is issued.
-                using (var timer = new Timer { Interval = 150 })
-                {
-                    timer.Tick += (s, e) =>
-                    {
-                        foreach (var lista in Application.OpenForms.OfType<Zalneren.Pdv.FormGridPdvCondicoes>().Where(f => f.Visible).ToList())
-                            lista.GetType().GetMethod("FormGridPdvCondicoes_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, new object[] { lista, new KeyPressEventArgs((char)Keys.Return) });
-                        foreach (var documento in Application.OpenForms.OfType<Zalneren.Pdv.MessageBoxDocumentoEletronico>().Where(f => f.Visible).ToList())
-                            Chamar(documento, "btnNao_Click", EventArgs.Empty);
-                    };
-                    timer.Start();
-                    Chamar(tela, "FormPdv_v3_KeyDown", new KeyEventArgs(Keys.F4));
-                    mensagens = BancoFixture.Mensagens(tela, () => Chamar(tela, "FormPdv_v3_KeyDown", new KeyEventArgs(Keys.F10)));
-                }
-            }
+                mensagens = VenderNoPdv(tela);
             em.Clear();
             var nota = em.Consultar<Notas>(n => n.Handle > 0).OrderByDescending(n => n.Handle).First();
             Assert.Equal(notasAntes + 1, em.Consultar<Notas>(n => n.Handle > 0).Count());
@@ -393,6 +369,68 @@ namespace Zalneren.Programas.Tests
             // The NFC-e send stops at the items' tax situation, which the product database's tax
             // function fills (README).
             Assert.Contains(mensagens, m => m.Contains("O Item ARROZ não possui tributação"));
+        }
+
+        /// <summary>
+        /// The NFC-e send of a PDV sale fails after its note was made (here the electronic
+        /// document's own check of the technical responsible's rows): the message is shown and the
+        /// sale is finished, a new empty one started, so a second F10 makes no second note.
+        /// </summary>
+        [Fact]
+        public void Pdv_termina_a_venda_com_nota_quando_o_documento_eletronico_falha()
+        {
+            ConfigurarPdv();
+            var em = new Zalneren.BLL.EntityManagerBLL();
+            int notasAntes = em.Consultar<Notas>(n => n.Handle > 0).Count();
+            em.ExecuteNonQuery("delete from TRADE_LISTAS where TIPO = 'infRespTec'");
+            try
+            {
+                using (var tela = new Zalneren.Pdv.FormPdv_v3())
+                {
+                    Assert.Contains(VenderNoPdv(tela), m => m.Contains("Informações sobre o responsável técnico não foram encontradas."));
+                    var manager = Tela.Campo<Zalneren.Pdv.Framework.ManagerPdv>(tela, "_managerPdv");
+                    Assert.Empty(manager.PdvDto.Produtos);
+                    Assert.Equal(0m, manager.PdvDto.TotalVenda);
+                    Assert.Equal(new[] { "Informe os pagamentos da venda." }, BancoFixture.Mensagens(tela, () => Chamar(tela, "FormPdv_v3_KeyDown", new KeyEventArgs(Keys.F10))));
+                }
+                em.Clear();
+                Assert.Equal(notasAntes + 1, em.Consultar<Notas>(n => n.Handle > 0).Count());
+            }
+            finally
+            {
+                em.ExecuteNonQuery("insert into TRADE_LISTAS (HANDLE, TIPO, DESCRICAO, VALOR) values (9301, 'infRespTec', 'CNPJ', '11222333000181')");
+            }
+        }
+
+        /// <summary>
+        /// The PDV window shown, two codes typed (2 x 301 and 302, 45.50 at the price table), the
+        /// cash condition picked from the F4 list (Enter), F10 with the NFC-e chosen; the messages
+        /// that F10 shows.
+        /// </summary>
+        private static string[] VenderNoPdv(Zalneren.Pdv.FormPdv_v3 tela)
+        {
+            tela.Show();
+            Application.DoEvents();
+            var edtProduto = Tela.Campo<Control>(tela, "edtProduto");
+            foreach (var codigo in new[] { "2 301", "302" })
+            {
+                edtProduto.Text = codigo;
+                Chamar(tela, "edtProduto_KeyDown", new KeyEventArgs(Keys.Enter));
+            }
+            Assert.Equal(45.5m, Tela.Campo<Zalneren.Pdv.Framework.ManagerPdv>(tela, "_managerPdv").PdvDto.TotalVenda);
+            using (var timer = new Timer { Interval = 150 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var lista in Application.OpenForms.OfType<Zalneren.Pdv.FormGridPdvCondicoes>().Where(f => f.Visible).ToList())
+                        lista.GetType().GetMethod("FormGridPdvCondicoes_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, new object[] { lista, new KeyPressEventArgs((char)Keys.Return) });
+                    foreach (var documento in Application.OpenForms.OfType<Zalneren.Pdv.MessageBoxDocumentoEletronico>().Where(f => f.Visible).ToList())
+                        Chamar(documento, "btnNao_Click", EventArgs.Empty);
+                };
+                timer.Start();
+                Chamar(tela, "FormPdv_v3_KeyDown", new KeyEventArgs(Keys.F4));
+                return BancoFixture.Mensagens(tela, () => Chamar(tela, "FormPdv_v3_KeyDown", new KeyEventArgs(Keys.F10)));
+            }
         }
 
         /// <summary>
