@@ -306,6 +306,9 @@ namespace Zalneren.Programas.Tests
                 var unidade = Salvar(new Unidades { Sigla = "UN", Descricao = "UNIDADE" });
                 foreach (var (codigo, nome, preco) in new[] { ("301", "ARROZ", 12.5m), ("302", "FEIJÃO", 20.5m) })
                     Salvar(new Itetabfor { IteHandle = Salvar(new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, UniHandle = unidade, ClasFiscal = "10063021", ComposicaoBarra = "NÃO" }), TabHandle = tabela, Valor11 = preco });
+                // The general tax rule (ICMS 18 %, origin 0 and situation 00, CFOP 5102).
+                Salvar(new TributacaoGeral { HandleTributacaoFormula = Salvar(new TributacaoFormula { Descricao = "GERAL", NcontribIcmsAliq = 18m, NcontribIcmsCst = "000", NcontribPisCst = "01", NcontribCofinsCst = "01" }),
+                    NcontribCfop = "5102", NcontribCfopDesc = "Venda" });
                 Salvar(new PdvConfig { HandleConsumidor = consumidor });
                 Salvar(new PdvConfigFilial { HandleFiliais = filial, HandleTipoNotaConsumidor = tipoNota, HandleTipoNotaCupom = cupom, HandleTipoNotaRefCupom = tipoNota, HandleTabela = tabela });
                 var usuario = em.Localizar<Usuario>(u => u.Login == "caixa");
@@ -347,8 +350,8 @@ namespace Zalneren.Programas.Tests
         /// <summary>
         /// A PDV sale finished into its note: two codes at the price table's prices, the cash
         /// condition picked from the F4 list, F10 and NFC-e chosen: the product database's
-        /// p_Gerar_Nota_PDV makes the note of the sale's items and payment, and the NFC-e send
-        /// follows.
+        /// p_Gerar_Nota_PDV makes the note of the sale's items with their taxes and payment, and
+        /// its NFC-e is authorised.
         /// </summary>
         [Fact]
         public void Pdv_finaliza_venda_em_nota()
@@ -366,9 +369,9 @@ namespace Zalneren.Programas.Tests
             Assert.Equal(new[] { ("ARROZ", 2m, 25m), ("FEIJÃO", 1m, 20.5m) },
                 em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Quantidade, i.Total)));
             Assert.Equal(new[] { 45.5m }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => p.Valor));
-            // The NFC-e send stops at the items' tax situation, which the product database's tax
-            // function fills (README).
-            Assert.Contains(mensagens, m => m.Contains("O Item ARROZ não possui tributação"));
+            // Each item with its taxes from the tax rule; the NFC-e sent is authorised.
+            Assert.Equal(new[] { ("000", 4.5m), ("000", 3.69m) }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteTrib, i.IcmsValor)));
+            Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace Zalneren.Trade.Tests
     /// the free table is taken, two items are added at the menu's price table, a code that does not
     /// exist adds nothing, the bill is paid in cash on the payment screen and the table is closed:
     /// its order and the order's NFC-e note are made by the product database's procedures, the note
-    /// goes on to the NFC-e send and the table is free again.
+    /// is authorised as an NFC-e with its items' taxes and the table is free again.
     /// </summary>
     public class FoodsMesaTests : IClassFixture<BackupDocumentosTests.Banco>
     {
@@ -32,6 +32,7 @@ namespace Zalneren.Trade.Tests
             var em = new EntityManagerBLL();
             NFeEnvioTests.FilialComNFCe(9401);
             var filial = em.Load<SigFiliais>(9401);
+            NFeEnvioTests.TributacaoGeral(em);
             em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (51, 'Foods'), (151, 'Pedido Foods');" +
                 "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9401, 'GERAL', 'UTILIZA_MODULO_NFCE', 'SIM'), (9402, 'FRENTE_LOJA / FOODS', 'ENVIO_NFCE', '1')");
             var serie = new Series { Codigo = "1" };
@@ -130,9 +131,9 @@ namespace Zalneren.Trade.Tests
             Assert.Equal((65, "000000001", 30m), (nota.ModeloDocto, nota.Numero, nota.Total));
             Assert.Equal(new[] { ("X-BURGER", 18m), ("REFRIGERANTE", 12m) }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Total)));
             Assert.Equal((30m, dinheiro.Handle), em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => (p.Valor, p.CndHandle.Handle)).Single());
-            // The note goes to the NFC-e send, which stops at its items' tax situation: the product
-            // database's tax function, which the stand-in lacks, would have filled it (README).
-            Assert.Contains(mensagens, m => m.Contains("O Item X-BURGER não possui tributação"));
+            // Each item with its taxes from the branch's tax rule; the NFC-e sent is authorised.
+            Assert.Equal(new[] { ("000", "5102", 3.24m), ("000", "5102", 2.16m) }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteTrib, i.TribCfop, i.IcmsValor)));
+            Assert.True(em.Load<Notas>(nota.Handle).NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
         }
     }
 }

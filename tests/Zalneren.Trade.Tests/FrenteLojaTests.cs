@@ -68,6 +68,7 @@ namespace Zalneren.Trade.Tests
                 em.InsertAutoTransaction(condicao);
                 em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D" });
             }
+            NFeEnvioTests.TributacaoGeral(em);
             var grupo = new Grupos1 { Nome = "MERCEARIA", Tipo = "Produto" };
             em.InsertAutoTransaction(grupo);
             var subgrupo = new Grupos2 { Nome = "MERCEARIA" };
@@ -153,7 +154,7 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// Two items typed by code at the price table's prices, paid in cash and finished: the order
-        /// and its NFC-e note hold them and the note goes on to the NFC-e send.
+        /// and its NFC-e note hold them, the note's items with their taxes, and its NFC-e is authorised.
         /// </summary>
         [Fact]
         public void VendaDeDoisItensFinalizadaEmPedidoENota()
@@ -196,9 +197,9 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { 45.5m }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => p.Valor));
             var pedido = em.Consultar<NotaPedido>(n => n.NtaHandle.Handle == nota.Handle).Select(n => n.GpeHandle).Distinct().ToList().Single();
             Assert.Equal(("Baixado", 45.5m), (pedido.FSituacao, pedido.Total));
-            // The NFC-e send stops at the items' tax situation, which the product database's tax
-            // function fills (README).
-            Assert.Contains(mensagens, m => m.Contains("O Item ARROZ não possui tributação"));
+            // Each item with its taxes from the branch's tax rule; the NFC-e sent is authorised.
+            Assert.Equal(new[] { ("000", 4.5m), ("000", 3.69m) }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteTrib, i.IcmsValor)));
+            Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
         }
     }
 }

@@ -50,6 +50,18 @@ namespace Zalneren.Trade.Tests
                 DateTime.Now, handle);
         }
 
+        /// <summary>
+        /// The general tax rule of every model and branch (the tax function's last level) with its
+        /// formula: ICMS 18 % (origin 0, situation 00), PIS and COFINS situation 01, CFOP 5102.
+        /// </summary>
+        internal static void TributacaoGeral(EntityManagerBLL em)
+        {
+            var formula = new TributacaoFormula { Descricao = "GERAL", ContribIcmsAliq = 18m, ContribIcmsCst = "000", NcontribIcmsAliq = 18m, NcontribIcmsCst = "000",
+                ContribPisCst = "01", ContribCofinsCst = "01", NcontribPisCst = "01", NcontribCofinsCst = "01" };
+            em.InsertAutoTransaction(formula);
+            em.InsertAutoTransaction(new TributacaoGeral { HandleTributacaoFormula = formula, ContribCfop = "5102", ContribCfopDesc = "Venda", NcontribCfop = "5102", NcontribCfopDesc = "Venda" });
+        }
+
         /// <summary>A branch with its NF-e and NFC-e settings and a note of the model given, with two items (of the simple-tax situation given) and one instalment.</summary>
         private static int Nota(int handle, short modelo, string tributacaoSimples = "102")
         {
