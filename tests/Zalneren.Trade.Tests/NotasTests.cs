@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms;
+using Zalneren.Forms.Forms.Manutencao;
+using Tela = Zalneren.Bi.Tests.Tela;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// Notes made by the program: an order invoiced into its NF-e as the orders search's Faturar
+    /// does it, and a note on the notes screen (FormManNotas, model 55) as the notes search's
+    /// Incluir opens it.
+    /// </summary>
+    public class NotasTests : IClassFixture<BackupDocumentosTests.Banco>
+    {
+        /// <summary>
+        /// An order of two items invoiced through PedidosUtil.FaturarPedido (FormPesPedido's
+        /// Faturar, confirmed): the product database's pPedido_Gerar_Faturamento makes its note of
+        /// the order type's note type with the items' taxes and the order's instalment, the order
+        /// is written off and the note's NF-e is sent and authorised.
+        /// </summary>
+        [Fact]
+        public void PedidoFaturadoEmNotaComImpostosEAutorizada()
+        {
+            Tela.Garantir();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            Zalneren.Forms.Util.GlobalConfig.ConfigLicenca = new ConfigLicenca { CnpjCpfCliente = "12.345.678/0001-95" };
+            var em = new EntityManagerBLL();
+            NFeEnvioTests.FilialComNFCe(9611);
+            var filial = em.Load<SigFiliais>(9611);
+            NFeEnvioTests.TributacaoGeral(em);
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (151, 'Pedido de Venda');" +
+                "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9611, 'GERAL', 'UTILIZA_MODULO_NFE', 'SIM'), (9612, 'FRENTE_LOJA / FOODS', 'ENVIO_NFE', '1');" +
+                "update ConfigNfe set CertificadoNome = 'Certificado Exemplo' where HANDLE = 9611");
+            var serie = new Series { Codigo = "2" };
+            em.InsertAutoTransaction(serie);
+            var tipoNota = new Tiponota { Descricao = "VENDA NF-e", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(1), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie };
+            em.InsertAutoTransaction(tipoNota);
+            var tipoPedido = new Tipopedido { Descricao = "VENDA", TnoHandle = tipoNota, Modelo = em.Load<Modelos>(151) };
+            em.InsertAutoTransaction(tipoPedido);
+            var condicao = new Condicoes { Descricao = "30 DIAS", ParcCentavo = 1 };
+            em.InsertAutoTransaction(condicao);
+            var cliente = new Pessoas { Nome = "Cliente Exemplo", Tipo = "J", CgcCpf = "98.765.432/0001-98", Ativo = true };
+            em.InsertAutoTransaction(cliente);
+            var pedido = new GPedidos { FilHandle = filial, PesHandle = cliente, TpedHandle = tipoPedido, CndHandle = condicao, Modelo = em.Load<Modelos>(151), Data = DateTime.Today,
+                FSituacao = "Pendente", Financeiro = "L", TotalItens = 45.5m, Total = 45.5m, CliNome = "Cliente Exemplo", CliCgcCpf = "98.765.432/0001-98", CliEstado = "SP" };
+            em.InsertAutoTransaction(pedido);
+            foreach (var (codigo, nome, quantidade, valor) in new[] { ("P-1", "ARROZ", 2m, 12.5m), ("P-2", "FEIJÃO", 1m, 20.5m) })
+            {
+                var item = new Itens { Codigo = codigo, Descricao = nome, ClasFiscal = "10063021" };
+                em.InsertAutoTransaction(item);
+                em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, FilHandle = filial.Handle, IteHandle = item, ItemDescricao = nome, ItemQuant = quantidade, ItemValor = valor,
+                    ItemSubtotal = quantidade * valor, ItemTotal = quantidade * valor, FSaldo = quantidade });
+            }
+            em.InsertAutoTransaction(new GPedidosParc { GpeHandle = pedido, Parcela = 1, Vencimento = DateTime.Today.AddDays(30), Valor = 45.5m });
+            em.Clear();
+
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The confirmation is answered yes; the messages are read and closed.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                Assert.True(new Zalneren.Forms.Util.PedidosUtil().FaturarPedido(pedido.Handle, false), string.Join(" | ", mensagens));
+            }
+            em.Clear();
+            Assert.Equal("Baixado", em.Load<GPedidos>(pedido.Handle).FSituacao);
+            var nota = em.Consultar<NotaPedido>(n => n.GpeHandle.Handle == pedido.Handle).Select(n => n.NtaHandle).Distinct().ToList().Single();
+            Assert.Equal((55, tipoNota.Handle, "000000001", 45.5m, 8.19m), (nota.ModeloDocto, nota.TnoHandle.Handle, nota.Numero, nota.Total, nota.IcmsValor));
+            Assert.Equal(new[] { ("ARROZ", 25m, "000", "5102", 4.5m), ("FEIJÃO", 20.5m, "000", "5102", 3.69m) },
+                em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Total, i.IteTrib, i.TribCfop, i.IcmsValor)));
+            Assert.Equal(new[] { 45.5m }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => p.Valor));
+            Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
+        }
+
+        [Fact]
+        public void NotaDaTelaComDoisItensEImpostos()
+        {
+            Tela.Garantir();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            var em = new EntityManagerBLL();
+            NFeEnvioTests.FilialComNFCe(9601);
+            var filial = em.Load<SigFiliais>(9601);
+            NFeEnvioTests.TributacaoGeral(em);
+            var plano = new LgPlanos { CDsPlano = "PLANO" };
+            em.InsertAutoTransaction(plano);
+            Zalneren.Forms.Util.GlobalConfig.setAtualizarGlobalConfig(new Config { ArredondaQtd = 0.001m, ArredondaVlr = 0.01m, FilHandle = filial, PlnHandle = plano.Handle, PlnHandleFin = plano.Handle });
+            Zalneren.Forms.Program.editarCaixaAlta = "NÃO";
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (55, 'Venda NF-e')");
+            var serie = new Series { Codigo = "1" };
+            em.InsertAutoTransaction(serie);
+            var tipoNota = new Tiponota { Descricao = "VENDA", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(55), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie };
+            em.InsertAutoTransaction(tipoNota);
+            var cliente = new Pessoas { Codigo = 7, Nome = "CLIENTE NOTA", Tipo = "J", CgcCpf = "98.765.432/0001-98", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(cliente);
+            em.InsertAutoTransaction(new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Descricao = "CLIENTE NOTA", CgcCpf = "98.765.432/0001-98", Endereco = "Rua B", Numero = 20, Bairro = "Vila", CidHandle = em.Load<Cidades>(9301), Cep = "02002000" });
+            var grupo = new Grupos1 { Nome = "MERCEARIA", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            // Each item with its accounts' row, as the item screen saves it.
+            var receita = new LgPlanoctas { PlnHandle = plano, NReduzido = 301, CDsConta = "VENDAS", CTpConta = "A" };
+            em.InsertAutoTransaction(receita);
+            foreach (var (codigo, nome) in new[] { ("101", "ARROZ"), ("102", "FEIJÃO") })
+            {
+                var item = new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, ClasFiscal = "10063021", ComposicaoBarra = "NÃO" };
+                em.InsertAutoTransaction(item);
+                em.InsertAutoTransaction(new EnquadramentoItens { IteHandleI = item, LgPctaHandle = receita, LgPctaHandleFin = receita });
+            }
+
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 200 })
+            using (var tela = new FormManNotas { _modeloTelaNota = "55", Operation = OperationForm.Insert })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormManNotasItem)).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        // Leaving the item screen is confirmed.
+                        if (mensagens.Last().Contains("Deseja mesmo fechar a Tela") || mensagens.Last().Contains("Tudo OK para gravar"))
+                            caixa.DialogResult = DialogResult.Yes;
+                        else
+                            caixa.Close();
+                    }
+                };
+                timer.Start();
+                tela.Show();
+                Application.DoEvents();
+                foreach (var (campo, texto) in new[] { ("lkpTipoNota", tipoNota.Handle.ToString()), ("lkpPessoa", "7") })
+                {
+                    Tela.Campo<Control>(tela, campo).Focus();
+                    Application.DoEvents();
+                    Tela.Campo<Control>(tela, campo).Text = texto;
+                    Tela.Chamar(tela, campo + "_Leave", tela, EventArgs.Empty);
+                }
+                Assert.Equal("000000001", Tela.Campo<Control>(tela, "edtNumero").Text);
+                // The price number, chosen from its list.
+                Tela.Campo<Control>(tela, "cbbPreco").Focus();
+                Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "cbbPreco").EditValue = "1";
+                Tela.Campo<Control>(tela, "lkpTipoNota").Focus();
+                Application.DoEvents();
+
+                // Incluir item: each item screen takes an item by its code and quantity and is
+                // confirmed; the third one is closed, which ends the screen's loop.
+                var itens = new Queue<(string, decimal)>(new[] { ("101", 2m), ("102", 1m) });
+                Exception erro = null;
+                var dirigir = new Timer { Interval = 300 };
+                dirigir.Start();
+                dirigir.Tick += (s, e) =>
+                {
+                    var item = Application.OpenForms.OfType<FormManNotasItem>().FirstOrDefault(f => f.Visible && f.Tag == null);
+                    if (item == null) return;
+                    item.Tag = "feito";
+                    try
+                    {
+                        if (itens.Count == 0) { typeof(FormMan).GetMethod("btnFechar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { item, EventArgs.Empty }); return; }
+                        var (codigo, quantidade) = itens.Dequeue();
+                        Tela.Campo<Control>(item, "lkpItem").Focus();
+                        Application.DoEvents();
+                        Tela.Campo<Control>(item, "lkpItem").Text = codigo;
+                        Tela.Campo<Control>(item, "edtQuantidade").Focus();
+                        Application.DoEvents();
+                        Tela.Campo<DevExpress.XtraEditors.BaseEdit>(item, "edtQuantidade").EditValue = quantidade;
+                        Tela.Campo<Control>(item, "edtValor").Focus();
+                        Application.DoEvents();
+                        Tela.Campo<DevExpress.XtraEditors.BaseEdit>(item, "edtValor").EditValue = 10m;
+                        Tela.Campo<Control>(item, "edtDesconto").Focus();
+                        Application.DoEvents();
+                        item.ValidateChildren();
+                        typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { item, EventArgs.Empty });
+                        if (item.DialogResult != DialogResult.OK) throw new Exception("item não confirmado");
+                    }
+                    catch (Exception ex) { erro = erro ?? ex; item.Close(); }
+                };
+                Tela.Chamar(tela, "btnIncluirItemNota_Click", tela, EventArgs.Empty);
+                if (erro != null) throw new Exception(string.Join(" | ", mensagens), erro);
+                Assert.Equal("CLIENTE NOTA", Tela.Campo<Control>(tela, "edtPesNome").Text);
+                Assert.Equal(new[] { ("ARROZ", 20m, "000", "5102", 3.6m), ("FEIJÃO", 10m, "000", "5102", 1.8m) },
+                    Tela.Campo<IList<ItensNota>>(tela, "_itensNota").Select(i => (i.IteDescricao, i.Total, i.IteTrib, i.TribCfop, i.IcmsValor)));
+            }
+        }
+    }
+}
