@@ -87,6 +87,10 @@ namespace Zalneren.Trade.Tests
             Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
         }
 
+        /// <summary>
+        /// The notes screen: the note type gives the series' next number, two items confirmed on
+        /// the item screen get their taxes from the tax rule, and the note saves active.
+        /// </summary>
         [Fact]
         public void NotaDaTelaComDoisItensEImpostos()
         {
@@ -191,7 +195,13 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal("CLIENTE NOTA", Tela.Campo<Control>(tela, "edtPesNome").Text);
                 Assert.Equal(new[] { ("ARROZ", 20m, "000", "5102", 3.6m), ("FEIJÃO", 10m, "000", "5102", 1.8m) },
                     Tela.Campo<IList<ItensNota>>(tela, "_itensNota").Select(i => (i.IteDescricao, i.Total, i.IteTrib, i.TribCfop, i.IcmsValor)));
+                mensagens.Clear();
+                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+                Assert.True(tela.DialogResult == DialogResult.OK, string.Join(" | ", mensagens));
             }
+            em.Clear();
+            var nota = em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Single();
+            Assert.Equal(("000000001", 30m, 5.4m, false), (nota.Numero, nota.Total, nota.IcmsValor, nota.Inativo));
         }
     }
 }
