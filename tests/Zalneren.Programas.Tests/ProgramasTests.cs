@@ -224,13 +224,28 @@ namespace Zalneren.Programas.Tests
         /// <summary>
         /// The microterminal server opened as its start opens it (Load: the machine's address, where
         /// its name may have one only, then the user's branch and its Foods settings) and started
-        /// from its window walks a terminal (stubs/Pmtger: a TCP client) through its first steps and
-        /// refuses a table that does not exist.
+        /// from its window walks a terminal (stubs/Pmtger: a TCP client) through its steps: a table
+        /// that does not exist is refused; a free one takes two products, each shown at its price
+        /// in the table's order type, and the order is stored with them (its scratch order deleted).
         /// </summary>
         [Fact]
         public void Microterminal_conduz_o_terminal_e_recusa_mesa_inexistente()
         {
+            ConfigurarPdv();
             ConfigurarFoods();
+            var em = new EntityManagerNHibernate();
+            var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
+            var pdv = em.Consultar<PdvConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).First();
+            var foods = em.Consultar<FoodsConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).First();
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (157, 'Foods Cartão / Mesa')");
+            foods.HandleConsumidor = em.Consultar<Pessoas>(p => p.Nome == "CONSUMIDOR").First();
+            foods.HandleTipoPedidoMesa = Salvar(new Tipopedido { Descricao = "MESA", FilHandle = filial, CndHandle = pdv.HandleTipoNotaCupom.CndHandle, Preco = "1", TabHandle = pdv.HandleTabela, Modelo = em.Load<Modelos>(157) });
+            new Zalneren.BLL.EntityManagerBLL().UpdateAutoTransaction(foods, foods.Handle);
+            var lanches = Salvar(new Grupos2 { Nome = "LANCHES" });
+            foreach (var (codigo, nome, preco) in new[] { ("501", "PASTEL", 7.5m), ("502", "SUCO", 4.25m) })
+                Salvar(new Itetabfor { IteHandle = Salvar(new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = em.Consultar<Grupos1>(g => g.Nome == "MERCEARIA").First(), Gr2Handle = lanches, UniHandle = em.Consultar<Unidades>(u => u.Sigla == "UN").First() }), TabHandle = pdv.HandleTabela, Valor11 = preco });
+            var mesa = Salvar(new FoodsMesas { Codigo = "7", Status = "LIVRE", Ativo = true });
+            var vendedor = em.Consultar<Vendedores>(v => v.Nome == "CAIXA").First();
             Environment.SetEnvironmentVariable("PMTGER_PORTA", "18927");
             using (var tela = new Zalneren.Microterminal.FormServidorMicroterminal())
             {
@@ -244,10 +259,10 @@ namespace Zalneren.Programas.Tests
                 using (var terminal = new System.Net.Sockets.TcpClient("127.0.0.1", 18927))
                 {
                     var fluxo = terminal.GetStream();
-                    byte[] teclas = System.Text.Encoding.ASCII.GetBytes("\n1\n5\n");
+                    byte[] teclas = System.Text.Encoding.ASCII.GetBytes("\n1\n9999\n" + mesa.Handle + "\n" + vendedor.Handle + "\n501\n2\n502\n1\n\n");
                     fluxo.Write(teclas, 0, teclas.Length);
                     var buffer = new byte[4096];
-                    for (var fim = DateTime.Now.AddSeconds(8); DateTime.Now < fim && !tela_do_terminal.ToString().Contains("INVALIDA"); )
+                    for (var fim = DateTime.Now.AddSeconds(30); DateTime.Now < fim && !tela_do_terminal.ToString().Contains("LANCAMENTO"); )
                     {
                         Application.DoEvents();
                         while (fluxo.DataAvailable)
@@ -258,8 +273,15 @@ namespace Zalneren.Programas.Tests
                 Chamar(tela, "btnServidor_Click", EventArgs.Empty);
 
                 Assert.Contains("1=Mesa ou 2=Cartao", tela_do_terminal.ToString());
-                Assert.Contains("Mesa:5", tela_do_terminal.ToString());
+                Assert.Contains("Mesa:9999", tela_do_terminal.ToString());
                 Assert.Contains("INVALIDA!!!", tela_do_terminal.ToString());
+                Assert.Matches(@"PASTEL\n\r\D*7[.,]50", tela_do_terminal.ToString());
+                Assert.Matches(@"SUCO\n\r\D*4[.,]25", tela_do_terminal.ToString());
+                Assert.Empty(em.Consultar<TempPedidos>(t => t.TPedHandle.Handle == foods.HandleTipoPedidoMesa.Handle));
+                mesa = em.Consultar<FoodsMesas>(m => m.Handle == mesa.Handle).First();
+                Assert.Equal("OCUPADA", mesa.Status);
+                Assert.Equal(new[] { "PASTEL|2|15.00", "SUCO|1|4.25" }, em.Consultar<GItensPed>(i => i.GpeHandle.Handle == mesa.GpeHandle).OrderBy(i => i.ItemDescricao).ToList()
+                    .Select(i => i.ItemDescricao + "|" + i.ItemQuant.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + "|" + i.ItemTotal.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
             }
         }
 
