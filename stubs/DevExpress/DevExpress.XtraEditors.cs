@@ -262,6 +262,19 @@ namespace DevExpress.XtraEditors
             };
         }
 
+        /// <summary>
+        /// As WinForms binds a control once it is created, a bound editor shows its record's value
+        /// when its form is shown, not the one Mono read when the binding was added (a screen that
+        /// fills its new record after its bindings, as FormManPedido does with its branch).
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            foreach (Binding b in DataBindings)
+                if (b.PropertyName == "EditValue" && b.DataSource is BindingSource fonte && fonte.Current != null)
+                    SetEditValue(ValorDoCaminho(fonte.Current, b.BindingMemberInfo.BindingMember), true);
+        }
+
         static object ValorDoCaminho(object valor, string caminho)
         {
             foreach (var membro in caminho.Split('.'))

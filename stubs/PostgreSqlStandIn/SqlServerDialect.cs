@@ -58,6 +58,8 @@ namespace PostgreSqlStandIn
             s = Regex.Replace(s, @"\bISNULL\s*\(", "coalesce(", I);
             s = Coalesce(s);
             s = Regex.Replace(s, @"\bLEN\s*\(", "length(", I);
+            // T-SQL's COUNT is an int (COUNT_BIG the bigint), as the code reads it ((Int32)row["Registros"]).
+            s = Regex.Replace(s, @"\bCOUNT\s*\(([^()]*)\)", "CAST(COUNT($1) AS INT)", I);
             s = Regex.Replace(s, @"\bDATEDIFF\s*\(\s*(\w+)\s*,", "datediff('$1',", I);
             s = Regex.Replace(s, @"@(\d)", "@p$1");
             s = Lotes(s);

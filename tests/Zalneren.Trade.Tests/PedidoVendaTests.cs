@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms.Forms.Manutencao;
+using Zalneren.Forms.Forms.Pesquisa;
+using Zalneren.Forms.Forms.Util;
+using Zalneren.Forms.Util;
+using Tela = Zalneren.Bi.Tests.Tela;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// The sales order (model 151) as Trade's menu opens it: the orders search, its Incluir into the
+    /// order screen, items taken through the item screen at their table prices with their taxes
+    /// (the product database's tax rule) and stock figures, saved with its seller, total and
+    /// instalments, and reopened from the search.
+    /// </summary>
+    public class PedidoVendaTests : IClassFixture<BancoPesquisaFixture>
+    {
+        private static Pessoas cliente;
+        private static Vendedores vendedor;
+        private static Tipopedido tipoPedido;
+        private static Condicoes condicao;
+        private static Uf parana;
+        private static Itens parafuso, porca;
+
+        public PedidoVendaTests()
+        {
+            PessoaDaPesquisaTests.Entrar();
+            if (cliente == null)
+            {
+                Cadastrar(new EntityManagerBLL());
+                // Logged in again, on the branch now in its city.
+                new EntityManagerBLL().Clear();
+                PessoaDaPesquisaTests.Entrar();
+            }
+            GlobalConfig.Config.EstNegFat = null;
+            new EntityManagerBLL().Clear();
+        }
+
+        /// <summary>
+        /// The user's branch in Curitiba, a customer there who pays ICMS, a seller, the sales order
+        /// type (reserving stock, its NF-e note type, price table and condition), two items in the
+        /// table, a general tax rule and a product rule for the second item, ten screws in stock.
+        /// </summary>
+        private static void Cadastrar(EntityManagerBLL em)
+        {
+            var filial = GlobalConfig.Config.FilHandle;
+            parana = new Uf { Sigla = "PR", Nome = "Paraná" };
+            em.InsertAutoTransaction(parana);
+            var curitiba = new Cidades { Nome = "Curitiba", UfHandle = parana };
+            em.InsertAutoTransaction(curitiba);
+            em.ExecuteNonQuery("update SIG_FILIAIS set CID_HANDLE = " + curitiba.Handle + " where HANDLE = " + filial.Handle +
+                "; insert into Modelos (HANDLE, DESCRICAO) values (55, 'NF-e'), (151, 'Pedido de Venda')" +
+                "; insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (4001, 'PEDIDO', 'CALCULA_IMPOSTO_PEDIDO', 'SIM')");
+            var venda = new TributacaoAplicacao { Descricao = "VENDA" };
+            em.InsertAutoTransaction(venda);
+            var tipoNota = new Tiponota { Descricao = "VENDA NF-e", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(55), ModeloDocto = 55, NfOrigem = "P", TribAplicHandle = venda };
+            em.InsertAutoTransaction(tipoNota);
+            var tabela = new Tabelas { Descricao = "ATACADO" };
+            em.InsertAutoTransaction(tabela);
+            condicao = new Condicoes { Descricao = "30 DIAS", ParcCentavo = 1, Classificacao = "Ambas" };
+            em.InsertAutoTransaction(condicao);
+            em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = 30 });
+            tipoPedido = new Tipopedido { Descricao = "VENDA", FilHandle = filial, TnoHandle = tipoNota, Modelo = em.Load<Modelos>(151), TabHandle = tabela, Preco = "1",
+                ReservaEstoque = 1, VerificaComissao = 1, Condicao = 1, CndHandle = condicao, Frete = "CIF" };
+            em.InsertAutoTransaction(tipoPedido);
+            cliente = new Pessoas { FilHandle = filial, Codigo = 40, Nome = "MERCADO BOM", Tipo = "J", CgcCpf = "11.222.333/0001-81", Ativo = true, Indcli = true, Contribuinte = true };
+            em.InsertAutoTransaction(cliente);
+            em.InsertAutoTransaction(new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Endereco = "Rua XV", Numero = 10, CidHandle = curitiba });
+            vendedor = new Vendedores { Apelido = "Rita", Nome = "Rita Alves", Comissao1 = 2m };
+            em.InsertAutoTransaction(vendedor);
+            // The user sees her seller's orders in the search.
+            em.InsertAutoTransaction(new UsuarioVendedores { UsuHandle = Zalneren.Forms.GlobalUsuario.Usuario, VenHandle = vendedor });
+            var grupo = new Grupos1 { Nome = "FERRAGENS", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var subgrupo = new Grupos2 { Nome = "FIXADORES" };
+            em.InsertAutoTransaction(subgrupo);
+            em.InsertAutoTransaction(new ClassificacaoFiscal { Descricao = "Parafusos", ClassFiscal = "73181500" });
+            var itens = new List<Itens>();
+            foreach (var (codigo, nome, preco) in new[] { ("301", "PARAFUSO", 40.5m), ("302", "PORCA", 27m) })
+            {
+                var item = new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, Gr2Handle = subgrupo, ClasFiscal = "73181500", ComposicaoBarra = "NÃO" };
+                em.InsertAutoTransaction(item);
+                em.InsertAutoTransaction(new Itetabfor { IteHandle = item, TabHandle = tabela, Valor11 = preco });
+                itens.Add(item);
+            }
+            parafuso = itens[0];
+            porca = itens[1];
+            // ICMS 18 % for contributors and 12 % for others, PIS and COFINS for everyone; the
+            // product rule of the nut: ICMS 7 %.
+            var geral = new TributacaoFormula { Descricao = "GERAL", ContribIcmsAliq = 18m, ContribIcmsCst = "00", NcontribIcmsAliq = 12m, NcontribIcmsCst = "00",
+                ContribPisAliq = 1.65m, ContribPisCst = "01", ContribCofinsAliq = 7.6m, ContribCofinsCst = "01", NcontribPisAliq = 1.65m, NcontribCofinsAliq = 7.6m };
+            em.InsertAutoTransaction(geral);
+            em.InsertAutoTransaction(new TributacaoGeral { FilHandle = filial, Modelo = em.Load<Modelos>(55), TribAplicHandle = venda, UfOrigem = parana, UfDestino = parana,
+                HandleTributacaoFormula = geral, ContribCfop = "5102", ContribCfopDesc = "Venda", NcontribCfop = "5102", NcontribCfopDesc = "Venda" });
+            var reduzida = new TributacaoFormula { Descricao = "REDUZIDA", ContribIcmsAliq = 7m, ContribIcmsCst = "00", NcontribIcmsAliq = 7m, NcontribIcmsCst = "00" };
+            em.InsertAutoTransaction(reduzida);
+            em.InsertAutoTransaction(new TributacaoProduto { FilHandle = filial, IteHandle = porca.Handle, Modelo = em.Load<Modelos>(55), TribAplicHandle = venda.Handle,
+                UfOrigem = parana, UfDestino = parana, HandleTributacaoFormula = reduzida });
+            // Ten screws entered by a stock-moving note of the branch.
+            var entrada = new Notas { FilHandle = filial, EntSai = "E", Estoque = 1 };
+            em.InsertAutoTransaction(entrada);
+            em.InsertAutoTransaction(new ItensNota { NtaHandle = entrada, IteHandle = parafuso, Quantidade = 10, EntSai = "E", Estoque = 1 });
+        }
+
+        /// <summary>
+        /// Shows the orders search of model 151 as the menu does (its filter on the seller) and runs
+        /// Incluir (or Alterar of the focused row); the order screen is handed to preencher, the item
+        /// screens it opens take the items given (code, quantity) and the next one is left; the order
+        /// is then confirmed.
+        /// The messages shown are answered Yes and returned.
+        /// </summary>
+        private static List<string> Dirigir(string acao, (string, decimal)[] itens, Action<FormManPedido> preencher)
+        {
+            var mensagens = new List<string>();
+            Exception erro = null;
+            int item = 0;
+            bool confirmado = false;
+            using (var pesquisa = new FormPesPedido { modeloTela = 151, textoTela = "Pedido de Venda" })
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa).ToList())
+                    {
+                        if (tela is FormFiltroPesquisaPedido filtro)
+                        {
+                            if (filtro.Tag == null)
+                            {
+                                filtro.Tag = "aplicado";
+                                // The order dates the filter requires (this month's) and the seller.
+                                Tela.Campo<DevExpress.XtraEditors.BaseEdit>(filtro, "edtDataInicial").EditValue = DateTime.Today.AddDays(-30);
+                                Tela.Campo<DevExpress.XtraEditors.BaseEdit>(filtro, "edtDataFinal").EditValue = DateTime.Today.AddDays(30);
+                                Tela.Campo<Control>(filtro, "lkpVendedor").Text = vendedor.Handle.ToString();
+                                filtro.BeginInvoke(new Action(() => typeof(FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtro, new object[] { filtro, EventArgs.Empty })));
+                            }
+                        }
+                        else if (tela is FormManPedidoItem telaItem)
+                        {
+                            if (telaItem.Tag != null)
+                                continue;
+                            telaItem.Tag = "preenchida";
+                            telaItem.BeginInvoke(new Action(() =>
+                            {
+                                if (item >= itens.Length)
+                                {
+                                    telaItem.Close();
+                                    return;
+                                }
+                                var (codigo, quantidade) = itens[item++];
+                                try
+                                {
+                                    Tela.Campo<Control>(telaItem, "lkpItem").Text = codigo;
+                                    Tela.Chamar(telaItem, "lkpItem_Validated", telaItem, EventArgs.Empty);
+                                    Tela.Campo<DevExpress.XtraEditors.BaseEdit>(telaItem, "edtItemQuant").EditValue = quantidade;
+                                    Tela.Chamar(telaItem, "edtItemQuant_Leave", telaItem, EventArgs.Empty);
+                                    Confirmar(telaItem);
+                                }
+                                catch (Exception ex) { erro = erro ?? ex; telaItem.Close(); }
+                            }));
+                        }
+                        else if (tela is FormManPedido telaPedido)
+                        {
+                            if (telaPedido.Tag != null)
+                                continue;
+                            telaPedido.Tag = "preenchida";
+                            telaPedido.BeginInvoke(new Action(() =>
+                            {
+                                try
+                                {
+                                    preencher(telaPedido);
+                                    if (itens.Length > 0)
+                                        Tela.Chamar(telaPedido, "btnIncluirItemPedido_Click", telaPedido, EventArgs.Empty);
+                                    confirmado = true;
+                                    Confirmar(telaPedido);
+                                }
+                                catch (Exception ex) { erro = erro ?? ex; }
+                                if (telaPedido.Visible)
+                                    telaPedido.Close();
+                            }));
+                        }
+                        else if (tela.Modal)
+                        {
+                            mensagens.Add(string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Select(c => c.GetValue(tela)).Select(v => v is DevExpress.XtraEditors.MemoEdit m ? m.Text : v as string).Where(t => !string.IsNullOrEmpty(t))));
+                            tela.DialogResult = DialogResult.Yes;
+                        }
+                    }
+                };
+                ThreadExceptionEventHandler falha = (o, a) => erro = erro ?? a.Exception;
+                Application.ThreadException += falha;
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                if (acao == "Alterar")
+                    Tela.Chamar(pesquisa, "Alterar");
+                else
+                    Tela.Chamar(pesquisa, "Insert");
+                Application.ThreadException -= falha;
+            }
+            if (erro != null)
+                throw new Exception(string.Join(" | ", mensagens), erro);
+            Assert.True(confirmado, string.Join(" | ", mensagens));
+            return mensagens;
+        }
+
+        private static void Confirmar(Zalneren.Forms.FormMan tela) =>
+            typeof(Zalneren.Forms.FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+
+        [Fact]
+        public void PedidoComDoisItensSalvoEReaberto()
+        {
+            decimal totalNaTela = 0;
+            var mensagens = Dirigir("Incluir", new[] { ("301", 2m), ("302", 3m) }, tela =>
+            {
+                // Tabbing out of the branch the screen opens on, then the customer, the order type
+                // and the seller typed by their codes.
+                Tela.Chamar(tela, "lkpFilial_Leave", tela, EventArgs.Empty);
+                foreach (var (campo, valor) in new[] { ("lkpPessoa", "40"), ("lkpTipoPedido", tipoPedido.Handle.ToString()), ("lkpVendedor", vendedor.Handle.ToString()) })
+                {
+                    Tela.Campo<Control>(tela, campo).Text = valor;
+                    Tela.Chamar(tela, campo + "_Leave", tela, EventArgs.Empty);
+                }
+            });
+            Assert.Contains(mensagens, m => m.StartsWith("Tudo OK para gravar o Pedido ?"));
+            var em = new EntityManagerBLL();
+            em.Clear();
+            var pedido = em.Consultar<GPedidos>(p => p.PesHandle.Handle == cliente.Handle).ToList().Single();
+            Assert.Equal((162m, vendedor.Handle), (pedido.Total, pedido.VenHandle.Handle));
+            var itens = em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().OrderBy(i => i.Handle).ToList();
+            // The screw takes the general rule (ICMS 18 % of 81.00), the nut its product rule (7 %).
+            Assert.Equal(new[] { ("PARAFUSO", 81m, 18m, 14.58m, "5102"), ("PORCA", 81m, 7m, 5.67m, "5102") },
+                itens.Select(i => (i.IteHandle.Descricao, i.ItemTotal, i.IcmsAliquota, i.IcmsImposto, i.Cfop)));
+            Assert.Equal(new[] { 162m }, em.Consultar<GPedidosParc>(p => p.GpeHandle.Handle == pedido.Handle).ToList().Select(p => p.Valor));
+            Assert.Equal(new[] { vendedor.Handle }, em.Consultar<GPedidoVendedor>(v => v.GpeHandle.Handle == pedido.Handle).ToList().Select(v => v.VenHandle.Handle));
+
+            // Found by the search filtered by its seller and reopened, it shows its total.
+            Dirigir("Alterar", new (string, decimal)[0], tela => totalNaTela = (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotal").EditValue);
+            Assert.Equal(162m, totalNaTela);
+        }
+
+        private static f_CalculaImposto Imposto(Itens item, Pessoas pessoa, int modelo = 55) =>
+            TributacaoBLL.getCalculoImpostos(modelo, tipoPedido.TnoHandle.TribAplicHandle.Handle, GlobalConfig.Config.FilHandle.Handle, parana.Handle, parana.Handle,
+                item.Handle, pessoa.Handle, 100m, 0m, 0m, 0m, 0m, DateTime.Today, 55, 0, 0, 1m).Single();
+
+        /// <summary>
+        /// The tax rule (f_CalculaImposto): the product rule wins over the general one, whose CFOP it
+        /// takes; the formula's contributor set for a customer who pays ICMS, the other set for one
+        /// who doesn't; with no rule for the model the screen's "no table" row.
+        /// </summary>
+        [Fact]
+        public void ImpostoPeloNivelMaisEspecificoEPeloContribuinte()
+        {
+            var consumidor = new Pessoas { FilHandle = GlobalConfig.Config.FilHandle, Codigo = 41, Nome = "JOAO", Tipo = "F", Ativo = true, Indcli = true, Contribuinte = false };
+            new EntityManagerBLL().InsertAutoTransaction(consumidor);
+            Func<f_CalculaImposto, (int, string, decimal, decimal, decimal, string)> resumo = i => (i.TRIBUTACAO_FORMULA > 0 ? 1 : 0, i.NIVEL, i.ICMS_ALIQUOTA, i.ICMS_IMPOSTO, i.PIS_IMPOSTO, i.CFOP);
+            Assert.Equal((1, "GERAL", 18m, 18m, 1.65m, "5102"), resumo(Imposto(parafuso, cliente)));
+            Assert.Equal((1, "PRODUTO", 7m, 7m, 0m, "5102"), resumo(Imposto(porca, cliente)));
+            Assert.Equal((1, "GERAL", 12m, 12m, 1.65m, "5102"), resumo(Imposto(parafuso, consumidor)));
+            Assert.Equal(0, Imposto(parafuso, cliente, 65).TRIBUTACAO_FORMULA);
+        }
+
+        /// <summary>
+        /// The item screen's stock check (EstoqueUtil, f_ValidarEstoqueItem) on a branch that refuses
+        /// negative stock: ten screws in stock let ten go and refuse eleven with the program's message.
+        /// </summary>
+        [Fact]
+        public void EstoqueInsuficienteRecusado()
+        {
+            GlobalConfig.Config.EstNegFat = "B";
+            GlobalConfig.Config.ConsidSaldoEfe = 0;
+            Assert.Equal(10, PedidoBLL.ConsultaQtdeEstoque(parafuso.Handle, GlobalConfig.Config.FilHandle.Handle).Single().SALDO);
+            var mensagens = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(c => c.GetValue(caixa) as string).Where(t => !string.IsNullOrEmpty(t))));
+                        caixa.Close();
+                    }
+                };
+                timer.Start();
+                Assert.True(EstoqueUtil.ValidarEstoqueItem(GlobalConfig.Config.FilHandle.Handle, parafuso.Handle, "PARAFUSO", 10m, 0m));
+                Assert.False(EstoqueUtil.ValidarEstoqueItem(GlobalConfig.Config.FilHandle.Handle, parafuso.Handle, "PARAFUSO", 11m, 0m));
+            }
+            Assert.Equal(new[] { "Estoque insuficiente para o item PARAFUSO.\nDisponível: 10\nSolicitado: 11" }, mensagens.Select(m => m.Replace(Environment.NewLine, "\n")));
+        }
+    }
+}
