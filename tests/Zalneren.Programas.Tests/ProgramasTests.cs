@@ -461,7 +461,7 @@ namespace Zalneren.Programas.Tests
         /// <summary>
         /// Bina: the device stand-in raises a call with the number sent to it; the manager window
         /// shows the caller's person for a known number, whose F4 opens the delivery screen (its
-        /// larger-font layout, on the branch's Foods, PDV and NF-e settings) with the caller's number,
+        /// default smaller-font layout, on the branch's Foods, PDV and NF-e settings) with the caller's number,
         /// and says none was found for an unknown one.
         /// </summary>
         [Fact]
@@ -469,7 +469,6 @@ namespace Zalneren.Programas.Tests
         {
             ConfigurarPdv();
             ConfigurarFoods();
-            Salvar(new Parametros { Modulo = "FRENTE_LOJA / FOODS", Descricao = "DELIVERY_BALCAO_FONTE_MAIOR", Valor = "SIM" });
             Salvar(new ConfigNfe { FilHandle = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario });
             Salvar(new Parametros { Modulo = "GERAL", Descricao = "UTILIZA_MODULO_BINA", Valor = "SIM" });
             var pessoa = Salvar(new Pessoas { Nome = "CLIENTE DA BINA", CgcCpf = "111.444.777-35" });

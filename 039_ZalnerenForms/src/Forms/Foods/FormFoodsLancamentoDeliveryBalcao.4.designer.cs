@@ -106,6 +106,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.pnlDelivery = new DevExpress.XtraEditors.PanelControl();
             this.edtValorFrete = new DevExpress.XtraEditors.SpinEdit();
             this.chkRetirarNoBalcao = new DevExpress.XtraEditors.CheckEdit();
+            this.chkPedidoParaViagem = new DevExpress.XtraEditors.CheckEdit();
             this.lkpTransportadora = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lblTransportador = new DevExpress.XtraEditors.LabelControl();
             this.lblVlrFrete = new DevExpress.XtraEditors.LabelControl();
@@ -158,6 +159,9 @@ namespace Zalneren.Forms.Forms.Foods
             this.lblItemValor = new DevExpress.XtraEditors.LabelControl();
             this.lblItemQuantidade = new DevExpress.XtraEditors.LabelControl();
             this.btnItemAdicionar = new DevExpress.XtraEditors.SimpleButton();
+            this.sbAdicionarBalanca = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFidelidade = new DevExpress.XtraEditors.SimpleButton();
+            this.btnItensExcluidos = new DevExpress.XtraEditors.SimpleButton();
             this.edtItemTotal = new DevExpress.XtraEditors.SpinEdit();
             this.edtItemValor = new DevExpress.XtraEditors.SpinEdit();
             this.edtItemQuantidade = new DevExpress.XtraEditors.SpinEdit();
@@ -200,6 +204,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.pnlDelivery.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.edtValorFrete.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkRetirarNoBalcao.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkPedidoParaViagem.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lkpTransportadora.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlBalcao)).BeginInit();
             this.pnlBalcao.SuspendLayout();
@@ -1438,15 +1443,30 @@ namespace Zalneren.Forms.Forms.Foods
             this.pnlBalcao.Appearance.BackColor = System.Drawing.Color.White;
             this.pnlBalcao.Appearance.Options.UseBackColor = true;
             this.pnlBalcao.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pnlBalcao.Controls.Add(this.chkPedidoParaViagem);
             this.pnlBalcao.Controls.Add(this.edtValorAcrescimo);
             this.pnlBalcao.Controls.Add(this.edtValorDesconto);
             this.pnlBalcao.Controls.Add(this.lblTotAcrescimo);
             this.pnlBalcao.Controls.Add(this.lblTotDesconto);
             this.pnlBalcao.Dock = System.Windows.Forms.DockStyle.Right;
-            this.pnlBalcao.Location = new System.Drawing.Point(383, 0);
+            this.pnlBalcao.Location = new System.Drawing.Point(233, 0);
             this.pnlBalcao.Name = "pnlBalcao";
-            this.pnlBalcao.Size = new System.Drawing.Size(215, 62);
+            this.pnlBalcao.Size = new System.Drawing.Size(365, 62);
             this.pnlBalcao.TabIndex = 19;
+            // 
+            // chkPedidoParaViagem
+            // 
+            this.chkPedidoParaViagem.Location = new System.Drawing.Point(215, 6);
+            this.chkPedidoParaViagem.MenuManager = this.barmMenu;
+            this.chkPedidoParaViagem.Name = "chkPedidoParaViagem";
+            this.chkPedidoParaViagem.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chkPedidoParaViagem.Properties.Appearance.Options.UseFont = true;
+            this.chkPedidoParaViagem.Properties.Caption = "Para Viagem";
+            this.chkPedidoParaViagem.Size = new System.Drawing.Size(142, 19);
+            this.chkPedidoParaViagem.StyleController = this.styleController;
+            this.chkPedidoParaViagem.TabIndex = 23;
+            this.chkPedidoParaViagem.ToolTip = "Indica que o pedido será retirado no balcão (Ctrl+R)";
+            this.chkPedidoParaViagem.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
             // 
             // edtValorAcrescimo
             // 
@@ -1617,6 +1637,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.pnlBotoesOperacoes.Appearance.BackColor = System.Drawing.Color.White;
             this.pnlBotoesOperacoes.Appearance.Options.UseBackColor = true;
             this.pnlBotoesOperacoes.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pnlBotoesOperacoes.Controls.Add(this.btnItensExcluidos);
             this.pnlBotoesOperacoes.Controls.Add(this.btnAgendar);
             this.pnlBotoesOperacoes.Controls.Add(this.lblSenhaBalcao);
             this.pnlBotoesOperacoes.Controls.Add(this.btnPedidos);
@@ -1630,6 +1651,25 @@ namespace Zalneren.Forms.Forms.Foods
             this.pnlBotoesOperacoes.Name = "pnlBotoesOperacoes";
             this.pnlBotoesOperacoes.Size = new System.Drawing.Size(816, 50);
             this.pnlBotoesOperacoes.TabIndex = 18;
+            // 
+            // btnItensExcluidos
+            // 
+            this.btnItensExcluidos.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 128, 0);
+            this.btnItensExcluidos.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.btnItensExcluidos.Appearance.Options.UseBackColor = true;
+            this.btnItensExcluidos.Appearance.Options.UseForeColor = true;
+            this.btnItensExcluidos.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnItensExcluidos.Location = new System.Drawing.Point(560, 0);
+            this.btnItensExcluidos.Margin = new System.Windows.Forms.Padding(0);
+            this.btnItensExcluidos.Name = "btnItensExcluidos";
+            this.btnItensExcluidos.Size = new System.Drawing.Size(80, 50);
+            this.btnItensExcluidos.TabIndex = 10;
+            this.btnItensExcluidos.Tag = "-1";
+            this.btnItensExcluidos.Text = "Itens Exc";
+            this.btnItensExcluidos.ToolTip = "Itens Excluído";
+            this.btnItensExcluidos.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.btnItensExcluidos.Visible = false;
+            this.btnItensExcluidos.Click += new System.EventHandler(this.btnItensExcluidos_Click);
             // 
             // btnAgendar
             // 
@@ -2171,7 +2211,9 @@ namespace Zalneren.Forms.Forms.Foods
             this.pnlItemTop.Controls.Add(this.lblItemTotal);
             this.pnlItemTop.Controls.Add(this.lblItemValor);
             this.pnlItemTop.Controls.Add(this.lblItemQuantidade);
+            this.pnlItemTop.Controls.Add(this.btnFidelidade);
             this.pnlItemTop.Controls.Add(this.btnItemAdicionar);
+            this.pnlItemTop.Controls.Add(this.sbAdicionarBalanca);
             this.pnlItemTop.Controls.Add(this.edtItemTotal);
             this.pnlItemTop.Controls.Add(this.edtItemValor);
             this.pnlItemTop.Controls.Add(this.edtItemQuantidade);
@@ -2251,6 +2293,37 @@ namespace Zalneren.Forms.Forms.Foods
             this.btnItemAdicionar.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
             this.btnItemAdicionar.Click += new System.EventHandler(this.btnItemAdicionar_Click);
             this.btnItemAdicionar.Enter += new System.EventHandler(this.btnItemAdicionar_Enter);
+            // 
+            // sbAdicionarBalanca
+            // 
+            this.sbAdicionarBalanca.Location = new System.Drawing.Point(695, 11);
+            this.sbAdicionarBalanca.Name = "sbAdicionarBalanca";
+            this.sbAdicionarBalanca.Size = new System.Drawing.Size(64, 19);
+            this.sbAdicionarBalanca.TabIndex = 8;
+            this.sbAdicionarBalanca.Tag = "-1";
+            this.sbAdicionarBalanca.Text = "Adicionar";
+            this.sbAdicionarBalanca.Click += new System.EventHandler(this.sbAdicionarBalanca_Click);
+            this.sbAdicionarBalanca.Enter += new System.EventHandler(this.sbAdicionarBalanca_Enter);
+            // 
+            // btnFidelidade
+            // 
+            this.btnFidelidade.Appearance.BackColor = System.Drawing.Color.DodgerBlue;
+            this.btnFidelidade.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.btnFidelidade.Appearance.ForeColor = System.Drawing.Color.White;
+            this.btnFidelidade.Appearance.Options.UseBackColor = true;
+            this.btnFidelidade.Appearance.Options.UseFont = true;
+            this.btnFidelidade.Appearance.Options.UseForeColor = true;
+            this.btnFidelidade.Image = global::Zalneren.Forms.Properties.Resources.favoritos;
+            this.btnFidelidade.Location = new System.Drawing.Point(800, 8);
+            this.btnFidelidade.Margin = new System.Windows.Forms.Padding(0);
+            this.btnFidelidade.Name = "btnFidelidade";
+            this.btnFidelidade.Size = new System.Drawing.Size(120, 23);
+            this.btnFidelidade.TabIndex = 9;
+            this.btnFidelidade.Tag = "-1";
+            this.btnFidelidade.Text = "Fidelidade";
+            this.btnFidelidade.ToolTip = "Campo apresentado quando o cliente está apto para resgate de itens de fidelidade";
+            this.btnFidelidade.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
+            this.btnFidelidade.Click += new System.EventHandler(this.btnFidelidade_Click);
             // 
             // edtItemTotal
             // 
@@ -2417,6 +2490,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.pnlDelivery.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.edtValorFrete.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkRetirarNoBalcao.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkPedidoParaViagem.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lkpTransportadora.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlBalcao)).EndInit();
             this.pnlBalcao.ResumeLayout(false);
