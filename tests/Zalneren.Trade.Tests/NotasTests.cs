@@ -108,9 +108,11 @@ namespace Zalneren.Trade.Tests
             em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (55, 'Venda NF-e')");
             var serie = new Series { Codigo = "1" };
             em.InsertAutoTransaction(serie);
-            var tipoNota = new Tiponota { Descricao = "VENDA", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(55), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie };
+            var tipoNota = new Tiponota { Descricao = "VENDA", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(55), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie, Comissao = 1 };
             em.InsertAutoTransaction(tipoNota);
-            var cliente = new Pessoas { Codigo = 7, Nome = "CLIENTE NOTA", Tipo = "J", CgcCpf = "98.765.432/0001-98", Ativo = true, Indcli = true };
+            var vendedor = new Vendedores { Nome = "VENDEDOR NOTA", Comissao1 = 5m };
+            em.InsertAutoTransaction(vendedor);
+            var cliente = new Pessoas { Codigo = 7, Nome = "CLIENTE NOTA", Tipo = "J", CgcCpf = "98.765.432/0001-98", Ativo = true, Indcli = true, VenHandle = vendedor };
             em.InsertAutoTransaction(cliente);
             em.InsertAutoTransaction(new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Descricao = "CLIENTE NOTA", CgcCpf = "98.765.432/0001-98", Endereco = "Rua B", Numero = 20, Bairro = "Vila", CidHandle = em.Load<Cidades>(9301), Cep = "02002000" });
             var grupo = new Grupos1 { Nome = "MERCEARIA", Tipo = "Produto" };
@@ -198,10 +200,13 @@ namespace Zalneren.Trade.Tests
                 mensagens.Clear();
                 typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
                 Assert.True(tela.DialogResult == DialogResult.OK, string.Join(" | ", mensagens));
+                // The save's last steps (accounting, the customer's seller's commission) report no error.
+                Assert.DoesNotContain(mensagens, m => m.Contains("Não foi possível"));
             }
             em.Clear();
             var nota = em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Single();
             Assert.Equal(("000000001", 30m, 5.4m, false), (nota.Numero, nota.Total, nota.IcmsValor, nota.Inativo));
+            Assert.Equal(1.5m, em.Consultar<CcVendedor>(c => c.NtaHandle.Handle == nota.Handle && c.VenHandle.Handle == vendedor.Handle).Single().Valor);
         }
     }
 }
