@@ -262,7 +262,7 @@ namespace Zalneren.Programas.Tests
                     byte[] teclas = System.Text.Encoding.ASCII.GetBytes("\n1\n9999\n" + mesa.Handle + "\n" + vendedor.Handle + "\n501\n2\n502\n1\n\n");
                     fluxo.Write(teclas, 0, teclas.Length);
                     var buffer = new byte[4096];
-                    for (var fim = DateTime.Now.AddSeconds(30); DateTime.Now < fim && !tela_do_terminal.ToString().Contains("LANCAMENTO"); )
+                    for (var fim = DateTime.Now.AddSeconds(30); DateTime.Now < fim && !System.Text.RegularExpressions.Regex.IsMatch(tela_do_terminal.ToString(), "LANCAMENTO[^!]*!!!"); )
                     {
                         Application.DoEvents();
                         while (fluxo.DataAvailable)
@@ -277,6 +277,7 @@ namespace Zalneren.Programas.Tests
                 Assert.Contains("INVALIDA!!!", tela_do_terminal.ToString());
                 Assert.Matches(@"PASTEL\n\r\D*7[.,]50", tela_do_terminal.ToString());
                 Assert.Matches(@"SUCO\n\r\D*4[.,]25", tela_do_terminal.ToString());
+                Assert.Contains("EFETUADO!!!", tela_do_terminal.ToString());
                 Assert.Empty(em.Consultar<TempPedidos>(t => t.TPedHandle.Handle == foods.HandleTipoPedidoMesa.Handle));
                 mesa = em.Consultar<FoodsMesas>(m => m.Handle == mesa.Handle).First();
                 Assert.Equal("OCUPADA", mesa.Status);
