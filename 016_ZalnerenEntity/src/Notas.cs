@@ -161,7 +161,8 @@ namespace Zalneren.Entity
         public virtual string _HandleNumero { get { return string.Format("{0} | {1}", Handle, Numero); } }
         public virtual string _HandleNumeroPessoanome { get { return string.Format("{0} | {1} | {2}", Handle, Numero, PesHandle != null ? PesHandle.Nome : ""); } }
         public virtual string _Movimentacao { get; set; }
-        public virtual decimal _TotalNota { get; set; }
+        /// <summary>The note's total as the notes screen reads it once Total and IssTotalLiq are set: the products' total plus the services' net total.</summary>
+        public virtual decimal _TotalNota { get { return Total + IssTotalLiq; } }
         public virtual decimal vIPIDevol { get; set; }
         public virtual decimal Abt_Base_INSS { get; set; }
         public virtual decimal NfeI23bVafrmm { get; set; }

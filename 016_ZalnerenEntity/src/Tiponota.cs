@@ -62,7 +62,8 @@ namespace Zalneren.Entity
         public virtual TributacaoAplicacao TribAplicHandle { get; set; }
         public virtual int UtilizaCc { get; set; }
         public virtual bool UtilizarPrecoPessoa { get; set; }
-        public virtual string _EntSai { get; set; }
+        /// <summary>The note type's direction, its model's: "E" entry, "S" exit.</summary>
+        public virtual string _EntSai { get { return Modelo != null ? Modelo._EntSai : null; } }
         public virtual string Descricao { get; set; }
         public virtual string Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
         public virtual int Estoque { get; set; }
