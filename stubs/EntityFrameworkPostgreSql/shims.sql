@@ -41,6 +41,9 @@ end $$;
 -- T-SQL's DATEDIFF(part, start, end) (the translation quotes the part): the part's boundaries crossed between the two.
 create or replace function datediff(parte text, inicio timestamp, fim timestamp) returns integer language sql immutable as
   $$ select (extract(epoch from date_trunc(parte, fim) - date_trunc(parte, inicio)) / extract(epoch from ('1 ' || parte)::interval))::integer $$;
+-- T-SQL's DATEADD(part, number, date) (the translation quotes the part): the date moved by that many of the part.
+create or replace function dateadd(parte text, numero integer, data timestamp) returns timestamp language sql immutable as
+  $$ select data + numero * ('1 ' || parte)::interval $$;
 -- T-SQL adds two datetimes as numbers of days since 1900-01-01: a date plus a time of day kept on
 -- that day (I_DATA + I_HORA, as the code stores them) is the moment they name.
 create or replace function tsql_datetime_soma(timestamp, timestamp) returns timestamp language sql immutable as

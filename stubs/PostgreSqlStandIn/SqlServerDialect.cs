@@ -61,6 +61,7 @@ namespace PostgreSqlStandIn
             // T-SQL's COUNT is an int (COUNT_BIG the bigint), as the code reads it ((Int32)row["Registros"]).
             s = Regex.Replace(s, @"\bCOUNT\s*\(([^()]*)\)", "CAST(COUNT($1) AS INT)", I);
             s = Regex.Replace(s, @"\bDATEDIFF\s*\(\s*(\w+)\s*,", "datediff('$1',", I);
+            s = Regex.Replace(s, @"\bDATEADD\s*\(\s*(\w+)\s*,", "dateadd('$1',", I);
             s = Regex.Replace(s, @"@(\d)", "@p$1");
             s = Lotes(s);
             s = Top(s);
@@ -119,10 +120,13 @@ namespace PostgreSqlStandIn
             return saida.ToString();
         }
 
-        /// <summary>SELECT TOP (n) (or TOP n) ... becomes SELECT ... LIMIT n at the end of that select (its closing parenthesis or the statement's end).</summary>
+        /// <summary>
+        /// SELECT TOP (n) (or TOP n) ... becomes SELECT ... LIMIT n at the end of that select (its closing parenthesis or the
+        /// statement's end). As in T-SQL, the number ends where its digits do ("TOP 20handle" is TOP 20 of handle).
+        /// </summary>
         private static string Top(string s)
         {
-            var top = new Regex(@"\bTOP\s*(?:\(\s*([^)]+?)\s*\)|(\d+)(?!\w))\s*", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+            var top = new Regex(@"\bTOP(?:\s*\(\s*([^)]+?)\s*\)|\s+(\d+))\s*", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             Match m;
             while ((m = top.Match(s)).Success)
             {

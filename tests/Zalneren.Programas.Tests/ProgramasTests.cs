@@ -238,7 +238,6 @@ namespace Zalneren.Programas.Tests
             var pdv = em.Consultar<PdvConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).First();
             var foods = em.Consultar<FoodsConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).First();
             em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (157, 'Foods Cartão / Mesa')");
-            foods.HandleConsumidor = em.Consultar<Pessoas>(p => p.Nome == "CONSUMIDOR").First();
             foods.HandleTipoPedidoMesa = Salvar(new Tipopedido { Descricao = "MESA", FilHandle = filial, CndHandle = pdv.HandleTipoNotaCupom.CndHandle, Preco = "1", TabHandle = pdv.HandleTabela, Modelo = em.Load<Modelos>(157) });
             new Zalneren.BLL.EntityManagerBLL().UpdateAutoTransaction(foods, foods.Handle);
             var lanches = Salvar(new Grupos2 { Nome = "LANCHES" });
@@ -286,14 +285,14 @@ namespace Zalneren.Programas.Tests
             }
         }
 
-        /// <summary>The user's default branch and its Foods settings (made once).</summary>
+        /// <summary>The user's default branch and its Foods settings with the PDV's consumer (made once).</summary>
         private static void ConfigurarFoods()
         {
             var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
             if (new Zalneren.BLL.UsuarioBLL().getFilialPadraoDoUsuario("caixa") != null)
                 return;
             Salvar(new SigFiliaisUsu { FilHandle = filial, Usuario = "caixa", Padrao = 1 });
-            Salvar(new FoodsConfigFilial { HandleFiliais = filial });
+            Salvar(new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = new EntityManagerNHibernate().Consultar<Pessoas>(p => p.Nome == "CONSUMIDOR").First() });
         }
 
         /// <summary>
@@ -463,7 +462,8 @@ namespace Zalneren.Programas.Tests
         /// Bina: the device stand-in raises a call with the number sent to it; the manager window
         /// shows the caller's person for a known number, whose F4 opens the delivery screen (its
         /// default smaller-font layout, on the branch's Foods, PDV and NF-e settings) with the caller's number,
-        /// and says none was found for an unknown one.
+        /// and says none was found for an unknown one. Leaving the number shows the caller's settled sales
+        /// of the last three months and their products, and how many of all the caller's settled sales they are.
         /// </summary>
         [Fact]
         public void Bina_mostra_a_pessoa_do_numero_que_liga()
@@ -472,8 +472,17 @@ namespace Zalneren.Programas.Tests
             ConfigurarFoods();
             Salvar(new ConfigNfe { FilHandle = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario });
             Salvar(new Parametros { Modulo = "GERAL", Descricao = "UTILIZA_MODULO_BINA", Valor = "SIM" });
-            var pessoa = Salvar(new Pessoas { Nome = "CLIENTE DA BINA", CgcCpf = "111.444.777-35" });
+            var pessoa = Salvar(new Pessoas { Nome = "CLIENTE DA BINA", CgcCpf = "111.444.777-35", Ativo = true });
             Salvar(new PessoasFone { PesHandle = pessoa, Numero = "(41) 3333-4444", NumeroSemMascara = "4133334444" });
+            var em = new EntityManagerNHibernate();
+            Salvar(new PessoasComplemento { PesHandle = pessoa, Cobranca = 1, Endereco = "Rua B", CidHandle = em.Load<Cidades>(9301) });
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (151, 'Foods Venda')");
+            var arroz = em.Consultar<Itens>(i => i.Codigo == "301").First();
+            foreach (var (dias, situacao, quantidade) in new[] { (10, "Baixado", 2m), (5, "Baixa Parcial", 3m), (2, "Aberto", 4m), (120, "Baixado", 5m) })
+            {
+                var pedido = Salvar(new GPedidos { PesHandle = pessoa, CliNome = pessoa.Nome, Modelo = em.Load<Modelos>(151), Data = DateTime.Today.AddDays(-dias), FSituacao = situacao, Total = quantidade * 12.5m });
+                Salvar(new GItensPed { GpeHandle = pedido, IteHandle = arroz, ItemDescricao = arroz.Descricao, ItemQuant = quantidade, ItemTotal = quantidade * 12.5m, GipHandleOrigem = 0 });
+            }
             Environment.SetEnvironmentVariable("ICBOX_PORTA", "18928");
             using (var tela = new Zalneren.Bina.FormGerenciadorBina())
             {
@@ -483,21 +492,30 @@ namespace Zalneren.Programas.Tests
                 {
                     Assert.Equal("4133334444|CLIENTE DA BINA", Ligar(tela, "4133334444"));
                     // F4 answers the call: the delivery screen opens with the caller's number.
-                    string atendida = null;
+                    string atendida = null, historico = null;
+                    string[] mensagens = null;
                     using (var timer = new Timer { Interval = 300 })
                     {
                         timer.Tick += (s, e) =>
                         {
-                            foreach (var entrega in Application.OpenForms.OfType<Zalneren.Forms.Forms.Foods.FormFoodsLancamentoDeliveryBalcao>().Where(f => f.Visible).ToList())
+                            foreach (var entrega in Application.OpenForms.OfType<Zalneren.Forms.Forms.Foods.FormFoodsLancamentoDeliveryBalcao>().Where(f => f.Visible && atendida == null).ToList())
                             {
                                 atendida = new string(Tela.Campo<Control>(entrega, "lkpClienteTelefone").Text.Where(char.IsDigit).ToArray());
-                                entrega.DialogResult = DialogResult.Cancel;
+                                try
+                                {
+                                    mensagens = BancoFixture.Mensagens(entrega, () => Chamar(entrega, "lkpClienteTelefone_Validated", EventArgs.Empty));
+                                    historico = Tela.Campo<Control>(entrega, "lblUltPedidosQtde").Text + ": " + string.Join(", ", Tela.Campo<IList<GPedidosDTO>>(entrega, "_ultimosPedidosDaPessoa").Select(p => p.FSituacao + " " + p.Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)))
+                                        + " / " + string.Join(", ", Tela.Campo<IList<GItensPedFoodsDTO>>(entrega, "_ultimosProdutosDaPessoa").Select(i => i._FoodsItemDescricao + " " + i._FoodsItemQuant.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)));
+                                }
+                                finally { entrega.DialogResult = DialogResult.Cancel; }
                             }
                         };
                         timer.Start();
                         Chamar(tela, "FormGerenciadorBina_KeyDown", new KeyEventArgs(Keys.F4));
                     }
                     Assert.Equal("4133334444", atendida);
+                    Assert.Empty(mensagens);
+                    Assert.Equal("2 de 3: Baixa Parcial 37.50, Baixado 25.00 / ARROZ 3, ARROZ 2", historico);
                     Assert.Equal("4199998888|Telefone informado não foi encontrado.", Ligar(tela, "4199998888"));
                 }
                 finally
