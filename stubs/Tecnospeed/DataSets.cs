@@ -266,8 +266,8 @@ namespace Tecnospeed.DataSets
         protected virtual string NomeParte(string parte) => parte;
 
         /// <summary>Loads a document XML back: every element with text becomes a field named after it,
-        /// read by GetCampo with any id ("cProd_I02" finds cProd), and also under its group
-        /// ("emit/xNome"), so that fields of one name in two groups stay apart.</summary>
+        /// read by GetCampo with any id ("cProd_I02" finds cProd), and also under each group it is in
+        /// ("emit/xNome"; "prod/nLote" and "rastro/nLote"), so that fields of one name in two groups stay apart.</summary>
         public void ConverterXmlParaDataSet(string xml, string versao = null)
         {
             var doc = new XmlDocument();
@@ -281,14 +281,14 @@ namespace Tecnospeed.DataSets
 
         private void Ler(XmlElement e, Registro r, string grupo)
         {
-            if (EhGrupo(e.Name)) grupo = e.Name;
+            if (EhGrupo(e.Name)) grupo = grupo == null ? e.Name : grupo + "/" + e.Name;
             foreach (XmlNode n in e.ChildNodes)
             {
                 if (!(n is XmlElement filho)) continue;
                 if (filho.ChildNodes.Count == 1 && filho.FirstChild is XmlText)
                 {
                     r.Incluir(filho.Name, filho.InnerText);
-                    if (grupo != null) r.Incluir(grupo + "/" + filho.Name, filho.InnerText);
+                    if (grupo != null) foreach (var g in grupo.Split('/')) r.Incluir(g + "/" + filho.Name, filho.InnerText);
                 }
                 else if (EhParteRepetida(filho.Name))
                 {
@@ -368,14 +368,14 @@ namespace Tecnospeed.DataSets
 
         protected override bool EhGrupo(string elemento) => Grupos.ContainsValue(elemento);
 
-        /// <summary>A field set by its full name, else the loaded field of the group its id names, else of any group.</summary>
+        /// <summary>A field set by its full name, else the loaded field of the group its id names (a field
+        /// whose id names no group: of any group).</summary>
         public new string GetCampo(string campo)
         {
             var v = base.GetCampo(campo);
             int i = campo.LastIndexOf('_');
             string grupo = i > 0 ? Grupo(campo.Substring(i + 1)) : null;
-            if (v == null && grupo != null) v = base.GetCampo(grupo + "/" + SemId(campo));
-            return v ?? base.GetCampo(SemId(campo));
+            return v ?? base.GetCampo(grupo == null ? SemId(campo) : grupo + "/" + SemId(campo));
         }
     }
 }

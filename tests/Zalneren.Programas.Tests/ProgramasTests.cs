@@ -171,7 +171,8 @@ namespace Zalneren.Programas.Tests
         /// <summary>
         /// CalbeVo eDoc imports a TX2 lot of two items (converted to the NF-e by the fiscal component's
         /// dataset), makes its note, has it authorised by the fiscal server and prints it through the integration
-        /// that the send stored.
+        /// that the send stored. A first try, whose second product has no item, fails after the lot was staged;
+        /// the lot is imported again once the item exists, its recipient registered under its CPF.
         /// </summary>
         [Fact]
         public void CalbeVo_importa_o_lote_TX2_na_sua_nota()
@@ -185,9 +186,8 @@ namespace Zalneren.Programas.Tests
             Salvar(new TradeListas { Tipo = "infRespTec", Descricao = "CNPJ", Valor = "11222333000181", Ativo = true });
             Salvar(new SiglaLogradouro { Sigla = "RUA", Descricao = "RUA" });
             Salvar(new Itens { Codigo = "P1", Descricao = "ARROZ" });
-            Salvar(new Itens { Codigo = "P2", Descricao = "FEIJAO" });
             string arquivo = Path.Combine(Path.GetTempPath(), "calbevo-" + Guid.NewGuid().ToString("N") + ".txt");
-            File.WriteAllLines(arquivo, new[] { "FORMATO=TX2", "NUMLOTE=51", "IMPRESSORA=PDF", "BANCO=",
+            var lote = new[] { "FORMATO=TX2", "NUMLOTE=51", "IMPRESSORA=PDF", "BANCO=",
                 "INCLUIR", "versao_A02=4.00", "cUF_B02=35", "cNF_B03=00000051", "natOp_B04=VENDA", "mod_B06=55", "serie_B07=1", "nNF_B08=51",
                 "dhEmi_B09=2026-12-15T08:00:00-03:00", "tpNF_B11=1", "idDest_B11a=1", "cMunFG_B12=3550308", "tpImp_B21=1", "tpEmis_B22=1",
                 "tpAmb_B24=2", "finNFe_B25=1", "indFinal_B25a=1", "indPres_B25b=1", "procEmi_B26=0", "verProc_B27=1.0",
@@ -201,14 +201,21 @@ namespace Zalneren.Programas.Tests
                 "INCLUIRITEM", "nItem_H02=2", "cProd_I02=P2", "xProd_I04=FEIJAO", "NCM_I05=07133319", "CFOP_I08=5405", "uCom_I09=UN", "qCom_I10=1",
                 "vUnCom_I10a=8.50", "vProd_I11=8.50", "uTrib_I13=UN", "qTrib_I14=1", "vUnTrib_I14a=8.50", "indTot_I17b=1", "orig_N11=0", "CST_N12=00",
                 "SALVARITEM",
-                "vProd_W07=28.50", "vNF_W16=28.50", "modFrete_X02=9", "SALVAR" });
+                "vProd_W07=28.50", "vNF_W16=28.50", "modFrete_X02=9", "SALVAR" };
 
             // The file's values are read in the culture of the program's machine.
             var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
             var importacao = new Zalneren.CalbeVo.eDoc.ImportacaoTx2(filial.Handle);
+            File.WriteAllLines(arquivo, lote);
             var tx2 = importacao.PrepararArquivo(new FileInfo(arquivo));
             var retorno = importacao.Importar(new List<Zalneren.CalbeVo.eDoc.Arquivo> { tx2 });
+            Assert.False(retorno.IsValid);
+            Assert.Contains("itens_nota", retorno.Message);
+            Salvar(new Itens { Codigo = "P2", Descricao = "FEIJAO" });
+            File.WriteAllLines(arquivo, lote);
+            tx2 = importacao.PrepararArquivo(new FileInfo(arquivo));
+            retorno = importacao.Importar(new List<Zalneren.CalbeVo.eDoc.Arquivo> { tx2 });
             System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
 
             Assert.True(retorno.IsValid, retorno.Message);
@@ -217,6 +224,7 @@ namespace Zalneren.Programas.Tests
             Assert.Equal(100, nfe.Cstat);
             var nota = new EntityManagerNHibernate().Load<Notas>(nfe.NtaHandle.Handle);
             Assert.Equal("AUTORIZADA|000000051|28.50", nota.NfeStatus + "|" + nota.Numero + "|" + nota.Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal("CLIENTE TX2|529.982.247-25|", nota.PesHandle.Nome + "|" + nota.PesHandle.CgcCpf + "|" + nota.PesHandle.Insc);
             Assert.Equal(new[] { "ARROZ|P1|20.00", "FEIJAO|P2|8.50" }, new EntityManagerNHibernate().Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList()
                 .Select(i => i.IteDescricao + "|" + i.IteHandle.Codigo + "|" + i.Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
         }
