@@ -3693,7 +3693,7 @@ namespace Zalneren.BLL
                 //Params
                 iQuery.SetInt32("p_Tipo", tipo);
                 iQuery.SetInt32("p_HandleFilial", handleFilial);
-                iQuery.SetInt32("p_HandlePedido", handlePedido);
+                iQuery.SetInt32("p_HandleWebPedido", handlePedido);
                 iQuery.SetInt32("p_HandleWebPessoa", 0);
 
                 iQuery.SetResultTransformer(

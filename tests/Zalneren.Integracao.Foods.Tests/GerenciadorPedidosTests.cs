@@ -21,11 +21,12 @@ namespace Zalneren.Integracao.Foods.Tests
     /// The order manager of Zalneren.Integracao.Foods.exe (FormGerenciadorReceberPedidos) polling an
     /// iFood integration whose Url is a listener on this machine: the two orders it places are
     /// imported through 018's iFood client and listed; the customer button opens the customer form
-    /// on the focused one; the one without items is refused on accept.
+    /// on the focused one; the one without items is refused on accept, the other accepted into its
+    /// order (pWEB_Atualizar) with its items and instalment.
     /// </summary>
     public class GerenciadorPedidosTests : IDisposable
     {
-        private static string Pedido(string id, string itens) => @"{""id"":""" + id + @""",""shortReference"":""" + id.Substring(4) + @""",""createdAt"":""2026-12-14T15:00:00Z"",
+        private static string Pedido(string id, string itens) => @"{""id"":""" + id + @""",""reference"":""" + id + @""",""shortReference"":""" + id.Substring(4) + @""",""createdAt"":""2026-12-14T15:00:00Z"",
             ""customer"":{""id"":""" + id.Substring(4) + @""",""name"":""Carla Souza"",""phone"":""(11) 98888-7777"",""taxPayerIdentificationNumber"":""""},
             ""merchant"":{""id"":""m-1"",""name"":""Loja"",""phones"":[""1133334444""],""address"":{""city"":""São Paulo""}},
             ""deliveryMethod"":{""id"":""DEFAULT"",""mode"":""DELIVERY"",""minTime"":30,""maxTime"":60},
@@ -35,6 +36,7 @@ namespace Zalneren.Integracao.Foods.Tests
 
         private readonly HttpListener listener = new HttpListener();
         private readonly string url;
+        private readonly Itens pizza = new Itens { Descricao = "PIZZA" }, suco = new Itens { Descricao = "SUCO" };
 
         public GerenciadorPedidosTests()
         {
@@ -60,12 +62,18 @@ namespace Zalneren.Integracao.Foods.Tests
             repo.SaveAutoTransaction(consumidor);
             repo.SaveAutoTransaction(tipo);
             repo.SaveAutoTransaction(condicao);
+            var grupo = new Grupos2 { Nome = "LANCHES" };
+            repo.SaveAutoTransaction(grupo);
+            pizza.Gr2Handle = suco.Gr2Handle = grupo;
+            repo.SaveAutoTransaction(pizza);
+            repo.SaveAutoTransaction(suco);
             repo.SaveAutoTransaction(new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo });
             repo.SaveAutoTransaction(new Parametros { Modulo = "WEB", Descricao = "API_CEP", Valor = url });
             var integracao = new Integracoes { HandleFiliais = filial, Url = url, TipoIntegracao = "iFood" };
             repo.SaveAutoTransaction(integracao);
             repo.SaveAutoTransaction(new IntegracoesCondicoes { CodigoFornecedor = "DIN", HandleIntegracao = integracao, HandleCondicao = condicao });
             GlobalUsuario.FilialPadraoUsuario = filial;
+            GlobalUsuario.Usuario = new Usuario { Login = "admin" };
         }
 
         /// <summary>The platform's answers: two placed orders, the second without items; the postal-code service.</summary>
@@ -77,7 +85,7 @@ namespace Zalneren.Integracao.Foods.Tests
                 try { contexto = listener.GetContext(); } catch (HttpListenerException) { return; }
                 string caminho = contexto.Request.Url.AbsolutePath;
                 string corpo = caminho == "/v3.0/events:polling" ? @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-1001""},{""id"":""ev-2"",""code"":""PLACED"",""correlationId"":""ped-1002""}]"
-                    : caminho == "/v3.0/orders/ped-1001" ? Pedido("ped-1001", @"{""name"":""Pizza"",""quantity"":2,""price"":22.0,""totalPrice"":44.0,""externalCode"":""7""}")
+                    : caminho == "/v3.0/orders/ped-1001" ? Pedido("ped-1001", @"{""name"":""Pizza"",""quantity"":1,""price"":32.0,""totalPrice"":32.0,""externalCode"":""" + pizza.Handle + @"""},{""name"":""Suco"",""quantity"":2,""price"":6.0,""totalPrice"":12.0,""externalCode"":""" + suco.Handle + @"""}")
                     : caminho == "/v3.0/orders/ped-1002" ? Pedido("ped-1002", "")
                     : caminho.StartsWith("/ws/") ? @"{""cep"":""01001-000"",""logradouro"":""Rua A"",""bairro"":""Centro"",""localidade"":""São Paulo"",""uf"":""SP"",""ibge"":""3550308""}"
                     : "{}";
@@ -91,7 +99,7 @@ namespace Zalneren.Integracao.Foods.Tests
         public void Dispose() => listener.Close();
 
         [Fact]
-        public void RecebeOsDoisPedidosDaIntegracaoERecusaAceitarOPedidoSemItens()
+        public void RecebeOsDoisPedidosRecusaOSemItensEAceitaOOutroEmPedido()
         {
             // Each message box is noted and answered yes (the accept's confirmation among them);
             // the customer form is noted with the name it shows and cancelled.
@@ -125,21 +133,36 @@ namespace Zalneren.Integracao.Foods.Tests
                 var lista = (IList<WebPedidoDto>)pedidos.DataSource;
                 var divergencias = string.Join(" | ", Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.ListBoxControl>(form, "lbxDivergencia").Items.Cast<object>().Concat(mensagens));
                 Assert.True(lista?.Count == 2, divergencias);
-                Assert.Equal(new[] { "1001", "1002" }, lista.Select(p => p.IdentificadorPedidoWeb).OrderBy(p => p));
+                Assert.Equal(new[] { "ped-1001", "ped-1002" }, lista.Select(p => p.IdentificadorPedidoWeb).OrderBy(p => p));
 
                 // The top bar's customer button opens the customer form on the focused order.
                 var grade = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewWebPedido");
-                grade.FocusedRowHandle = lista.IndexOf(lista.First(p => p.IdentificadorPedidoWeb == "1001"));
+                grade.FocusedRowHandle = lista.IndexOf(lista.First(p => p.IdentificadorPedidoWeb == "ped-1001"));
                 Zalneren.Bi.Tests.Tela.Campo<Control>(form, "panelControlBarra").Controls.OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "Corrigir cliente").PerformClick();
                 Assert.Equal("Carla Souza", clienteAberto);
 
                 // Only the order without items is selected and accepted.
-                foreach (var pedido in lista) pedido.Selecionado = pedido.IdentificadorPedidoWeb == "1002" ? "SIM" : "NÃO";
+                foreach (var pedido in lista) pedido.Selecionado = pedido.IdentificadorPedidoWeb == "ped-1002" ? "SIM" : "NÃO";
                 mensagens.Clear();
                 typeof(FormGerenciadorReceberPedidos).GetMethod("btnAceitarPedido_Click", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(form, new object[] { form, EventArgs.Empty });
                 Assert.Contains(mensagens, m => m.Contains("está sem itens"));
                 Assert.Equal(0, new EntityManagerBLL().Consultar<GPedidos>(c => c.Handle > 0).Count());
+
+                // The other is accepted: its order with its items and instalment, out of the web list, among the accepted ones.
+                foreach (var pedido in lista) pedido.Selecionado = pedido.IdentificadorPedidoWeb == "ped-1001" ? "SIM" : "NÃO";
+                typeof(FormGerenciadorReceberPedidos).GetMethod("btnAceitarPedido_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { form, EventArgs.Empty });
+                var repo = new EntityManagerBLL();
+                repo.Clear();
+                var aceito = repo.Consultar<GPedidos>(c => c.Handle > 0).Single();
+                Assert.Equal(aceito.Handle, repo.Consultar<WebPedido>(c => c.IfoodId == "ped-1001").Single().GpeHandle);
+                Assert.Equal(("Carla Souza", 49m, 5, "Carla Souza"), (aceito.CliNome, aceito.Total, aceito.StatusProducao, aceito.PesHandle.Nome));
+                Assert.Equal(new[] { ("PIZZA", 1m, 32m), ("SUCO", 2m, 12m) },
+                    repo.Consultar<GItensPed>(i => i.GpeHandle.Handle == aceito.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.IteHandle.Descricao, i.ItemQuant, i.ItemTotal)));
+                Assert.Equal(49m, repo.Consultar<GPedidosParc>(p => p.GpeHandle.Handle == aceito.Handle).Single().Valor);
+                Assert.Equal(new[] { "ped-1002" }, ((IList<WebPedidoDto>)pedidos.DataSource).Select(p => p.IdentificadorPedidoWeb));
+                Assert.Equal(aceito.Handle, Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsPedidosAceitos").List.Cast<WebPedidoDto>().Single().Handle);
             }
         }
     }

@@ -13,7 +13,8 @@ namespace Zalneren.Integracao.Foods.Tests
     /// <summary>
     /// The managers' accepted-orders list (ManagerControl.AtualizarListaPedidosAceitos), SQL Server's
     /// own query, on the PostgreSQL stand-in: the order's date and time of day joined, its minutes
-    /// since then, its payment's name.
+    /// since then, its payment's name. The branch-wide run of pWEB_Atualizar (PedidoBLL, after the
+    /// mobile orders are downloaded) makes the branch's pending web order into such an order.
     /// </summary>
     public class PedidosAceitosTests
     {
@@ -48,6 +49,29 @@ namespace Zalneren.Integracao.Foods.Tests
             Assert.Equal(("Carla Souza", 49m, "Dinheiro"), (aceito.NomePessoa, aceito.Total, aceito.FormaPagto));
             Assert.Equal(feito.ToString("dd/MM/yyyy HH:mm:ss"), aceito.DataHoraPedido.ToString("dd/MM/yyyy HH:mm:ss"));
             Assert.InRange(aceito.TempoMin, 12, 13);
+        }
+
+        [Fact]
+        public void ExecucaoDaFilialFazOPedidoDoPedidoWebPendente()
+        {
+            var repo = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Loja" };
+            repo.SaveAutoTransaction(filial);
+            var pessoa = new WebPessoa { RazaoSocial = "Ana Lima", Cpfcnpj = "123.456.789-09", Logradouro = "Rua B", Numero = 5, FilHandle = filial.Handle };
+            repo.SaveAutoTransaction(pessoa);
+            var webPedido = new WebPedido { FilHandle = filial.Handle, PesHandleWeb = pessoa, Data = DateTime.Today, Sincronizado = 0, Status = "Liberado", ValorFrete = 3m, ValorTotal = 23m };
+            repo.SaveAutoTransaction(webPedido);
+            repo.SaveAutoTransaction(new WebPedidoItem { WebPedido = webPedido, NomeItem = "Bolo", Quantidade = 2, Valor = 10m, Subtotal = 20m, Total = 20m });
+            repo.SaveAutoTransaction(new WebPedidoParcela { WebPedido = webPedido, Parcela = 1, Valor = 23m, FormaPagto = "DIN" });
+
+            var execucao = PedidoBLL.Executar_pWebAtualizar(1, filial.Handle, 0);
+
+            Assert.True(execucao.Item1, execucao.Item2);
+            repo.Clear();
+            int handlePedido = repo.Consultar<WebPedido>(c => c.Handle == webPedido.Handle).Single().GpeHandle;
+            var manager = new ManagerControl();
+            manager.AtualizarListaPedidosAceitos();
+            Assert.Equal(("Ana Lima", 23m), manager.ListaPedidosAceitos.Where(p => p.Handle == handlePedido).Select(p => (p.NomePessoa, p.Total)).Single());
         }
     }
 }
