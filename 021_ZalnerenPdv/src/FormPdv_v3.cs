@@ -109,6 +109,13 @@ namespace Zalneren.Pdv
             mostrar(retorno);
         }
 
+        /// <summary>ENTER confirms the code typed and the code field keeps the focus (the base form's ENTER moves it on, into the items).</summary>
+        protected override void FormBase_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Return)
+                base.FormBase_KeyDown(sender, e);
+        }
+
         private void FormPdv_v3_KeyDown(object sender, KeyEventArgs e)
         {
             if (_managerPdv == null)

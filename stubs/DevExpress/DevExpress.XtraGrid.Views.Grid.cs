@@ -166,12 +166,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridView : ColumnView
     {
-        public GridView() { }
-        public GridView(GridControl grid) : base(grid) { }
+        public GridView() { base.OptionsBehavior = new GridOptionsBehavior(); }
+        public GridView(GridControl grid) : base(grid) { base.OptionsBehavior = new GridOptionsBehavior(); }
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public new GridOptionsView OptionsView { get; } = new GridOptionsView();
-        public new GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public new GridOptionsBehavior OptionsBehavior { get { return (GridOptionsBehavior)base.OptionsBehavior; } }
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();

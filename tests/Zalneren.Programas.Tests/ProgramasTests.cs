@@ -378,10 +378,10 @@ namespace Zalneren.Programas.Tests
         }
 
         /// <summary>
-        /// A PDV sale finished into its note: two codes at the price table's prices, the cash
-        /// condition picked from the F4 list, F10 and NFC-e chosen: the product database's
-        /// p_Gerar_Nota_PDV makes the note of the sale's items with their taxes and payment, and
-        /// its NFC-e is authorised.
+        /// Two PDV sales in a row, each finished into its note: two codes typed at the price
+        /// table's prices, the cash condition picked from the F4 list, F10 and NFC-e chosen: the
+        /// product database's p_Gerar_Nota_PDV makes the note of the sale's items with their taxes
+        /// and payment, and its NFC-e is authorised; the next sale's codes go to the code field too.
         /// </summary>
         [Fact]
         public void Pdv_finaliza_venda_em_nota()
@@ -391,17 +391,19 @@ namespace Zalneren.Programas.Tests
             int notasAntes = em.Consultar<Notas>(n => n.Handle > 0).Count();
             string[] mensagens;
             using (var tela = new Zalneren.Pdv.FormPdv_v3())
-                mensagens = VenderNoPdv(tela);
+                mensagens = VenderNoPdv(tela).Concat(VenderNoPdv(tela)).ToArray();
             em.Clear();
-            var nota = em.Consultar<Notas>(n => n.Handle > 0).OrderByDescending(n => n.Handle).First();
-            Assert.Equal(notasAntes + 1, em.Consultar<Notas>(n => n.Handle > 0).Count());
-            Assert.Equal((65, "CONSUMIDOR", 45.5m), (nota.ModeloDocto, nota.PessoaNome, nota.Total));
-            Assert.Equal(new[] { ("ARROZ", 2m, 25m), ("FEIJÃO", 1m, 20.5m) },
-                em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Quantidade, i.Total)));
-            Assert.Equal(new[] { 45.5m }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => p.Valor));
-            // Each item with its taxes from the tax rule; the NFC-e sent is authorised.
-            Assert.Equal(new[] { ("000", 4.5m), ("000", 3.69m) }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteTrib, i.IcmsValor)));
-            Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
+            Assert.Equal(notasAntes + 2, em.Consultar<Notas>(n => n.Handle > 0).Count());
+            foreach (var nota in em.Consultar<Notas>(n => n.Handle > 0).OrderByDescending(n => n.Handle).Take(2).ToList())
+            {
+                Assert.Equal((65, "CONSUMIDOR", 45.5m), (nota.ModeloDocto, nota.PessoaNome, nota.Total));
+                Assert.Equal(new[] { ("ARROZ", 2m, 25m), ("FEIJÃO", 1m, 20.5m) },
+                    em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Quantidade, i.Total)));
+                Assert.Equal(new[] { 45.5m }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => p.Valor));
+                // Each item with its taxes from the tax rule; the NFC-e sent is authorised.
+                Assert.Equal(new[] { ("000", 4.5m), ("000", 3.69m) }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteTrib, i.IcmsValor)));
+                Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
+            }
         }
 
         /// <summary>
@@ -435,21 +437,40 @@ namespace Zalneren.Programas.Tests
             }
         }
 
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XGetInputFocus(IntPtr display, out IntPtr janela, out int retorno);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+
         /// <summary>
-        /// The PDV window shown, two codes typed (2 x 301 and 302, 45.50 at the price table), the
-        /// cash condition picked from the F4 list (Enter), F10 with the NFC-e chosen; the messages
-        /// that F10 shows.
+        /// The PDV window shown, two codes typed with ENTER where the focus is (2 x 301 and 302,
+        /// 45.50 at the price table), the cash condition picked from the F4 list (Enter), F10 with
+        /// the NFC-e chosen; the messages that F10 shows.
         /// </summary>
         private static string[] VenderNoPdv(Zalneren.Pdv.FormPdv_v3 tela)
         {
             tela.Show();
-            Application.DoEvents();
-            var edtProduto = Tela.Campo<Control>(tela, "edtProduto");
-            foreach (var codigo in new[] { "2 301", "302" })
+            // The window takes the keyboard focus as a click on it gives it (Xvfb has no window
+            // manager), and gives it back after the typing.
+            IntPtr x = XOpenDisplay(IntPtr.Zero), focoAntes;
+            int retornoAntes;
+            XGetInputFocus(x, out focoAntes, out retornoAntes);
+            XSetInputFocus(x, tela.Handle, 2, IntPtr.Zero);
+            XFlush(x);
+            // Each code typed, then ENTER, into the focused control, in a message loop as the
+            // program's (its Tab and Enter handling).
+            var teclas = new Queue<string>(new[] { "2 301", "{ENTER}", "302", "{ENTER}" });
+            var laco = new ApplicationContext();
+            using (var timer = new Timer { Interval = 150 })
             {
-                edtProduto.Text = codigo;
-                Chamar(tela, "edtProduto_KeyDown", new KeyEventArgs(Keys.Enter));
+                timer.Tick += (s, e) => { if (teclas.Count == 0) laco.ExitThread(); else SendKeys.Send(teclas.Dequeue()); };
+                timer.Start();
+                Application.Run(laco);
             }
+            XSetInputFocus(x, focoAntes, retornoAntes, IntPtr.Zero);
+            XCloseDisplay(x);
+            Application.DoEvents();
             Assert.Equal(45.5m, Tela.Campo<Zalneren.Pdv.Framework.ManagerPdv>(tela, "_managerPdv").PdvDto.TotalVenda);
             using (var timer = new Timer { Interval = 150 })
             {
