@@ -77,7 +77,7 @@ namespace Zalneren.Trade.Tests
             return handle;
         }
 
-        private static XmlDocument XmlAutorizado(int nota)
+        internal static XmlDocument XmlAutorizado(int nota)
         {
             var doc = new XmlDocument();
             doc.LoadXml(Encoding.UTF8.GetString(new EntityManagerBLL().Consultar<NotaNfe>(n => n.NtaHandle.Handle == nota).First().Arquivo));
@@ -85,7 +85,7 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>The texts of the elements at the path given (element names, namespace aside).</summary>
-        private static string[] Valores(XmlDocument xml, params string[] caminho)
+        internal static string[] Valores(XmlDocument xml, params string[] caminho)
         {
             return xml.SelectNodes("//" + string.Join("/", caminho.Select(n => "*[local-name()='" + n + "']"))).Cast<XmlNode>().Select(n => n.InnerText).ToArray();
         }

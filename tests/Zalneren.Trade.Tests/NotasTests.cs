@@ -22,8 +22,9 @@ namespace Zalneren.Trade.Tests
         /// <summary>
         /// An order of two items invoiced through PedidosUtil.FaturarPedido (FormPesPedido's
         /// Faturar, confirmed): the product database's pPedido_Gerar_Faturamento makes its note of
-        /// the order type's note type with the items' taxes and the order's instalment, the order
-        /// is written off and the note's NF-e is sent and authorised.
+        /// the order type's note type with the items' taxes, the order's instalment, its seller with
+        /// her commission and the items' stock taken out, the order is written off and the note's
+        /// NF-e is sent and authorised, each item at quantity x price less its own discount.
         /// </summary>
         [Fact]
         public void PedidoFaturadoEmNotaComImpostosEAutorizada()
@@ -36,12 +37,12 @@ namespace Zalneren.Trade.Tests
             NFeEnvioTests.FilialComNFCe(9611);
             var filial = em.Load<SigFiliais>(9611);
             NFeEnvioTests.TributacaoGeral(em);
-            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (151, 'Pedido de Venda');" +
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (151, 'Pedido de Venda'), (51, 'Venda');" +
                 "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9611, 'GERAL', 'UTILIZA_MODULO_NFE', 'SIM'), (9612, 'FRENTE_LOJA / FOODS', 'ENVIO_NFE', '1');" +
                 "update ConfigNfe set CertificadoNome = 'Certificado Exemplo' where HANDLE = 9611");
             var serie = new Series { Codigo = "2" };
             em.InsertAutoTransaction(serie);
-            var tipoNota = new Tiponota { Descricao = "VENDA NF-e", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(1), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie };
+            var tipoNota = new Tiponota { Descricao = "VENDA NF-e", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(51), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie, Comissao = 1, Estoque = 1 };
             em.InsertAutoTransaction(tipoNota);
             var tipoPedido = new Tipopedido { Descricao = "VENDA", TnoHandle = tipoNota, Modelo = em.Load<Modelos>(151) };
             em.InsertAutoTransaction(tipoPedido);
@@ -49,15 +50,20 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(condicao);
             var cliente = new Pessoas { Nome = "Cliente Exemplo", Tipo = "J", CgcCpf = "98.765.432/0001-98", Ativo = true };
             em.InsertAutoTransaction(cliente);
-            var pedido = new GPedidos { FilHandle = filial, PesHandle = cliente, TpedHandle = tipoPedido, CndHandle = condicao, Modelo = em.Load<Modelos>(151), Data = DateTime.Today,
+            var vendedor = new Vendedores { Nome = "VENDEDOR PEDIDO", Comissao1 = 3m };
+            em.InsertAutoTransaction(vendedor);
+            var pedido = new GPedidos { FilHandle = filial, PesHandle = cliente, VenHandle = vendedor, TpedHandle = tipoPedido, CndHandle = condicao, Modelo = em.Load<Modelos>(151), Data = DateTime.Today,
                 FSituacao = "Pendente", Financeiro = "L", TotalItens = 45.5m, Total = 45.5m, CliNome = "Cliente Exemplo", CliCgcCpf = "98.765.432/0001-98", CliEstado = "SP" };
             em.InsertAutoTransaction(pedido);
-            foreach (var (codigo, nome, quantidade, valor) in new[] { ("P-1", "ARROZ", 2m, 12.5m), ("P-2", "FEIJÃO", 1m, 20.5m) })
+            em.InsertAutoTransaction(new GPedidoVendedor { GpeHandle = pedido, VenHandle = vendedor, Participacao = 100 });
+            var itens = new List<Itens>();
+            foreach (var (codigo, nome, quantidade, valor, desconto) in new[] { ("P-1", "ARROZ", 2m, 13m, 1m), ("P-2", "FEIJÃO", 1m, 20.5m, 0m) })
             {
                 var item = new Itens { Codigo = codigo, Descricao = nome, ClasFiscal = "10063021" };
                 em.InsertAutoTransaction(item);
+                itens.Add(item);
                 em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, FilHandle = filial.Handle, IteHandle = item, ItemDescricao = nome, ItemQuant = quantidade, ItemValor = valor,
-                    ItemSubtotal = quantidade * valor, ItemTotal = quantidade * valor, FSaldo = quantidade });
+                    ItemSubtotal = quantidade * valor, ItemDesconto = desconto, ItemTotal = quantidade * valor - desconto, FSaldo = quantidade });
             }
             em.InsertAutoTransaction(new GPedidosParc { GpeHandle = pedido, Parcela = 1, Vencimento = DateTime.Today.AddDays(30), Valor = 45.5m });
             em.Clear();
@@ -85,6 +91,13 @@ namespace Zalneren.Trade.Tests
                 em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Total, i.IteTrib, i.TribCfop, i.IcmsValor)));
             Assert.Equal(new[] { 45.5m }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => p.Valor));
             Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
+            // The order's seller with 3 % of the note, posted to the seller's account; the stock taken out.
+            Assert.Equal((vendedor.Handle, 100m, 1.37m), em.Consultar<NotaVendedor>(v => v.NtaHandle.Handle == nota.Handle).ToList().Select(v => (v.VenHandle.Handle, v.Participacao, v.VlrComissaoLanc)).Single());
+            Assert.Equal(1.37m, em.Consultar<CcVendedor>(c => c.NtaHandle.Handle == nota.Handle).Single().Valor);
+            Assert.Equal(new[] { -2, -1 }, itens.Select(i => PedidoBLL.ConsultaQtdeEstoque(i.Handle, filial.Handle).Single().SALDO));
+            var xml = NFeEnvioTests.XmlAutorizado(nota.Handle);
+            Assert.Equal(new[] { "26.00", "20.50" }, NFeEnvioTests.Valores(xml, "det", "prod", "vProd"));
+            Assert.Equal(new[] { "1.00" }, NFeEnvioTests.Valores(xml, "det", "prod", "vDesc"));
         }
 
         /// <summary>

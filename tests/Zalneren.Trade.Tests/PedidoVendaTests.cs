@@ -74,7 +74,7 @@ namespace Zalneren.Trade.Tests
             cliente = new Pessoas { FilHandle = filial, Codigo = 40, Nome = "MERCADO BOM", Tipo = "J", CgcCpf = "11.222.333/0001-81", Ativo = true, Indcli = true, Contribuinte = true };
             em.InsertAutoTransaction(cliente);
             em.InsertAutoTransaction(new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Endereco = "Rua XV", Numero = 10, CidHandle = curitiba });
-            vendedor = new Vendedores { Apelido = "Rita", Nome = "Rita Alves", Comissao1 = 2m };
+            vendedor = new Vendedores { Apelido = "Rita", Nome = "Rita Alves", Comissao1 = 3m };
             em.InsertAutoTransaction(vendedor);
             // The user sees her seller's orders in the search.
             em.InsertAutoTransaction(new UsuarioVendedores { UsuHandle = Zalneren.Forms.GlobalUsuario.Usuario, VenHandle = vendedor });
@@ -238,6 +238,8 @@ namespace Zalneren.Trade.Tests
             // The screw takes the general rule (ICMS 18 % of 81.00), the nut its product rule (7 %).
             Assert.Equal(new[] { ("PARAFUSO", 81m, 18m, 14.58m, "5102"), ("PORCA", 81m, 7m, 5.67m, "5102") },
                 itens.Select(i => (i.IteHandle.Descricao, i.ItemTotal, i.IcmsAliquota, i.IcmsImposto, i.Cfop)));
+            // Each item's commission at the seller's 3 % (the screen saves the item's own rate as 0).
+            Assert.Equal(new (decimal?, decimal?)[] { (3m, 2.43m), (3m, 2.43m) }, itens.Select(i => (i.PercComissao, i.TotComissao)));
             Assert.Equal(new[] { 162m }, em.Consultar<GPedidosParc>(p => p.GpeHandle.Handle == pedido.Handle).ToList().Select(p => p.Valor));
             Assert.Equal(new[] { vendedor.Handle }, em.Consultar<GPedidoVendedor>(v => v.GpeHandle.Handle == pedido.Handle).ToList().Select(v => v.VenHandle.Handle));
 
