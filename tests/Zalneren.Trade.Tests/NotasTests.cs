@@ -102,7 +102,8 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// The notes screen: the note type gives the series' next number, two items confirmed on
-        /// the item screen get their taxes from the tax rule, and the note saves active.
+        /// the item screen get their taxes from the tax rule, and the note saves active; a note
+        /// started and left with Sair is deleted.
         /// </summary>
         [Fact]
         public void NotaDaTelaComDoisItensEImpostos()
@@ -216,6 +217,52 @@ namespace Zalneren.Trade.Tests
                 // The save's last steps (accounting, the customer's seller's commission) report no error.
                 Assert.DoesNotContain(mensagens, m => m.Contains("Não foi possível"));
             }
+
+            // A second note started (opening the item screen saves it) and left with Sair on the
+            // screen as the search opens it: the question answered yes deletes it, so the branch
+            // keeps the one note saved above.
+            mensagens.Clear();
+            int iniciadas = 0;
+            Exception falha = null;
+            using (var timer = new Timer { Interval = 200 })
+            using (var tela = new FormManNotas { _modeloTelaNota = "55", Operation = OperationForm.Insert })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f != tela).ToList())
+                    {
+                        if (!(caixa is FormManNotasItem))
+                            mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = caixa is FormManNotasItem ? DialogResult.Cancel : DialogResult.Yes;
+                    }
+                };
+                tela.Shown += (s, e) => tela.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        foreach (var (campo, texto) in new[] { ("lkpTipoNota", tipoNota.Handle.ToString()), ("lkpPessoa", "7") })
+                        {
+                            Tela.Campo<Control>(tela, campo).Focus();
+                            Application.DoEvents();
+                            Tela.Campo<Control>(tela, campo).Text = texto;
+                            Tela.Chamar(tela, campo + "_Leave", tela, EventArgs.Empty);
+                        }
+                        Tela.Campo<Control>(tela, "cbbPreco").Focus();
+                        Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "cbbPreco").EditValue = "1";
+                        Tela.Campo<Control>(tela, "lkpTipoNota").Focus();
+                        Application.DoEvents();
+                        Tela.Chamar(tela, "btnIncluirItemNota_Click", tela, EventArgs.Empty);
+                        iniciadas = new EntityManagerBLL().Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Count();
+                    }
+                    catch (Exception ex) { falha = ex; }
+                    typeof(FormMan).GetMethod("btnFechar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+                }));
+                timer.Start();
+                tela.ShowDialog();
+            }
+            if (falha != null) throw new Exception(string.Join(" | ", mensagens), falha);
+            Assert.Equal(2, iniciadas);
+            Assert.True(mensagens.Any(m => m.Contains("Deseja realmente cancelar a inclusão da Nota ?")), string.Join(" | ", mensagens));
             em.Clear();
             var nota = em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Single();
             Assert.Equal(("000000001", 30m, 5.4m, false), (nota.Numero, nota.Total, nota.IcmsValor, nota.Inativo));
