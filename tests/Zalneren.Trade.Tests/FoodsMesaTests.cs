@@ -13,11 +13,13 @@ using Tela = Zalneren.Bi.Tests.Tela;
 namespace Zalneren.Trade.Tests
 {
     /// <summary>
-    /// A table on the Foods order screen, opened as the seller screen opens it for the table mode:
-    /// the free table is taken, two items are added at the menu's price table, a code that does not
-    /// exist adds nothing, the bill is paid in cash on the payment screen and the table is closed:
-    /// its order and the order's NFC-e note are made by the product database's procedures, the note
-    /// is authorised as an NFC-e with its items' taxes and the table is free again.
+    /// A table on the Foods order screen, opened by the seller screen of the table mode
+    /// (FormFoodsVendedor, modeloTela 1) on the user's branch with its Foods settings' seller, after
+    /// the program's session clears: the free table is taken, two items are added at the menu's
+    /// price table, a code that does not exist adds nothing, the bill is paid in cash on the payment
+    /// screen and the table is closed: its order and the order's NFC-e note are made by the product
+    /// database's procedures, the note is authorised as an NFC-e with its items' taxes and the table
+    /// is free again.
     /// </summary>
     public class FoodsMesaTests : IClassFixture<BackupDocumentosTests.Banco>
     {
@@ -48,8 +50,8 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(new PessoasComplemento { PesHandle = consumidor, Cobranca = 1 });
             var garcom = new Vendedores { Apelido = "Garçom" };
             em.InsertAutoTransaction(garcom);
-            var config = new FoodsConfigFilial { HandleFiliais = filial, HandleTipoPedidoMesa = tipoMesa, HandleTipoNotaMesa = tipoNota, HandleConsumidor = consumidor, HandleVendedor = garcom };
-            em.InsertAutoTransaction(config);
+            em.InsertAutoTransaction(new FoodsConfigFilial { HandleFiliais = filial, HandleTipoPedidoMesa = tipoMesa, HandleTipoNotaMesa = tipoNota, HandleConsumidor = consumidor, HandleVendedor = garcom });
+            em.InsertAutoTransaction(new SigFiliaisUsu { FilHandle = filial, Usuario = "garcom", Padrao = 1 });
             em.InsertAutoTransaction(new FoodsConfig { HabilitarQuantidadeItem = true, HabilitarValorUnitarioItem = true, HabilitarTotalItem = true });
             var forma = new FormaPagto { Descricao = "DINHEIRO", NfceYa02TPag = "01" };
             em.InsertAutoTransaction(forma);
@@ -68,13 +70,27 @@ namespace Zalneren.Trade.Tests
                 em.InsertAutoTransaction(item);
                 em.InsertAutoTransaction(new Itetabfor { IteHandle = item, TabHandle = tabela, Valor11 = preco });
             }
+            em.Clear();
 
             var mensagens = new List<string>();
+            Exception erro = null;
             using (var timer = new Timer { Interval = 200 })
-            using (var tela = new FormFoodsLancamentoCartaoMesa { _modeloLancamento = "Mesa", _filial = filial, _vendedor = garcom, _foodsConfigFilial = config })
+            using (var vendedores = new FormFoodsVendedor { modeloTela = 1 })
             {
                 timer.Tick += (s, e) =>
                 {
+                    // The table screen, shown by the seller screen's Load: driven once.
+                    foreach (var tela in Application.OpenForms.OfType<FormFoodsLancamentoCartaoMesa>().Where(f => f.Visible && f.Tag == null).ToList())
+                    {
+                        tela.Tag = "lançada";
+                        tela.BeginInvoke(new Action(() =>
+                        {
+                            try { if (erro == null) Lancar(tela, mensagens); }
+                            catch (Exception ex) { erro = erro ?? ex; }
+                            if (tela.Visible && tela.DialogResult != DialogResult.OK)
+                                tela.Close();
+                        }));
+                    }
                     // The payment screen: what is left to pay goes on the cash line (Insert), then saved.
                     foreach (var pagamento in Application.OpenForms.OfType<FormFoodsPedidoPagamento>().Where(f => f.Visible && f.Tag == null).ToList())
                     {
@@ -85,43 +101,28 @@ namespace Zalneren.Trade.Tests
                         Tela.Chamar(pagamento, "executarOperacaoFormaPgto", atual.Current, "AtribuirSaldo");
                         Tela.Chamar(pagamento, "btnSalvarPagamento_Click", pagamento, EventArgs.Empty);
                     }
-                    // Messages and the error window of the item price are read and closed.
-                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFoodsPedidoPagamento)).ToList())
+                    // Messages and the error window of the item price are read and closed; after an
+                    // error they are answered yes, so the table screen can be left.
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFoodsPedidoPagamento) && !(f is FormFoodsLancamentoCartaoMesa)).ToList())
                     {
                         mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
-                        caixa.Close();
+                        if (erro != null)
+                            caixa.DialogResult = DialogResult.Yes;
+                        else
+                            caixa.Close();
                     }
                 };
+                System.Threading.ThreadExceptionEventHandler falha = (o, a) => erro = erro ?? a.Exception;
+                Application.ThreadException += falha;
                 timer.Start();
-                tela.Show();
+                vendedores.Show();
                 Application.DoEvents();
-                Tela.Campo<Control>(tela, "lkpCartaoMesa").Text = "7";
-                Tela.Chamar(tela, "lkpCartaoMesa_Validated", tela, EventArgs.Empty);
-                Assert.Equal("OCUPADA", em.Load<FoodsMesas>(mesa.Handle).Status);
-
-                foreach (var (codigo, quantidade) in new[] { ("101", 1m), ("102", 2m), ("999", 0m) })
-                {
-                    Tela.Campo<Control>(tela, "lkpItem").Focus();
-                    Application.DoEvents();
-                    Tela.Campo<Control>(tela, "lkpItem").Text = codigo;
-                    Tela.Chamar(tela, "lkpItem_PreviewKeyDown", tela, new PreviewKeyDownEventArgs(Keys.Return));
-                    Tela.Campo<Control>(tela, "edtItemQuantidade").Focus();
-                    Application.DoEvents();
-                    if (quantidade > 0)
-                    {
-                        Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtItemQuantidade").EditValue = quantidade;
-                        Tela.Chamar(tela, "edtItemQuantidade_Validated", tela, EventArgs.Empty);
-                    }
-                    Tela.Chamar(tela, "btnItemAdicionar_Click", tela, EventArgs.Empty);
-                    Application.DoEvents();
-                }
-                Assert.Contains(mensagens, m => m.Contains("O produto não foi informado."));
-                Assert.Equal("30,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
-
-                Tela.Chamar(tela, "btnFaturarPedido_Click", tela, EventArgs.Empty);
+                Application.ThreadException -= falha;
             }
+            if (erro != null)
+                throw new Exception(string.Join(" | ", mensagens), erro);
             em.Clear();
-            Assert.Equal("LIVRE", em.Load<FoodsMesas>(mesa.Handle).Status);
+            Assert.True(em.Load<FoodsMesas>(mesa.Handle).Status == "LIVRE", string.Join(" | ", mensagens));
             var pedido = em.Consultar<GPedidos>(p => p.FoodsMesaHandle == mesa.Handle).Single();
             Assert.Equal(("Baixado", 30m), (pedido.FSituacao, pedido.Total));
             Assert.Equal(new[] { ("X-BURGER", 1m, 18m), ("REFRIGERANTE", 2m, 12m) },
@@ -134,6 +135,35 @@ namespace Zalneren.Trade.Tests
             // Each item with its taxes from the branch's tax rule; the NFC-e sent is authorised.
             Assert.Equal(new[] { ("000", "5102", 3.24m), ("000", "5102", 2.16m) }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteTrib, i.TribCfop, i.IcmsValor)));
             Assert.True(em.Load<Notas>(nota.Handle).NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
+        }
+
+        /// <summary>On the table screen: table 7 taken, two items and an unknown code added, Faturar.</summary>
+        private static void Lancar(FormFoodsLancamentoCartaoMesa tela, List<string> mensagens)
+        {
+            Tela.Campo<Control>(tela, "lkpCartaoMesa").Text = "7";
+            Tela.Chamar(tela, "lkpCartaoMesa_Validated", tela, EventArgs.Empty);
+            Assert.Equal("OCUPADA", new EntityManagerBLL().Consultar<FoodsMesas>(m => m.Codigo == "7").Single().Status);
+
+            foreach (var (codigo, quantidade) in new[] { ("101", 1m), ("102", 2m), ("999", 0m) })
+            {
+                Tela.Campo<Control>(tela, "lkpItem").Focus();
+                Application.DoEvents();
+                Tela.Campo<Control>(tela, "lkpItem").Text = codigo;
+                Tela.Chamar(tela, "lkpItem_PreviewKeyDown", tela, new PreviewKeyDownEventArgs(Keys.Return));
+                Tela.Campo<Control>(tela, "edtItemQuantidade").Focus();
+                Application.DoEvents();
+                if (quantidade > 0)
+                {
+                    Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtItemQuantidade").EditValue = quantidade;
+                    Tela.Chamar(tela, "edtItemQuantidade_Validated", tela, EventArgs.Empty);
+                }
+                Tela.Chamar(tela, "btnItemAdicionar_Click", tela, EventArgs.Empty);
+                Application.DoEvents();
+            }
+            Assert.Contains(mensagens, m => m.Contains("O produto não foi informado."));
+            Assert.Equal("30,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
+
+            Tela.Chamar(tela, "btnFaturarPedido_Click", tela, EventArgs.Empty);
         }
     }
 }

@@ -101,9 +101,12 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
-        /// The notes screen: the note type gives the series' next number, two items confirmed on
-        /// the item screen get their taxes from the tax rule, and the note saves active; a note
-        /// started and left with Sair is deleted.
+        /// The notes screen, opened after the program's session clears: the note type gives the
+        /// series' next number, the customer her default seller, two items confirmed on the item
+        /// screen get their taxes from the tax rule, the 30/60 condition its two instalments, and
+        /// the note saves active as an exit, whose NF-e (sent as the NF-e manager sends it) is
+        /// authorised with tpNF 1, its two instalments and their payment type; a note started and
+        /// left with Sair is deleted.
         /// </summary>
         [Fact]
         public void NotaDaTelaComDoisItensEImpostos()
@@ -122,7 +125,7 @@ namespace Zalneren.Trade.Tests
             em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (55, 'Venda NF-e')");
             var serie = new Series { Codigo = "1" };
             em.InsertAutoTransaction(serie);
-            var tipoNota = new Tiponota { Descricao = "VENDA", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(55), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie, Comissao = 1 };
+            var tipoNota = new Tiponota { Descricao = "VENDA", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(55), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie, Comissao = 1, Condicao = true };
             em.InsertAutoTransaction(tipoNota);
             var vendedor = new Vendedores { Nome = "VENDEDOR NOTA", Comissao1 = 5m };
             em.InsertAutoTransaction(vendedor);
@@ -140,6 +143,13 @@ namespace Zalneren.Trade.Tests
                 em.InsertAutoTransaction(item);
                 em.InsertAutoTransaction(new EnquadramentoItens { IteHandleI = item, LgPctaHandle = receita, LgPctaHandleFin = receita });
             }
+            var boleto = new FormaPagto { Descricao = "BOLETO", NfceYa02TPag = "15" };
+            em.InsertAutoTransaction(boleto);
+            var condicao = new Condicoes { Descricao = "30/60", ParcCentavo = 1, FpgtoHandle = boleto };
+            em.InsertAutoTransaction(condicao);
+            foreach (var dias in new short[] { 30, 60 })
+                em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = dias });
+            em.Clear();
 
             var mensagens = new List<string>();
             using (var timer = new Timer { Interval = 200 })
@@ -160,7 +170,7 @@ namespace Zalneren.Trade.Tests
                 timer.Start();
                 tela.Show();
                 Application.DoEvents();
-                foreach (var (campo, texto) in new[] { ("lkpTipoNota", tipoNota.Handle.ToString()), ("lkpPessoa", "7") })
+                foreach (var (campo, texto) in new[] { ("lkpTipoNota", tipoNota.Handle.ToString()), ("lkpPessoa", "7"), ("lkpCondicao", condicao.Handle.ToString()) })
                 {
                     Tela.Campo<Control>(tela, campo).Focus();
                     Application.DoEvents();
@@ -265,8 +275,16 @@ namespace Zalneren.Trade.Tests
             Assert.True(mensagens.Any(m => m.Contains("Deseja realmente cancelar a inclusão da Nota ?")), string.Join(" | ", mensagens));
             em.Clear();
             var nota = em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Single();
-            Assert.Equal(("000000001", 30m, 5.4m, false), (nota.Numero, nota.Total, nota.IcmsValor, nota.Inativo));
+            Assert.Equal(("000000001", 30m, 5.4m, false, "S"), (nota.Numero, nota.Total, nota.IcmsValor, nota.Inativo, nota.EntSai));
             Assert.Equal(1.5m, em.Consultar<CcVendedor>(c => c.NtaHandle.Handle == nota.Handle && c.VenHandle.Handle == vendedor.Handle).Single().Valor);
+            Assert.Equal(new[] { (15m, "Receber", DateTime.Today.AddDays(30)), (15m, "Receber", DateTime.Today.AddDays(60)) },
+                em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).OrderBy(p => p.Parcela).ToList().Select(p => (p.Valor, p.Conta, p.Vencimento.Date)));
+            using (var controller = new Zalneren.Forms.Controllers.NFe.NFeController())
+                Assert.True(controller.GetEnviarReceita("enviar", nota.Handle.ToString(), null).IsValid);
+            var xml = NFeEnvioTests.XmlAutorizado(nota.Handle);
+            Assert.Equal(new[] { "1" }, NFeEnvioTests.Valores(xml, "ide", "tpNF"));
+            Assert.Equal(new[] { "15.00", "15.00" }, NFeEnvioTests.Valores(xml, "dup", "cobr", "vDup"));
+            Assert.Equal(new[] { "15" }, NFeEnvioTests.Valores(xml, "pag", "tPag").Distinct());
         }
     }
 }

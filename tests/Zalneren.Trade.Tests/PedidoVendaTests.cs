@@ -71,11 +71,12 @@ namespace Zalneren.Trade.Tests
             tipoPedido = new Tipopedido { Descricao = "VENDA", FilHandle = filial, TnoHandle = tipoNota, Modelo = em.Load<Modelos>(151), TabHandle = tabela, Preco = "1",
                 ReservaEstoque = 1, VerificaComissao = 1, Condicao = 1, CndHandle = condicao, Frete = "CIF" };
             em.InsertAutoTransaction(tipoPedido);
-            cliente = new Pessoas { FilHandle = filial, Codigo = 40, Nome = "MERCADO BOM", Tipo = "J", CgcCpf = "11.222.333/0001-81", Ativo = true, Indcli = true, Contribuinte = true };
-            em.InsertAutoTransaction(cliente);
-            em.InsertAutoTransaction(new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Endereco = "Rua XV", Numero = 10, CidHandle = curitiba });
             vendedor = new Vendedores { Apelido = "Rita", Nome = "Rita Alves", Comissao1 = 3m };
             em.InsertAutoTransaction(vendedor);
+            // The customer's default seller.
+            cliente = new Pessoas { FilHandle = filial, Codigo = 40, Nome = "MERCADO BOM", Tipo = "J", CgcCpf = "11.222.333/0001-81", Ativo = true, Indcli = true, Contribuinte = true, VenHandle = vendedor };
+            em.InsertAutoTransaction(cliente);
+            em.InsertAutoTransaction(new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Endereco = "Rua XV", Numero = 10, CidHandle = curitiba });
             // The user sees her seller's orders in the search.
             em.InsertAutoTransaction(new UsuarioVendedores { UsuHandle = Zalneren.Forms.GlobalUsuario.Usuario, VenHandle = vendedor });
             var grupo = new Grupos1 { Nome = "FERRAGENS", Tipo = "Produto" };
@@ -220,10 +221,10 @@ namespace Zalneren.Trade.Tests
             decimal totalNaTela = 0;
             var mensagens = Dirigir("Incluir", new[] { ("301", 2m), ("302", 3m) }, tela =>
             {
-                // Tabbing out of the branch the screen opens on, then the customer, the order type
-                // and the seller typed by their codes.
+                // Tabbing out of the branch the screen opens on, then the customer (who brings her
+                // seller) and the order type typed by their codes.
                 Tela.Chamar(tela, "lkpFilial_Leave", tela, EventArgs.Empty);
-                foreach (var (campo, valor) in new[] { ("lkpPessoa", "40"), ("lkpTipoPedido", tipoPedido.Handle.ToString()), ("lkpVendedor", vendedor.Handle.ToString()) })
+                foreach (var (campo, valor) in new[] { ("lkpPessoa", "40"), ("lkpTipoPedido", tipoPedido.Handle.ToString()) })
                 {
                     Tela.Campo<Control>(tela, campo).Text = valor;
                     Tela.Chamar(tela, campo + "_Leave", tela, EventArgs.Empty);
