@@ -104,9 +104,9 @@ namespace Zalneren.Trade.Tests
         /// The notes screen, opened after the program's session clears: the note type gives the
         /// series' next number, the customer her default seller, two items confirmed on the item
         /// screen get their taxes from the tax rule, the 30/60 condition its two instalments, and
-        /// the note saves active as an exit, whose NF-e (sent as the NF-e manager sends it) is
-        /// authorised with tpNF 1, its two instalments and their payment type; a note started and
-        /// left with Sair is deleted.
+        /// the note saves active as an exit with their two receivables, whose NF-e (sent as the
+        /// NF-e manager sends it) is authorised with tpNF 1, its two instalments and their payment
+        /// type; a note started and left with Sair is deleted.
         /// </summary>
         [Fact]
         public void NotaDaTelaComDoisItensEImpostos()
@@ -125,7 +125,7 @@ namespace Zalneren.Trade.Tests
             em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (55, 'Venda NF-e')");
             var serie = new Series { Codigo = "1" };
             em.InsertAutoTransaction(serie);
-            var tipoNota = new Tiponota { Descricao = "VENDA", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(55), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie, Comissao = 1, Condicao = true };
+            var tipoNota = new Tiponota { Descricao = "VENDA", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(55), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie, Comissao = 1, Condicao = true, RpGera = 1 };
             em.InsertAutoTransaction(tipoNota);
             var vendedor = new Vendedores { Nome = "VENDEDOR NOTA", Comissao1 = 5m };
             em.InsertAutoTransaction(vendedor);
@@ -137,6 +137,10 @@ namespace Zalneren.Trade.Tests
             // Each item with its accounts' row, as the item screen saves it.
             var receita = new LgPlanoctas { PlnHandle = plano, NReduzido = 301, CDsConta = "VENDAS", CTpConta = "A" };
             em.InsertAutoTransaction(receita);
+            // The customer's account, which a note type that generates receivables asks for.
+            var contaCliente = new LgPlanoctas { PlnHandle = plano, NReduzido = 102, CDsConta = "CLIENTES", CTpConta = "A" };
+            em.InsertAutoTransaction(contaCliente);
+            em.InsertAutoTransaction(new PessoasLgPlanoctas { PesHandle = cliente, LgPctaHandle = contaCliente, Tipo = "CLIENTE" });
             foreach (var (codigo, nome) in new[] { ("101", "ARROZ"), ("102", "FEIJÃO") })
             {
                 var item = new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, ClasFiscal = "10063021", ComposicaoBarra = "NÃO" };
@@ -279,6 +283,9 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(1.5m, em.Consultar<CcVendedor>(c => c.NtaHandle.Handle == nota.Handle && c.VenHandle.Handle == vendedor.Handle).Single().Valor);
             Assert.Equal(new[] { (15m, "Receber", DateTime.Today.AddDays(30)), (15m, "Receber", DateTime.Today.AddDays(60)) },
                 em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).OrderBy(p => p.Parcela).ToList().Select(p => (p.Valor, p.Conta, p.Vencimento.Date)));
+            // The note type generates its receivables: one open receivable of the customer per instalment.
+            Assert.Equal(new[] { (15m, 15m, "Receber", DateTime.Today.AddDays(30), cliente.Handle), (15m, 15m, "Receber", DateTime.Today.AddDays(60), cliente.Handle) },
+                em.Consultar<Recpag>(r => r.NtaHandle == nota.Handle).OrderBy(r => r.DtVenc).ToList().Select(r => (r.Valor, r.Saldo, r.Conta, r.DtVenc.Date, r.PesHandle.Handle)));
             using (var controller = new Zalneren.Forms.Controllers.NFe.NFeController())
                 Assert.True(controller.GetEnviarReceita("enviar", nota.Handle.ToString(), null).IsValid);
             var xml = NFeEnvioTests.XmlAutorizado(nota.Handle);
