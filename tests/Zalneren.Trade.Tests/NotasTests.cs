@@ -174,19 +174,8 @@ namespace Zalneren.Trade.Tests
                 timer.Start();
                 tela.Show();
                 Application.DoEvents();
-                foreach (var (campo, texto) in new[] { ("lkpTipoNota", tipoNota.Handle.ToString()), ("lkpPessoa", "7"), ("lkpCondicao", condicao.Handle.ToString()) })
-                {
-                    Tela.Campo<Control>(tela, campo).Focus();
-                    Application.DoEvents();
-                    Tela.Campo<Control>(tela, campo).Text = texto;
-                    Tela.Chamar(tela, campo + "_Leave", tela, EventArgs.Empty);
-                }
+                PreencherCabecalho(tela, ("lkpTipoNota", tipoNota.Handle.ToString()), ("lkpPessoa", "7"), ("lkpCondicao", condicao.Handle.ToString()));
                 Assert.Equal("000000001", Tela.Campo<Control>(tela, "edtNumero").Text);
-                // The price number, chosen from its list.
-                Tela.Campo<Control>(tela, "cbbPreco").Focus();
-                Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "cbbPreco").EditValue = "1";
-                Tela.Campo<Control>(tela, "lkpTipoNota").Focus();
-                Application.DoEvents();
 
                 // Incluir item: each item screen takes an item by its code and quantity and is
                 // confirmed; the third one is closed, which ends the screen's loop.
@@ -254,17 +243,7 @@ namespace Zalneren.Trade.Tests
                 {
                     try
                     {
-                        foreach (var (campo, texto) in new[] { ("lkpTipoNota", tipoNota.Handle.ToString()), ("lkpPessoa", "7") })
-                        {
-                            Tela.Campo<Control>(tela, campo).Focus();
-                            Application.DoEvents();
-                            Tela.Campo<Control>(tela, campo).Text = texto;
-                            Tela.Chamar(tela, campo + "_Leave", tela, EventArgs.Empty);
-                        }
-                        Tela.Campo<Control>(tela, "cbbPreco").Focus();
-                        Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "cbbPreco").EditValue = "1";
-                        Tela.Campo<Control>(tela, "lkpTipoNota").Focus();
-                        Application.DoEvents();
+                        PreencherCabecalho(tela, ("lkpTipoNota", tipoNota.Handle.ToString()), ("lkpPessoa", "7"));
                         Tela.Chamar(tela, "btnIncluirItemNota_Click", tela, EventArgs.Empty);
                         iniciadas = new EntityManagerBLL().Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Count();
                     }
@@ -292,6 +271,22 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "1" }, NFeEnvioTests.Valores(xml, "ide", "tpNF"));
             Assert.Equal(new[] { "15.00", "15.00" }, NFeEnvioTests.Valores(xml, "dup", "cobr", "vDup"));
             Assert.Equal(new[] { "15" }, NFeEnvioTests.Valores(xml, "pag", "tPag").Distinct());
+        }
+
+        /// <summary>The note's header: each lookup typed by its code and left, then the price number chosen from its list.</summary>
+        private static void PreencherCabecalho(FormManNotas tela, params (string campo, string texto)[] campos)
+        {
+            foreach (var (campo, texto) in campos)
+            {
+                Tela.Campo<Control>(tela, campo).Focus();
+                Application.DoEvents();
+                Tela.Campo<Control>(tela, campo).Text = texto;
+                Tela.Chamar(tela, campo + "_Leave", tela, EventArgs.Empty);
+            }
+            Tela.Campo<Control>(tela, "cbbPreco").Focus();
+            Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "cbbPreco").EditValue = "1";
+            Tela.Campo<Control>(tela, "lkpTipoNota").Focus();
+            Application.DoEvents();
         }
     }
 }
