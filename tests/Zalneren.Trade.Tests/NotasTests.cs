@@ -210,6 +210,7 @@ namespace Zalneren.Trade.Tests
                     catch (Exception ex) { erro = erro ?? ex; item.Close(); }
                 };
                 Tela.Chamar(tela, "btnIncluirItemNota_Click", tela, EventArgs.Empty);
+                dirigir.Dispose();
                 if (erro != null) throw new Exception(string.Join(" | ", mensagens), erro);
                 Assert.Equal("CLIENTE NOTA", Tela.Campo<Control>(tela, "edtPesNome").Text);
                 Assert.Equal(new[] { ("ARROZ", 20m, "000", "5102", 3.6m), ("FEIJÃO", 10m, "000", "5102", 1.8m) },
@@ -228,16 +229,25 @@ namespace Zalneren.Trade.Tests
             int iniciadas = 0;
             Exception falha = null;
             using (var timer = new Timer { Interval = 200 })
+            using (var dirigir = new Timer { Interval = 300 })
             using (var tela = new FormManNotas { _modeloTelaNota = "55", Operation = OperationForm.Insert })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f != tela).ToList())
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f != tela && !(f is FormManNotasItem)).ToList())
                     {
-                        if (!(caixa is FormManNotasItem))
-                            mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
-                        caixa.DialogResult = caixa is FormManNotasItem ? DialogResult.Cancel : DialogResult.Yes;
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = DialogResult.Yes;
                     }
+                };
+                // The item screen is left with its Sair by another timer than the one that
+                // answers the question its closing asks.
+                dirigir.Tick += (s, e) =>
+                {
+                    var item = Application.OpenForms.OfType<FormManNotasItem>().FirstOrDefault(f => f.Visible && f.Tag == null);
+                    if (item == null) return;
+                    item.Tag = "feito";
+                    typeof(FormMan).GetMethod("btnFechar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { item, EventArgs.Empty });
                 };
                 tela.Shown += (s, e) => tela.BeginInvoke(new Action(() =>
                 {
@@ -251,6 +261,7 @@ namespace Zalneren.Trade.Tests
                     typeof(FormMan).GetMethod("btnFechar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
                 }));
                 timer.Start();
+                dirigir.Start();
                 tela.ShowDialog();
             }
             if (falha != null) throw new Exception(string.Join(" | ", mensagens), falha);
