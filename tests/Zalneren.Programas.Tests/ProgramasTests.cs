@@ -33,7 +33,8 @@ namespace Zalneren.Programas.Tests
         /// <summary>
         /// The Atualizador's Conectar stores the typed connection in its own settings and where the
         /// session manager reads it, tests it on SQL Server's catalog (the stand-in's master views)
-        /// and shows the update history.
+        /// and shows the update history; with a wrong password it shows its error and stays
+        /// disconnected, and connects on the next try.
         /// </summary>
         [Fact]
         public void Atualizador_Conectar_grava_a_conexao_digitada()
@@ -42,6 +43,8 @@ namespace Zalneren.Programas.Tests
             {
                 try
                 {
+                    Assert.StartsWith("Ocorreu um erro ao conectar o banco de dados.", Assert.Single(Conectar(tela, "errada")));
+                    Assert.Equal("DESCONECTADO", Tela.Campo<Control>(tela, "edtStatus").Text);
                     string[] mensagens = Conectar(tela);
 
                     Assert.Equal("localhost", Zalneren.Atualizador.Classes.AppConfig.getBdServidor());
@@ -109,13 +112,13 @@ namespace Zalneren.Programas.Tests
             }
         }
 
-        private static string[] Conectar(Zalneren.Atualizador.Telas.FormAtualizadorScripts tela)
+        private static string[] Conectar(Zalneren.Atualizador.Telas.FormAtualizadorScripts tela, string senha = "zalneren")
         {
             tela.Show();
             Tela.Campo<Control>(tela, "edtServidor").Text = "localhost";
             Tela.Campo<Control>(tela, "edtBanco").Text = BancoFixture.Banco;
             Tela.Campo<Control>(tela, "edtUsuario_Caminho").Text = "zalneren";
-            Tela.Campo<Control>(tela, "edtSenha").Text = "zalneren";
+            Tela.Campo<Control>(tela, "edtSenha").Text = senha;
             return BancoFixture.Mensagens(tela, () => Chamar(tela, "btnConectar_Click", EventArgs.Empty));
         }
 

@@ -150,11 +150,13 @@ namespace Zalneren.Trade.Setup
 
         /// <summary>
         /// A user saved through the program's own user maintenance (UsuarioBLL.Save, which stores
-        /// the password hashed).
+        /// the password hashed). An administrator sees every seller's movements and those without a
+        /// seller in the orders and notes searches (no screen of these parts sets the two flags).
         /// </summary>
         public static void CriarUsuario(string login, string senha, bool administrador)
         {
-            var usuario = new Usuario { Login = login, Nome = login, Senha = senha, Administrador = administrador };
+            var usuario = new Usuario { Login = login, Nome = login, Senha = senha, Administrador = administrador,
+                VisualizarTodosVendedores = administrador, VisualizarMovimentosSemVendedor = administrador };
             new UsuarioBLL().Save(usuario, new List<Usuarioperfil>(), new List<Direito>(), null, new List<UsuarioVendedores>(), "SETUP");
         }
     }

@@ -247,6 +247,13 @@ namespace Zalneren.Trade.Tests
             // Found by the search filtered by its seller and reopened, it shows its total.
             Dirigir("Alterar", new (string, decimal)[0], tela => totalNaTela = (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotal").EditValue);
             Assert.Equal(162m, totalNaTela);
+
+            // The setup step's first user, an administrator with no seller of her own, finds it too.
+            Zalneren.Trade.Setup.TradeBanco.CriarUsuario("admin", "admin123", true);
+            Zalneren.Forms.GlobalUsuario.Usuario = em.Localizar<Usuario>(u => u.Login == "admin");
+            totalNaTela = 0;
+            Dirigir("Alterar", new (string, decimal)[0], tela => totalNaTela = (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotal").EditValue);
+            Assert.Equal(162m, totalNaTela);
         }
 
         private static f_CalculaImposto Imposto(Itens item, Pessoas pessoa, int modelo = 55) =>

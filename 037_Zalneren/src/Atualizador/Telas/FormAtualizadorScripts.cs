@@ -610,9 +610,9 @@ namespace Zalneren.Atualizador.Telas
             // disabled.
             edtStatus.Text = "DESCONECTADO";
             edtStatus.BackColor = System.Drawing.Color.Red;
-            _conexao = new EntityManagerNHibernate();
             try
             {
+                _conexao = new EntityManagerNHibernate();
                 _dtResultado = _conexao.NativeQuery(
                         "SELECT COUNT(*) AS Conexao " +
                         "   FROM master.dbo.sysprocesses " +
