@@ -333,7 +333,7 @@ namespace Zalneren.Programas.Tests
                 Salvar(new PessoasComplemento { PesHandle = consumidor, Cobranca = 1, CidHandle = em.Load<Cidades>(9301) });
                 var tipoNota = Salvar(new Tiponota { Descricao = "VENDA PDV", CndHandle = condicao, Modelo = em.Load<Modelos>(65), Preco = "1" });
                 var cupom = Salvar(new Tiponota { Descricao = "VENDA NFC-E", CndHandle = condicao, FilHandle = filial, Modelo = em.Load<Modelos>(65), ModeloDocto = 65, NfOrigem = "P",
-                    SnfHandle = Salvar(new Series { Codigo = "1" }), TpdocHandle = Salvar(new TipoDocumento { Descricao = "DINHEIRO" }), Banco = Salvar(new Bancos { Nome = "CAIXA" }), PorHandle = Salvar(new Portadores { Nome = "CARTEIRA" }) });
+                    RpGera = 1, SnfHandle = Salvar(new Series { Codigo = "1" }), TpdocHandle = Salvar(new TipoDocumento { Descricao = "DINHEIRO" }), Banco = Salvar(new Bancos { Nome = "CAIXA" }), PorHandle = Salvar(new Portadores { Nome = "CARTEIRA" }) });
                 var tabela = Salvar(new Tabelas { Descricao = "VAREJO" });
                 var grupo = Salvar(new Grupos1 { Nome = "MERCEARIA", Tipo = "Produto" });
                 var unidade = Salvar(new Unidades { Sigla = "UN", Descricao = "UNIDADE" });
@@ -384,7 +384,8 @@ namespace Zalneren.Programas.Tests
         /// Two PDV sales in a row, each finished into its note: two codes typed at the price
         /// table's prices, the cash condition picked from the F4 list, F10 and NFC-e chosen: the
         /// product database's p_Gerar_Nota_PDV makes the note of the sale's items with their taxes
-        /// and payment, and its NFC-e is authorised; the next sale's codes go to the code field too.
+        /// and payment, its receivable (the note type generates them), and its NFC-e is authorised with
+        /// the first item's CFOP description as natOp and indFinal 1; the next sale's codes go to the code field too.
         /// </summary>
         [Fact]
         public void Pdv_finaliza_venda_em_nota()
@@ -406,6 +407,10 @@ namespace Zalneren.Programas.Tests
                 // Each item with its taxes from the tax rule; the NFC-e sent is authorised.
                 Assert.Equal(new[] { ("000", 4.5m), ("000", 3.69m) }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteTrib, i.IcmsValor)));
                 Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
+                Assert.Equal(new[] { (45.5m, "Receber") }, em.Consultar<Recpag>(r => r.NtaHandle == nota.Handle).ToList().Select(r => (r.Saldo, r.Conta)));
+                string xml = System.Text.Encoding.UTF8.GetString(em.Consultar<NotaNfe>(n => n.NtaHandle.Handle == nota.Handle).First().Arquivo);
+                Assert.Contains("<natOp>Venda</natOp>", xml);
+                Assert.Contains("<indFinal>1</indFinal>", xml);
             }
         }
 

@@ -154,7 +154,8 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// Two items typed by code at the price table's prices, paid in cash and finished: the order
-        /// and its NFC-e note hold them, the note's items with their taxes, and its NFC-e is authorised.
+        /// and its NFC-e note hold them, the note's items with their taxes, and its NFC-e is authorised
+        /// with the first item's CFOP description as natOp and indFinal 1.
         /// </summary>
         [Fact]
         public void VendaDeDoisItensFinalizadaEmPedidoENota()
@@ -200,6 +201,8 @@ namespace Zalneren.Trade.Tests
             // Each item with its taxes from the branch's tax rule; the NFC-e sent is authorised.
             Assert.Equal(new[] { ("000", 4.5m), ("000", 3.69m) }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteTrib, i.IcmsValor)));
             Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
+            var xml = NFeEnvioTests.XmlAutorizado(nota.Handle);
+            Assert.Equal(new[] { "Venda", "1" }, NFeEnvioTests.Valores(xml, "ide", "natOp").Concat(NFeEnvioTests.Valores(xml, "ide", "indFinal")));
         }
     }
 }

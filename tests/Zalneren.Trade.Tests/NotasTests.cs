@@ -22,9 +22,11 @@ namespace Zalneren.Trade.Tests
         /// <summary>
         /// An order of two items invoiced through PedidosUtil.FaturarPedido (FormPesPedido's
         /// Faturar, confirmed): the product database's pPedido_Gerar_Faturamento makes its note of
-        /// the order type's note type with the items' taxes, the order's instalment, its seller with
-        /// her commission and the items' stock taken out, the order is written off and the note's
-        /// NF-e is sent and authorised, each item at quantity x price less its own discount.
+        /// the order type's note type with the items' taxes, the order's instalment and its receivable
+        /// (the type generates them), its seller with her commission and the items' stock taken out,
+        /// the order is written off and the note's NF-e is sent and authorised, each item at quantity
+        /// x price less its own discount, with the first item's CFOP description as natOp and, for a
+        /// customer who is an ICMS contributor, indFinal 0.
         /// </summary>
         [Fact]
         public void PedidoFaturadoEmNotaComImpostosEAutorizada()
@@ -42,13 +44,13 @@ namespace Zalneren.Trade.Tests
                 "update ConfigNfe set CertificadoNome = 'Certificado Exemplo' where HANDLE = 9611");
             var serie = new Series { Codigo = "2" };
             em.InsertAutoTransaction(serie);
-            var tipoNota = new Tiponota { Descricao = "VENDA NF-e", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(51), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie, Comissao = 1, Estoque = 1 };
+            var tipoNota = new Tiponota { Descricao = "VENDA NF-e", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(51), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie, Comissao = 1, Estoque = 1, RpGera = 1 };
             em.InsertAutoTransaction(tipoNota);
             var tipoPedido = new Tipopedido { Descricao = "VENDA", TnoHandle = tipoNota, Modelo = em.Load<Modelos>(151) };
             em.InsertAutoTransaction(tipoPedido);
             var condicao = new Condicoes { Descricao = "30 DIAS", ParcCentavo = 1 };
             em.InsertAutoTransaction(condicao);
-            var cliente = new Pessoas { Nome = "Cliente Exemplo", Tipo = "J", CgcCpf = "98.765.432/0001-98", Ativo = true };
+            var cliente = new Pessoas { Nome = "Cliente Exemplo", Tipo = "J", CgcCpf = "98.765.432/0001-98", Ativo = true, Contribuinte = true };
             em.InsertAutoTransaction(cliente);
             var vendedor = new Vendedores { Nome = "VENDEDOR PEDIDO", Comissao1 = 3m };
             em.InsertAutoTransaction(vendedor);
@@ -90,6 +92,8 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { ("ARROZ", 25m, "000", "5102", 4.5m), ("FEIJÃO", 20.5m, "000", "5102", 3.69m) },
                 em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Total, i.IteTrib, i.TribCfop, i.IcmsValor)));
             Assert.Equal(new[] { 45.5m }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => p.Valor));
+            Assert.Equal(new[] { (45.5m, "Receber", DateTime.Today.AddDays(30), cliente.Handle) },
+                em.Consultar<Recpag>(r => r.NtaHandle == nota.Handle).ToList().Select(r => (r.Saldo, r.Conta, r.DtVenc.Date, r.PesHandle.Handle)));
             Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
             // The order's seller with 3 % of the note, posted to the seller's account; the stock taken out.
             Assert.Equal((vendedor.Handle, 100m, 1.37m), em.Consultar<NotaVendedor>(v => v.NtaHandle.Handle == nota.Handle).ToList().Select(v => (v.VenHandle.Handle, v.Participacao, v.VlrComissaoLanc)).Single());
@@ -98,6 +102,7 @@ namespace Zalneren.Trade.Tests
             var xml = NFeEnvioTests.XmlAutorizado(nota.Handle);
             Assert.Equal(new[] { "26.00", "20.50" }, NFeEnvioTests.Valores(xml, "det", "prod", "vProd"));
             Assert.Equal(new[] { "1.00" }, NFeEnvioTests.Valores(xml, "det", "prod", "vDesc"));
+            Assert.Equal(new[] { "Venda", "0" }, NFeEnvioTests.Valores(xml, "ide", "natOp").Concat(NFeEnvioTests.Valores(xml, "ide", "indFinal")));
         }
 
         /// <summary>
@@ -279,7 +284,8 @@ namespace Zalneren.Trade.Tests
             using (var controller = new Zalneren.Forms.Controllers.NFe.NFeController())
                 Assert.True(controller.GetEnviarReceita("enviar", nota.Handle.ToString(), null).IsValid);
             var xml = NFeEnvioTests.XmlAutorizado(nota.Handle);
-            Assert.Equal(new[] { "1" }, NFeEnvioTests.Valores(xml, "ide", "tpNF"));
+            // natOp the first item's CFOP description; indFinal 1 for a customer who is no ICMS contributor.
+            Assert.Equal(new[] { "1", "Venda", "1" }, new[] { "tpNF", "natOp", "indFinal" }.SelectMany(c => NFeEnvioTests.Valores(xml, "ide", c)));
             Assert.Equal(new[] { "15.00", "15.00" }, NFeEnvioTests.Valores(xml, "dup", "cobr", "vDup"));
             Assert.Equal(new[] { "15" }, NFeEnvioTests.Valores(xml, "pag", "tPag").Distinct());
         }
