@@ -262,8 +262,10 @@ namespace Zalneren.Integracao.Foods
 
                         var formFoodsLancamentoPedido = new FormFoodsLancamentoDeliveryBalcao { _modeloLancamento = modeloLancamento, ListaPedidoIntegracao = listaPedidoIntegracao };
                         // The dialog is modal, so the next selected order is handled only after
-                        // this one is closed.
+                        // this one is closed. Mono's modal loop leaves this window disabled when a
+                        // close of the screen failed before it closed, so it is enabled again here.
                         formFoodsLancamentoPedido.ShowDialog();
+                        Enabled = true;
                     }
                     catch (Exception ex)
                     {

@@ -11,6 +11,7 @@ using Xunit;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms;
+using Zalneren.Forms.Forms.Foods;
 using Zalneren.Integracao.Foods.Dto;
 using Zalneren.Trade.Setup;
 using Zalneren.Util;
@@ -26,7 +27,7 @@ namespace Zalneren.Integracao.Foods.Tests
     /// </summary>
     public class GerenciadorPedidosTests : IDisposable
     {
-        private static string Pedido(string id, string itens) => @"{""id"":""" + id + @""",""reference"":""" + id + @""",""shortReference"":""" + id.Substring(4) + @""",""createdAt"":""2026-12-14T15:00:00Z"",
+        private static string Pedido(string id, string itens) => @"{""id"":""" + id + @""",""reference"":""" + id + @""",""shortReference"":""" + id.Substring(4) + @""",""createdAt"":""2026-12-14T15:00:00Z"",""deliveryDateTime"":""2026-12-14T15:40:00Z"",
             ""customer"":{""id"":""" + id.Substring(4) + @""",""name"":""Carla Souza"",""phone"":""(11) 98888-7777"",""taxPayerIdentificationNumber"":""""},
             ""merchant"":{""id"":""m-1"",""name"":""Loja"",""phones"":[""1133334444""],""address"":{""city"":""São Paulo""}},
             ""deliveryMethod"":{""id"":""DEFAULT"",""mode"":""DELIVERY"",""minTime"":30,""maxTime"":60},
@@ -54,9 +55,17 @@ namespace Zalneren.Integracao.Foods.Tests
             new Thread(Responder) { IsBackground = true }.Start();
 
             var repo = new EntityManagerBLL();
-            var filial = new SigFiliais { CgcCpf = "11.222.333/0001-81", Cep = "01001-000", Nome = "Loja" };
+            var uf = new Uf { Sigla = "SP" };
+            repo.SaveAutoTransaction(uf);
+            var cidade = new Cidades { Nome = "São Paulo", UfHandle = uf };
+            repo.SaveAutoTransaction(cidade);
+            var filial = new SigFiliais { CgcCpf = "11.222.333/0001-81", Cep = "01001-000", Nome = "Loja", CidHandle = cidade };
             var consumidor = new Pessoas { CgcCpf = "000.000.001-91" };
-            var tipo = new Tipopedido();
+            var venda = new Modelos { Descricao = "VENDA" };
+            repo.SaveAutoTransaction(venda);
+            var nota = new Tiponota { Descricao = "VENDA" };
+            repo.SaveAutoTransaction(nota);
+            var tipo = new Tipopedido { Modelo = venda, TnoHandle = nota };
             var condicao = new Condicoes();
             repo.SaveAutoTransaction(filial);
             repo.SaveAutoTransaction(consumidor);
@@ -67,13 +76,22 @@ namespace Zalneren.Integracao.Foods.Tests
             pizza.Gr2Handle = suco.Gr2Handle = grupo;
             repo.SaveAutoTransaction(pizza);
             repo.SaveAutoTransaction(suco);
-            repo.SaveAutoTransaction(new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo });
+            var vendedor = new Vendedores { Nome = "LOJA" };
+            repo.SaveAutoTransaction(vendedor);
+            repo.SaveAutoTransaction(new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo, HandleVendedor = vendedor });
             repo.SaveAutoTransaction(new Parametros { Modulo = "WEB", Descricao = "API_CEP", Valor = url });
+            // The delivery screen's user branch, PDV and NF-e settings and the technical contact it reads.
+            repo.SaveAutoTransaction(new SigFiliaisUsu { FilHandle = filial, Usuario = "admin", Padrao = 1 });
+            repo.SaveAutoTransaction(new PdvConfig { HandleConsumidor = consumidor });
+            repo.SaveAutoTransaction(new PdvConfigFilial { HandleFiliais = filial });
+            repo.SaveAutoTransaction(new ConfigNfe { FilHandle = filial });
+            repo.SaveAutoTransaction(new TradeListas { Tipo = "infRespTec", Descricao = "CNPJ", Valor = "11222333000181", Ativo = true });
             var integracao = new Integracoes { HandleFiliais = filial, Url = url, TipoIntegracao = "iFood" };
             repo.SaveAutoTransaction(integracao);
             repo.SaveAutoTransaction(new IntegracoesCondicoes { CodigoFornecedor = "DIN", HandleIntegracao = integracao, HandleCondicao = condicao });
             GlobalUsuario.FilialPadraoUsuario = filial;
             GlobalUsuario.Usuario = new Usuario { Login = "admin" };
+            Zalneren.Forms.Util.GlobalConfig.Config = new Config { FilHandle = filial, ArredondaQtd = 0.001m, ArredondaVlr = 0.01m };
         }
 
         /// <summary>The platform's answers: two placed orders, the second without items; the postal-code service.</summary>
@@ -84,8 +102,8 @@ namespace Zalneren.Integracao.Foods.Tests
                 HttpListenerContext contexto;
                 try { contexto = listener.GetContext(); } catch (HttpListenerException) { return; }
                 string caminho = contexto.Request.Url.AbsolutePath;
-                string corpo = caminho == "/v3.0/events:polling" ? @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-1001""},{""id"":""ev-2"",""code"":""PLACED"",""correlationId"":""ped-1002""}]"
-                    : caminho == "/v3.0/orders/ped-1001" ? Pedido("ped-1001", @"{""name"":""Pizza"",""quantity"":1,""price"":32.0,""totalPrice"":32.0,""externalCode"":""" + pizza.Handle + @"""},{""name"":""Suco"",""quantity"":2,""price"":6.0,""totalPrice"":12.0,""externalCode"":""" + suco.Handle + @"""}")
+                string corpo = caminho == "/v3.0/events:polling" ? @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-1001""},{""id"":""ev-2"",""code"":""PLACED"",""correlationId"":""ped-1002""},{""id"":""ev-3"",""code"":""PLACED"",""correlationId"":""ped-1003""}]"
+                    : caminho == "/v3.0/orders/ped-1001" || caminho == "/v3.0/orders/ped-1003" ? Pedido(caminho.Substring(13), @"{""name"":""Pizza"",""quantity"":1,""price"":32.0,""totalPrice"":32.0,""externalCode"":""" + pizza.Handle + @"""},{""name"":""Suco"",""quantity"":2,""price"":6.0,""totalPrice"":12.0,""externalCode"":""" + suco.Handle + @"""}")
                     : caminho == "/v3.0/orders/ped-1002" ? Pedido("ped-1002", "")
                     : caminho.StartsWith("/ws/") ? @"{""cep"":""01001-000"",""logradouro"":""Rua A"",""bairro"":""Centro"",""localidade"":""São Paulo"",""uf"":""SP"",""ibge"":""3550308""}"
                     : "{}";
@@ -125,15 +143,15 @@ namespace Zalneren.Integracao.Foods.Tests
                 form.Show();
                 var pedidos = Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsWebPedido");
                 var limite = DateTime.Now.AddSeconds(90);
-                while (DateTime.Now < limite && (pedidos.DataSource as IList<WebPedidoDto>)?.Count != 2)
+                while (DateTime.Now < limite && (pedidos.DataSource as IList<WebPedidoDto>)?.Count != 3)
                 {
                     Application.DoEvents();
                     Thread.Sleep(50);
                 }
                 var lista = (IList<WebPedidoDto>)pedidos.DataSource;
                 var divergencias = string.Join(" | ", Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.ListBoxControl>(form, "lbxDivergencia").Items.Cast<object>().Concat(mensagens));
-                Assert.True(lista?.Count == 2, divergencias);
-                Assert.Equal(new[] { "ped-1001", "ped-1002" }, lista.Select(p => p.IdentificadorPedidoWeb).OrderBy(p => p));
+                Assert.True(lista?.Count == 3, divergencias);
+                Assert.Equal(new[] { "ped-1001", "ped-1002", "ped-1003" }, lista.Select(p => p.IdentificadorPedidoWeb).OrderBy(p => p));
 
                 // The top bar's customer button opens the customer form on the focused order.
                 var grade = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewWebPedido");
@@ -161,8 +179,34 @@ namespace Zalneren.Integracao.Foods.Tests
                 Assert.Equal(new[] { ("PIZZA", 1m, 32m), ("SUCO", 2m, 12m) },
                     repo.Consultar<GItensPed>(i => i.GpeHandle.Handle == aceito.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.IteHandle.Descricao, i.ItemQuant, i.ItemTotal)));
                 Assert.Equal(49m, repo.Consultar<GPedidosParc>(p => p.GpeHandle.Handle == aceito.Handle).Single().Valor);
-                Assert.Equal(new[] { "ped-1002" }, ((IList<WebPedidoDto>)pedidos.DataSource).Select(p => p.IdentificadorPedidoWeb));
+                Assert.Equal(new[] { "ped-1002", "ped-1003" }, ((IList<WebPedidoDto>)pedidos.DataSource).Select(p => p.IdentificadorPedidoWeb).OrderBy(p => p));
                 Assert.Equal(aceito.Handle, Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsPedidosAceitos").List.Cast<WebPedidoDto>().Single().Handle);
+
+                // "Aceitar e visualizar" on the third: the delivery screen opens on its order (its customer,
+                // two items and instalment) and is left with Sair; its temporary order is deleted (its
+                // instalment's key made without a foreign key) and the manager is reached again.
+                string tela = null;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var entrega in Application.OpenForms.OfType<FormFoodsLancamentoDeliveryBalcao>().Where(f => f.Visible && f.Tag == null && Zalneren.Bi.Tests.Tela.Campo<IList<TempPedidosItem>>(f, "_pedidoItem").Count == 2).ToList())
+                    {
+                        entrega.Tag = "vista";
+                        tela = Zalneren.Bi.Tests.Tela.Campo<Control>(entrega, "lblClienteNome").Text + " " + Zalneren.Bi.Tests.Tela.Campo<IList<TempPedidosParc>>(entrega, "_pedidoParc").Single().Valor.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+                        entrega.BeginInvoke(new Action(entrega.Close));
+                    }
+                };
+                foreach (var pedido in (IList<WebPedidoDto>)pedidos.DataSource) pedido.Selecionado = pedido.IdentificadorPedidoWeb == "ped-1003" ? "SIM" : "NÃO";
+                mensagens.Clear();
+                typeof(FormGerenciadorReceberPedidos).GetMethod("btnAceitarVisualizarPedido_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { form, EventArgs.Empty });
+                Assert.Equal("Carla Souza 49.00 | Deseja aceitar os pedidos selecionados?", string.Join(" | ", mensagens.Prepend(tela)));
+                Assert.Empty(new EntityManagerBLL().Consultar<TempPedidos>(t => t.Handle > 0).ToList());
+                Assert.True(form.Enabled && form.btnAceitarPedido.Enabled);
+                repo.Clear();
+                var handleVisto = repo.Consultar<WebPedido>(w => w.IfoodId == "ped-1003").Single().GpeHandle;
+                var visto = repo.Consultar<GPedidos>(c => c.Handle == handleVisto).Single();
+                Assert.Equal(new[] { ("PIZZA", 1m, 32m), ("SUCO", 2m, 12m) },
+                    repo.Consultar<GItensPed>(i => i.GpeHandle.Handle == visto.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.IteHandle.Descricao, i.ItemQuant, i.ItemTotal)));
             }
         }
     }
