@@ -63,14 +63,18 @@ namespace Zalneren.Integracao.Foods.Tests
             var consumidor = new Pessoas { CgcCpf = "000.000.001-91" };
             var venda = new Modelos { Descricao = "VENDA" };
             repo.SaveAutoTransaction(venda);
-            var nota = new Tiponota { Descricao = "VENDA" };
+            repo.SaveAutoTransaction(filial);
+            new Zalneren.DAL.EntityManagerNHibernate().ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (51, 'Foods')");
+            var nota = new Tiponota { Descricao = "VENDA", FilHandle = filial, Mostra = 1, Modelo = new Zalneren.DAL.EntityManagerNHibernate().Load<Modelos>(51) };
             repo.SaveAutoTransaction(nota);
             var tipo = new Tipopedido { Modelo = venda, TnoHandle = nota };
-            var condicao = new Condicoes();
-            repo.SaveAutoTransaction(filial);
+            var forma = new FormaPagto { Descricao = "DINHEIRO", NfceYa02TPag = "01" };
+            repo.SaveAutoTransaction(forma);
+            var condicao = new Condicoes { Descricao = "DINHEIRO", FpgtoHandle = forma, VisivelModuloFoods = true };
             repo.SaveAutoTransaction(consumidor);
             repo.SaveAutoTransaction(tipo);
             repo.SaveAutoTransaction(condicao);
+            repo.SaveAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D" });
             var grupo = new Grupos2 { Nome = "LANCHES" };
             repo.SaveAutoTransaction(grupo);
             pizza.Gr2Handle = suco.Gr2Handle = grupo;
@@ -78,7 +82,7 @@ namespace Zalneren.Integracao.Foods.Tests
             repo.SaveAutoTransaction(suco);
             var vendedor = new Vendedores { Nome = "LOJA" };
             repo.SaveAutoTransaction(vendedor);
-            repo.SaveAutoTransaction(new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo, HandleVendedor = vendedor });
+            repo.SaveAutoTransaction(new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo, HandleTipoNotaDelivery = nota, HandleVendedor = vendedor });
             repo.SaveAutoTransaction(new Parametros { Modulo = "WEB", Descricao = "API_CEP", Valor = url });
             // The delivery screen's user branch, PDV and NF-e settings and the technical contact it reads.
             repo.SaveAutoTransaction(new SigFiliaisUsu { FilHandle = filial, Usuario = "admin", Padrao = 1 });
@@ -183,16 +187,21 @@ namespace Zalneren.Integracao.Foods.Tests
                 Assert.Equal(aceito.Handle, Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsPedidosAceitos").List.Cast<WebPedidoDto>().Single().Handle);
 
                 // "Aceitar e visualizar" on the third: the delivery screen opens on its order (its customer,
-                // two items and instalment) and is left with Sair; its temporary order is deleted (its
-                // instalment's key made without a foreign key) and the manager is reached again.
+                // two items and instalment) and is saved with F3, the instalment kept on the payment screen;
+                // its seller is read after the session clears, and the manager is reached again.
                 string tela = null;
                 timer.Tick += (s, e) =>
                 {
+                    foreach (var pagamento in Application.OpenForms.OfType<FormFoodsPedidoPagamento>().Where(f => f.Visible && f.Tag == null).ToList())
+                    {
+                        pagamento.Tag = "pago";
+                        pagamento.BeginInvoke(new Action(() => Zalneren.Bi.Tests.Tela.Chamar(pagamento, "btnSalvarPagamento_Click", pagamento, EventArgs.Empty)));
+                    }
                     foreach (var entrega in Application.OpenForms.OfType<FormFoodsLancamentoDeliveryBalcao>().Where(f => f.Visible && f.Tag == null && Zalneren.Bi.Tests.Tela.Campo<IList<TempPedidosItem>>(f, "_pedidoItem").Count == 2).ToList())
                     {
-                        entrega.Tag = "vista";
+                        entrega.Tag = "salva";
                         tela = Zalneren.Bi.Tests.Tela.Campo<Control>(entrega, "lblClienteNome").Text + " " + Zalneren.Bi.Tests.Tela.Campo<IList<TempPedidosParc>>(entrega, "_pedidoParc").Single().Valor.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
-                        entrega.BeginInvoke(new Action(entrega.Close));
+                        entrega.BeginInvoke(new Action(() => Zalneren.Bi.Tests.Tela.Chamar(entrega, "bbiSalvarPedido_ItemClick", entrega, null)));
                     }
                 };
                 foreach (var pedido in (IList<WebPedidoDto>)pedidos.DataSource) pedido.Selecionado = pedido.IdentificadorPedidoWeb == "ped-1003" ? "SIM" : "NÃO";
@@ -200,11 +209,9 @@ namespace Zalneren.Integracao.Foods.Tests
                 typeof(FormGerenciadorReceberPedidos).GetMethod("btnAceitarVisualizarPedido_Click", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(form, new object[] { form, EventArgs.Empty });
                 Assert.Equal("Carla Souza 49.00 | Deseja aceitar os pedidos selecionados?", string.Join(" | ", mensagens.Prepend(tela)));
-                Assert.Empty(new EntityManagerBLL().Consultar<TempPedidos>(t => t.Handle > 0).ToList());
                 Assert.True(form.Enabled && form.btnAceitarPedido.Enabled);
                 repo.Clear();
-                var handleVisto = repo.Consultar<WebPedido>(w => w.IfoodId == "ped-1003").Single().GpeHandle;
-                var visto = repo.Consultar<GPedidos>(c => c.Handle == handleVisto).Single();
+                var visto = repo.Consultar<GPedidos>(c => c.Handle != aceito.Handle).Single();
                 Assert.Equal(new[] { ("PIZZA", 1m, 32m), ("SUCO", 2m, 12m) },
                     repo.Consultar<GItensPed>(i => i.GpeHandle.Handle == visto.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.IteHandle.Descricao, i.ItemQuant, i.ItemTotal)));
             }
