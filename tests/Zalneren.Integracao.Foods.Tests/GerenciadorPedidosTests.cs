@@ -64,8 +64,8 @@ namespace Zalneren.Integracao.Foods.Tests
             var venda = new Modelos { Descricao = "VENDA" };
             repo.SaveAutoTransaction(venda);
             repo.SaveAutoTransaction(filial);
-            new Zalneren.DAL.EntityManagerNHibernate().ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (51, 'Foods')");
-            var nota = new Tiponota { Descricao = "VENDA", FilHandle = filial, Mostra = 1, Modelo = new Zalneren.DAL.EntityManagerNHibernate().Load<Modelos>(51) };
+            repo.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (51, 'Foods')");
+            var nota = new Tiponota { Descricao = "VENDA", FilHandle = filial, Mostra = 1, Modelo = repo.Load<Modelos>(51) };
             repo.SaveAutoTransaction(nota);
             var tipo = new Tipopedido { Modelo = venda, TnoHandle = nota };
             var forma = new FormaPagto { Descricao = "DINHEIRO", NfceYa02TPag = "01" };
