@@ -211,7 +211,10 @@ namespace Zalneren.Integracao.Foods.Tests
                 Assert.Equal("Carla Souza 49.00 | Deseja aceitar os pedidos selecionados?", string.Join(" | ", mensagens.Prepend(tela)));
                 Assert.True(form.Enabled && form.btnAceitarPedido.Enabled);
                 repo.Clear();
-                var visto = repo.Consultar<GPedidos>(c => c.Handle != aceito.Handle).Single();
+                // The saved order is the one its web order names, and "Pedidos Aceitos" lists it.
+                var visto = repo.Load<GPedidos>(repo.Consultar<WebPedido>(c => c.IfoodId == "ped-1003").Single().GpeHandle);
+                Zalneren.Bi.Tests.Tela.Chamar(form, "AtualizarListaWebPedido");
+                Assert.Equal(new[] { aceito.Handle, visto.Handle }, Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsPedidosAceitos").List.Cast<WebPedidoDto>().Select(p => p.Handle).OrderBy(h => h));
                 Assert.Equal(new[] { ("PIZZA", 1m, 32m), ("SUCO", 2m, 12m) },
                     repo.Consultar<GItensPed>(i => i.GpeHandle.Handle == visto.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.IteHandle.Descricao, i.ItemQuant, i.ItemTotal)));
             }

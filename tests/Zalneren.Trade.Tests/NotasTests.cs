@@ -52,6 +52,11 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(condicao);
             var cliente = new Pessoas { Nome = "Cliente Exemplo", Tipo = "J", CgcCpf = "98.765.432/0001-98", Ativo = true, Contribuinte = true };
             em.InsertAutoTransaction(cliente);
+            var plano = new LgPlanos { CDsPlano = "PLANO" };
+            em.InsertAutoTransaction(plano);
+            var contaCliente = new LgPlanoctas { PlnHandle = plano, NReduzido = 102, CDsConta = "CLIENTES", CTpConta = "A" };
+            em.InsertAutoTransaction(contaCliente);
+            em.InsertAutoTransaction(new PessoasLgPlanoctas { PesHandle = cliente, LgPctaHandle = contaCliente, Tipo = "CLIENTE" });
             var vendedor = new Vendedores { Nome = "VENDEDOR PEDIDO", Comissao1 = 3m };
             em.InsertAutoTransaction(vendedor);
             var pedido = new GPedidos { FilHandle = filial, PesHandle = cliente, VenHandle = vendedor, TpedHandle = tipoPedido, CndHandle = condicao, Modelo = em.Load<Modelos>(151), Data = DateTime.Today,
@@ -92,8 +97,9 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { ("ARROZ", 25m, "000", "5102", 4.5m), ("FEIJÃO", 20.5m, "000", "5102", 3.69m) },
                 em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Total, i.IteTrib, i.TribCfop, i.IcmsValor)));
             Assert.Equal(new[] { 45.5m }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).ToList().Select(p => p.Valor));
-            Assert.Equal(new[] { (45.5m, "Receber", DateTime.Today.AddDays(30), cliente.Handle) },
-                em.Consultar<Recpag>(r => r.NtaHandle == nota.Handle).ToList().Select(r => (r.Saldo, r.Conta, r.DtVenc.Date, r.PesHandle.Handle)));
+            Assert.Equal(contaCliente.Handle, nota.LgPctaHandlePessoa);
+            Assert.Equal(new[] { (45.5m, "Receber", DateTime.Today.AddDays(30), cliente.Handle, contaCliente.Handle) },
+                em.Consultar<Recpag>(r => r.NtaHandle == nota.Handle).ToList().Select(r => (r.Saldo, r.Conta, r.DtVenc.Date, r.PesHandle.Handle, r.LgPctaHandlePessoa.Handle)));
             Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
             // The order's seller with 3 % of the note, posted to the seller's account; the stock taken out.
             Assert.Equal((vendedor.Handle, 100m, 1.37m), em.Consultar<NotaVendedor>(v => v.NtaHandle.Handle == nota.Handle).ToList().Select(v => (v.VenHandle.Handle, v.Participacao, v.VlrComissaoLanc)).Single());
