@@ -54,7 +54,6 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             using (FormFiltroPeriodo frmFiltro = new FormFiltroPeriodo())
             {
-                frmFiltro.textoTelaFiltro = textoTela;
                 frmFiltro.ShowDialog();
 
                 // The list reloads only when the dialog is confirmed. On cancel the current rows

@@ -28,7 +28,8 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             chkNaoExibir.Visible = foiAbertaPorPossuirNovidadesSemVisualizacao;
             var listVersoesComNovidades = managerBll.Consultar<Entity.Novidades>(c => c.Handle > 0)
-                .Select(s => new { Versao = s.Versao }).ToList().Distinct();
+                .Select(s => new { Versao = s.Versao }).ToList().Distinct().ToList();
+            // A list: Mono's BindingSource resets the enumerator it is given, which Distinct()'s cannot.
             bsVersao.DataSource = listVersoesComNovidades;
             gridViewVersao.ClearSorting();
             gridViewVersao.Columns["Versao"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;

@@ -449,6 +449,8 @@ namespace Zalneren.Forms.Forms.Util
 
         private void bsNotasEntrada_PositionChanged(object sender, EventArgs e)
         {
+            // Mono raises this while a list is bound, before it has a current row.
+            if (bsNotasEntrada.Position < 0 && bsNotasEntrada.Count > 0) return;
             // Current is null when the list is empty. In that case the detail grid keeps what it
             // showed before.
             if (bsNotasEntrada.Current != null)
@@ -461,6 +463,7 @@ namespace Zalneren.Forms.Forms.Util
 
         private void bsNotasSaida_PositionChanged(object sender, EventArgs e)
         {
+            if (bsNotasSaida.Position < 0 && bsNotasSaida.Count > 0) return;
             if (bsNotasSaida.Current != null)
             {
                 _listaItensDaNotaSaida = new NotasBLL().ListItensNota(bsNotasSaida.Current as Notas);
@@ -470,6 +473,7 @@ namespace Zalneren.Forms.Forms.Util
 
         private void bsPedidosEntrada_PositionChanged(object sender, EventArgs e)
         {
+            if (bsPedidosEntrada.Position < 0 && bsPedidosEntrada.Count > 0) return;
             if (bsPedidosEntrada.Current != null)
             {
                 _listaItensDoPedidoEntrada = new PedidoBLL().ListItensPedido(bsPedidosEntrada.Current as GPedidos);
@@ -479,6 +483,7 @@ namespace Zalneren.Forms.Forms.Util
 
         private void bsPedidosSaida_PositionChanged(object sender, EventArgs e)
         {
+            if (bsPedidosSaida.Position < 0 && bsPedidosSaida.Count > 0) return;
             if (bsPedidosSaida.Current != null)
             {
                 _listaItensDoPedidoSaida = new PedidoBLL().ListItensPedido(bsPedidosSaida.Current as GPedidos);
