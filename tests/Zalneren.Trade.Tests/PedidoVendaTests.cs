@@ -27,6 +27,7 @@ namespace Zalneren.Trade.Tests
         private static Vendedores vendedor;
         private static Tipopedido tipoPedido;
         private static Condicoes condicao;
+        private static Condicoes condicaoCliente;
         private static Uf parana;
         private static Itens parafuso, porca;
 
@@ -73,8 +74,11 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(tipoPedido);
             vendedor = new Vendedores { Apelido = "Rita", Nome = "Rita Alves", Comissao1 = 3m };
             em.InsertAutoTransaction(vendedor);
-            // The customer's default seller.
-            cliente = new Pessoas { FilHandle = filial, Codigo = 40, Nome = "MERCADO BOM", Tipo = "J", CgcCpf = "11.222.333/0001-81", Ativo = true, Indcli = true, Contribuinte = true, VenHandle = vendedor };
+            // The customer's default seller and payment condition.
+            condicaoCliente = new Condicoes { Descricao = "28 DIAS", ParcCentavo = 1, Classificacao = "Ambas" };
+            em.InsertAutoTransaction(condicaoCliente);
+            em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicaoCliente, MesDia = "D", Dia = 28 });
+            cliente = new Pessoas { FilHandle = filial, Codigo = 40, Nome = "MERCADO BOM", Tipo = "J", CgcCpf = "11.222.333/0001-81", Ativo = true, Indcli = true, Contribuinte = true, VenHandle = vendedor, CndHandle = condicaoCliente };
             em.InsertAutoTransaction(cliente);
             em.InsertAutoTransaction(new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Endereco = "Rua XV", Numero = 10, CidHandle = curitiba });
             // The user sees her seller's orders in the search.
@@ -234,7 +238,7 @@ namespace Zalneren.Trade.Tests
             var em = new EntityManagerBLL();
             em.Clear();
             var pedido = em.Consultar<GPedidos>(p => p.PesHandle.Handle == cliente.Handle).ToList().Single();
-            Assert.Equal((162m, vendedor.Handle), (pedido.Total, pedido.VenHandle.Handle));
+            Assert.Equal((162m, vendedor.Handle, condicaoCliente.Handle), (pedido.Total, pedido.VenHandle.Handle, pedido.CndHandle.Handle));
             var itens = em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().OrderBy(i => i.Handle).ToList();
             // The screw takes the general rule (ICMS 18 % of 81.00), the nut its product rule (7 %).
             Assert.Equal(new[] { ("PARAFUSO", 81m, 18m, 14.58m, "5102"), ("PORCA", 81m, 7m, 5.67m, "5102") },

@@ -123,13 +123,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     lkpCentroCusto.CancelPopup();
                 }
 
-                if (Convert.ToBoolean(tiponota.Condicao) && tiponota.CndHandle != null)
-                {
-                    (bsNotas.DataSource as Notas).CndHandle = tiponota.CndHandle;
-                    lkpCondicao.Text = tiponota.CndHandle.Handle_Descricao;
-                    lkpCondicao.CancelPopup();
-                    setListaParcelas();
-                }
+                AtualizarCondicao();
 
                 if (alterouSerie) AtualizarNumeroNota();
 
@@ -186,6 +180,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             setVendedorPessoaNaNota(pessoa);
             setAbatimentosPessoa(pessoa, _HandlePessoa);
 
+            AtualizarCondicao();
             AtualizarTributacao();
         }
 
