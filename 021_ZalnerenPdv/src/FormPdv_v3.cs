@@ -131,7 +131,13 @@ namespace Zalneren.Pdv
                 case Keys.F3:
                     string cpfCnpj = perguntar("Cliente", "CPF/CNPJ");
                     if (!string.IsNullOrEmpty(cpfCnpj))
-                        mostrar(_managerPdv.LeaveCpfCnpj(cpfCnpj));
+                    {
+                        Retorno cliente = _managerPdv.LeaveCpfCnpj(cpfCnpj);
+                        // Several people under the CPF/CNPJ keep the customer, with the manager's message.
+                        if (cliente.IsValid && !string.IsNullOrEmpty(cliente.Message))
+                            ControlMessage.ShowMessage(cliente.Message);
+                        mostrar(cliente);
+                    }
                     break;
                 case Keys.F4:
                     adicionarPagamento();

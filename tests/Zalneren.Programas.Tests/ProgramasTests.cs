@@ -445,6 +445,33 @@ namespace Zalneren.Programas.Tests
             }
         }
 
+        /// <summary>
+        /// F3 with a registered customer's CPF (typed unmasked) names that customer (the product
+        /// database's v_Pessoas), and the sale then finished is the customer's note with the billing
+        /// address; a code of no person is refused.
+        /// </summary>
+        [Fact]
+        public void Pdv_F3_nomeia_o_cliente_da_venda()
+        {
+            ConfigurarPdv();
+            var em = new Zalneren.BLL.EntityManagerBLL();
+            var cliente = Salvar(new Pessoas { Nome = "MARIA CLIENTE", CgcCpf = "274.913.658-08", Codigo = 4101 });
+            Salvar(new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Endereco = "Rua B", Numero = 20, CidHandle = em.Load<Cidades>(9301) });
+            using (var tela = new Zalneren.Pdv.FormPdv_v3())
+            {
+                tela.Show();
+                Application.DoEvents();
+                var retorno = Tela.Campo<Zalneren.Pdv.Framework.ManagerPdv>(tela, "_managerPdv").LeaveCpfCnpj("27491365808");
+                Assert.True(retorno.IsValid, retorno.Message);
+                VenderNoPdv(tela);
+                retorno = Tela.Campo<Zalneren.Pdv.Framework.ManagerPdv>(tela, "_managerPdv").LeaveCpfCnpj("999999");
+                Assert.Equal((false, "Pessoa não foi localizada."), (retorno.IsValid, retorno.Message));
+            }
+            em.Clear();
+            var nota = em.Consultar<Notas>(n => n.Handle > 0).OrderByDescending(n => n.Handle).First();
+            Assert.Equal((cliente.Handle, "MARIA CLIENTE", "274.913.658-08", "Rua B"), (nota.PesHandle.Handle, nota.PessoaNome, nota.PessoaCgcCpf, nota.PessoaEndereco));
+        }
+
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XGetInputFocus(IntPtr display, out IntPtr janela, out int retorno);
