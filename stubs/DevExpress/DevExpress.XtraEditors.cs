@@ -265,11 +265,13 @@ namespace DevExpress.XtraEditors
         /// <summary>
         /// As WinForms binds a control once it is created, a bound editor shows its record's value
         /// when its form is shown, not the one Mono read when the binding was added (a screen that
-        /// fills its new record after its bindings, as FormManPedido does with its branch).
+        /// fills its new record after its bindings, as FormManPedido does with its branch); its text
+        /// is then its value in the display format that the designer set after the value ("0,00").
         /// </summary>
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
+            UpdateDisplay();
             foreach (Binding b in DataBindings)
                 if (b.PropertyName == "EditValue" && b.DataSource is BindingSource fonte && fonte.Current != null)
                     SetEditValue(ValorDoCaminho(fonte.Current, b.BindingMemberInfo.BindingMember), true);
