@@ -9,5 +9,8 @@ namespace Zalneren.Entity
         public virtual bool Visualizado { get; set; }
         public virtual int Handle { get; set; }
         public virtual string Versao { get; set; }
+        public virtual int? Sequencia { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual DateTime? DataInclusao { get; set; }
     }
 }
