@@ -49,6 +49,8 @@ namespace Zalneren.Integracao.Foods.Tests
             new SchemaExport(config).Create(false, true);
 
             var repo = new EntityManagerBLL();
+            // The schema made anew restarts the handles: what an earlier class left in the shared session goes.
+            repo.Clear();
             var filial = new SigFiliais { CgcCpf = "11.222.333/0001-81" };
             var consumidor = new Pessoas { CgcCpf = "000.000.001-91" };
             var tipo = new Tipopedido();
