@@ -348,6 +348,8 @@ namespace DevExpress.XtraEditors.Repository
             var row = GetDataSourceRowByKeyValue(value);
             return row == null ? (List == null ? Convert.ToString(value) : "") : Convert.ToString(RowDisplay(row));
         }
+        /// <summary>A lookup is edited by the text it shows (its DisplayMember), not by its key.</summary>
+        public override string GetEditText(object value) { return value == null || value == DBNull.Value ? "" : GetDisplayText(value); }
         public override object ParseEditText(string text) { return string.IsNullOrEmpty(text) ? null : GetKeyValueByDisplayValue(text); }
     }
     public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }

@@ -54,7 +54,8 @@ namespace Zalneren.Trade.Setup
         }
 
         /// <summary>
-        /// The company row that the login reads (ConfigBLL.getConfig) with its default branch.
+        /// The company row that the login reads (ConfigBLL.getConfig) with its default branch, and its
+        /// accounting settings row (ConfigBLL.getConfigCtb), blank.
         /// </summary>
         public static void CriarEmpresa(string empresa)
         {
@@ -63,6 +64,7 @@ namespace Zalneren.Trade.Setup
             var filial = new SigFiliais { Nome = empresa };
             em.Save(filial);
             em.Save(new Config { Empresa = empresa, FilHandle = filial });
+            em.Save(new ConfigCtb());
             em.CommitTransaction();
         }
 

@@ -9,6 +9,7 @@ using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms;
 using Zalneren.Forms.Forms.FrenteLoja;
+using Zalneren.Forms.Forms.Util;
 using Tela = Zalneren.Bi.Tests.Tela;
 
 namespace Zalneren.Trade.Tests
@@ -83,9 +84,10 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// Opens the seller screen as the program does; the sale screen it opens is handed to
-        /// vender, then closed if still open. The messages shown (and closed) are returned.
+        /// vender, then closed if still open. The messages shown (and closed) are returned; with
+        /// confirmar they are answered Yes.
         /// </summary>
-        private static List<string> AbrirVenda(Action<FormFrenteLojaLancamento> vender)
+        private static List<string> AbrirVenda(Action<FormFrenteLojaLancamento> vender, bool confirmar = false)
         {
             var mensagens = new List<string>();
             Exception erro = null;
@@ -96,10 +98,10 @@ namespace Zalneren.Trade.Tests
             {
                 fechar.Tick += (s, e) =>
                 {
-                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFrenteLojaLancamento)).ToList())
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFrenteLojaLancamento || f is FormCadastroPessoaSimplificado)).ToList())
                     {
                         mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
-                        if (sair)
+                        if (sair || confirmar)
                             caixa.DialogResult = DialogResult.Yes;
                         else
                             caixa.Close();
@@ -203,6 +205,53 @@ namespace Zalneren.Trade.Tests
             Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
             var xml = NFeEnvioTests.XmlAutorizado(nota.Handle);
             Assert.Equal(new[] { "Venda", "1" }, NFeEnvioTests.Valores(xml, "ide", "natOp").Concat(NFeEnvioTests.Valores(xml, "ide", "indFinal")));
+        }
+
+        /// <summary>
+        /// F4 opens the quick customer form on the sale's consumer; a new customer's name, CPF and
+        /// address saved there (F3) become the sale's customer.
+        /// </summary>
+        [Fact]
+        public void ClienteRapidoDoF4ViraClienteDaVenda()
+        {
+            Configurar();
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new SiglaLogradouro { Sigla = "R", Descricao = "Rua" });
+            Zalneren.EDoc.Entity.InformacoesPessoa cliente = null;
+            AbrirVenda(tela =>
+            {
+                using (var cadastrar = new System.Windows.Forms.Timer { Interval = 300 })
+                {
+                    cadastrar.Tick += (s, e) =>
+                    {
+                        var form = Application.OpenForms.OfType<FormCadastroPessoaSimplificado>().FirstOrDefault(f => f.Visible);
+                        if (form == null)
+                            return;
+                        cadastrar.Stop();
+                        form.chkInformarEndereco.Checked = true;
+                        form.edtNome.Text = "JOANA LIMA";
+                        form.edtCnpjCpf.Text = "529.982.247-25";
+                        // The street type typed in its lookup, then left.
+                        form.lkpLogradouro.Focus();
+                        form.lkpLogradouro.Text = "R";
+                        form.edtEndereco.Focus();
+                        form.edtEndereco.Text = "DAS FLORES";
+                        form.edtNumero.Text = "15";
+                        form.edtCep.Text = "01001-000";
+                        form.lkpCidade.Text = "São Paulo | SP";
+                        form.lkpBairro.Text = "CENTRO";
+                        form.edtTelefone.Text = "1133334444";
+                        Tela.Chamar(form, "btnAtualizarCadastroPessoa_Click", form, EventArgs.Empty);
+                    };
+                    cadastrar.Start();
+                    Tela.Chamar(tela, "bbiCliente_ItemClick", tela, null);
+                }
+                cliente = Tela.Campo<Zalneren.EDoc.Entity.InformacoesPessoa>(tela, "_infoPessoa");
+            }, true);
+            em.Clear();
+            var joana = em.Consultar<Pessoas>(p => p.CgcCpf == "529.982.247-25").Single();
+            Assert.Equal(("JOANA LIMA", "DAS FLORES", "São Paulo"), (joana.Nome, new PessoasBLL().getEnderecoCobranca(joana).Endereco, new PessoasBLL().getEnderecoCobranca(joana).CidHandle.Nome));
+            Assert.Equal((joana.Handle, "JOANA LIMA", "529.982.247-25"), (cliente.Handle, cliente.Nome, cliente.CnpjCpf));
         }
     }
 }
