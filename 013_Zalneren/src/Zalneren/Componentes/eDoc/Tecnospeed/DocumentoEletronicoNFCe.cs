@@ -2194,9 +2194,9 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
                     retorno.Message = "Erro Inutilização -> " + ex.Message;
                 }
 
-                // Data always carries the validity flag, reason and protocol, even after a
-                // failure.
-                retorno.Data = new Tuple<bool, string, string>(retorno.IsValid, xMotivo, nProt);
+                // Data always carries the reason and protocol, even after a failure, as the NF-e
+                // component gives them (DocEletronicoBll.Inutilizar reads them so).
+                retorno.Data = new RetornoReceita { xMotivo = xMotivo, nProt = nProt };
             }
             catch (Exception ex)
             {
