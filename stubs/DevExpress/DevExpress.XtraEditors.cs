@@ -770,6 +770,8 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSpinEdit(); }
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
+        /// <summary>Text set in code is parsed as typed text is, so the value stays a decimal (a filter restored from its file).</summary>
+        public override string Text { get { return base.Text; } set { EditValue = Properties.ParseEditText(value); } }
         public event EventHandler ValueChanged;
         public decimal Value
         {
