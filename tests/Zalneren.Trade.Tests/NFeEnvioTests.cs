@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
 using System.Xml;
+using DevExpress.XtraGrid.Views.Grid;
 using Npgsql;
 using PostgreSqlStandIn;
 using Xunit;
@@ -12,7 +16,11 @@ using Zalneren.Entity.DTO;
 using Zalneren.Forms;
 using Zalneren.Forms.Controllers.NFCe;
 using Zalneren.Forms.Controllers.NFe;
+using Zalneren.Forms.Forms.Pesquisa;
+using Zalneren.Forms.Forms.Rotina;
+using Zalneren.Trade.Setup;
 using Zalneren.Util;
+using Tela = Zalneren.Bi.Tests.Tela;
 
 namespace Zalneren.Trade.Tests
 {
@@ -180,6 +188,68 @@ namespace Zalneren.Trade.Tests
                 Assert.True(controller.GetManifestoDestinatario(recebida.Handle.ToString(), 1, "", DateTime.Now, 1, "91", "caixa").isValid);
                 Assert.Equal(1, new NFeBLL().getImpNfeDanfePorHandle(recebida.Handle).ManifestoDestinatario);
             }
+        }
+
+        /// <summary>
+        /// The NF-e manager as the menu opens it (on the user's branch): the sent note of the
+        /// sale screens (origin P) is listed, and Cancelar with a reason cancels it at the fiscal
+        /// stand-in and in its billing.
+        /// </summary>
+        [Fact]
+        public void GerenciadorNFeListaANotaEnviadaECancela()
+        {
+            Tela.Garantir();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            TradeBanco.CriarPesquisas(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pesquisas.xml"));
+            TradeBanco.CriarUsuario("gerente", "s3nha!", true);
+            GlobalUsuario.Usuario = new EntityManagerBLL().Localizar<Usuario>(u => u.Login == "gerente");
+            Zalneren.Forms.Util.GlobalConfig.ConfigLicenca = new ConfigLicenca();
+            Zalneren.Forms.Util.GlobalConfig.Config = new Config();
+            // The component the screen's Load looks for: on Mono a file of that very name in the working folder.
+            using (var cp = System.Diagnostics.Process.Start("cp", "'" + typeof(NFeX.spdNFeX).Assembly.Location + @"' 'C:\Windows\System32\NFeX.dll'"))
+                cp.WaitForExit();
+            int nota = Nota(9351, 55);
+            Executar("update NOTAS set NF_ORIGEM = 'P', DATA_EMISSAO = current_date where HANDLE = 9351;" +
+                "update ConfigNfe set CertificadoNome = 'CN=MERCADO EXEMPLO LTDA:12345678000195, OU=Certificado PJ A1, O=ICP-Brasil, C=BR' where HANDLE = 9351;" +
+                "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9351, 'GERAL', 'UTILIZA_MODULO_NFE', 'SIM')");
+            using (var controller = new NFeController())
+                Assert.True(controller.GetEnviarReceita("enviar", nota.ToString(), null).IsValid);
+
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 200 })
+            using (var tela = new FormPesGerenciadorNFe())
+            {
+                // The cancellation screen takes its reason and is confirmed; the messages are read and answered yes.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (caixa is FormRotCancelamentoFaturamento cancelamento)
+                        {
+                            if (cancelamento.Tag == null)
+                                cancelamento.BeginInvoke(new Action(() => Tela.Chamar(cancelamento, "btnConfirmar_Click", cancelamento, EventArgs.Empty)));
+                            cancelamento.Tag = cancelamento.lkpMotivo.Text = "Nota emitida com o valor errado";
+                            continue;
+                        }
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                GlobalUsuario.FilialPadraoUsuario = new EntityManagerBLL().Load<SigFiliais>(9351);
+                tela.lkpFilial.Text = GlobalUsuario.FilialPadraoUsuario.HandleNome;
+                tela.Show();
+                Application.DoEvents();
+                Tela.Chamar(tela, "lkpFilial_Leave", tela, EventArgs.Empty);
+                var grid = Tela.Campo<GridView>(tela, "gridViewNotasNFe");
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.DataRowCount).Single(i => Convert.ToInt32(grid.GetRowCellValue(i, "handle")) == nota);
+                Tela.Chamar(tela, "btnCancelar_Click", tela, EventArgs.Empty);
+            }
+            new EntityManagerBLL().Clear();
+            var cancelada = new EntityManagerBLL().Load<Notas>(nota);
+            Assert.True(cancelada.NfeStatus == "CANCELADA", string.Join(" | ", mensagens));
+            Assert.Equal("Nota emitida com o valor errado", cancelada.CancMotivo);
+            Assert.False(string.IsNullOrEmpty(new EntityManagerBLL().Consultar<NotaNfe>(n => n.NtaHandle.Handle == nota).First().NrProtCancelamento));
         }
     }
 }
