@@ -2245,6 +2245,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
                     }
                     else
                     {
+                        dataset = new NFCeDataSetX.spdNFCeDataSetX();
                         ConverterToDatasetXEnvioNFCe(nota);
                         NFCeDataSetX.spdNFCeDataSetX dataSetLocal = dataset;
                         var xmlLote = dataSetLocal.LoteNFCe;
