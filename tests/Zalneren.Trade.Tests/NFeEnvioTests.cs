@@ -243,6 +243,9 @@ namespace Zalneren.Trade.Tests
                 Tela.Chamar(tela, "lkpFilial_Leave", tela, EventArgs.Empty);
                 var grid = Tela.Campo<GridView>(tela, "gridViewNotasNFe");
                 grid.FocusedRowHandle = Enumerable.Range(0, grid.DataRowCount).Single(i => Convert.ToInt32(grid.GetRowCellValue(i, "handle")) == nota);
+                // The row also carries the note's customer and its key (NOTA_NFE).
+                Assert.Equal(new object[] { "Cliente Exemplo", new EntityManagerBLL().Consultar<NotaNfe>(n => n.NtaHandle.Handle == nota).First().Chave },
+                    new[] { grid.GetFocusedRowCellValue("pes_nome"), grid.GetFocusedRowCellValue("nfe_chave") });
                 Tela.Chamar(tela, "btnCancelar_Click", tela, EventArgs.Empty);
             }
             new EntityManagerBLL().Clear();
