@@ -68,8 +68,20 @@ namespace NFeX
         public string CancelarNFeEvento(string aChave, string aProtocolo, string aJustificativa, string aDataHoraEvento, int aSequenciaEvento, string aFusoHorario) =>
             ServidorFiscal.RespostaEvento("retEnvEvento", "chNFe", TpAmb, "110111", aSequenciaEvento, ServidorFiscal.Cancelar(aChave, aProtocolo));
 
-        public string EnviarCCe(string aChave, string aCorrecao, string aDataHoraEvento, string aOrgao, string aIdLote, int aSequenciaEvento, string aFusoHorario) =>
-            ServidorFiscal.RespostaEvento("retEnvEvento", "chNFe", TpAmb, "110110", aSequenciaEvento, ServidorFiscal.Evento(aChave, "Carta de Correção"));
+        /// <summary>An accepted letter (135) leaves the event with its answer (procEventoNFe) at "&lt;chave&gt;-cce.xml" in the recipient-XML folder.</summary>
+        public string EnviarCCe(string aChave, string aCorrecao, string aDataHoraEvento, string aOrgao, string aIdLote, int aSequenciaEvento, string aFusoHorario)
+        {
+            var d = ServidorFiscal.Evento(aChave, "Carta de Correção");
+            string resposta = ServidorFiscal.RespostaEvento("retEnvEvento", "chNFe", TpAmb, "110110", aSequenciaEvento, d);
+            if (d.cStat != 135 || string.IsNullOrEmpty(DiretorioXmlDestinatario)) return resposta;
+            var ret = new XmlDocument();
+            ret.LoadXml(resposta);
+            Directory.CreateDirectory(DiretorioXmlDestinatario);
+            File.WriteAllText(DiretorioXmlDestinatario + aChave + "-cce.xml", string.Format("<procEventoNFe versao=\"1.00\"><evento versao=\"1.00\"><infEvento Id=\"ID110110{0}{1:00}\"><cOrgao>{2}</cOrgao><tpAmb>{3}</tpAmb><CNPJ>{4}</CNPJ><chNFe>{0}</chNFe>" +
+                "<dhEvento>{5:yyyy-MM-ddTHH:mm:ss}{6}</dhEvento><tpEvento>110110</tpEvento><nSeqEvento>{1}</nSeqEvento><verEvento>1.00</verEvento><detEvento versao=\"1.00\"><descEvento>Carta de Correcao</descEvento><xCorrecao>{7}</xCorrecao></detEvento></infEvento></evento>{8}</procEventoNFe>",
+                aChave, aSequenciaEvento, aOrgao, TpAmb, CNPJ, DateTime.Parse(aDataHoraEvento), aFusoHorario, System.Security.SecurityElement.Escape(aCorrecao), ret.GetElementsByTagName("retEvento")[0].OuterXml));
+            return resposta;
+        }
 
         public string EnviarManifestacaoDestinatario(int aTpEvento, string aChave, string aCNPJ, string aJustificativa, string aDataHoraEvento, int aSequenciaEvento, string aFusoHorario, string aOrgao) =>
             ServidorFiscal.RespostaEvento("retEnvEvento", "chNFe", TpAmb, aTpEvento.ToString(), aSequenciaEvento, ServidorFiscal.Evento(aChave, "Manifestação do destinatário"));
@@ -195,7 +207,8 @@ namespace NFCeX
             ServidorFiscal.RespostaEvento("retEnvEvento", "chNFe", TpAmb, "110111", aSequenciaEvento, ServidorFiscal.Cancelar(aChave, aProtocolo));
 
         public string InutilizarNF(string aNumLote, string aAno, string aCNPJ, string aModelo, string aSerie, string aNumeroInicial, string aNumeroFinal, string aJustificativa) =>
-            string.Format("<retInutNFe versao=\"4.00\"><infInut><tpAmb>{0}</tpAmb><cStat>102</cStat><xMotivo>Inutilização de número homologado</xMotivo><dhRecbto>{1}</dhRecbto></infInut></retInutNFe>", TpAmb, ServidorFiscal.Agora());
+            string.Format("<retInutNFe versao=\"4.00\"><infInut><tpAmb>{0}</tpAmb><cStat>102</cStat><xMotivo>Inutilização de número homologado</xMotivo><ano>{1}</ano><CNPJ>{2}</CNPJ><mod>{3}</mod><serie>{4}</serie><nNFIni>{5}</nNFIni><nNFFin>{6}</nNFFin><dhRecbto>{7}</dhRecbto><nProt>{8}</nProt></infInut></retInutNFe>",
+                TpAmb, aAno, aCNPJ, aModelo, aSerie, aNumeroInicial, aNumeroFinal, ServidorFiscal.Agora(), DateTime.Now.Ticks % 1000000000000000);
 
         public string StatusDoServico() =>
             string.Format("<retConsStatServ versao=\"4.00\"><tpAmb>{0}</tpAmb><cStat>107</cStat><xMotivo>Serviço em Operação</xMotivo><dhRecbto>{1}</dhRecbto></retConsStatServ>", TpAmb, ServidorFiscal.Agora());

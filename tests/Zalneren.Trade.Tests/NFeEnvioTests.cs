@@ -192,8 +192,8 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// The NF-e manager as the menu opens it (on the user's branch): the sent note of the
-        /// sale screens (origin P) is listed, and Cancelar with a reason cancels it at the fiscal
-        /// stand-in and in its billing.
+        /// sale screens (origin P) is listed, a correction letter sent for it keeps its event and is
+        /// viewed, and Cancelar with a reason cancels it at the fiscal stand-in and in its billing.
         /// </summary>
         [Fact]
         public void GerenciadorNFeListaANotaEnviadaECancela()
@@ -214,6 +214,9 @@ namespace Zalneren.Trade.Tests
                 "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9351, 'GERAL', 'UTILIZA_MODULO_NFE', 'SIM')");
             using (var controller = new NFeController())
                 Assert.True(controller.GetEnviarReceita("enviar", nota.ToString(), null).IsValid);
+            string chave = new EntityManagerBLL().Consultar<NotaNfe>(n => n.NtaHandle.Handle == nota).First().Chave;
+            // The same key's letter of an earlier run would be a duplicate.
+            File.Delete(Zalneren.EDoc.NFe.Componente.Config.getPathArquivoXmlCartaCorrecao(chave, "1", "12345678000195", null));
 
             var mensagens = new List<string>();
             using (var timer = new Timer { Interval = 200 })
@@ -243,8 +246,18 @@ namespace Zalneren.Trade.Tests
                 Tela.Chamar(tela, "lkpFilial_Leave", tela, EventArgs.Empty);
                 var grid = Tela.Campo<GridView>(tela, "gridViewNotasNFe");
                 grid.FocusedRowHandle = Enumerable.Range(0, grid.DataRowCount).Single(i => Convert.ToInt32(grid.GetRowCellValue(i, "handle")) == nota);
+                // A correction letter sent from its tab, then viewed.
+                Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtCCeChave").Text = chave;
+                Tela.Campo<DevExpress.XtraEditors.MemoEdit>(tela, "edtCCeTextoCorrecao").Text = "Onde se le peso liquido 7 kg leia-se peso liquido 9 kg";
+                Tela.Chamar(tela, "edtCCeChave_Leave", tela, EventArgs.Empty);
+                Tela.Chamar(tela, "btnCCeConfirmar_Click", tela, EventArgs.Empty);
+                Tela.Campo<GridView>(tela, "gridViewCCes").FocusedRowHandle = 0;
+                Tela.Chamar(tela, "btnCCeVisualizar_Click", tela, EventArgs.Empty);
                 Tela.Chamar(tela, "btnCancelar_Click", tela, EventArgs.Empty);
             }
+            Assert.DoesNotContain(mensagens, m => m.Contains("Não foi possível"));
+            Assert.Contains("<xCorrecao>Onde se le peso liquido 7 kg leia-se peso liquido 9 kg</xCorrecao>",
+                Encoding.UTF8.GetString(new EntityManagerBLL().Consultar<NotaNfeCce>(c => c.chNFe == chave).Single().Arquivo ?? new byte[0]));
             new EntityManagerBLL().Clear();
             var cancelada = new EntityManagerBLL().Load<Notas>(nota);
             Assert.True(cancelada.NfeStatus == "CANCELADA", string.Join(" | ", mensagens));
