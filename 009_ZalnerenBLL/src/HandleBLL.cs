@@ -45,29 +45,10 @@ namespace Zalneren.BLL
         {
             NHibernate.ISession sessao = Zalneren.DAL.NHibernateSessionManager.Instance.GetSession();
             var comando = sessao.Connection.CreateCommand();
-            comando.CommandText = "_BuscaHandle";
             comando.CommandTimeout = Zalneren.DAL.NHibernateSessionManager.CommandTimeout;
-            comando.CommandType = CommandType.StoredProcedure;
-            Parametro(comando, "@Tabela", DbType.AnsiString, tabela).Size = 40;
-            Parametro(comando, "@Base", DbType.Int32, aBase);
-            Parametro(comando, "@QtdHandle", DbType.Int32, quantidade);
-            Parametro(comando, "@UltimoReg", DbType.Int32, null).Direction = ParameterDirection.Output;
             if (sessao.Transaction != null)
                 sessao.Transaction.Enlist(comando);
-            comando.ExecuteNonQuery();
-            if ((int)(comando.Parameters["@UltimoReg"].Value) >= 1)
-                return (int)(comando.Parameters["@UltimoReg"].Value);
-            else throw new Exception();
-        }
-
-        private static System.Data.Common.DbParameter Parametro(System.Data.Common.DbCommand comando, string nome, DbType tipo, object valor)
-        {
-            var parametro = comando.CreateParameter();
-            parametro.ParameterName = nome;
-            parametro.DbType = tipo;
-            parametro.Value = valor;
-            comando.Parameters.Add(parametro);
-            return parametro;
+            return GeradorHandle.BuscaHandle(comando, tabela, aBase, quantidade);
         }
 
         /// <summary>

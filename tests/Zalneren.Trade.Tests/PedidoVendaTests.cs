@@ -222,6 +222,11 @@ namespace Zalneren.Trade.Tests
         [Fact]
         public void PedidoComDoisItensSalvoEReaberto()
         {
+            // A storefront sale's order first, made by the product database's procedure from its
+            // temporary order: its key comes from the orders' counter, as the screen's does.
+            var temporario = new TempPedidos { FilHandle = GlobalConfig.Config.FilHandle, TPedHandle = tipoPedido, VenHandle = vendedor };
+            new EntityManagerBLL().InsertAutoTransaction(temporario);
+            int pedidoFrenteLoja = PdvBLL.GerarPedidoFrenteLoja(temporario.Handle, "maria", "", "", "", "", "", "", "", "", 0, "", "", "", "").Single().HANDLE_PEDIDO;
             decimal totalNaTela = 0;
             var mensagens = Dirigir("Incluir", new[] { ("301", 2m), ("302", 3m) }, tela =>
             {
@@ -238,6 +243,10 @@ namespace Zalneren.Trade.Tests
             var em = new EntityManagerBLL();
             em.Clear();
             var pedido = em.Consultar<GPedidos>(p => p.PesHandle.Handle == cliente.Handle).ToList().Single();
+            // Stored under the key the screen gave it, its own origin, beside the storefront's order.
+            Assert.Equal(pedido.GpeHandleOrigem, pedido.Handle);
+            Assert.NotEqual(pedidoFrenteLoja, pedido.Handle);
+            Assert.True(new PedidoBLL().ExcluirPedido(pedidoFrenteLoja, "maria"));
             Assert.Equal((162m, vendedor.Handle, condicaoCliente.Handle), (pedido.Total, pedido.VenHandle.Handle, pedido.CndHandle.Handle));
             var itens = em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().OrderBy(i => i.Handle).ToList();
             // The screw takes the general rule (ICMS 18 % of 81.00), the nut its product rule (7 %).
