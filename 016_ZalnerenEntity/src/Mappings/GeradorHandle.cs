@@ -16,7 +16,8 @@ namespace Zalneren.Entity
     /// gets the key GeraHandle makes, the table's next number from the product database's
     /// _BuscaHandle, masked as number * 10 + base (1), on the session's own connection and
     /// transaction. So the screens, the database's procedures and the web apps draw from one
-    /// counter per table.
+    /// counter per table. The ids' unsaved-value "undefined" has SaveOrUpdate ask the database
+    /// whether a record that carries a key is stored, so a new one saved so is inserted under it.
     /// </summary>
     public class GeradorHandle : IIdentifierGenerator, IConfigurable
     {
@@ -31,9 +32,8 @@ namespace Zalneren.Entity
 
         public object Generate(ISessionImplementor session, object obj)
         {
-            var persister = session.GetEntityPersister(null, obj);
-            object handle = persister.GetIdentifier(obj);
-            if (persister.EntityMetamodel.IdentifierProperty.UnsavedValue.IsUnsaved(handle) == false)
+            object handle = session.GetEntityPersister(null, obj).GetIdentifier(obj);
+            if (Convert.ToInt64(handle) != 0)
                 return handle;
             using (var comando = session.Connection.CreateCommand())
             {
