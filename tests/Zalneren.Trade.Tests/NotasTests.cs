@@ -282,10 +282,12 @@ namespace Zalneren.Trade.Tests
             var nota = em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Single();
             Assert.Equal(("000000001", 30m, 5.4m, false, "S"), (nota.Numero, nota.Total, nota.IcmsValor, nota.Inativo, nota.EntSai));
             Assert.Equal(1.5m, em.Consultar<CcVendedor>(c => c.NtaHandle.Handle == nota.Handle && c.VenHandle.Handle == vendedor.Handle).Single().Valor);
-            Assert.Equal(new[] { (15m, "Receber", DateTime.Today.AddDays(30)), (15m, "Receber", DateTime.Today.AddDays(60)) },
+            // A due date on a Sunday is moved to the Monday (p_Gera_Parcelas).
+            Func<int, DateTime> vence = dias => DateTime.Today.AddDays(DateTime.Today.AddDays(dias).DayOfWeek == DayOfWeek.Sunday ? dias + 1 : dias);
+            Assert.Equal(new[] { (15m, "Receber", vence(30)), (15m, "Receber", vence(60)) },
                 em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).OrderBy(p => p.Parcela).ToList().Select(p => (p.Valor, p.Conta, p.Vencimento.Date)));
             // The note type generates its receivables: one open receivable of the customer per instalment.
-            Assert.Equal(new[] { (15m, 15m, "Receber", DateTime.Today.AddDays(30), cliente.Handle), (15m, 15m, "Receber", DateTime.Today.AddDays(60), cliente.Handle) },
+            Assert.Equal(new[] { (15m, 15m, "Receber", vence(30), cliente.Handle), (15m, 15m, "Receber", vence(60), cliente.Handle) },
                 em.Consultar<Recpag>(r => r.NtaHandle == nota.Handle).OrderBy(r => r.DtVenc).ToList().Select(r => (r.Valor, r.Saldo, r.Conta, r.DtVenc.Date, r.PesHandle.Handle)));
             using (var controller = new Zalneren.Forms.Controllers.NFe.NFeController())
                 Assert.True(controller.GetEnviarReceita("enviar", nota.Handle.ToString(), null).IsValid);
