@@ -158,6 +158,44 @@ namespace Zalneren.Trade.Tests
             }
         }
 
+        /// <summary>
+        /// The treasury balance of a bank for a period: before it, its entries and exits (the last
+        /// day included) and the balance now, of all its movements, the reconciled and the others;
+        /// another bank's movement and a later one stay out.
+        /// </summary>
+        [Fact]
+        public void ConsultaSaldoTesourariaSomaOPeriodoConferidoENao()
+        {
+            var em = new EntityManagerBLL();
+            var banco = new Bancos { Nome = "Banco Saldo" };
+            var outro = new Bancos { Nome = "Outro Banco" };
+            em.InsertAutoTransaction(banco);
+            em.InsertAutoTransaction(outro);
+            void Movimento(Bancos b, DateTime data, string es, decimal valor, bool conferido) =>
+                em.InsertAutoTransaction(new MovBanco { BanHandle = b, Data = data, ES = es, Valor = valor, DataConciliacao = conferido ? data : (DateTime?)null });
+            Movimento(banco, new DateTime(2026, 11, 20), "E", 1000m, true);
+            Movimento(banco, new DateTime(2026, 11, 25), "S", 100m, false);
+            Movimento(banco, new DateTime(2026, 12, 1), "E", 250m, true);
+            Movimento(banco, new DateTime(2026, 12, 10), "E", 50m, false);
+            Movimento(banco, new DateTime(2026, 12, 31), "S", 400m, true);
+            Movimento(banco, new DateTime(2027, 1, 5), "E", 999m, false);
+            Movimento(outro, new DateTime(2026, 12, 10), "E", 70m, true);
+
+            using (var tela = new FormRotConsultaSaldoTesouraria())
+            {
+                Abrir(tela);
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "lkpBanco").Text = banco.Handle.ToString();
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "lkpBanco_Leave", tela, EventArgs.Empty);
+                Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.DateEdit>(tela, "edtDataInicial").EditValue = new DateTime(2026, 12, 1);
+                Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.DateEdit>(tela, "edtDataFinal").EditValue = new DateTime(2026, 12, 31);
+                Assert.Empty(Clicar(tela, "btnCalcular_Click"));
+                decimal Campo(string nome) => Convert.ToDecimal(Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.SpinEdit>(tela, nome).EditValue);
+                Assert.Equal(new[] { 900m, 300m, 400m, 800m, 1000m, 250m, 400m, 850m, -100m, 50m, 0m, -50m },
+                    new[] { "edtTodosValorAnt", "edtTodosEntradas", "edtTodosSaidas", "edtTodosSaldoAtual", "edtConfSaldoAnt", "edtConfEntradas",
+                        "edtConfSaidas", "edtConfSaldoAtual", "edtNCSaldoAnt", "edtNCEntradas", "edtNCSaidas", "edtNCSaldoAtual" }.Select(Campo));
+            }
+        }
+
         [Fact]
         public void ExportacaoMgv6GravaOsItensMarcadosNoArquivoDaBalanca()
         {
