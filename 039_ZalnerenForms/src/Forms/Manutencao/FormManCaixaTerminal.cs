@@ -19,6 +19,8 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             InitializeComponent();
 
+            // FormBase makes its manager only when the form loads, after this constructor.
+            managerBll = new EntityManagerBLL(this.ToString());
             _repositorio = managerBll;
             _terminalBll = new TerminalBll(managerBll);
 
