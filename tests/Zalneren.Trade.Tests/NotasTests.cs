@@ -296,6 +296,111 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "15" }, NFeEnvioTests.Valores(xml, "pag", "tPag").Distinct());
         }
 
+        /// <summary>
+        /// An entry note (a purchase, model 1) of two items typed on the notes screen and saved:
+        /// its note type updates the last cost, so each item's last cost becomes the price it
+        /// was bought at and its date the note's.
+        /// </summary>
+        [Fact]
+        public void NotaDeEntradaAtualizaUltimoCustoDosItens()
+        {
+            Tela.Garantir();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            var em = new EntityManagerBLL();
+            NFeEnvioTests.FilialComNFCe(9631);
+            var filial = em.Load<SigFiliais>(9631);
+            NFeEnvioTests.TributacaoGeral(em);
+            var plano = new LgPlanos { CDsPlano = "PLANO" };
+            em.InsertAutoTransaction(plano);
+            Zalneren.Forms.Util.GlobalConfig.setAtualizarGlobalConfig(new Config { ArredondaQtd = 0.001m, ArredondaVlr = 0.01m, FilHandle = filial, PlnHandle = plano.Handle, PlnHandleFin = plano.Handle });
+            Zalneren.Forms.Program.editarCaixaAlta = "NÃO";
+            var serie = new Series { Codigo = "1" };
+            em.InsertAutoTransaction(serie);
+            var tipoNota = new Tiponota { Descricao = "COMPRA", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(1), ModeloDocto = 55, NfOrigem = "T", SnfHandle = serie, Estoque = 1, EstCusto = 1 };
+            em.InsertAutoTransaction(tipoNota);
+            var fornecedor = new Pessoas { Codigo = 8, Nome = "FORNECEDOR NOTA", Tipo = "J", CgcCpf = "11.444.777/0001-61", Ativo = true, Indfor = true };
+            em.InsertAutoTransaction(fornecedor);
+            em.InsertAutoTransaction(new PessoasComplemento { PesHandle = fornecedor, Cobranca = 1, Descricao = "FORNECEDOR NOTA", CgcCpf = "11.444.777/0001-61", Endereco = "Rua C", Numero = 30, Bairro = "Vila", CidHandle = em.Load<Cidades>(9301), Cep = "02002000" });
+            // Each item with its accounts' row, as the item screen saves it.
+            var compra = new LgPlanoctas { PlnHandle = plano, NReduzido = 401, CDsConta = "COMPRAS", CTpConta = "A" };
+            em.InsertAutoTransaction(compra);
+            var grupo = new Grupos1 { Nome = "MERCEARIA", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var itens = new List<Itens>();
+            foreach (var (codigo, nome) in new[] { ("201", "ARROZ"), ("202", "FEIJÃO") })
+            {
+                var item = new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, ClasFiscal = "10063021", ComposicaoBarra = "NÃO", CustoValor = 1m };
+                em.InsertAutoTransaction(item);
+                em.InsertAutoTransaction(new EnquadramentoItens { IteHandleI = item, LgPctaHandle = compra, LgPctaHandleFin = compra });
+                itens.Add(item);
+            }
+            em.Clear();
+
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 200 })
+            using (var tela = new FormManNotas { _modeloTelaNota = "1", Operation = OperationForm.Insert })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormManNotasItem)).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        if (mensagens.Last().Contains("Deseja mesmo fechar a Tela") || mensagens.Last().Contains("Tudo OK para gravar"))
+                            caixa.DialogResult = DialogResult.Yes;
+                        else
+                            caixa.Close();
+                    }
+                };
+                timer.Start();
+                tela.Show();
+                Application.DoEvents();
+                PreencherCabecalho(tela, ("lkpTipoNota", tipoNota.Handle.ToString()), ("lkpPessoa", "8"), ("edtNumero", "4567"));
+                // The items bought: 2 at 12.50 and 3 at 4.00.
+                var compras = new Queue<(string, decimal, decimal)>(new[] { ("201", 2m, 12.5m), ("202", 3m, 4m) });
+                Exception erro = null;
+                using (var dirigir = new Timer { Interval = 300 })
+                {
+                    dirigir.Tick += (s, e) =>
+                    {
+                        var item = Application.OpenForms.OfType<FormManNotasItem>().FirstOrDefault(f => f.Visible && f.Tag == null);
+                        if (item == null) return;
+                        item.Tag = "feito";
+                        try
+                        {
+                            if (compras.Count == 0) { typeof(FormMan).GetMethod("btnFechar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { item, EventArgs.Empty }); return; }
+                            var (codigo, quantidade, valor) = compras.Dequeue();
+                            Tela.Campo<Control>(item, "lkpItem").Focus();
+                            Application.DoEvents();
+                            Tela.Campo<Control>(item, "lkpItem").Text = codigo;
+                            foreach (var (campo, dado) in new[] { ("edtQuantidade", quantidade), ("edtValor", valor) })
+                            {
+                                Tela.Campo<Control>(item, campo).Focus();
+                                Application.DoEvents();
+                                Tela.Campo<DevExpress.XtraEditors.BaseEdit>(item, campo).EditValue = dado;
+                            }
+                            Tela.Campo<Control>(item, "edtDesconto").Focus();
+                            Application.DoEvents();
+                            item.ValidateChildren();
+                            typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { item, EventArgs.Empty });
+                            if (item.DialogResult != DialogResult.OK) throw new Exception("item não confirmado");
+                        }
+                        catch (Exception ex) { erro = erro ?? ex; item.Close(); }
+                    };
+                    dirigir.Start();
+                    Tela.Chamar(tela, "btnIncluirItemNota_Click", tela, EventArgs.Empty);
+                }
+                if (erro != null) throw new Exception(string.Join(" | ", mensagens), erro);
+                mensagens.Clear();
+                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+                Assert.True(tela.DialogResult == DialogResult.OK, string.Join(" | ", mensagens));
+            }
+            em.Clear();
+            var nota = em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Single();
+            Assert.Equal(("E", "000004567"), (nota.EntSai, nota.Numero));
+            Assert.Equal(new[] { (12.5m, DateTime.Today), (4m, DateTime.Today) }, itens.Select(i => em.Load<Itens>(i.Handle)).Select(i => (i.CustoValor, i.CustoData.Value.Date)));
+        }
+
         /// <summary>The note's header: each lookup typed by its code and left, then the price number chosen from its list.</summary>
         private static void PreencherCabecalho(FormManNotas tela, params (string campo, string texto)[] campos)
         {
