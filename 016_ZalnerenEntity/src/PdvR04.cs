@@ -6,5 +6,6 @@ namespace Zalneren.Entity
     public class PdvR04
     {
         public virtual int Handle { get; set; }
+        public virtual int HandleNota { get; set; }
     }
 }
