@@ -205,7 +205,11 @@ namespace Zalneren.Trade.Tests
                 pesquisa.Show();
                 Application.DoEvents();
                 if (acao == "Alterar")
+                {
+                    // The newest order (the search lists them by key).
+                    pesquisa.gridViewPes.FocusedRowHandle = pesquisa.gridViewPes.RowCount - 1;
                     Tela.Chamar(pesquisa, "Alterar");
+                }
                 else
                     Tela.Chamar(pesquisa, "Insert");
                 Application.ThreadException -= falha;
@@ -214,6 +218,20 @@ namespace Zalneren.Trade.Tests
                 throw new Exception(string.Join(" | ", mensagens), erro);
             Assert.True(confirmado, string.Join(" | ", mensagens));
             return mensagens;
+        }
+
+        /// <summary>
+        /// Tabbing out of the branch the screen opens on, then the customer (who brings her seller)
+        /// and the order type typed by their codes.
+        /// </summary>
+        private static void Preencher(FormManPedido tela)
+        {
+            Tela.Chamar(tela, "lkpFilial_Leave", tela, EventArgs.Empty);
+            foreach (var (campo, valor) in new[] { ("lkpPessoa", "40"), ("lkpTipoPedido", tipoPedido.Handle.ToString()) })
+            {
+                Tela.Campo<Control>(tela, campo).Text = valor;
+                Tela.Chamar(tela, campo + "_Leave", tela, EventArgs.Empty);
+            }
         }
 
         private static void Confirmar(Zalneren.Forms.FormMan tela) =>
@@ -228,17 +246,7 @@ namespace Zalneren.Trade.Tests
             new EntityManagerBLL().InsertAutoTransaction(temporario);
             int pedidoFrenteLoja = PdvBLL.GerarPedidoFrenteLoja(temporario.Handle, "maria", "", "", "", "", "", "", "", "", 0, "", "", "", "").Single().HANDLE_PEDIDO;
             decimal totalNaTela = 0;
-            var mensagens = Dirigir("Incluir", new[] { ("301", 2m), ("302", 3m) }, tela =>
-            {
-                // Tabbing out of the branch the screen opens on, then the customer (who brings her
-                // seller) and the order type typed by their codes.
-                Tela.Chamar(tela, "lkpFilial_Leave", tela, EventArgs.Empty);
-                foreach (var (campo, valor) in new[] { ("lkpPessoa", "40"), ("lkpTipoPedido", tipoPedido.Handle.ToString()) })
-                {
-                    Tela.Campo<Control>(tela, campo).Text = valor;
-                    Tela.Chamar(tela, campo + "_Leave", tela, EventArgs.Empty);
-                }
-            });
+            var mensagens = Dirigir("Incluir", new[] { ("301", 2m), ("302", 3m) }, Preencher);
             Assert.Contains(mensagens, m => m.StartsWith("Tudo OK para gravar o Pedido ?"));
             var em = new EntityManagerBLL();
             em.Clear();
@@ -267,6 +275,43 @@ namespace Zalneren.Trade.Tests
             totalNaTela = 0;
             Dirigir("Alterar", new (string, decimal)[0], tela => totalNaTela = (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotal").EditValue);
             Assert.Equal(162m, totalNaTela);
+        }
+
+        /// <summary>
+        /// A saved order reopened from the search: its first item, with nothing invoiced
+        /// (f_GIPQtdRetirada), deleted by the item grid's Excluir (p_Excluir_Pedido_Item) and the order
+        /// saved with the other item's total; then cancelled as the storefront cancels a duplicate
+        /// order (PedidoBLL.CancelarPedido, p_Cancelar_Pedido): it keeps its rows, its item's balance
+        /// cancelled, with the situation, date and reason.
+        /// </summary>
+        [Fact]
+        public void ItemExcluidoEPedidoCancelado()
+        {
+            Dirigir("Incluir", new[] { ("301", 1m), ("302", 2m) }, Preencher);
+            var em = new EntityManagerBLL();
+            em.Clear();
+            var pedido = em.Consultar<GPedidos>(p => p.PesHandle.Handle == cliente.Handle).ToList().OrderBy(p => p.Handle).Last();
+            try
+            {
+                var mensagens = Dirigir("Alterar", new (string, decimal)[0], tela => Tela.Chamar(tela, "btnExcluirItemPedido_Click", tela, EventArgs.Empty));
+                Assert.Contains(mensagens, m => m.StartsWith("Confirma exclusão registro."));
+                Assert.DoesNotContain(mensagens, m => m.StartsWith("Ocorreu um erro"));
+                em.Clear();
+                Assert.Equal(54m, em.Load<GPedidos>(pedido.Handle).Total);
+                Assert.Equal(new[] { "PORCA" }, em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().Select(i => i.IteHandle.Descricao));
+
+                var cancelamento = new DateTime(2026, 3, 10, 14, 30, 0);
+                Assert.True(new PedidoBLL().CancelarPedido(pedido.Handle, cancelamento, "Pedido Duplicado - maria"));
+                em.Clear();
+                var cancelado = em.Load<GPedidos>(pedido.Handle);
+                Assert.Equal(("Cancelado", "Pedido Duplicado - maria", cancelamento.Date), (cancelado.FSituacao, cancelado.CancMotivo, cancelado.CancData));
+                var item = em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().Single();
+                Assert.Equal((2m, 0m, "Pedido Duplicado - maria"), (item.QtdCancelada, item.FSaldo, item.CancMotivo));
+            }
+            finally
+            {
+                new PedidoBLL().ExcluirPedido(pedido.Handle, "maria");
+            }
         }
 
         private static f_CalculaImposto Imposto(Itens item, Pessoas pessoa, int modelo = 55) =>
