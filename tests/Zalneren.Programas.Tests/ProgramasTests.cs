@@ -147,6 +147,8 @@ namespace Zalneren.Programas.Tests
         {
             // The branch's NF-e settings, which the note import reads: a state, a CNPJ, test environment.
             var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
+            // The session may hold the branch already, loaded with an earlier test's order.
+            new EntityManagerNHibernate().Clear();
             filial.CidHandle = Salvar(new Cidades { Nome = "SAO PAULO", UfHandle = Salvar(new Uf { Sigla = "SP" }) });
             filial.CgcCpf = "11.222.333/0001-81";
             Salvar(filial);
@@ -181,6 +183,8 @@ namespace Zalneren.Programas.Tests
         public void CalbeVo_importa_o_lote_TX2_na_sua_nota()
         {
             var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
+            // The session may hold the branch already, loaded with an earlier test's order.
+            new EntityManagerNHibernate().Clear();
             filial.CidHandle = Salvar(new Cidades { Nome = "SAO PAULO", Ibge = "3550308", UfHandle = Salvar(new Uf { Sigla = "SP", Ibge = "35" }) });
             filial.CgcCpf = "11.222.333/0001-81";
             Salvar(filial);
