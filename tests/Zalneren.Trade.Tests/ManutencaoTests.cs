@@ -40,7 +40,7 @@ namespace Zalneren.Trade.Tests
         /// Runs the screen's Confirmar; the texts of the message boxes it shows are returned (and
         /// the boxes closed).
         /// </summary>
-        private static List<string> Confirmar(FormMan tela)
+        internal static List<string> Confirmar(FormMan tela)
         {
             // Leaving the edited field writes its value to the record, as the click on Confirmar does.
             tela.ValidateChildren();

@@ -12,6 +12,7 @@ using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Util;
 using FormPes = Zalneren.Forms.Pesquisa.FormPes;
+using Zalneren.Trade.Setup;
 
 namespace Zalneren.Trade.Tests
 {
@@ -176,6 +177,56 @@ namespace Zalneren.Trade.Tests
             em.Clear();
             Assert.Equal("Carla Dias Souza", em.Load<Pessoas>(carla.Handle).Nome);
             Assert.Equal(2, em.Consultar<PessoasComplemento>(c => c.PesHandle.Handle == carla.Handle).Count());
+        }
+
+        /// <summary>
+        /// With the PDV module on, an item opened in its screen as the items search opens it and saved
+        /// keeps its PDV hash (the one the product database gives for the item's fields), which the
+        /// save exports with the item.
+        /// </summary>
+        [Fact]
+        public void ItemSalvoComModuloPdvGuardaSeuHash()
+        {
+            var em = new EntityManagerBLL();
+            em.ExecuteNonQuery("insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9741, 'GERAL', 'UTILIZA_MODULO_PDV', 'SIM')");
+            string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pdv-" + Guid.NewGuid().ToString("N")) + "/";
+            em.InsertAutoTransaction(new PdvConfig { PathExportacao = pasta, PathImportacao = pasta });
+            TradeBanco.CriarOrigensIcms();
+            em.InsertAutoTransaction(new ClassificacaoFiscal { Descricao = "Arroz", ClassFiscal = "10063021" });
+            var grupo = new Grupos1 { Nome = "MERCEARIA", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var subgrupo = new Grupos2 { Nome = "GRAOS" };
+            em.InsertAutoTransaction(subgrupo);
+            var unidade = new Unidades { Sigla = "UN", Descricao = "Unidade" };
+            em.InsertAutoTransaction(unidade);
+            var item = new Itens { Codigo = "501", Barra = "501", Descricao = "ARROZ", Gr1Handle = grupo, Gr2Handle = subgrupo, UniHandle = unidade, ClasFiscal = "10063021", OrigemProduto = 0, ComposicaoBarra = "NÃO", VendaValor = 10m };
+            em.InsertAutoTransaction(item);
+            var conta = new LgPlanoctas { NReduzido = 401, CDsConta = "Estoque", CTpConta = "A" };
+            em.InsertAutoTransaction(conta);
+            var centro = new LgCentcust { NCdCCusto = 1, CDsCCusto = "Loja" };
+            em.InsertAutoTransaction(centro);
+            var historico = new Historicos { NcdHistorico = 1, CdescHistorico = "Venda" };
+            em.InsertAutoTransaction(historico);
+            em.InsertAutoTransaction(new EnquadramentoItens { IteHandleI = item, IteHandleF = item.Handle, LgPctaHandle = conta, LgPctaHandleFin = conta, LgCcHandle = centro, HisHandle = historico });
+            em.Clear();
+            try
+            {
+                using (var tela = new FormManItens { _tipoItem = "Produto", KeyValue = item.Handle, Operation = Zalneren.Forms.OperationForm.Update })
+                {
+                    tela.Show();
+                    Application.DoEvents();
+                    Tela.Campo<TextEdit>(tela, "edtDescricao").EditValue = "ARROZ TIPO 1";
+                    Assert.Empty(ManutencaoTests.Confirmar(tela));
+                }
+                em.Clear();
+                string hash = em.Load<Itens>(item.Handle).PdvHash;
+                Assert.False(string.IsNullOrEmpty(hash));
+                Assert.Equal(new PdvBLL().getCodigoHash("P2", item.Handle), hash);
+            }
+            finally
+            {
+                em.ExecuteNonQuery("delete from PARAMETROS where HANDLE = 9741");
+            }
         }
     }
 }
