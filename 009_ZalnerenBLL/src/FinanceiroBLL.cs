@@ -320,36 +320,37 @@ namespace Zalneren.BLL
                                            int fpgtoHandle, decimal vlrBaixa, decimal vlrCorrecao, decimal vlrJuro, decimal vlrMulta, decimal vlrDesc,
                                            decimal totBaixa, int hisHandle, string hisComplemento, string usuario)
         {
-            SqlDataAdapter Dados = new SqlDataAdapter();
-            Dados.SelectCommand = new SqlCommand();
-            Dados.SelectCommand.CommandText = "pFinanceiro_RecpagLote_Gerar";
-            Dados.SelectCommand.Connection = (SqlConnection)NHibernateSessionManager.Instance.GetSession().Connection;
-            Dados.SelectCommand.CommandType = CommandType.StoredProcedure;
-            Dados.SelectCommand.CommandTimeout = NHibernateSessionManager.CommandTimeout;
+            ISession sessao = NHibernateSessionManager.Instance.GetSession();
+            var Dados = sessao.Connection.CreateCommand();
+            Dados.CommandText = "pFinanceiro_RecpagLote_Gerar";
+            Dados.CommandType = CommandType.StoredProcedure;
+            Dados.CommandTimeout = NHibernateSessionManager.CommandTimeout;
+            if (sessao.Transaction != null)
+                sessao.Transaction.Enlist(Dados);
 
-            Dados.SelectCommand.Parameters.Add("@p_RPLT_HANDLE", SqlDbType.Int).Value = rpltHandle;
-            Dados.SelectCommand.Parameters.Add("@p_RPG_HANDLE", SqlDbType.Int).Value = rpHandle;
-            Dados.SelectCommand.Parameters.Add("@p_TIPO", SqlDbType.VarChar, 11).Value = tipo;
-            Dados.SelectCommand.Parameters.Add("@p_DATA", SqlDbType.Date).Value = data;
-            Dados.SelectCommand.Parameters.Add("@p_DATA_IMPRESSAO_CHEQUE", SqlDbType.Date).Value = dtImpressaoCheque;
-            Dados.SelectCommand.Parameters.Add("@p_BAN_HANDLE", SqlDbType.Int).Value = banHandle;
-            Dados.SelectCommand.Parameters.Add("@p_FPGTO_HANDLE", SqlDbType.Int).Value = fpgtoHandle;
-            Dados.SelectCommand.Parameters.Add("@p_VLR_BAIXA", SqlDbType.Decimal).Value = vlrBaixa;
-            Dados.SelectCommand.Parameters.Add("@p_VLR_CORRECAO", SqlDbType.Decimal).Value = vlrCorrecao;
-            Dados.SelectCommand.Parameters.Add("@p_VLR_JURO", SqlDbType.Decimal).Value = vlrJuro;
-            Dados.SelectCommand.Parameters.Add("@p_VLR_MULTA", SqlDbType.Decimal).Value = vlrMulta;
-            Dados.SelectCommand.Parameters.Add("@p_VLR_DESC", SqlDbType.Decimal).Value = vlrDesc;
-            Dados.SelectCommand.Parameters.Add("@p_TOTAL_BAIXA", SqlDbType.Decimal).Value = totBaixa;
-            Dados.SelectCommand.Parameters.Add("@p_HIS_HANDLE", SqlDbType.Int).Value = hisHandle;
-            Dados.SelectCommand.Parameters.Add("@p_HIS_COMPLEMENTO", SqlDbType.VarChar, 180).Value = hisComplemento;
-            Dados.SelectCommand.Parameters.Add("@p_USUARIO", SqlDbType.VarChar, 20).Value = usuario;
+            GeradorHandle.Parametro(Dados, "@p_RPLT_HANDLE", DbType.Int32, rpltHandle);
+            GeradorHandle.Parametro(Dados, "@p_RPG_HANDLE", DbType.Int32, rpHandle);
+            GeradorHandle.Parametro(Dados, "@p_TIPO", DbType.AnsiString, tipo).Size = 11;
+            GeradorHandle.Parametro(Dados, "@p_DATA", DbType.Date, data);
+            GeradorHandle.Parametro(Dados, "@p_DATA_IMPRESSAO_CHEQUE", DbType.Date, dtImpressaoCheque);
+            GeradorHandle.Parametro(Dados, "@p_BAN_HANDLE", DbType.Int32, banHandle);
+            GeradorHandle.Parametro(Dados, "@p_FPGTO_HANDLE", DbType.Int32, fpgtoHandle);
+            GeradorHandle.Parametro(Dados, "@p_VLR_BAIXA", DbType.Decimal, vlrBaixa);
+            GeradorHandle.Parametro(Dados, "@p_VLR_CORRECAO", DbType.Decimal, vlrCorrecao);
+            GeradorHandle.Parametro(Dados, "@p_VLR_JURO", DbType.Decimal, vlrJuro);
+            GeradorHandle.Parametro(Dados, "@p_VLR_MULTA", DbType.Decimal, vlrMulta);
+            GeradorHandle.Parametro(Dados, "@p_VLR_DESC", DbType.Decimal, vlrDesc);
+            GeradorHandle.Parametro(Dados, "@p_TOTAL_BAIXA", DbType.Decimal, totBaixa);
+            GeradorHandle.Parametro(Dados, "@p_HIS_HANDLE", DbType.Int32, hisHandle);
+            GeradorHandle.Parametro(Dados, "@p_HIS_COMPLEMENTO", DbType.AnsiString, hisComplemento).Size = 180;
+            GeradorHandle.Parametro(Dados, "@p_USUARIO", DbType.AnsiString, usuario).Size = 20;
 
-            Dados.SelectCommand.Parameters.Add("@p_RPLT_HANDLE_RET", SqlDbType.Int).Direction = ParameterDirection.Output;
-            Dados.SelectCommand.ExecuteNonQuery();
+            GeradorHandle.Parametro(Dados, "@p_RPLT_HANDLE_RET", DbType.Int32, null).Direction = ParameterDirection.Output;
+            Dados.ExecuteNonQuery();
             // Only a positive handle counts as success; the procedure signals failure through this
             // value, not through an error.
-            if ((int)Dados.SelectCommand.Parameters["@p_RPLT_HANDLE_RET"].Value >= 1)
-                return (int)Dados.SelectCommand.Parameters["@p_RPLT_HANDLE_RET"].Value;
+            if ((int)Dados.Parameters["@p_RPLT_HANDLE_RET"].Value >= 1)
+                return (int)Dados.Parameters["@p_RPLT_HANDLE_RET"].Value;
             throw new Exception();
         }
 

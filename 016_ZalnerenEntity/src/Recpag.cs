@@ -61,7 +61,7 @@ namespace Zalneren.Entity
         public virtual decimal Valor { get; set; }
         public virtual decimal? ValorDesc { get; set; }
         public virtual decimal VlrOutros { get; set; }
-        public virtual decimal _SaldoBaixar { get; set; }
+        public virtual decimal _SaldoBaixar { get { return Saldo; } }
         public virtual decimal _SaldoCompensar { get; set; }
         public virtual decimal _SaldoSubstituir { get; set; }
         public virtual string LinhaDigitavel { get; set; }

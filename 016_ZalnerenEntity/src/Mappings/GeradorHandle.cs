@@ -66,7 +66,7 @@ namespace Zalneren.Entity
             else throw new Exception();
         }
 
-        private static DbParameter Parametro(DbCommand comando, string nome, DbType tipo, object valor)
+        public static DbParameter Parametro(DbCommand comando, string nome, DbType tipo, object valor)
         {
             var parametro = comando.CreateParameter();
             parametro.ParameterName = nome;
