@@ -173,31 +173,29 @@ namespace Zalneren.BLL
             try
             {
                 // Mesma conexão do Handler
-                SqlDataAdapter cmd = new SqlDataAdapter();
-                cmd.SelectCommand = new SqlCommand();
-                cmd.SelectCommand.CommandText = "pOS_Validar_Exclusao";
+                System.Data.Common.DbCommand cmd = Comando();
+                cmd.CommandText = "pOS_Validar_Exclusao";
                 // The stored procedure runs on the same connection as the current NHibernate
                 // session, so it sees that session's connection state.
-                cmd.SelectCommand.Connection = (SqlConnection)NHibernateSessionManager.Instance.GetSession().Connection;
-                cmd.SelectCommand.CommandType = CommandType.StoredProcedure;
-                cmd.SelectCommand.CommandTimeout = NHibernateSessionManager.CommandTimeout; // Para este objeto o Command Timeout e maior para evitar Erro de Timeout quando demora a validar
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandTimeout = NHibernateSessionManager.CommandTimeout; // Para este objeto o Command Timeout e maior para evitar Erro de Timeout quando demora a validar
                 
                 // Parametros de Entrada
-                cmd.SelectCommand.Parameters.Add("@p_HandleOS", SqlDbType.Int).Value = osHandle;
+                Parametro(cmd, "@p_HandleOS", DbType.Int32).Value = osHandle;
                 // The procedure returns its message through this output parameter. The cast to
                 // String below throws if the procedure leaves it as DBNull.
-                cmd.SelectCommand.Parameters.Add("@p_MensagemRetorno", SqlDbType.VarChar, 250).Direction = ParameterDirection.Output;
+                Parametro(cmd, "@p_MensagemRetorno", DbType.AnsiString).Direction = ParameterDirection.Output;
                 // A value of 0 means the whole OS is validated and not a single item.
-                cmd.SelectCommand.Parameters.Add("@p_HandleOSItens", SqlDbType.Int).Value = 0;
+                Parametro(cmd, "@p_HandleOSItens", DbType.Int32).Value = 0;
 
                 // Verificar se existe um Handle para NFe, Para OS de Faturamento exclusão não pode ser permitida
-                cmd.SelectCommand.Parameters.Add("@p_VerificarNFe", SqlDbType.Int).Value = Convert.ToInt32(VerificarNFe);                          
+                Parametro(cmd, "@p_VerificarNFe", DbType.Int32).Value = Convert.ToInt32(VerificarNFe);                          
 
                 // Procedure não retorna os dados
-                cmd.SelectCommand.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
 
                 // Valor da Mensagem Retorno
-                MensagemRetorno = (String)cmd.SelectCommand.Parameters["@p_MensagemRetorno"].Value;
+                MensagemRetorno = (String)cmd.Parameters["@p_MensagemRetorno"].Value;
 
                 return MensagemRetorno;
             }
@@ -217,23 +215,21 @@ namespace Zalneren.BLL
             try
             {
                 // Mesma conexão do Handler
-                SqlDataAdapter cmd = new SqlDataAdapter();
-                cmd.SelectCommand = new SqlCommand();
-                cmd.SelectCommand.CommandText = "pOS_Validar_Exclusao";
-                cmd.SelectCommand.Connection = (SqlConnection)NHibernateSessionManager.Instance.GetSession().Connection;
-                cmd.SelectCommand.CommandType = CommandType.StoredProcedure;
-                cmd.SelectCommand.CommandTimeout = NHibernateSessionManager.CommandTimeout;
+                System.Data.Common.DbCommand cmd = Comando();
+                cmd.CommandText = "pOS_Validar_Exclusao";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandTimeout = NHibernateSessionManager.CommandTimeout;
 
                 // Parametros de Entrada
-                cmd.SelectCommand.Parameters.Add("@p_HandleOS", SqlDbType.Int).Value = osHandle;
-                cmd.SelectCommand.Parameters.Add("@p_MensagemRetorno", SqlDbType.VarChar, 250).Direction = ParameterDirection.Output;
-                cmd.SelectCommand.Parameters.Add("@p_HandleOSItens", SqlDbType.Int).Value = osHandleItens;
+                Parametro(cmd, "@p_HandleOS", DbType.Int32).Value = osHandle;
+                Parametro(cmd, "@p_MensagemRetorno", DbType.AnsiString).Direction = ParameterDirection.Output;
+                Parametro(cmd, "@p_HandleOSItens", DbType.Int32).Value = osHandleItens;
 
                 // Procedure não retorna os dados
-                cmd.SelectCommand.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
 
                 // Valor da Mensagem Retorno
-                MensagemRetorno = (String)cmd.SelectCommand.Parameters["@p_MensagemRetorno"].Value;
+                MensagemRetorno = (String)cmd.Parameters["@p_MensagemRetorno"].Value;
 
                 return MensagemRetorno;
             }
@@ -244,6 +240,25 @@ namespace Zalneren.BLL
                 else
                     throw exception;
             }
+        }
+
+        /// <summary>A command on the session's own connection, in its transaction.</summary>
+        private static System.Data.Common.DbCommand Comando()
+        {
+            ISession sessao = NHibernateSessionManager.Instance.GetSession();
+            var comando = (System.Data.Common.DbCommand)sessao.Connection.CreateCommand();
+            if (sessao.Transaction != null)
+                sessao.Transaction.Enlist(comando);
+            return comando;
+        }
+
+        private static System.Data.Common.DbParameter Parametro(System.Data.Common.DbCommand comando, string nome, DbType tipo)
+        {
+            var parametro = comando.CreateParameter();
+            parametro.ParameterName = nome;
+            parametro.DbType = tipo;
+            comando.Parameters.Add(parametro);
+            return parametro;
         }
 
         /// <summary>

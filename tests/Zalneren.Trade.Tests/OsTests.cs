@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms.Forms.Pesquisa;
+using Zalneren.Forms.Forms.Rotina;
+using Zalneren.Forms.Forms.Util;
+using Zalneren.Forms.Util;
+using Tela = Zalneren.Bi.Tests.Tela;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// A service order invoiced as the OS search's Faturar does it: FormRotFaturarOS confirmed, then
+    /// the product database's pOS_Gerar_Faturamento once for its products and once for its services.
+    /// </summary>
+    public class OsTests : IClassFixture<BancoPesquisaFixture>
+    {
+        /// <summary>
+        /// A concluded OS of a part and a service, each with its note type, condition, bank, bearer
+        /// and instalment: each kind becomes its own note with its item, its instalment and
+        /// receivable, both named by the OS, the part leaves the stock and the OS is invoiced.
+        /// </summary>
+        [Fact]
+        public void OsFaturadaPelaPesquisaTemSuasNotas()
+        {
+            PessoaDaPesquisaTests.Entrar();
+            var em = new EntityManagerBLL();
+            var filial = GlobalConfig.Config.FilHandle;
+            // The OS statuses the program names by their keys (3 concluded, 4 cancelled, 6 invoiced).
+            em.ExecuteNonQuery("insert into OsStatus (HANDLE, DESCRICAO, PERMITE_MANUTENCAO) values (1, 'Orçamento', true), (3, 'Concluido', true), (4, 'Cancelada', false), (6, 'Faturada', false);" +
+                "insert into Modelos (HANDLE, DESCRICAO) values (55, 'Venda'), (70, 'Serviço')");
+            var serie = new Series { Codigo = "1" };
+            em.InsertAutoTransaction(serie);
+            var pecas = new Tiponota { Descricao = "VENDA DE PEÇAS", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(55), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie, Estoque = 1, RpGera = 1 };
+            var servicos = new Tiponota { Descricao = "SERVIÇOS", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(70), NfOrigem = "P", SnfHandle = serie, NfServico = true, RpGera = 1 };
+            var banco = new Bancos { Nome = "CAIXA" };
+            var portador = new Portadores { Nome = "CARTEIRA" };
+            var documento = new TipoDocumento { Descricao = "BOLETO" };
+            var condicao = new Condicoes { Descricao = "30 DIAS", ParcCentavo = 1, QtParcelas = 1 };
+            var vendedor = new Vendedores { Nome = "OFICINA" };
+            var cliente = new Pessoas { Codigo = 50, Nome = "FROTA LTDA", Tipo = "J", CgcCpf = "11.222.333/0001-81", Ativo = true, Indcli = true };
+            var oleo = new Itens { Codigo = "501", Descricao = "ÓLEO" };
+            var troca = new Itens { Codigo = "502", Descricao = "TROCA DE ÓLEO" };
+            foreach (object registro in new object[] { pecas, servicos, banco, portador, documento, condicao, vendedor, cliente, oleo, troca })
+                em.InsertAutoTransaction(registro);
+            em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = 30 });
+            em.InsertAutoTransaction(new UsuarioVendedores { UsuHandle = Zalneren.Forms.GlobalUsuario.Usuario, VenHandle = vendedor });
+            var os = new Os { HandleFiliais = filial, HandlePessoas = cliente, HandleVendedor = vendedor, HandleOsStatus = em.Load<OsStatus>(3), Data = DateTime.Today,
+                HandleTipoNota = pecas, HandleTipoNotaServico = servicos, HandleCondicoes = condicao, HandleCondicoesServicos = condicao, BancoProduto = banco.Handle, BancoServico = banco.Handle,
+                PortadorProduto = portador.Handle, PortadorServico = portador.Handle, ValorTotalProdutos = 50m, ValorTotalServicos = 80m, ValotTotalGeral = 130m, VincularosNotaFinanceiro = "NOTA" };
+            em.InsertAutoTransaction(os);
+            em.InsertAutoTransaction(new OsItens { HandleOs = os, HandleItem = oleo, DescricaoItem = "ÓLEO", TipoItem = "Produto", Quantidade = 2, ValorUnitario = 25m, ValorTotal = 50m });
+            em.InsertAutoTransaction(new OsItens { HandleOs = os, HandleItem = troca, DescricaoItem = "TROCA DE ÓLEO", TipoItem = "Serviço", Quantidade = 1, ValorUnitario = 80m, ValorTotal = 80m });
+            foreach (var (tipo, valor) in new[] { ("Produto", 50m), ("Serviço", 80m) })
+                em.InsertAutoTransaction(new OsParcelas { HandleOs = os, Tipo = tipo, Valor = valor, DataVencimento = DateTime.Today.AddDays(30), HandleTipoDocumento = documento });
+            em.Clear();
+
+            var mensagens = new List<string>();
+            Exception erro = null;
+            using (var pesquisa = new FormPesOS())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The search's filter is applied as it is, the invoicing screen confirmed as it
+                // opens; the messages are answered yes and read.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && f.Tag == null).ToList())
+                    {
+                        tela.Tag = "visto";
+                        if (tela is FormFiltroPesquisaOS filtro)
+                            filtro.BeginInvoke(new Action(() => typeof(FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtro, new object[] { filtro, EventArgs.Empty })));
+                        else if (tela is FormRotFaturarOS faturar)
+                            faturar.BeginInvoke(new Action(() =>
+                            {
+                                try { Tela.Chamar(faturar, "btnConfirmar_Click", faturar, EventArgs.Empty); }
+                                catch (Exception ex) { erro = ex; }
+                                if (faturar.Visible) faturar.Close();
+                            }));
+                        else if (tela.Modal)
+                        {
+                            mensagens.Add(string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(c => c.GetValue(tela))
+                                .Select(v => v is DevExpress.XtraEditors.MemoEdit m ? m.Text : v as string).Where(t => !string.IsNullOrEmpty(t))));
+                            tela.DialogResult = DialogResult.Yes;
+                        }
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                pesquisa.gridViewPes.FocusedRowHandle = Enumerable.Range(0, pesquisa.gridViewPes.RowCount).Single(i => Convert.ToInt32(pesquisa.gridViewPes.GetRowCellValue(i, "handle")) == os.Handle);
+                Tela.Chamar(pesquisa, "btnFaturarOS_Click", pesquisa, EventArgs.Empty);
+            }
+            Assert.True(erro == null, erro + " | " + string.Join(" | ", mensagens));
+
+            em.Clear();
+            var osBll = new OsBLL();
+            var faturada = osBll.LoadOs(os.Handle);
+            var (notaPecas, notaServicos) = (osBll.getNotaProdutoPorOS(faturada), osBll.getNotaServicoPorOs(faturada));
+            Assert.True(notaPecas != null && notaServicos != null, string.Join(" | ", mensagens));
+            Assert.Contains(string.Format("({0}, {1})", notaPecas.Handle, notaServicos.Handle), string.Join(" ", mensagens));
+            Assert.Equal(6, faturada.HandleOsStatus.Handle);
+            foreach (var (nota, tipo, item, total) in new[] { (notaPecas, pecas, "ÓLEO", 50m), (notaServicos, servicos, "TROCA DE ÓLEO", 80m) })
+            {
+                Assert.Equal((tipo.Handle, cliente.Handle, total, os.Handle), (nota.TnoHandle.Handle, nota.PesHandle.Handle, nota.Total, nota.OsHandle));
+                Assert.Equal(item, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).Single().IteDescricao);
+                Assert.Equal(new[] { (total, "Receber", DateTime.Today.AddDays(30), os.Handle) },
+                    em.Consultar<Recpag>(r => r.NtaHandle == nota.Handle).ToList().Select(r => (r.Saldo, r.Conta, r.DtVenc.Date, r.OsHandle ?? 0)));
+            }
+            Assert.Equal(-2, PedidoBLL.ConsultaQtdeEstoque(oleo.Handle, filial.Handle).Single().SALDO);
+        }
+    }
+}
