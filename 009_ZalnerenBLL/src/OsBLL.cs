@@ -552,13 +552,13 @@ namespace Zalneren.BLL
             IList<OsParcelas> listOsParcelas = ListOsParcelas(os);
             IList<p_Gera_Parcelas> listPgeraParcelasOS = new List<p_Gera_Parcelas>();
 
-            // Instalments are numbered from 1 in the order they are read. A missing document type
-            // or condition throws NullReferenceException.
-            int cont = 1;
+            // Instalments are numbered from 1 within their kind (Tipo), in the order they are read,
+            // as p_Gera_Parcelas numbers each kind's. A missing document type or condition throws
+            // NullReferenceException.
             foreach (OsParcelas osParcelas in listOsParcelas)
             {
                 p_Gera_Parcelas item = new p_Gera_Parcelas(
-                stParcela: cont,
+                stParcela: listPgeraParcelasOS.Count(p => p.Tipo == osParcelas.Tipo) + 1,
                 stVencimento_da_Parcela: osParcelas.DataVencimento,
                 stParcela_em_Formato_String: string.Empty,
                 stAlterado: 0,
@@ -579,7 +579,6 @@ namespace Zalneren.BLL
                     );
 
                 listPgeraParcelasOS.Add(item);
-                cont++;
             }
 
             return listPgeraParcelasOS;

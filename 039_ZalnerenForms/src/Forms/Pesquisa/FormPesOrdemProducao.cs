@@ -134,6 +134,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void bsOrdemProducaoItem_PositionChanged(object sender, EventArgs e)
         {
+            if (bsOrdemProducaoItem.Position < 0 && bsOrdemProducaoItem.Count > 0) return;
             if (bsOrdemProducaoItem.Current != null)
             {
                 _listOrdemProducaoItemConsumo = (new OrdemProducaoBLL()).ListConsumosPorItemPA(bsOrdemProducaoItem.Current as OrdemProducaoItem);
