@@ -119,7 +119,8 @@ namespace Zalneren.Trade.Tests
         /// Shows the orders search of model 151 as the menu does (its filter on the seller) and runs
         /// Incluir (or Alterar of the focused row); the order screen is handed to preencher, the item
         /// screens it opens take the items given (code, quantity) and the next one is left; the order
-        /// is then confirmed.
+        /// is then confirmed. Cancelar of the focused row confirms the whole order's cancellation
+        /// with the reason "Desistência do cliente".
         /// The messages shown are answered Yes and returned.
         /// </summary>
         private static List<string> Dirigir(string acao, (string, decimal)[] itens, Action<FormManPedido> preencher)
@@ -191,6 +192,15 @@ namespace Zalneren.Trade.Tests
                                     telaPedido.Close();
                             }));
                         }
+                        else if (tela is Zalneren.Forms.Forms.Rotina.FormRotCancelarPedido cancelamento)
+                        {
+                            if (cancelamento.Tag != null)
+                                continue;
+                            cancelamento.Tag = "preenchida";
+                            cancelamento.lkpMotivoCancelamento.Text = "Desistência do cliente";
+                            confirmado = true;
+                            cancelamento.BeginInvoke(new Action(() => Tela.Chamar(cancelamento, "btnConfirmar_Click", cancelamento, EventArgs.Empty)));
+                        }
                         else if (tela.Modal)
                         {
                             mensagens.Add(string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
@@ -204,11 +214,14 @@ namespace Zalneren.Trade.Tests
                 timer.Start();
                 pesquisa.Show();
                 Application.DoEvents();
-                if (acao == "Alterar")
+                if (acao == "Alterar" || acao == "Cancelar")
                 {
                     // The newest order (the search lists them by key).
                     pesquisa.gridViewPes.FocusedRowHandle = pesquisa.gridViewPes.RowCount - 1;
-                    Tela.Chamar(pesquisa, "Alterar");
+                    if (acao == "Alterar")
+                        Tela.Chamar(pesquisa, "Alterar");
+                    else
+                        Tela.Chamar(pesquisa, "btnCancelar_Click", pesquisa, EventArgs.Empty);
                 }
                 else
                     Tela.Chamar(pesquisa, "Insert");
@@ -278,11 +291,11 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
-        /// A saved order reopened from the search: its first item, with nothing invoiced
-        /// (f_GIPQtdRetirada), deleted by the item grid's Excluir (p_Excluir_Pedido_Item) and the order
-        /// saved with the other item's total; then cancelled as the storefront cancels a duplicate
-        /// order (PedidoBLL.CancelarPedido, p_Cancelar_Pedido): it keeps its rows, its item's balance
-        /// cancelled, with the situation, date and reason.
+        /// A saved order, "Pendente" as the database keeps a new order, reopened from the search: its
+        /// first item, with nothing invoiced (f_GIPQtdRetirada), deleted by the item grid's Excluir
+        /// (p_Excluir_Pedido_Item) and the order saved with the other item's total;
+        /// then cancelled whole from the search's Cancelar (FormRotCancelarPedido): it keeps its rows,
+        /// its item's balance cancelled, "Cancelado" with the reason, date and user.
         /// </summary>
         [Fact]
         public void ItemExcluidoEPedidoCancelado()
@@ -293,6 +306,7 @@ namespace Zalneren.Trade.Tests
             var pedido = em.Consultar<GPedidos>(p => p.PesHandle.Handle == cliente.Handle).ToList().OrderBy(p => p.Handle).Last();
             try
             {
+                Assert.Equal("Pendente", pedido.FSituacao);
                 var mensagens = Dirigir("Alterar", new (string, decimal)[0], tela => Tela.Chamar(tela, "btnExcluirItemPedido_Click", tela, EventArgs.Empty));
                 Assert.Contains(mensagens, m => m.StartsWith("Confirma exclusão registro."));
                 Assert.DoesNotContain(mensagens, m => m.StartsWith("Ocorreu um erro"));
@@ -300,13 +314,14 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal(54m, em.Load<GPedidos>(pedido.Handle).Total);
                 Assert.Equal(new[] { "PORCA" }, em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().Select(i => i.IteHandle.Descricao));
 
-                var cancelamento = new DateTime(2026, 3, 10, 14, 30, 0);
-                Assert.True(new PedidoBLL().CancelarPedido(pedido.Handle, cancelamento, "Pedido Duplicado - maria"));
+                mensagens = Dirigir("Cancelar", new (string, decimal)[0], null);
+                Assert.Contains(mensagens, m => m.StartsWith("Processo executado com sucesso."));
                 em.Clear();
                 var cancelado = em.Load<GPedidos>(pedido.Handle);
-                Assert.Equal(("Cancelado", "Pedido Duplicado - maria", cancelamento.Date), (cancelado.FSituacao, cancelado.CancMotivo, cancelado.CancData));
+                Assert.Equal(("Cancelado", "Desistência do cliente", DateTime.Today, Zalneren.Forms.GlobalUsuario.Usuario.Login),
+                    (cancelado.FSituacao, cancelado.CancMotivo, cancelado.CancData, cancelado.CancUsuario));
                 var item = em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().Single();
-                Assert.Equal((2m, 0m, "Pedido Duplicado - maria"), (item.QtdCancelada, item.FSaldo, item.CancMotivo));
+                Assert.Equal((2m, 0m, "Desistência do cliente"), (item.QtdCancelada, item.FSaldo, item.CancMotivo));
             }
             finally
             {
