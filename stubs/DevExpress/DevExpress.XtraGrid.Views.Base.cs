@@ -242,6 +242,7 @@ namespace DevExpress.XtraGrid.Views.Base
         List<int> rows = new List<int>();
         IList list;
         IBindingList bindingList;
+        CurrencyManager currency;
         int focusedRowHandle = GridControlConst.InvalidRowHandle;
         GridColumn focusedColumn;
         readonly HashSet<int> selected = new HashSet<int>();
@@ -407,6 +408,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             int prev = focusedRowHandle;
             focusedRowHandle = h;
+            if (currency != null && h >= 0 && rows[h] < currency.Count) currency.Position = rows[h];
             if (!OptionsSelection.MultiSelect) { selected.Clear(); if (h >= 0) selected.Add(h); }
             SyncGridCurrentCell();
             if (prev != h) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
@@ -500,13 +502,20 @@ namespace DevExpress.XtraGrid.Views.Base
             list = GridControl?.GetList();
             bindingList = list as IBindingList;
             if (bindingList != null) bindingList.ListChanged += OnListChanged;
+            // A BindingSource's current record and the focused row follow each other.
+            if (currency != null) currency.PositionChanged -= OnPositionChanged;
+            currency = string.IsNullOrEmpty(GridControl?.DataMember) ? (GridControl?.DataSource as ICurrencyManagerProvider)?.CurrencyManager : null;
+            if (currency != null) currency.PositionChanged += OnPositionChanged;
             unboundValues.Clear();
             if (columns.Count == 0 && list != null && OptionsBehavior.AutoPopulateColumns) OnPopulateColumns();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
             LayoutChanged();
             RefreshData();
             if (rows.Count > 0 && focusedRowHandle < 0) ChangeFocus(0);
+            if (currency != null) OnPositionChanged(this, EventArgs.Empty);
         }
+
+        void OnPositionChanged(object sender, EventArgs e) { int h = rows.IndexOf(currency.Position); if (h >= 0 && h != focusedRowHandle) ChangeFocus(h); }
 
         protected override void OnPopulateColumns()
         {

@@ -292,8 +292,8 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// A saved order, "Pendente" as the database keeps a new order, reopened from the search: its
-        /// first item, with nothing invoiced (f_GIPQtdRetirada), deleted by the item grid's Excluir
-        /// (p_Excluir_Pedido_Item) and the order saved with the other item's total;
+        /// second item focused in the item grid, with nothing invoiced (f_GIPQtdRetirada), deleted by
+        /// the grid's Excluir (p_Excluir_Pedido_Item) and the order saved with the first item's total;
         /// then cancelled whole from the search's Cancelar (FormRotCancelarPedido): it keeps its rows,
         /// its item's balance cancelled, "Cancelado" with the reason, date and user.
         /// </summary>
@@ -307,12 +307,16 @@ namespace Zalneren.Trade.Tests
             try
             {
                 Assert.Equal("Pendente", pedido.FSituacao);
-                var mensagens = Dirigir("Alterar", new (string, decimal)[0], tela => Tela.Chamar(tela, "btnExcluirItemPedido_Click", tela, EventArgs.Empty));
+                var mensagens = Dirigir("Alterar", new (string, decimal)[0], tela =>
+                {
+                    Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwItens").FocusedRowHandle = 1;
+                    Tela.Chamar(tela, "btnExcluirItemPedido_Click", tela, EventArgs.Empty);
+                });
                 Assert.Contains(mensagens, m => m.StartsWith("Confirma exclusão registro."));
                 Assert.DoesNotContain(mensagens, m => m.StartsWith("Ocorreu um erro"));
                 em.Clear();
-                Assert.Equal(54m, em.Load<GPedidos>(pedido.Handle).Total);
-                Assert.Equal(new[] { "PORCA" }, em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().Select(i => i.IteHandle.Descricao));
+                Assert.Equal(40.5m, em.Load<GPedidos>(pedido.Handle).Total);
+                Assert.Equal(new[] { "PARAFUSO" }, em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().Select(i => i.IteHandle.Descricao));
 
                 mensagens = Dirigir("Cancelar", new (string, decimal)[0], null);
                 Assert.Contains(mensagens, m => m.StartsWith("Processo executado com sucesso."));
@@ -321,7 +325,7 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal(("Cancelado", "Desistência do cliente", DateTime.Today, Zalneren.Forms.GlobalUsuario.Usuario.Login),
                     (cancelado.FSituacao, cancelado.CancMotivo, cancelado.CancData, cancelado.CancUsuario));
                 var item = em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().Single();
-                Assert.Equal((2m, 0m, "Desistência do cliente"), (item.QtdCancelada, item.FSaldo, item.CancMotivo));
+                Assert.Equal((1m, 0m, "Desistência do cliente"), (item.QtdCancelada, item.FSaldo, item.CancMotivo));
             }
             finally
             {
