@@ -1,0 +1,50 @@
+using System;
+using System.Linq;
+using Xunit;
+using Zalneren.Entity;
+
+namespace Zalneren.BLL.Tests
+{
+    /// <summary>A receivable launched as the finance include screen (FormManFinanceiroInc) saves it: its
+    /// temporary document, movement and instalments, then the product database's p_Gerar_Financeiro.</summary>
+    [Collection("banco")]
+    public class FinanceiroInclusaoTests
+    {
+        [Fact]
+        public void DocumentoIncluidoViraUmaContaAReceberPorParcela()
+        {
+            var em = new EntityManagerBLL();
+            var cliente = new Pessoas { Nome = "PADARIA SOL", Ativo = true };
+            em.InsertAutoTransaction(cliente);
+            var tipo = new TipoDocumento { Descricao = "DUPLICATA" };
+            em.InsertAutoTransaction(tipo);
+            var portador = new Portadores { Nome = "CARTEIRA" };
+            em.InsertAutoTransaction(portador);
+            var condicao = new Condicoes { Descricao = "30/60 DIAS", ParcCentavo = 1 };
+            em.InsertAutoTransaction(condicao);
+            foreach (short dias in new short[] { 30, 60 })
+                em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = dias });
+            var emissao = new DateTime(2026, 3, 2);
+
+            // The header goes in with the first movement (setIncluirTempFin), then the instalments and the save.
+            var temp = new TempFinanceiro { Handle = new HandleBLL().GeraHandle("TempFINANCEIRO", 1), Origem = "Financeiro", Conta = "Receber", PesHandle = cliente,
+                TpDocHandle = tipo, PorHandle = portador, CndHandle = condicao, Documento = "NF 123", Total = 100.01m, Data = emissao, DataEmissao = emissao, DataLanc = emissao };
+            em.InsertAutoTransaction(temp);
+            em.InsertAutoTransaction(new TempFinanceiroMovto { Handle = new HandleBLL().GeraHandle("TempFINANCEIRO_MOVTO", 1), FinHandle = temp, PesHandle = cliente,
+                Sequencia = 1, Tipo = "Documento", Partida = "Dobrada", Origem = "Financeiro", Data = emissao, Valor = 100.01m });
+            var parcelas = p_Gera_ParcelasBLL.getParcelas(condicao.Handle, 100.01m, emissao, string.Empty, 0);
+            Assert.True(FinanceiroBLL.setSalvarListaParcelas(temp, parcelas, null));
+            FinanceiroBLL.GerarFinanceiro(temp.Handle, "maria", true, false);
+
+            var lido = new EntityManagerBLL();
+            lido.Clear();
+            var documentos = lido.Consultar<Recpag>(r => r.PesHandle.Handle == cliente.Handle).ToList().OrderBy(r => r.Docparc).ToList();
+            Assert.Equal(new[] { ("001", parcelas[0].Vencimento_da_Parcela, 50.00m), ("002", parcelas[1].Vencimento_da_Parcela, 50.01m) },
+                documentos.Select(r => (r.Docparc, r.DtVenc, r.Saldo)).ToArray());
+            Assert.All(documentos, r => Assert.Equal(("Receber", "NF 123", tipo.Handle, portador.Handle, "Financeiro", 2),
+                (r.Conta, r.Documento, r.TpdocHandle.Handle, r.PorHandle.Handle, r.Origem, r.QuantParc)));
+            Assert.Equal(documentos.Select(r => r.Valor), documentos.Select(r => new FinanceiroBLL().ListMovimentosPorFinanceiro(r).Sum(m => m.Valor)));
+            Assert.Null(lido.Consultar<TempFinanceiro>(t => t.Handle == temp.Handle).FirstOrDefault());
+        }
+    }
+}
