@@ -6,7 +6,8 @@ using Zalneren.Entity;
 namespace Zalneren.BLL.Tests
 {
     /// <summary>A receivable launched as the finance include screen (FormManFinanceiroInc) saves it: its
-    /// temporary document, movement and instalments, then the product database's p_Gerar_Financeiro.</summary>
+    /// temporary document, movement and instalments by the condition (p_Gera_Parcelas_Competencia), then the
+    /// product database's pFinanceiro_Rpa_Cria and p_Gerar_Financeiro.</summary>
     [Collection("banco")]
     public class FinanceiroInclusaoTests
     {
@@ -32,8 +33,9 @@ namespace Zalneren.BLL.Tests
             em.InsertAutoTransaction(temp);
             em.InsertAutoTransaction(new TempFinanceiroMovto { Handle = new HandleBLL().GeraHandle("TempFINANCEIRO_MOVTO", 1), FinHandle = temp, PesHandle = cliente,
                 Sequencia = 1, Tipo = "Documento", Partida = "Dobrada", Origem = "Financeiro", Data = emissao, Valor = 100.01m });
-            var parcelas = p_Gera_ParcelasBLL.getParcelas(condicao.Handle, 100.01m, emissao, string.Empty, 0);
+            var parcelas = p_Gera_ParcelasBLL.ConverterParcela(p_Gera_ParcelasBLL.getParcelasCompetencia(condicao.Handle, 100.01m, emissao, string.Empty, 0, "Data Base"));
             Assert.True(FinanceiroBLL.setSalvarListaParcelas(temp, parcelas, null));
+            FinanceiroBLL.Financeiro_Rpa_Cria(temp.Handle, cliente.Handle, tipo.Handle, "Receber", 0, 0);
             FinanceiroBLL.GerarFinanceiro(temp.Handle, "maria", true, false);
 
             var lido = new EntityManagerBLL();
