@@ -103,6 +103,20 @@ namespace Zalneren.Trade.Setup
         }
 
         /// <summary>
+        /// The service orders' statuses that the code names by key (FormPesOS, FaturamentoBLL, OsBLL and
+        /// the invoicing objects): 3 concluded (the one "faturar somente concluído" invoices), 4 cancelled,
+        /// 6 invoiced; a cancelled or invoiced order is closed to changes.
+        /// </summary>
+        public static void CriarStatusOs()
+        {
+            var em = new EntityManagerNHibernate();
+            em.BeginTransaction();
+            foreach (var (handle, descricao, manutencao) in new[] { (3, "Concluída", true), (4, "Cancelada", false), (6, "Faturada", false) })
+                em.Save(new OsStatus { Handle = handle, Descricao = descricao, PermiteManutencao = manutencao });
+            em.CommitTransaction();
+        }
+
+        /// <summary>
         /// The update batch the database is at (FuncoesBLL.getUltimoLoteAtualizado, shown and
         /// checked against the program's version by FormMain): the version of the Trade.exe given.
         /// </summary>
