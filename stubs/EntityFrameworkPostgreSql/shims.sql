@@ -26,17 +26,30 @@ begin
     create operator + (leftarg = text, rightarg = text, function = textcat);
   end if;
 end $$;
--- SQL Server compares text with = and <> ignoring trailing spaces ('101 ' = '101': the code that a
--- lookup's text gives, as FormManNotasItem looks its item up): so are a varchar column and a text or
--- varchar value compared here.
-create or replace function tsql_texto_igual(varchar, text) returns boolean language sql immutable as $$ select rtrim($1, ' ') = rtrim($2, ' ') $$;
-create or replace function tsql_texto_diferente(varchar, text) returns boolean language sql immutable as $$ select rtrim($1, ' ') <> rtrim($2, ' ') $$;
+-- SQL Server compares text as its default collation does, ignoring case, and with = and <> also
+-- trailing spaces ('101 ' = '101': the code that a lookup's text gives, as FormManNotasItem looks its
+-- item up; PESSOA_NOME like '%marcia%', the filter FormPes lowers, finds 'MARCIA SOUZA LIMA'): so are a
+-- varchar or text column and a text or varchar value compared here with =, <>, LIKE and NOT LIKE. The
+-- text operators stand in the schema public, which this database searches before pg_catalog.
+create or replace function tsql_texto_igual(varchar, text) returns boolean language sql immutable as $$ select lower(rtrim($1, ' ')) operator(pg_catalog.=) lower(rtrim($2, ' ')) $$;
+create or replace function tsql_texto_diferente(varchar, text) returns boolean language sql immutable as $$ select lower(rtrim($1, ' ')) operator(pg_catalog.<>) lower(rtrim($2, ' ')) $$;
+create or replace function tsql_texto_igual(text, text) returns boolean language sql immutable as $$ select lower(rtrim($1, ' ')) operator(pg_catalog.=) lower(rtrim($2, ' ')) $$;
+create or replace function tsql_texto_diferente(text, text) returns boolean language sql immutable as $$ select lower(rtrim($1, ' ')) operator(pg_catalog.<>) lower(rtrim($2, ' ')) $$;
+create or replace function tsql_texto_como(text, text) returns boolean language sql immutable as $$ select $1 operator(pg_catalog.~~*) $2 $$;
+create or replace function tsql_texto_nao_como(text, text) returns boolean language sql immutable as $$ select $1 operator(pg_catalog.!~~*) $2 $$;
 do $$
 begin
   if not exists (select 1 from pg_operator where oprname = '=' and oprleft = 'varchar'::regtype and oprright = 'text'::regtype) then
     create operator = (leftarg = varchar, rightarg = text, function = tsql_texto_igual, negator = <>, restrict = eqsel, join = eqjoinsel);
     create operator <> (leftarg = varchar, rightarg = text, function = tsql_texto_diferente, negator = =, restrict = neqsel, join = neqjoinsel);
   end if;
+  if not exists (select 1 from pg_operator where oprname = '=' and oprleft = 'text'::regtype and oprright = 'text'::regtype and oprnamespace = 'public'::regnamespace) then
+    create operator public.= (leftarg = text, rightarg = text, function = tsql_texto_igual, commutator = operator(public.=), negator = operator(public.<>), restrict = eqsel, join = eqjoinsel);
+    create operator public.<> (leftarg = text, rightarg = text, function = tsql_texto_diferente, commutator = operator(public.<>), negator = operator(public.=), restrict = neqsel, join = neqjoinsel);
+    create operator public.~~ (leftarg = text, rightarg = text, function = tsql_texto_como, negator = operator(public.!~~), restrict = iclikesel, join = iclikejoinsel);
+    create operator public.!~~ (leftarg = text, rightarg = text, function = tsql_texto_nao_como, negator = operator(public.~~), restrict = icnlikesel, join = icnlikejoinsel);
+  end if;
+  execute format('alter database %I set search_path = "$user", public, pg_catalog', current_database());
 end $$;
 -- T-SQL's DATEDIFF(part, start, end) (the translation quotes the part): the part's boundaries crossed between the two.
 create or replace function datediff(parte text, inicio timestamp, fim timestamp) returns integer language sql immutable as

@@ -99,6 +99,46 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "2" }, Pesquisar(new FormPesCargas(), "numero", campos => campos[0].Text = "2"));
         }
 
+        /// <summary>
+        /// The notes search (FormPesNotas) filtered in its own dialog by a lowered part of the
+        /// customer's name, as FormPes lowers the filter: the note stored in upper case is found,
+        /// as the product database's collation, which ignores case, finds it.
+        /// </summary>
+        [Fact]
+        public void PesquisaDeNotasFiltraPeloNomeEmMinusculas()
+        {
+            NFeEnvioTests.Executar("insert into NOTAS (HANDLE, NUMERO, DATA, PESSOA_NOME) values (9501, '501', @p0, 'MARCIA SOUZA LIMA'), (9502, '502', @p0, 'PAULO TAVARES')", DateTime.Today);
+            var usuario = GlobalUsuario.Usuario;
+            // The user sees every seller's notes and those of none, as the search's seller clause reads her.
+            GlobalUsuario.Usuario = new Usuario { Handle = usuario.Handle, Login = usuario.Login, Nome = usuario.Nome, VisualizarTodosVendedores = true, VisualizarMovimentosSemVendedor = true };
+            try
+            {
+                using (var pesquisa = new FormPesNotas())
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    // The dialog the search opens first takes the dates it requires and the name.
+                    bool aplicado = false;
+                    timer.Tick += (s, e) =>
+                    {
+                        var filtro = Application.OpenForms.OfType<Zalneren.Forms.Forms.Util.FormFiltroPesquisaNotas>().SingleOrDefault(f => f.Visible);
+                        if (filtro == null || aplicado)
+                            return;
+                        aplicado = true;
+                        Tela.Campo<BaseEdit>(filtro, "edtDataInicial").EditValue = DateTime.Today.AddDays(-1);
+                        Tela.Campo<BaseEdit>(filtro, "edtDataFinal").EditValue = DateTime.Today.AddDays(1);
+                        Tela.Campo<BaseEdit>(filtro, "edtPessoaNome").Text = "%marcia%";
+                        filtro.BeginInvoke(new Action(() => typeof(Zalneren.Forms.Forms.Util.FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtro, new object[] { filtro, EventArgs.Empty })));
+                    };
+                    timer.Start();
+                    pesquisa.Show();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "MARCIA SOUZA LIMA" }, Enumerable.Range(0, pesquisa.gridViewPes.RowCount)
+                        .Select(i => Convert.ToString(pesquisa.gridViewPes.GetRowCellValue(i, "pessoa_nome"))).ToArray());
+                }
+            }
+            finally { GlobalUsuario.Usuario = usuario; }
+        }
+
         [Fact]
         public void TodaDefinicaoEnviadaRodaNoBanco()
         {
