@@ -193,7 +193,8 @@ namespace Zalneren.Trade.Tests
         /// <summary>
         /// The NF-e manager as the menu opens it (on the user's branch): the sent note of the
         /// sale screens (origin P) is listed, a correction letter sent for it keeps its event and is
-        /// viewed, and Cancelar with a reason cancels it at the fiscal stand-in and in its billing.
+        /// viewed, and Cancelar with a reason cancels it at the fiscal stand-in and in its billing;
+        /// its items are back in stock.
         /// </summary>
         [Fact]
         public void GerenciadorNFeListaANotaEnviadaECancela()
@@ -209,12 +210,17 @@ namespace Zalneren.Trade.Tests
             using (var cp = System.Diagnostics.Process.Start("cp", "'" + typeof(NFeX.spdNFeX).Assembly.Location + @"' 'C:\Windows\System32\NFeX.dll'"))
                 cp.WaitForExit();
             int nota = Nota(9351, 55);
+            // Its items move the stock (the sale takes them out).
             Executar("update NOTAS set NF_ORIGEM = 'P', DATA_EMISSAO = current_date where HANDLE = 9351;" +
+                "update ITENS_NOTA set ESTOQUE = 1, ENT_SAI = 'S' where NTA_HANDLE = 9351;" +
                 "update ConfigNfe set CertificadoNome = 'CN=MERCADO EXEMPLO LTDA:12345678000195, OU=Certificado PJ A1, O=ICP-Brasil, C=BR' where HANDLE = 9351;" +
                 "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9351, 'GERAL', 'UTILIZA_MODULO_NFE', 'SIM')");
             using (var controller = new NFeController())
                 Assert.True(controller.GetEnviarReceita("enviar", nota.ToString(), null).IsValid);
             string chave = new EntityManagerBLL().Consultar<NotaNfe>(n => n.NtaHandle.Handle == nota).First().Chave;
+            // The branch's stock of the note's two items (f_Est_Item), as the order item screen reads it.
+            Func<int[]> estoque = () => new[] { nota, nota + 1 }.Select(i => PedidoBLL.ConsultaQtdeEstoque(i, nota).Single().SALDO).ToArray();
+            Assert.Equal(new[] { -2, -1 }, estoque());
             // The same key's letter of an earlier run would be a duplicate.
             File.Delete(Zalneren.EDoc.NFe.Componente.Config.getPathArquivoXmlCartaCorrecao(chave, "1", "12345678000195", null));
 
@@ -266,6 +272,8 @@ namespace Zalneren.Trade.Tests
             Assert.True(cancelada.NfeStatus == "CANCELADA", string.Join(" | ", mensagens));
             Assert.Equal("Nota emitida com o valor errado", cancelada.CancMotivo);
             Assert.False(string.IsNullOrEmpty(new EntityManagerBLL().Consultar<NotaNfe>(n => n.NtaHandle.Handle == nota).First().NrProtCancelamento));
+            // The cancelled note's items are back in stock.
+            Assert.Equal(new[] { 0, 0 }, estoque());
         }
     }
 }
