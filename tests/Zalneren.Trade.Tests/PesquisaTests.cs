@@ -99,6 +99,48 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "2" }, Pesquisar(new FormPesCargas(), "numero", campos => campos[0].Text = "2"));
         }
 
+        /// <summary>
+        /// The note types search's Duplicar, confirmed: the focused note type is copied under a new
+        /// key (the product database's p_DuplicarTipoNota) and the copy opens in its maintenance screen.
+        /// </summary>
+        [Fact]
+        public void DuplicarTipoDeNotaAbreACopia()
+        {
+            // The parameter the program's start reads after the login, which the maintenance screens use.
+            Zalneren.Forms.Program.editarCaixaAlta = new ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
+            var em = new EntityManagerBLL();
+            var tipoNota = new Zalneren.Entity.Tiponota { Descricao = "Venda a duplicar", ModeloDocto = 55, Mostra = 1 };
+            em.InsertAutoTransaction(tipoNota);
+            var abertas = new System.Collections.Generic.List<object>();
+            using (var pesquisa = new FormPesTipoNota())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                pesquisa.Show();
+                Application.DoEvents();
+                var grade = pesquisa.gridViewPes;
+                grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).Single(i => Convert.ToInt32(grade.GetRowCellValue(i, "handle")) == tipoNota.Handle);
+                // Each question is answered yes; the maintenance screen that opens is noted and closed.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != pesquisa).ToList())
+                    {
+                        if (caixa is FormMan tela && !abertas.Contains(tela.KeyValue)) { abertas.Add(tela.KeyValue); tela.Close(); }
+                        else if (caixa.GetType().Name == "MessageBoxForm")
+                        {
+                            var sim = caixa.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                            if (sim != null) sim.PerformClick(); else caixa.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                typeof(FormPesTipoNota).GetMethod("btnDuplicar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, new object[] { pesquisa, EventArgs.Empty });
+            }
+            em.Clear();
+            var copia = em.Consultar<Zalneren.Entity.Tiponota>(t => t.Descricao == "Venda a duplicar" && t.Handle != tipoNota.Handle).ToList().Single();
+            Assert.Equal(((short)55, (byte)1), (copia.ModeloDocto, copia.Mostra));
+            Assert.Equal(new object[] { copia.Handle }, abertas);
+        }
+
         [Fact]
         public void TodaDefinicaoEnviadaRodaNoBanco()
         {
