@@ -124,7 +124,7 @@ namespace Zalneren.Trade.Tests
                 {
                     foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != pesquisa).ToList())
                     {
-                        if (caixa is FormMan tela && !abertas.Contains(tela.KeyValue)) { abertas.Add(tela.KeyValue); tela.Close(); }
+                        if (caixa is FormMan tela && !abertas.Contains(tela.KeyValue)) { abertas.Add(tela.KeyValue); tela.BeginInvoke(new Action(tela.Close)); }
                         else if (caixa.GetType().Name == "MessageBoxForm")
                         {
                             var sim = caixa.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
