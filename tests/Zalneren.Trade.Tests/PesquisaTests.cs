@@ -99,6 +99,21 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "2" }, Pesquisar(new FormPesCargas(), "numero", campos => campos[0].Text = "2"));
         }
 
+        [Fact]
+        public void TodaDefinicaoEnviadaRodaNoBanco()
+        {
+            // Each shipped definition, lowered and without a filter as FormPes runs it: a mapping
+            // that changes under a definition shows here.
+            var erros = new System.Collections.Generic.List<string>();
+            var manager = new EntityManagerBLL();
+            foreach (var pesquisa in manager.Consultar<Zalneren.Entity.Pesquisa>(p => p.Handle > 0))
+            {
+                try { new FilterBLL(manager).NativeQuery(pesquisa.Instrucaosql.ToLower(), ""); }
+                catch (Exception ex) { erros.Add(pesquisa.Chave + ": " + ex.Message); }
+            }
+            Assert.Empty(erros);
+        }
+
         /// <summary>
         /// The note types search's Duplicar, confirmed: the focused note type is copied under a new
         /// key (the product database's p_DuplicarTipoNota) and the copy opens in its maintenance screen.
@@ -139,21 +154,6 @@ namespace Zalneren.Trade.Tests
             var copia = em.Consultar<Zalneren.Entity.Tiponota>(t => t.Descricao == "Venda a duplicar" && t.Handle != tipoNota.Handle).ToList().Single();
             Assert.Equal(((short)55, (byte)1), (copia.ModeloDocto, copia.Mostra));
             Assert.Equal(new object[] { copia.Handle }, abertas);
-        }
-
-        [Fact]
-        public void TodaDefinicaoEnviadaRodaNoBanco()
-        {
-            // Each shipped definition, lowered and without a filter as FormPes runs it: a mapping
-            // that changes under a definition shows here.
-            var erros = new System.Collections.Generic.List<string>();
-            var manager = new EntityManagerBLL();
-            foreach (var pesquisa in manager.Consultar<Zalneren.Entity.Pesquisa>(p => p.Handle > 0))
-            {
-                try { new FilterBLL(manager).NativeQuery(pesquisa.Instrucaosql.ToLower(), ""); }
-                catch (Exception ex) { erros.Add(pesquisa.Chave + ": " + ex.Message); }
-            }
-            Assert.Empty(erros);
         }
     }
 }
