@@ -254,7 +254,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumnCollection Columns { get { return columns; } }
         public ColumnViewOptionsBehavior OptionsBehavior { get; protected set; } = new ColumnViewOptionsBehavior();
-        public ColumnViewOptionsSelection OptionsSelection { get; } = new ColumnViewOptionsSelection();
+        public ColumnViewOptionsSelection OptionsSelection { get; protected set; } = new ColumnViewOptionsSelection();
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
         public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
         public string GroupFormat { get; set; } = "{0}: [#image]{1} {2}";

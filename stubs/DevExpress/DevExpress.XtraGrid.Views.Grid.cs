@@ -166,8 +166,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridView : ColumnView
     {
-        public GridView() { base.OptionsBehavior = new GridOptionsBehavior(); }
-        public GridView(GridControl grid) : base(grid) { base.OptionsBehavior = new GridOptionsBehavior(); }
+        public GridView() { base.OptionsBehavior = new GridOptionsBehavior(); base.OptionsSelection = new GridOptionsSelection(); }
+        public GridView(GridControl grid) : base(grid) { base.OptionsBehavior = new GridOptionsBehavior(); base.OptionsSelection = new GridOptionsSelection(); }
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public new GridOptionsView OptionsView { get; } = new GridOptionsView();
@@ -175,7 +175,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
-        public new GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public new GridOptionsSelection OptionsSelection { get { return (GridOptionsSelection)base.OptionsSelection; } }
         public new GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public int RowHeight { get; set; } = -1;

@@ -269,6 +269,89 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(162m, totalNaTela);
         }
 
+        /// <summary>
+        /// Two orders of a batch invoiced together from the batch screen (FormPesPedidosLote): its
+        /// Pedidos lists the batch's orders, all are selected and Faturar (confirmed) makes one note of
+        /// both (pPedido_Gerar_FaturamentoAgrupado), with their items, total and instalment, and writes
+        /// both orders off.
+        /// </summary>
+        [Fact]
+        public void PedidosDoLoteFaturadosJuntosPelaTelaDoLote()
+        {
+            var em = new EntityManagerBLL();
+            var comprador = new Pessoas { FilHandle = GlobalConfig.Config.FilHandle, Codigo = 42, Nome = "ARMAZEM LOTE", Tipo = "J", Ativo = true, Indcli = true, Contribuinte = true };
+            em.InsertAutoTransaction(comprador);
+            var lote = new PedidosLote { Descricao = "ENTREGA SEXTA", Numero = 1, Data = DateTime.Today, NtaData = DateTime.Today, NtaDataSaida = DateTime.Today };
+            em.InsertAutoTransaction(lote);
+            var pedidos = new[] { (parafuso, 2m, 40.5m), (porca, 3m, 27m) }.Select(p =>
+            {
+                var pedido = new GPedidos { FilHandle = GlobalConfig.Config.FilHandle, PesHandle = comprador, VenHandle = vendedor, TpedHandle = tipoPedido, CndHandle = condicao, PedlHandle = lote,
+                    Modelo = tipoPedido.Modelo, Data = DateTime.Today, FSituacao = "Pendente", Financeiro = "L", TotalItens = p.Item2 * p.Item3, Total = p.Item2 * p.Item3 };
+                em.InsertAutoTransaction(pedido);
+                em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, FilHandle = pedido.FilHandle.Handle, IteHandle = p.Item1, ItemDescricao = p.Item1.Descricao, ItemQuant = p.Item2,
+                    ItemValor = p.Item3, ItemSubtotal = p.Item2 * p.Item3, ItemTotal = p.Item2 * p.Item3, FSaldo = p.Item2 });
+                return pedido;
+            }).ToList();
+            em.Clear();
+
+            var mensagens = new List<string>();
+            Exception erro = null;
+            using (var pesquisa = new FormPesPedidosLote())
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f.Tag == null).ToList())
+                    {
+                        if (tela is FormFiltroPesquisaPedido filtro)
+                        {
+                            filtro.Tag = "aplicado";
+                            filtro.BeginInvoke(new Action(() => Tela.Chamar(filtro, "btnAplicaFiltro_Click", filtro, EventArgs.Empty)));
+                        }
+                        else if (tela is FormPesPedido pedidosDoLote)
+                        {
+                            pedidosDoLote.Tag = "faturado";
+                            pedidosDoLote.BeginInvoke(new Action(() =>
+                            {
+                                try
+                                {
+                                    Tela.Chamar(pedidosDoLote, "btnSelecionarTodos_Click", pedidosDoLote, EventArgs.Empty);
+                                    Tela.Chamar(pedidosDoLote, "btnFaturar_Click", pedidosDoLote, EventArgs.Empty);
+                                }
+                                catch (Exception ex) { erro = ex; }
+                                pedidosDoLote.Close();
+                            }));
+                        }
+                        else if (tela.Modal && tela != pesquisa)
+                        {
+                            var texto = string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(c => c.GetValue(tela))
+                                .Select(v => v is DevExpress.XtraEditors.MemoEdit m ? m.Text : v as string).Where(t => !string.IsNullOrEmpty(t)));
+                            mensagens.Add(texto);
+                            // The grouped note is not opened for viewing.
+                            tela.DialogResult = texto.Contains("Deseja visualizar a nota") ? DialogResult.No : DialogResult.Yes;
+                        }
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                pesquisa.gridViewPes.FocusedRowHandle = Enumerable.Range(0, pesquisa.gridViewPes.RowCount).Single(i => (int)pesquisa.gridViewPes.GetRowCellValue(i, "handle") == lote.Handle);
+                Tela.Chamar(pesquisa, "btnPedidos_Click", pesquisa, EventArgs.Empty);
+            }
+            if (erro != null)
+                throw new Exception(string.Join(" | ", mensagens), erro);
+            em.Clear();
+            var notas = pedidos.Select(p => em.Consultar<NotaPedido>(n => n.GpeHandle.Handle == p.Handle).Select(n => n.NtaHandle).Distinct().ToList().SingleOrDefault()).ToList();
+            Assert.True(notas[0] != null && notas[0] == notas[1], string.Join(" | ", mensagens));
+            Assert.Equal(new[] { "Baixado", "Baixado" }, pedidos.Select(p => em.Load<GPedidos>(p.Handle).FSituacao));
+            Assert.Equal((tipoPedido.TnoHandle.Handle, comprador.Handle, 162m), (notas[0].TnoHandle.Handle, notas[0].PesHandle.Handle, notas[0].Total));
+            Assert.Equal(new[] { ("PARAFUSO", 81m), ("PORCA", 81m) },
+                em.Consultar<ItensNota>(i => i.NtaHandle.Handle == notas[0].Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteDescricao, i.Total)));
+            // The condition's one instalment from the note's date, a Sunday moved to the Monday (p_Gera_Parcelas).
+            var vencimento = DateTime.Today.AddDays(DateTime.Today.AddDays(30).DayOfWeek == DayOfWeek.Sunday ? 31 : 30);
+            Assert.Equal(new[] { (162m, vencimento) }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == notas[0].Handle).ToList().Select(p => (p.Valor, p.Vencimento.Date)));
+        }
+
         private static f_CalculaImposto Imposto(Itens item, Pessoas pessoa, int modelo = 55) =>
             TributacaoBLL.getCalculoImpostos(modelo, tipoPedido.TnoHandle.TribAplicHandle.Handle, GlobalConfig.Config.FilHandle.Handle, parana.Handle, parana.Handle,
                 item.Handle, pessoa.Handle, 100m, 0m, 0m, 0m, 0m, DateTime.Today, 55, 0, 0, 1m).Single();
