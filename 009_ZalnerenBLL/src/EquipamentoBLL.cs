@@ -25,7 +25,7 @@ namespace Zalneren.BLL
     }
 
     /// <summary>
-    /// Lists only services with Status "pendente". Each null or empty filter is skipped, and filial
+    /// Lists only services with Status "Pendente" (as the service screen saves it). Each null or empty filter is skipped, and filial
     /// 0 or less means all branches. Both date bounds are inclusive.
     /// </summary>
     public IList<EquipamentoServicos> ListServicosEquipamento(DateTime? datainicial, DateTime? datafinal, System.Collections.ICollection pessoas, string tipo_servico, System.Collections.ICollection equipamento, int filial)
@@ -49,7 +49,7 @@ namespace Zalneren.BLL
       if (equipamento != null)
         criteria.Add(Expression.In("EquipamentoHandle", equipamento));
 
-      criteria.Add(Expression.Eq("Status", "pendente"));
+      criteria.Add(Expression.Eq("Status", "Pendente"));
 
 
       if (filial > 0)
