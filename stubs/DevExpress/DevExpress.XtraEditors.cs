@@ -698,7 +698,8 @@ namespace DevExpress.XtraEditors
             get { return Properties.Items.IndexOf(EditValue); }
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         }
-        public object SelectedItem { get { return SelectedIndex >= 0 ? EditValue : null; } set { EditValue = value; } }
+        /// <summary>An object that is not one of the items (the screens' SelectedItem = -1) selects none.</summary>
+        public object SelectedItem { get { return SelectedIndex >= 0 ? EditValue : null; } set { SelectedIndex = Properties.Items.IndexOf(value); } }
 
         protected override void OnEditValueChanged()
         {
