@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -318,6 +319,43 @@ namespace Zalneren.Trade.Tests
             var cliente = Assert.Single(Newtonsoft.Json.Linq.JArray.Parse(corpo));
             Assert.Equal("Transportes Ativos Ltda|11222333000181|ISENTO|Rua C|30|2|4113700",
                 string.Join("|", new[] { "RazaoSocial", "Cnpj", "Inscricao", "Endereco", "Numero", "RegimeEspecial" }.Select(c => (string)cliente[c]).Concat(new[] { (string)cliente["Municipio"]["Codigo"] })));
+        }
+
+        /// <summary>
+        /// The missing numbers of a series: the branch's own NF-e of series 1 issued in December hold
+        /// 1, 2, 4 and 7; the routine's Confirmar writes 3, 5 and 6 to the list it opens. A note of
+        /// another series, one issued later and a supplier's note stay out.
+        /// </summary>
+        [Fact]
+        public void NumerosAusentesDaSerieVaoParaALista()
+        {
+            var em = new EntityManagerBLL();
+            void Nota(string numero, string serie, DateTime data, string origem = "P") =>
+                em.InsertAutoTransaction(new Notas { FilHandle = banco.Filial, ModeloDocto = 55, Serie = serie, Numero = numero, DataEmissao = data, NfOrigem = origem });
+            foreach (var numero in new[] { "000000001", "000000002", "000000004", "000000007" })
+                Nota(numero, "1", new DateTime(2026, 12, 10));
+            Nota("000000005", "2", new DateTime(2026, 12, 10));
+            Nota("000000006", "1", new DateTime(2027, 1, 2));
+            Nota("000000009", "1", new DateTime(2026, 12, 10), "T");
+            string lista = Zalneren.Util.AppConfig.getPathTrade() + "Notas_Numero_Ausentes.txt";
+            File.Delete(lista);
+            // The list opens in Windows' Notepad: here a notepad.exe on the PATH that notes the file it is given.
+            string bloco = Pasta("notepad"), aberto = Path.Combine(bloco, "aberto.txt");
+            File.WriteAllText(Path.Combine(bloco, "notepad.exe"), "#!/bin/sh\necho \"$1\" > '" + aberto + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(bloco, "notepad.exe")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", bloco + ":" + Environment.GetEnvironmentVariable("PATH"));
+
+            using (var tela = new FormRotListaNotasNumerosAusentes())
+            {
+                Abrir(tela);
+                tela.lkpFilial.Text = banco.Filial.Handle + "|Matriz";
+                tela.edtDataEmissaoIni.EditValue = new DateTime(2026, 12, 1);
+                tela.edtDataEmissaoFim.EditValue = new DateTime(2026, 12, 31);
+                Clicar(tela, "btnConfirmar_Click");
+            }
+            Assert.Equal("3,5,6", File.ReadAllText(lista).Trim());
+            for (int i = 0; i < 50 && !File.Exists(aberto); i++) Thread.Sleep(100);
+            Assert.Equal(lista, File.ReadAllText(aberto).Trim());
         }
 
         /// <summary>An authorised NF-e from a supplier to the branch: two items, total 35.50.</summary>
