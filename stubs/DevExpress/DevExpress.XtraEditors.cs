@@ -1095,7 +1095,7 @@ namespace DevExpress.XtraEditors
         public event EventHandler PositionChanged;
         public int Position
         {
-            get { return EditValue == null ? 0 : Convert.ToInt32(EditValue); }
+            get { return EditValue == null || "".Equals(EditValue) ? 0 : Convert.ToInt32(EditValue); }
             set { EditValue = Math.Max(Properties.Minimum, Math.Min(Properties.Maximum, value)); }
         }
         public void PerformStep() { Position += Properties.Step; }

@@ -65,7 +65,7 @@ namespace Zalneren.Forms.Forms.Rotina
                     codigo = listInativar.CODIGO,
                     nome = listInativar.NOME,
                     fantasia = listInativar.FANTASIA,
-                    cgc_cpf = listInativar.FANTASIA
+                    cgc_cpf = listInativar.CGC_CPF
                 });
             }
 
