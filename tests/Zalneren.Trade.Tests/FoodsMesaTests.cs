@@ -23,15 +23,18 @@ namespace Zalneren.Trade.Tests
     /// </summary>
     public class FoodsMesaTests : IClassFixture<BackupDocumentosTests.Banco>
     {
-        [Fact]
-        public void MesaComDoisItensPagaEmDinheiroFechaEmPedidoENota()
+        /// <summary>
+        /// The user "garcom" on branch 9401 with its Foods settings (the table order type at the menu's price
+        /// table, its NFC-e note type, the consumer and the waiter), the cash condition, table 7 free and
+        /// the menu's items 101 (X-BURGER, 18.00) and 102 (REFRIGERANTE, 6.00).
+        /// </summary>
+        internal static (SigFiliais filial, Tipopedido tipoMesa, Pessoas consumidor, Condicoes dinheiro, FoodsMesas mesa) Cardapio(EntityManagerBLL em)
         {
             Tela.Garantir();
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
             GlobalUsuario.Usuario = new Usuario { Login = "garcom", Administrador = true };
             Zalneren.Forms.Util.GlobalConfig.setAtualizarGlobalConfig(new Config { ArredondaQtd = 0.001m, ArredondaVlr = 0.01m });
             Zalneren.Forms.Util.GlobalConfig.ConfigLicenca = new ConfigLicenca { CnpjCpfCliente = "12.345.678/0001-95" };
-            var em = new EntityManagerBLL();
             NFeEnvioTests.FilialComNFCe(9401);
             var filial = em.Load<SigFiliais>(9401);
             NFeEnvioTests.TributacaoGeral(em);
@@ -71,6 +74,14 @@ namespace Zalneren.Trade.Tests
                 em.InsertAutoTransaction(new Itetabfor { IteHandle = item, TabHandle = tabela, Valor11 = preco });
             }
             em.Clear();
+            return (filial, tipoMesa, consumidor, dinheiro, mesa);
+        }
+
+        [Fact]
+        public void MesaComDoisItensPagaEmDinheiroFechaEmPedidoENota()
+        {
+            var em = new EntityManagerBLL();
+            var (_, _, _, dinheiro, mesa) = Cardapio(em);
 
             var mensagens = new List<string>();
             Exception erro = null;
