@@ -20,7 +20,8 @@ namespace Zalneren.Entity
         public virtual string Status { get; set; }
         public virtual string UsuAlteracao { get; set; }
         public virtual decimal Valor { get; set; }
-        public virtual int _QuantidadeSolicitar { get; set; }
-        public virtual decimal _TotalSolicitar { get; set; }
+        /// <summary>What is left to request for purchase: the quantity less what stock served.</summary>
+        public virtual decimal _QuantidadeSolicitar { get { return Quantidade - QuantidadeAtendidaEstoque; } }
+        public virtual decimal _TotalSolicitar { get { return _QuantidadeSolicitar * Valor; } }
     }
 }
