@@ -100,6 +100,23 @@ namespace Zalneren.QuaviLor.Tests
         }
 
         [Fact]
+        public void Mesa_Trocada_Pelo_Garcom_Leva_Seu_Pedido_A_Mesa_Livre()
+        {
+            using (var contexto = new QuabeRoDataContext())
+            {
+                contexto.Mesa.Add(new Mesa { Handle = 4, Numero = "4", Status = "LIVRE", Ativo = true, Quantidade = 0, HandlePedido = 0 });
+                contexto.SaveChanges();
+            }
+            var salvo = Post("api/pedido/Salvar", new[] { new { NumeroMesa = "3", HandleGarcom = 7, HandleItem = 50, DescricaoItem = "PIZZA", Quantidade = 1m, Valor = 42.5m } });
+            Assert.True((bool)salvo["IsValid"], salvo.ToString());
+
+            var trocada = Post("api/mesa/trocarmesa", new { Numero = "3", HandleMesaDestino = 4, HandleGarcom = 7 });
+            Assert.True((bool)trocada["IsValid"], trocada.ToString());
+            using (var contexto = new QuabeRoDataContext())
+                Assert.Equal(new[] { ("LIVRE", 0), ("OCUPADA", 11) }, contexto.Mesa.OrderBy(m => m.Handle).ToList().Select(m => (m.Status, m.HandlePedido ?? 0)));
+        }
+
+        [Fact]
         public void Visao_Do_Garcom_Mostra_Os_Itens_Da_Mesa_Aos_Seus_Precos()
         {
             var salvo = Post("api/pedido/Salvar", new[]
