@@ -181,15 +181,15 @@ namespace Zalneren.BLL
                 cmd.CommandTimeout = NHibernateSessionManager.CommandTimeout; // Para este objeto o Command Timeout e maior para evitar Erro de Timeout quando demora a validar
                 
                 // Parametros de Entrada
-                Parametro(cmd, "@p_HandleOS", DbType.Int32).Value = osHandle;
+                GeradorHandle.Parametro(cmd, "@p_HandleOS", DbType.Int32, osHandle);
                 // The procedure returns its message through this output parameter. The cast to
                 // String below throws if the procedure leaves it as DBNull.
-                Parametro(cmd, "@p_MensagemRetorno", DbType.AnsiString).Direction = ParameterDirection.Output;
+                GeradorHandle.Parametro(cmd, "@p_MensagemRetorno", DbType.AnsiString, null).Direction = ParameterDirection.Output;
                 // A value of 0 means the whole OS is validated and not a single item.
-                Parametro(cmd, "@p_HandleOSItens", DbType.Int32).Value = 0;
+                GeradorHandle.Parametro(cmd, "@p_HandleOSItens", DbType.Int32, 0);
 
                 // Verificar se existe um Handle para NFe, Para OS de Faturamento exclusão não pode ser permitida
-                Parametro(cmd, "@p_VerificarNFe", DbType.Int32).Value = Convert.ToInt32(VerificarNFe);                          
+                GeradorHandle.Parametro(cmd, "@p_VerificarNFe", DbType.Int32, Convert.ToInt32(VerificarNFe));                          
 
                 // Procedure não retorna os dados
                 cmd.ExecuteNonQuery();
@@ -221,9 +221,9 @@ namespace Zalneren.BLL
                 cmd.CommandTimeout = NHibernateSessionManager.CommandTimeout;
 
                 // Parametros de Entrada
-                Parametro(cmd, "@p_HandleOS", DbType.Int32).Value = osHandle;
-                Parametro(cmd, "@p_MensagemRetorno", DbType.AnsiString).Direction = ParameterDirection.Output;
-                Parametro(cmd, "@p_HandleOSItens", DbType.Int32).Value = osHandleItens;
+                GeradorHandle.Parametro(cmd, "@p_HandleOS", DbType.Int32, osHandle);
+                GeradorHandle.Parametro(cmd, "@p_MensagemRetorno", DbType.AnsiString, null).Direction = ParameterDirection.Output;
+                GeradorHandle.Parametro(cmd, "@p_HandleOSItens", DbType.Int32, osHandleItens);
 
                 // Procedure não retorna os dados
                 cmd.ExecuteNonQuery();
@@ -250,15 +250,6 @@ namespace Zalneren.BLL
             if (sessao.Transaction != null)
                 sessao.Transaction.Enlist(comando);
             return comando;
-        }
-
-        private static System.Data.Common.DbParameter Parametro(System.Data.Common.DbCommand comando, string nome, DbType tipo)
-        {
-            var parametro = comando.CreateParameter();
-            parametro.ParameterName = nome;
-            parametro.DbType = tipo;
-            comando.Parameters.Add(parametro);
-            return parametro;
         }
 
         /// <summary>
