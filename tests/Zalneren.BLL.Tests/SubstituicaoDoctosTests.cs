@@ -47,7 +47,7 @@ namespace Zalneren.BLL.Tests
             var lido = new EntityManagerBLL();
             lido.Clear();
             var novo = lido.Consultar<RpSubstituicaoDocto>(d => d.RpsHandle.Handle == substituicao && d.Tipo == "D").Single().RPHandle;
-            Assert.Equal((150m, 150m, "Norm", DateTime.Today.AddDays(30)), (novo.Valor, novo.Saldo, novo.Situacao, novo.DtVenc));
+            Assert.Equal((150m, 150m, "Norm", parcela.Vencimento_da_Parcela), (novo.Valor, novo.Saldo, novo.Situacao, novo.DtVenc));
             Assert.Equal(150m, lido.Consultar<Movimentos>(m => m.RPHandle.Handle == novo.Handle && m.LgPctaHandleFin.Handle == receita.Handle).Sum(m => m.Valor));
             Assert.All(documentos, d => Assert.Equal((0m, "BxT"), (lido.Load<Recpag>(d.Handle).Saldo, lido.Load<Recpag>(d.Handle).Situacao)));
 

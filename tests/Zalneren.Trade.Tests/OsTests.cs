@@ -56,8 +56,10 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(os);
             em.InsertAutoTransaction(new OsItens { HandleOs = os, HandleItem = oleo, DescricaoItem = "ÓLEO", TipoItem = "Produto", Quantidade = 2, ValorUnitario = 25m, ValorTotal = 50m });
             em.InsertAutoTransaction(new OsItens { HandleOs = os, HandleItem = troca, DescricaoItem = "TROCA DE ÓLEO", TipoItem = "Serviço", Quantidade = 1, ValorUnitario = 80m, ValorTotal = 80m });
+            // Due in 30 days, a Sunday moved to the Monday as p_Gera_Parcelas moves it.
+            var vencimento = DateTime.Today.AddDays(DateTime.Today.AddDays(30).DayOfWeek == DayOfWeek.Sunday ? 31 : 30);
             foreach (var (tipo, valor) in new[] { ("Produto", 50m), ("Serviço", 80m) })
-                em.InsertAutoTransaction(new OsParcelas { HandleOs = os, Tipo = tipo, Valor = valor, DataVencimento = DateTime.Today.AddDays(30), HandleTipoDocumento = documento });
+                em.InsertAutoTransaction(new OsParcelas { HandleOs = os, Tipo = tipo, Valor = valor, DataVencimento = vencimento, HandleTipoDocumento = documento });
             em.Clear();
 
             var mensagens = new List<string>();
@@ -108,7 +110,7 @@ namespace Zalneren.Trade.Tests
             {
                 Assert.Equal((tipo.Handle, cliente.Handle, total, os.Handle), (nota.TnoHandle.Handle, nota.PesHandle.Handle, nota.Total, nota.OsHandle));
                 Assert.Equal(item, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).Single().IteDescricao);
-                Assert.Equal(new[] { (total, "Receber", DateTime.Today.AddDays(30), os.Handle) },
+                Assert.Equal(new[] { (total, "Receber", vencimento, os.Handle) },
                     em.Consultar<Recpag>(r => r.NtaHandle == nota.Handle).ToList().Select(r => (r.Saldo, r.Conta, r.DtVenc.Date, r.OsHandle ?? 0)));
             }
             Assert.Equal(-2, PedidoBLL.ConsultaQtdeEstoque(oleo.Handle, filial.Handle).Single().SALDO);
