@@ -185,6 +185,52 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// The cash terminal opened on an open till previews its summary, the closing report bound
+        /// to the till's figures, through the layout shipped beside the program.
+        /// </summary>
+        [Fact]
+        public void CaixaTerminalAbertoMostraOResumoDoCaixa()
+        {
+            var em = new EntityManagerBLL();
+            var uf = new Uf { Sigla = "PR", Nome = "Paraná" };
+            em.InsertAutoTransaction(uf);
+            var cidade = new Cidades { Nome = "Curitiba", UfHandle = uf };
+            em.InsertAutoTransaction(cidade);
+            var filial = new SigFiliais { Nome = "Lanchonete", CidHandle = cidade };
+            em.InsertAutoTransaction(filial);
+            var impressora = new Impressoras { Descricao = "Tela", Destino = "" };
+            em.InsertAutoTransaction(impressora);
+            var banco = new Bancos { Nome = "Caixa balcão", Tipo = "3", FilHandle = filial, ImpHandle = impressora };
+            em.InsertAutoTransaction(banco);
+            var abertura = new MovBanco { BanHandle = banco, Data = DateTime.Today, ES = "E", Valor = 150m, Origem = "Tesouraria", OrigemTipo = "CaixaTerminal" };
+            em.InsertAutoTransaction(abertura);
+            TradeBanco.CriarUsuario("operador", "s3nha!", true);
+            GlobalUsuario.Usuario = em.Consultar<Usuario>(u => u.Login == "operador").First();
+            var caixa = new CaixaTerminal { BanHandle = banco, DataHoraAbertura = DateTime.Now, MbaHandleAbertura = abertura, UsuAbertura = "operador", NomeMaquina = "balcao" };
+            em.InsertAutoTransaction(caixa);
+
+            var janelas = new List<string>();
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var janela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        janelas.Add(string.Join(" ", janela.Controls.OfType<TextBox>().Select(t => t.Text)
+                            .Concat(janela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(janela) as string))));
+                        janela.Close();
+                    }
+                };
+                timer.Start();
+                using (Abrir<FormManCaixaTerminal>(caixa.Handle)) { }
+            }
+            var resumo = Assert.Single(janelas);
+            Assert.Contains("modeloFechamentoCaixa.repx", resumo);
+            Assert.Contains("Lanchonete", resumo);
+            Assert.Contains("150", resumo);
+        }
+
+        /// <summary>
         /// The opening hours screen, as the menu opens it, edits the user's default branch: an
         /// opening hour and the menu's price table typed by its handle are saved on it.
         /// </summary>
