@@ -136,7 +136,7 @@ namespace Zalneren.BLL
             {
                 // A destination chosen by the user overrides the order type's default printer.
                 var destino = string.IsNullOrEmpty(destinoImpressaoExtratoUsuario) ? pedido.TpedHandle.DestinoImpressao.Destino : destinoImpressaoExtratoUsuario;
-                reportExtrato.Imprimir(modelExtrato, destino, @"Foods\ModeloImpressao\modeloExtrato_MesaCartao_ComprovanteCredito.repx");
+                reportExtrato.Imprimir(modelExtrato, destino, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Foods\ModeloImpressao\modeloExtrato_MesaCartao_ComprovanteCredito.repx"));
             }
             return true;
         }
@@ -178,7 +178,7 @@ namespace Zalneren.BLL
 
             var reportMarkup = new Zalneren.BLL.Report.Markup();
 
-            reportMarkup.Imprimir(itemDto, destinoImpressao, @"Relatorios\DevExpress\modeloImpressaoMarkupItem.repx");
+            reportMarkup.Imprimir(itemDto, destinoImpressao, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Relatorios\DevExpress\modeloImpressaoMarkupItem.repx"));
             return true;
         }
 
@@ -197,7 +197,7 @@ namespace Zalneren.BLL
 
             var reportFast = new Zalneren.BLL.Report.FastCliente();
 
-            reportFast.Imprimir(fastDto, destinoImpressao, @"Relatorios\Fast\RelatorioFastCliente.repx");
+            reportFast.Imprimir(fastDto, destinoImpressao, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Relatorios\Fast\RelatorioFastCliente.repx"));
             return true;
         }
        

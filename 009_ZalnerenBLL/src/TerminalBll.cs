@@ -419,7 +419,7 @@ namespace Zalneren.BLL
 
             string repFile = "";
             if (utilizaConferenciaCega)
-                repFile = "Foods\\ModeloImpressao\\modeloFechamentoCaixaConferencia.repx";
+                repFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Foods\\ModeloImpressao\\modeloFechamentoCaixaConferencia.repx");
 
             fechamentoCaixaBll.Imprimir(fechamentoCaixa, caixaTerminal.BanHandle.ImpHandle.Destino, repFile, visualizarTela);
         }
