@@ -5,6 +5,7 @@ using QuaviLor.Negocio.Configuracoes;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
@@ -394,7 +395,7 @@ namespace QuaviLor.Negocio.Pedidos
             if (!pedido.Itens.Any())
                 return new RetornoApi(false, operacao == "Mesa" ? "A mesa informada está vazia." : "O cartão informado está vazio.");
 
-            var tipoPedido = _repositoryReadOnlyTipoPedido.Consultar(c => c.Handle == pedido.HandleTipoPedido).FirstOrDefault();
+            var tipoPedido = _repositoryReadOnlyTipoPedido.Consultar(c => c.Handle == pedido.HandleTipoPedido).Include(i => i.DestinoImpressao).FirstOrDefault();
             if (tipoPedido?.DestinoImpressao == null)
                 return new RetornoApi(false, "Não foi encontrado o destino de impressão do tipo de pedido.");
 
@@ -481,7 +482,7 @@ namespace QuaviLor.Negocio.Pedidos
                 if (!itens.Any())
                     return new RetornoApi(true);
 
-                var tipoPedido = _repositoryReadOnlyTipoPedido.Consultar(c => c.Handle == pedido.HandleTipoPedido).FirstOrDefault();
+                var tipoPedido = _repositoryReadOnlyTipoPedido.Consultar(c => c.Handle == pedido.HandleTipoPedido).Include(i => i.DestinoImpressao).FirstOrDefault();
                 var operacao = pedido.HandleCartao > 0 ? "Cartão" : "Mesa";
                 var numero = pedido.HandleCartao > 0
                     ? _repositoryCartao.Consultar(c => c.Handle == pedido.HandleCartao).Select(s => s.Numero).FirstOrDefault()
