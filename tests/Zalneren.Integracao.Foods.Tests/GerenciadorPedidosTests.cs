@@ -23,7 +23,7 @@ namespace Zalneren.Integracao.Foods.Tests
     /// iFood integration whose Url is a listener on this machine: the two orders it places are
     /// imported through 018's iFood client and listed; the customer button opens the customer form
     /// on the focused one; the one without items is refused on accept, the other accepted into its
-    /// order (pWEB_Atualizar) with its items and instalment.
+    /// order (pWEB_Atualizar) with its items and instalment; Faturar invoices one into a written-off order.
     /// </summary>
     public class GerenciadorPedidosTests : IDisposable
     {
@@ -218,6 +218,49 @@ namespace Zalneren.Integracao.Foods.Tests
                 Assert.Equal(new[] { ("PIZZA", 1m, 32m), ("SUCO", 2m, 12m) },
                     repo.Consultar<GItensPed>(i => i.GpeHandle.Handle == visto.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.IteHandle.Descricao, i.ItemQuant, i.ItemTotal)));
             }
+        }
+
+        /// <summary>
+        /// Faturar (F10) on a polled order: accepted into its order and invoiced through
+        /// PedidosUtil.FaturarPedido in the manager's transaction, the order ends as the invoicing
+        /// procedure closed it ("Baixado", its closing user and date, its items withdrawn), not
+        /// written back from the copies loaded before the invoicing.
+        /// </summary>
+        [Fact]
+        public void FaturaOPedidoAceitoQueFicaBaixado()
+        {
+            var mensagens = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            using (var form = new FormGerenciadorReceberPedidos())
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        mensagens.Add((string)caixa.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(caixa));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                form.Show();
+                var pedidos = Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsWebPedido");
+                var limite = DateTime.Now.AddSeconds(90);
+                while (DateTime.Now < limite && (pedidos.DataSource as IList<WebPedidoDto>)?.Count != 3)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                Assert.True(((IList<WebPedidoDto>)pedidos.DataSource)?.Count == 3, string.Join(" | ", mensagens));
+                foreach (var pedido in (IList<WebPedidoDto>)pedidos.DataSource) pedido.Selecionado = pedido.IdentificadorPedidoWeb == "ped-1001" ? "SIM" : "NÃO";
+                Zalneren.Bi.Tests.Tela.Chamar(form, "btnFaturarPedido_Click", form, EventArgs.Empty);
+                Assert.Contains(mensagens, m => m.Contains("Foi gerada a nota"));
+            }
+            var repo = new EntityManagerBLL();
+            repo.Clear();
+            var faturado = repo.Load<GPedidos>(repo.Consultar<WebPedido>(c => c.IfoodId == "ped-1001").Single().GpeHandle);
+            Assert.Equal(("Baixado", "admin", DateTime.Today), (faturado.FSituacao, faturado.FinUsu, faturado.FinData.Date));
+            Assert.Equal(new[] { (1m, 0m), (2m, 0m) },
+                repo.Consultar<GItensPed>(i => i.GpeHandle.Handle == faturado.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.FQtdRetirada, i.FSaldo)));
         }
     }
 }

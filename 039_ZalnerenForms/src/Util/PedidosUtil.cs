@@ -606,6 +606,10 @@ namespace Zalneren.Forms.Util
                                                                       dataSaida, 
                                                                       (pedido.PedlHandle != null) ? pedido.PedlHandle.NtaGeraParcNota : pedido.TpedHandle.AvisaData,
                                                                       GlobalUsuario.Usuario.Login, caixaTerminalLogado.Handle);
+                        // The procedure has written the order and its items: the copies loaded for
+                        // the checks above are stale and leave the session, so the commit's flush
+                        // does not write them back over the invoiced order.
+                        helper.Clear();
                         helper.CommitTransaction();
                     }
                     catch (System.Data.SqlClient.SqlException ex)
