@@ -228,5 +228,67 @@ namespace Zalneren.Trade.Tests
                 em.ExecuteNonQuery("delete from PARAMETROS where HANDLE = 9741");
             }
         }
+
+        /// <summary>
+        /// The items search's Excluir, answered yes: an item with its accounting row, as the item screen
+        /// saves it, goes with that row; one on a note stays, refused with the search's message.
+        /// </summary>
+        [Fact]
+        public void ItemExcluidoDaPesquisaLevaSuaContabilizacao()
+        {
+            var em = new EntityManagerBLL();
+            var grupo = new Grupos1 { Nome = "BEBIDAS", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var conta = new LgPlanoctas { NReduzido = 402, CDsConta = "Mercadorias", CTpConta = "A" };
+            em.InsertAutoTransaction(conta);
+            var itens = new[] { "701", "702" }.Select(codigo => new Itens { Codigo = codigo, Descricao = "ITEM " + codigo, Gr1Handle = grupo }).ToList();
+            foreach (var item in itens)
+            {
+                em.InsertAutoTransaction(item);
+                em.InsertAutoTransaction(new EnquadramentoItens { IteHandleI = item, IteHandleF = item.Handle, LgPctaHandle = conta, LgPctaHandleFin = conta });
+            }
+            var nota = new Notas { FilHandle = Zalneren.Forms.Util.GlobalConfig.Config.FilHandle, ModeloDocto = 55, Numero = "9", DataEmissao = DateTime.Today };
+            em.InsertAutoTransaction(nota);
+            em.InsertAutoTransaction(new ItensNota { NtaHandle = nota, IteHandle = itens[1], Seq = 1, Quantidade = 1 });
+            em.Clear();
+
+            Assert.Equal(new[] { "", "Não será possível excluir este item, pois ele está vinculado a uma Nota !" }, itens.Select(i => ExcluirDaPesquisa(i.Handle)));
+            em.Clear();
+            Assert.Equal(new[] { (false, 0), (true, 1) },
+                itens.Select(i => (em.Consultar<Itens>(x => x.Handle == i.Handle).Any(), em.Consultar<EnquadramentoItens>(x => x.IteHandleI.Handle == i.Handle).Count())));
+        }
+
+        /// <summary>The item deleted from the items search (its filter applied as it is); the error it ends in, if any.</summary>
+        private static string ExcluirDaPesquisa(int item)
+        {
+            using (var pesquisa = new FormPesItens())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && f.Tag == null).ToList())
+                    {
+                        tela.Tag = "visto";
+                        if (tela is FormFiltroPesquisaItens filtro)
+                            filtro.BeginInvoke(new Action(() => typeof(FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtro, new object[] { filtro, EventArgs.Empty })));
+                        else if (tela.Modal)
+                            tela.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                pesquisa.gridViewPes.FocusedRowHandle = Enumerable.Range(0, pesquisa.gridViewPes.RowCount).Single(i => Convert.ToInt32(pesquisa.gridViewPes.GetRowCellValue(i, "handle")) == item);
+                try
+                {
+                    Tela.Chamar(pesquisa, "btnDelete_Click", pesquisa, EventArgs.Empty);
+                    return "";
+                }
+                catch (Exception ex)
+                {
+                    return (ex.InnerException ?? ex).Message;
+                }
+            }
+        }
     }
 }
