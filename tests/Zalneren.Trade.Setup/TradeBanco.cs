@@ -38,6 +38,8 @@ namespace Zalneren.Trade.Setup
             var config = new Configuration();
             config.Configure(AppDomain.CurrentDomain.BaseDirectory + "Trade.exe.config");
             config.AddAssembly("Zalneren.Entity");
+            // The workshop system's view that the AP import reads, a stand-in of stubs/OficinaAP.
+            config.AddFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "vAPListaOS.hbm.xml"));
             config.SetProperty("connection.connection_string", AppConfig.getStringConexaoNativa());
             new SchemaExport(config).Create(false, true);
 
