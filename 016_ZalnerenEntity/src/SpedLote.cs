@@ -40,6 +40,6 @@ namespace Zalneren.Entity
         public virtual string NumRecAnterior { get; set; }
         public virtual string TipoEfd { get; set; }
         public virtual short TipoEscrit { get; set; }
-        public virtual string _Handle_Descricao { get; set; }
+        public virtual string _Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
     }
 }
