@@ -277,6 +277,51 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// An account offset opened on a receivable as the finance search's button opens it: its grid
+        /// shows the person's payable with its document type once the wait message has cleared the
+        /// session, the history's complement names the receivable's type, and the payable ticked and
+        /// confirmed settles the receivable (pFinanceiro_Compensar).
+        /// </summary>
+        [Fact]
+        public void EncontroDeContasCompensaODocumentoMarcado()
+        {
+            var em = new EntityManagerBLL();
+            var pessoa = new Pessoas { Nome = "Joana Lima", Tipo = "F", Ativo = true, Indcli = true, Indfor = true };
+            var tipo = new TipoDocumento { Descricao = "Duplicata" };
+            var banco = new Bancos { Nome = "Caixa" };
+            em.InsertAutoTransaction(pessoa);
+            em.InsertAutoTransaction(tipo);
+            em.InsertAutoTransaction(banco);
+            em.InsertAutoTransaction(new Historicos { NcdHistorico = 77, CdescHistorico = "Compensação *T_DOC *N_DOC", Lativo = true });
+            Recpag Documento(string conta, decimal valor)
+            {
+                var documento = new Recpag { Conta = conta, PesHandle = pessoa, TpdocHandle = tipo, BanHandle = banco, Documento = conta[0] + "1", Docparc = "1", QuantParc = 1, Valor = valor, Saldo = valor, Situacao = "Norm", Origem = "Financeiro", Data = DateTime.Today, DtVenc = DateTime.Today };
+                em.InsertAutoTransaction(documento);
+                return documento;
+            }
+            var receber = Documento("Receber", 100m);
+            var pagar = Documento("Pagar", 150m);
+            em.Clear();
+
+            using (var tela = new FormRotFinCompensarDoctos { financeiro = em.Load<Recpag>(receber.Handle), tipo = "Enc.Cta" })
+            {
+                Abrir(tela);
+                var grade = tela.grdvwDocumentos;
+                Assert.Equal((1, pagar.Handle, "Duplicata"), (grade.RowCount, (int)grade.GetRowCellValue(0, "Handle"), grade.GetRowCellDisplayText(0, grade.Columns.ColumnByFieldName("TpdocHandle.Descricao"))));
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "lkpHistorico").Text = "77";
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "lkpHistorico_Leave", tela, EventArgs.Empty);
+                Assert.Equal("Compensação Duplicata R1", Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "edtHisComplemento").Text);
+                grade.FocusedRowHandle = 0;
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "chkAuxProc_KeyDown", tela, new KeyEventArgs(Keys.Space));
+                Assert.Equal(new[] { "Processo executado com sucesso." }, Clicar(tela, "btnConfirmar_Click"));
+                Assert.Equal(DialogResult.OK, tela.DialogResult);
+            }
+            em.Clear();
+            Assert.Equal((0m, "BxT", 50m, "BxP"), (em.Load<Recpag>(receber.Handle).Saldo, em.Load<Recpag>(receber.Handle).Situacao, em.Load<Recpag>(pagar.Handle).Saldo, em.Load<Recpag>(pagar.Handle).Situacao));
+            Assert.Equal("Compensação Duplicata R1", em.Consultar<Movimentos>(m => m.RPHandle.Handle == receber.Handle).Single().HisComplemento);
+        }
+
+        /// <summary>
         /// The CT-e web export sends the active billing customers, as the API reads them, in one POST
         /// to the CT-e web API that the settings name (the test's listener); an inactive one stays out.
         /// </summary>
