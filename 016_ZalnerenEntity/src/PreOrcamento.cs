@@ -16,5 +16,6 @@ namespace Zalneren.Entity
         public virtual LgCentcust LgCentcust { get; set; }
         public virtual Pessoas PesHandle { get; set; }
         public virtual string UnidadeBasica { get; set; }
+        public virtual string Handle_Unidade { get { return string.Format("{0} | {1}", Handle, UnidadeBasica); } }
     }
 }
