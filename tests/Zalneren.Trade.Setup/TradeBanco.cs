@@ -104,14 +104,15 @@ namespace Zalneren.Trade.Setup
 
         /// <summary>
         /// The service orders' statuses that the code names by key (FormPesOS, FaturamentoBLL, OsBLL and
-        /// the invoicing objects): 3 concluded (the one "faturar somente concluído" invoices), 4 cancelled,
-        /// 6 invoiced; a cancelled or invoiced order is closed to changes.
+        /// the invoicing objects): 1 the initial one, 3 concluded (the one "faturar somente concluído" invoices),
+        /// 4 cancelled, 6 invoiced; and by name (FormManOS): "Orçamento" (the initial one), "Executando" (an
+        /// approved order) and "Concluido" (3); a cancelled or invoiced order is closed to changes.
         /// </summary>
         public static void CriarStatusOs()
         {
             var em = new EntityManagerNHibernate();
             em.BeginTransaction();
-            foreach (var (handle, descricao, manutencao) in new[] { (3, "Concluída", true), (4, "Cancelada", false), (6, "Faturada", false) })
+            foreach (var (handle, descricao, manutencao) in new[] { (1, "Orçamento", true), (2, "Executando", true), (3, "Concluido", true), (4, "Cancelada", false), (6, "Faturada", false) })
                 em.Save(new OsStatus { Handle = handle, Descricao = descricao, PermiteManutencao = manutencao });
             em.CommitTransaction();
         }
