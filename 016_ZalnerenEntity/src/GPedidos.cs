@@ -130,6 +130,8 @@ namespace Zalneren.Entity
         public virtual decimal VlrCofins { get; set; }
         public virtual decimal VlrIcms { get; set; }
         public virtual decimal VlrPis { get; set; }
+        /// <summary>The order's key, date and person, as the notes' order import (FormRotBuscaPedido) lists it and reads its key back before the first '|'.</summary>
+        public virtual string _Handle_Data_Pessoa { get { return string.Format("{0} | {1:dd/MM/yyyy} | {2}", Handle, Data, PesHandle != null ? PesHandle.Nome : ""); } }
         public virtual string _HandleNumero { get { return string.Format("{0} | {1}", Handle, Numero); } }
         public virtual string _HandleNumeroPessoanome { get { return string.Format("{0} | {1} | {2}", Handle, Numero, PesHandle != null ? PesHandle.Nome : ""); } }
         public virtual string _MotivoExclusaoPedidoFoods { get; set; }
