@@ -403,6 +403,112 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { (12.5m, DateTime.Today), (4m, DateTime.Today) }, itens.Select(i => em.Load<Itens>(i.Handle)).Select(i => (i.CustoValor, i.CustoData.Value.Date)));
         }
 
+        /// <summary>
+        /// A saved sale note (an order's, as the orders search's Faturar makes it) reopened on the
+        /// notes screen with Alterar: F6 (FormRotBuscaPedido) takes a pending order of two items,
+        /// chosen in its order lookup, into the note, which is saved; the note's lines name the
+        /// order's items, so the order is written off, and the note's complement, keyed by the
+        /// note, keeps its text and leaves another note's alone.
+        /// </summary>
+        [Fact]
+        public void PedidoImportadoPelaF6NaNotaSalvaFicaBaixado()
+        {
+            Tela.Garantir();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            var em = new EntityManagerBLL();
+            NFeEnvioTests.FilialComNFCe(9641);
+            var filial = em.Load<SigFiliais>(9641);
+            NFeEnvioTests.TributacaoGeral(em);
+            var plano = new LgPlanos { CDsPlano = "PLANO" };
+            em.InsertAutoTransaction(plano);
+            Zalneren.Forms.Util.GlobalConfig.setAtualizarGlobalConfig(new Config { ArredondaQtd = 0.001m, ArredondaVlr = 0.01m, FilHandle = filial, PlnHandle = plano.Handle, PlnHandleFin = plano.Handle });
+            Zalneren.Forms.Program.editarCaixaAlta = "NÃO";
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (53, 'Venda Pedido'), (152, 'Pedido')");
+            var serie = new Series { Codigo = "3" };
+            em.InsertAutoTransaction(serie);
+            // The note type links the note's lines to the order's items (AtualizaPedido).
+            var tipoNota = new Tiponota { Descricao = "VENDA PEDIDO", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(53), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie, AtualizaPedido = 1 };
+            em.InsertAutoTransaction(tipoNota);
+            var tipoPedido = new Tipopedido { Descricao = "VENDA", TnoHandle = tipoNota, Modelo = em.Load<Modelos>(152) };
+            em.InsertAutoTransaction(tipoPedido);
+            var cliente = new Pessoas { Codigo = 11, Nome = "CLIENTE PEDIDO", Tipo = "J", CgcCpf = "98.765.432/0001-98", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(cliente);
+            em.InsertAutoTransaction(new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Descricao = cliente.Nome, CgcCpf = cliente.CgcCpf, Endereco = "Rua D", Numero = 40, Bairro = "Vila", CidHandle = em.Load<Cidades>(9301), Cep = "02002000" });
+            var unidade = new Unidades { Sigla = "UN", Descricao = "Unidade" };
+            em.InsertAutoTransaction(unidade);
+            var grupo = new Grupos1 { Nome = "MERCEARIA", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var itens = new[] { ("301", "ARROZ"), ("302", "FEIJÃO") }.Select(i => new Itens { Codigo = i.Item1, Descricao = i.Item2, Gr1Handle = grupo, ClasFiscal = "10063021", ComposicaoBarra = "NÃO", UniHandle = unidade }).ToList();
+            // Each item with its accounts' row, as the item screen saves it.
+            var receita = new LgPlanoctas { PlnHandle = plano, NReduzido = 301, CDsConta = "VENDAS", CTpConta = "A" };
+            em.InsertAutoTransaction(receita);
+            foreach (var item in itens)
+            {
+                em.InsertAutoTransaction(item);
+                em.InsertAutoTransaction(new EnquadramentoItens { IteHandleI = item, LgPctaHandle = receita, LgPctaHandleFin = receita });
+            }
+            Func<decimal[], GPedidos> pedido = quantidades =>
+            {
+                var p = new GPedidos { FilHandle = filial, PesHandle = cliente, TpedHandle = tipoPedido, Modelo = em.Load<Modelos>(152), Data = DateTime.Today, FSituacao = "Pendente", Financeiro = "L",
+                    TotalItens = quantidades.Sum() * 10m, Total = quantidades.Sum() * 10m, CliNome = cliente.Nome, CliCgcCpf = cliente.CgcCpf, CliCidade = "São Paulo", CliEstado = "SP" };
+                em.InsertAutoTransaction(p);
+                for (int i = 0; i < quantidades.Length; i++)
+                    em.InsertAutoTransaction(new GItensPed { GpeHandle = p, FilHandle = filial.Handle, IteHandle = itens[i], ItemDescricao = itens[i].Descricao, ItemQuant = quantidades[i], ItemValor = 10m,
+                        ItemSubtotal = quantidades[i] * 10m, ItemTotal = quantidades[i] * 10m, FSaldo = quantidades[i] });
+                return p;
+            };
+            // The saved note of one item: a first order invoiced, with its complement; another
+            // note's complement has this note's number as its own key.
+            int nota = PedidoBLL.GerarFaturamento(pedido(new[] { 1m }).Handle, tipoNota.Handle, 0, 0, DateTime.Today, DateTime.Today, 0, "caixa", 0).Single().HANDLE_NOTAS;
+            NFeEnvioTests.Executar("insert into NotasComplemento (HANDLE, NTA_HANDLE, OBS1) values (@p0, @p1, 'ENTREGA'), (@p1, @p2, 'OUTRA NOTA')", nota + 10, nota, nota + 1000);
+            var importado = pedido(new[] { 2m, 3m });
+            em.Clear();
+
+            var mensagens = new List<string>();
+            Exception erro = null;
+            using (var timer = new Timer { Interval = 200 })
+            using (var tela = new FormManNotas { KeyValue = nota, _modeloTelaNota = "55", Operation = OperationForm.Update })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is Zalneren.Forms.Forms.Rotina.FormRotBuscaPedido)).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                    // The order import: the order model, then the order from its lookup, confirmed.
+                    var busca = Application.OpenForms.OfType<Zalneren.Forms.Forms.Rotina.FormRotBuscaPedido>().FirstOrDefault(f => f.Visible && f.Tag == null);
+                    if (busca == null) return;
+                    busca.Tag = "feito";
+                    busca.BeginInvoke(new Action(() =>
+                    {
+                        try
+                        {
+                            Tela.Campo<DevExpress.XtraEditors.LookUpEdit>(busca, "lkpModelo").EditValue = 152;
+                            Tela.Chamar(busca, "lkpPedido_Enter", busca, EventArgs.Empty);
+                            Tela.Campo<DevExpress.XtraEditors.LookUpEdit>(busca, "lkpPedido").ItemIndex = 0;
+                            Tela.Chamar(busca, "lkpPedido_Leave", busca, EventArgs.Empty);
+                            Tela.Chamar(busca, "btnConfirmar_Click", busca, EventArgs.Empty);
+                        }
+                        catch (Exception ex) { erro = ex; }
+                        if (busca.DialogResult != DialogResult.OK) busca.Close();
+                    }));
+                };
+                timer.Start();
+                tela.Show();
+                Application.DoEvents();
+                Tela.Chamar(tela, "FormManNotas_KeyDown", tela, new KeyEventArgs(Keys.F6));
+                if (erro != null) throw new Exception(string.Join(" | ", mensagens), erro);
+                Assert.Equal(3, Tela.Campo<IList<ItensNota>>(tela, "_itensNota").Count);
+                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+                Assert.True(tela.DialogResult == DialogResult.OK, string.Join(" | ", mensagens));
+            }
+            em.Clear();
+            Assert.Equal("Baixado", em.Load<GPedidos>(importado.Handle).FSituacao);
+            Assert.Equal(new[] { (nota, "ENTREGA"), (nota + 1000, "OUTRA NOTA") }, em.Consultar<NotasComplemento>(c => c.NtaHandle == nota || c.NtaHandle == nota + 1000).OrderBy(c => c.NtaHandle).ToList().Select(c => (c.NtaHandle, c.Obs1)));
+        }
+
         /// <summary>The note's header: each lookup typed by its code and left, then the price number chosen from its list.</summary>
         private static void PreencherCabecalho(FormManNotas tela, params (string campo, string texto)[] campos)
         {
