@@ -251,7 +251,7 @@ namespace Zalneren.BLL
             // If several open drawers match, the first one the query returns is used. No match
             // throws.
             if (query.Any()) return query.First();
-            throw new Exception("Não foi encontrado um caixa aberto no sistema.");
+            throw new Zalneren.Util.Excecoes.CaixaAbertoException("Não foi encontrado um caixa aberto no sistema.");
         }
 
         public bool PossuiCaixaAberto(string usuario)

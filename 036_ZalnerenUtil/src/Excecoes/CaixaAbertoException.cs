@@ -6,7 +6,7 @@ namespace Zalneren.Util.Excecoes
     {
         private readonly string _mensagem;
 
-        public CaixaAbertoException(string message)
+        public CaixaAbertoException(string message) : base(message)
         {
             this._mensagem = message;
         }
