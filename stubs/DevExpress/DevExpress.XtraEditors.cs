@@ -267,6 +267,10 @@ namespace DevExpress.XtraEditors
         /// when its form is shown, not the one Mono read when the binding was added (a screen that
         /// fills its new record after its bindings, as FormManPedido does with its branch); its text
         /// is then its value in the display format that the designer set after the value ("0,00").
+        /// A value the screen's code put in an editor that writes back, after its binding and before
+        /// its form is shown, stays where its record holds none and goes into the record, as if typed
+        /// (FormManFinanceiroInc's dates: Mono's binding hands the editor the record's empty value
+        /// when the editor is created).
         /// </summary>
         protected override void OnCreateControl()
         {
@@ -274,7 +278,23 @@ namespace DevExpress.XtraEditors
             UpdateDisplay();
             foreach (Binding b in DataBindings)
                 if (b.PropertyName == "EditValue" && b.DataSource is BindingSource fonte && fonte.Current != null)
-                    SetEditValue(ValorDoCaminho(fonte.Current, b.BindingMemberInfo.BindingMember), true);
+                {
+                    var valor = ValorDoCaminho(fonte.Current, b.BindingMemberInfo.BindingMember);
+                    if (valor == null && valorDoCodigo != null && b.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                    {
+                        SetEditValue(valorDoCodigo, true);
+                        b.WriteValue();
+                    }
+                    else
+                        SetEditValue(valor, true);
+                }
+        }
+
+        object valorDoCodigo;
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            valorDoCodigo = EditValue;
+            base.OnHandleCreated(e);
         }
 
         static object ValorDoCaminho(object valor, string caminho)
