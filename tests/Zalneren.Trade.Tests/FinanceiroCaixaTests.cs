@@ -1,0 +1,208 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms;
+using Zalneren.Forms.Forms.CaixasTerminal;
+using Zalneren.Forms.Forms.Manutencao;
+using Zalneren.Forms.Forms.Pesquisa;
+using Zalneren.Forms.Forms.Rotina;
+using Zalneren.Forms.Forms.Util;
+using Zalneren.Forms.Util;
+using Tela = Zalneren.Bi.Tests.Tela;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// The finance search's Contabilização on a receivable of two apportionments settled through a
+    /// bank: its screen lists the document's ledger entries (f_Contabilizacao).
+    /// </summary>
+    public class ContabilizacaoTests : IClassFixture<BancoPesquisaFixture>
+    {
+        public ContabilizacaoTests() { PessoaDaPesquisaTests.Entrar(); }
+
+        private static LgPlanoctas Conta(EntityManagerBLL em, string classificacao, string descricao)
+        {
+            var conta = new LgPlanoctas { CClassificacao = classificacao, CDsConta = descricao };
+            em.InsertAutoTransaction(conta);
+            return conta;
+        }
+
+        [Fact]
+        public void ContabilizacaoListaOsLancamentosDoDocumento()
+        {
+            var em = new EntityManagerBLL();
+            var clientes = Conta(em, "1.1.2.01", "CLIENTES");
+            var vendas = Conta(em, "3.1.1.01", "VENDAS");
+            var banco = new Bancos { Nome = "BANCO SOL", LgPctaHandle = Conta(em, "1.1.1.02", "BANCO SOL") };
+            em.InsertAutoTransaction(banco);
+            var loja = new LgCentcust { NCdCCusto = 10, CDsCCusto = "LOJA" };
+            em.InsertAutoTransaction(loja);
+            var oficina = new LgCentcust { NCdCCusto = 20, CDsCCusto = "OFICINA" };
+            em.InsertAutoTransaction(oficina);
+            var inclusao = new Operacoes { Codigo = 1 };
+            em.InsertAutoTransaction(inclusao);
+            em.InsertAutoTransaction(new Operacoes { Codigo = 2 });
+            var cliente = new Pessoas { Nome = "PADARIA LUA", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(cliente);
+            em.InsertAutoTransaction(new PessoasLgPlanoctas { PesHandle = cliente, LgPctaHandle = clientes, Tipo = "CLIENTE" });
+            var condicao = new Condicoes { Descricao = "A VISTA", ParcCentavo = 1 };
+            em.InsertAutoTransaction(condicao);
+            em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = 0 });
+
+            // Launched as the include screen saves it: its sale movement split between two cost
+            // centres; then settled by a lot of the bank, as the settlement screens do.
+            var hoje = DateTime.Today;
+            var temp = new TempFinanceiro { Handle = new HandleBLL().GeraHandle("TempFINANCEIRO", 1), Origem = "Financeiro", Conta = "Receber", PesHandle = cliente,
+                FilHandle = GlobalConfig.Config.FilHandle, CndHandle = condicao, Documento = "NF 77", Total = 100m, Data = hoje, DataEmissao = hoje, DataLanc = hoje };
+            em.InsertAutoTransaction(temp);
+            var movimento = new TempFinanceiroMovto { Handle = new HandleBLL().GeraHandle("TempFINANCEIRO_MOVTO", 1), FinHandle = temp, PesHandle = cliente, Operacao = inclusao,
+                LgPctaHandle = vendas, Sequencia = 1, Tipo = "Documento", Partida = "Dobrada", Origem = "Financeiro", Data = hoje, Valor = 100m, HisComplemento = "VENDA BALCAO" };
+            em.InsertAutoTransaction(movimento);
+            em.InsertAutoTransaction(new TempFinanceiroMovtoRateio { MovHandle = movimento, LgCcHandle = loja, Valor = 60m });
+            em.InsertAutoTransaction(new TempFinanceiroMovtoRateio { MovHandle = movimento, LgCcHandle = oficina, Valor = 40m });
+            Assert.True(FinanceiroBLL.setSalvarListaParcelas(temp, p_Gera_ParcelasBLL.ConverterParcela(
+                p_Gera_ParcelasBLL.getParcelasCompetencia(condicao.Handle, 100m, hoje, string.Empty, 0, "Data Base")), null));
+            FinanceiroBLL.GerarFinanceiro(temp.Handle, "maria", true, false);
+            em.Clear();
+            var documento = em.Consultar<Recpag>(r => r.PesHandle.Handle == cliente.Handle).Single();
+            int lote = new HandleBLL().GeraHandle("RECPAG_LOTE", 1);
+            FinanceiroBLL.RecPagLote_Gerar(lote, documento.Handle, "Receber", hoje, new DateTime(1900, 1, 1), banco.Handle, 0, 100m, 0, 0, 0, 0, 100m, 0, "", "maria");
+            new FinanceiroBLL().BaixarRecpagLote(new[] { FinanceiroBLL.GetRecPagLotePorHandle(lote) }, new DateTime(1900, 1, 1), "maria");
+            em.Clear();
+
+            var lancamentos = new List<string>();
+            using (var pesquisa = new FormPesFinanceiro())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The search's filter dialog is accepted as it is; the entries' grid is read and closed.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && f.Tag == null).ToList())
+                    {
+                        tela.Tag = "vista";
+                        if (tela is FormFiltroPesquisaFinanceiro filtro)
+                            filtro.BeginInvoke(new Action(() => typeof(FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(filtro, new object[] { filtro, EventArgs.Empty })));
+                        else if (tela is FormRotFinContabilizacao contabilizacao)
+                            contabilizacao.BeginInvoke(new Action(() =>
+                            {
+                                var grade = Tela.Campo<GridView>(contabilizacao, "gridViewContabilizacao");
+                                for (int i = 0; i < grade.RowCount; i++)
+                                    lancamentos.Add(string.Join(" ; ", new[] { "Debito", "Credito", "CentroCusto", "Valor" }
+                                        .Select(c => string.Format("{0:0.00}", grade.GetRowCellValue(i, c)))));
+                                contabilizacao.Close();
+                            }));
+                        else
+                            tela.Close();
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                pesquisa.gridViewPes.FocusedRowHandle = pesquisa.gridViewPes.LocateByValue("handle", documento.Handle);
+                Tela.Chamar(pesquisa, "barBtnContabilizacao_ItemClick", pesquisa, null);
+            }
+            Assert.Equal(new[]
+            {
+                "1.1.2.01 | CLIENTES ; 3.1.1.01 | VENDAS ; 10 | LOJA ; 60,00",
+                "1.1.2.01 | CLIENTES ; 3.1.1.01 | VENDAS ; 20 | OFICINA ; 40,00",
+                "1.1.1.02 | BANCO SOL ; 1.1.2.01 | CLIENTES ;  ; 100,00",
+            }, lancamentos);
+        }
+    }
+
+    /// <summary>
+    /// A person's current-account Incluir with the cash terminal module on and no till open: the
+    /// program asks to open one (ValidarCaixaTerminal on BuscarCaixaAberto's CaixaAbertoException),
+    /// the till is opened and the credit goes into it.
+    /// </summary>
+    public class CaixaTerminalTests : IClassFixture<BancoPesquisaFixture>
+    {
+        public CaixaTerminalTests() { PessoaDaPesquisaTests.Entrar(); }
+
+        [Fact]
+        public void ContaCorrenteSemCaixaAbertoAbreOCaixa()
+        {
+            var em = new EntityManagerBLL();
+            em.ExecuteNonQuery("insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9881, 'GERAL', 'UTILIZA_MODULO_CAIXA_TERMINAL', 'SIM')");
+            em.InsertAutoTransaction(new Operacoes { Codigo = 1 });
+            var abertura = new OperacoesBancarias { Handle = 1001, Descricao = "ABERTURA DE CAIXA" };
+            em.InsertAutoTransaction(abertura);
+            em.InsertAutoTransaction(new ConfigCaixaTerminal { OpbHandle = abertura });
+            var cofre = new Bancos { Nome = "COFRE", Tipo = "1" };
+            em.InsertAutoTransaction(cofre);
+            var impressora = new Impressoras { Descricao = "CAIXA", Caminho = "caixa" };
+            em.InsertAutoTransaction(impressora);
+            var caixa = new Bancos { Nome = "CAIXA 1", Tipo = "3", ImpHandle = impressora, BancoCofre = cofre };
+            em.InsertAutoTransaction(caixa);
+            var dinheiro = new FormaPagto { Descricao = "DINHEIRO" };
+            em.InsertAutoTransaction(dinheiro);
+            var cliente = new Pessoas { Nome = "ANA COSTA", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(cliente);
+            em.Clear();
+
+            var perguntas = new List<string>();
+            using (var pesquisa = new FormPesCCPessoa { _pessoa = cliente })
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The question is answered yes; the till screen takes the one till and cash; the
+                // current-account screen, once it holds the till, takes 50.00 in cash and confirms.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && f.Tag == null && !(f is FormManCCPessoa)).ToList())
+                    {
+                        tela.Tag = "vista";
+                        if (tela is FormCaixaTerminal abrir)
+                            abrir.BeginInvoke(new Action(() =>
+                            {
+                                Tela.Campo<BaseEdit>(abrir, "lkpFormaPagto").EditValue = dinheiro.Handle;
+                                Tela.Chamar(abrir, "btnConfirmar_Click", abrir, EventArgs.Empty);
+                            }));
+                        else
+                        {
+                            var texto = string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(tela) as string)).Trim();
+                            if (texto.Contains("Deseja executar a operação de abertura de caixa ?"))
+                            {
+                                perguntas.Add(texto);
+                                tela.DialogResult = DialogResult.Yes;
+                            }
+                            else
+                                tela.Close();
+                        }
+                    }
+                    foreach (var conta in Application.OpenForms.OfType<FormManCCPessoa>().Where(f => f.Visible && f.Tag == null && Tela.Campo<CaixaTerminal>(f, "<_caixaTerminal>k__BackingField") != null).ToList())
+                    {
+                        conta.Tag = "lançada";
+                        conta.BeginInvoke(new Action(() =>
+                        {
+                            var valor = Tela.Campo<BaseEdit>(conta, "edtValor");
+                            valor.EditValue = 50m;
+                            valor.DataBindings["EditValue"].WriteValue();
+                            Tela.Campo<BaseEdit>(conta, "lkpFormaPagamento").EditValue = dinheiro.Handle;
+                            Tela.Chamar(conta, "lkpFormaPagamento_Validated", conta, EventArgs.Empty);
+                            typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(conta, new object[] { conta, EventArgs.Empty });
+                        }));
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                typeof(Zalneren.Forms.Pesquisa.FormPes).GetMethod("btnInsert_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, new object[] { pesquisa, EventArgs.Empty });
+            }
+            Assert.Equal(new[] { "Não foi encontrado um caixa aberto no sistema.\nDeseja executar a operação de abertura de caixa ?" },
+                perguntas.Select(p => p.Replace(Environment.NewLine, "\n")));
+            em.Clear();
+            var aberto = em.Consultar<CaixaTerminal>(c => c.DataHoraFechamento == null).Single();
+            Assert.Equal(("maria", caixa.Handle), (aberto.UsuAbertura, aberto.BanHandle.Handle));
+            Assert.Equal(50m, em.Consultar<CcPessoa>(c => c.PesHandle.Handle == cliente.Handle).Single().Valor);
+            Assert.Contains(50m, em.Consultar<MovBanco>(m => m.BanHandle.Handle == caixa.Handle).Select(m => m.Valor).ToList());
+        }
+    }
+}
