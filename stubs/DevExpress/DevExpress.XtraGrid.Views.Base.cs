@@ -249,6 +249,11 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly Dictionary<object, Dictionary<GridColumn, object>> unboundValues = new Dictionary<object, Dictionary<GridColumn, object>>();
         bool syncingGrid, gridHooked;
         string findFilterText = "";
+        // A check cell's value toggled by a click or Space, held as the in-place check editor holds it until it is closed.
+        GridColumn checkColumn;
+        int checkRow;
+        object checkValue;
+        DevExpress.XtraEditors.CheckEdit checkEditor;
 
         public ColumnView() { columns = new GridColumnCollection(this); }
         public ColumnView(GridControl grid) : this() { grid.MainView = this; }
@@ -329,6 +334,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object row = GetRow(rowHandle);
             if (row == null || column == null) return;
+            if (column == checkColumn && rowHandle == checkRow) checkColumn = null;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             if (!HasField(row, column.FieldName))
             {
@@ -408,7 +414,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             int prev = focusedRowHandle;
             focusedRowHandle = h;
-            if (currency != null && h >= 0 && rows[h] < currency.Count) currency.Position = rows[h];
+            // A list replaced in a BindingSource reaches the view before its CurrencyManager, whose position may still
+            // lie past the new list's end: the manager's own PositionChanged brings the focus along once it follows.
+            if (currency != null && h >= 0 && rows[h] < currency.Count && currency.Position < currency.Count) currency.Position = rows[h];
             if (!OptionsSelection.MultiSelect) { selected.Clear(); if (h >= 0) selected.Add(h); }
             SyncGridCurrentCell();
             if (prev != h) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
@@ -445,7 +453,18 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // ---- editing ----
-        public void CloseEditor() { var g = GridControl?.InnerGrid; if (g != null && g.IsCurrentCellInEditMode) g.EndEdit(); }
+        public void CloseEditor()
+        {
+            if (checkColumn != null)
+            {
+                var col = checkColumn;
+                checkColumn = null;
+                SetRowCellValue(checkRow, col, checkValue);
+                HiddenEditor?.Invoke(this, EventArgs.Empty);
+            }
+            var g = GridControl?.InnerGrid;
+            if (g != null && g.IsCurrentCellInEditMode) g.EndEdit();
+        }
         public bool PostEditor() { CloseEditor(); return true; }
         public bool UpdateCurrentRow()
         {
@@ -507,6 +526,7 @@ namespace DevExpress.XtraGrid.Views.Base
             currency = string.IsNullOrEmpty(GridControl?.DataMember) ? (GridControl?.DataSource as ICurrencyManagerProvider)?.CurrencyManager : null;
             if (currency != null) currency.PositionChanged += OnPositionChanged;
             unboundValues.Clear();
+            checkColumn = null;
             if (columns.Count == 0 && list != null && OptionsBehavior.AutoPopulateColumns) OnPopulateColumns();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
             LayoutChanged();
@@ -561,6 +581,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 rows = ordered.ToList();
             }
             selected.RemoveWhere(h => h >= rows.Count);
+            // A column laid out before its list's item type was known (a BindingSource given its list later) is laid out
+            // again, so a bool column shows a check box.
+            var g = GridControl?.InnerGrid;
+            if (Active && g.Columns.Cast<DataGridViewColumn>().Any(dc => dc.Tag is GridColumn c && dc is DataGridViewCheckBoxColumn != IsCheckColumn(c))) LayoutChanged();
             SyncGridRows();
             OnRowsChanged();
             RowCountChanged?.Invoke(this, EventArgs.Empty);
@@ -617,13 +641,26 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!ce.Cancel) { ShownEditor?.Invoke(this, EventArgs.Empty); ColumnAt(e.ColumnIndex)?.ColumnEdit?.RaiseEnter(this); }
             };
             g.CellEndEdit += (s, e) => { if (Active) HiddenEditor?.Invoke(this, EventArgs.Empty); };
-            // A check box cell commits at once, as an in-place check editor does.
-            g.CurrentCellDirtyStateChanged += (s, e) => { if (Active && g.IsCurrentCellDirty && g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            // The grid's check cells are read-only to the DataGridView: the view toggles them (ToggleCheck).
+            g.CellMouseClick += (s, e) => { if (Active && e.Button == MouseButtons.Left && e.RowIndex >= 0 && ColumnAt(e.ColumnIndex) is GridColumn c && IsCheckColumn(c)) ToggleCheck(e.RowIndex, c); };
             g.ColumnHeaderMouseClick += (s, e) => { if (Active && e.Button == MouseButtons.Left) ToggleSort(ColumnAt(e.ColumnIndex)); };
             g.CellClick += (s, e) => { if (Active) { ColumnAt(e.ColumnIndex)?.ColumnEdit?.RaiseClick(this); OnGridCellClick(e.RowIndex, ColumnAt(e.ColumnIndex)); } };
             g.Click += (s, e) => { if (Active) RaiseClick(e); };
             g.DoubleClick += (s, e) => { if (Active) RaiseDoubleClick(e); };
-            g.KeyDown += (s, e) => { if (Active) { RaiseKeyDown(e); if (g.CurrentCell != null) ColumnAt(g.CurrentCell.ColumnIndex)?.ColumnEdit?.RaiseKeyDown(this, e); } };
+            g.KeyDown += (s, e) =>
+            {
+                if (!Active) return;
+                RaiseKeyDown(e);
+                var col = g.CurrentCell == null ? null : ColumnAt(g.CurrentCell.ColumnIndex);
+                if (col == null) return;
+                int h = g.CurrentCell.RowIndex;
+                object antes = GetRowCellValue(h, col);
+                col.ColumnEdit?.RaiseKeyDown(this, e);
+                // Space toggles a check cell once: not again when the editor's KeyDown handler already changed the value.
+                if (e.KeyCode != Keys.Space || !IsCheckColumn(col)) return;
+                if (!e.Handled && Equals(antes, GetRowCellValue(h, col))) ToggleCheck(h, col);
+                e.Handled = true;
+            };
             g.KeyUp += (s, e) => { if (Active) RaiseKeyUp(e); };
             g.KeyPress += (s, e) => { if (Active) RaiseKeyPress(e); };
             g.MouseDown += (s, e) => { if (Active) RaiseMouseDown(e); };
@@ -650,13 +687,14 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var col = ColumnAt(gridColumnIndex);
             if (col == null || !IsValidRowHandle(rowHandle)) return null;
-            if (IsCheckColumn(col))
-            {
-                var v = GetRowCellValue(rowHandle, col);
-                if (col.ColumnEdit is RepositoryItemCheckEdit ce) return Equals(v, ce.ValueChecked);
-                return v is bool ? v : (object)false;
-            }
-            return GetRowCellDisplayText(rowHandle, col);
+            return IsCheckColumn(col) ? (object)IsChecked(rowHandle, col) : GetRowCellDisplayText(rowHandle, col);
+        }
+
+        /// <summary>A check cell is ticked when it holds its editor's ValueChecked, or true when it has no editor.</summary>
+        bool IsChecked(int rowHandle, GridColumn col)
+        {
+            var v = GetRowCellValue(rowHandle, col);
+            return col.ColumnEdit is RepositoryItemCheckEdit ce ? Equals(v, ce.ValueChecked) : v is bool b && b;
         }
 
         void PushCellValue(int rowHandle, int gridColumnIndex, object value)
@@ -664,8 +702,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = ColumnAt(gridColumnIndex);
             if (col == null || !IsValidRowHandle(rowHandle)) return;
             object parsed = value;
-            // A check cell gives a bool: the column's editor names the values it stands for.
-            if (value is bool marcado && col.ColumnEdit is RepositoryItemCheckEdit ce) parsed = value = marcado ? ce.ValueChecked : ce.ValueUnchecked;
             var type = GetColumnType(col);
             if (value is string s && type != typeof(string) && type != typeof(object))
             {
@@ -673,9 +709,47 @@ namespace DevExpress.XtraGrid.Views.Base
                 parsed = DataHelper.ConvertTo(parsed, type);
             }
             SetRowCellValue(rowHandle, col, parsed);
-            if (col.ColumnEdit is BaseRepositoryItemCheckEdit chk) chk.RaiseCheckedChanged(this);
-            else if (col.ColumnEdit is RepositoryItemSpinEdit spin) spin.RaiseValueChanged(this);
+            if (col.ColumnEdit is RepositoryItemSpinEdit spin) spin.RaiseValueChanged(this);
             col.ColumnEdit?.RaiseEditValueChanged(this);
+        }
+
+        /// <summary>
+        /// A click or Space on a check cell, as the in-place check editor takes it: the cell is focused, the editor's
+        /// value changes once and its EditValueChanged, CheckedChanged and CheckStateChanged are raised once, with
+        /// the editor as sender. The value goes into the row when the editor is closed: by CloseEditor/PostEditor
+        /// in those handlers, else once they have run. Posting raises none of them again.
+        /// </summary>
+        void ToggleCheck(int rowHandle, GridColumn col)
+        {
+            if (!IsValidRowHandle(rowHandle) || !CanEdit(col)) return;
+            if (focusedRowHandle != rowHandle) ChangeFocus(rowHandle);
+            if (focusedColumn != col) FocusedColumn = col;
+            var ce = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, ce);
+            if (ce.Cancel) return;
+            var item = col.ColumnEdit as RepositoryItemCheckEdit;
+            bool marcado = IsChecked(rowHandle, col);
+            checkRow = rowHandle;
+            checkValue = item == null ? (object)!marcado : marcado ? item.ValueUnchecked : item.ValueChecked;
+            checkColumn = col;
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+            if (item != null)
+            {
+                if (checkEditor == null) checkEditor = new DevExpress.XtraEditors.CheckEdit();
+                checkEditor.Properties.AllowGrayed = item.AllowGrayed;
+                checkEditor.Properties.ValueChecked = item.ValueChecked;
+                checkEditor.Properties.ValueUnchecked = item.ValueUnchecked;
+                checkEditor.Properties.ValueGrayed = item.ValueGrayed;
+                checkEditor.EditValue = checkValue;
+                item.RaiseEditValueChanged(checkEditor);
+                item.RaiseCheckedChanged(checkEditor);
+            }
+            CloseEditor();
+        }
+
+        bool CanEdit(GridColumn col)
+        {
+            return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly && !(col.ColumnEdit?.ReadOnly ?? false);
         }
 
         bool IsCheckColumn(GridColumn col)
@@ -714,7 +788,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     dc.Width = Math.Max(c.Width, 20);
                     dc.Tag = c;
                     dc.SortMode = DataGridViewColumnSortMode.Programmatic;
-                    dc.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+                    dc.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || dc is DataGridViewCheckBoxColumn;
                     if (c.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Far) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     else if (c.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     g.Columns.Add(dc);

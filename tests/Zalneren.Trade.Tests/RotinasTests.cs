@@ -322,6 +322,49 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// The substitution screen, its filter confirmed as it opens: a receivable ticked by a mouse click on its
+        /// row's check cell (the grid's own path, not the screen's Space handler) is counted once in the selection,
+        /// and "Avançar >>" carries its balance to the new document's step.
+        /// </summary>
+        [Fact]
+        public void SubstituicaoContaODocumentoMarcadoComOMouse()
+        {
+            var em = new EntityManagerBLL();
+            var pessoa = new Pessoas { Nome = "Rita Alves", Tipo = "F", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(pessoa);
+            var marcado = new Recpag { Conta = "Receber", PesHandle = pessoa, Documento = "S1", Docparc = "1", QuantParc = 1, Valor = 70m, Saldo = 70m, Situacao = "Norm", Origem = "Financeiro", Data = DateTime.Today, DtVenc = DateTime.Today, FilHandle = banco.Filial };
+            em.InsertAutoTransaction(marcado);
+            em.Clear();
+
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            using (var tela = new FormRotFinSubstituirDoctos())
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var filtro in Application.OpenForms.OfType<Zalneren.Forms.Forms.Util.FormFiltroRotFinSubstituirDoctos>().ToList())
+                        Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.SimpleButton>(filtro, "btnAplicaFiltro").PerformClick();
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        caixa.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
+                };
+                timer.Start();
+                Abrir(tela);
+                var grade = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwRecpag");
+                var celulas = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.GridControl>(tela, "grdRecpag").Controls.OfType<DataGridView>().Single();
+                int coluna = celulas.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == grade.Columns.ColumnByFieldName("AuxProc")).Index;
+                var caixaDaLinha = celulas.GetCellDisplayRectangle(coluna, grade.LocateByValue("Handle", marcado.Handle), false);
+                var clique = new MouseEventArgs(MouseButtons.Left, 1, caixaDaLinha.X + caixaDaLinha.Width / 2, caixaDaLinha.Y + caixaDaLinha.Height / 2, 0);
+                foreach (var evento in new[] { "OnMouseDown", "OnMouseClick", "OnMouseUp" })
+                    typeof(Control).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(celulas, new object[] { clique });
+                Application.DoEvents();
+                decimal Campo(string nome) => Convert.ToDecimal(Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, nome).EditValue);
+                Assert.Equal((1m, 70m), (Campo("edtSelecQtde"), Campo("edtSelecTotal")));
+
+                Assert.Empty(Clicar(tela, "btnProcesso_Click"));
+                Assert.Equal(("<< Voltar", 70m), (Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "btnProcesso").Text, Campo("edtTotalSelecionado")));
+            }
+        }
+
+        /// <summary>
         /// The CT-e web export sends the active billing customers, as the API reads them, in one POST
         /// to the CT-e web API that the settings name (the test's listener); an inactive one stays out.
         /// </summary>
