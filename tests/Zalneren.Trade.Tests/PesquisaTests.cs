@@ -196,4 +196,54 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new object[] { copia.Handle }, abertas);
         }
     }
+
+    /// <summary>
+    /// The tabbed searches' bar as FormPesAbas's designer lays it out from its resources: the finance
+    /// search's Incluir, found by its caption on the shown screen and clicked, opens the include screen.
+    /// </summary>
+    public class PesquisaComAbasTests : IClassFixture<BancoPesquisaFixture>
+    {
+        public PesquisaComAbasTests() { PessoaDaPesquisaTests.Entrar(); }
+
+        [Fact]
+        public void IncluirDaPesquisaFinanceiraAbreAInclusao()
+        {
+            var abertas = new System.Collections.Generic.List<string>();
+            using (var pesquisa = new FormPesFinanceiro())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The search's filter dialog is accepted as it is; the screen Incluir opens is noted
+                // and closed, and its question whether to close is answered yes.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && f.Tag == null).ToList())
+                    {
+                        tela.Tag = "vista";
+                        if (tela is Zalneren.Forms.Forms.Util.FormFiltroPesquisaFinanceiro filtro)
+                            filtro.BeginInvoke(new Action(() => typeof(Zalneren.Forms.Forms.Util.FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(filtro, new object[] { filtro, EventArgs.Empty })));
+                        else if (tela is FormMan inclusao)
+                        {
+                            abertas.Add(inclusao.GetType().Name + " " + inclusao.Operation);
+                            inclusao.BeginInvoke(new Action(inclusao.Close));
+                        }
+                        else
+                        {
+                            var sim = tela.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                            if (sim != null) sim.PerformClick(); else tela.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                Func<Control, System.Collections.Generic.IEnumerable<Control>> controles = null;
+                controles = c => c.Controls.Cast<Control>().SelectMany(f => new[] { f }.Concat(controles(f)));
+                var incluir = controles(pesquisa).OfType<SimpleButton>().Single(b => b.Text == "Incluir");
+                Assert.True(incluir.Visible && pesquisa.ClientRectangle.Contains(pesquisa.RectangleToClient(incluir.RectangleToScreen(incluir.ClientRectangle))));
+                incluir.PerformClick();
+            }
+            Assert.Equal(new[] { "FormManFinanceiroInc Insert" }, abertas);
+        }
+    }
 }
