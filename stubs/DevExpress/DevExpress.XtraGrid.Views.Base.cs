@@ -622,8 +622,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (!Active || syncingGrid || g.CurrentCell == null || !g.ContainsFocus) return;
                 var col = ColumnAt(g.CurrentCell.ColumnIndex);
+                int row = g.CurrentCell.RowIndex;
                 if (col != null && col != focusedColumn) FocusedColumn = col;
-                if (g.CurrentCell.RowIndex != focusedRowHandle) ChangeFocus(g.CurrentCell.RowIndex);
+                if (row != focusedRowHandle) ChangeFocus(row);
             };
             g.SelectionChanged += (s, e) =>
             {
