@@ -250,6 +250,8 @@ namespace DevExpress.XtraEditors
             properties.SetOwner(this);
             DataBindings.CollectionChanged += (s, e) =>
             {
+                if (e.Action == CollectionChangeAction.Add && e.Element is Binding vinculo)
+                    vinculo.Format += (o, a) => doRegistro = true;
                 if (e.Action == CollectionChangeAction.Add && e.Element is Binding b && b.PropertyName == "EditValue")
                 {
                     b.Parse += ParseVazio;
@@ -257,7 +259,7 @@ namespace DevExpress.XtraEditors
                     // first read and doesn't follow a new record put into the BindingSource; the
                     // editor reads the path itself whenever the current record changes.
                     if (b.DataSource is BindingSource fonte && b.BindingMemberInfo.BindingPath != "")
-                        fonte.CurrentItemChanged += (o, a) => { if (b.Control == this) SetEditValue(ValorDoCaminho(fonte.Current, b.BindingMemberInfo.BindingMember), true); };
+                        fonte.CurrentItemChanged += (o, a) => { if (b.Control == this) MostrarDoRegistro(ValorDoCaminho(fonte.Current, b.BindingMemberInfo.BindingMember)); };
                 }
             };
         }
@@ -284,10 +286,41 @@ namespace DevExpress.XtraEditors
                     {
                         SetEditValue(valorDoCodigo, true);
                         b.WriteValue();
+                        IsModified = false;
                     }
                     else
-                        SetEditValue(valor, true);
+                        MostrarDoRegistro(valor);
                 }
+        }
+
+        /// <summary>Shows the record's value, as a binding does: the editor holds nothing changed to write back.</summary>
+        void MostrarDoRegistro(object valor)
+        {
+            doRegistro = true;
+            SetEditValue(valor, true);
+        }
+        bool doRegistro;
+        readonly System.Collections.Generic.List<Binding> paradas = new System.Collections.Generic.List<Binding>();
+
+        /// <summary>
+        /// On Windows a binding writes back on validation only a value its editor changed (its changed event
+        /// marks it); Mono's writes on every validation, so a click in and out of an editor that shows a stale
+        /// value (a key given to the record after it was shown) wrote that value back. An unchanged editor's
+        /// bindings skip this validation, until a handler of it changes the value.
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (!IsModified)
+                foreach (Binding b in DataBindings)
+                    if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) { b.DataSourceUpdateMode = DataSourceUpdateMode.Never; paradas.Add(b); }
+            try { base.OnValidating(e); }
+            finally { RetomarBindings(); }
+            if (!e.Cancel) IsModified = false;
+        }
+        void RetomarBindings()
+        {
+            foreach (var b in paradas) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation;
+            paradas.Clear();
         }
 
         object valorDoCodigo;
@@ -323,17 +356,6 @@ namespace DevExpress.XtraEditors
         public object OldEditValue { get; private set; }
         public DevExpress.XtraBars.BarManager MenuManager { get; set; }
 
-        /// <summary>Typed text to value: ParseEditValue may convert it, else the repository item parses it.</summary>
-        protected object ParseText(string text)
-        {
-            if (ParseEditValue != null)
-            {
-                var e = new ConvertEditValueEventArgs(text);
-                ParseEditValue(this, e);
-                if (e.Handled) return e.Value;
-            }
-            return properties.ParseEditText(text);
-        }
         public event ChangingEventHandler EditValueChanging;
         public event EventHandler Modified;
         public bool IsModified { get; set; }
@@ -346,14 +368,26 @@ namespace DevExpress.XtraEditors
             set { SetEditValue(value, true); }
         }
 
-        /// <summary>Stores a new value, asking EditValueChanging first; refreshes the inner control when refreshDisplay.</summary>
+        /// <summary>
+        /// Stores a new value, asking EditValueChanging first; refreshes the inner control when refreshDisplay.
+        /// Each value the editor takes (typed, chosen in its popup or set in code) goes through ParseEditValue
+        /// first, as the real editors do, which may convert it (a date editor's is a DateTime there).
+        /// </summary>
         protected internal bool SetEditValue(object value, bool refreshDisplay)
         {
-            if (settingValue) return false;
-            if (Equals(editValue, value)) { if (refreshDisplay) UpdateDisplay(); return true; }
+            if (settingValue) { doRegistro = false; return false; }
+            if (ParseEditValue != null)
+            {
+                var parse = new ConvertEditValueEventArgs(value);
+                settingValue = true;
+                try { ParseEditValue(this, parse); }
+                finally { settingValue = false; }
+                if (parse.Handled) value = parse.Value;
+            }
+            if (Equals(editValue, value)) { if (doRegistro) IsModified = doRegistro = false; if (refreshDisplay) UpdateDisplay(); return true; }
             var changing = new ChangingEventArgs(editValue, value);
             EditValueChanging?.Invoke(this, changing);
-            if (changing.Cancel) { UpdateDisplay(); return false; }
+            if (changing.Cancel) { doRegistro = false; UpdateDisplay(); return false; }
             settingValue = true;
             try
             {
@@ -368,7 +402,9 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged()
         {
-            IsModified = true;
+            IsModified = !doRegistro;
+            doRegistro = false;
+            if (IsModified) RetomarBindings();
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             Modified?.Invoke(this, EventArgs.Empty);
             properties.RaiseEditValueChanged(this);
@@ -469,7 +505,7 @@ namespace DevExpress.XtraEditors
         protected virtual void OnTextBoxChanged()
         {
             base.OnTextChanged(EventArgs.Empty);
-            SetEditValue(ParseText(textBox.Text), false);
+            SetEditValue(Properties.ParseEditText(textBox.Text), false);
         }
 
         public override string Text

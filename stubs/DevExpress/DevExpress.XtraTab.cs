@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraTab, written from the project's calls (not the vendor's code).
 // XtraTabControl is a System.Windows.Forms.TabControl; a page's PageVisible takes it out of / puts it back into
-// the tab strip at its place, SelectedPageChanging/SelectedPageChanged fire with the previous and new page.
+// the tab strip at its place (a hidden page stays in the form, see ApplyPageVisible), SelectedPageChanging/
+// SelectedPageChanged fire with the previous and new page.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -115,13 +116,22 @@ namespace DevExpress.XtraTab
         }
 
 
-        /// <summary>Removes a hidden page from the strip, or puts a shown one back at its place.</summary>
+        /// <summary>
+        /// Removes a hidden page from the strip, or puts a shown one back at its place. The real control keeps a
+        /// hidden page among its pages, so its editors stay in the form and bound; a TabControl here shows every
+        /// page it holds, so a hidden page waits beside the control, invisible (out of the form, its editors'
+        /// bindings found no BindingContext: FormManFinanceiroInc's Cheque tab wrote nothing to its record).
+        /// </summary>
         internal void ApplyPageVisible(XtraTabPage page)
         {
             changingVisibility = true;
             try
             {
-                if (!page.PageVisible) { if (TabPages.Contains(page)) TabPages.Remove(page); }
+                if (!page.PageVisible)
+                {
+                    if (TabPages.Contains(page)) TabPages.Remove(page);
+                    if (Parent != null && page.Parent != Parent) { ((Control)page).Visible = false; Parent.Controls.Add(page); }
+                }
                 else if (!TabPages.Contains(page))
                 {
                     int pos = 0;
@@ -130,6 +140,12 @@ namespace DevExpress.XtraTab
                 }
             }
             finally { changingVisibility = false; }
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            foreach (var p in allPages) if (!p.PageVisible) ApplyPageVisible(p);
         }
 
         protected override void OnSelecting(TabControlCancelEventArgs e)

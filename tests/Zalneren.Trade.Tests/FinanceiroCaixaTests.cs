@@ -205,4 +205,87 @@ namespace Zalneren.Trade.Tests
             Assert.Contains(50m, em.Consultar<MovBanco>(m => m.BanHandle.Handle == caixa.Handle).Select(m => m.Valor).ToList());
         }
     }
+
+    /// <summary>
+    /// The finance include screen with a cheque document type: the bank and number typed on its
+    /// Cheque tab, hidden until the type is chosen, go into the instalments and the documents'
+    /// cheques (RpCheque), numbered on per instalment.
+    /// </summary>
+    public class InclusaoChequeTests : IClassFixture<BancoPesquisaFixture>
+    {
+        public InclusaoChequeTests() { PessoaDaPesquisaTests.Entrar(); }
+
+        /// <summary>Puts the focus in the screen's field as a click does (the field left is validated and left); its text box is returned, to type in.</summary>
+        private static TextBox Focar(Control tela, string campo)
+        {
+            var caixa = Tela.Campo<Control>(tela, campo).Controls.OfType<TextBox>().Single();
+            caixa.Focus();
+            Application.DoEvents();
+            return caixa;
+        }
+
+        [Fact]
+        public void ChequeDigitadoVaiParaOsDocumentos()
+        {
+            var em = new EntityManagerBLL();
+            var plano = new LgPlanos { CDsPlano = "PLANO", CTipoPlano = "CONTÁBIL" };
+            em.InsertAutoTransaction(plano);
+            var clientes = new LgPlanoctas { PlnHandle = plano, NReduzido = 110, CDsConta = "CLIENTES", CTpConta = "A" };
+            var caixa = new Bancos { Nome = "CAIXA" };
+            var portador = new Portadores { Nome = "CARTEIRA" };
+            var condicao = new Condicoes { Descricao = "30/60 DIAS", ParcCentavo = 1 };
+            var cliente = new Pessoas { Codigo = 20, Nome = "ANA CHEQUES", Ativo = true, Indcli = true };
+            foreach (object registro in new object[] { clientes, new LgPlanoctas { PlnHandle = plano, NReduzido = 301, CDsConta = "VENDAS", CTpConta = "A" }, caixa, portador,
+                new Historicos { NcdHistorico = 10, CdescHistorico = "RECEBIMENTO", Lativo = true }, condicao, cliente, new Operacoes { Codigo = 1 } })
+                em.InsertAutoTransaction(registro);
+            var cheque = new TipoDocumento { Descricao = "CHEQUE", Cheque = true, BanHandle = caixa, PorHandle = portador };
+            em.InsertAutoTransaction(cheque);
+            foreach (short dias in new short[] { 30, 60 })
+                em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = dias });
+            em.InsertAutoTransaction(new PessoasLgPlanoctas { PesHandle = cliente, LgPctaHandle = clientes, Tipo = "CLIENTE" });
+            em.Clear();
+
+            using (var tela = new FormManFinanceiroInc { Operation = OperationForm.Insert })
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The movement screen that the total opens takes the sales account; questions are answered yes.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var janela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible && f.Tag == null).ToList())
+                    {
+                        janela.Tag = "vista";
+                        if (janela is FormManFinTempMovimentos movimento)
+                            movimento.BeginInvoke(new Action(() =>
+                            {
+                                Focar(movimento, "lkpCtaFinanceira").Text = "301";
+                                Focar(movimento, "edtValor");
+                                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(movimento, new object[] { movimento, EventArgs.Empty });
+                            }));
+                        else
+                            janela.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                tela.Show();
+                Application.DoEvents();
+                Focar(tela, "lkpFilial").Text = GlobalConfig.Config.FilHandle.Handle.ToString();
+                Focar(tela, "lkpTipoDoc").Text = cheque.Handle.ToString();
+                Focar(tela, "lkpPessoa").Text = "20";
+                Tela.Campo<DevExpress.XtraTab.XtraTabControl>(tela, "tbcDocumentoCheque").SelectedTabPage = Tela.Campo<DevExpress.XtraTab.XtraTabPage>(tela, "tabCheque");
+                Focar(tela, "edtChBanco").Text = "341";
+                Focar(tela, "edtChNumero").Text = "100";
+                Focar(tela, "lkpCondicao");
+                Tela.Campo<BaseEdit>(tela, "lkpCondicao").EditValue = condicao.Handle;
+                Focar(tela, "edtTotal").Text = "200";
+                // Leaving the total opens the movement screen, which takes the focus the click gave.
+                Focar(tela, "lkpHistorico");
+                Focar(tela, "lkpHistorico").Text = "10";
+                Focar(tela, "lkpCondicao");
+                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+            }
+            em.Clear();
+            Assert.Equal(new[] { (341, "000100"), (341, "000101") }, em.Consultar<Recpag>(r => r.PesHandle.Handle == cliente.Handle).ToList().OrderBy(r => r.Docparc)
+                .Select(r => em.Load<RpCheque>(r.Handle)).Select(c => (c.Banco, c.Cheque)));
+        }
+    }
 }

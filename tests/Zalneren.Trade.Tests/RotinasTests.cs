@@ -403,6 +403,41 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(lista, File.ReadAllText(aberto).Trim());
         }
 
+        /// <summary>
+        /// The inventory lot screen (the lots search's Incluir) saves the lot with the date typed in
+        /// its date editor, which writes the lot only through its ParseEditValue (it causes no
+        /// validation, so its binding never writes); Processar lists the group's stock on that day.
+        /// </summary>
+        [Fact]
+        public void LoteDeInventarioGravaADataDigitada()
+        {
+            Zalneren.Forms.Program.editarCaixaAlta = "NÃO";
+            var em = new EntityManagerBLL();
+            var grupo = new Grupos1 { Nome = "BEBIDAS", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var suco = new Itens { Codigo = "201", Descricao = "SUCO DE UVA", Gr1Handle = grupo, CustoValor = 4m };
+            em.InsertAutoTransaction(suco);
+            var entrada = new Notas { FilHandle = banco.Filial, EntSai = "E", NfOrigem = "T", Numero = "900", Data = new DateTime(2026, 12, 1), DataEmissao = new DateTime(2026, 12, 1) };
+            em.InsertAutoTransaction(entrada);
+            em.InsertAutoTransaction(new ItensNota { NtaHandle = entrada, IteHandle = suco, Seq = 1, IteDescricao = "SUCO DE UVA", Quantidade = 10m, Valor = 4m, Total = 40m, Estoque = 1, EntSai = "E" });
+            int lote;
+            using (var tela = new Zalneren.Forms.Forms.Manutencao.FormManLoteInventario { Operation = Zalneren.Forms.OperationForm.Insert })
+            {
+                Abrir(tela);
+                foreach (var (campo, valor) in new[] { ("lkpFilialInicial", banco.Filial.Handle), ("lkpFilialFinal", banco.Filial.Handle), ("lkpGrupos1Ini", grupo.Handle), ("lkpGrupos1Fin", grupo.Handle) })
+                    Zalneren.Bi.Tests.Tela.Campo<Control>(tela, campo).Text = valor.ToString();
+                tela.ValidateChildren();
+                var data = Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "edtData").Controls.OfType<TextBox>().Single();
+                data.Focus();
+                data.Text = "16/12/2026";
+                Assert.Empty(Clicar(tela, "btnProcessar_Click"));
+                Assert.Empty(ManutencaoTests.Confirmar(tela));
+                lote = (int)tela.KeyValue;
+            }
+            em.Clear();
+            Assert.Equal(new DateTime(2026, 12, 16), em.Load<LoteInventario>(lote).Data);
+        }
+
         /// <summary>An authorised NF-e from a supplier to the branch: two items, total 35.50.</summary>
         private static string NotaDeCompra(string chave)
         {
