@@ -230,8 +230,9 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
-        /// The items search's Excluir, answered yes: an item with its accounting row, as the item screen
-        /// saves it, goes with that row; one on a note stays, refused with the search's message.
+        /// The items search's Excluir, answered yes: an item with its accounting row and its price-table
+        /// row, as the item screen saves them, goes with those rows; one on a note stays, refused with
+        /// the search's message.
         /// </summary>
         [Fact]
         public void ItemExcluidoDaPesquisaLevaSuaContabilizacao()
@@ -241,11 +242,15 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(grupo);
             var conta = new LgPlanoctas { NReduzido = 402, CDsConta = "Mercadorias", CTpConta = "A" };
             em.InsertAutoTransaction(conta);
+            var tabela = new Tabelas { Descricao = "VAREJO" };
+            em.InsertAutoTransaction(tabela);
             var itens = new[] { "701", "702" }.Select(codigo => new Itens { Codigo = codigo, Descricao = "ITEM " + codigo, Gr1Handle = grupo }).ToList();
             foreach (var item in itens)
             {
                 em.InsertAutoTransaction(item);
                 em.InsertAutoTransaction(new EnquadramentoItens { IteHandleI = item, IteHandleF = item.Handle, LgPctaHandle = conta, LgPctaHandleFin = conta });
+                // The price-table link the item screen's close makes for a new item (FormManItens_FormClosed).
+                new ItensBLL().SaveIteTabFor(new ItensBLL().listTabelas(), item);
             }
             var nota = new Notas { FilHandle = Zalneren.Forms.Util.GlobalConfig.Config.FilHandle, ModeloDocto = 55, Numero = "9", DataEmissao = DateTime.Today };
             em.InsertAutoTransaction(nota);
@@ -254,8 +259,8 @@ namespace Zalneren.Trade.Tests
 
             Assert.Equal(new[] { "", "Não será possível excluir este item, pois ele está vinculado a uma Nota !" }, itens.Select(i => ExcluirDaPesquisa(i.Handle)));
             em.Clear();
-            Assert.Equal(new[] { (false, 0), (true, 1) },
-                itens.Select(i => (em.Consultar<Itens>(x => x.Handle == i.Handle).Any(), em.Consultar<EnquadramentoItens>(x => x.IteHandleI.Handle == i.Handle).Count())));
+            Assert.Equal(new[] { (false, 0, 0), (true, 1, 1) }, itens.Select(i => (em.Consultar<Itens>(x => x.Handle == i.Handle).Any(),
+                em.Consultar<EnquadramentoItens>(x => x.IteHandleI.Handle == i.Handle).Count(), em.Consultar<Itetabfor>(x => x.IteHandle.Handle == i.Handle).Count())));
         }
 
         /// <summary>The item deleted from the items search (its filter applied as it is); the error it ends in, if any.</summary>
