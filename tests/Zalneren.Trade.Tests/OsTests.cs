@@ -18,8 +18,14 @@ namespace Zalneren.Trade.Tests
     /// A service order invoiced as the OS search's Faturar does it: FormRotFaturarOS confirmed, then
     /// the product database's pOS_Gerar_Faturamento once for its products and once for its services.
     /// </summary>
-    public class OsTests : IClassFixture<BancoPesquisaFixture>
+    public class OsTests : IClassFixture<OsTests.BancoOsFixture>
     {
+        /// <summary>The searches' database with the OS statuses the setup step makes.</summary>
+        public class BancoOsFixture : BancoPesquisaFixture
+        {
+            public BancoOsFixture() { Zalneren.Trade.Setup.TradeBanco.CriarStatusOs(); }
+        }
+
         /// <summary>
         /// A concluded OS of a part and a service, each with its note type, condition, bank, bearer
         /// and instalment: each kind becomes its own note with its item, its instalment and
@@ -31,9 +37,7 @@ namespace Zalneren.Trade.Tests
             PessoaDaPesquisaTests.Entrar();
             var em = new EntityManagerBLL();
             var filial = GlobalConfig.Config.FilHandle;
-            // The OS statuses the program names by their keys (3 concluded, 4 cancelled, 6 invoiced).
-            em.ExecuteNonQuery("insert into OsStatus (HANDLE, DESCRICAO, PERMITE_MANUTENCAO) values (1, 'Orçamento', true), (3, 'Concluido', true), (4, 'Cancelada', false), (6, 'Faturada', false);" +
-                "insert into Modelos (HANDLE, DESCRICAO) values (55, 'Venda'), (70, 'Serviço')");
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (55, 'Venda'), (70, 'Serviço')");
             var serie = new Series { Codigo = "1" };
             em.InsertAutoTransaction(serie);
             var pecas = new Tiponota { Descricao = "VENDA DE PEÇAS", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(55), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie, Estoque = 1, RpGera = 1 };
@@ -114,6 +118,83 @@ namespace Zalneren.Trade.Tests
                     em.Consultar<Recpag>(r => r.NtaHandle == nota.Handle).ToList().Select(r => (r.Saldo, r.Conta, r.DtVenc.Date, r.OsHandle ?? 0)));
             }
             Assert.Equal(-2, PedidoBLL.ConsultaQtdeEstoque(oleo.Handle, filial.Handle).Single().SALDO);
+        }
+
+        /// <summary>
+        /// An OS of a part and a service reopened with the OS search's Alterar: its products and
+        /// services grids read each line's item code and the service's mechanic after the screen's
+        /// loading has cleared the session.
+        /// </summary>
+        [Fact]
+        public void OsReabertaDaPesquisaMostraSeusItens()
+        {
+            PessoaDaPesquisaTests.Entrar();
+            var em = new EntityManagerBLL();
+            var cliente = new Pessoas { Codigo = 60, Nome = "OFICINA CLIENTE", Tipo = "F", Ativo = true, Indcli = true };
+            var vendedor = new Vendedores { Nome = "BALCÃO" };
+            var mecanico = new Pessoas { Codigo = 61, Nome = "JOSÉ", Tipo = "F", Ativo = true };
+            em.InsertAutoTransaction(cliente);
+            em.InsertAutoTransaction(mecanico);
+            em.InsertAutoTransaction(vendedor);
+            em.InsertAutoTransaction(new UsuarioVendedores { UsuHandle = Zalneren.Forms.GlobalUsuario.Usuario, VenHandle = vendedor });
+            var os = new Os { HandleFiliais = GlobalConfig.Config.FilHandle, HandlePessoas = cliente, HandleVendedor = vendedor, HandleOsStatus = em.Load<OsStatus>(1), Data = DateTime.Today, Hora = DateTime.Now };
+            em.InsertAutoTransaction(os);
+            foreach (var (codigo, nome, tipo) in new[] { ("601", "FILTRO", "Produto"), ("602", "REVISÃO", "Serviço") })
+            {
+                var grupo = new Grupos1 { Nome = tipo.ToUpper(), Tipo = tipo };
+                em.InsertAutoTransaction(grupo);
+                var item = new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo };
+                em.InsertAutoTransaction(item);
+                em.InsertAutoTransaction(new OsItens { HandleOs = os, HandleItem = item, DescricaoItem = nome, TipoItem = tipo, Quantidade = 1, ValorUnitario = 10m, ValorTotal = 10m,
+                    HandlePessoaMecanico = tipo == "Serviço" ? mecanico : null });
+            }
+            em.Clear();
+
+            var linhas = new List<object>();
+            // What the screen's painting throws is taken in place of the program's error box.
+            System.Threading.ThreadExceptionEventHandler erro = (s, e) => linhas.Add(e.Exception.Message);
+            Application.ThreadException += erro;
+            using (var pesquisa = new FormPesOS())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The search's filter is applied as it is and the screen's messages closed; the
+                // reopened OS's grids are read once the screen stands alone, and the screen closed.
+                timer.Tick += (s, e) =>
+                {
+                    var telas = Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && (string)f.Tag != "lido").ToList();
+                    foreach (var tela in telas)
+                    {
+                        if (tela is Zalneren.Forms.Forms.Manutencao.FormManOS manutencao)
+                        {
+                            if (manutencao.Tag == null || telas.Count(t => t.Modal) > 1)
+                            {
+                                manutencao.Tag = "visto";
+                                continue;
+                            }
+                            foreach (var (grade, coluna) in new[] { ("grdvwProduto", "HandleItem.Codigo"), ("grdvwServico", "HandleItem.Codigo"), ("grdvwServico", "HandlePessoaMecanico.Codigo_Nome") })
+                            {
+                                var vista = Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(manutencao, grade);
+                                try { linhas.AddRange(Enumerable.Range(0, vista.RowCount).Select(i => vista.GetRowCellValue(i, coluna))); }
+                                catch (Exception ex) { linhas.Add(ex.Message); }
+                            }
+                            manutencao.Tag = "lido";
+                            manutencao.BeginInvoke(new Action(manutencao.Close));
+                        }
+                        else if (tela.Tag == null && tela is FormFiltroPesquisaOS filtro)
+                            filtro.BeginInvoke(new Action(() => typeof(FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtro, new object[] { filtro, EventArgs.Empty })));
+                        else if (tela.Modal && !(tela is FormFiltroPesquisaOS))
+                            tela.DialogResult = DialogResult.Yes;
+                        tela.Tag = tela.Tag ?? "visto";
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                pesquisa.gridViewPes.FocusedRowHandle = Enumerable.Range(0, pesquisa.gridViewPes.RowCount).Single(i => Convert.ToInt32(pesquisa.gridViewPes.GetRowCellValue(i, "handle")) == os.Handle);
+                typeof(FormPesOS).GetMethod("Alterar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, null);
+            }
+            Application.ThreadException -= erro;
+            Assert.Equal(new object[] { "601", "602", "61 | JOSÉ" }, linhas);
         }
     }
 }
