@@ -18,10 +18,10 @@ namespace Zalneren.BLL.Tests
             var (parafuso, porca) = (new Itens { Codigo = "701", Descricao = "PARAFUSO" }, new Itens { Codigo = "702", Descricao = "PORCA" });
             foreach (object registro in new object[] { fornecedor1, fornecedor2, parafuso, porca })
                 em.InsertAutoTransaction(registro);
-            var cotacao = new Cotacoes { Fornecedor01 = fornecedor1, Fornecedor02 = fornecedor2, Desconto01 = 10m };
+            var cotacao = new Cotacoes { Fornecedor01 = fornecedor1, Fornecedor02 = fornecedor2, Desconto01 = 10.01m };
             em.InsertAutoTransaction(cotacao);
             em.InsertAutoTransaction(new CotacoesItens { CtoHandle = cotacao, IteHandle = parafuso, IteDescricao = "PARAFUSO", Quantidade = 4m });
-            em.InsertAutoTransaction(new CotacoesItens { CtoHandle = cotacao, IteHandle = porca, IteDescricao = "PORCA", Quantidade = 3m });
+            em.InsertAutoTransaction(new CotacoesItens { CtoHandle = cotacao, IteHandle = porca, IteDescricao = "PORCA", Quantidade = 2m });
             em.Clear();
 
             // The sheet's grid holds the items as the BLL lists them; the prices are typed in the
@@ -36,10 +36,11 @@ namespace Zalneren.BLL.Tests
             var lido = new EntityManagerBLL();
             lido.Clear();
             var salvos = lido.Consultar<CotacoesItens>(i => i.CtoHandle.Handle == cotacao.Handle).OrderBy(i => i.Handle).ToList();
-            Assert.Equal(new[] { (50m, 52m, 4m, 46m, 11.5m), (75m, 72m, 6m, 69m, 23m) },
+            // Halves of 10.01 round to 5.01 each: the cent over goes off the last of the highest totals.
+            Assert.Equal(new[] { (50m, 52m, 5.01m, 44.99m, 11.2475m), (50m, 48m, 5m, 45m, 22.5m) },
                 salvos.Select(i => (i.Preco01Total, i.Preco02Total, i.Preco01Vlrdescrat, i.Preco01Totalcomrateio, i.Preco01Vlrunitcomrateio)));
             var gravada = lido.Load<Cotacoes>(cotacao.Handle);
-            Assert.Equal((125m, 115m), (gravada.Subtotal01, gravada.Total01));
+            Assert.Equal((100m, 89.99m), (gravada.Subtotal01, gravada.Total01));
         }
     }
 }
