@@ -127,7 +127,8 @@ namespace DevExpress.XtraEditors
 
         public BaseButton()
         {
-            button = new Button { Dock = DockStyle.Fill, UseVisualStyleBackColor = true };
+            // The button paints its own face, as the real suite's skin does, not its container's colour.
+            button = new Button { Dock = DockStyle.Fill, UseVisualStyleBackColor = true, BackColor = SystemColors.Control };
             Controls.Add(button);
             SetStyle(ControlStyles.Selectable, false);
             Size = new Size(75, 23);
@@ -144,6 +145,7 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle { get; set; }
         public BorderStyles BorderStyle { get { return ButtonStyle; } set { ButtonStyle = value; } }
         public override string Text { get { return button.Text; } set { button.Text = value; base.Text = value; } }
+        public override Color BackColor { get { return base.BackColor; } set { base.BackColor = value; button.BackColor = value.IsEmpty ? SystemColors.Control : value; } }
         public Image Image { get { return button.Image; } set { ImageOptions.Image = value; } }
         public new bool Focus() { return button.Focus(); }
         public new bool Focused { get { return button.Focused; } }
