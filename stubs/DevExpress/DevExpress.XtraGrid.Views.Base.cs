@@ -626,6 +626,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (col != null && col != focusedColumn) FocusedColumn = col;
                 if (row != focusedRowHandle) ChangeFocus(row);
             };
+            // A cell clicked while the grid holds no focus (its form has just got it back from a closed message box)
+            // still becomes the view's focused cell, as a click does in the real grid.
+            g.CellMouseDown += (s, e) =>
+            {
+                if (!Active || g.ContainsFocus || e.RowIndex < 0 || g.CurrentCell == null || g.CurrentCell.RowIndex != e.RowIndex) return;
+                var col = ColumnAt(g.CurrentCell.ColumnIndex);
+                if (e.RowIndex != focusedRowHandle) ChangeFocus(e.RowIndex);
+                if (col != null && col != focusedColumn) FocusedColumn = col;
+            };
             g.SelectionChanged += (s, e) =>
             {
                 if (!Active || syncingGrid || !OptionsSelection.MultiSelect) return;
