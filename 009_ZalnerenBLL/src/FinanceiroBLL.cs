@@ -1443,17 +1443,19 @@ namespace Zalneren.BLL
         {
             try
             {
-                SqlDataAdapter Dados = new SqlDataAdapter { SelectCommand = new SqlCommand() };
-                Dados.SelectCommand.CommandText = "p_Validar_Exclusao_Financeiro";
-                Dados.SelectCommand.Connection = (SqlConnection)NHibernateSessionManager.Instance.GetSession().Connection;
-                Dados.SelectCommand.CommandType = CommandType.StoredProcedure;
-                Dados.SelectCommand.CommandTimeout = NHibernateSessionManager.CommandTimeout;
+                ISession sessao = NHibernateSessionManager.Instance.GetSession();
+                var Dados = sessao.Connection.CreateCommand();
+                Dados.CommandText = "p_Validar_Exclusao_Financeiro";
+                Dados.CommandType = CommandType.StoredProcedure;
+                Dados.CommandTimeout = NHibernateSessionManager.CommandTimeout;
+                if (sessao.Transaction != null)
+                    sessao.Transaction.Enlist(Dados);
 
-                Dados.SelectCommand.Parameters.Add("@p_HandleRecpag", SqlDbType.Int).Value = HandleRecpag;
-                Dados.SelectCommand.Parameters.Add("@p_MensagemRetorno", SqlDbType.VarChar, 250).Direction = ParameterDirection.Output;
-                Dados.SelectCommand.ExecuteNonQuery();
+                GeradorHandle.Parametro(Dados, "@p_HandleRecpag", DbType.Int32, HandleRecpag);
+                GeradorHandle.Parametro(Dados, "@p_MensagemRetorno", DbType.AnsiString, null).Direction = ParameterDirection.Output;
+                Dados.ExecuteNonQuery();
 
-                MensagemRetorno = (string)Dados.SelectCommand.Parameters["@p_MensagemRetorno"].Value;
+                MensagemRetorno = (string)Dados.Parameters["@p_MensagemRetorno"].Value;
                 return MensagemRetorno;
             }
             catch (Exception ex)

@@ -245,5 +245,61 @@ namespace Zalneren.Trade.Tests
             }
             Assert.Equal(new[] { "FormManFinanceiroInc Insert" }, abertas);
         }
+
+        /// <summary>
+        /// The finance search's Excluir, answered yes: a receivable with no settlement goes with its movement; one
+        /// partly settled (a movement after its own) stays, refused with the delete check's message.
+        /// </summary>
+        [Fact]
+        public void ExcluirDaPesquisaFinanceiraApagaSoODocumentoSemBaixa()
+        {
+            var em = new EntityManagerBLL();
+            var pessoa = new Zalneren.Entity.Pessoas { Nome = "Lia Prado", Tipo = "F", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(pessoa);
+            var documentos = new[] { 40m, 30m }.Select(saldo => new Zalneren.Entity.Recpag { Conta = "Receber", PesHandle = pessoa, Documento = "E" + saldo, Docparc = "1", QuantParc = 1,
+                Valor = 40m, Saldo = saldo, Situacao = saldo < 40m ? "BxP" : "Norm", Origem = "Financeiro", Data = DateTime.Today, DtVenc = DateTime.Today }).ToList();
+            foreach (var documento in documentos)
+            {
+                em.InsertAutoTransaction(documento);
+                em.InsertAutoTransaction(new Zalneren.Entity.Movimentos { RPHandle = documento, Sequencia = 1, Valor = 40m, Tipo = "Documento", Origem = "Financeiro", Data = DateTime.Today });
+            }
+            em.InsertAutoTransaction(new Zalneren.Entity.Movimentos { RPHandle = documentos[1], Sequencia = 2, Valor = 10m, Tipo = "Documento", Origem = "Financeiro", Data = DateTime.Today });
+            em.Clear();
+
+            var mensagens = new System.Collections.Generic.List<string>();
+            using (var pesquisa = new FormPesFinanceiro())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The filter dialog is accepted as it is; each message box is read and answered yes (or OK).
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && f.Tag == null).ToList())
+                    {
+                        tela.Tag = "vista";
+                        if (tela is Zalneren.Forms.Forms.Util.FormFiltroPesquisaFinanceiro filtro)
+                            filtro.BeginInvoke(new Action(() => typeof(Zalneren.Forms.Forms.Util.FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(filtro, new object[] { filtro, EventArgs.Empty })));
+                        else
+                        {
+                            mensagens.Add(string.Join("", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(c => c.GetValue(tela) as string)));
+                            tela.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes" || b.Text == "OK").PerformClick();
+                        }
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                Func<Control, System.Collections.Generic.IEnumerable<Control>> controles = null;
+                controles = c => c.Controls.Cast<Control>().SelectMany(f => new[] { f }.Concat(controles(f)));
+                foreach (var documento in documentos)
+                {
+                    pesquisa.gridViewPes.FocusedRowHandle = pesquisa.gridViewPes.LocateByValue("handle", documento.Handle);
+                    controles(pesquisa).OfType<SimpleButton>().Single(b => b.Text == "Excluir").PerformClick();
+                }
+            }
+            Assert.Equal(new[] { "Deseja excluir registro.", "Processo executado com sucesso.", "Deseja excluir registro.", "O documento " + documentos[1].Handle + " já possui baixa." }, mensagens);
+            Assert.Equal(new[] { (false, 0), (true, 2) }, documentos.Select(d => (em.Consultar<Zalneren.Entity.Recpag>(r => r.Handle == d.Handle).Any(),
+                em.Consultar<Zalneren.Entity.Movimentos>(m => m.RPHandle.Handle == d.Handle).Count())));
+        }
     }
 }
