@@ -324,7 +324,7 @@ namespace Zalneren.Trade.Tests
         /// <summary>
         /// The substitution screen, its filter confirmed as it opens: a receivable ticked by a mouse click on its
         /// row's check cell (the grid's own path, not the screen's Space handler) is counted once in the selection,
-        /// and "Avançar >>" carries its balance to the new document's step.
+        /// and "Avançar >>" carries its balance and its movement's accounts to the new document's step.
         /// </summary>
         [Fact]
         public void SubstituicaoContaODocumentoMarcadoComOMouse()
@@ -334,6 +334,9 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(pessoa);
             var marcado = new Recpag { Conta = "Receber", PesHandle = pessoa, Documento = "S1", Docparc = "1", QuantParc = 1, Valor = 70m, Saldo = 70m, Situacao = "Norm", Origem = "Financeiro", Data = DateTime.Today, DtVenc = DateTime.Today, FilHandle = banco.Filial };
             em.InsertAutoTransaction(marcado);
+            var conta = new LgPlanoctas { NReduzido = 311, CDsConta = "SERVIÇOS", CTpConta = "A" };
+            em.InsertAutoTransaction(conta);
+            em.InsertAutoTransaction(new Movimentos { RPHandle = marcado, Sequencia = 1, Valor = 70m, Tipo = "Documento", Data = DateTime.Today, LgPctaHandleFin = conta, LgPctaHandle = conta });
             em.Clear();
 
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
@@ -361,6 +364,8 @@ namespace Zalneren.Trade.Tests
 
                 Assert.Empty(Clicar(tela, "btnProcesso_Click"));
                 Assert.Equal(("<< Voltar", 70m), (Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "btnProcesso").Text, Campo("edtTotalSelecionado")));
+                // Its movements' accounts, read by the grid of that step after the screen's session has closed.
+                Assert.Equal("311 | SERVIÇOS", Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwTempFinMovto").GetRowCellDisplayText(0, "LgPctaHandleFin.Reduzido_Descricao"));
             }
         }
 
