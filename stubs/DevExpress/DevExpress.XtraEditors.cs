@@ -25,6 +25,24 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public System.Drawing.Color ActiveGlowColor { get; set; }
         public System.Drawing.Color InactiveGlowColor { get; set; }
+
+        // Mono raises FormClosing from a modal form's DialogResult setter at once, as UserClosing; on Windows the
+        // dialog closes after the click that set it, with CloseReason.None, so a screen's "close?" question is
+        // asked only when the window itself is closed (its close box, Alt+F4, Close(): a WM_CLOSE).
+        bool closeMessage;
+        protected override void WndProc(ref Message m)
+        {
+            bool outer = closeMessage;
+            closeMessage |= m.Msg == 0x0010;
+            try { base.WndProc(ref m); } finally { closeMessage = outer; }
+        }
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (closeMessage || !Modal || e.CloseReason != CloseReason.UserClosing) { base.OnFormClosing(e); return; }
+            var dialog = new FormClosingEventArgs(CloseReason.None, e.Cancel);
+            base.OnFormClosing(dialog);
+            e.Cancel = dialog.Cancel;
+        }
     }
 
     public partial class XtraUserControl : UserControl
@@ -804,7 +822,9 @@ namespace DevExpress.XtraEditors
         }
         protected override Control CreatePopupControl()
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            // Mono's MonthCalendar draws its day names and days only in an 8-point font (in its
+            // default 8.25 it shows the month's title and nothing to click).
+            var cal = new MonthCalendar { MaxSelectionCount = 1, Font = new Font(FontFamily.GenericSansSerif, 8F) };
             if (EditValue is DateTime d && d > cal.MinDate && d < cal.MaxDate) cal.SetDate(d);
             cal.DateSelected += (s, e) =>
             {

@@ -263,8 +263,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.RowTemplate.Height = Math.Max(RowHeight > 0 ? RowHeight : 0, (g.DefaultCellStyle.Font ?? g.Font).Height + 8);
             if (Appearance.HeaderPanel.Options.UseFont) g.ColumnHeadersHeight = Math.Max(g.ColumnHeadersHeight, Appearance.HeaderPanel.Font.Height + 8);
             if (Appearance.HeaderPanel.Options.UseFont) g.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
-            if (Appearance.FocusedRow.Options.UseBackColor) g.DefaultCellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;
-            if (Appearance.FocusedRow.Options.UseForeColor) g.DefaultCellStyle.SelectionForeColor = Appearance.FocusedRow.ForeColor;
+            // An empty colour is none: the focused row keeps the grid's own (an empty SelectionForeColor drew its text invisible).
+            var focused = Appearance.FocusedRow;
+            g.DefaultCellStyle.SelectionBackColor = focused.Options.UseBackColor && !focused.BackColor.IsEmpty ? focused.BackColor : SystemColors.Highlight;
+            g.DefaultCellStyle.SelectionForeColor = focused.Options.UseForeColor && !focused.ForeColor.IsEmpty ? focused.ForeColor : SystemColors.HighlightText;
         }
 
         /// <summary>Row colours: even/odd appearances, then the column's cell appearance, then RowStyle and RowCellStyle.</summary>
