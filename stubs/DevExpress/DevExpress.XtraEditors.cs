@@ -243,6 +243,17 @@ namespace DevExpress.XtraEditors
             base.OnPaint(e);
             TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, Flags);
         }
+        // Mono's stand-in for the designers' font is wider, so a label sized to its text may reach into the editor
+        // beside it, which it would cover with its background: it lies under that editor, as on Windows it ends before it.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (Parent == null) return;
+            var controls = Parent.Controls;
+            foreach (Control editor in new ArrayList(controls))
+                if (editor is BaseEdit && editor.Bounds.IntersectsWith(Bounds) && controls.GetChildIndex(editor) > controls.GetChildIndex(this))
+                    controls.SetChildIndex(this, controls.GetChildIndex(editor));
+        }
     }
 
     public enum LabelAutoSizeMode { None, Default, Horizontal, Vertical }
