@@ -320,13 +320,10 @@ namespace Zalneren.BLL
                                            int fpgtoHandle, decimal vlrBaixa, decimal vlrCorrecao, decimal vlrJuro, decimal vlrMulta, decimal vlrDesc,
                                            decimal totBaixa, int hisHandle, string hisComplemento, string usuario)
         {
-            ISession sessao = NHibernateSessionManager.Instance.GetSession();
-            var Dados = sessao.Connection.CreateCommand();
+            var Dados = OsBLL.Comando();
             Dados.CommandText = "pFinanceiro_RecpagLote_Gerar";
             Dados.CommandType = CommandType.StoredProcedure;
             Dados.CommandTimeout = NHibernateSessionManager.CommandTimeout;
-            if (sessao.Transaction != null)
-                sessao.Transaction.Enlist(Dados);
 
             GeradorHandle.Parametro(Dados, "@p_RPLT_HANDLE", DbType.Int32, rpltHandle);
             GeradorHandle.Parametro(Dados, "@p_RPG_HANDLE", DbType.Int32, rpHandle);
@@ -1443,13 +1440,10 @@ namespace Zalneren.BLL
         {
             try
             {
-                ISession sessao = NHibernateSessionManager.Instance.GetSession();
-                var Dados = sessao.Connection.CreateCommand();
+                var Dados = OsBLL.Comando();
                 Dados.CommandText = "p_Validar_Exclusao_Financeiro";
                 Dados.CommandType = CommandType.StoredProcedure;
                 Dados.CommandTimeout = NHibernateSessionManager.CommandTimeout;
-                if (sessao.Transaction != null)
-                    sessao.Transaction.Enlist(Dados);
 
                 GeradorHandle.Parametro(Dados, "@p_HandleRecpag", DbType.Int32, HandleRecpag);
                 GeradorHandle.Parametro(Dados, "@p_MensagemRetorno", DbType.AnsiString, null).Direction = ParameterDirection.Output;

@@ -243,7 +243,7 @@ namespace Zalneren.BLL
         }
 
         /// <summary>A command on the session's own connection, in its transaction.</summary>
-        private static System.Data.Common.DbCommand Comando()
+        internal static System.Data.Common.DbCommand Comando()
         {
             ISession sessao = NHibernateSessionManager.Instance.GetSession();
             var comando = (System.Data.Common.DbCommand)sessao.Connection.CreateCommand();
