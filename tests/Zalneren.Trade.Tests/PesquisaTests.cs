@@ -205,6 +205,13 @@ namespace Zalneren.Trade.Tests
     {
         public PesquisaComAbasTests() { PessoaDaPesquisaTests.Entrar(); }
 
+        /// <summary>The screen's button with this caption, wherever its panels hold it.</summary>
+        private static SimpleButton Botao(Control tela, string legenda)
+        {
+            System.Collections.Generic.IEnumerable<Control> Controles(Control c) => c.Controls.Cast<Control>().SelectMany(f => new[] { f }.Concat(Controles(f)));
+            return Controles(tela).OfType<SimpleButton>().Single(b => b.Text == legenda);
+        }
+
         [Fact]
         public void IncluirDaPesquisaFinanceiraAbreAInclusao()
         {
@@ -237,9 +244,7 @@ namespace Zalneren.Trade.Tests
                 timer.Start();
                 pesquisa.Show();
                 Application.DoEvents();
-                Func<Control, System.Collections.Generic.IEnumerable<Control>> controles = null;
-                controles = c => c.Controls.Cast<Control>().SelectMany(f => new[] { f }.Concat(controles(f)));
-                var incluir = controles(pesquisa).OfType<SimpleButton>().Single(b => b.Text == "Incluir");
+                var incluir = Botao(pesquisa, "Incluir");
                 Assert.True(incluir.Visible && pesquisa.ClientRectangle.Contains(pesquisa.RectangleToClient(incluir.RectangleToScreen(incluir.ClientRectangle))));
                 incluir.PerformClick();
             }
@@ -289,12 +294,10 @@ namespace Zalneren.Trade.Tests
                 timer.Start();
                 pesquisa.Show();
                 Application.DoEvents();
-                Func<Control, System.Collections.Generic.IEnumerable<Control>> controles = null;
-                controles = c => c.Controls.Cast<Control>().SelectMany(f => new[] { f }.Concat(controles(f)));
                 foreach (var documento in documentos)
                 {
                     pesquisa.gridViewPes.FocusedRowHandle = pesquisa.gridViewPes.LocateByValue("handle", documento.Handle);
-                    controles(pesquisa).OfType<SimpleButton>().Single(b => b.Text == "Excluir").PerformClick();
+                    Botao(pesquisa, "Excluir").PerformClick();
                 }
             }
             Assert.Equal(new[] { "Deseja excluir registro.", "Processo executado com sucesso.", "Deseja excluir registro.", "O documento " + documentos[1].Handle + " já possui baixa." }, mensagens);
