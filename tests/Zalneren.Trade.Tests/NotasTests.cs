@@ -509,6 +509,32 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { (nota, "ENTREGA"), (nota + 1000, "OUTRA NOTA") }, em.Consultar<NotasComplemento>(c => c.NtaHandle == nota || c.NtaHandle == nota + 1000).OrderBy(c => c.NtaHandle).ToList().Select(c => (c.NtaHandle, c.Obs1)));
         }
 
+        /// <summary>
+        /// A note of 7 items printed in a format of 10 lines holding 5 (NotasBLL.ExecutarImpressaoNotaFormato,
+        /// as the notes search's Impressão Formato writes its file): two pages of 10 lines, each with the
+        /// header and the next items, the total marked final on the last page only.
+        /// </summary>
+        [Fact]
+        public void NotaComMaisItensQueOFormatoSegueNaPaginaSeguinte()
+        {
+            var em = new EntityManagerBLL();
+            var formato = new Fmtnota { Descricao = "NOTA 10 LINHAS", Linhas = "10", TotalItens = "5", Vias = "1" };
+            em.InsertAutoTransaction(formato);
+            foreach (var (linha, tipo, nome, final) in new[] { (1, "T", "NOTA", 0), (2, "C", "NUMERO", 0), (4, "C", "ITE_DESCRICAO", 0), (10, "C", "TOTAL", 1) })
+                em.InsertAutoTransaction(new CamposFmtnota { FntaHandle = formato, Linha = (byte)linha, Coluna = 1, Tipo = tipo, Nome = nome, Final = (byte)final });
+            var nota = new Notas { Numero = "000000777", Total = 70m };
+            em.InsertAutoTransaction(nota);
+            for (int i = 1; i <= 7; i++)
+                em.InsertAutoTransaction(new ItensNota { NtaHandle = nota, Seq = i, IteDescricao = "ITEM " + i, Quantidade = 1, Total = 10m });
+            string arquivo = System.IO.Path.GetTempFileName();
+
+            new NotasBLL().ExecutarImpressaoNotaFormato(nota.Handle, formato.Handle, arquivo);
+
+            var pagina = new[] { "NOTA", "000000777", "", "ITEM 1", "ITEM 2", "ITEM 3", "ITEM 4", "ITEM 5", "", "" };
+            var ultima = new[] { "NOTA", "000000777", "", "ITEM 6", "ITEM 7", "", "", "", "", "70.00000" };
+            Assert.Equal(pagina.Concat(ultima), System.IO.File.ReadAllLines(arquivo));
+        }
+
         /// <summary>The note's header: each lookup typed by its code and left, then the price number chosen from its list.</summary>
         private static void PreencherCabecalho(FormManNotas tela, params (string campo, string texto)[] campos)
         {
