@@ -184,12 +184,12 @@ namespace DevExpress.XtraBars
     /// <summary>An item with a sub-menu of links.</summary>
     public partial class BarCustomContainerItem : BarItem, BarLinksHolder
     {
-        public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
+        public BarCustomContainerItem() { LinksPersistInfo = new LinksInfo(ItemLinks); }
+        public LinksInfo LinksPersistInfo { get; private set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public BarItemLink AddItem(BarItem item) { var l = new BarItemLink(item); ItemLinks.Add(l); return l; }
         public void ClearLinks() { ItemLinks.Clear(); LinksPersistInfo.Clear(); }
         public event EventHandler Popup;
-        internal IEnumerable<BarItemLink> AllLinks { get { return LinksPersistInfo.Select(p => new BarItemLink(p.Item) { BeginGroup = p.BeginGroup }).Concat(ItemLinks.Cast<BarItemLink>()); } }
         internal override ToolStripItem CreateView(bool inMenu)
         {
             ToolStripDropDownItem d = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem(Caption) : new ToolStripDropDownButton(Caption);
@@ -198,7 +198,7 @@ namespace DevExpress.XtraBars
             {
                 Popup?.Invoke(this, EventArgs.Empty);
                 d.DropDownItems.Clear();
-                foreach (var l in AllLinks) { if (l.BeginGroup && d.DropDownItems.Count > 0) d.DropDownItems.Add(new ToolStripSeparator()); d.DropDownItems.Add(l.Item.CreateView(true)); }
+                foreach (BarItemLink l in ItemLinks) { if (l.BeginGroup && d.DropDownItems.Count > 0) d.DropDownItems.Add(new ToolStripSeparator()); d.DropDownItems.Add(l.Item.CreateView(true)); }
             };
             d.DropDownItems.Add(new ToolStripMenuItem(""));
             return Register(d);
@@ -252,9 +252,16 @@ namespace DevExpress.XtraBars
     }
     [Flags] public enum BarLinkUserDefines { None = 0, Caption = 1, PaintStyle = 2, Width = 4, KeyTip = 8 }
 
+    /// <summary>The links a designer gives its bar, sub-menu or popup: once given they are that holder's ItemLinks.</summary>
     public partial class LinksInfo : List<LinkPersistInfo>
     {
-        public void AddRange(LinkPersistInfo[] links) { base.AddRange(links); }
+        readonly BarItemLinkCollection itemLinks;
+        internal LinksInfo(BarItemLinkCollection itemLinks) { this.itemLinks = itemLinks; }
+        public void AddRange(LinkPersistInfo[] links)
+        {
+            base.AddRange(links);
+            foreach (var l in links) itemLinks.Add(l.Item, l.BeginGroup);
+        }
     }
 
     public partial class BarItems : List<BarItem>
@@ -278,7 +285,7 @@ namespace DevExpress.XtraBars
 
     public partial class Bar : BarLinksHolder
     {
-        public Bar() { ItemLinks.Changed += (s, e) => Manager?.RefreshBar(this); }
+        public Bar() { LinksPersistInfo = new LinksInfo(ItemLinks); ItemLinks.Changed += (s, e) => Manager?.RefreshBar(this); }
         public Bar(BarManager manager) : this() { Manager = manager; manager?.Bars.Add(this); }
         public Bar(BarManager manager, string name) : this(manager) { BarName = name; }
         public BarManager Manager { get; set; }
@@ -293,12 +300,11 @@ namespace DevExpress.XtraBars
         public int Offset { get; set; }
         public bool Visible { get; set; } = true;
         public OptionsBar OptionsBar { get; } = new OptionsBar();
-        public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
+        public LinksInfo LinksPersistInfo { get; private set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
         public void AddItems(BarItem[] items) { ItemLinks.AddRange(items); }
         public void ClearLinks() { ItemLinks.Clear(); LinksPersistInfo.Clear(); }
-        internal IEnumerable<BarItemLink> AllLinks { get { return LinksPersistInfo.Select(p => new BarItemLink(p.Item) { BeginGroup = p.BeginGroup }).Concat(ItemLinks.Cast<BarItemLink>()); } }
     }
 
     public partial class Bars : List<Bar>
@@ -401,7 +407,7 @@ namespace DevExpress.XtraBars
             DevExpress.XtraBars.Controls.DockedBarControl strip;
             if (!initialized || !strips.TryGetValue(bar, out strip)) return;
             strip.Items.Clear();
-            foreach (var link in bar.AllLinks)
+            foreach (BarItemLink link in bar.ItemLinks)
             {
                 if (link.Item == null) continue;
                 if (link.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
@@ -423,7 +429,8 @@ namespace DevExpress.XtraBars
         public OptionsMultiColumn OptionsMultiColumn { get; } = new OptionsMultiColumn();
         public BarManager Manager { get; set; }
         public string Name { get; set; }
-        public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
+        public PopupMenuBase() { LinksPersistInfo = new LinksInfo(ItemLinks); }
+        public LinksInfo LinksPersistInfo { get; private set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
         public void AddItems(BarItem[] items) { ItemLinks.AddRange(items); }
@@ -440,7 +447,7 @@ namespace DevExpress.XtraBars
             BeforePopup?.Invoke(this, ce);
             if (ce.Cancel) return;
             strip = new ContextMenuStrip();
-            foreach (var link in LinksPersistInfo.Select(p => new BarItemLink(p.Item) { BeginGroup = p.BeginGroup }).Concat(ItemLinks.Cast<BarItemLink>()))
+            foreach (BarItemLink link in ItemLinks)
             {
                 if (link.Item == null) continue;
                 if (link.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());

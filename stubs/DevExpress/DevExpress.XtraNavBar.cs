@@ -40,7 +40,7 @@ namespace DevExpress.XtraNavBar
         public bool Visible { get { return visible; } set { visible = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool Enabled { get { return enabled; } set { enabled = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public NavBarImageOptions ImageOptions { get; } = new NavBarImageOptions();
-        public Image SmallImage { get { return ImageOptions.SmallImage; } set { ImageOptions.SmallImage = value; } }
+        public Image SmallImage { get { return ImageOptions.SmallImage; } set { ImageOptions.SmallImage = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public Image LargeImage { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; } }
         public event NavBarLinkEventHandler LinkClicked;
         internal void RaiseLinkClicked(NavBarItemLink link) { LinkClicked?.Invoke(this, new NavBarLinkEventArgs(link)); }
@@ -142,11 +142,17 @@ namespace DevExpress.XtraNavBar
                 {
                     if (link.Item == null) continue;
                     var l = link;
-                    var label = new LinkLabel { Text = link.Item.Caption ?? "", AutoSize = true, Enabled = link.Item.Enabled, Image = link.Item.SmallImage != null ? new Bitmap(link.Item.SmallImage, 16, 16) : null, ImageAlign = ContentAlignment.MiddleLeft, Padding = new Padding(link.Item.SmallImage != null ? 18 : 0, 0, 0, 0) };
+                    var label = new LinkLabel { Text = link.Item.Caption ?? "", AutoSize = true, Enabled = link.Item.Enabled };
                     label.LinkClicked += (s, e) => { l.Item.RaiseLinkClicked(l); LinkClicked?.Invoke(this, new NavBarLinkEventArgs(l)); };
-                    label.Visible = l.Item.Visible;
-                    l.Item.Changed += (s, e) => { label.Text = l.Item.Caption ?? ""; label.Visible = l.Item.Visible; label.Enabled = l.Item.Enabled; };
-                    list.Controls.Add(label);
+                    // The icon stands in a box of its own left of the caption, which shows whole.
+                    var icone = new PictureBox { Size = new Size(16, 16) };
+                    Action mostrar = () => { icone.Image = l.Item.SmallImage != null ? new Bitmap(l.Item.SmallImage, 16, 16) : null; icone.Visible = l.Item.SmallImage != null; };
+                    mostrar();
+                    var row = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = Padding.Empty, Visible = l.Item.Visible };
+                    row.Controls.Add(icone);
+                    row.Controls.Add(label);
+                    l.Item.Changed += (s, e) => { label.Text = l.Item.Caption ?? ""; row.Visible = l.Item.Visible; label.Enabled = l.Item.Enabled; mostrar(); };
+                    list.Controls.Add(row);
                 }
             }
         }
