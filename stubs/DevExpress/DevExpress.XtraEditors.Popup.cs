@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.Popup, written from the project's calls (not the vendor's code):
-// the windows editors' popups show in. A popup closes when it loses focus; Escape closes it as Cancel.
+// the windows editors' popups show in. A popup closes when the focus leaves it for anything but its editor; Escape closes it as Cancel.
 using System;
 using System.Drawing;
 using System.Globalization;
@@ -19,6 +19,7 @@ namespace DevExpress.XtraEditors.Popup
             Size = new Size(200, 150);
             Deactivate += (s, e) => { if (Visible) Hide(); };
             KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) OnCancel(); };
+            ControlAdded += (s, e) => e.Control.LostFocus += (o, a) => OwnerEdit.FecharSemFoco();
         }
         public PopupBaseEdit OwnerEdit { get; private set; }
         protected virtual void OnCancel() { OwnerEdit.ClosePopup(OwnerEdit.EditValue, false, DevExpress.XtraEditors.Controls.PopupCloseMode.Cancel); }

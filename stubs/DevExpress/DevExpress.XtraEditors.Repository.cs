@@ -313,7 +313,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowFooter { get; set; }
         public bool ShowHeader { get; set; } = true;
         public void ForceInitialize() { }
-        public SearchMode SearchMode { get; set; }
+        public SearchMode SearchMode { get; set; } = SearchMode.AutoComplete;
         public bool CaseSensitiveSearch { get; set; }
 
         internal IList List { get { return dataSource == null ? null : ListBindingHelper.GetList(dataSource) as IList; } }
@@ -350,7 +350,16 @@ namespace DevExpress.XtraEditors.Repository
         }
         /// <summary>A lookup is edited by the text it shows (its DisplayMember), not by its key.</summary>
         public override string GetEditText(object value) { return value == null || value == DBNull.Value ? "" : GetDisplayText(value); }
-        public override object ParseEditText(string text) { return string.IsNullOrEmpty(text) ? null : GetKeyValueByDisplayValue(text); }
+        /// <summary>Typed text takes the row that shows it, else, but in the OnlyInPopup mode, the first row whose text starts with it.</summary>
+        public override object ParseEditText(string text)
+        {
+            if (string.IsNullOrEmpty(text)) return null;
+            var key = GetKeyValueByDisplayValue(text);
+            if (key != null || SearchMode == SearchMode.OnlyInPopup || List == null) return key;
+            foreach (var row in List) if (ComecaCom(row, text)) return string.IsNullOrEmpty(ValueMember) ? row : DevExpress.Data.DataHelper.GetValue(row, ValueMember);
+            return null;
+        }
+        internal bool ComecaCom(object row, string text) { return Convert.ToString(RowDisplay(row)).StartsWith(text, CaseSensitiveSearch ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase); }
     }
     public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
 

@@ -707,10 +707,32 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>An editor with a drop-down: a Combo button opens the popup, CloseUp reports the chosen value.</summary>
+    /// <summary>
+    /// An editor with a drop-down: a Combo button opens the popup (and closes it when open), as does a click on
+    /// the editor whose text editor is disabled; CloseUp reports the chosen value. As in the real editors the
+    /// popup closes, without a value, when the focus goes to anything but the editor and its popup, and on Esc
+    /// in the editor, which the form then doesn't get.
+    /// </summary>
     public partial class PopupBaseEdit : ButtonEdit, DevExpress.Utils.Win.IPopupControl
     {
         DevExpress.XtraEditors.Popup.PopupBaseForm popupForm;
+        public PopupBaseEdit()
+        {
+            textBox.MouseDown += (s, e) => { if (e.Button == MouseButtons.Left && Properties.TextEditStyle == TextEditStyles.DisableTextEditor) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); } };
+            textBox.LostFocus += (s, e) => FecharSemFoco();
+        }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); FecharSemFoco(); }
+        /// <summary>Closes the open popup once the focus has settled outside the editor and the popup.</summary>
+        internal void FecharSemFoco()
+        {
+            if (IsPopupOpen && IsHandleCreated)
+                BeginInvoke((MethodInvoker)(() => { if (IsPopupOpen && !ContainsFocus && !popupForm.ContainsFocus) ClosePopup(EditValue, false, PopupCloseMode.Immediate); }));
+        }
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Escape && IsPopupOpen) { ClosePopup(EditValue, false, PopupCloseMode.Cancel); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupBase(); }
         public event CloseUpEventHandler CloseUp;
@@ -740,6 +762,15 @@ namespace DevExpress.XtraEditors
             var q = new CancelEventArgs();
             QueryPopUp?.Invoke(this, q);
             if (q.Cancel || !Properties.RaiseQueryPopUp(this)) return;
+            if (!FillPopup()) return;
+            var form = popupForm;
+            Popup?.Invoke(this, EventArgs.Empty);
+            Properties.RaisePopup(this);
+            if (IsHandleCreated) { form.Location = PointToScreen(new Point(0, Height)); form.Show(FindForm()); }
+        }
+        /// <summary>Puts the popup's control in its window (again, while it is open); false when there is none.</summary>
+        protected bool FillPopup()
+        {
             var form = (DevExpress.XtraEditors.Popup.PopupBaseForm)PopupWindow;
             var content = CreatePopupControl();
             if (content != null)
@@ -750,17 +781,16 @@ namespace DevExpress.XtraEditors
                 form.Controls.Add(content);
                 form.ClientSize = content.Size;
             }
-            else if (form.Controls.Count == 0) return;
-            Popup?.Invoke(this, EventArgs.Empty);
-            Properties.RaisePopup(this);
-            if (IsHandleCreated) { form.Location = PointToScreen(new Point(0, Height)); form.Show(FindForm()); }
+            return form.Controls.Count != 0;
         }
 
         /// <summary>Closes the popup; a chosen value goes through CloseUp and becomes EditValue when accepted.</summary>
         protected internal void ClosePopup(object value, bool accept) { ClosePopup(value, accept, accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel); }
         protected internal void ClosePopup(object value, bool accept, PopupCloseMode mode)
         {
+            bool foco = popupForm != null && popupForm.ContainsFocus;
             if (popupForm != null && popupForm.Visible) popupForm.Hide();
+            if (foco) textBox.Focus();
             var e = new CloseUpEventArgs(value, accept) { CloseMode = mode };
             CloseUp?.Invoke(this, e);
             Properties.RaiseCloseUp(this, e);
@@ -944,13 +974,23 @@ namespace DevExpress.XtraEditors
             }
         }
         protected internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); if (textBox != null && !textBox.Focused) UpdateDisplay(); }
-        /// <summary>Text picks the row that shows it, as typing does; a text that no row shows stays the value.</summary>
+        /// <summary>Text set in code picks the row that shows it; a text that no row shows stays the value.</summary>
         public override string Text { get { return base.Text; } set { EditValue = Properties.GetKeyValueByDisplayValue(value) ?? value; } }
 
+        /// <summary>Text typed while the popup is open narrows its rows.</summary>
+        protected override void OnTextBoxChanged() { base.OnTextBoxChanged(); if (IsPopupOpen) FillPopup(); }
+
+        /// <summary>The popup offers the rows, or, after a text is typed, the rows that start with it.</summary>
         protected override Control CreatePopupControl()
         {
             var list = Properties.List;
             if (list == null) return null;
+            if (textBox.Text != DisplayText)
+            {
+                var linhas = new ArrayList();
+                foreach (var r in list) if (Properties.ComecaCom(r, textBox.Text)) linhas.Add(r);
+                list = linhas;
+            }
             var grid = new DataGridView { ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false, AutoGenerateColumns = false, VirtualMode = true, Width = Math.Max(Width, 250), Height = 180 };
             var cols = PopupColumns();
             grid.ColumnHeadersVisible = Properties is RepositoryItemLookUpEdit lu ? lu.ShowHeader : true;

@@ -287,5 +287,75 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { (341, "000100"), (341, "000101") }, em.Consultar<Recpag>(r => r.PesHandle.Handle == cliente.Handle).ToList().OrderBy(r => r.Docparc)
                 .Select(r => em.Load<RpCheque>(r.Handle)).Select(c => (c.Banco, c.Cheque)));
         }
+
+        /// <summary>
+        /// The condition's code typed into the screen's Condição and left with Tab takes the condition
+        /// whose text starts with it (the lookup's search); the receivable is saved in its instalments.
+        /// </summary>
+        [Fact]
+        public void CondicaoDigitadaDaAsParcelasDoDocumento()
+        {
+            var em = new EntityManagerBLL();
+            var plano = new LgPlanos { CDsPlano = "PLANO COND", CTipoPlano = "CONTÁBIL" };
+            em.InsertAutoTransaction(plano);
+            var clientes = new LgPlanoctas { PlnHandle = plano, NReduzido = 120, CDsConta = "CLIENTES COND", CTpConta = "A" };
+            var caixa = new Bancos { Nome = "CAIXA COND" };
+            var portador = new Portadores { Nome = "CARTEIRA COND" };
+            var condicao = new Condicoes { Descricao = "30/60 COND", ParcCentavo = 1 };
+            var cliente = new Pessoas { Codigo = 21, Nome = "BIA CONDICAO", Ativo = true, Indcli = true };
+            foreach (object registro in new object[] { clientes, new LgPlanoctas { PlnHandle = plano, NReduzido = 302, CDsConta = "VENDAS COND", CTpConta = "A" }, caixa, portador,
+                new Historicos { NcdHistorico = 11, CdescHistorico = "RECEBIMENTO COND", Lativo = true }, new Condicoes { Descricao = "A VISTA", ParcCentavo = 1 }, condicao, cliente, new Operacoes { Codigo = 2 } })
+                em.InsertAutoTransaction(registro);
+            var duplicata = new TipoDocumento { Descricao = "DUPLICATA", BanHandle = caixa, PorHandle = portador };
+            em.InsertAutoTransaction(duplicata);
+            foreach (short dias in new short[] { 30, 60 })
+                em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = dias });
+            em.InsertAutoTransaction(new PessoasLgPlanoctas { PesHandle = cliente, LgPctaHandle = clientes, Tipo = "CLIENTE" });
+            em.Clear();
+
+            using (var tela = new FormManFinanceiroInc { Operation = OperationForm.Insert })
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var janela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible && f.Tag == null).ToList())
+                    {
+                        janela.Tag = "vista";
+                        if (janela is FormManFinTempMovimentos movimento)
+                            movimento.BeginInvoke(new Action(() =>
+                            {
+                                Focar(movimento, "lkpCtaFinanceira").Text = "302";
+                                Focar(movimento, "edtValor");
+                                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(movimento, new object[] { movimento, EventArgs.Empty });
+                            }));
+                        else
+                            janela.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                tela.Show();
+                Application.DoEvents();
+                Focar(tela, "lkpFilial").Text = GlobalConfig.Config.FilHandle.Handle.ToString();
+                Focar(tela, "lkpTipoDoc").Text = duplicata.Handle.ToString();
+                Focar(tela, "lkpPessoa").Text = "21";
+                var caixaCondicao = Focar(tela, "lkpCondicao");
+                caixaCondicao.Text = condicao.Handle.ToString();
+                // Tab, as the window system hands the key to the focused text box.
+                var tab = Message.Create(caixaCondicao.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                caixaCondicao.PreProcessMessage(ref tab);
+                Application.DoEvents();
+                Assert.Equal(condicao.Handle + " | 30/60 COND", Tela.Campo<Control>(tela, "lkpCondicao").Text);
+                Focar(tela, "edtTotal").Text = "200";
+                Focar(tela, "lkpHistorico");
+                Focar(tela, "lkpHistorico").Text = "11";
+                Focar(tela, "lkpCondicao");
+                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+            }
+            em.Clear();
+            // Due the condition's days after today, a Sunday moved to the Monday.
+            DateTime Vencimento(int dias) => DateTime.Today.AddDays(dias).DayOfWeek == DayOfWeek.Sunday ? DateTime.Today.AddDays(dias + 1) : DateTime.Today.AddDays(dias);
+            Assert.Equal(new[] { (Vencimento(30), 100m), (Vencimento(60), 100m) }, em.Consultar<Recpag>(r => r.PesHandle.Handle == cliente.Handle).ToList().OrderBy(r => r.DtVenc)
+                .Select(r => (r.DtVenc.Date, r.Valor)));
+        }
     }
 }

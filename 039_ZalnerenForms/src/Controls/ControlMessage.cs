@@ -36,7 +36,10 @@ namespace Zalneren.Forms.Controls
         {
             if (form != null)
             {
+                // Mono ignores Close() while a modal screen is the active form (the one that asked
+                // for the wait), which left the window on screen; Dispose takes it away in any case.
                 form.Close();
+                form.Dispose();
                 form = null;
             }
         }
