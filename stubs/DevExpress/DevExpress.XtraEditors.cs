@@ -43,6 +43,15 @@ namespace DevExpress.XtraEditors
             base.OnFormClosing(dialog);
             e.Cancel = dialog.Cancel;
         }
+
+        // Mono's Form.OnLayout lays out an AutoSize form's children only when the layout grows the form; on Windows
+        // every layout places them (FormMan's screens are AutoSize: their docked tabs and button bars kept the
+        // places of their first layout, FormManItens's tabs a 300x200 box over its title).
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (AutoSize) LayoutEngine.Layout(this, levent);
+        }
     }
 
     public partial class XtraUserControl : UserControl
