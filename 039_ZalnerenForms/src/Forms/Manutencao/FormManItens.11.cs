@@ -21,6 +21,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.bsItetabfor = new BindingSource(this.components);
             this.xtraTabControl1 = new XtraTabControl();
             this.xtraTabControl1.Name = "xtraTabControl1";
+            this.xtraTabControl1.Dock = DockStyle.Fill;
             this.tabCadastro = new XtraTabPage();
             this.tabCadastro.Name = "tabCadastro";
             this.lblPesoLiquido = new LabelControl();
@@ -611,7 +612,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (string.IsNullOrEmpty(this.tabPdvProduto.Text)) this.tabPdvProduto.Text = "Pdv Produto";
             if (string.IsNullOrEmpty(this.tabFornecedores.Text)) this.tabFornecedores.Text = "Fornecedores";
             if (string.IsNullOrEmpty(this.tabBalancaFoods.Text)) this.tabBalancaFoods.Text = "Balanca Foods";
-            FlowLayoutPanel painelCadastro = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, WrapContents = true };
+            FlowLayoutPanel painelCadastro = new PainelCampos { Dock = DockStyle.Fill, AutoScroll = true, WrapContents = true };
             this.tabCadastro.Controls.Add(painelCadastro);
             painelCadastro.Controls.Add(new LabelControl { Text = "Venda Data", AutoSizeMode = LabelAutoSizeMode.None, Width = 160 });
             this.edtVendaData.Name = "edtVendaData";
@@ -883,6 +884,30 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.edtValorEntregaTonMolhado.Leave += this.edtValorEntregaTonMolhado_Leave;
             this.lkpCodigoCest.ButtonClick += this.lkpCodigoCest_ButtonClick;
             this.lkpItemListaServico.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) });
+        }
+
+        /// <summary>
+        /// The Cadastro page's scrolling flow of fields. As on Windows, a layout (a lookup's Validated, an error
+        /// icon shown) keeps the scrolled place and a field that gets the focus, by Tab or the mouse, is scrolled
+        /// into view; Mono's FlowLayoutPanel went back to its top on every layout and left a tabbed field unseen.
+        /// </summary>
+        private class PainelCampos : FlowLayoutPanel
+        {
+            protected override void OnLayout(LayoutEventArgs levent)
+            {
+                System.Drawing.Point posicao = AutoScrollPosition;
+                base.OnLayout(levent);
+                // Mono places the flow again at the top before its scroll bar comes back, so the place is
+                // given back once this layout has ended.
+                if (posicao != AutoScrollPosition && IsHandleCreated)
+                    BeginInvoke(new MethodInvoker(() => AutoScrollPosition = new System.Drawing.Point(-posicao.X, -posicao.Y)));
+            }
+
+            protected override void OnControlAdded(ControlEventArgs e)
+            {
+                base.OnControlAdded(e);
+                e.Control.Enter += (s, a) => ScrollControlIntoView((Control)s);
+            }
         }
     }
 }

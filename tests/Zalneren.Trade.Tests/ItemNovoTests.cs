@@ -1,0 +1,82 @@
+using System.Linq;
+using DevExpress.XtraEditors;
+using Xunit;
+using Tela = Zalneren.Bi.Tests.Tela;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms.Forms.Manutencao;
+using Zalneren.Trade.Setup;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// A new item, as the items search's Incluir opens its screen, typed in the screen's editors and
+    /// saved with Confirmar.
+    /// </summary>
+    public class ItemNovoTests : IClassFixture<BancoPesquisaFixture>
+    {
+        public ItemNovoTests() { PessoaDaPesquisaTests.Entrar(); }
+
+        [Fact]
+        public void ItemNovoDigitadoNaTelaESalvo()
+        {
+            var em = new EntityManagerBLL();
+            // What the screen requires of a new item: an ICMS origin, a registered NCM, groups, a unit,
+            // its accounting; its code typed, as PERMITIR_ALTERAR_CODIGO allows; prices open to the user.
+            TradeBanco.CriarOrigensIcms();
+            em.InsertAutoTransaction(new ClassificacaoFiscal { Descricao = "Feijao", ClassFiscal = "07133319" });
+            var grupo = new Grupos1 { Nome = "MERCEARIA", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var subgrupo = new Grupos2 { Nome = "GRAOS" };
+            em.InsertAutoTransaction(subgrupo);
+            var unidade = new Unidades { Sigla = "KG", Descricao = "Quilo" };
+            em.InsertAutoTransaction(unidade);
+            em.InsertAutoTransaction(new LgPlanoctas { NReduzido = 403, CDsConta = "Estoque", CTpConta = "A" });
+            em.InsertAutoTransaction(new LgCentcust { NCdCCusto = 2, CDsCCusto = "Loja" });
+            em.InsertAutoTransaction(new Historicos { NcdHistorico = 2, CdescHistorico = "Compra" });
+            em.ExecuteNonQuery("insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9742, 'ITENS', 'PERMITIR_ALTERAR_CODIGO', 'SIM')");
+            Zalneren.Forms.GlobalUsuario.Usuario.AcessoCamposCustos = "Editar";
+            em.Clear();
+            try
+            {
+                using (var tela = new FormManItens { _tipoItem = "Produto", Operation = Zalneren.Forms.OperationForm.Insert })
+                {
+                    tela.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    // Each field typed and left, as Tab leaves it: the lookups take their record on Leave.
+                    void Digitar(string campo, string texto)
+                    {
+                        var editor = Tela.Campo<BaseEdit>(tela, campo);
+                        Assert.True(editor.Focus(), campo);
+                        editor.Text = texto;
+                    }
+                    Digitar("edtCodigo", "2001");
+                    Digitar("edtBarra", "2001");
+                    Digitar("edtDescricao", "FEIJAO PRETO");
+                    Digitar("lkpUnidades", "Quilo");
+                    Digitar("lkpGrupos1", "MERCEARIA");
+                    Digitar("lkpGrupos2", "GRAOS");
+                    Digitar("lkpClasFiscal", "07133319");
+                    Digitar("edtVendaValor", "9");
+                    var abas = Tela.Campo<DevExpress.XtraTab.XtraTabControl>(tela, "xtraTabControl1");
+                    abas.SelectedTabPage = Tela.Campo<DevExpress.XtraTab.XtraTabPage>(tela, "tabCtaEstoque");
+                    Digitar("lkpCtaFin", "403");
+                    Digitar("lkpCtaContabil", "403");
+                    Digitar("lkpCentroCusto", "2");
+                    Digitar("lkpHistorico", "2");
+                    Tela.Campo<BaseEdit>(tela, "lkpCtaFin").Focus();
+                    Assert.Empty(ManutencaoTests.Confirmar(tela));
+                }
+                em.Clear();
+                var item = em.Consultar<Itens>(i => i.Codigo == "2001").Single();
+                Assert.Equal(("FEIJAO PRETO", "2001", unidade.Handle, grupo.Handle, subgrupo.Handle, "07133319", 9m, 0),
+                    (item.Descricao, item.Barra, item.UniHandle.Handle, item.Gr1Handle.Handle, item.Gr2Handle.Handle, item.ClasFiscal, item.VendaValor, item.OrigemProduto));
+                Assert.Equal("Compra", em.Consultar<EnquadramentoItens>(e => e.IteHandleI.Handle == item.Handle).Single().HisHandle.CdescHistorico);
+            }
+            finally
+            {
+                em.ExecuteNonQuery("delete from PARAMETROS where HANDLE = 9742");
+            }
+        }
+    }
+}
