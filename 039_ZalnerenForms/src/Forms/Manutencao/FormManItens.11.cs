@@ -870,6 +870,15 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.btnMarkup.Name = "btnMarkup";
             painelCadastro.Controls.Add(this.btnMarkup);
             painelCadastro.SetFlowBreak(this.btnMarkup, true);
+            // The Especificações page's fields that no designer part places, under its "Descrição Dif." line.
+            this.lblLocalizacao.Text = "Localização :";
+            this.lblLocalizacao.Location = new System.Drawing.Point(236, 66);
+            this.edtLocalizacao.Location = new System.Drawing.Point(315, 63);
+            this.edtLocalizacao.Size = new System.Drawing.Size(270, 20);
+            this.lblItemListaServico.Text = "Serviço DMS :";
+            this.lblItemListaServico.Location = new System.Drawing.Point(236, 92);
+            this.lkpItemListaServico.Location = new System.Drawing.Point(315, 89);
+            this.lkpItemListaServico.Size = new System.Drawing.Size(270, 20);
             this.lkpCodigoCest.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) });
             this.lkpItemListaServico.Validated += this.lkpItemListaServico_Validated;
             this.btnIncluirIteTabFor.Click += this.btnIncluirIteTabFor_Click;
