@@ -507,8 +507,6 @@ namespace DevExpress.XtraEditors
         {
             textBox = new TextBox { Dock = DockStyle.Fill, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             Controls.Add(textBox);
-            // Tab goes straight into the text, as in the suite's editors (the editor itself took one press first).
-            SetStyle(ControlStyles.Selectable, false);
             Size = new Size(100, 20);
             textBox.TextChanged += (s, e) => { if (!updatingText) OnTextBoxChanged(); };
             textBox.KeyDown += (s, e) => OnKeyDown(e);
