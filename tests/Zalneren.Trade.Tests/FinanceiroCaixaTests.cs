@@ -224,6 +224,48 @@ namespace Zalneren.Trade.Tests
             return caixa;
         }
 
+        /// <summary>
+        /// A receivable of 200 typed on the include screen: branch, the document type, the customer of the code
+        /// given, what <paramref name="preencher"/> types, the total (whose movement screen takes the sales
+        /// account given), the history; then Confirmar. Questions are answered yes.
+        /// </summary>
+        private static void Incluir(TipoDocumento tipo, int cliente, int contaVendas, int historico, Action<FormManFinanceiroInc> preencher)
+        {
+            using (var tela = new FormManFinanceiroInc { Operation = OperationForm.Insert })
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var janela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible && f.Tag == null).ToList())
+                    {
+                        janela.Tag = "vista";
+                        if (janela is FormManFinTempMovimentos movimento)
+                            movimento.BeginInvoke(new Action(() =>
+                            {
+                                Focar(movimento, "lkpCtaFinanceira").Text = contaVendas.ToString();
+                                Focar(movimento, "edtValor");
+                                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(movimento, new object[] { movimento, EventArgs.Empty });
+                            }));
+                        else
+                            janela.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                tela.Show();
+                Application.DoEvents();
+                Focar(tela, "lkpFilial").Text = GlobalConfig.Config.FilHandle.Handle.ToString();
+                Focar(tela, "lkpTipoDoc").Text = tipo.Handle.ToString();
+                Focar(tela, "lkpPessoa").Text = cliente.ToString();
+                preencher(tela);
+                Focar(tela, "edtTotal").Text = "200";
+                // Leaving the total opens the movement screen, which takes the focus the click gave.
+                Focar(tela, "lkpHistorico");
+                Focar(tela, "lkpHistorico").Text = historico.ToString();
+                Focar(tela, "lkpCondicao");
+                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+            }
+        }
+
         [Fact]
         public void ChequeDigitadoVaiParaOsDocumentos()
         {
@@ -245,44 +287,14 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(new PessoasLgPlanoctas { PesHandle = cliente, LgPctaHandle = clientes, Tipo = "CLIENTE" });
             em.Clear();
 
-            using (var tela = new FormManFinanceiroInc { Operation = OperationForm.Insert })
-            using (var timer = new Timer { Interval = 200 })
+            Incluir(cheque, 20, 301, 10, tela =>
             {
-                // The movement screen that the total opens takes the sales account; questions are answered yes.
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var janela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible && f.Tag == null).ToList())
-                    {
-                        janela.Tag = "vista";
-                        if (janela is FormManFinTempMovimentos movimento)
-                            movimento.BeginInvoke(new Action(() =>
-                            {
-                                Focar(movimento, "lkpCtaFinanceira").Text = "301";
-                                Focar(movimento, "edtValor");
-                                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(movimento, new object[] { movimento, EventArgs.Empty });
-                            }));
-                        else
-                            janela.DialogResult = DialogResult.Yes;
-                    }
-                };
-                timer.Start();
-                tela.Show();
-                Application.DoEvents();
-                Focar(tela, "lkpFilial").Text = GlobalConfig.Config.FilHandle.Handle.ToString();
-                Focar(tela, "lkpTipoDoc").Text = cheque.Handle.ToString();
-                Focar(tela, "lkpPessoa").Text = "20";
                 Tela.Campo<DevExpress.XtraTab.XtraTabControl>(tela, "tbcDocumentoCheque").SelectedTabPage = Tela.Campo<DevExpress.XtraTab.XtraTabPage>(tela, "tabCheque");
                 Focar(tela, "edtChBanco").Text = "341";
                 Focar(tela, "edtChNumero").Text = "100";
                 Focar(tela, "lkpCondicao");
                 Tela.Campo<BaseEdit>(tela, "lkpCondicao").EditValue = condicao.Handle;
-                Focar(tela, "edtTotal").Text = "200";
-                // Leaving the total opens the movement screen, which takes the focus the click gave.
-                Focar(tela, "lkpHistorico");
-                Focar(tela, "lkpHistorico").Text = "10";
-                Focar(tela, "lkpCondicao");
-                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
-            }
+            });
             em.Clear();
             Assert.Equal(new[] { (341, "000100"), (341, "000101") }, em.Consultar<Recpag>(r => r.PesHandle.Handle == cliente.Handle).ToList().OrderBy(r => r.Docparc)
                 .Select(r => em.Load<RpCheque>(r.Handle)).Select(c => (c.Banco, c.Cheque)));
@@ -313,31 +325,8 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(new PessoasLgPlanoctas { PesHandle = cliente, LgPctaHandle = clientes, Tipo = "CLIENTE" });
             em.Clear();
 
-            using (var tela = new FormManFinanceiroInc { Operation = OperationForm.Insert })
-            using (var timer = new Timer { Interval = 200 })
+            Incluir(duplicata, 21, 302, 11, tela =>
             {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var janela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible && f.Tag == null).ToList())
-                    {
-                        janela.Tag = "vista";
-                        if (janela is FormManFinTempMovimentos movimento)
-                            movimento.BeginInvoke(new Action(() =>
-                            {
-                                Focar(movimento, "lkpCtaFinanceira").Text = "302";
-                                Focar(movimento, "edtValor");
-                                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(movimento, new object[] { movimento, EventArgs.Empty });
-                            }));
-                        else
-                            janela.DialogResult = DialogResult.Yes;
-                    }
-                };
-                timer.Start();
-                tela.Show();
-                Application.DoEvents();
-                Focar(tela, "lkpFilial").Text = GlobalConfig.Config.FilHandle.Handle.ToString();
-                Focar(tela, "lkpTipoDoc").Text = duplicata.Handle.ToString();
-                Focar(tela, "lkpPessoa").Text = "21";
                 var caixaCondicao = Focar(tela, "lkpCondicao");
                 caixaCondicao.Text = condicao.Handle.ToString();
                 // Tab, as the window system hands the key to the focused text box.
@@ -345,12 +334,7 @@ namespace Zalneren.Trade.Tests
                 caixaCondicao.PreProcessMessage(ref tab);
                 Application.DoEvents();
                 Assert.Equal(condicao.Handle + " | 30/60 COND", Tela.Campo<Control>(tela, "lkpCondicao").Text);
-                Focar(tela, "edtTotal").Text = "200";
-                Focar(tela, "lkpHistorico");
-                Focar(tela, "lkpHistorico").Text = "11";
-                Focar(tela, "lkpCondicao");
-                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
-            }
+            });
             em.Clear();
             // Due the condition's days after today, a Sunday moved to the Monday.
             DateTime Vencimento(int dias) => DateTime.Today.AddDays(dias).DayOfWeek == DayOfWeek.Sunday ? DateTime.Today.AddDays(dias + 1) : DateTime.Today.AddDays(dias);
