@@ -201,6 +201,14 @@ namespace Zalneren.Trade.Tests
                             confirmado = true;
                             cancelamento.BeginInvoke(new Action(() => Tela.Chamar(cancelamento, "btnConfirmar_Click", cancelamento, EventArgs.Empty)));
                         }
+                        else if (tela is Zalneren.Forms.Forms.Rotina.FormRotImpressaoPedidoFormato impressao)
+                        {
+                            if (impressao.Tag != null)
+                                continue;
+                            impressao.Tag = "confirmada";
+                            confirmado = true;
+                            impressao.BeginInvoke(new Action(() => Tela.Chamar(impressao, "btnConfirmar_Click", impressao, EventArgs.Empty)));
+                        }
                         else if (tela.Modal)
                         {
                             mensagens.Add(string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
@@ -214,12 +222,14 @@ namespace Zalneren.Trade.Tests
                 timer.Start();
                 pesquisa.Show();
                 Application.DoEvents();
-                if (acao == "Alterar" || acao == "Cancelar")
+                if (acao == "Alterar" || acao == "Cancelar" || acao == "Imprimir")
                 {
                     // The newest order (the search lists them by key).
                     pesquisa.gridViewPes.FocusedRowHandle = pesquisa.gridViewPes.RowCount - 1;
                     if (acao == "Alterar")
                         Tela.Chamar(pesquisa, "Alterar");
+                    else if (acao == "Imprimir")
+                        Tela.Chamar(pesquisa, "bbiImpressaoFormato_ItemClick", pesquisa, null);
                     else
                         Tela.Chamar(pesquisa, "btnCancelar_Click", pesquisa, EventArgs.Empty);
                 }
@@ -326,6 +336,44 @@ namespace Zalneren.Trade.Tests
                     (cancelado.FSituacao, cancelado.CancMotivo, cancelado.CancData, cancelado.CancUsuario));
                 var item = em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().Single();
                 Assert.Equal((1m, 0m, "Desistência do cliente"), (item.QtdCancelada, item.FSaldo, item.CancMotivo));
+            }
+            finally
+            {
+                new PedidoBLL().ExcluirPedido(pedido.Handle, "maria");
+            }
+        }
+
+        /// <summary>
+        /// An order of seven items printed from the search's Impressão Formato in its type's format of
+        /// ten lines, five items a page, whose fields are saved as the format's field screen saves them
+        /// (no detail flag): the items' description, a column the order lacks, from line 5, items 1-5 on
+        /// the first page and 6-7 on the second, the total, printed only at the end, once.
+        /// </summary>
+        [Fact]
+        public void PedidoComMaisItensQueOFormatoSegueNaPaginaSeguinte()
+        {
+            var em = new EntityManagerBLL();
+            var formato = new Fmtpedido { Descricao = "PEDIDO 10 LINHAS", Linhas = "10", TotalItens = "5", Vias = "1" };
+            em.InsertAutoTransaction(formato);
+            foreach (var (linha, tipo, nome, final) in new[] { (1, "T", "PEDIDO", 0), (2, "C", "NUMERO", 0), (5, "C", "ITEM_DESCRICAO", 0), (10, "C", "TOTAL", 1) })
+                em.InsertAutoTransaction(new CamposFmtpedido { FpdHandle = formato, Linha = (byte)linha, Coluna = 1, Tipo = tipo, Nome = nome, Final = (byte)final });
+            var impressora = new Impressoras { Caminho = System.IO.Path.GetTempFileName() };
+            em.InsertAutoTransaction(impressora);
+            var tipoImpresso = new Tipopedido { Descricao = "VENDA IMPRESSA", FilHandle = GlobalConfig.Config.FilHandle, Modelo = em.Load<Modelos>(151), PedEmite = "A", Formato = formato, DestinoImpressao = impressora };
+            em.InsertAutoTransaction(tipoImpresso);
+            var pedido = new GPedidos { FilHandle = GlobalConfig.Config.FilHandle, PesHandle = cliente, VenHandle = vendedor, TpedHandle = tipoImpresso, Modelo = tipoImpresso.Modelo,
+                Data = DateTime.Today, Numero = 777, FSituacao = "Pendente", Total = 70m };
+            em.InsertAutoTransaction(pedido);
+            for (int i = 1; i <= 7; i++)
+                em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, FilHandle = pedido.FilHandle.Handle, IteHandle = parafuso, ItemDescricao = "ITEM " + i, ItemQuant = 1, ItemTotal = 10m });
+            em.Clear();
+            try
+            {
+                Dirigir("Imprimir", new (string, decimal)[0], null);
+
+                var pagina = new[] { "PEDIDO", "777", "", "", "ITEM 1", "ITEM 2", "ITEM 3", "ITEM 4", "ITEM 5", "" };
+                var ultima = new[] { "PEDIDO", "777", "", "", "ITEM 6", "ITEM 7", "", "", "", "70.00000" };
+                Assert.Equal(pagina.Concat(ultima), System.IO.File.ReadAllLines(impressora.Caminho));
             }
             finally
             {
