@@ -482,10 +482,10 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.Name = "FormManItensFoods";
             this.Text = "Item";
             this.KeyPreview = true;
-            this.Controls.SetChildIndex(this.xtraTabControl1, 0);
             this.Controls.SetChildIndex(this.panelControlBarra, 0);
             this.Controls.SetChildIndex(this.pnlTitulo, 0);
             this.Controls.SetChildIndex(this.panelControlLinhaBottom, 0);
+            this.Controls.SetChildIndex(this.xtraTabControl1, 0);
         }
 
         private static FlowLayoutPanel CriarPainelCampos(XtraTabPage pagina)
