@@ -905,6 +905,10 @@ namespace Zalneren.Forms.Forms.Manutencao
             protected override void OnLayout(LayoutEventArgs levent)
             {
                 System.Drawing.Point posicao = AutoScrollPosition;
+                // Mono's flow puts every row that lies wholly above the visible top on the first row's place
+                // (the page drawn in a pile), so the flow is laid out from its top.
+                if (posicao != System.Drawing.Point.Empty)
+                    AutoScrollPosition = System.Drawing.Point.Empty;
                 base.OnLayout(levent);
                 // Mono places the flow again at the top before its scroll bar comes back, so the place is
                 // given back once this layout has ended.
