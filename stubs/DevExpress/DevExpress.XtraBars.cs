@@ -184,7 +184,7 @@ namespace DevExpress.XtraBars
     /// <summary>An item with a sub-menu of links.</summary>
     public partial class BarCustomContainerItem : BarItem, BarLinksHolder
     {
-        public BarCustomContainerItem() { LinksPersistInfo = new LinksInfo(ItemLinks); }
+        public BarCustomContainerItem() { LinksPersistInfo = new LinksInfo(ItemLinks); ItemLinks.manager = () => Manager; }
         public LinksInfo LinksPersistInfo { get; private set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public BarItemLink AddItem(BarItem item) { var l = new BarItemLink(item); ItemLinks.Add(l); return l; }
@@ -226,9 +226,18 @@ namespace DevExpress.XtraBars
     public partial class BarItemLinkCollection : CollectionBase
     {
         public BarItemLinkCollection() { }
+        /// <summary>The manager of the bar, sub-menu or popup holding these links: an item linked there belongs to it.</summary>
+        internal Func<BarManager> manager;
         internal event EventHandler Changed;
         internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
-        protected override void OnInsertComplete(int index, object value) { ((BarItemLink)value).owner = this; OnChanged(); }
+        protected override void OnInsertComplete(int index, object value)
+        {
+            var link = (BarItemLink)value;
+            link.owner = this;
+            var m = manager?.Invoke();
+            if (m != null && link.Item != null && link.Item.Manager == null) m.Items.Add(link.Item);
+            OnChanged();
+        }
         protected override void OnRemoveComplete(int index, object value) { OnChanged(); }
         protected override void OnClearComplete() { OnChanged(); }
         public BarItemLink this[int index] { get { return (BarItemLink)List[index]; } }
@@ -268,7 +277,14 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal BarItems(BarManager manager) { this.manager = manager; }
-        public new void Add(BarItem item) { item.Manager = manager; base.Add(item); }
+        /// <summary>Adds the item, and the items linked in its sub-menu that belong to no manager yet.</summary>
+        public new void Add(BarItem item)
+        {
+            if (Contains(item)) return;
+            item.Manager = manager;
+            base.Add(item);
+            if (item is BarCustomContainerItem c) foreach (BarItemLink l in c.ItemLinks) if (l.Item != null && l.Item.Manager == null) Add(l.Item);
+        }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public BarItem this[string name] { get { return this.FirstOrDefault(i => i.Name == name); } }
     }
@@ -285,7 +301,7 @@ namespace DevExpress.XtraBars
 
     public partial class Bar : BarLinksHolder
     {
-        public Bar() { LinksPersistInfo = new LinksInfo(ItemLinks); ItemLinks.Changed += (s, e) => Manager?.RefreshBar(this); }
+        public Bar() { LinksPersistInfo = new LinksInfo(ItemLinks); ItemLinks.manager = () => Manager; ItemLinks.Changed += (s, e) => Manager?.RefreshBar(this); }
         public Bar(BarManager manager) : this() { Manager = manager; manager?.Bars.Add(this); }
         public Bar(BarManager manager, string name) : this(manager) { BarName = name; }
         public BarManager Manager { get; set; }
@@ -330,7 +346,7 @@ namespace DevExpress.XtraBars
         public void ResetStyleDefaults() { }
     }
 
-    /// <summary>Owns bars and items; after EndInit its bars are shown as ToolStrips and item shortcuts work on the form.</summary>
+    /// <summary>Owns bars and items; after EndInit its bars are shown as ToolStrips, item shortcuts work on the form and its main menu by keyboard.</summary>
     public partial class BarManager : Component, ISupportInitialize
     {
         Control form;
@@ -389,6 +405,12 @@ namespace DevExpress.XtraBars
         public void EndInit()
         {
             initialized = true;
+            if (MainMenu != null && form is Form f)
+            {
+                var keyboard = new DevExpress.XtraBars.Controls.MainMenuKeyboard(f, () => MainMenu != null && strips.TryGetValue(MainMenu, out var s) ? s : null);
+                Application.AddMessageFilter(keyboard);
+                f.Disposed += (s, e) => Application.RemoveMessageFilter(keyboard);
+            }
             foreach (var bar in Bars)
             {
                 if (!bar.Visible) continue;
@@ -429,7 +451,7 @@ namespace DevExpress.XtraBars
         public OptionsMultiColumn OptionsMultiColumn { get; } = new OptionsMultiColumn();
         public BarManager Manager { get; set; }
         public string Name { get; set; }
-        public PopupMenuBase() { LinksPersistInfo = new LinksInfo(ItemLinks); }
+        public PopupMenuBase() { LinksPersistInfo = new LinksInfo(ItemLinks); ItemLinks.manager = () => Manager; }
         public LinksInfo LinksPersistInfo { get; private set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }

@@ -21,28 +21,35 @@ namespace Zalneren.Trade.Tests
     /// The main window behind the licence check: the menus its Load builds once the check passes
     /// (CarregarMenuBar) from the menu rows of the database.
     /// </summary>
-    public class MenuPrincipalTests : IClassFixture<BancoLoginFixture>
+    public class MenuPrincipalTests : IClassFixture<MenuPrincipalTests.Linhas>
     {
         public MenuPrincipalTests() { Tela.Garantir(); }
 
-        [Fact]
-        public void MenusDasLinhasVemAntesDosDesenhadosEAbremSuasTelas()
+        /// <summary>The login's database with the main menu's rows: two menus, the first row a shortcut.</summary>
+        public class Linhas : BancoLoginFixture
         {
-            TradeBanco.CriarPesquisas(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pesquisas.xml"));
-            var em = new EntityManagerNHibernate();
-            em.BeginTransaction();
-            var menu = new Menu { Handle = 3, Descricao = "Trade" };
-            em.Save(menu);
-            var tela = new Zalneren.Entity.Tela { Classefull = typeof(FormPesUsuario).FullName, Descricao = "Usuários" };
-            em.Save(tela);
-            em.Save(new Menuitem { Classificacao = "01", Descricao = "Cadastros", Hmenu = menu, Ativo = true, Visibilidade = 1 });
-            // A shortcut whose row names no image of its own.
-            em.Save(new Menuitem { Classificacao = "0101", Descricao = "Usuários", Hmenu = menu, Htela = tela, Ativo = true, Atalho = true, Visibilidade = 1 });
-            em.Save(new Menuitem { Classificacao = "02", Descricao = "Vendas", Hmenu = menu, Ativo = true, Visibilidade = 1 });
-            em.Save(new Menuitem { Classificacao = "0201", Descricao = "Pedidos", Hmenu = menu, Htela = tela, Ativo = true, Visibilidade = 1 });
-            em.CommitTransaction();
-            GlobalUsuario.Usuario = new EntityManagerBLL().Localizar<Usuario>(u => u.Login == BancoLoginFixture.Login);
+            public Linhas()
+            {
+                TradeBanco.CriarPesquisas(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pesquisas.xml"));
+                var em = new EntityManagerNHibernate();
+                em.BeginTransaction();
+                var menu = new Menu { Handle = 3, Descricao = "Trade" };
+                em.Save(menu);
+                var tela = new Zalneren.Entity.Tela { Classefull = typeof(FormPesUsuario).FullName, Descricao = "Usuários" };
+                em.Save(tela);
+                em.Save(new Menuitem { Classificacao = "01", Descricao = "Cadastros", Hmenu = menu, Ativo = true, Visibilidade = 1 });
+                // A shortcut whose row names no image of its own.
+                em.Save(new Menuitem { Classificacao = "0101", Descricao = "Usuários", Hmenu = menu, Htela = tela, Ativo = true, Atalho = true, Visibilidade = 1 });
+                em.Save(new Menuitem { Classificacao = "02", Descricao = "Vendas", Hmenu = menu, Ativo = true, Visibilidade = 1 });
+                em.Save(new Menuitem { Classificacao = "0201", Descricao = "Pedidos", Hmenu = menu, Htela = tela, Ativo = true, Visibilidade = 1 });
+                em.CommitTransaction();
+            }
+        }
 
+        /// <summary>The main window with the menus of the rows, as its Load builds them once the licence check passes.</summary>
+        private static void Principal(Action<FormMain, Bar> teste)
+        {
+            GlobalUsuario.Usuario = new EntityManagerBLL().Localizar<Usuario>(u => u.Login == BancoLoginFixture.Login);
             using (var principal = new FormMain())
             using (var timer = new Timer { Interval = 200 })
             {
@@ -56,7 +63,15 @@ namespace Zalneren.Trade.Tests
                 var barra = Tela.Campo<Bar>(principal, "barMainMenu");
                 var clique = (ItemClickEventHandler)Delegate.CreateDelegate(typeof(ItemClickEventHandler), principal, "itemClick");
                 Tela.Chamar(principal, "CarregarMenuBar", barra, clique);
+                teste(principal, barra);
+            }
+        }
 
+        [Fact]
+        public void MenusDasLinhasVemAntesDosDesenhadosEAbremSuasTelas()
+        {
+            Principal((principal, barra) =>
+            {
                 Assert.Equal(new[] { "Cadastros", "Vendas", "Relatórios", "Aparência", "Sair" },
                     barra.ItemLinks.Cast<BarItemLink>().Select(l => l.Item.Caption).ToArray());
                 var atalho = Tela.Campo<NavBarGroup>(principal, "navBarGroup").ItemLinks.Cast<NavBarItemLink>().Single(l => l.Caption == "Usuários");
@@ -65,7 +80,21 @@ namespace Zalneren.Trade.Tests
                 var cadastros = (BarSubItem)barra.ItemLinks[0].Item;
                 cadastros.ItemLinks[0].Item.PerformClick();
                 Assert.IsType<FormPesUsuario>(principal.MdiChildren.Single());
-            }
+            });
+        }
+
+        [Fact]
+        public void AtalhoDaLinhaAbreSuaTelaNaJanelaPrincipal()
+        {
+            Principal((principal, barra) =>
+            {
+                Assert.Contains("ALT + F2", Tela.Campo<NavBarGroup>(principal, "navBarGroup").ItemLinks.Cast<NavBarItemLink>().Single(l => l.Caption == "Usuários").Item.Hint);
+                // Alt+F2 as the window system hands it from the focused control to the main window (its key preview).
+                var tecla = Message.Create(principal.Handle, 0x104, (IntPtr)(Keys.F2 | Keys.Alt), IntPtr.Zero);
+                var argumentos = new object[] { tecla };
+                Assert.True((bool)Tela.Chamar(principal, "ProcessKeyPreview", argumentos));
+                Assert.IsType<FormPesUsuario>(principal.MdiChildren.Single());
+            });
         }
     }
 }
