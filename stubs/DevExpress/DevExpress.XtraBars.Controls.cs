@@ -49,7 +49,8 @@ namespace DevExpress.XtraBars.Controls
             var key = (Keys)m.WParam.ToInt32() & Keys.KeyCode;
             bool down = m.Msg == KeyDown || m.Msg == SysKeyDown, up = m.Msg == KeyUp || m.Msg == SysKeyUp;
             if (active != null && !active.Visible) Leave();
-            if (down) { altAlone = key == Keys.Menu; if (key == Keys.F10 && Control.ModifierKeys == Keys.None) { if (active == null) Enter(); else Leave(); return true; } }
+            // With one of its menus open (the mouse opened it), Alt closes it as it closes any open menu.
+            if (down) { altAlone = key == Keys.Menu && !Opened(); if (key == Keys.F10 && Control.ModifierKeys == Keys.None && !Opened()) { if (active == null) Enter(); else Leave(); return true; } }
             if (up && key == Keys.Menu && altAlone) { altAlone = false; if (active == null) Enter(); else Leave(); return true; }
             if (active == null) return false;
             if (down) Press(key);
@@ -70,6 +71,8 @@ namespace DevExpress.XtraBars.Controls
             active.KeyboardItem = null;
             active = null;
         }
+
+        bool Opened() { var s = strip(); return s != null && s.Items.OfType<ToolStripDropDownItem>().Any(d => d.HasDropDownItems && d.DropDown.Visible); }
 
         ToolStripItem[] Items(ToolStrip s) { return s.Items.Cast<ToolStripItem>().Where(i => i.Available && !(i is ToolStripSeparator)).ToArray(); }
 
