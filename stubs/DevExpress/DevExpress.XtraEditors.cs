@@ -1164,6 +1164,8 @@ namespace DevExpress.XtraEditors
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
         }
         protected override void OnEditValueChanged() { UpdateDisplay(); base.OnEditValueChanged(); SelectedIndexChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>The chosen item's value as text, as the screens compare and store it (its caption is DisplayText).</summary>
+        public override string Text { get { return Convert.ToString(EditValue, CultureInfo.CurrentCulture); } set { EditValue = value; } }
         protected override void UpdateDisplay()
         {
             if (panel == null) return;

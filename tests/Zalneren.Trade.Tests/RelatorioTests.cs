@@ -58,5 +58,23 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal(layout, relatorio.Arquivo);
             }
         }
+
+        /// <summary>The reports viewer as the menu opens it: its "Ambos" choice lists the user's reports of every manager.</summary>
+        [Fact]
+        public void VisualizadorListaOsRelatoriosDoUsuarioEmAmbos()
+        {
+            var em = new EntityManagerBLL();
+            var vendas = new Relatorios { Descricao = "Vendas do dia", Gerenciador = "DevExpress", Base = "vendas.repx" };
+            em.InsertAutoTransaction(vendas);
+            em.InsertAutoTransaction(new RelatoriosUsuarios { RelHandle = vendas, UsuarioFirstname = "Leitora" });
+            GlobalUsuario.Usuario = new Usuario { Login = "leitora", Nome = "Leitora" };
+
+            using (var form = new Zalneren.Forms.Forms.Util.FormVisualizadorRelatorios())
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal(new[] { "Vendas do dia" }, Tela.Campo<BindingSource>(form, "bsRelatorios").List.Cast<Relatorios>().Select(r => r.Descricao));
+            }
+        }
     }
 }
