@@ -89,7 +89,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseSystemPasswordChar { get { return useSystemPasswordChar; } set { useSystemPasswordChar = value; OnPropertiesChanged(); } }
         public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
         public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
-        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public string NullValuePrompt { get; set; }
         public int EditValueChangedDelay { get; set; }
         public bool HideSelection { get; set; } = true;

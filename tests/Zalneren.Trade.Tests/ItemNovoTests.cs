@@ -57,6 +57,8 @@ namespace Zalneren.Trade.Tests
                     Digitar("lkpGrupos1", "MERCEARIA");
                     Digitar("lkpGrupos2", "GRAOS");
                     Digitar("lkpClasFiscal", "07133319");
+                    // Tab passes through Composição Barra, whose Leave clears Peso Limite.
+                    Assert.True(Tela.Campo<BaseEdit>(tela, "cbbComposicaoBarra").Focus());
                     Digitar("edtVendaValor", "9");
                     var abas = Tela.Campo<DevExpress.XtraTab.XtraTabControl>(tela, "xtraTabControl1");
                     abas.SelectedTabPage = Tela.Campo<DevExpress.XtraTab.XtraTabPage>(tela, "tabCtaEstoque");
@@ -69,8 +71,8 @@ namespace Zalneren.Trade.Tests
                 }
                 em.Clear();
                 var item = em.Consultar<Itens>(i => i.Codigo == "2001").Single();
-                Assert.Equal(("FEIJAO PRETO", "2001", unidade.Handle, grupo.Handle, subgrupo.Handle, "07133319", 9m, 0),
-                    (item.Descricao, item.Barra, item.UniHandle.Handle, item.Gr1Handle.Handle, item.Gr2Handle.Handle, item.ClasFiscal, item.VendaValor, item.OrigemProduto));
+                Assert.Equal(("FEIJAO PRETO", "2001", unidade.Handle, grupo.Handle, subgrupo.Handle, "07133319", 9m, 0, 0m),
+                    (item.Descricao, item.Barra, item.UniHandle.Handle, item.Gr1Handle.Handle, item.Gr2Handle.Handle, item.ClasFiscal, item.VendaValor, item.OrigemProduto, item.PesoLimite));
                 Assert.Equal("Compra", em.Consultar<EnquadramentoItens>(e => e.IteHandleI.Handle == item.Handle).Single().HisHandle.CdescHistorico);
             }
             finally
