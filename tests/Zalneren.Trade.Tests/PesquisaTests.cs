@@ -195,6 +195,53 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(((short)55, (byte)1), (copia.ModeloDocto, copia.Mostra));
             Assert.Equal(new object[] { copia.Handle }, abertas);
         }
+
+        /// <summary>
+        /// The main window's navigation bar shortcut "Pesquisa" opens Localizar with the menu's entries that
+        /// open a screen, sorted by their parent menu and name; the one picked opens with Abrir.
+        /// </summary>
+        [Fact]
+        public void PesquisaDaBarraDeNavegacaoListaOsItensDeMenuEAbreOEscolhido()
+        {
+            var em = new Zalneren.DAL.EntityManagerNHibernate();
+            em.BeginTransaction();
+            var menu = new Zalneren.Entity.Menu { Handle = 3, Descricao = "Trade" };
+            em.Save(menu);
+            var tela = new Zalneren.Entity.Tela { Classefull = typeof(FormPesUsuario).FullName, Descricao = "Usuários" };
+            em.Save(tela);
+            em.Save(new Zalneren.Entity.Menuitem { Classificacao = "02", Descricao = "Vendas", Hmenu = menu, Ativo = true, Visibilidade = 1 });
+            em.Save(new Zalneren.Entity.Menuitem { Classificacao = "0201", Descricao = "Pedidos", Hmenu = menu, Htela = tela, Ativo = true, Visibilidade = 1 });
+            em.Save(new Zalneren.Entity.Menuitem { Classificacao = "01", Descricao = "Cadastros", Hmenu = menu, Ativo = true, Visibilidade = 1 });
+            em.Save(new Zalneren.Entity.Menuitem { Classificacao = "0102", Descricao = "Usuários", Hmenu = menu, Htela = tela, Ativo = true, Visibilidade = 1 });
+            em.Save(new Zalneren.Entity.Menuitem { Classificacao = "0101", Descricao = "Pessoas", Hmenu = menu, Htela = tela, Ativo = true, Visibilidade = 1 });
+            em.CommitTransaction();
+
+            string[] lista = null;
+            using (var principal = new FormMain())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // In Localizar the listed entries are read and "Usuários" is picked and opened; any
+                // other window over the main one (the exception window, a warning) is closed.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var janela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && !(f is FormMain) && f.MdiParent == null && !(f is DevExpress.XtraEditors.Popup.PopupBaseForm)).ToList())
+                    {
+                        if (!(janela is Zalneren.Forms.Forms.Util.FormUtilLocalizar) || lista != null) { janela.Close(); continue; }
+                        lista = Tela.Campo<BindingSource>(janela, "bsMenuItem").Cast<object>().Select(i => string.Join(" / ",
+                            new[] { "MenuPai", "Descricao" }.Select(c => System.ComponentModel.TypeDescriptor.GetProperties(i)[c].GetValue(i)))).ToArray();
+                        Tela.Campo<SearchLookUpEdit>(janela, "lkpLocalizar").ItemIndex = Array.IndexOf(lista, "Cadastros / Usuários");
+                        Tela.Campo<SimpleButton>(janela, "btnAbrir").PerformClick();
+                    }
+                };
+                timer.Start();
+                var atalho = Tela.Campo<Control>(principal, "navBarControl2").Controls[0].Controls.Cast<Control>()
+                    .SelectMany(c => c.Controls.OfType<LinkLabel>()).Single(l => l.Text == "Pesquisa");
+                Tela.Chamar(atalho, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(atalho.Links[0]));
+
+                Assert.Equal(new[] { "Cadastros / Pessoas", "Cadastros / Usuários", "Vendas / Pedidos" }, lista);
+                Assert.IsType<FormPesUsuario>(principal.MdiChildren.Single());
+            }
+        }
     }
 
     /// <summary>

@@ -60,7 +60,7 @@ namespace Zalneren.Forms.Forms.Util
 
 			bsMenuItem.DataSource = null;
 			// Entries with a null MenuPai sort first.
-			bsMenuItem.DataSource = ret.OrderBy(x => x.MenuPai).ThenBy(x => x.Descricao);
+			bsMenuItem.DataSource = ret.OrderBy(x => x.MenuPai).ThenBy(x => x.Descricao).ToList();
 		}
 
 		private void btnAbrir_Click(object sender, EventArgs e)
