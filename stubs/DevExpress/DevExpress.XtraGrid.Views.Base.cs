@@ -297,7 +297,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRow() { return GetRow(focusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
 
-        /// <summary>A column reads and writes the row's field of its FieldName when the row has one, unbound or not; else its own values.</summary>
+        /// <summary>A column reads and writes the row's field of its FieldName (a dotted one through its first part's column or property) when the row has one, unbound or not; else its own values.</summary>
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
             if (column == null) return null;
@@ -325,7 +325,7 @@ namespace DevExpress.XtraGrid.Views.Base
         static bool HasField(object row, string fieldName)
         {
             if (string.IsNullOrEmpty(fieldName)) return false;
-            if (row is DataRowView drv) return drv.Row.Table.Columns.Contains(fieldName);
+            if (row is DataRowView drv) return drv.Row.Table.Columns.Contains(fieldName) || drv.Row.Table.Columns.Contains(fieldName.Split('.')[0]);
             if (row is IDictionary<string, object> dict) return dict.ContainsKey(fieldName);
             return TypeDescriptor.GetProperties(row).Find(fieldName.Split('.')[0], true) != null;
         }
@@ -345,7 +345,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             else
             {
-                if (row is DataRowView drv) drv.Row[column.FieldName] = value ?? DBNull.Value;
+                if (row is DataRowView drv && drv.Row.Table.Columns.Contains(column.FieldName)) drv.Row[column.FieldName] = value ?? DBNull.Value;
                 else DataHelper.SetValue(row, column.FieldName, value);
             }
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
