@@ -209,6 +209,8 @@ namespace Zalneren.Trade.Tests
             em.Save(menu);
             var tela = new Zalneren.Entity.Tela { Classefull = typeof(FormPesUsuario).FullName, Descricao = "Usuários" };
             em.Save(tela);
+            // A registered screen opens for a user with the right to it (the other tests' searches too).
+            em.Save(new Zalneren.Entity.Direito { Htela = tela, Husuario = GlobalUsuario.Usuario });
             em.Save(new Zalneren.Entity.Menuitem { Classificacao = "02", Descricao = "Vendas", Hmenu = menu, Ativo = true, Visibilidade = 1 });
             em.Save(new Zalneren.Entity.Menuitem { Classificacao = "0201", Descricao = "Pedidos", Hmenu = menu, Htela = tela, Ativo = true, Visibilidade = 1 });
             em.Save(new Zalneren.Entity.Menuitem { Classificacao = "01", Descricao = "Cadastros", Hmenu = menu, Ativo = true, Visibilidade = 1 });
