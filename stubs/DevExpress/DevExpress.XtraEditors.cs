@@ -775,7 +775,13 @@ namespace DevExpress.XtraEditors
             var form = popupForm;
             Popup?.Invoke(this, EventArgs.Empty);
             Properties.RaisePopup(this);
-            if (IsHandleCreated) { form.Location = PointToScreen(new Point(0, Height)); form.Show(FindForm()); }
+            if (!IsHandleCreated) return;
+            var dono = FindForm();
+            form.Location = PointToScreen(new Point(0, Height));
+            form.Show(dono);
+            // Mono's modal loop disables the windows open when it starts, so a popup shown from a dialog's Shown (Localizar's)
+            // took no click: it is enabled again once the loop runs, as a window of the dialog.
+            if (dono != null && dono.Modal) BeginInvoke((MethodInvoker)(() => { if (!form.IsDisposed) { form.Enabled = false; form.Enabled = true; } }));
         }
         /// <summary>Puts the popup's control in its window (again, while it is open); false when there is none.</summary>
         protected bool FillPopup()
