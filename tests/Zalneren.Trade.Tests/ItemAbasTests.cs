@@ -28,7 +28,7 @@ namespace Zalneren.Trade.Tests
         }
 
         [Fact]
-        public void CadastroRolado_VoltaDeOutraAbaComOsCamposUmSobOutro()
+        public void CadastroRoladoVoltaDeOutraAbaComOsCamposUmSobOutro()
         {
             using (var tela = new FormManItens { _tipoItem = "Produto", Operation = Zalneren.Forms.OperationForm.Insert })
             {
