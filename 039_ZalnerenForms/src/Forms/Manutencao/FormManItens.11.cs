@@ -910,8 +910,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 if (posicao != System.Drawing.Point.Empty)
                     AutoScrollPosition = System.Drawing.Point.Empty;
                 base.OnLayout(levent);
-                // Mono places the flow again at the top before its scroll bar comes back, so the place is
-                // given back once this layout has ended.
+                // The place is given back once this layout has ended: Mono's scroll bar comes back only after it.
                 if (posicao != AutoScrollPosition && IsHandleCreated)
                     BeginInvoke(new MethodInvoker(() => AutoScrollPosition = new System.Drawing.Point(-posicao.X, -posicao.Y)));
             }
