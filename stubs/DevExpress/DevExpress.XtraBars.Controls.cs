@@ -28,7 +28,7 @@ namespace DevExpress.XtraBars.Controls
     }
 
     /// <summary>
-    /// A form's main menu by keyboard: Alt pressed and released with no other key or click between, or F10, selects its first
+    /// A form's main menu by keyboard: Alt pressed and released with no other key or click between, or F10 (off its screens), selects its first
     /// menu; Left/Right move along the menus, Down/Up/Enter open one (its items then take the keys as any open menu's do: arrows,
     /// Enter, Esc), Enter clicks an item with no menu, Esc, Alt or F10 leave. The keys reach the form's screens only out of this mode.
     /// </summary>
@@ -45,12 +45,14 @@ namespace DevExpress.XtraBars.Controls
         public bool PreFilterMessage(ref Message m)
         {
             if (m.Msg == 0x201 || m.Msg == 0x204 || m.Msg == 0x207) { altAlone = false; Leave(); return false; }
-            if (m.Msg < KeyDown || m.Msg > SysChar || Control.FromHandle(m.HWnd)?.TopLevelControl != form) return false;
+            var control = Control.FromHandle(m.HWnd);
+            if (m.Msg < KeyDown || m.Msg > SysChar || control?.TopLevelControl != form) return false;
             var key = (Keys)m.WParam.ToInt32() & Keys.KeyCode;
             bool down = m.Msg == KeyDown || m.Msg == SysKeyDown, up = m.Msg == KeyUp || m.Msg == SysKeyUp;
             if (active != null && !active.Visible) Leave();
             // With one of its menus open (the mouse opened it), Alt closes it as it closes any open menu.
-            if (down) { altAlone = key == Keys.Menu && !Opened(); if (key == Keys.F10 && Control.ModifierKeys == Keys.None && !Opened()) { if (active == null) Enter(); else Leave(); return true; } }
+            // F10 on a screen inside the form (an MDI child) is that screen's key; the menu takes it where the form itself has the focus.
+            if (down) { altAlone = key == Keys.Menu && !Opened(); if (key == Keys.F10 && Control.ModifierKeys == Keys.None && !Opened() && (active != null || control.FindForm() == form)) { if (active == null) Enter(); else Leave(); return true; } }
             if (up && key == Keys.Menu && altAlone) { altAlone = false; if (active == null) Enter(); else Leave(); return true; }
             if (active == null) return false;
             if (down) Press(key);

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;
@@ -11,6 +13,7 @@ using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Forms;
 using Zalneren.Forms.Forms.Pesquisa;
+using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Trade.Setup;
 using Menu = Zalneren.Entity.Menu;
 using Tela = Zalneren.Bi.Tests.Tela;
@@ -25,7 +28,7 @@ namespace Zalneren.Trade.Tests
     {
         public MenuPrincipalTests() { Tela.Garantir(); }
 
-        /// <summary>The login's database with the main menu's rows: two menus, the first row a shortcut.</summary>
+        /// <summary>The login's database with the main menu's rows: two menus, the first row a shortcut, the last a screen with an F10 key that the user may open.</summary>
         public class Linhas : BancoLoginFixture
         {
             public Linhas()
@@ -42,9 +45,16 @@ namespace Zalneren.Trade.Tests
                 em.Save(new Menuitem { Classificacao = "0101", Descricao = "Usuários", Hmenu = menu, Htela = tela, Ativo = true, Atalho = true, Visibilidade = 1 });
                 em.Save(new Menuitem { Classificacao = "02", Descricao = "Vendas", Hmenu = menu, Ativo = true, Visibilidade = 1 });
                 em.Save(new Menuitem { Classificacao = "0201", Descricao = "Pedidos", Hmenu = menu, Htela = tela, Ativo = true, Visibilidade = 1 });
+                var simular = new Zalneren.Entity.Tela { Classefull = typeof(FormRotSimularCalculoImpostos).FullName, Descricao = "Simular Cálculo de Impostos" };
+                em.Save(simular);
+                em.Save(new Direito { Htela = simular, Husuario = em.Localizar<Usuario>(u => u.Login == Login) });
+                em.Save(new Menuitem { Classificacao = "0202", Descricao = "Simular Cálculo de Impostos", Hmenu = menu, Htela = simular, Ativo = true, Visibilidade = 1 });
                 em.CommitTransaction();
             }
         }
+
+        /// <summary>What the warnings that Principal closed said.</summary>
+        private static readonly List<string> avisos = new List<string>();
 
         /// <summary>The main window with the menus of the rows, as its Load builds them once the licence check passes.</summary>
         private static void Principal(Action<FormMain, Bar> teste)
@@ -57,7 +67,10 @@ namespace Zalneren.Trade.Tests
                 timer.Tick += (s, e) =>
                 {
                     foreach (var aviso in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && !(f is FormMain) && f.MdiParent == null).ToList())
+                    {
+                        avisos.Add(string.Join(" ", aviso.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(c => c.GetValue(aviso)).OfType<string>()));
                         aviso.Close();
+                    }
                 };
                 timer.Start();
                 var barra = Tela.Campo<Bar>(principal, "barMainMenu");
@@ -94,6 +107,29 @@ namespace Zalneren.Trade.Tests
                 var argumentos = new object[] { tecla };
                 Assert.True((bool)Tela.Chamar(principal, "ProcessKeyPreview", argumentos));
                 Assert.IsType<FormPesUsuario>(principal.MdiChildren.Single());
+            });
+        }
+
+        [Fact]
+        public void F10NaTelaAbertaPelaJanelaPrincipalChegaATela()
+        {
+            Principal((principal, barra) =>
+            {
+                // The screen's Shown reads the branch of the settings (none here).
+                Zalneren.Forms.Util.GlobalConfig.Config = new Config();
+                var vendas = (BarSubItem)barra.ItemLinks[1].Item;
+                vendas.ItemLinks[1].Item.PerformClick();
+                var tela = Assert.IsType<FormRotSimularCalculoImpostos>(principal.MdiChildren.Single());
+                // F10 on the screen's field as the window system posts it: the program's message loop hands it on,
+                // its message filters first.
+                var xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+                var msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+                xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                    .Invoke(null, new object[] { Tela.Campo<Control>(tela, "lkpPessoa").Handle, Enum.ToObject(msg, 0x100), (IntPtr)Keys.F10, IntPtr.Zero });
+                avisos.Clear();
+                Application.DoEvents();
+                // Its F10 simulates: with no branch given it asks for one.
+                Assert.Contains(avisos, a => a.Contains("Filial"));
             });
         }
     }
