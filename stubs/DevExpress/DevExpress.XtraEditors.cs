@@ -777,6 +777,7 @@ namespace DevExpress.XtraEditors
             Properties.RaisePopup(this);
             if (!IsHandleCreated) return;
             var dono = FindForm();
+            textBox.Focus(); // as in the real editors, the editor takes the focus (Localizar's list, opened from Shown with Abrir focused)
             form.Location = PointToScreen(new Point(0, Height));
             form.Show(dono);
             // Mono's modal loop disables the windows open when it starts, so a popup shown from a dialog's Shown (Localizar's)
@@ -994,6 +995,13 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Text typed while the popup is open narrows its rows.</summary>
         protected override void OnTextBoxChanged() { base.OnTextBoxChanged(); if (IsPopupOpen) FillPopup(); }
+        /// <summary>Enter in the editor takes the open popup's focused row, as a click on it does.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Enter && IsPopupOpen) { choose(); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+        Action choose;
 
         /// <summary>The popup offers the rows, or, after a text is typed, the rows that start with it.</summary>
         protected override Control CreatePopupControl()
@@ -1017,7 +1025,7 @@ namespace DevExpress.XtraEditors
                 e.Value = v is IFormattable f && !string.IsNullOrEmpty(c.FormatString) ? f.ToString(c.FormatString, null) : Convert.ToString(v);
             };
             grid.RowCount = list.Count;
-            Action choose = () =>
+            choose = () =>
             {
                 if (grid.CurrentRow == null) return;
                 var row = list[grid.CurrentRow.Index];

@@ -198,7 +198,7 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// The main window's navigation bar shortcut "Pesquisa" opens Localizar with the menu's entries that
-        /// open a screen, sorted by their parent menu and name; the one picked opens with Abrir.
+        /// open a screen, sorted by their parent menu and name, its list open for typing; the one picked opens with Abrir.
         /// </summary>
         [Fact]
         public void PesquisaDaBarraDeNavegacaoListaOsItensDeMenuEAbreOEscolhido()
@@ -219,6 +219,7 @@ namespace Zalneren.Trade.Tests
             em.CommitTransaction();
 
             string[] lista = null;
+            string escolhido = null;
             using (var principal = new FormMain())
             using (var timer = new Timer { Interval = 200 })
             {
@@ -231,7 +232,13 @@ namespace Zalneren.Trade.Tests
                         if (!(janela is Zalneren.Forms.Forms.Util.FormUtilLocalizar) || lista != null) { janela.Close(); continue; }
                         lista = Tela.Campo<BindingSource>(janela, "bsMenuItem").Cast<object>().Select(i => string.Join(" / ",
                             new[] { "MenuPai", "Descricao" }.Select(c => System.ComponentModel.TypeDescriptor.GetProperties(i)[c].GetValue(i)))).ToArray();
-                        Tela.Campo<SearchLookUpEdit>(janela, "lkpLocalizar").ItemIndex = Array.IndexOf(lista, "Cadastros / Usuários");
+                        // The list its Shown opens takes the text typed, left with one row, which Enter picks, as the
+                        // window system hands the key to the focused text box.
+                        var caixa = Tela.Campo<Control>(janela, "lkpLocalizar").Controls.OfType<TextBox>().Single();
+                        caixa.Text = "Usu";
+                        var enter = Message.Create(caixa.Handle, 0x0100, (IntPtr)Keys.Enter, IntPtr.Zero);
+                        caixa.PreProcessMessage(ref enter);
+                        escolhido = caixa.Text;
                         Tela.Campo<SimpleButton>(janela, "btnAbrir").PerformClick();
                     }
                 };
@@ -241,6 +248,7 @@ namespace Zalneren.Trade.Tests
                 Tela.Chamar(atalho, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(atalho.Links[0]));
 
                 Assert.Equal(new[] { "Cadastros / Pessoas", "Cadastros / Usuários", "Vendas / Pedidos" }, lista);
+                Assert.Equal("Usuários", escolhido);
                 Assert.IsType<FormPesUsuario>(principal.MdiChildren.Single());
             }
         }
