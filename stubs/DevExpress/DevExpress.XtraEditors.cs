@@ -876,6 +876,8 @@ namespace DevExpress.XtraEditors
             get { return EditValue is DateTime d ? d : DateTime.MinValue; }
             set { EditValue = value; }
         }
+        /// <summary>Text set in code is parsed as typed text is, so it becomes the date (a date given back from a screen's remembered settings).</summary>
+        public override string Text { get { return base.Text; } set { EditValue = Properties.ParseEditText(value); } }
         protected override Control CreatePopupControl()
         {
             // Mono's MonthCalendar draws its day names and days only in an 8-point font (in its

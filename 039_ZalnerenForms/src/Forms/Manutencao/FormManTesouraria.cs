@@ -575,7 +575,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (rdgEntSai.SelectedIndex == -1)
                 {
-                    rdgEntSai.SelectedIndex = 0;
+                    rdgEntSai.SelectedIndex = 1;
                     (bsTesouraria.DataSource as MovBanco).ES = "S";
                 }
 
