@@ -83,7 +83,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            grid = new DataGridView
+            grid = new EnterKeepsRowGrid
             {
                 Dock = DockStyle.Fill,
                 AutoGenerateColumns = false,
@@ -171,6 +171,17 @@ namespace DevExpress.XtraGrid
         public void ExportToText(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
         public void ExportToCsv(string filePath) { (mainView as ColumnView)?.ExportToCsv(filePath); }
         public void ExportToRtf(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
+    }
+
+    /// <summary>Enter keeps the focused row, as the suite's grid does (an open editor is committed), and the view's KeyDown and KeyPress still get it.</summary>
+    class EnterKeepsRowGrid : DataGridView
+    {
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Enter) return base.ProcessDataGridViewKey(e);
+            EndEdit();
+            return true;
+        }
     }
 
     internal static partial class GridControlConst

@@ -476,6 +476,46 @@ namespace Zalneren.Programas.Tests
             Assert.Equal((cliente.Handle, "MARIA CLIENTE", "274.913.658-08", "Rua B"), (nota.PesHandle.Handle, nota.PessoaNome, nota.PessoaCgcCpf, nota.PessoaEndereco));
         }
 
+        /// <summary>
+        /// F4's list of conditions: Enter typed in its grid pays with the condition of the row focused
+        /// there (the list's KeyPress reads it after the grid has had the key), not with the row below.
+        /// </summary>
+        [Fact]
+        public void Pdv_Enter_na_lista_de_condicoes_paga_com_a_linha_focada()
+        {
+            ConfigurarPdv();
+            if (!new Zalneren.BLL.EntityManagerBLL().Consultar<Condicoes>(c => c.Descricao == "PIX").Any())
+                Salvar(new Condicoes { Descricao = "PIX", FpgtoHandle = Salvar(new FormaPagto { Descricao = "PIX", NfceYa02TPag = "17" }), VisivelModuloFoods = true, ParcCentavo = 1 });
+            string focada = null;
+            int passo = 0;
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            using (var tela = new Zalneren.Pdv.FormPdv_v3())
+            using (var timer = new Timer { Interval = 150 })
+            {
+                tela.Show();
+                // The list's window takes the keyboard focus, its grid the focus (as a click in it gives),
+                // then Enter is typed.
+                timer.Tick += (s, e) =>
+                {
+                    var lista = Application.OpenForms.OfType<Zalneren.Pdv.FormGridPdvCondicoes>().FirstOrDefault(f => f.Visible);
+                    if (lista == null || focada != null) return;
+                    if (passo++ == 0)
+                    {
+                        XSetInputFocus(x, lista.Handle, 2, IntPtr.Zero);
+                        XFlush(x);
+                        lista.gridViewCondicoes.Focus();
+                        return;
+                    }
+                    focada = (string)lista.gridViewCondicoes.GetFocusedDataRow()["Descricao"];
+                    SendKeys.Send("{ENTER}");
+                };
+                timer.Start();
+                Chamar(tela, "FormPdv_v3_KeyDown", new KeyEventArgs(Keys.F4));
+                Assert.Equal(new[] { focada }, Tela.Campo<Zalneren.Pdv.Framework.ManagerPdv>(tela, "_managerPdv").PdvDto.Pagamentos.Select(p => p.FormaPagamento));
+            }
+            XCloseDisplay(x);
+        }
+
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XGetInputFocus(IntPtr display, out IntPtr janela, out int retorno);
