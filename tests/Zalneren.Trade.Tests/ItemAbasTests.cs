@@ -9,7 +9,7 @@ namespace Zalneren.Trade.Tests
 {
     /// <summary>
     /// The item screens' pages as the user reaches them: the Foods screen's by a click on their tab,
-    /// the item screen's Cadastro page drawn whole on coming back to it.
+    /// the item screens' pages drawn whole on coming back to them.
     /// </summary>
     public class ItemAbasTests : IClassFixture<BancoPesquisaFixture>
     {
@@ -30,17 +30,32 @@ namespace Zalneren.Trade.Tests
         [Fact]
         public void CadastroRoladoVoltaDeOutraAbaComOsCamposUmSobOutro()
         {
-            using (var tela = new FormManItens { _tipoItem = "Produto", Operation = Zalneren.Forms.OperationForm.Insert })
+            VoltaDeOutraAbaComOsCamposUmSobOutro(new FormManItens { _tipoItem = "Produto", Operation = Zalneren.Forms.OperationForm.Insert }, "tabCadastro");
+        }
+
+        [Fact]
+        public void EspecificacoesDoItemFoodsRoladaVoltaDeOutraAbaComOsCamposUmSobOutro()
+        {
+            VoltaDeOutraAbaComOsCamposUmSobOutro(new FormManItensFoods { _tipoItem = "Produto", Operation = Zalneren.Forms.OperationForm.Insert }, "tabEspecificacoes");
+        }
+
+        /// <summary>The page scrolled down, another tab and back.</summary>
+        private static void VoltaDeOutraAbaComOsCamposUmSobOutro(Control tela, string pagina)
+        {
+            using (tela)
             {
                 tela.Show();
                 Application.DoEvents();
                 var abas = Tela.Campo<XtraTabControl>(tela, "xtraTabControl1");
-                var painel = abas.SelectedTabPage.Controls.OfType<FlowLayoutPanel>().Single();
+                var aba = Tela.Campo<XtraTabPage>(tela, pagina);
+                abas.SelectedTabPage = aba;
+                Application.DoEvents();
+                var painel = aba.Controls.OfType<FlowLayoutPanel>().Single();
                 painel.AutoScrollPosition = new System.Drawing.Point(0, 600);
                 Application.DoEvents();
                 abas.SelectedTabPage = Tela.Campo<XtraTabPage>(tela, "tabCtaEstoque");
                 Application.DoEvents();
-                abas.SelectedTabPage = Tela.Campo<XtraTabPage>(tela, "tabCadastro");
+                abas.SelectedTabPage = aba;
                 Application.DoEvents();
                 var linhas = painel.Controls.OfType<DevExpress.XtraEditors.LabelControl>().Take(3).Select(l => l.Top).ToArray();
                 Assert.True(linhas[0] < linhas[1] && linhas[1] < linhas[2], string.Join(" ", linhas));

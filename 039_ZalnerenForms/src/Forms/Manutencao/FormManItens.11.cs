@@ -896,11 +896,11 @@ namespace Zalneren.Forms.Forms.Manutencao
         }
 
         /// <summary>
-        /// The Cadastro page's scrolling flow of fields. As on Windows, a layout (a lookup's Validated, an error
+        /// The Cadastro page's (and the Foods item screen's pages') scrolling flow of fields. As on Windows, a layout (a lookup's Validated, an error
         /// icon shown) keeps the scrolled place and a field that gets the focus, by Tab or the mouse, is scrolled
         /// into view; Mono's FlowLayoutPanel went back to its top on every layout and left a tabbed field unseen.
         /// </summary>
-        private class PainelCampos : FlowLayoutPanel
+        internal class PainelCampos : FlowLayoutPanel
         {
             protected override void OnLayout(LayoutEventArgs levent)
             {

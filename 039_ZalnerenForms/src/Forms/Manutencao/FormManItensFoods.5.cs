@@ -490,7 +490,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private static FlowLayoutPanel CriarPainelCampos(XtraTabPage pagina)
         {
-            FlowLayoutPanel painel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.LeftToRight, WrapContents = true };
+            FlowLayoutPanel painel = new FormManItens.PainelCampos { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.LeftToRight, WrapContents = true };
             pagina.Controls.Add(painel);
             return painel;
         }
