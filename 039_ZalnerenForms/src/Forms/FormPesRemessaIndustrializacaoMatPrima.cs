@@ -456,7 +456,7 @@ namespace Zalneren.Forms.Forms
             // 
             // btnProcessarMatPrima
             // 
-            this.btnProcessarMatPrima.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnProcessarMatPrima.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnProcessarMatPrima.Location = new System.Drawing.Point(637, 4);
             this.btnProcessarMatPrima.Name = "btnProcessarMatPrima";
             this.btnProcessarMatPrima.Size = new System.Drawing.Size(123, 32);
@@ -466,7 +466,7 @@ namespace Zalneren.Forms.Forms
             // 
             // btnMapearMatPrima
             // 
-            this.btnMapearMatPrima.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnMapearMatPrima.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnMapearMatPrima.Location = new System.Drawing.Point(516, 4);
             this.btnMapearMatPrima.Name = "btnMapearMatPrima";
             this.btnMapearMatPrima.Size = new System.Drawing.Size(115, 32);

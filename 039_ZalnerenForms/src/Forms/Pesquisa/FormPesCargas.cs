@@ -270,7 +270,7 @@ namespace Zalneren.Forms.Forms.Pesquisa {
             // 
             // btnMontarCarga
             // 
-            this.btnMontarCarga.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnMontarCarga.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnMontarCarga.Location = new System.Drawing.Point(426, 5);
             this.btnMontarCarga.Name = "btnMontarCarga";
             this.btnMontarCarga.Size = new System.Drawing.Size(117, 29);
@@ -280,7 +280,7 @@ namespace Zalneren.Forms.Forms.Pesquisa {
             // 
             // btnDesmontarCarga
             // 
-            this.btnDesmontarCarga.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnDesmontarCarga.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnDesmontarCarga.Location = new System.Drawing.Point(543, 5);
             this.btnDesmontarCarga.Name = "btnDesmontarCarga";
             this.btnDesmontarCarga.Size = new System.Drawing.Size(117, 29);
@@ -292,7 +292,7 @@ namespace Zalneren.Forms.Forms.Pesquisa {
             // 
             this.Appearance.Options.UseBackColor = true;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.ClientSize = new System.Drawing.Size(695, 414);
+            this.ClientSize = new System.Drawing.Size(870, 414);
             this.Name = "FormPesCargas";
             this.Text = "Cargas";
             this.Controls.SetChildIndex(this.panelControlBarra, 0);

@@ -187,7 +187,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // 
             // btnContaCorrente
             // 
-            this.btnContaCorrente.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnContaCorrente.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnContaCorrente.Location = new System.Drawing.Point(657, 5);
             this.btnContaCorrente.Name = "btnContaCorrente";
             this.btnContaCorrente.Size = new System.Drawing.Size(92, 30);
@@ -197,7 +197,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // 
             // btnFinanceiro
             // 
-            this.btnFinanceiro.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnFinanceiro.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnFinanceiro.Location = new System.Drawing.Point(579, 5);
             this.btnFinanceiro.Name = "btnFinanceiro";
             this.btnFinanceiro.Size = new System.Drawing.Size(78, 30);
@@ -217,7 +217,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // 
             // btnNota
             // 
-            this.btnNota.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnNota.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnNota.Location = new System.Drawing.Point(503, 5);
             this.btnNota.Name = "btnNota";
             this.btnNota.Size = new System.Drawing.Size(76, 30);
@@ -324,7 +324,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // 
             // btnTesouraria
             // 
-            this.btnTesouraria.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnTesouraria.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnTesouraria.Location = new System.Drawing.Point(419, 5);
             this.btnTesouraria.Name = "btnTesouraria";
             this.btnTesouraria.Size = new System.Drawing.Size(84, 30);

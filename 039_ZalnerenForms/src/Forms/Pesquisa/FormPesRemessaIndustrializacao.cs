@@ -570,7 +570,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // 
             // btnMateriaPrima
             // 
-            this.btnMateriaPrima.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnMateriaPrima.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnMateriaPrima.Location = new System.Drawing.Point(673, 4);
             this.btnMateriaPrima.Name = "btnMateriaPrima";
             this.btnMateriaPrima.Size = new System.Drawing.Size(94, 32);
@@ -580,7 +580,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // 
             // btnGerarNotaServico
             // 
-            this.btnGerarNotaServico.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnGerarNotaServico.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnGerarNotaServico.Location = new System.Drawing.Point(286, 4);
             this.btnGerarNotaServico.Name = "btnGerarNotaServico";
             this.btnGerarNotaServico.Size = new System.Drawing.Size(112, 32);
@@ -590,7 +590,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // 
             // btnGerarNotaRetorno
             // 
-            this.btnGerarNotaRetorno.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnGerarNotaRetorno.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnGerarNotaRetorno.Location = new System.Drawing.Point(404, 5);
             this.btnGerarNotaRetorno.Name = "btnGerarNotaRetorno";
             this.btnGerarNotaRetorno.Size = new System.Drawing.Size(112, 32);
@@ -600,7 +600,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // 
             // btnGerarNotaAcomodacao
             // 
-            this.btnGerarNotaAcomodacao.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnGerarNotaAcomodacao.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnGerarNotaAcomodacao.Location = new System.Drawing.Point(522, 4);
             this.btnGerarNotaAcomodacao.Name = "btnGerarNotaAcomodacao";
             this.btnGerarNotaAcomodacao.Size = new System.Drawing.Size(145, 32);
