@@ -44,6 +44,10 @@ namespace DevExpress.XtraEditors
             e.Cancel = dialog.Cancel;
         }
 
+        // Mono leaves the keyboard with a closed MDI child's control, so no window gets the keys; on Windows the main window
+        // takes them back (its menu keys and shortcuts).
+        protected override void OnFormClosed(FormClosedEventArgs e) { base.OnFormClosed(e); MdiParent?.Focus(); }
+
         // Mono's Form.OnLayout lays out an AutoSize form's children only when the layout grows the form; on Windows
         // every layout places them (FormMan's screens are AutoSize: their docked tabs and button bars kept the
         // places of their first layout, FormManItens's tabs a 300x200 box over its title).
