@@ -216,7 +216,7 @@ namespace Zalneren.Trade.Tests
         public InclusaoChequeTests() { PessoaDaPesquisaTests.Entrar(); }
 
         /// <summary>Puts the focus in the screen's field as a click does (the field left is validated and left); its text box is returned, to type in.</summary>
-        private static TextBox Focar(Control tela, string campo)
+        internal static TextBox Focar(Control tela, string campo)
         {
             var caixa = Tela.Campo<Control>(tela, campo).Controls.OfType<TextBox>().Single();
             caixa.Focus();

@@ -10,6 +10,7 @@ using Zalneren.Forms;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Util;
 using Tela = Zalneren.Bi.Tests.Tela;
+using static Zalneren.Trade.Tests.InclusaoChequeTests;
 
 namespace Zalneren.Trade.Tests
 {
@@ -20,14 +21,6 @@ namespace Zalneren.Trade.Tests
     public class TesourariaTests : IClassFixture<BancoPesquisaFixture>
     {
         public TesourariaTests() { PessoaDaPesquisaTests.Entrar(); }
-
-        private static TextBox Focar(Control tela, string campo)
-        {
-            var caixa = Tela.Campo<Control>(tela, campo).Controls.OfType<TextBox>().Single();
-            caixa.Focus();
-            Application.DoEvents();
-            return caixa;
-        }
 
         /// <summary>
         /// An entry of 100: what <paramref name="preencher"/> types, the amount, its complement, one
