@@ -601,7 +601,7 @@ namespace QuaviLor.Controllers {
 
             entrega.DataFechamento = this._repositoryReadOnlyEntrega.GetDataHora();
             entrega.DataAlt = this._repositoryReadOnlyEntrega.GetDataHora().Date;
-            entrega.HoraInc = horaAjustada;
+            entrega.HoraAlt = horaAjustada;
             entrega.UsuarioAlt = usuario.Login;
 
             this._repositoryEntrega.Update(entrega);            

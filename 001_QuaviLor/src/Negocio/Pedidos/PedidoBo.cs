@@ -203,8 +203,9 @@ namespace QuaviLor.Negocio.Pedidos
 
             if (acao == "Alterar")
             {
-                pedido.DataAlt = DateTime.Now.Date;
-                pedido.HoraAlt = DateTime.Now;
+                DateTime dataHoraAtual = _repositoryReadOnlyGarcom.GetDataHora();
+                pedido.DataAlt = dataHoraAtual.Date;
+                pedido.HoraAlt = new DateTime(1900, 1, 1, dataHoraAtual.Hour, dataHoraAtual.Minute, dataHoraAtual.Second);
             }
 
             _repositoryPedido.Update(pedido);
@@ -214,6 +215,7 @@ namespace QuaviLor.Negocio.Pedidos
 
         private PedidoItem NovoItem(Pedido pedido, int handleItem, string descricao, decimal quantidade, decimal valor, decimal total, string usuario)
         {
+            DateTime dataHoraAtual = _repositoryReadOnlyGarcom.GetDataHora();
             var item = new PedidoItem
             {
                 PedidoId = pedido.Handle,
@@ -231,8 +233,8 @@ namespace QuaviLor.Negocio.Pedidos
                 HandleVendedor = pedido.HandleVendedor,
                 Impresso = false,
                 UsuarioInc = usuario,
-                DataInc = DateTime.Now.Date,
-                HoraInc = DateTime.Now
+                DataInc = dataHoraAtual.Date,
+                HoraInc = new DateTime(1900, 1, 1, dataHoraAtual.Hour, dataHoraAtual.Minute, dataHoraAtual.Second)
             };
             item.Handle = _repositoryPedidoItem.BuscaFormatadaHandle(item);
             return item;
@@ -288,11 +290,13 @@ namespace QuaviLor.Negocio.Pedidos
                     {
                         var handleTipoPedido = ehCartao ? config.HandleTipoPedidoCartao ?? config.HandleTipoPedidoMesa : config.HandleTipoPedidoMesa;
                         var tipoPedido = _repositoryReadOnlyTipoPedido.Consultar(c => c.Handle == handleTipoPedido).FirstOrDefault();
+                        DateTime dataHoraAtual = _repositoryReadOnlyGarcom.GetDataHora();
+                        DateTime horaAjustada = new DateTime(1900, 1, 1, dataHoraAtual.Hour, dataHoraAtual.Minute, dataHoraAtual.Second);
                         cabecalho = new Pedido
                         {
                             HandleFilial = config.HandleFilial,
-                            Data = DateTime.Now.Date,
-                            HoraPedido = DateTime.Now,
+                            Data = dataHoraAtual.Date,
+                            HoraPedido = horaAjustada,
                             HandleTipoPedido = handleTipoPedido,
                             HandleModelo = tipoPedido?.HandleModelo,
                             HandleTipoNota = ehCartao ? config.HandleTipoNotaCartao : config.HandleTipoNotaMesa,
@@ -310,8 +314,8 @@ namespace QuaviLor.Negocio.Pedidos
                             FoodsQtdPessoas = primeiro.QuantidadePessoas,
                             Observacao1 = primeiro.ObservacaoPedido,
                             UsuarioInclusao = garcom.Apelido,
-                            DataInclusao = DateTime.Now.Date,
-                            HoraInclusao = DateTime.Now
+                            DataInclusao = dataHoraAtual.Date,
+                            HoraInclusao = horaAjustada
                         };
                         cabecalho.Handle = _repositoryPedido.BuscaFormatadaHandle(cabecalho);
                         _repositoryPedido.Insert(cabecalho);
