@@ -299,7 +299,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Infra
 			foreach (var property in entityPersistence.GetType().GetProperties().Where(w => w.Name != "Handle" && !w.GetMethod.IsVirtual && w.Name != "HandleFilial"))
 			{
 				var propertyParam = entity.GetType().GetProperties().Where(w => w.Name.Equals(property.Name)).FirstOrDefault();
-				if (propertyParam != null)
+				if (propertyParam != null && propertyParam.GetCustomAttributes(typeof(NotMappedAttribute), true).Count() <= 0)
 				{
 					var value = propertyParam.GetValue(entity, null);
 					property.SetValue(entityPersistence, value);
