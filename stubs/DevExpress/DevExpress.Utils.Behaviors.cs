@@ -3,9 +3,11 @@ using System.ComponentModel;
 
 namespace DevExpress.Utils.Behaviors
 {
-    public partial class BehaviorManager : Component
+    public partial class BehaviorManager : Component, ISupportInitialize
     {
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
