@@ -81,7 +81,7 @@ namespace Zalneren.Bi.Rotinas
                                         where !nomesNaoLiberados.Contains(i.Name)
                                         select i;
 
-                bsLiberados.DataSource = jogaParaLiberados;
+                bsLiberados.DataSource = jogaParaLiberados.ToList();
             }
             else
             {

@@ -134,12 +134,12 @@ namespace Zalneren.Forms.Forms.Rotina
                             where !listaMenuItemBloqueadoUsuario.Any(a => a.Menuitem.Handle == w.Handle)
                             select w;
 
-                bsLiberados.DataSource = query;
+                bsLiberados.DataSource = query.ToList();
 
             }
             else
             {
-                bsLiberados.DataSource = listaMenuItem;
+                bsLiberados.DataSource = listaMenuItem.ToList();
             }
         }
 

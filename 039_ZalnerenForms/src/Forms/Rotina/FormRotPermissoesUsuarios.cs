@@ -98,7 +98,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
                 var liberados = Buttons.Where(x => !naoLiberados.Contains(x.Name));
 
-                this.bsLiberados.DataSource = liberados;
+                this.bsLiberados.DataSource = liberados.ToList();
             }
             else
                 this.bsLiberados.DataSource = Buttons;
