@@ -374,6 +374,21 @@ namespace DevExpress.XtraEditors
             base.OnHandleCreated(e);
         }
 
+        /// <summary>
+        /// Mono's binding to a path of two links or more ("Hcidade.UfHandle.Sigla") throws as it is added when
+        /// the first link is null (a new record), where the real editors show nothing until the link is set.
+        /// Such a binding on a BindingSource is the editor's own: it reads the path itself (above), and Mono's
+        /// binding, which listens to EditValueChanged as it is added, finds no BindingContext here and lets it be.
+        /// </summary>
+        bool caminhoProprio;
+        EventHandler editValueChanged;
+        public event EventHandler EditValueChanged
+        {
+            add { if (value?.Target is Binding b && b.DataSource is BindingSource && b.BindingMemberInfo.BindingPath.Contains(".")) caminhoProprio = true; else editValueChanged += value; }
+            remove { editValueChanged -= value; }
+        }
+        public override BindingContext BindingContext { get { return caminhoProprio ? null : base.BindingContext; } set { base.BindingContext = value; } }
+
         static object ValorDoCaminho(object valor, string caminho)
         {
             foreach (var membro in caminho.Split('.'))
@@ -393,7 +408,6 @@ namespace DevExpress.XtraEditors
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
         public RepositoryItem Properties { get { return properties; } }
 
-        public event EventHandler EditValueChanged;
         public event ConvertEditValueEventHandler ParseEditValue;
         public event ConvertEditValueEventHandler FormatEditValue;
         public bool IsEditorActive { get { return ContainsFocus; } }
@@ -449,7 +463,7 @@ namespace DevExpress.XtraEditors
             IsModified = !doRegistro;
             doRegistro = false;
             if (IsModified) RetomarBindings();
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            editValueChanged?.Invoke(this, EventArgs.Empty);
             Modified?.Invoke(this, EventArgs.Empty);
             properties.RaiseEditValueChanged(this);
         }
