@@ -1191,20 +1191,18 @@ namespace Zalneren.DAL
                                 string.Format( "sql: {0} [{1}]", sql, _origem );
             Logger.append( nomeMetodo, Logger.NH );
 
-            var conn = ( System.Data.Common.DbConnection )session.Connection;
+            // The command comes from the session's driver, as NativeQuery's does.
+            using( var cmd = ComandoNativo( sql ) )
+            {
+                cmd.CommandTimeout = NHibernateSessionManager.CommandTimeout;
+                // Enlisting the command in the session transaction lets it run on a connection that
+                // has an open transaction, and lets it commit or roll back together with that
+                // transaction.
+                if( session.Transaction != null )
+                    session.Transaction.Enlist( cmd );
 
-
-            var cmd = conn.CreateCommand();
-            cmd.CommandTimeout = NHibernateSessionManager.CommandTimeout;
-            // Enlisting the command in the session transaction lets it run on a connection that
-            // has an open transaction, and lets it commit or roll back together with that
-            // transaction.
-            if( session.Transaction != null )
-                session.Transaction.Enlist( cmd );
-            cmd.Connection = conn;
-            cmd.CommandText = sql;
-
-            return cmd.ExecuteNonQuery();
+                return cmd.ExecuteNonQuery();
+            }
         }
 
         /// <summary>

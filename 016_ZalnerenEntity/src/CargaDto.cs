@@ -8,5 +8,8 @@ namespace Zalneren.Entity
     {
         public virtual bool _Processar { get; set; }
         public virtual int Handle { get; set; }
+        public virtual string Data { get; set; }
+        public virtual string Descricao { get; set; }
+        public virtual int Carga { get; set; }
     }
 }

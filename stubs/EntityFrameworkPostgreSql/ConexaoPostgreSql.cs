@@ -3,7 +3,8 @@
 // SQL and parameters, written for SQL Server (T-SQL text, SqlParameter objects handed to
 // Database.SqlQuery / ExecuteSqlCommand), run on the PostgreSQL stand-in: each command is translated
 // (stubs/PostgreSqlStandIn's SqlServerDialect) and its parameters copied to Npgsql's when it runs, so given SQL stays as
-// written. Connection strings may be in SQL Server form (Data Source, Initial Catalog ...).
+// written. Connection strings may be in SQL Server form (Data Source, Initial Catalog ...). As SQL Server with
+// MARS, a command may run while another's rows are still being read: those rows are read on into memory first.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -28,6 +29,7 @@ namespace EntityFrameworkPostgreSql
     {
         private string connectionString;
         internal readonly NpgsqlConnection Npgsql = new NpgsqlConnection();
+        internal LeitorPostgreSql Aberto;
 
         public ConexaoPostgreSql() { Npgsql.StateChange += (s, e) => OnStateChange(e); }
 
@@ -98,11 +100,16 @@ namespace EntityFrameworkPostgreSql
 
         public override int ExecuteNonQuery() => Executar(c => c.ExecuteNonQuery());
         public override object ExecuteScalar() => Executar(c => c.ExecuteScalar());
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Executar(c => c.ExecuteReader(behavior));
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+        {
+            var conexao = (ConexaoPostgreSql)DbConnection;
+            return conexao.Aberto = new LeitorPostgreSql(conexao, Executar(c => c.ExecuteReader(behavior)));
+        }
 
         /// <summary>Runs the translated text on the Npgsql connection, in its transaction, with the parameters copied; output values come back.</summary>
         private T Executar<T>(Func<NpgsqlCommand, T> executar)
         {
+            ((ConexaoPostgreSql)DbConnection).Aberto?.Guardar();
             var comando = new NpgsqlCommand(PostgreSqlStandIn.SqlServerDialect.Traduzir(CommandText), ((ConexaoPostgreSql)DbConnection).Npgsql, (DbTransaction as TransacaoPostgreSql)?.Npgsql)
             {
                 CommandType = CommandType,
@@ -161,6 +168,144 @@ namespace EntityFrameworkPostgreSql
             public override void RemoveAt(string parameterName) => lista.RemoveAt(IndexOf(parameterName));
             protected override void SetParameter(int index, DbParameter value) => lista[index] = value;
             protected override void SetParameter(string parameterName, DbParameter value) => lista[IndexOf(parameterName)] = value;
+        }
+    }
+
+    /// <summary>
+    /// Npgsql's reader, until another command runs on its connection: then the rows not yet read (and the further
+    /// result sets) are read into memory, and the reader goes on with them.
+    /// </summary>
+    public sealed class LeitorPostgreSql : DbDataReader
+    {
+        private readonly ConexaoPostgreSql conexao;
+        private NpgsqlDataReader npgsql;
+        private readonly Queue<Conjunto> guardados = new Queue<Conjunto>();
+        private Conjunto atual;
+        private object[] linha;
+        private int registros = -1;
+
+        private sealed class Conjunto
+        {
+            public string[] Nomes;
+            public Type[] Tipos;
+            public string[] TiposBanco;
+            public readonly Queue<object[]> Linhas = new Queue<object[]>();
+        }
+
+        public LeitorPostgreSql(ConexaoPostgreSql conexao, NpgsqlDataReader npgsql) { this.conexao = conexao; this.npgsql = npgsql; }
+
+        internal void Guardar()
+        {
+            if (npgsql == null) return;
+            do
+            {
+                var conjunto = new Conjunto { Nomes = new string[npgsql.FieldCount], Tipos = new Type[npgsql.FieldCount], TiposBanco = new string[npgsql.FieldCount] };
+                for (int i = 0; i < npgsql.FieldCount; i++)
+                {
+                    conjunto.Nomes[i] = npgsql.GetName(i);
+                    conjunto.Tipos[i] = npgsql.GetFieldType(i);
+                    conjunto.TiposBanco[i] = npgsql.GetDataTypeName(i);
+                }
+                while (npgsql.Read())
+                {
+                    var valores = new object[npgsql.FieldCount];
+                    npgsql.GetValues(valores);
+                    conjunto.Linhas.Enqueue(valores);
+                }
+                guardados.Enqueue(conjunto);
+            } while (npgsql.NextResult());
+            registros = npgsql.RecordsAffected;
+            npgsql.Dispose();
+            npgsql = null;
+            atual = guardados.Dequeue();
+        }
+
+        private object Valor(int i) => linha[i];
+        private T Valor<T>(int i) => npgsql != null ? npgsql.GetFieldValue<T>(i) : linha[i] is T valor ? valor : (T)System.Convert.ChangeType(linha[i], Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
+
+        public override bool Read()
+        {
+            if (npgsql != null) return npgsql.Read();
+            linha = atual != null && atual.Linhas.Count > 0 ? atual.Linhas.Dequeue() : null;
+            return linha != null;
+        }
+
+        public override bool NextResult()
+        {
+            if (npgsql != null) return npgsql.NextResult();
+            atual = guardados.Count > 0 ? guardados.Dequeue() : null;
+            linha = null;
+            return atual != null;
+        }
+
+        public override void Close()
+        {
+            npgsql?.Close();
+            npgsql = null;
+            atual = null;
+            if (conexao.Aberto == this) conexao.Aberto = null;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Close();
+            base.Dispose(disposing);
+        }
+
+        public override int Depth => 0;
+        public override int FieldCount => npgsql?.FieldCount ?? atual?.Nomes.Length ?? 0;
+        public override bool HasRows => npgsql?.HasRows ?? (linha != null || atual?.Linhas.Count > 0);
+        public override bool IsClosed => npgsql == null && atual == null;
+        public override int RecordsAffected => npgsql?.RecordsAffected ?? registros;
+        public override object this[int ordinal] => GetValue(ordinal);
+        public override object this[string name] => GetValue(GetOrdinal(name));
+        public override string GetName(int ordinal) => npgsql?.GetName(ordinal) ?? atual.Nomes[ordinal];
+        public override int GetOrdinal(string name) => npgsql?.GetOrdinal(name) ?? Array.FindIndex(atual.Nomes, n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase));
+        public override Type GetFieldType(int ordinal) => npgsql?.GetFieldType(ordinal) ?? atual.Tipos[ordinal];
+        public override string GetDataTypeName(int ordinal) => npgsql?.GetDataTypeName(ordinal) ?? atual.TiposBanco[ordinal];
+        public override object GetValue(int ordinal) => npgsql != null ? npgsql.GetValue(ordinal) : Valor(ordinal);
+        public override int GetValues(object[] values)
+        {
+            if (npgsql != null) return npgsql.GetValues(values);
+            int n = Math.Min(values.Length, linha.Length);
+            Array.Copy(linha, values, n);
+            return n;
+        }
+        public override bool IsDBNull(int ordinal) => npgsql != null ? npgsql.IsDBNull(ordinal) : Valor(ordinal) is DBNull;
+        public override T GetFieldValue<T>(int ordinal) => Valor<T>(ordinal);
+        public override bool GetBoolean(int ordinal) => Valor<bool>(ordinal);
+        public override byte GetByte(int ordinal) => Valor<byte>(ordinal);
+        public override char GetChar(int ordinal) => Valor<char>(ordinal);
+        public override DateTime GetDateTime(int ordinal) => Valor<DateTime>(ordinal);
+        public override decimal GetDecimal(int ordinal) => Valor<decimal>(ordinal);
+        public override double GetDouble(int ordinal) => Valor<double>(ordinal);
+        public override float GetFloat(int ordinal) => Valor<float>(ordinal);
+        public override Guid GetGuid(int ordinal) => Valor<Guid>(ordinal);
+        public override short GetInt16(int ordinal) => Valor<short>(ordinal);
+        public override int GetInt32(int ordinal) => Valor<int>(ordinal);
+        public override long GetInt64(int ordinal) => Valor<long>(ordinal);
+        public override string GetString(int ordinal) => Valor<string>(ordinal);
+        public override IEnumerator GetEnumerator() => new DbEnumerator(this);
+        public override DataTable GetSchemaTable() => npgsql?.GetSchemaTable();
+
+        public override long GetBytes(int ordinal, long dataOffset, byte[] buffer, int bufferOffset, int length)
+        {
+            if (npgsql != null) return npgsql.GetBytes(ordinal, dataOffset, buffer, bufferOffset, length);
+            var bytes = (byte[])Valor(ordinal);
+            if (buffer == null) return bytes.Length;
+            int n = (int)Math.Max(0, Math.Min(length, bytes.Length - dataOffset));
+            Array.Copy(bytes, dataOffset, buffer, bufferOffset, n);
+            return n;
+        }
+
+        public override long GetChars(int ordinal, long dataOffset, char[] buffer, int bufferOffset, int length)
+        {
+            if (npgsql != null) return npgsql.GetChars(ordinal, dataOffset, buffer, bufferOffset, length);
+            var texto = GetString(ordinal);
+            if (buffer == null) return texto.Length;
+            int n = (int)Math.Max(0, Math.Min(length, texto.Length - dataOffset));
+            texto.CopyTo((int)dataOffset, buffer, bufferOffset, n);
+            return n;
         }
     }
 }

@@ -78,3 +78,52 @@ create or replace view master.sysprocesses as
 create or replace view master.sysdatabases as select oid::int as dbid, datname::text as name from pg_database;
 grant usage on schema master to public;
 grant select on all tables in schema master to public;
+-- SQL Server's catalog views of the database (sysobjects: tables 'U' and views 'V'; syscolumns) and COLUMNPROPERTY's
+-- 'isIdentity', as HandleBLL.CarregarZTabelas reads them: PostgreSQL's own catalog under those names.
+create or replace view sysobjects as
+  select c.oid::int as id, c.relname::text as name, (case c.relkind when 'v' then 'V' else 'U' end)::text as xtype
+  from pg_class c where c.relnamespace = 'public'::regnamespace and c.relkind in ('r', 'p', 'v');
+create or replace view syscolumns as
+  select a.attrelid::int as id, a.attname::text as name, a.attnum::int as colid
+  from pg_attribute a join sysobjects o on o.id = a.attrelid::int where a.attnum > 0 and not a.attisdropped;
+grant select on sysobjects, syscolumns to public;
+create or replace function columnproperty(id integer, coluna text, propriedade text) returns integer language sql stable as
+  $$ select case when lower(propriedade) = 'isidentity' then (a.attidentity <> '')::int end
+     from pg_attribute a where a.attrelid = id::oid and a.attname = coluna $$;
+-- T-SQL's CONVERT(type, value, style) (the translation's tsql_texto, tsql_datetime): a date as text in the styles the
+-- code names (101 mm/dd/yyyy, 103 dd/mm/yyyy, 114 hh:mi:ss:mmm); a text read as a datetime as SQL Server (us_english)
+-- reads it: mm/dd/yyyy (dd/mm/yyyy with style 103), a time of day alone that time on 1900-01-01.
+create or replace function tsql_texto(valor timestamp, estilo integer) returns text language sql stable as
+  $$ select case estilo when 101 then to_char(valor, 'MM/DD/YYYY') when 103 then to_char(valor, 'DD/MM/YYYY')
+     when 114 then to_char(valor, 'HH24:MI:SS:MS') else valor::text end $$;
+create or replace function tsql_datetime(texto text, estilo integer default null) returns timestamp language sql stable as
+  $$ select case when texto ~ '^\s*\d{1,2}:\d{2}' then timestamp '1900-01-01' + regexp_replace(trim(texto), '^(\d+:\d+:\d+):(\d+)$', '\1.\2')::interval
+     when texto ~ '^\s*\d{1,2}/\d{1,2}/\d{4}' then to_timestamp(trim(texto), case when estilo = 103 then 'DD/MM/YYYY HH24:MI:SS' else 'MM/DD/YYYY HH24:MI:SS' end)::timestamp
+     else texto::timestamp end $$;
+-- T-SQL's DATEPART(part, date) (the translation quotes the part), with SQL Server's names of the parts.
+create or replace function datepart(parte text, data timestamp) returns integer language sql immutable as
+  $$ select floor(date_part(case lower(parte) when 'yy' then 'year' when 'yyyy' then 'year' when 'qq' then 'quarter' when 'q' then 'quarter'
+     when 'mm' then 'month' when 'm' then 'month' when 'dayofyear' then 'doy' when 'dy' then 'doy' when 'y' then 'doy' when 'dd' then 'day'
+     when 'd' then 'day' when 'hh' then 'hour' when 'mi' then 'minute' when 'n' then 'minute' when 'ss' then 'second' when 's' then 'second'
+     else lower(parte) end, data))::integer $$;
+-- T-SQL's REPLICATE(text, n), LEN of a number (its text's length) and CHARINDEX(sought, text) (case ignored, as the collation does).
+create or replace function replicate(texto text, vezes integer) returns text language sql immutable as $$ select case when vezes >= 0 then repeat(texto, vezes) end $$;
+create or replace function length(numeric) returns integer language sql immutable as $$ select length($1::text) $$;
+create or replace function charindex(procurado text, texto text) returns integer language sql immutable as $$ select strpos(lower(texto), lower(procurado)) $$;
+-- SQL Server compares a text with a number as numbers (EFD_LISTA.VALOR = ITE.ORIGEM_PRODUTO); a text that is no number matches none.
+create or replace function tsql_numero(text) returns numeric language sql immutable as $$ select case when trim($1) ~ '^[-+]?\d+(\.\d+)?$' then trim($1)::numeric end $$;
+create or replace function tsql_texto_numero_igual(text, numeric) returns boolean language sql immutable as $$ select tsql_numero($1) = $2 $$;
+create or replace function tsql_texto_numero_diferente(text, numeric) returns boolean language sql immutable as $$ select tsql_numero($1) <> $2 $$;
+create or replace function tsql_numero_texto_igual(numeric, text) returns boolean language sql immutable as $$ select $1 = tsql_numero($2) $$;
+create or replace function tsql_numero_texto_diferente(numeric, text) returns boolean language sql immutable as $$ select $1 <> tsql_numero($2) $$;
+do $$
+begin
+  if not exists (select 1 from pg_operator where oprname = '=' and oprleft = 'text'::regtype and oprright = 'numeric'::regtype) then
+    create operator = (leftarg = text, rightarg = numeric, function = tsql_texto_numero_igual, commutator = =, negator = <>);
+    create operator <> (leftarg = text, rightarg = numeric, function = tsql_texto_numero_diferente, commutator = <>, negator = =);
+    create operator = (leftarg = numeric, rightarg = text, function = tsql_numero_texto_igual, commutator = =, negator = <>);
+    create operator <> (leftarg = numeric, rightarg = text, function = tsql_numero_texto_diferente, commutator = <>, negator = =);
+  end if;
+end $$;
+-- T-SQL's SUM of an int is an int (PostgreSQL's a bigint), as the code reads it (CargaBLL's CARGA into CargaDto.Carga).
+create or replace aggregate sum(integer) (sfunc = int4pl, stype = integer, combinefunc = int4pl, parallel = safe);

@@ -4,7 +4,8 @@
 // lower-case names, as NHibernate's PostgreSQL schema has them; the dbo schema is PostgreSQL's
 // default one; TOP (n) becomes LIMIT n; EF's insert followed by scope_identity() becomes
 // INSERT ... RETURNING; N'...' literals, SQL Server type names and a few functions get their
-// PostgreSQL twins. String literals are never touched.
+// PostgreSQL twins (CONVERT and DATEPART the functions of stubs/EntityFrameworkPostgreSql/shims.sql);
+// UPDATE alias ... FROM ... JOIN names its target as PostgreSQL does. String literals are never touched.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -39,6 +40,10 @@ namespace PostgreSqlStandIn
             string s = Mascarar(sql, literais);
 
             s = Regex.Replace(s, @"(\[dbo\]|\bdbo)\s*\.\s*", "", I);
+            s = Conversoes(s);
+            // A time of day given as text and compared is read as SQL Server reads it against a datetime: that time on 1900-01-01.
+            s = Regex.Replace(s, @"(?<=(>=|<=|<>|!=|[=<>])\s*)\u0001(?<n>\d+)\u0002|\u0001(?<n>\d+)\u0002(?=\s*(>=|<=|<>|!=|[=<>]))",
+                m => Regex.IsMatch(literais[int.Parse(m.Groups["n"].Value, CultureInfo.InvariantCulture)], @"^'\d{1,2}:\d{2}(:\d{2}([.:]\d{1,3})?)?'$") ? "tsql_datetime(" + m.Value + ")" : m.Value);
             // A procedure called for its return value (DECLARE @v INT EXECUTE @v = name args SELECT @v) is its function's value.
             s = Regex.Replace(s, @"^\s*DECLARE\s+(@\w+)\s+\w+\s+EXEC(UTE)?\s+\1\s*=\s*(\w+)\s+(.*?)\s+SELECT\s+\1\s*;?\s*$", "SELECT $3($4)", I | RegexOptions.Singleline);
             // A procedure run with its arguments in order (EXEC name @a, @b) is its function's rows.
@@ -64,11 +69,87 @@ namespace PostgreSqlStandIn
             s = Regex.Replace(s, @"\bCOUNT\s*\(([^()]*)\)", "CAST(COUNT($1) AS INT)", I);
             s = Regex.Replace(s, @"\bDATEDIFF\s*\(\s*(\w+)\s*,", "datediff('$1',", I);
             s = Regex.Replace(s, @"\bDATEADD\s*\(\s*(\w+)\s*,", "dateadd('$1',", I);
+            s = Regex.Replace(s, @"\bDATEPART\s*\(\s*(\w+)\s*,", "datepart('$1',", I);
+            s = Atualizacao(s);
             s = Regex.Replace(s, @"@(\d)", "@p$1");
             s = Lotes(s);
             s = Top(s);
             return Restaurar(s, literais);
         }
+
+        /// <summary>
+        /// T-SQL's CONVERT(type, value[, style]): to text with a style, the date in that style (tsql_texto); to a date and time,
+        /// the value read as SQL Server reads it (tsql_datetime: a time of day alone on 1900-01-01); else a plain CAST.
+        /// </summary>
+        private static string Conversoes(string s)
+        {
+            var chamadas = Regex.Matches(s, @"\bCONVERT\s*\(", I);
+            for (int k = chamadas.Count - 1; k >= 0; k--)
+            {
+                var argumentos = new List<string>();
+                int inicio = chamadas[k].Index + chamadas[k].Length, fim = inicio, nivel = 0;
+                for (; fim < s.Length && (s[fim] != ')' || nivel > 0); fim++)
+                {
+                    if (s[fim] == '(') nivel++;
+                    else if (s[fim] == ')') nivel--;
+                    else if (s[fim] == ',' && nivel == 0) { argumentos.Add(s.Substring(inicio, fim - inicio).Trim()); inicio = fim + 1; }
+                }
+                if (fim >= s.Length || argumentos.Count < 1 || argumentos.Count > 2) continue;
+                argumentos.Add(s.Substring(inicio, fim - inicio).Trim());
+                string tipo = argumentos[0], valor = argumentos[1], estilo = argumentos.Count > 2 ? ", " + argumentos[2] : "";
+                string traducao;
+                switch (Regex.Match(tipo, @"^\w+").Value.ToLowerInvariant())
+                {
+                    case "varchar": case "nvarchar": case "char": case "nchar":
+                        traducao = estilo.Length > 0 ? "CAST(tsql_texto(" + valor + estilo + ") AS " + tipo + ")" : "CAST(" + valor + " AS " + tipo + ")";
+                        break;
+                    case "datetime": case "smalldatetime": case "datetime2":
+                        traducao = "tsql_datetime(CAST(" + valor + " AS text)" + estilo + ")";
+                        break;
+                    case "date":
+                        traducao = "CAST(tsql_datetime(CAST(" + valor + " AS text)" + estilo + ") AS date)";
+                        break;
+                    default:
+                        traducao = "CAST(" + valor + " AS " + tipo + ")";
+                        break;
+                }
+                s = s.Substring(0, chamadas[k].Index) + traducao + s.Substring(fim + 1);
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// T-SQL's UPDATE alias SET alias.col = ... FROM table alias [INNER] JOIN table alias ON ... [WHERE ...], the target
+        /// being the first table of the FROM or a joined one: PostgreSQL names the target after UPDATE, its columns bare,
+        /// the other tables in its FROM and the join conditions in its WHERE (the same rows, as the joins are inner).
+        /// </summary>
+        private static string Atualizacao(string s)
+        {
+            var m = Regex.Match(s, @"^(\s*)UPDATE\s+(\w+)\s+SET\s+(.*?)\s+FROM\s+(.*)$", I | RegexOptions.Singleline);
+            if (!m.Success || !Equilibrado(m.Groups[3].Value) || Regex.IsMatch(m.Groups[3].Value, @"\bWHERE\b", I) || Regex.IsMatch(m.Groups[4].Value, @"\b(LEFT|RIGHT|FULL|CROSS|OUTER)\b", I)) return s;
+            string alvo = m.Groups[2].Value, origem = m.Groups[4].Value, filtro = "";
+            var onde = Regex.Match(origem, @"\bWHERE\b", I);
+            if (onde.Success) { filtro = origem.Substring(onde.Index + onde.Length).Trim(); origem = origem.Substring(0, onde.Index); }
+            var tabelas = new List<string>();
+            var condicoes = new List<string>();
+            string tabelaAlvo = null;
+            foreach (string parte in Regex.Split(origem, @"\b(?:INNER\s+)?JOIN\b", I))
+            {
+                var t = Regex.Match(parte, @"^\s*(\w+)(?:\s+(?:AS\s+)?(?!ON\b)(\w+))?\s*(?:\bON\s+(.*?))?\s*$", I | RegexOptions.Singleline);
+                if (!t.Success || !Equilibrado(parte) || (tabelas.Count + (tabelaAlvo == null ? 0 : 1) > 0) != t.Groups[3].Success) return s;
+                string nome = t.Groups[1].Value + (t.Groups[2].Success ? " " + t.Groups[2].Value : "");
+                if (tabelaAlvo == null && string.Equals(t.Groups[2].Success ? t.Groups[2].Value : t.Groups[1].Value, alvo, StringComparison.OrdinalIgnoreCase)) tabelaAlvo = nome;
+                else tabelas.Add(nome);
+                if (t.Groups[3].Success) condicoes.Add(t.Groups[3].Value);
+            }
+            if (tabelaAlvo == null) return s;
+            if (filtro.Length > 0) condicoes.Add("(" + filtro + ")");
+            string valores = Regex.Replace(m.Groups[3].Value, @"(^|,)(\s*)" + alvo + @"\s*\.\s*(\w+)(?=\s*=)", "$1$2$3", I);
+            return m.Groups[1].Value + "UPDATE " + tabelaAlvo + " SET " + valores + (tabelas.Count > 0 ? " FROM " + string.Join(", ", tabelas) : "")
+                + (condicoes.Count > 0 ? " WHERE " + string.Join(" AND ", condicoes) : "");
+        }
+
+        private static bool Equilibrado(string s) => s.Split('(').Length == s.Split(')').Length;
 
         private static readonly HashSet<string> Continuacoes = new HashSet<string> { "UNION", "ALL", "EXCEPT", "INTERSECT", "FOR", "ON", "DO", "THEN" };
 
