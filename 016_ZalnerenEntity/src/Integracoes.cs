@@ -11,6 +11,7 @@ namespace Zalneren.Entity
         public virtual string AccessToken { get; set; }
         public virtual AplicacaoIfood AplicacaoIfood { get; set; }
         public virtual string Chave { get; set; }
+        public virtual string CnpjIntermediador { get; set; }
         public virtual int? Codigo { get; set; }
         public virtual long CodigoPedido { get; set; }
         public virtual string Empresa { get; set; }
