@@ -397,6 +397,9 @@ namespace DevExpress.XtraBars
             };
         }
 
+        /// <summary>Whether an item takes that key on the form.</summary>
+        internal bool HasShortcut(Keys key) { return Items.Any(i => i.ItemShortcut != null && i.ItemShortcut.IsExist && i.ItemShortcut.Key == key && i.Enabled && i.IsVisible); }
+
         readonly Dictionary<Bar, DevExpress.XtraBars.Controls.DockedBarControl> strips = new Dictionary<Bar, DevExpress.XtraBars.Controls.DockedBarControl>();
         bool initialized;
 

@@ -110,26 +110,73 @@ namespace Zalneren.Trade.Tests
             });
         }
 
+        /// <summary>
+        /// The main window as the program opens it behind the licence check: the menus of the rows and the logo screen
+        /// (CarregarLogo), shown, its Shown giving the logo screen the keys.
+        /// </summary>
+        private static void Aberta(Action<FormMain, Bar> teste)
+        {
+            Principal((principal, barra) =>
+            {
+                principal.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), principal, "frmMain_Load");
+                Tela.Chamar(principal, "CarregarLogo");
+                principal.Show();
+                Application.DoEvents();
+                teste(principal, barra);
+            });
+        }
+
+        /// <summary>
+        /// A key as the window system posts it to the control that has the keys in the main window: the program's message
+        /// loop hands it on, its message filters first.
+        /// </summary>
+        private static void Tecla(FormMain principal, Keys tecla)
+        {
+            var tela = principal.ActiveMdiChild;
+            Control foco = tela?.ActiveControl ?? tela ?? (Control)principal;
+            var xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            var msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                .Invoke(null, new object[] { foco.Handle, Enum.ToObject(msg, 0x100), (IntPtr)tecla, IntPtr.Zero });
+            Application.DoEvents();
+        }
+
+        /// <summary>The main menu's Cadastros, open or not.</summary>
+        private static bool CadastrosAberto(FormMain principal)
+        {
+            var menus = principal.Controls.OfType<BarDockControl>().SelectMany(d => d.Controls.OfType<ToolStrip>()).SelectMany(s => s.Items.OfType<ToolStripDropDownItem>());
+            return menus.Single(m => m.Text == "Cadastros").DropDown.Visible;
+        }
+
+        [Fact]
+        public void F10NaJanelaPrincipalComALogoSelecionaOMenu()
+        {
+            Aberta((principal, barra) =>
+            {
+                Assert.IsType<Zalneren.Forms.Util.FormLogo>(principal.ActiveMdiChild);
+                Tecla(principal, Keys.F10);
+                Tecla(principal, Keys.Down);
+                Assert.True(CadastrosAberto(principal));
+            });
+        }
+
         [Fact]
         public void F10NaTelaAbertaPelaJanelaPrincipalChegaATela()
         {
-            Principal((principal, barra) =>
+            Aberta((principal, barra) =>
             {
                 // The screen's Shown reads the branch of the settings (none here).
                 Zalneren.Forms.Util.GlobalConfig.Config = new Config();
                 var vendas = (BarSubItem)barra.ItemLinks[1].Item;
                 vendas.ItemLinks[1].Item.PerformClick();
-                var tela = Assert.IsType<FormRotSimularCalculoImpostos>(principal.MdiChildren.Single());
-                // F10 on the screen's field as the window system posts it: the program's message loop hands it on,
-                // its message filters first.
-                var xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
-                var msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-                xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
-                    .Invoke(null, new object[] { Tela.Campo<Control>(tela, "lkpPessoa").Handle, Enum.ToObject(msg, 0x100), (IntPtr)Keys.F10, IntPtr.Zero });
-                avisos.Clear();
                 Application.DoEvents();
-                // Its F10 simulates: with no branch given it asks for one.
+                Assert.IsType<FormRotSimularCalculoImpostos>(principal.ActiveMdiChild);
+                avisos.Clear();
+                Tecla(principal, Keys.F10);
+                // Its F10 simulates: with no branch given it asks for one, and the menu stays as it was.
                 Assert.Contains(avisos, a => a.Contains("Filial"));
+                Tecla(principal, Keys.Down);
+                Assert.False(CadastrosAberto(principal));
             });
         }
     }
