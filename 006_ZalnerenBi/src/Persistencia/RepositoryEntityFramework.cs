@@ -4,6 +4,7 @@ using Zalneren.Bi.Tabelas;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Validation;
 using System.Data.SqlClient;
@@ -171,15 +172,18 @@ namespace Zalneren.Bi.Persistencia
         /// </summary>
         public void ExecuteSqlCommand(string connectionString, string sql, object[] parameters)
         {
-            using (var conn = new SqlConnection(connectionString))
+            // The connection comes from the context's own provider, the one the settings name.
+            using (var conn = DbProviderFactories.GetFactory(DataContext.Database.Connection).CreateConnection())
             {
+                conn.ConnectionString = connectionString;
                 // The setting is in minutes: a value of 5 gives 300 seconds. If the key is
                 // missing, Convert gives 0, which means no timeout for a SqlCommand.
                 var Timeout = Convert.ToInt32(ConfigurationManager.AppSettings["TimeOutSqlCommand"]);
 
                 // The procedure name is wrapped in brackets under dbo, so it must be a bare name
                 // without a schema.
-                var sqlCommand = new SqlCommand("[dbo].[" + sql + "]", conn);
+                var sqlCommand = conn.CreateCommand();
+                sqlCommand.CommandText = "[dbo].[" + sql + "]";
                 sqlCommand.CommandType = CommandType.StoredProcedure;
                 if (parameters != null) sqlCommand.Parameters.AddRange(parameters);
 
@@ -197,11 +201,13 @@ namespace Zalneren.Bi.Persistencia
         /// </summary>
         public IQueryable<T2> ExecuteSqlDataAdapter<T2>(string connectionString, string sql, object[] parameters) where T2 : class
         {
-            using (var conn = new SqlConnection(connectionString))
+            using (var conn = DbProviderFactories.GetFactory(DataContext.Database.Connection).CreateConnection())
             {
+                conn.ConnectionString = connectionString;
                 var Timeout = Convert.ToInt32(ConfigurationManager.AppSettings["TimeOutSqlCommand"]);
 
-                var sqlCommand = new SqlCommand("[dbo].[" + sql + "]", conn);
+                var sqlCommand = conn.CreateCommand();
+                sqlCommand.CommandText = "[dbo].[" + sql + "]";
                 var dt = new DataTable();
                 sqlCommand.CommandType = CommandType.StoredProcedure;
                 if (parameters != null) sqlCommand.Parameters.AddRange(parameters);
@@ -209,8 +215,9 @@ namespace Zalneren.Bi.Persistencia
                 //NÃO RETIRAR O TIMEOUT, POIS ALGUMAS SPS ESTÃO ENGASGANDO POR MUITO TEMPO PARA EXECUTAR
                 sqlCommand.CommandTimeout = (60 * Timeout);
 
-                var sqlSdapter = new SqlDataAdapter(sqlCommand);
-                sqlSdapter.Fill(dt);
+                conn.Open();
+                using (var leitor = sqlCommand.ExecuteReader())
+                    dt.Load(leitor);
 
                 return dt.ToListOf<T2>().AsQueryable<T2>();
             }
