@@ -13,6 +13,7 @@ using Zalneren.Entity.DTO.Dashboard;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Dynamic;
@@ -380,15 +381,16 @@ namespace Zalneren.BLL
             {
                 var listaGridPagarReceber = new List<DashPagarReceber>();
 
-                using (SqlConnection con = new SqlConnection(AppConfig.getStringConexaoNativa()))
+                using (DbConnection con = new EntityFrameworkPostgreSql.ConexaoPostgreSql(AppConfig.getStringConexaoNativa()))
                 {
                     con.Open();
 
-                    using (SqlCommand cmd = new SqlCommand(query, con))
+                    using (DbCommand cmd = con.CreateCommand())
                     {
+                        cmd.CommandText = query;
                         cmd.Parameters.AddRange(parametros.ToArray());
 
-                        using (SqlDataReader rdr = cmd.ExecuteReader())
+                        using (DbDataReader rdr = cmd.ExecuteReader())
                         {
                             while (rdr.Read())
                             {
@@ -430,15 +432,16 @@ namespace Zalneren.BLL
             {
                 var listaExpando = new List<ExpandoObject>();
 
-                using (SqlConnection con = new SqlConnection(AppConfig.getStringConexaoNativa()))
+                using (DbConnection con = new EntityFrameworkPostgreSql.ConexaoPostgreSql(AppConfig.getStringConexaoNativa()))
                 {
                     con.Open();
 
-                    using (SqlCommand cmd = new SqlCommand(query, con))
+                    using (DbCommand cmd = con.CreateCommand())
                     {
+                        cmd.CommandText = query;
                         cmd.Parameters.AddRange(parametros.ToArray());
 
-                        using (SqlDataReader rdr = cmd.ExecuteReader())
+                        using (DbDataReader rdr = cmd.ExecuteReader())
                         {
                             while (rdr.Read())
                             {

@@ -6,6 +6,7 @@ using Zalneren.Entity.Procedures;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Linq;
 
@@ -1083,7 +1084,7 @@ namespace Zalneren.BLL
         /// <param name="usuario"></param>
         /// <param name="sqlConnection"></param>
         /// <param name="sqlTransaction"></param>
-        public void ImportarItensExcel(DataRow row, int nrLinhaArquivo, int handleItemPadrao, string usuario, SqlConnection sqlConnection, SqlTransaction sqlTransaction)
+        public void ImportarItensExcel(DataRow row, int nrLinhaArquivo, int handleItemPadrao, string usuario, DbConnection sqlConnection, DbTransaction sqlTransaction)
         {
             try
             {
@@ -1139,46 +1140,45 @@ namespace Zalneren.BLL
 
                 #region Conexão SQL - Incluindo Item Padrão
 
-                var dtAux = new SqlDataAdapter();
-                dtAux.SelectCommand = new SqlCommand();
-                dtAux.SelectCommand.CommandText = "p_Incluir_Item";
-                dtAux.SelectCommand.Connection = sqlConnection;
-                dtAux.SelectCommand.CommandType = CommandType.StoredProcedure;
-                dtAux.SelectCommand.CommandTimeout = NHibernateSessionManager.CommandTimeout;
+                // A command of the connection given (the session's own, whatever its provider).
+                var dtAux = sqlConnection.CreateCommand();
+                dtAux.CommandText = "p_Incluir_Item";
+                dtAux.CommandType = CommandType.StoredProcedure;
+                dtAux.CommandTimeout = NHibernateSessionManager.CommandTimeout;
 
                 //No caso do update e delete enviar conexão com a transação dentro do SelectCommand 
-                dtAux.SelectCommand.Transaction = sqlTransaction;
+                dtAux.Transaction = sqlTransaction;
 
-                dtAux.SelectCommand.Parameters.Add("@p_HANDLE_RETORNO", SqlDbType.Int).Direction = ParameterDirection.Output;
-                dtAux.SelectCommand.Parameters.Add("@p_CODIGO", SqlDbType.VarChar, 14).Value = codigo;
-                dtAux.SelectCommand.Parameters.Add("@p_CODIGO_BARRA", SqlDbType.VarChar, 14).Value = barra;
-                dtAux.SelectCommand.Parameters.Add("@p_DESCRICAO", SqlDbType.VarChar, 100).Value = descricao;
-                dtAux.SelectCommand.Parameters.Add("@p_COMPLEMENTO", SqlDbType.VarChar, 35).Value = complemento;
-                dtAux.SelectCommand.Parameters.Add("@p_NCM", SqlDbType.VarChar, 15).Value = ncm;
-                dtAux.SelectCommand.Parameters.Add("@p_UNIDADE", SqlDbType.VarChar, 30).Value = unidade;
+                GeradorHandle.Parametro(dtAux, "@p_HANDLE_RETORNO", DbType.Int32, null).Direction = ParameterDirection.Output;
+                GeradorHandle.Parametro(dtAux, "@p_CODIGO", DbType.AnsiString, codigo).Size = 14;
+                GeradorHandle.Parametro(dtAux, "@p_CODIGO_BARRA", DbType.AnsiString, barra).Size = 14;
+                GeradorHandle.Parametro(dtAux, "@p_DESCRICAO", DbType.AnsiString, descricao).Size = 100;
+                GeradorHandle.Parametro(dtAux, "@p_COMPLEMENTO", DbType.AnsiString, complemento).Size = 35;
+                GeradorHandle.Parametro(dtAux, "@p_NCM", DbType.AnsiString, ncm).Size = 15;
+                GeradorHandle.Parametro(dtAux, "@p_UNIDADE", DbType.AnsiString, unidade).Size = 30;
                 // Convert.ToDecimal uses the current culture, so the decimal separator in the
                 // sheet must match it.
-                dtAux.SelectCommand.Parameters.Add("@p_PESO_BRUTO", SqlDbType.Decimal).Value = !string.IsNullOrEmpty(pesobruto) ? Convert.ToDecimal(pesobruto) : 0;
-                dtAux.SelectCommand.Parameters.Add("@p_PESO_LIQUIDO", SqlDbType.Decimal).Value = !string.IsNullOrEmpty(pesoliq) ? Convert.ToDecimal(pesoliq) : 0;
-                dtAux.SelectCommand.Parameters.Add("@p_VALOR_CUSTO", SqlDbType.Decimal).Value = !string.IsNullOrEmpty(custo) ? Convert.ToDecimal(custo) : 0;
-                dtAux.SelectCommand.Parameters.Add("@p_VALOR_VENDA", SqlDbType.Decimal).Value = !string.IsNullOrEmpty(venda) ? Convert.ToDecimal(venda) : 0;
-                dtAux.SelectCommand.Parameters.Add("@p_ORIGEM_PRODUTO", SqlDbType.SmallInt).Value = (!string.IsNullOrEmpty(icms) ? Convert.ToInt32(icms) : 0);
-                dtAux.SelectCommand.Parameters.Add("@p_CNPJ_FORNECEDOR", SqlDbType.VarChar, 18).Value = cnpjFornecedor;
-                dtAux.SelectCommand.Parameters.Add("@p_NOME_GRUPOS_1", SqlDbType.VarChar, 50).Value = nomeGrupo1;
-                dtAux.SelectCommand.Parameters.Add("@p_NOME_GRUPOS_2", SqlDbType.VarChar, 50).Value = nomeGrupo2;
-                dtAux.SelectCommand.Parameters.Add("@p_NOME_GRUPOS_3", SqlDbType.VarChar, 50).Value = nomeGrupo3;
-                dtAux.SelectCommand.Parameters.Add("@p_HANDLE_FILIAL_ESTOQUE", SqlDbType.Int).Value = (!string.IsNullOrEmpty(handleFilialEstoque) ? Convert.ToInt32(handleFilialEstoque) : 0);
-                dtAux.SelectCommand.Parameters.Add("@p_QUANTIDADE_ESTOQUE", SqlDbType.Decimal).Value = (!string.IsNullOrEmpty(qtdEstoque) ? Convert.ToDecimal(qtdEstoque) : 0);
-                dtAux.SelectCommand.Parameters.Add("@p_CODIGO_GTIN", SqlDbType.VarChar, 14).Value = codGtin;
-                dtAux.SelectCommand.Parameters.Add("@p_CODIGO_GTIN_TRIBUTAVEL", SqlDbType.VarChar, 14).Value = codGtinTrib;
-                dtAux.SelectCommand.Parameters.Add("@p_HANDLE_ITEM_PADRAO", SqlDbType.Int).Value = handleItemPadrao;
-                dtAux.SelectCommand.Parameters.Add("@p_USUARIO", SqlDbType.VarChar, 20).Value = usuario;
-                dtAux.SelectCommand.Parameters.Add("@p_DESCRICAO_LONGA", SqlDbType.VarChar, 2000).Value = descLonga;
+                GeradorHandle.Parametro(dtAux, "@p_PESO_BRUTO", DbType.Decimal, !string.IsNullOrEmpty(pesobruto) ? Convert.ToDecimal(pesobruto) : 0);
+                GeradorHandle.Parametro(dtAux, "@p_PESO_LIQUIDO", DbType.Decimal, !string.IsNullOrEmpty(pesoliq) ? Convert.ToDecimal(pesoliq) : 0);
+                GeradorHandle.Parametro(dtAux, "@p_VALOR_CUSTO", DbType.Decimal, !string.IsNullOrEmpty(custo) ? Convert.ToDecimal(custo) : 0);
+                GeradorHandle.Parametro(dtAux, "@p_VALOR_VENDA", DbType.Decimal, !string.IsNullOrEmpty(venda) ? Convert.ToDecimal(venda) : 0);
+                GeradorHandle.Parametro(dtAux, "@p_ORIGEM_PRODUTO", DbType.Int16, (!string.IsNullOrEmpty(icms) ? Convert.ToInt32(icms) : 0));
+                GeradorHandle.Parametro(dtAux, "@p_CNPJ_FORNECEDOR", DbType.AnsiString, cnpjFornecedor).Size = 18;
+                GeradorHandle.Parametro(dtAux, "@p_NOME_GRUPOS_1", DbType.AnsiString, nomeGrupo1).Size = 50;
+                GeradorHandle.Parametro(dtAux, "@p_NOME_GRUPOS_2", DbType.AnsiString, nomeGrupo2).Size = 50;
+                GeradorHandle.Parametro(dtAux, "@p_NOME_GRUPOS_3", DbType.AnsiString, nomeGrupo3).Size = 50;
+                GeradorHandle.Parametro(dtAux, "@p_HANDLE_FILIAL_ESTOQUE", DbType.Int32, (!string.IsNullOrEmpty(handleFilialEstoque) ? Convert.ToInt32(handleFilialEstoque) : 0));
+                GeradorHandle.Parametro(dtAux, "@p_QUANTIDADE_ESTOQUE", DbType.Decimal, (!string.IsNullOrEmpty(qtdEstoque) ? Convert.ToDecimal(qtdEstoque) : 0));
+                GeradorHandle.Parametro(dtAux, "@p_CODIGO_GTIN", DbType.AnsiString, codGtin).Size = 14;
+                GeradorHandle.Parametro(dtAux, "@p_CODIGO_GTIN_TRIBUTAVEL", DbType.AnsiString, codGtinTrib).Size = 14;
+                GeradorHandle.Parametro(dtAux, "@p_HANDLE_ITEM_PADRAO", DbType.Int32, handleItemPadrao);
+                GeradorHandle.Parametro(dtAux, "@p_USUARIO", DbType.AnsiString, usuario).Size = 20;
+                GeradorHandle.Parametro(dtAux, "@p_DESCRICAO_LONGA", DbType.AnsiString, descLonga).Size = 2000;
 
-                dtAux.SelectCommand.ExecuteNonQuery();
+                dtAux.ExecuteNonQuery();
 
-                if ((int)dtAux.SelectCommand.Parameters["@p_HANDLE_RETORNO"].Value > 0)
-                    nrItemGerado = (int)dtAux.SelectCommand.Parameters["@p_HANDLE_RETORNO"].Value;
+                if ((int)dtAux.Parameters["@p_HANDLE_RETORNO"].Value > 0)
+                    nrItemGerado = (int)dtAux.Parameters["@p_HANDLE_RETORNO"].Value;
 
                 // The procedure signals failure by returning 0 or less, for example when the item
                 // already exists.

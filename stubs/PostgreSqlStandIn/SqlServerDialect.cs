@@ -41,8 +41,8 @@ namespace PostgreSqlStandIn
             s = Regex.Replace(s, @"(\[dbo\]|\bdbo)\s*\.\s*", "", I);
             // A procedure called for its return value (DECLARE @v INT EXECUTE @v = name args SELECT @v) is its function's value.
             s = Regex.Replace(s, @"^\s*DECLARE\s+(@\w+)\s+\w+\s+EXEC(UTE)?\s+\1\s*=\s*(\w+)\s+(.*?)\s+SELECT\s+\1\s*;?\s*$", "SELECT $3($4)", I | RegexOptions.Singleline);
-            // A procedure run with its arguments in order (EXEC name @a, @b) is its function's rows.
-            s = Regex.Replace(s, @"^\s*EXEC(UTE)?\s+(\w+)\s+(@\w+(\s*,\s*@\w+)*)\s*;?\s*$", "SELECT * FROM $2($3)", I);
+            // A procedure run with its arguments in order (EXEC name @a, @b, or whole numbers) is its function's rows.
+            s = Regex.Replace(s, @"^\s*EXEC(UTE)?\s+(\w+)\s+((@\w+|-?\d+)(\s*,\s*(@\w+|-?\d+))*)\s*;?\s*$", "SELECT * FROM $2($3)", I);
             // EF's insert with a store-generated key: INSERT t(...) VALUES (...) SELECT [k] FROM t WHERE @@ROWCOUNT > 0 AND [k] = scope_identity()
             // becomes INSERT INTO t(...) VALUES (...) RETURNING k AS "k", the key under the name EF reads.
             s = Regex.Replace(s, @"\bINSERT\s+(?!INTO\b)", "INSERT INTO ", I);

@@ -809,17 +809,19 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// </summary>
         private void LoadEstoque(int handleItem)
         {
-            SqlConnection cnn = new SqlConnection(AppConfig.getStringConexaoNativa());
+            // The connection and its command come from the database stand-in's provider.
+            var cnn = new EntityFrameworkPostgreSql.ConexaoPostgreSql(AppConfig.getStringConexaoNativa());
             cnn.Open();
             DataTable dt = new DataTable("data");
-            SqlDataAdapter da = new SqlDataAdapter();
 
             String sql = "EXEC p_ConsultaItensEstoque " + handleItem.ToString();
 
-            da.SelectCommand = new SqlCommand(sql, cnn);
+            var comando = cnn.CreateCommand();
+            comando.CommandText = sql;
 
-            da.SelectCommand.CommandTimeout = 60000;
-            da.Fill(dt);
+            comando.CommandTimeout = 60000;
+            using (var leitor = comando.ExecuteReader())
+                dt.Load(leitor);
 
             this.grdFiliais.DataSource = dt;
 

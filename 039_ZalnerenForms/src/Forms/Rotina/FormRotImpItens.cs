@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
@@ -91,8 +92,8 @@ namespace Zalneren.Forms.Forms.Rotina
 
                 // The transaction is opened on the NHibernate session's own connection, and that
                 // connection is handed to ItensBLL with each row.
-                SqlConnection sqlCon = (SqlConnection)NHibernateSessionManager.Instance.GetSession().Connection;
-                SqlTransaction sqlTransacao = null;
+                DbConnection sqlCon = (DbConnection)NHibernateSessionManager.Instance.GetSession().Connection;
+                DbTransaction sqlTransacao = null;
 
                 // Whole-file mode uses one transaction for every row. A row that fails only adds
                 // its message to the log and the loop goes on, so the remaining rows are still

@@ -11,6 +11,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Dynamic;
 using System.Linq;
@@ -157,14 +158,15 @@ namespace Zalneren.Forms.Forms.Util
                 }
             }
 
-            using (SqlConnection connection = new SqlConnection(AppConfig.getStringConexaoNativa()))
+            using (DbConnection connection = new EntityFrameworkPostgreSql.ConexaoPostgreSql(AppConfig.getStringConexaoNativa()))
             {
                 connection.Open();
 
-                using (SqlCommand command = new SqlCommand(query, connection))
+                using (DbCommand command = connection.CreateCommand())
                 {
+                    command.CommandText = query;
                     command.Parameters.AddRange(parametrosComando.ToArray());
-                    using (SqlDataReader reader = command.ExecuteReader())
+                    using (DbDataReader reader = command.ExecuteReader())
                     {
                         while (reader.Read())
                         {

@@ -10,6 +10,7 @@ using Zalneren.Util;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Dynamic;
 using System.IO;
@@ -117,13 +118,14 @@ namespace Zalneren.Forms.Forms.Util
                 }
             }
 
-            using( var conn = new SqlConnection( AppConfig.getStringConexaoNativa( ) ) )
+            using( var conn = new EntityFrameworkPostgreSql.ConexaoPostgreSql( AppConfig.getStringConexaoNativa( ) ) )
             {
                 conn.Open( );
-                using( var cmd = new SqlCommand( query, conn ) )
+                using( var cmd = conn.CreateCommand( ) )
                 {
+                    cmd.CommandText = query;
                     for( var p = 0; p < valoresProcedure.Count; p++ )
-                        cmd.Parameters.AddWithValue( $"@p{p}", valoresProcedure[ p ] );
+                        cmd.Parameters.Add( new SqlParameter( $"@p{p}", valoresProcedure[ p ] ) );
 
                     using( var sqlReader = cmd.ExecuteReader( ) )
                     {

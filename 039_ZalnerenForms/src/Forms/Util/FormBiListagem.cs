@@ -13,6 +13,7 @@ using Zalneren.Forms.Properties;
 using Zalneren.Util;
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Dynamic;
 using System.IO;
@@ -146,15 +147,16 @@ namespace Zalneren.Forms.Forms.Util
                 }
             }
 
-            using (var conn = new SqlConnection(AppConfig.getStringConexaoNativa()))
+            using (var conn = new EntityFrameworkPostgreSql.ConexaoPostgreSql(AppConfig.getStringConexaoNativa()))
             {
                 conn.Open();
-                using (var command = new SqlCommand(query, conn))
+                using (var command = conn.CreateCommand())
                 {
+                    command.CommandText = query;
                     for (int p = 0; p < valoresParametros.Count; p++)
-                        command.Parameters.AddWithValue(string.Format("@p{0}", p), valoresParametros[p] ?? string.Empty);
+                        command.Parameters.Add(new SqlParameter(string.Format("@p{0}", p), valoresParametros[p] ?? string.Empty));
 
-                    using (SqlDataReader reader = command.ExecuteReader())
+                    using (DbDataReader reader = command.ExecuteReader())
                     {
                         while (reader.Read())
                         {
