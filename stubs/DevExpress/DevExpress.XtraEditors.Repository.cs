@@ -65,6 +65,7 @@ namespace DevExpress.XtraEditors.Repository
             return editFormat.FormatType == FormatType.None ? Convert.ToString(value, CultureInfo.CurrentCulture) : editFormat.GetDisplayText(value);
         }
         public virtual object ParseEditText(string text) { return text; }
+        internal virtual BaseEdit CreateInPlaceEditor() { return null; }
     }
 
     public partial class RepositoryItemCollection : System.Collections.Generic.List<RepositoryItem>
@@ -115,14 +116,34 @@ namespace DevExpress.XtraEditors.Repository
                     return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? (object)d : null;
                 case DevExpress.XtraEditors.Mask.MaskType.DateTime:
                 case DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret:
-                    DateTime dt;
-                    if (string.IsNullOrWhiteSpace(text)) return null;
-                    if (!string.IsNullOrEmpty(Mask.EditMask) && DateTime.TryParseExact(text, Mask.EditMask, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
-                    return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt) ? (object)dt : null;
+                    return ParseDate(text, Mask.EditMask);
                 default:
                     return text;
             }
         }
+
+        /// <summary>
+        /// A date by the mask's pattern or the culture's; day, month and year typed as digits alone ("01122026",
+        /// "011226") are that date, as the suite's date mask puts the separators in while they are typed.
+        /// </summary>
+        internal static object ParseDate(string text, string editMask)
+        {
+            DateTime dt;
+            if (string.IsNullOrWhiteSpace(text)) return null;
+            if (!string.IsNullOrEmpty(editMask) && DateTime.TryParseExact(text, editMask, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
+            if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
+            text = text.Trim();
+            if (!System.Linq.Enumerable.All(text, char.IsDigit)) return null;
+            string padrao = editMask != null && editMask.Length > 1 ? editMask : CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+            string ordem = "";
+            foreach (char c in padrao) if ((c == 'd' || c == 'M' || c == 'y') && ordem.IndexOf(c) < 0) ordem += c;
+            if (ordem.Length != 3) return null;
+            Func<string, string> digitos = ano => ordem.Replace("d", "dd").Replace("M", "MM").Replace("y", ano);
+            return DateTime.TryParseExact(text, new[] { digitos("yyyy"), digitos("yy") }, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt) ? (object)dt : null;
+        }
+
+        /// <summary>The editor a grid column of this kind is edited in place with; none for the kinds the grid edits as text.</summary>
+        internal override BaseEdit CreateInPlaceEditor() { return this is RepositoryItemMemoEdit || this is RepositoryItemButtonEdit ? null : new TextEdit(); }
         public DevExpress.XtraEditors.Repository.ExportMode ExportMode { get; set; }
     }
 
@@ -216,13 +237,7 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MinValue;
         public object NullDate { get; set; }
-        public override object ParseEditText(string text)
-        {
-            if (string.IsNullOrWhiteSpace(text)) return null;
-            DateTime dt;
-            if (!string.IsNullOrEmpty(Mask.EditMask) && DateTime.TryParseExact(text, Mask.EditMask, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
-            return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt) ? (object)dt : null;
-        }
+        public override object ParseEditText(string text) { return ParseDate(text, Mask.EditMask); }
     }
 
     public partial class RepositoryItemBaseSpinEdit : RepositoryItemButtonEdit
@@ -267,6 +282,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool IsFloatValue { get; set; } = true;
         public event EventHandler ValueChanged;
         internal void RaiseValueChanged(object sender) { ValueChanged?.Invoke(sender, EventArgs.Empty); }
+        internal override BaseEdit CreateInPlaceEditor() { return new SpinEdit(); }
         /// <summary>Keeps a number within MinValue..MaxValue (no limit when both are 0).</summary>
         internal decimal Clamp(decimal v)
         {

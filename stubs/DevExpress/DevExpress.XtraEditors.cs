@@ -440,8 +440,28 @@ namespace DevExpress.XtraEditors
                 if (refreshDisplay) UpdateDisplay();
             }
             finally { settingValue = false; }
-            OnEditValueChanged();
+            avisando++;
+            try { OnEditValueChanged(); }
+            finally { avisando--; }
             return true;
+        }
+        /// <summary>While above 0, the editor's value-change events are being raised.</summary>
+        internal int avisando;
+
+        RepositoryItem proprias;
+        /// <summary>
+        /// As a grid's in-place editor: shows the cell's value, raising no event, then takes the column's
+        /// repository item as its Properties, so that the item's events come with this editor as sender.
+        /// </summary>
+        internal void EditInPlace(RepositoryItem item, object value)
+        {
+            if (proprias == null) proprias = properties;
+            properties = proprias;
+            EditValue = value;
+            properties = item;
+            OnPropertiesChanged();
+            UpdateDisplay();
+            IsModified = false;
         }
 
         protected virtual void OnEditValueChanged()
@@ -1008,6 +1028,18 @@ namespace DevExpress.XtraEditors
             return base.ProcessCmdKey(ref msg, keyData);
         }
         Action choose;
+        DataGridView lista;
+
+        /// <summary>Down and Up in the editor move the open popup's focused row, which Enter then takes.</summary>
+        protected override void OnEditorKeyDown(KeyEventArgs e)
+        {
+            base.OnEditorKeyDown(e);
+            if (e.Handled || !IsPopupOpen || lista == null || lista.RowCount == 0 || (e.KeyData != Keys.Down && e.KeyData != Keys.Up)) return;
+            int i = lista.CurrentRow == null ? -1 : lista.CurrentRow.Index;
+            i = Math.Max(0, Math.Min(lista.RowCount - 1, e.KeyData == Keys.Down ? i + 1 : i - 1));
+            lista.CurrentCell = lista.Rows[i].Cells[0];
+            e.Handled = true;
+        }
 
         /// <summary>The popup offers the rows, or, after a text is typed, the rows that start with it.</summary>
         protected override Control CreatePopupControl()
@@ -1031,6 +1063,7 @@ namespace DevExpress.XtraEditors
                 e.Value = v is IFormattable f && !string.IsNullOrEmpty(c.FormatString) ? f.ToString(c.FormatString, null) : Convert.ToString(v);
             };
             grid.RowCount = list.Count;
+            lista = grid;
             choose = () =>
             {
                 if (grid.CurrentRow == null) return;

@@ -254,6 +254,11 @@ namespace DevExpress.XtraGrid.Views.Base
         int checkRow;
         object checkValue;
         DevExpress.XtraEditors.CheckEdit checkEditor;
+        // The in-place editors of the columns whose repository item has one (a text or spin editor), by item; the open one.
+        readonly Dictionary<RepositoryItem, DevExpress.XtraEditors.BaseEdit> editors = new Dictionary<RepositoryItem, DevExpress.XtraEditors.BaseEdit>();
+        DevExpress.XtraEditors.BaseEdit activeEditor;
+        GridColumn editorColumn;
+        int editorRow;
 
         public ColumnView() { columns = new GridColumnCollection(this); }
         public ColumnView(GridControl grid) : this() { grid.MainView = this; }
@@ -413,6 +418,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void ChangeFocus(int h)
         {
             int prev = focusedRowHandle;
+            if (prev != h) HideInPlace(true, activeEditor?.ContainsFocus ?? false);
             focusedRowHandle = h;
             // A list replaced in a BindingSource reaches the view before its CurrencyManager, whose position may still
             // lie past the new list's end: the manager's own PositionChanged brings the focus along once it follows.
@@ -453,8 +459,13 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // ---- editing ----
+        /// <summary>
+        /// Posts the open in-place editor's value and closes it; called from a handler of that editor's own value
+        /// change (FormRotExtratoPessoa's totals call it so), it posts and leaves the editor open for the next keys.
+        /// </summary>
         public void CloseEditor()
         {
+            if (activeEditor != null) { if (activeEditor.avisando > 0) PostInPlace(); else HideInPlace(true, activeEditor.ContainsFocus); }
             if (checkColumn != null)
             {
                 var col = checkColumn;
@@ -465,7 +476,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var g = GridControl?.InnerGrid;
             if (g != null && g.IsCurrentCellInEditMode) g.EndEdit();
         }
-        public bool PostEditor() { CloseEditor(); return true; }
+        public bool PostEditor() { if (activeEditor != null) PostInPlace(); else CloseEditor(); return true; }
         public bool UpdateCurrentRow()
         {
             CloseEditor();
@@ -654,7 +665,16 @@ namespace DevExpress.XtraGrid.Views.Base
             // The grid's check cells are read-only to the DataGridView: the view toggles them (ToggleCheck).
             g.CellMouseClick += (s, e) => { if (Active && e.Button == MouseButtons.Left && e.RowIndex >= 0 && ColumnAt(e.ColumnIndex) is GridColumn c && IsCheckColumn(c)) ToggleCheck(e.RowIndex, c); };
             g.ColumnHeaderMouseClick += (s, e) => { if (Active && e.Button == MouseButtons.Left) ToggleSort(ColumnAt(e.ColumnIndex)); };
-            g.CellClick += (s, e) => { if (Active) { ColumnAt(e.ColumnIndex)?.ColumnEdit?.RaiseClick(this); OnGridCellClick(e.RowIndex, ColumnAt(e.ColumnIndex)); } };
+            g.CellClick += (s, e) =>
+            {
+                if (!Active) return;
+                var col = ColumnAt(e.ColumnIndex);
+                // A click on a cell of a column edited in place opens its editor, which gets the click.
+                if (EditorOf(col) == null) col?.ColumnEdit?.RaiseClick(this);
+                else if (e.RowIndex >= 0 && ShowInPlace(e.RowIndex, col)) col.ColumnEdit.RaiseClick(activeEditor);
+                OnGridCellClick(e.RowIndex, col);
+            };
+            g.Scroll += (s, e) => HideInPlace(true, true);
             g.Click += (s, e) => { if (Active) RaiseClick(e); };
             g.DoubleClick += (s, e) => { if (Active) RaiseDoubleClick(e); };
             g.KeyDown += (s, e) =>
@@ -665,6 +685,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (col == null) return;
                 int h = g.CurrentCell.RowIndex;
                 object antes = GetRowCellValue(h, col);
+                if (EditorOf(col) != null) { if (e.KeyCode == Keys.F2 && ShowInPlace(h, col)) e.Handled = true; return; }
                 col.ColumnEdit?.RaiseKeyDown(this, e);
                 // Space toggles a check cell once: not again when the editor's KeyDown handler already changed the value.
                 if (e.KeyCode != Keys.Space || !IsCheckColumn(col)) return;
@@ -672,7 +693,20 @@ namespace DevExpress.XtraGrid.Views.Base
                 e.Handled = true;
             };
             g.KeyUp += (s, e) => { if (Active) RaiseKeyUp(e); };
-            g.KeyPress += (s, e) => { if (Active) RaiseKeyPress(e); };
+            g.KeyPress += (s, e) =>
+            {
+                if (!Active) return;
+                RaiseKeyPress(e);
+                // A character typed on a cell of a column edited in place opens its editor with that character; the
+                // characters typed after it, already on their way to the grid, go on into the editor.
+                var aberto = (activeEditor as DevExpress.XtraEditors.TextEdit)?.InnerTextBox;
+                if (aberto != null && !char.IsControl(e.KeyChar)) { aberto.SelectedText = e.KeyChar.ToString(); e.Handled = true; return; }
+                var col = g.CurrentCell == null ? null : ColumnAt(g.CurrentCell.ColumnIndex);
+                if (e.Handled || char.IsControl(e.KeyChar) || EditorOf(col) == null || !ShowInPlace(g.CurrentCell.RowIndex, col)) return;
+                var tb = (activeEditor as DevExpress.XtraEditors.TextEdit)?.InnerTextBox;
+                if (tb != null) { tb.Text = e.KeyChar.ToString(); tb.SelectionStart = tb.Text.Length; }
+                e.Handled = true;
+            };
             g.MouseDown += (s, e) => { if (Active) RaiseMouseDown(e); };
             g.MouseUp += (s, e) => { if (Active) RaiseMouseUp(e); };
             g.MouseMove += (s, e) => { if (Active) RaiseMouseMove(e); };
@@ -757,6 +791,80 @@ namespace DevExpress.XtraGrid.Views.Base
             CloseEditor();
         }
 
+        /// <summary>The in-place editor of the column's repository item (made once), or null for a kind the grid edits as text.</summary>
+        DevExpress.XtraEditors.BaseEdit EditorOf(GridColumn col)
+        {
+            var item = col?.ColumnEdit;
+            if (item == null) return null;
+            DevExpress.XtraEditors.BaseEdit ed;
+            if (!editors.TryGetValue(item, out ed))
+            {
+                editors[item] = ed = item.CreateInPlaceEditor();
+                if (ed != null) { ed.Visible = false; ed.Leave += (s, e) => { if (ed == activeEditor) HideInPlace(true, false); }; }
+            }
+            return ed;
+        }
+
+        /// <summary>
+        /// Opens the column's editor over the cell, as the suite's grid does: the cell's value in it, the focus in
+        /// it, its events (the repository item's) with it as sender. Enter and Tab post its value into the row,
+        /// Esc drops it; leaving it or another row focused posts it.
+        /// </summary>
+        bool ShowInPlace(int rowHandle, GridColumn col)
+        {
+            var ed = EditorOf(col);
+            if (ed == null || !Active || !IsValidRowHandle(rowHandle) || !CanEdit(col)) return false;
+            HideInPlace(true, false);
+            var ce = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, ce);
+            if (ce.Cancel) return false;
+            if (focusedRowHandle != rowHandle) ChangeFocus(rowHandle);
+            if (focusedColumn != col) FocusedColumn = col;
+            var g = GridControl.InnerGrid;
+            int ci = -1;
+            for (int i = 0; i < g.Columns.Count; i++) if (g.Columns[i].Tag == col) ci = i;
+            var r = ci < 0 ? Rectangle.Empty : g.GetCellDisplayRectangle(ci, rowHandle, false);
+            if (r.IsEmpty) return false;
+            ed.EditInPlace(col.ColumnEdit, GetRowCellValue(rowHandle, col));
+            if (ed.Parent != g) g.Controls.Add(ed);
+            ((EnterKeepsRowGrid)g).EditorKey = EditorKey;
+            ed.Bounds = r;
+            ed.Visible = true;
+            ed.BringToFront();
+            activeEditor = ed; editorColumn = col; editorRow = rowHandle;
+            if (ed is DevExpress.XtraEditors.TextEdit te) te.Focus(); else ed.Focus();
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+            return true;
+        }
+
+        bool EditorKey(Keys keyData)
+        {
+            if (activeEditor == null || (keyData != Keys.Enter && keyData != Keys.Escape && keyData != Keys.Tab)) return false;
+            HideInPlace(keyData != Keys.Escape, true);
+            return true;
+        }
+
+        void PostInPlace()
+        {
+            if (!activeEditor.IsModified) return;
+            activeEditor.IsModified = false;
+            object v = activeEditor.EditValue;
+            var t = GetColumnType(editorColumn);
+            if (t != typeof(object)) v = DataHelper.ConvertTo(v, t);
+            if (!Equals(GetRowCellValue(editorRow, editorColumn), v)) SetRowCellValue(editorRow, editorColumn, v);
+        }
+
+        void HideInPlace(bool post, bool focusGrid)
+        {
+            var ed = activeEditor;
+            if (ed == null) return;
+            if (post) PostInPlace();
+            activeEditor = null;
+            ed.Visible = false;
+            if (focusGrid) GridControl?.InnerGrid.Focus();
+            HiddenEditor?.Invoke(this, EventArgs.Empty);
+        }
+
         bool CanEdit(GridColumn col)
         {
             return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly && !(col.ColumnEdit?.ReadOnly ?? false);
@@ -783,6 +891,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (IsInitializing || !Active) return;
             HookGrid();
+            HideInPlace(true, false);
             var g = GridControl.InnerGrid;
             syncingGrid = true;
             try
@@ -798,7 +907,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     dc.Width = Math.Max(c.Width, 20);
                     dc.Tag = c;
                     dc.SortMode = DataGridViewColumnSortMode.Programmatic;
-                    dc.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || dc is DataGridViewCheckBoxColumn;
+                    dc.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || dc is DataGridViewCheckBoxColumn || EditorOf(c) != null;
                     if (c.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Far) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     else if (c.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     g.Columns.Add(dc);

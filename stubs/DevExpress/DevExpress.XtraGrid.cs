@@ -99,6 +99,14 @@ namespace DevExpress.XtraGrid
             Controls.Add(footer);
             findBox = new TextBox { Dock = DockStyle.Top, Visible = false };
             findBox.TextChanged += (s, e) => (mainView as ColumnView)?.ApplyFindFilter(findBox.Text);
+            // Down and Up in the find panel move the focused row, the box keeping the keys.
+            findBox.KeyDown += (s, e) =>
+            {
+                var v = mainView as ColumnView;
+                if (v == null || (e.KeyData != Keys.Down && e.KeyData != Keys.Up)) return;
+                if (e.KeyData == Keys.Down) v.MoveNext(); else v.MovePrev();
+                e.Handled = true;
+            };
             Controls.Add(findBox);
             Size = new Size(400, 200);
         }
@@ -176,6 +184,12 @@ namespace DevExpress.XtraGrid
     /// <summary>Enter keeps the focused row, as the suite's grid does (an open editor is committed), and the view's KeyDown and KeyPress still get it.</summary>
     class EnterKeepsRowGrid : DataGridView
     {
+        /// <summary>The view's in-place editor takes its Enter, Esc and Tab here first (true: taken).</summary>
+        internal Func<Keys, bool> EditorKey;
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return (EditorKey != null && EditorKey(keyData)) || base.ProcessDialogKey(keyData);
+        }
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             if (e.KeyCode != Keys.Enter) return base.ProcessDataGridViewKey(e);
