@@ -26,13 +26,15 @@ namespace Zalneren.Integracao.Foods.Tests
         private const string Pedido = @"[{""id"":""acc-1"",""sequential"":1,""canceled"":{0},""createdAt"":""2026-12-14T15:00:00Z"",""type"":""delivery"",
             ""user"":{""name"":""Carla Souza"",""phone"":""(11) 98888-7777"",""document"":""""},
             ""address"":{""street"":""Rua A"",""number"":""12B"",""complement"":""ap 3"",""neighborhood"":""Centro"",""zipCode"":""01001-000""},
-            ""items"":[{""externalId"":""0"",""name"":""Pizza"",""quantity"":2,""price"":20.0,""total"":44.0}],
+            ""items"":[{""externalId"":""{1}"",""name"":""Pizza"",""quantity"":2,""price"":20.0,""total"":44.0}],
             ""payments"":[{""method"":""money"",""value"":49.0,""changeFor"":60.0}],
             ""deliveryFee"":5.0,""total"":49.0}]";
 
         private readonly HttpListener listener = new HttpListener();
         private readonly List<string> chamadas = new List<string>();
         private string cancelado = "false";
+        private string pedidos = Pedido;
+        private readonly Itens item = new Itens();
         private readonly Integracoes integracao;
         private readonly Condicoes condicao = new Condicoes();
 
@@ -59,6 +61,7 @@ namespace Zalneren.Integracao.Foods.Tests
             repo.SaveAutoTransaction(tipo);
             repo.SaveAutoTransaction(new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo });
             repo.SaveAutoTransaction(condicao);
+            repo.SaveAutoTransaction(item);
 
             int porta = new Random().Next(20000, 40000);
             listener.Prefixes.Add($"http://127.0.0.1:{porta}/");
@@ -79,7 +82,7 @@ namespace Zalneren.Integracao.Foods.Tests
                 lock (chamadas) chamadas.Add(contexto.Request.HttpMethod + " " + contexto.Request.Url.PathAndQuery);
                 bool autorizado = contexto.Request.Headers["Authorization"] == "Bearer tok" && contexto.Request.Headers["X-NETWORK-ID"] == "rede1";
                 string corpo = !autorizado ? @"{""message"":""unauthorized""}"
-                    : contexto.Request.HttpMethod == "GET" ? Pedido.Replace("{0}", cancelado) : @"{""message"":""ok""}";
+                    : contexto.Request.HttpMethod == "GET" ? pedidos.Replace("{0}", cancelado).Replace("{1}", item.Handle.ToString()) : @"{""message"":""ok""}";
                 contexto.Response.StatusCode = autorizado ? 200 : 401;
                 byte[] bytes = Encoding.UTF8.GetBytes(corpo);
                 contexto.Response.OutputStream.Write(bytes, 0, bytes.Length);
@@ -115,6 +118,23 @@ namespace Zalneren.Integracao.Foods.Tests
             Assert.Equal("30-Pedidos Cancelados", webPedido.StatusIntegracao);
             Assert.Equal(-1, webPedido.Sincronizado);
             lock (chamadas) Assert.Contains("POST /order/acc-1/next?cancel=true", chamadas);
+        }
+
+        [Fact]
+        public void OrderWithAnUnmappedItemIsRefusedWithItsMessageAndAcknowledged()
+        {
+            string Um(string id, string item, string nome) => Pedido.Substring(1, Pedido.Length - 2).Replace("acc-1", id).Replace(@"""sequential"":1", @"""sequential"":" + id.Last())
+                .Replace(@"""externalId"":""{1}"",""name"":""Pizza""", @"""externalId"":""" + item + @""",""name"":""" + nome + @"""");
+            pedidos = "[" + Um("acc-2", "{1}", "Pizza") + "," + Um("acc-3", "999", "Calzone") + "]";
+
+            var retorno = new Gerenciador(integracao).ImportarPedidos();
+
+            Assert.True(retorno[0].Sucesso, retorno[0].Mensagem);
+            Assert.False(retorno[1].Sucesso);
+            Assert.Equal("No pedido de número #acc-3 possui o(s) seguinte(s) problema(s)." + System.Environment.NewLine + "O produto Calzone está com problema de mapeamento." + System.Environment.NewLine, retorno[1].Mensagem);
+            Assert.Single(new EntityManagerBLL().Consultar<WebPedido>(c => c.AcconDeliveryId == "acc-2").ToList());
+            Assert.Empty(new EntityManagerBLL().Consultar<WebPedido>(c => c.AcconDeliveryId == "acc-3").ToList());
+            lock (chamadas) Assert.Contains("POST /order/acc-3/next", chamadas);
         }
     }
 }

@@ -1,6 +1,7 @@
 using NHibernate;
 using System;
 using System.Linq;
+using System.Text;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Extensions;
 using Zalneren.Component.Infra.Util;
@@ -37,6 +38,20 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                     var foodsConfigFilial = _repositorio.Consultar<FoodsConfigFilial>(c => c.Handle > 0 && c.HandleFiliais.Handle == filial.Handle).FirstOrDefault();
                     if (foodsConfigFilial == null)
                         throw new Exception("Não foi encontrado registro de configuração Foods para filial");
+
+                    // An item without a local product refuses the whole order before anything is
+                    // stored, as the other marketplaces' imports do; the order is still
+                    // acknowledged on the platform (NaoReceberNotificacao).
+                    var semMapeamento = new StringBuilder();
+                    foreach (var itemDto in pedidoDto.Items ?? new System.Collections.Generic.List<ItemDto>())
+                        if (ItemMapeado(itemDto) == null)
+                            semMapeamento.AppendLine($"O produto {itemDto.Name} está com problema de mapeamento.");
+                    if (semMapeamento.Length > 0)
+                    {
+                        transaction.Rollback();
+                        var mensagem = $"No pedido de número #{pedidoDto.Id} possui o(s) seguinte(s) problema(s).{Environment.NewLine}{semMapeamento}";
+                        return new RetornoIntegracao { Sucesso = false, Mensagem = mensagem, Erro = mensagem, Objeto = pedidoDto, NaoReceberNotificacao = true };
+                    }
 
                     var webPessoa = GravarPessoa(pedidoDto, filial, foodsConfigFilial);
                     var webPessoaComplemento = GravarComplemento(pedidoDto, webPessoa);
@@ -121,6 +136,14 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
             return complemento;
         }
 
+        /// <summary>The local product of a platform item: its external id is the item's handle.</summary>
+        private Itens ItemMapeado(ItemDto itemDto)
+        {
+            int handleItem;
+            int.TryParse(itemDto.ExternalId, out handleItem);
+            return handleItem > 0 ? _repositorio.Consultar<Itens>(c => c.Handle == handleItem).FirstOrDefault() : null;
+        }
+
         private WebPedido GravarWebPedido(PedidoDto pedidoDto, WebPessoa webPessoa, WebPessoaComplemento webPessoaComplemento, SigFiliais filial, FoodsConfigFilial foodsConfigFilial)
         {
             var retirada = string.Equals(pedidoDto.Type, "takeout", StringComparison.OrdinalIgnoreCase);
@@ -157,8 +180,6 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
             var sequencia = 0;
             foreach (var itemDto in pedidoDto.Items ?? new System.Collections.Generic.List<ItemDto>())
             {
-                int handleItem;
-                int.TryParse(itemDto.ExternalId, out handleItem);
                 var webPedidoItem = new WebPedidoItem
                 {
                     WebPedido = webPedido,
@@ -173,10 +194,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                     ValorAcrescimo = itemDto.Total - itemDto.Quantity * itemDto.Price,
                     Observacao = itemDto.Observation,
                     CodItem = itemDto.ExternalId,
-                    NomeItem = itemDto.Name
+                    NomeItem = itemDto.Name,
+                    IteHandle = ItemMapeado(itemDto)
                 };
-                if (handleItem > 0)
-                    webPedidoItem.IteHandle = _repositorio.Consultar<Itens>(c => c.Handle == handleItem).FirstOrDefault();
                 _repositorio.Save(webPedidoItem);
             }
 

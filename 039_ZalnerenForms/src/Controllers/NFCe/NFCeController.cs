@@ -129,7 +129,7 @@ namespace Zalneren.Forms.Controllers.NFCe
             if (pessoa == null)
                 return null;
             PessoasBLL bll = new PessoasBLL();
-            PessoasComplemento endereco = bll.ListEnderecosDaPessoa(pessoa).FirstOrDefault() ?? new PessoasComplemento();
+            PessoasComplemento endereco = bll.ListEnderecosDaPessoa(pessoa)?.FirstOrDefault() ?? new PessoasComplemento();
             PessoasFone fone = endereco.Handle > 0 ? bll.ListTelefonesDoEndereco(endereco).FirstOrDefault() : null;
             Cidades cidade = endereco.CidHandle;
             return new InformacaoConsumidorNFCe

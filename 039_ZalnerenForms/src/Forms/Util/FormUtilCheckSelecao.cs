@@ -14,8 +14,7 @@ namespace Zalneren.Forms.Forms.Util
     public class FormUtilCheckSelecao : Zalneren.Forms.Util.FormUtil
     {
         private readonly CheckedListBox chkLista = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
-        private readonly Button btnConfirmar = new Button { Text = "Confirmar", DialogResult = DialogResult.OK, Width = 90 };
-        private readonly Button btnCancelar = new Button { Text = "Cancelar", DialogResult = DialogResult.Cancel, Width = 90 };
+        private readonly Button btnConfirmar = new Button { Text = "Confirmar", DialogResult = DialogResult.OK, Width = 90, Dock = DockStyle.Right };
 
         /// <summary>Row type of the list.</summary>
         public Type Tipo { get; set; }
@@ -37,13 +36,11 @@ namespace Zalneren.Forms.Forms.Util
             Width = 420;
             Height = 460;
             StartPosition = FormStartPosition.CenterParent;
-            var rodape = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
-            rodape.Controls.Add(btnCancelar);
-            rodape.Controls.Add(btnConfirmar);
-            Controls.Add(chkLista);
-            Controls.Add(rodape);
+            // The list fills the base's main panel and Confirmar sits in its bar beside Fechar, which cancels.
+            panelControlPrincipal.Controls.Add(chkLista);
+            panelControlBarra.Controls.Add(btnConfirmar);
             AcceptButton = btnConfirmar;
-            CancelButton = btnCancelar;
+            CancelButton = btnFechar;
             btnConfirmar.Click += (s, e) =>
                 _value_Selecionados = string.Join(",", chkLista.CheckedItems.Cast<Linha>().Select(l => l.Valor));
             Load += (s, e) => Carregar();
