@@ -365,6 +365,10 @@ namespace Zalneren.BLL
         {
             IEntityManager lEntityManager = new EntityManagerNHibernate();
 
+            // The notes the caller loaded leave the session first: one whose NTA_HANDLE is null
+            // reads 0, so the commit below would take it for changed and write 0 over the note the
+            // routine links to it.
+            lEntityManager.Clear();
             lEntityManager.BeginTransaction();
             try
             {

@@ -73,6 +73,38 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal(new object[] { "45", 35.5m, "Consumidor", "000.000.001-91" }, new object[] { arquivo.Numero, arquivo.Total, arquivo.DestinatarioNome, arquivo.DestinatarioCpfCnpj });
             }
         }
+
+        [Fact]
+        public void NFSeProcessadaFicaLigadaASuaNota()
+        {
+            var em = new EntityManagerBLL();
+            var tipoNota = new Tiponota { Descricao = "Serviço tomado", ModeloDocto = 99, FilHandle = banco.Filial, Mostra = 1 };
+            em.InsertAutoTransaction(tipoNota);
+            var servico = new Itens { Codigo = "SRV", Descricao = "Serviço" };
+            em.InsertAutoTransaction(servico);
+            var condicao = new Condicoes { Descricao = "A vista" };
+            em.InsertAutoTransaction(condicao);
+            var lote = new ImpNFSeMaringaLote { TipoServico = "Tomados", NumeroLote = "1", QuantidadeNotas = 2, PathArquivo = "lote.xml", IUsuario = "rotinas", IData = DateTime.Today, IHora = DateTime.Now, AData = DateTime.Today, AHora = DateTime.Now };
+            em.InsertAutoTransaction(lote);
+            var notas = new[] { 101, 102 }.Select(n => new ImpNFSeMaringaNota { LotHandle = lote, NotaNumero = n, NotaDataEmissao = new DateTime(2026, 12, 5), ServicoValorServicos = 100m * n / 101,
+                ServicoDiscriminacao = "Manutenção", TomadorCpfCnpj = "98.765.432/0001-98", TomadorRazaoSocial = "Prestadora Ltda" }).ToList();
+            notas.ForEach(n => em.InsertAutoTransaction(n));
+            NFeEnvioTests.Executar("update ImpNFSeMaringaNota set NTA_HANDLE = null where LOT_HANDLE = @p0", lote.Handle);
+
+            using (var tela = new FormRotLoteNFSeMaringa_Processar { _lote = lote })
+            {
+                tela.Show();
+                Application.DoEvents();
+                Tela.Campo<Control>(tela, "lkpFilial").Tag = banco.Filial.Handle;
+                Tela.Campo<Control>(tela, "lkpTipoNota").Tag = tipoNota.Handle;
+                Tela.Campo<Control>(tela, "lkpCondicao").Tag = condicao.Handle;
+                Tela.Campo<Control>(tela, "lkpItem").Tag = servico.Handle;
+                Assert.Equal(new[] { "Confirma o processamento do Lote de NFS-e 1 ?", "Processo executado com sucesso." }, Clicar(tela, "btnProcessar_Click"));
+            }
+            new EntityManagerBLL().Clear();
+            Assert.All(notas, n => Assert.NotEqual(0, new EntityManagerBLL().Consultar<ImpNFSeMaringaNota>(c => c.Handle == n.Handle).Single().NtaHandle));
+            Assert.Empty(new ImpNFSeMaringaBLL().getListaNFSeNaoProcessadas(lote));
+        }
     }
 
     /// <summary>The multiple-choice dialog as a promotion's group field opens it (issue 116): its list and buttons take the clicks.</summary>
