@@ -6,7 +6,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -49,31 +48,6 @@ namespace DevExpress.XtraEditors
         // takes them back (its menu keys and shortcuts).
         protected override void OnFormClosed(FormClosedEventArgs e) { base.OnFormClosed(e); MdiParent?.Focus(); }
 
-        /// <summary>The window a message box is opened from: the active one (Mono knows none while the pointer gives the
-        /// keys, with no window manager), else the last one opened that shows.</summary>
-        internal static Form Opener()
-        {
-            return ActiveForm ?? Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.TopLevel);
-        }
-
-        /// <summary>
-        /// Gives the window system's keyboard focus back to a window once a message box opened from it has closed, as
-        /// Windows does: Mono gives it to no window (the focus went with the dialog's, and without a window manager none takes it
-        /// back), so the keys went where the pointer was, nowhere outside the window, until a click; the window's focused
-        /// control, the one the code focused or the one that had the keys before, then takes them.
-        /// </summary>
-        internal static void Reactivate(Form form)
-        {
-            if (form == null || form.IsDisposed || !form.Visible || form.WindowState == FormWindowState.Minimized) return;
-            form.Activate();
-            var x11 = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11");
-            var display = x11?.GetField("DisplayHandle", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)?.GetValue(null) as IntPtr?;
-            if (display == null || display == IntPtr.Zero) return;
-            lock (x11.GetField("XlibLock", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null))
-                XSetInputFocus(display.Value, form.Handle, 2, IntPtr.Zero);
-        }
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
-
         // Mono's Form.OnLayout lays out an AutoSize form's children only when the layout grows the form; on Windows
         // every layout places them (FormMan's screens are AutoSize: their docked tabs and button bars kept the
         // places of their first layout, FormManItens's tabs a 300x200 box over its title).
@@ -94,36 +68,29 @@ namespace DevExpress.XtraEditors
     /// <summary>Message box: shows a System.Windows.Forms.MessageBox and returns its answer.</summary>
     public static partial class XtraMessageBox
     {
-        /// <summary>The answer of a message box, the keys then going back to the window that had them.</summary>
-        static DialogResult Show(Func<DialogResult> show)
-        {
-            var dono = XtraForm.Opener();
-            try { return show(); }
-            finally { XtraForm.Reactivate(dono); }
-        }
 
         public static DialogResult Show(string text)
-        { return Show(() => MessageBox.Show(text)); }
+        { return MessageBox.Show(text); }
         public static DialogResult Show(string text, string caption)
-        { return Show(() => MessageBox.Show(text, caption)); }
+        { return MessageBox.Show(text, caption); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons)
-        { return Show(() => MessageBox.Show(text, caption, buttons)); }
+        { return MessageBox.Show(text, caption, buttons); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        { return Show(() => MessageBox.Show(text, caption, buttons, icon)); }
+        { return MessageBox.Show(text, caption, buttons, icon); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
-        { return Show(() => MessageBox.Show(text, caption, buttons, icon, defaultButton)); }
+        { return MessageBox.Show(text, caption, buttons, icon, defaultButton); }
         public static DialogResult Show(IWin32Window owner, string text)
-        { return Show(() => MessageBox.Show(owner, text)); }
+        { return MessageBox.Show(owner, text); }
         public static DialogResult Show(IWin32Window owner, string text, string caption)
-        { return Show(() => MessageBox.Show(owner, text, caption)); }
+        { return MessageBox.Show(owner, text, caption); }
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons)
-        { return Show(() => MessageBox.Show(owner, text, caption, buttons)); }
+        { return MessageBox.Show(owner, text, caption, buttons); }
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        { return Show(() => MessageBox.Show(owner, text, caption, buttons, icon)); }
+        { return MessageBox.Show(owner, text, caption, buttons, icon); }
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
-        { return Show(() => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton)); }
+        { return MessageBox.Show(owner, text, caption, buttons, icon, defaultButton); }
         public static DialogResult Show(UserLookAndFeel lookAndFeel, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        { return Show(() => MessageBox.Show(text, caption, buttons, icon)); }
+        { return MessageBox.Show(text, caption, buttons, icon); }
     }
 
     /// <summary>Base of the stand-in's controls: a look-and-feel, an appearance and a tooltip text.</summary>
