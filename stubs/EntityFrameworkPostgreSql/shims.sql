@@ -19,6 +19,15 @@ end $$;
 -- T-SQL stores a number in a bit column (INSERT ... SELECT ..., 0, 0 FROM PARAMETROS): PostgreSQL's
 -- integer-to-boolean cast is made an assignment one, so a whole number is stored there as its truth value.
 update pg_cast set castcontext = 'a' where castsource = 'integer'::regtype and casttarget = 'boolean'::regtype;
+-- A bool that NHibernate writes into a tinyint flag (PESSOAS.INDCLI, CONTRIBUINTE, ATIVO: QuaviLor's model reads them as bytes)
+-- is stored there as 1 or 0, as SQL Server converts it.
+create or replace function tsql_bool_smallint(boolean) returns smallint language sql immutable as 'select $1::int::smallint';
+do $$
+begin
+  if not exists (select 1 from pg_cast where castsource = 'boolean'::regtype and casttarget = 'smallint'::regtype) then
+    create cast (boolean as smallint) with function tsql_bool_smallint(boolean) as assignment;
+  end if;
+end $$;
 -- T-SQL joins strings with +, as the code's own SQL does ('%' + @plataforma + '%').
 do $$
 begin
