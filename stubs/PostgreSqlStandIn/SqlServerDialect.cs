@@ -86,17 +86,10 @@ namespace PostgreSqlStandIn
             var chamadas = Regex.Matches(s, @"\bCONVERT\s*\(", I);
             for (int k = chamadas.Count - 1; k >= 0; k--)
             {
-                var argumentos = new List<string>();
-                int inicio = chamadas[k].Index + chamadas[k].Length, fim = inicio, nivel = 0;
-                for (; fim < s.Length && (s[fim] != ')' || nivel > 0); fim++)
-                {
-                    if (s[fim] == '(') nivel++;
-                    else if (s[fim] == ')') nivel--;
-                    else if (s[fim] == ',' && nivel == 0) { argumentos.Add(s.Substring(inicio, fim - inicio).Trim()); inicio = fim + 1; }
-                }
-                if (fim >= s.Length || argumentos.Count < 1 || argumentos.Count > 2) continue;
-                argumentos.Add(s.Substring(inicio, fim - inicio).Trim());
-                string tipo = argumentos[0], valor = argumentos[1], estilo = argumentos.Count > 2 ? ", " + argumentos[2] : "";
+                int fim;
+                var argumentos = Argumentos(s, chamadas[k].Index + chamadas[k].Length, out fim);
+                if (fim >= s.Length || argumentos.Count < 2 || argumentos.Count > 3) continue;
+                string tipo = argumentos[0].Trim(), valor = argumentos[1].Trim(), estilo = argumentos.Count > 2 ? ", " + argumentos[2].Trim() : "";
                 string traducao;
                 switch (Regex.Match(tipo, @"^\w+").Value.ToLowerInvariant())
                 {
@@ -268,17 +261,31 @@ namespace PostgreSqlStandIn
             var chamadas = Regex.Matches(s, @"\bcoalesce\s*\(", I);
             for (int k = chamadas.Count - 1; k >= 0; k--)
             {
-                int fim = chamadas[k].Index + chamadas[k].Length, nivel = 0, virgula = -1;
-                for (; fim < s.Length && (s[fim] != ')' || nivel > 0); fim++)
-                {
-                    if (s[fim] == '(') nivel++;
-                    else if (s[fim] == ')') nivel--;
-                    else if (s[fim] == ',' && nivel == 0) virgula = fim;
-                }
-                if (fim < s.Length && virgula > 0 && Regex.IsMatch(s.Substring(virgula + 1, fim - virgula - 1), @"^\s*-?\d+\s*$"))
-                    s = s.Substring(0, virgula + 1) + " '" + s.Substring(virgula + 1, fim - virgula - 1).Trim() + "'" + s.Substring(fim);
+                int fim;
+                var argumentos = Argumentos(s, chamadas[k].Index + chamadas[k].Length, out fim);
+                string ultimo = argumentos[argumentos.Count - 1];
+                if (fim < s.Length && argumentos.Count > 1 && Regex.IsMatch(ultimo, @"^\s*-?\d+\s*$"))
+                    s = s.Substring(0, fim - ultimo.Length) + " '" + ultimo.Trim() + "'" + s.Substring(fim);
             }
             return s;
+        }
+
+        /// <summary>
+        /// The arguments of a call, from inicio (just past its "(") to its own ")", split at its own commas as written; fim is
+        /// the place of that ")" (the text's length when it has none).
+        /// </summary>
+        private static List<string> Argumentos(string s, int inicio, out int fim)
+        {
+            var argumentos = new List<string>();
+            int nivel = 0;
+            for (fim = inicio; fim < s.Length && (s[fim] != ')' || nivel > 0); fim++)
+            {
+                if (s[fim] == '(') nivel++;
+                else if (s[fim] == ')') nivel--;
+                else if (s[fim] == ',' && nivel == 0) { argumentos.Add(s.Substring(inicio, fim - inicio)); inicio = fim + 1; }
+            }
+            argumentos.Add(s.Substring(inicio, fim - inicio));
+            return argumentos;
         }
 
         private static bool EhTipo(string nome)
