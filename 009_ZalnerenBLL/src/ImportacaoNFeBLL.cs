@@ -210,15 +210,16 @@ namespace Zalneren.BLL
                         nfe.impNFePessoa.IHora = horaAtual;
                         nfe.impNFePessoa.Impnfe = nfe.impNFe;
                         // A returned 0 means no person has this document number; otherwise the
-                        // existing record is updated. Both paths set HandleDestino before the
-                        // staged person row is inserted below.
+                        // existing record is updated, unless the staged person names no street
+                        // (an NFC-e's consumer without an address): it is linked as registered.
+                        // Both paths set HandleDestino before the staged person row is inserted below.
                         nfe.impNFePessoa.HandleDestino = GetPessoaTrade(nfe.impNFePessoa);
 
                         if (nfe.impNFePessoa.HandleDestino == 0)
                         {
                             IncluirPessoa(nfe.impNFePessoa);
                         }
-                        else
+                        else if (!String.IsNullOrEmpty(nfe.impNFePessoa.XLgr))
                         {
                             AlterarPessoa(nfe.impNFePessoa);
                         }

@@ -40,7 +40,7 @@ namespace Zalneren.Trade.Tests
         }
 
         [Fact]
-        public void NFCeDoConsumidorSemEnderecoListadaParaImportar()
+        public void NFCeDoConsumidorSemEnderecoImportadaEmSuaNota()
         {
             var em = new EntityManagerBLL();
             string pasta = Pasta("impnfce");
@@ -52,6 +52,7 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(consumidor);
             em.InsertAutoTransaction(new ConfigNfce { FilHandle = banco.Filial, ImpNFCeDiretorio = pasta, ImpNFCeHandleTipoNota = tipoNota.Handle, ImpNFCeHandleItemPadrao = item.Handle,
                 ImpNFCeHandleConsumidor = consumidor.Handle, ReceitaAmbiente = "HOMOLOGAÇÃO", ReceitaModo = "NORMAL", ReceitaVersaoManual = "4.00" });
+            em.InsertAutoTransaction(new ConfigNfe { FilHandle = banco.Filial, ImpNFeHandleTipoNota = tipoNota.Handle, ImpNFeHandleItemPadrao = item.Handle, ReceitaAmbiente = "HOMOLOGAÇÃO", ReceitaModo = "NORMAL", ReceitaVersaoManual = "4.00" });
             string chave = "41261212345678000195650010000000451000000456";
             string Item(int n, string codigo, string nome, string total) =>
                 $"<det nItem=\"{n}\"><prod><cProd>{codigo}</cProd><cEAN>SEM GTIN</cEAN><xProd>{nome}</xProd><NCM>10063021</NCM><CFOP>5102</CFOP><uCom>UN</uCom><qCom>1.0000</qCom><vUnCom>{total}</vUnCom><vProd>{total}</vProd><cEANTrib>SEM GTIN</cEANTrib><uTrib>UN</uTrib><qTrib>1.0000</qTrib><vUnTrib>{total}</vUnTrib><indTot>1</indTot></prod>" +
@@ -71,7 +72,14 @@ namespace Zalneren.Trade.Tests
                 Assert.Empty(Clicar(tela, "btnCarregarArquivos_Click"));
                 var arquivo = Assert.Single((IList<Zalneren.EDoc.Entity.InformacaoArquivoNFCe>)tela.GetType().GetProperty("_listaArquivosNFCe", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela));
                 Assert.Equal(new object[] { "45", 35.5m, "Consumidor", "000.000.001-91" }, new object[] { arquivo.Numero, arquivo.Total, arquivo.DestinatarioNome, arquivo.DestinatarioCpfCnpj });
+                arquivo.Processar = true;
+                Assert.Equal(new[] { "Fim processo." }, Clicar(tela, "btnGerarNota_Click"));
             }
+            new EntityManagerBLL().Clear();
+            var nota = new EntityManagerBLL().Consultar<Notas>(n => n.Numero == "000000045" && n.ModeloDocto == 65).Single();
+            Assert.Equal(consumidor.Handle, nota.PesHandle.Handle);
+            Assert.Equal(2, new EntityManagerBLL().Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).Count());
+            Assert.Empty(new EntityManagerBLL().Consultar<PessoasComplemento>(c => c.PesHandle.Handle == consumidor.Handle));
         }
 
         [Fact]
