@@ -6,6 +6,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -45,8 +46,61 @@ namespace DevExpress.XtraEditors
         }
 
         // Mono leaves the keyboard with a closed MDI child's control, so no window gets the keys; on Windows the main window
-        // takes them back (its menu keys and shortcuts).
-        protected override void OnFormClosed(FormClosedEventArgs e) { base.OnFormClosed(e); MdiParent?.Focus(); }
+        // takes them back (its menu keys and shortcuts). A dialog closed gives them back to the window it was opened from.
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            MdiParent?.Focus();
+            if (Modal) Reactivate(Owner ?? opener);
+        }
+
+        // The window a dialog is opened from (ShowDialog with no owner), whose keys come back when it closes.
+        Form opener;
+        protected override void OnLoad(EventArgs e)
+        {
+            if (Modal) opener = Opener(this);
+            base.OnLoad(e);
+        }
+
+        /// <summary>The window a dialog or message box is opened from: the active one, else the last one opened that shows.</summary>
+        internal static Form Opener(Form dialog)
+        {
+            return ActiveForm != null && ActiveForm != dialog ? ActiveForm
+                : Application.OpenForms.Cast<Form>().LastOrDefault(f => f != dialog && f.Visible && f.TopLevel);
+        }
+
+        /// <summary>
+        /// Gives the window system's keyboard focus back to the window a dialog or message box was opened from once it has
+        /// closed, as Windows does: Mono gives it to no window (it went with the dialog's, and with no window manager none
+        /// takes it back), so the keys went where the pointer was, nowhere outside the window, until a click. The window's
+        /// focused control, the one the code focused or else the one that had the keys before, then takes them.
+        /// </summary>
+        internal static void Reactivate(Form form)
+        {
+            if (form == null || form.IsDisposed || !form.IsHandleCreated || !form.Visible || form.WindowState == FormWindowState.Minimized) return;
+            var display = X11("DisplayHandle") as IntPtr?;
+            if (display == null || display == IntPtr.Zero) return;
+            lock (X11("XlibLock"))
+                XSetInputFocus(display.Value, form.Handle, 2, IntPtr.Zero);
+            if (!dialogsActivated) Application.Idle += ActivateDialog;
+            dialogsActivated = true;
+        }
+        static object X11(string field)
+        {
+            return typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11")?.GetField(field, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)?.GetValue(null);
+        }
+        static bool dialogsActivated;
+
+        // Once a window has the keys so, a dialog shown (Mono's modal loop: its window on top of Mono's modal windows) takes them,
+        // as on Windows: without a window manager they stayed with the window that had them, which stayed the active form, and
+        // Mono refuses to close a form while another modal form is active.
+        static void ActivateDialog(object sender, EventArgs e)
+        {
+            var modal = X11("ModalWindows") is Stack windows && windows.Count > 0 ? FromHandle((IntPtr)windows.Peek()) as Form : null;
+            var active = ActiveForm;
+            if (modal != null && active != null && active != modal && modal.Visible) Reactivate(modal);
+        }
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
 
         // Mono's Form.OnLayout lays out an AutoSize form's children only when the layout grows the form; on Windows
         // every layout places them (FormMan's screens are AutoSize: their docked tabs and button bars kept the
@@ -68,29 +122,36 @@ namespace DevExpress.XtraEditors
     /// <summary>Message box: shows a System.Windows.Forms.MessageBox and returns its answer.</summary>
     public static partial class XtraMessageBox
     {
+        /// <summary>The answer of a message box, the keys then going back to the window it was opened from.</summary>
+        static DialogResult Show(Func<DialogResult> show)
+        {
+            var opener = XtraForm.Opener(null);
+            try { return show(); }
+            finally { XtraForm.Reactivate(opener); }
+        }
 
         public static DialogResult Show(string text)
-        { return MessageBox.Show(text); }
+        { return Show(() => MessageBox.Show(text)); }
         public static DialogResult Show(string text, string caption)
-        { return MessageBox.Show(text, caption); }
+        { return Show(() => MessageBox.Show(text, caption)); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons)
-        { return MessageBox.Show(text, caption, buttons); }
+        { return Show(() => MessageBox.Show(text, caption, buttons)); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        { return MessageBox.Show(text, caption, buttons, icon); }
+        { return Show(() => MessageBox.Show(text, caption, buttons, icon)); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
-        { return MessageBox.Show(text, caption, buttons, icon, defaultButton); }
+        { return Show(() => MessageBox.Show(text, caption, buttons, icon, defaultButton)); }
         public static DialogResult Show(IWin32Window owner, string text)
-        { return MessageBox.Show(owner, text); }
+        { return Show(() => MessageBox.Show(owner, text)); }
         public static DialogResult Show(IWin32Window owner, string text, string caption)
-        { return MessageBox.Show(owner, text, caption); }
+        { return Show(() => MessageBox.Show(owner, text, caption)); }
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons)
-        { return MessageBox.Show(owner, text, caption, buttons); }
+        { return Show(() => MessageBox.Show(owner, text, caption, buttons)); }
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        { return MessageBox.Show(owner, text, caption, buttons, icon); }
+        { return Show(() => MessageBox.Show(owner, text, caption, buttons, icon)); }
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
-        { return MessageBox.Show(owner, text, caption, buttons, icon, defaultButton); }
+        { return Show(() => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton)); }
         public static DialogResult Show(UserLookAndFeel lookAndFeel, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        { return MessageBox.Show(text, caption, buttons, icon); }
+        { return Show(() => MessageBox.Show(text, caption, buttons, icon)); }
     }
 
     /// <summary>Base of the stand-in's controls: a look-and-feel, an appearance and a tooltip text.</summary>

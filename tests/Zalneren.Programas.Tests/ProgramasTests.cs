@@ -516,6 +516,53 @@ namespace Zalneren.Programas.Tests
             XCloseDisplay(x);
         }
 
+        /// <summary>
+        /// Once the F2 item list has closed with a row (Enter), the keys are in the code field, where the PDV's code put them:
+        /// Enter adds the item the list gave, and a second code typed with Enter is added too.
+        /// </summary>
+        [Fact]
+        public void Pdv_depois_da_lista_F2_as_teclas_vao_ao_campo_do_codigo()
+        {
+            ConfigurarPdv();
+            // The items that the PDV lists.
+            new Zalneren.BLL.EntityManagerBLL().ExecuteNonQuery("update ITENS set PDV_EXPORTAR = true where CODIGO in ('301', '302')");
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            using (var tela = new Zalneren.Pdv.FormPdv_v3())
+            {
+                tela.Show();
+                XSetInputFocus(x, tela.Handle, 2, IntPtr.Zero);
+                XFlush(x);
+                Application.DoEvents();
+                string escolhido = null;
+                using (var timer = new Timer { Interval = 150 })
+                {
+                    // The list's window takes the keyboard focus, then Enter takes its focused row.
+                    timer.Tick += (s, e) =>
+                    {
+                        var lista = Application.OpenForms.OfType<Zalneren.Pdv.FormGridPdvItens>().FirstOrDefault(f => f.Visible);
+                        if (lista == null || escolhido != null || lista.gridViewItens.RowCount == 0) return;
+                        XSetInputFocus(x, lista.Handle, 2, IntPtr.Zero);
+                        XFlush(x);
+                        escolhido = (string)lista.gridViewItens.GetFocusedDataRow()["Codigo"];
+                        SendKeys.Send("{ENTER}");
+                    };
+                    timer.Start();
+                    Chamar(tela, "FormPdv_v3_KeyDown", new KeyEventArgs(Keys.F2));
+                }
+                Assert.Equal(escolhido, Tela.Campo<Control>(tela, "edtProduto").Text);
+                var teclas = new Queue<string>(new[] { "{ENTER}", "302", "{ENTER}" });
+                var laco = new ApplicationContext();
+                using (var timer = new Timer { Interval = 150 })
+                {
+                    timer.Tick += (s, e) => { if (teclas.Count == 0) laco.ExitThread(); else SendKeys.Send(teclas.Dequeue()); };
+                    timer.Start();
+                    Application.Run(laco);
+                }
+                Assert.Equal(new[] { escolhido, "302" }, Tela.Campo<Zalneren.Pdv.Framework.ManagerPdv>(tela, "_managerPdv").PdvDto.Produtos.Select(p => p.Codigo));
+            }
+            XCloseDisplay(x);
+        }
+
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XGetInputFocus(IntPtr display, out IntPtr janela, out int retorno);

@@ -153,24 +153,29 @@ namespace Zalneren.Trade.Tests
             using (var timer = new Timer { Interval = 200 })
             {
                 // The question is answered yes; the till screen takes the one till and cash; the
-                // current-account screen, once it holds the till, takes 50.00 in cash and confirms.
+                // current-account screen, once it holds the till, takes 50.00 in cash and confirms. The other windows
+                // (the till's preview) are closed, again on each tick until they are gone.
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && f.Tag == null && !(f is FormManCCPessoa)).ToList())
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && !(f is FormManCCPessoa)).ToList())
                     {
-                        tela.Tag = "vista";
                         if (tela is FormCaixaTerminal abrir)
+                        {
+                            if (abrir.Tag != null) continue;
+                            abrir.Tag = "vista";
                             abrir.BeginInvoke(new Action(() =>
                             {
                                 Tela.Campo<BaseEdit>(abrir, "lkpFormaPagto").EditValue = dinheiro.Handle;
                                 Tela.Chamar(abrir, "btnConfirmar_Click", abrir, EventArgs.Empty);
                             }));
+                        }
                         else
                         {
                             var texto = string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(tela) as string)).Trim();
                             if (texto.Contains("Deseja executar a operação de abertura de caixa ?"))
                             {
-                                perguntas.Add(texto);
+                                if (tela.Tag == null) perguntas.Add(texto);
+                                tela.Tag = "vista";
                                 tela.DialogResult = DialogResult.Yes;
                             }
                             else
