@@ -384,6 +384,7 @@ namespace DevExpress.XtraEditors.Repository
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public int AutoSearchColumnIndex { get; set; }
         public BestFitMode BestFitMode { get; set; }
+        internal override BaseEdit CreateInPlaceEditor() { return new LookUpEdit(); }
         public void PopulateColumns()
         {
             var list = List;

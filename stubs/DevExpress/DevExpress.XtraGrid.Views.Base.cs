@@ -254,7 +254,7 @@ namespace DevExpress.XtraGrid.Views.Base
         int checkRow;
         object checkValue;
         DevExpress.XtraEditors.CheckEdit checkEditor;
-        // The in-place editors of the columns whose repository item has one (a text or spin editor), by item; the open one.
+        // The in-place editors of the columns whose repository item has one (a text, spin or lookup editor), by item; the open one.
         readonly Dictionary<RepositoryItem, DevExpress.XtraEditors.BaseEdit> editors = new Dictionary<RepositoryItem, DevExpress.XtraEditors.BaseEdit>();
         DevExpress.XtraEditors.BaseEdit activeEditor;
         GridColumn editorColumn;

@@ -136,7 +136,12 @@ namespace DevExpress.XtraTab
                 {
                     int pos = 0;
                     foreach (var p in allPages) { if (p == page) break; if (TabPages.Contains(p)) pos++; }
+                    // The selected page stays selected (the TabControl keeps the index, which a page put back before
+                    // it takes), and the page put back, hidden while it waited, shows once selected.
+                    var selecionada = SelectedTab;
                     TabPages.Insert(pos, page);
+                    if (selecionada != null) SelectedTab = selecionada;
+                    if (SelectedTab == page) ((Control)page).Visible = true;
                 }
             }
             finally { changingVisibility = false; }

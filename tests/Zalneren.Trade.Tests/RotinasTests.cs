@@ -56,13 +56,13 @@ namespace Zalneren.Trade.Tests
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
         }
 
-        private static T Valor<T>(object tela, string propriedade)
+        internal static T Valor<T>(object tela, string propriedade)
         {
             return (T)tela.GetType().GetProperty(propriedade, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(tela);
         }
 
         /// <summary>Runs a button's handler, answers each message box it shows (Yes to a question) and gives back their texts.</summary>
-        private static List<string> Clicar(object tela, string botao)
+        internal static List<string> Clicar(object tela, string botao)
         {
             var mensagens = new List<string>();
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
@@ -83,13 +83,13 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>Opens the screen as the program does (its Load and Shown run).</summary>
-        private static void Abrir(System.Windows.Forms.Form tela)
+        internal static void Abrir(System.Windows.Forms.Form tela)
         {
             tela.Show();
             Application.DoEvents();
         }
 
-        private static string Pasta(string nome)
+        internal static string Pasta(string nome)
         {
             string pasta = Path.Combine(Path.GetTempPath(), nome + "-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
@@ -487,7 +487,7 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>An authorised NF-e from a supplier to the branch: two items, total 35.50.</summary>
-        private static string NotaDeCompra(string chave)
+        internal static string NotaDeCompra(string chave)
         {
             string Item(int n, string codigo, string nome, string quantidade, string unitario, string total) =>
                 $"<det nItem=\"{n}\"><prod><cProd>{codigo}</cProd><cEAN>SEM GTIN</cEAN><xProd>{nome}</xProd><NCM>10063021</NCM><CFOP>5102</CFOP><uCom>UN</uCom><qCom>{quantidade}</qCom><vUnCom>{unitario}</vUnCom><vProd>{total}</vProd><cEANTrib>SEM GTIN</cEANTrib><uTrib>UN</uTrib><qTrib>{quantidade}</qTrib><vUnTrib>{unitario}</vUnTrib><indTot>1</indTot></prod>" +
@@ -501,5 +501,128 @@ namespace Zalneren.Trade.Tests
                 "<transp><modFrete>9</modFrete></transp><pag><detPag><tPag>01</tPag><vPag>35.50</vPag></detPag></pag></infNFe></NFe>" +
                 "<protNFe versao=\"4.00\"><infProt><tpAmb>2</tpAmb><chNFe>" + chave + "</chNFe><dhRecbto>2026-12-10T10:01:00-03:00</dhRecbto><nProt>141260000000001</nProt><cStat>100</cStat><xMotivo>Autorizado o uso da NF-e</xMotivo></infProt></protNFe></nfeProc>";
         }
+    }
+
+    /// <summary>
+    /// The NF-e import (FormRotImpNFe, as the NF-e manager's "Importar NF-es" opens it) through its imported notes: in a
+    /// host of its own, as the supplier it registers is also a customer that the other routines (the CT-e web export) list.
+    /// </summary>
+    public class ImportacaoNFeTests : IClassFixture<RotinasTests.Banco>
+    {
+        private readonly RotinasTests.Banco banco;
+
+        public ImportacaoNFeTests(RotinasTests.Banco banco)
+        {
+            this.banco = banco;
+            Zalneren.Bi.Tests.Tela.Garantir();
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
+        }
+
+        /// <summary>
+        /// A branch of its own (the import lists every pending note of its branch) with its NF-e settings, two purchase
+        /// note types (the settings name the first) and a default item, and in its folder the two-product NF-e from a
+        /// supplier of Londrina, whose street type and city the database has: the screen opened, Carregar and Importar.
+        /// </summary>
+        private (FormRotImpNFe tela, SigFiliais filial, Tiponota revenda, Itens item) ImpNFeComNotaNaPasta(string numero)
+        {
+            var em = new EntityManagerBLL();
+            if (!em.Consultar<SiglaLogradouro>(s => s.Handle > 0).Any()) em.InsertAutoTransaction(new SiglaLogradouro { Sigla = "R", Descricao = "Rua" });
+            if (!em.Consultar<Cidades>(c => c.Ibge == "4113700").Any()) em.InsertAutoTransaction(new Cidades { Nome = "Londrina", Ibge = "4113700", UfHandle = banco.Filial.CidHandle.UfHandle });
+            var filial = new SigFiliais { Nome = "Filial " + numero, CgcCpf = "12.345.678/0001-95", CidHandle = banco.Filial.CidHandle };
+            em.InsertAutoTransaction(filial);
+            var compra = new Tiponota { Descricao = "Compra", ModeloDocto = 55, FilHandle = filial, Mostra = 1 };
+            em.InsertAutoTransaction(compra);
+            var revenda = new Tiponota { Descricao = "Compra Revenda", ModeloDocto = 55, FilHandle = filial, Mostra = 1 };
+            em.InsertAutoTransaction(revenda);
+            var item = new Itens { Codigo = "GEN" + numero, Descricao = "Item genérico" };
+            em.InsertAutoTransaction(item);
+            string pasta = RotinasTests.Pasta("impnfe" + numero), chave = "41261211222333000181550010000" + numero + "1000012345";
+            em.InsertAutoTransaction(new ConfigNfe { FilHandle = filial, ImpNFeDiretorio = pasta, ImpNFeHandleTipoNota = compra.Handle, ImpNFeHandleItemPadrao = item.Handle, ReceitaAmbiente = "HOMOLOGAÇÃO", ReceitaModo = "NORMAL", ReceitaVersaoManual = "4.00" });
+            File.WriteAllText(Path.Combine(pasta, chave + "-nfe.xml"), RotinasTests.NotaDeCompra(chave).Replace("98765432000198", "11222333000181").Replace("4106902", "4113700"));
+            Zalneren.Forms.Program.editarCaixaAlta = "NÃO";
+            var tela = new FormRotImpNFe { _filial = filial };
+            RotinasTests.Abrir(tela);
+            Assert.Empty(RotinasTests.Clicar(tela, "btnCarregarArquivos_Click"));
+            Assert.Equal(new[] { "Fim processo." }, RotinasTests.Clicar(tela, "btnGerarNota_Click"));
+            return (tela, filial, revenda, item);
+        }
+
+        /// <summary>
+        /// Gerar Nota refused for a product not linked to an item loads the folder again: the files' tab, hidden
+        /// while the imported notes were shown, is shown again with its grid and the file's row.
+        /// </summary>
+        [Fact]
+        public void ImportacaoNFeMostraOsArquivosDeNovoAposGerarNotaRecusada()
+        {
+            var (tela, _, _, _) = ImpNFeComNotaNaPasta("16781");
+            using (tela)
+            {
+                Assert.Contains("obrigatório todos os itens estarem associados", Assert.Single(RotinasTests.Clicar(tela, "btnGerarNota_Click_1")));
+                Assert.True(Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "grdArquivoNFe").Visible);
+                Assert.Equal(1, Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwArquivoNFe").RowCount);
+            }
+        }
+
+        /// <summary>
+        /// The imported note's type chosen from its Tipo Nota cell's list (a click on the cell, on its editor's button,
+        /// on the type's row, then Enter), its two products linked to an item: Gerar Nota makes the note of that type.
+        /// </summary>
+        [Fact]
+        public void ImportacaoNFeGeraANotaDoTipoEscolhidoNaGrade()
+        {
+            var (tela, filial, revenda, item) = ImpNFeComNotaNaPasta("16782");
+            using (tela)
+            {
+                var view = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwNotasImportadas");
+                var grade = Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "grdNotasImportadas").Controls.OfType<DataGridView>().Single();
+                int coluna = grade.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == view.Columns.ColumnByFieldName("HandleTipoNota")).Index;
+                var clique = typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                Teclas(tela,
+                    () => { grade.Focus(); clique.Invoke(grade, new object[] { new DataGridViewCellEventArgs(coluna, 0) }); },
+                    () => grade.Controls.OfType<DevExpress.XtraEditors.LookUpEdit>().Single().Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single().PerformClick(),
+                    () =>
+                    {
+                        var lista = Application.OpenForms.OfType<DevExpress.XtraEditors.Popup.PopupBaseForm>().Single(f => f.Visible).Controls.OfType<DataGridView>().Single();
+                        int linha = Enumerable.Range(0, lista.RowCount).Single(i => Convert.ToString(lista.Rows[i].Cells[0].Value) == revenda.Handle.ToString());
+                        lista.CurrentCell = lista.Rows[linha].Cells[0];
+                        clique.Invoke(lista, new object[] { new DataGridViewCellEventArgs(0, linha) });
+                    },
+                    () => SendKeys.Send("{ENTER}"));
+                Assert.Equal(revenda.Handle, RotinasTests.Valor<IList<InformacaoArquivoNFe>>(tela, "_listaNotasImportadas").Single().HandleTipoNota);
+
+                var produtos = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwProdutoNotaImportada");
+                for (int n = 0; n < 2; n++)
+                {
+                    produtos.FocusedRowHandle = Enumerable.Range(0, produtos.RowCount).First(i => Convert.ToInt32(produtos.GetRowCellValue(i, "HandleDestino")) == 0);
+                    Zalneren.Bi.Tests.Tela.Chamar(tela, "VinculoItem", item.Handle);
+                }
+                Assert.Equal(new[] { "Fim processo." }, RotinasTests.Clicar(tela, "btnGerarNota_Click_1"));
+            }
+            var em = new EntityManagerBLL();
+            em.Clear();
+            Assert.Equal(revenda.Handle, em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Single().TnoHandle.Handle);
+        }
+
+        /// <summary>Runs each step in a message loop, as the program's, with the window holding the X keyboard (Xvfb has no window manager).</summary>
+        private static void Teclas(Control tela, params Action[] passos)
+        {
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            XSetInputFocus(x, tela.Handle, 2, IntPtr.Zero);
+            XFlush(x);
+            var fila = new Queue<Action>(passos);
+            var laco = new ApplicationContext();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) => { if (fila.Count == 0) laco.ExitThread(); else fila.Dequeue()(); };
+                timer.Start();
+                Application.Run(laco);
+            }
+            XCloseDisplay(x);
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
     }
 }
