@@ -17,14 +17,18 @@
 -- exits), another line (DRE_FILHO), or the part of a line over another in percent (PERCENTUAL); Valor with
 -- the group chosen (0: all), Valor1 to Valor6 for each group (the one chosen, else the first six with
 -- movements in the period), their handles and reduced codes beside.
-create or replace function _BI_DRE_Movimentos("pDataI" timestamp, "pDataF" timestamp, "pGrupoGerencial" integer, "pCentroCustos" integer)
-returns table(MovHandle integer, Parte bigint, Competencia timestamp, DataMovto timestamp, CtaHandle integer, CtaDescricao varchar, CtaClassificacao varchar,
+-- A row of _BI_DRE_Movimentos, which the analytic procedure of the DRE lists as it is.
+drop function if exists _BI_DRE_Movimentos(timestamp, timestamp, integer, integer), p_BI_DRE_GRG_ANALITICO(timestamp, timestamp, integer, integer, varchar);
+drop type if exists BI_DRE_Movimento;
+create type BI_DRE_Movimento as (MovHandle integer, Parte bigint, Competencia timestamp, DataMovto timestamp, CtaHandle integer, CtaDescricao varchar, CtaClassificacao varchar,
   CtaPlano integer, FilHandle integer, FilFantasia varchar, FilReduzido varchar, Favorecido varchar, Historico varchar, E_S varchar,
   MovValorEntrada numeric, MovValorSaida numeric, MbaValorEntrada numeric, MbaValorSaida numeric, MbaHandle integer, RpHandle integer, NtaHandle integer,
   IData timestamp, IUsu varchar, AData timestamp, AUsu varchar, NtaIData timestamp, CcHandle integer, CcDescricao varchar, CcCodigo integer,
-  ValorRateadoEntrada numeric, ValorRateadoSaida numeric, GrgHandle integer, GrgDescricao varchar, GrgReduzido varchar, MovValor numeric)
+  ValorRateadoEntrada numeric, ValorRateadoSaida numeric, GrgHandle integer, GrgDescricao varchar, GrgReduzido varchar, MovValor numeric);
+
+create or replace function _BI_DRE_Movimentos("pDataI" timestamp, "pDataF" timestamp, "pGrupoGerencial" integer, "pCentroCustos" integer)
+returns setof BI_DRE_Movimento
 language plpgsql stable as $$
-#variable_conflict use_column
 begin
   return query
   select m.HANDLE::int, row_number() over (partition by m.HANDLE order by ra.HANDLE), b.DATA::timestamp, m.DATA::timestamp, a.HANDLE::int, a.CDSCONTA::varchar,
@@ -79,13 +83,8 @@ begin
 end $$;
 
 create or replace function p_BI_DRE_GRG_ANALITICO("pDataI" timestamp, "pDataF" timestamp, "pGrupoGerencial" integer, "pCentroCustos" integer, "pClassificacao" varchar)
-returns table(MovHandle integer, Parte bigint, Competencia timestamp, DataMovto timestamp, CtaHandle integer, CtaDescricao varchar, CtaClassificacao varchar,
-  CtaPlano integer, FilHandle integer, FilFantasia varchar, FilReduzido varchar, Favorecido varchar, Historico varchar, E_S varchar,
-  MovValorEntrada numeric, MovValorSaida numeric, MbaValorEntrada numeric, MbaValorSaida numeric, MbaHandle integer, RpHandle integer, NtaHandle integer,
-  IData timestamp, IUsu varchar, AData timestamp, AUsu varchar, NtaIData timestamp, CcHandle integer, CcDescricao varchar, CcCodigo integer,
-  ValorRateadoEntrada numeric, ValorRateadoSaida numeric, GrgHandle integer, GrgDescricao varchar, GrgReduzido varchar, MovValor numeric)
+returns setof BI_DRE_Movimento
 language plpgsql stable as $$
-#variable_conflict use_column
 begin
   return query select mv.* from _BI_DRE_Movimentos("pDataI", "pDataF", "pGrupoGerencial", "pCentroCustos") mv
     where mv.GrgHandle::text = split_part("pClassificacao", ':', 1) and mv.CtaClassificacao = split_part("pClassificacao", ':', 2)
