@@ -32,10 +32,7 @@ namespace Zalneren.Bi.Tests
             {
                 var contexto = banco.Context;
                 contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
-                var assembly = contexto.GetType().Assembly;
-                foreach (var nome in assembly.GetManifestResourceNames().Where(n => n.EndsWith(".sql")))
-                    using (var leitor = new StreamReader(assembly.GetManifestResourceStream(nome)))
-                        contexto.Database.ExecuteSqlCommand(leitor.ReadToEnd());
+                Zalneren.EntityFramework.Setup.Program.Funcoes(contexto);
                 // Two management groups; a plan of accounts; bank entries of the period (and one after it) with their movements.
                 contexto.Database.ExecuteSqlCommand(
                     "INSERT INTO SIG_FILIAIS (HANDLE, NOME) VALUES (1, 'MATRIZ');" +
