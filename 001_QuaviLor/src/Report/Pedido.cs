@@ -18,7 +18,7 @@ namespace QuaviLor.Report
                 Handle = pedido.Handle,
                 HandlePedidoItem = item.Handle,
                 HandleItem = item.HandleItem ?? 0,
-                DataHora = item.HoraInc ?? DateTime.Now,
+                DataHora = item.DataInc + item.HoraInc?.TimeOfDay ?? DateTime.Now,
                 DescricaoItem = item.DescricaoItem,
                 Qtd = item.Quantidade,
                 Valor = item.ValorUnitario ?? 0,
