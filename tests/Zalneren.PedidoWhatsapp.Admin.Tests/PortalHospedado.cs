@@ -11,6 +11,7 @@ using Ninject;
 using Ninject.Web.Common;
 using Zalneren.PedidoWhatsapp.Admin.BusinessLayer;
 using Zalneren.PedidoWhatsapp.Admin.Model;
+using Zalneren.PedidoWhatsapp.Admin.Model.Enum;
 
 namespace Zalneren.PedidoWhatsapp.Admin.Tests
 {
@@ -26,8 +27,9 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
             while (raiz != null && !Directory.Exists(Path.Combine(raiz, "027_ZalnerenPedidoWhatsappAdminPorta")))
                 raiz = Path.GetDirectoryName(raiz.TrimEnd(Path.DirectorySeparatorChar));
             raiz = Path.Combine(raiz, "027_ZalnerenPedidoWhatsappAdminPorta");
-            // ASP.NET loads the host class from the application's bin folder.
-            File.Copy(typeof(PortalHospedado).Assembly.Location, Path.Combine(raiz, "bin", Path.GetFileName(typeof(PortalHospedado).Assembly.Location)), true);
+            // ASP.NET loads the host class (and the setup step that loads the database functions) from the application's bin folder.
+            foreach (var assembly in new[] { typeof(PortalHospedado).Assembly, typeof(Zalneren.EntityFramework.Setup.Program).Assembly })
+                File.Copy(assembly.Location, Path.Combine(raiz, "bin", Path.GetFileName(assembly.Location)), true);
             Dominio = (DominioPortal)ApplicationHost.CreateApplicationHost(typeof(DominioPortal), "/", raiz);
             // The first request starts the application (NinjectWebCommon, Application_Start).
             Dominio.Requisitar("GET", "/Usuario/LogOn", null, null);
@@ -104,6 +106,45 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
                 contexto.Set<Cidade>().Add(cidade);
                 contexto.SaveChanges();
                 return cidade.Handle;
+            }
+        }
+
+        /// <summary>
+        /// The portal's database with its functions (as the setup step loads them) and a SowZalneren seller of
+        /// a branch: a customer of hers, a notice, an item with 10 in stock in stock branch 10, an order type
+        /// that reserves stock there, her two orders of next month (100.50 with 3 of the item, 20.25) and a
+        /// budget with 5 of the item.
+        /// </summary>
+        public void UsarVendedorSow(string login, string senha)
+        {
+            string conexao = System.Configuration.ConfigurationManager.ConnectionStrings["WebApiConectionString"].ConnectionString;
+            using (var contexto = new Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto.DataContext(conexao))
+            {
+                contexto.Database.ExecuteSqlCommand(((System.Data.Entity.Infrastructure.IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
+                Zalneren.EntityFramework.Setup.Program.Funcoes(contexto);
+                contexto.Database.ExecuteSqlCommand("DELETE FROM PedidoItem; DELETE FROM Pedido; DELETE FROM Estoque; DELETE FROM TipoPedido; DELETE FROM Pessoa; "
+                    + "DELETE FROM MensagemSowZalneren; DELETE FROM Filial; DELETE FROM Item; DELETE FROM Usuario WHERE Login = @p0", login);
+                var filial = new Filial { Nome = "Matriz Sow", HandleTabela = 1 };
+                contexto.Set<Filial>().Add(filial);
+                contexto.SaveChanges();
+
+                var sow = Zalneren.PedidoWhatsapp.Admin.Model.Enum.PlataformaEnum.SowZalneren;
+                var usuario = new Usuario { Login = login, Nome = "Joao", Role = "Operador", Solucao = "SowZalneren", Vendedor_SowZalneren = 1, HandleFilial = filial.Handle,
+                    HandleFilialTrade = 10, Plataforma = sow, Senha = Zalneren.PedidoWhatsapp.Admin.Infra.Cripitografia.GetMd5Hash(System.Security.Cryptography.MD5.Create(), senha).ToUpper() };
+                contexto.Set<Usuario>().Add(usuario);
+                contexto.SaveChanges();
+                var pessoa = new Pessoa { Nome = "Cliente", HandleUsuario = usuario.Handle, HandleFilial = filial.Handle, Plataforma = sow };
+                var tipo = new TipoPedido { Descricao = "VENDA", ReservaEstoque = true, HandleFilialPedido = 10, HandleFilial = filial.Handle, Plataforma = sow };
+                var item = new Item { Codigo = "001", Descricao = "PARAFUSO", HandleFilial = filial.Handle, Plataforma = sow, Composicao = false, NaoPermiteDesconto = false };
+                var proximoMes = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(1);
+                Pedido NovoPedido(decimal total, SituacaoEnum situacao, Usuario vendedor) => new Pedido { Data = proximoMes.AddDays(4), Total = total, Situacao = situacao,
+                    Vendedor = vendedor, Pessoa = pessoa, TipoPedido = tipo, HandleFilial = filial.Handle, Plataforma = sow };
+                contexto.Set<Estoque>().Add(new Estoque { Item = item, Filial = filial, HandleFilialEstoque = 10, NomeFilialEstoque = "DEPOSITO", QuantidadeEstoque = 10, Plataforma = sow });
+                contexto.Set<PedidoItem>().Add(new PedidoItem { Pedido = NovoPedido(100.50m, SituacaoEnum.Finalizado, usuario), Item = item, ItemQuant = 3, HandleFilial = filial.Handle, Plataforma = sow });
+                contexto.Set<Pedido>().Add(NovoPedido(20.25m, SituacaoEnum.EmDigitacao, usuario));
+                contexto.Set<PedidoItem>().Add(new PedidoItem { Pedido = NovoPedido(12.50m, SituacaoEnum.Orcamento, null), Item = item, ItemQuant = 5, HandleFilial = filial.Handle, Plataforma = sow });
+                contexto.Set<MensagemSowZalneren>().Add(new MensagemSowZalneren { Usuario = usuario, Mensagem = "Meta do mes: 50 pedidos", DataFinal = DateTime.Today.AddDays(10), Plataforma = sow });
+                contexto.SaveChanges();
             }
         }
 
