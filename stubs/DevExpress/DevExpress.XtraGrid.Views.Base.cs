@@ -503,6 +503,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (list == null) return typeof(object);
             var pd = ListBindingHelper.GetListItemProperties(list).Find(column.FieldName ?? "", true);
+            // Dynamic rows (ExpandoObject): the type of the first row's value.
+            if (pd == null && list.Count > 0 && list[0] is IDictionary<string, object> row) return DataHelper.GetValue(row, column.FieldName)?.GetType() ?? typeof(object);
             return pd?.PropertyType ?? typeof(object);
         }
 
@@ -554,6 +556,9 @@ namespace DevExpress.XtraGrid.Views.Base
             int i = 0;
             foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(list))
                 columns.Add(new GridColumn { FieldName = pd.Name, Caption = pd.DisplayName, VisibleIndex = i++ });
+            // Dynamic rows (ExpandoObject) have no properties: a column for each member of the first row.
+            if (i == 0 && list.Count > 0 && list[0] is IDictionary<string, object> row)
+                foreach (var member in row.Keys) columns.Add(new GridColumn { FieldName = member, Caption = member, VisibleIndex = i++ });
         }
 
         void OnListChanged(object sender, ListChangedEventArgs e)
