@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraCharts, written from the project's calls (not the vendor's code).
 // No chart renderer: a ChartControl keeps its titles and series (or builds them from DataSource with the
-// series template) and paints the points plainly as text lines "series - argument: value".
+// series template; a pivot grid given as DataSource hands its cells, and the chart follows their changes) and paints
+// the points plainly as text lines "series - argument: value".
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -135,7 +136,19 @@ namespace DevExpress.XtraCharts
         public Diagram Diagram { get; set; }
         public ToolTipOptions ToolTipOptions { get; } = new ToolTipOptions();
         object dataSource;
-        public object DataSource { get { return dataSource; } set { dataSource = value; Invalidate(); } }
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                // A list that tells of its changes (a pivot's cells) is followed.
+                if (ListBindingHelper.GetList(dataSource) is IBindingList old) old.ListChanged -= OnListChanged;
+                dataSource = value;
+                if (ListBindingHelper.GetList(dataSource) is IBindingList list) list.ListChanged += OnListChanged;
+                Invalidate();
+            }
+        }
+        void OnListChanged(object sender, ListChangedEventArgs e) { Invalidate(); }
         public void BeginInit() { }
         public void EndInit() { }
         public void RefreshData() { Invalidate(); }
