@@ -188,7 +188,8 @@ namespace DevExpress.XtraPivotGrid
             if (rows != null && rows.Count > 0 && rowFields.Count + columnFields.Count + dataFields.Count > 0)
             {
                 var lines = Groups(rowFields);
-                var columns = Groups(columnFields);
+                // Row fields alone: their values, no cells.
+                var columns = columnFields.Count + dataFields.Count > 0 ? Groups(columnFields) : new List<object[]>();
                 var data = dataFields.Count > 0 ? dataFields : new List<PivotGridField> { null };
                 var sums = new Dictionary<string, decimal>();
                 foreach (var row in rows)
