@@ -33,5 +33,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (_regiaoCidade != null)
                 Filter += (Filter != "" ? " and " : "") + "reghandle = " + _regiaoCidade.Handle;
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.Bairros>((int)value);
+        }
     }
 }

@@ -15,5 +15,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             Chave = "pesCodFiscal";
             ClassForm = typeof(FormManCodFiscal);
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.CodFiscal>((int)value);
+        }
     }
 }

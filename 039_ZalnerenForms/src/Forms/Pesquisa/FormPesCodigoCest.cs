@@ -15,5 +15,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             Chave = "pesCodigoCest";
             ClassForm = typeof(FormManCodigoCest);
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.CodigoCest>((int)value);
+        }
     }
 }

@@ -24,5 +24,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 new GridColumn { Caption = "Ano", FieldName = "anocolecao", VisibleIndex = 3 }
             });
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.Colecoes>((int)value);
+        }
     }
 }

@@ -23,5 +23,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 new GridColumn { Caption = "Desc. Reduzida", FieldName = "desc_reduzida", VisibleIndex = 2 }
             });
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.ColecoesTipo>((int)value);
+        }
     }
 }

@@ -66,5 +66,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
             return false;
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.RpComVend>((int)value);
+        }
     }
 }

@@ -15,5 +15,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             Chave = "pesEntregador";
             ClassForm = typeof(FormManEntregador);
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.Entregador>((int)value);
+        }
     }
 }

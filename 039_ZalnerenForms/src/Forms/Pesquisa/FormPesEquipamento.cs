@@ -15,5 +15,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             Chave = "pesEquipamento";
             ClassForm = typeof(FormManEquipamento);
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.Equipamento>((int)value);
+        }
     }
 }

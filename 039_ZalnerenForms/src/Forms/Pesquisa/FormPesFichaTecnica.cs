@@ -1,6 +1,9 @@
+using System;
+using System.Windows.Forms;
 using Zalneren.Entity;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Pesquisa;
+using Zalneren.Forms.Util;
 
 namespace Zalneren.Forms.Forms.Pesquisa
 {
@@ -24,7 +27,34 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         public override void BeforeLoadData()
         {
-            Filter = _itemPA != null ? "itehandlepa = " + _itemPA.Handle : "";
+            Filter = _itemPA != null ? "ite_handle_pa = " + _itemPA.Handle : "";
+        }
+
+        /// <summary>A raw material added from here belongs to the product the search lists.</summary>
+        protected override bool Insert()
+        {
+            try
+            {
+                using (var formMan = new FormManFichaTecnica { _itemPa = _itemPA, Source = this, Operation = OperationForm.Insert })
+                {
+                    if (formMan.ShowDialog() == DialogResult.OK)
+                    {
+                        if (formMan.KeyValue != null)
+                            handleManutencao = formMan.KeyValue;
+                        return true;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                TratarExcecao.Executar(ex);
+            }
+            return false;
+        }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.FichaTecnica>((int)value);
         }
     }
 }

@@ -15,5 +15,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             Chave = "pesGrupos1";
             ClassForm = typeof(FormManGrupos1);
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.Grupos1>((int)value);
+        }
     }
 }

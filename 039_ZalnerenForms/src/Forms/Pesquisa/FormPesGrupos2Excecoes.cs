@@ -33,5 +33,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (_itens != null)
                 Filter = string.IsNullOrEmpty(Filter) ? "itehandle = " + _itens.Handle : "(" + Filter + " or itehandle = " + _itens.Handle + ")";
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.GruposBLL().ExcluirGrupos2Excecoes((int)value);
+        }
     }
 }

@@ -26,5 +26,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             Filter = _item != null ? "handleitem = " + _item.Handle : "";
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.ItensBarra>((int)value);
+        }
     }
 }

@@ -67,5 +67,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
             return false;
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.GruposBLL().ExcluirGrupos2Excecoes((int)value);
+        }
     }
 }

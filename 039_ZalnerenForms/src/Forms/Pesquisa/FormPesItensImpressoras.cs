@@ -26,5 +26,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             Filter = item != null ? "item = " + item.Handle : "";
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.ItensImpressoras>((int)value);
+        }
     }
 }

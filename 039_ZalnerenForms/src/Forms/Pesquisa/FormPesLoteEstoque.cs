@@ -34,5 +34,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (chkComSaldo.Checked)
                 Filter += (Filter.Length > 0 ? " and " : "") + "saldo > 0";
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.LoteEstoqueBLL().ExcluirLoteEstoque((int)value);
+        }
     }
 }

@@ -15,5 +15,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             Chave = "pesMotivoBloqueio";
             ClassForm = typeof(FormManMotivoBloqueio);
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.MotivoBloqueio>((int)value);
+        }
     }
 }

@@ -15,5 +15,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             Chave = "pesMotivoCancelamento";
             ClassForm = typeof(FormManMotivoCancelamento);
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.MotivoCancelamento>((int)value);
+        }
     }
 }

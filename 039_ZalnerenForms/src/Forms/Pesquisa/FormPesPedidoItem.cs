@@ -70,5 +70,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
             UserClosing = true;
             DialogResult = System.Windows.Forms.DialogResult.OK;
         }
+
+        /// <summary>The focused line (the key is its order's handle) is deleted as the order screen deletes one.</summary>
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.PedidoBLL().ExcluirItemPedido(Convert.ToInt32(GetValueSelectedByFieldName("gip_handle")), GlobalUsuario.Usuario.Login);
+        }
     }
 }

@@ -25,5 +25,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             Filter = _handleCliente > 0 ? "handlecliente = " + _handleCliente : "";
         }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.Veiculos>((int)value);
+        }
     }
 }
