@@ -37,7 +37,7 @@ namespace Zalneren.Forms.Forms.Rotina
             lkpModelo = CriarFiltro(pnlFiltro, "Modelo :", 10, 34);
             lkpUfOrigem = CriarFiltro(pnlFiltro, "UF Origem :", 330, 8);
             lkpUfDestino = CriarFiltro(pnlFiltro, "UF Destino :", 330, 34);
-            var btnConsultar = new SimpleButton { Text = "&Consultar", Location = new Point(560, 20), Size = new Size(90, 26) };
+            var btnConsultar = new SimpleButton { Text = "&Consultar", Location = new Point(650, 20), Size = new Size(90, 26) };
             btnConsultar.Click += btnConsultar_Click;
             pnlFiltro.Controls.Add(btnConsultar);
             tabNiveis = new XtraTabControl { Dock = DockStyle.Fill };
