@@ -1,9 +1,7 @@
-using System;
 using System.Windows.Forms;
 using Zalneren.Entity;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Pesquisa;
-using Zalneren.Forms.Util;
 
 namespace Zalneren.Forms.Forms.Pesquisa
 {
@@ -33,23 +31,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// <summary>A raw material added from here belongs to the product the search lists.</summary>
         protected override bool Insert()
         {
-            try
+            using (var formMan = new FormManFichaTecnica { _itemPa = _itemPA, Source = this, Operation = OperationForm.Insert })
             {
-                using (var formMan = new FormManFichaTecnica { _itemPa = _itemPA, Source = this, Operation = OperationForm.Insert })
-                {
-                    if (formMan.ShowDialog() == DialogResult.OK)
-                    {
-                        if (formMan.KeyValue != null)
-                            handleManutencao = formMan.KeyValue;
-                        return true;
-                    }
-                }
+                bool incluiu = formMan.ShowDialog() == DialogResult.OK;
+                if (incluiu && formMan.KeyValue != null)
+                    handleManutencao = formMan.KeyValue;
+                return incluiu;
             }
-            catch (Exception ex)
-            {
-                TratarExcecao.Executar(ex);
-            }
-            return false;
         }
 
         protected override void Delete(object value)
