@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Zalneren.Entity;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Pesquisa;
@@ -24,7 +25,24 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         public override void BeforeLoadData()
         {
-            Filter = _itemPA != null ? "itehandlepa = " + _itemPA.Handle : "";
+            Filter = _itemPA != null ? "ite_handle_pa = " + _itemPA.Handle : "";
+        }
+
+        /// <summary>A raw material added from here belongs to the product the search lists.</summary>
+        protected override bool Insert()
+        {
+            using (var formMan = new FormManFichaTecnica { _itemPa = _itemPA, Source = this, Operation = OperationForm.Insert })
+            {
+                bool incluiu = formMan.ShowDialog() == DialogResult.OK;
+                if (incluiu && formMan.KeyValue != null)
+                    handleManutencao = formMan.KeyValue;
+                return incluiu;
+            }
+        }
+
+        protected override void Delete(object value)
+        {
+            new Zalneren.BLL.EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.FichaTecnica>((int)value);
         }
     }
 }
