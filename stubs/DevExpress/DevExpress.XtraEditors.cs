@@ -778,7 +778,7 @@ namespace DevExpress.XtraEditors
             buttonPanel.Controls.Clear();
             foreach (EditorButton b in Properties.Buttons)
             {
-                if (!b.Visible) continue;
+                if (!b.Visible || OwnButton(b)) continue;
                 var eb = b;
                 var btn = NewButton(ButtonText(b), b.Width);
                 btn.Enabled = b.Enabled;
@@ -786,7 +786,6 @@ namespace DevExpress.XtraEditors
                 btn.Click += (s, e) => { PerformClick(eb); };
                 buttonPanel.Controls.Add(btn);
             }
-            AddOwnButtons(buttonPanel);
         }
 
         /// <summary>A small flat button for the button panel.</summary>
@@ -794,8 +793,8 @@ namespace DevExpress.XtraEditors
         {
             return new Button { Text = text, Width = width > 0 ? width : 20, Height = 20, Margin = Padding.Empty, Padding = Padding.Empty, TabStop = false, FlatStyle = FlatStyle.Flat, Font = new Font(FontFamily.GenericSansSerif, 7F) };
         }
-        /// <summary>Buttons an editor shows besides Properties.Buttons (a spin editor's up/down).</summary>
-        protected virtual void AddOwnButtons(FlowLayoutPanel panel) { }
+        /// <summary>A button of Properties.Buttons that the editor draws in its own way (a spin editor's up/down).</summary>
+        protected virtual bool OwnButton(EditorButton button) { return false; }
 
         static string ButtonText(EditorButton b)
         {
@@ -998,7 +997,12 @@ namespace DevExpress.XtraEditors
 
     public partial class SpinEdit : BaseSpinEdit
     {
-        public SpinEdit() { EditValue = 0m; }
+        public SpinEdit()
+        {
+            EditValue = 0m;
+            Controls.Add(new SpinButtons(this) { Dock = DockStyle.Right });
+            textBox.KeyPress += DigitoSobreZero;
+        }
         /// <summary>A number assigned in code is stored as the editor's decimal, as the callers cast it back.</summary>
         public override object EditValue
         {
@@ -1016,12 +1020,51 @@ namespace DevExpress.XtraEditors
             set { EditValue = Properties.Clamp(value); }
         }
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseValueChanged(this); }
-        protected override void AddOwnButtons(FlowLayoutPanel panel)
+        /// <summary>The editor's first button is its up and down buttons, as the suite draws it: one over the other, in a slim column.</summary>
+        protected override bool OwnButton(EditorButton button) { return Properties.Buttons.IndexOf(button) == 0; }
+
+        /// <summary>
+        /// A digit typed over the number's integer part when that part is a lone zero (the "0" of an editor at zero) takes its
+        /// place, as the suite's numeric mask does, so that the number typed is taken whole within MaxLength (UF's two-digit
+        /// IBGE, "41" typed over its "0").
+        /// </summary>
+        void DigitoSobreZero(object sender, KeyPressEventArgs e)
         {
-            var up = NewButton("+", 16); up.Click += (s, e) => { if (!Properties.ReadOnly && Enabled) Value += Properties.Increment; };
-            var down = NewButton("-", 16); down.Click += (s, e) => { if (!Properties.ReadOnly && Enabled) Value -= Properties.Increment; };
-            panel.Controls.Add(up);
-            panel.Controls.Add(down);
+            if (e.Handled || !char.IsDigit(e.KeyChar) || textBox.ReadOnly || textBox.SelectionLength > 0) return;
+            string texto = textBox.Text;
+            int inicio = texto.StartsWith("-") ? 1 : 0, fim = inicio;
+            while (fim < texto.Length && char.IsDigit(texto[fim])) fim++;
+            if (texto.Substring(inicio, fim - inicio) != "0" || textBox.SelectionStart < inicio || textBox.SelectionStart > fim) return;
+            textBox.Text = texto.Substring(0, inicio) + e.KeyChar + texto.Substring(fim);
+            textBox.SelectionStart = inicio + 1;
+            e.Handled = true;
+        }
+
+        /// <summary>A click on the upper half steps the value up, on the lower half down, the editor taking the keys.</summary>
+        sealed class SpinButtons : Control
+        {
+            readonly SpinEdit dono;
+            internal SpinButtons(SpinEdit dono)
+            {
+                this.dono = dono;
+                Width = 15;
+                TabStop = false;
+                SetStyle(ControlStyles.Selectable, false);
+                SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            }
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                var estado = Enabled && !dono.Properties.ReadOnly ? ButtonState.Flat : ButtonState.Flat | ButtonState.Inactive;
+                ControlPaint.DrawScrollButton(e.Graphics, 0, 0, Width, Height / 2, ScrollButton.Up, estado);
+                ControlPaint.DrawScrollButton(e.Graphics, 0, Height / 2, Width, Height - Height / 2, ScrollButton.Down, estado);
+            }
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                base.OnMouseDown(e);
+                if (e.Button != MouseButtons.Left || dono.Properties.ReadOnly || !dono.Enabled) return;
+                dono.Focus();
+                dono.Value += e.Y < Height / 2 ? dono.Properties.Increment : -dono.Properties.Increment;
+            }
         }
         protected override void OnEditorKeyDown(KeyEventArgs e)
         {
@@ -1191,7 +1234,14 @@ namespace DevExpress.XtraEditors
     /// <summary>Multi-line text editor.</summary>
     public partial class MemoEdit : TextEdit
     {
-        public MemoEdit() { textBox.Multiline = true; OnPropertiesChanged(); }
+        public MemoEdit()
+        {
+            textBox.Multiline = true;
+            OnPropertiesChanged();
+        }
+        // Mono gives a text box, as its handle is made, the height last asked of it while it was one line high (the
+        // editor's first 20 pixels): the text box is laid out again then, so that a docked or sized memo is filled by its lines.
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
         public string[] Lines { get { return textBox.Lines; } set { EditValue = string.Join(Environment.NewLine, value ?? new string[0]); } }

@@ -86,6 +86,59 @@ namespace Zalneren.Trade.Tests
             Assert.Equal("Grade infantil", Reler<Grades>(grade.Handle).Descricao);
         }
 
+        /// <summary>
+        /// UF's IBGE, a number editor of two digits and 28 pixels: a click on its number, "41" typed on the X keyboard over
+        /// its 0, confirmed: the code stored is 41.
+        /// </summary>
+        [Fact]
+        public void IbgeDaUfDigitadoEGravado()
+        {
+            var em = new EntityManagerBLL();
+            var pais = new Pais { Codigo = "1058", Nome = "Brasil", Ibge = "1058" };
+            em.InsertAutoTransaction(pais);
+            var uf = new Uf { Nome = "Paraná", Sigla = "PR", PaiHandle = pais, Ibge = "0" };
+            em.InsertAutoTransaction(uf);
+
+            using (var tela = Abrir<FormManUF>(uf.Handle))
+            {
+                var ibge = Tela.Campo<DevExpress.XtraEditors.SpinEdit>(tela, "edtIbge");
+                var ponto = ibge.PointToScreen(new System.Drawing.Point(4, ibge.Height / 2));
+                IntPtr x = XOpenDisplay(IntPtr.Zero);
+                var passos = new Queue<Action>(new Action[]
+                {
+                    () => { XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero); XTestFakeButtonEvent(x, 1, true, IntPtr.Zero); XTestFakeButtonEvent(x, 1, false, IntPtr.Zero); XFlush(x); },
+                    () =>
+                    {
+                        foreach (char tecla in "41")
+                        {
+                            byte codigo = XKeysymToKeycode(x, (IntPtr)tecla);
+                            XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+                            XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+                        }
+                        XFlush(x);
+                    },
+                });
+                var laco = new ApplicationContext();
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += (s, e) => { if (passos.Count == 0) laco.ExitThread(); else passos.Dequeue()(); };
+                    timer.Start();
+                    Application.Run(laco);
+                }
+                XCloseDisplay(x);
+                Assert.Empty(Confirmar(tela));
+            }
+            Assert.Equal("41", Reler<Uf>(uf.Handle).Ibge);
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
+
         [Fact]
         public void CampoObrigatorioVazioNaoSalva()
         {
