@@ -59,14 +59,36 @@ namespace DevExpress.XtraEditors
         protected override void OnLoad(EventArgs e)
         {
             if (Modal) opener = Opener(this);
+            if (!dialogsActivated)
+            {
+                Application.Idle += ActivateDialog;
+                Application.AddMessageFilter(new ClickActivates());
+            }
+            dialogsActivated = true;
             base.OnLoad(e);
         }
 
-        /// <summary>The window a dialog or message box is opened from: the active one, else the last one opened that shows.</summary>
+        /// <summary>The window a dialog or message box is opened from: the active one, else the last one opened that shows (no editor's popup).</summary>
         internal static Form Opener(Form dialog)
         {
             return ActiveForm != null && ActiveForm != dialog ? ActiveForm
-                : Application.OpenForms.Cast<Form>().LastOrDefault(f => f != dialog && f.Visible && f.TopLevel);
+                : Application.OpenForms.Cast<Form>().LastOrDefault(f => f != dialog && f.Visible && f.TopLevel && !(f is DevExpress.XtraEditors.Popup.PopupBaseForm));
+        }
+
+        /// <summary>
+        /// A click in a window of the program makes it the active one, which takes the keys, as on Windows: with no window
+        /// manager nothing gave a clicked window the keyboard, so the keys stayed where they were, nowhere once the window that had
+        /// them closed (the PDV's sales window after its login). An editor's popup and a window that a dialog disables are left as they are.
+        /// </summary>
+        sealed class ClickActivates : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                if ((m.Msg == 0x0201 || m.Msg == 0x0204 || m.Msg == 0x0207) && FromChildHandle(m.HWnd)?.TopLevelControl is Form window
+                    && window.Enabled && window != ActiveForm && !(window is DevExpress.XtraEditors.Popup.PopupBaseForm))
+                    Reactivate(window);
+                return false;
+            }
         }
 
         /// <summary>
@@ -82,8 +104,6 @@ namespace DevExpress.XtraEditors
             if (display == null || display == IntPtr.Zero) return;
             lock (X11("XlibLock"))
                 XSetInputFocus(display.Value, form.Handle, 2, IntPtr.Zero);
-            if (!dialogsActivated) Application.Idle += ActivateDialog;
-            dialogsActivated = true;
         }
         static object X11(string field)
         {
@@ -91,15 +111,25 @@ namespace DevExpress.XtraEditors
         }
         static bool dialogsActivated;
 
-        // Once a window has the keys so, a dialog shown (Mono's modal loop: its window on top of Mono's modal windows) takes them,
-        // as on Windows: without a window manager they stayed with the window that had them, which stayed the active form, and
-        // Mono refuses to close a form while another modal form is active.
+        // A dialog shown (Mono's modal loop: its window on top of Mono's modal windows) takes the keys, as on Windows: without a
+        // window manager they stayed with the window that had them, which stayed the active form (Mono refuses to close a form
+        // while another modal form is active), or, at a program's start, went where the pointer was (the PDV's login). Once a
+        // dialog or message box (the program's own or a plain MessageBox) has closed and the keys went with it, the dialog left
+        // below, else the program's active window takes them.
         static void ActivateDialog(object sender, EventArgs e)
         {
-            var modal = X11("ModalWindows") is Stack windows && windows.Count > 0 ? FromHandle((IntPtr)windows.Peek()) as Form : null;
+            int count = X11("ModalWindows") is Stack windows ? windows.Count : 0;
+            var modal = count > 0 ? FromHandle((IntPtr)((Stack)X11("ModalWindows")).Peek()) as Form : null;
             var active = ActiveForm;
-            if (modal != null && active != null && active != modal && modal.Visible) Reactivate(modal);
+            if (modal != null && active != modal && (active != null || count > modals))
+            {
+                if (!modal.Visible) return;
+                Reactivate(modal);
+            }
+            else if (count < modals && active == null) Reactivate(modal ?? Opener(null));
+            modals = count;
         }
+        static int modals;
         [System.Runtime.InteropServices.DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
 
         // Mono's Form.OnLayout lays out an AutoSize form's children only when the layout grows the form; on Windows

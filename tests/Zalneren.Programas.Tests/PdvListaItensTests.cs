@@ -58,9 +58,53 @@ namespace Zalneren.Programas.Tests
             XCloseDisplay(x);
         }
 
+        /// <summary>
+        /// The PDV's start as its Main runs it: the login dialog confirmed, then the sales window, which takes the keys with no
+        /// click (Xvfb has no window manager): a code typed on the X keyboard, the pointer outside the window, goes into its code field.
+        /// </summary>
+        [Fact]
+        public void Pdv_apos_o_login_a_janela_de_vendas_recebe_as_teclas()
+        {
+            typeof(ProgramasTests).GetMethod("ConfigurarPdv", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            using (var tela = new Zalneren.Pdv.FormPdv_v3())
+            using (var login = new Zalneren.Forms.Util.FormUtilLogin())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                IntPtr x = XOpenDisplay(IntPtr.Zero);
+                var laco = new ApplicationContext();
+                var passos = new Queue<Action>(new Action[]
+                {
+                    () => { Tela.Campo<Control>(login, "edtUsuario").Text = "caixa"; Tela.Campo<Control>(login, "edtSenha").Text = "s3nha!"; login.btnConfirmar.PerformClick(); },
+                    () =>
+                    {
+                        XTestFakeMotionEvent(x, -1, 1270, 790, IntPtr.Zero);
+                        foreach (char tecla in "301")
+                        {
+                            byte codigo = XKeysymToKeycode(x, (IntPtr)tecla);
+                            XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+                            XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+                        }
+                        XFlush(x);
+                    },
+                    () => laco.ExitThread(),
+                });
+                timer.Tick += (s, e) => { if (passos.Count > 0 && (login.Visible || tela.Visible)) passos.Dequeue()(); };
+                timer.Start();
+                login.ShowDialog();
+                Assert.True(login.Logado);
+                tela.Show();
+                Application.Run(laco);
+                XCloseDisplay(x);
+                Assert.Equal("301", Tela.Campo<Control>(tela, "edtProduto").Text);
+            }
+        }
+
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
     }
 }
