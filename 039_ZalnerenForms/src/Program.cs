@@ -295,7 +295,9 @@ namespace Zalneren.Forms
                 Log.Error("Exception: " + e.Message);
 
                 // -2147467259 – Connection is closed.
-                if (retornoException.HResult == -2147467259)
+                // An error the database itself reports (a DbException, such as Npgsql's
+                // PostgresException) carries that code too and shows its own message.
+                if (retornoException.HResult == -2147467259 && !(retornoException is System.Data.Common.DbException))
                     return ControlMessage.ShowMessageException(new Exception("O sistema perdeu a conexão com o Banco de Dados. Verifique!!!"));
                 else
                     return ControlMessage.ShowMessageException(retornoException);
