@@ -24,6 +24,7 @@ namespace Zalneren.Trade.Setup
             TradeBanco.CriarPesquisas(Path.Combine(args[6], "Pesquisas.xml"));
             TradeBanco.CriarOrigensIcms();
             TradeBanco.CriarIndicadoresPresenca();
+            TradeBanco.CriarTiposIntegracao();
             TradeBanco.CriarStatusOs();
             TradeBanco.CriarAtualizacao(FileVersionInfo.GetVersionInfo(Path.Combine(args[6], "Trade.exe")).ProductVersion);
             File.Copy(AppConfig(), Path.Combine(args[6], "Trade.exe.config"), true);

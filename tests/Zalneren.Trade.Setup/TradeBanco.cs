@@ -105,6 +105,20 @@ namespace Zalneren.Trade.Setup
         }
 
         /// <summary>
+        /// The integration types (TradeListas "tipoIntegracao", the Tipo list of FormManIntegracoes, read as
+        /// FuncoesBLL.getTradeListasOrderByHandle): each value the code compares Integracoes.TipoIntegracao
+        /// with (the Integrações screen's tabs, the Foods managers' platforms, the sync programs), as its name.
+        /// </summary>
+        public static void CriarTiposIntegracao()
+        {
+            var em = new EntityManagerNHibernate();
+            em.BeginTransaction();
+            foreach (string tipo in new[] { "Reinventt", "iFood", "Zalneren", "JDyC", "ElnoNo", "Pedido Whatsapp", "Delivery Direto", "Ifood Merchant", "Accon Delivery", "anotaAI", "MercadoLivre" })
+                em.Save(new TradeListas { Tipo = "tipoIntegracao", Valor = tipo, Descricao = tipo, Ativo = true });
+            em.CommitTransaction();
+        }
+
+        /// <summary>
         /// The service orders' statuses that the code names by key (FormPesOS, FaturamentoBLL, OsBLL and
         /// the invoicing objects): 1 the initial one, 3 concluded (the one "faturar somente concluído" invoices),
         /// 4 cancelled, 6 invoiced; and by name (FormManOS): "Orçamento" (the initial one), "Executando" (an
