@@ -12,5 +12,6 @@ namespace Zalneren.Entity
         public virtual string Sigla_Uf { get { return string.Format("{0} | {1}", Sigla, Nome); } }
         public virtual string Ibge { get; set; }
         public virtual decimal PartilhaIcmsAliqFcp { get; set; }
+        public virtual bool AuxProc { get; set; }
     }
 }
