@@ -507,7 +507,7 @@ namespace Zalneren.Trade.Tests
     /// The NF-e import (FormRotImpNFe, as the NF-e manager's "Importar NF-es" opens it) through its imported notes: in a
     /// host of its own, as the supplier it registers is also a customer that the other routines (the CT-e web export) list.
     /// </summary>
-    public class ImportacaoNFeTests : IClassFixture<RotinasTests.Banco>
+    public partial class ImportacaoNFeTests : IClassFixture<RotinasTests.Banco>
     {
         private readonly RotinasTests.Banco banco;
 
@@ -523,7 +523,7 @@ namespace Zalneren.Trade.Tests
         /// note types (the settings name the first) and a default item, and in its folder the two-product NF-e from a
         /// supplier of Londrina, whose street type and city the database has: the screen opened, Carregar and Importar.
         /// </summary>
-        private (FormRotImpNFe tela, SigFiliais filial, Tiponota revenda, Itens item) ImpNFeComNotaNaPasta(string numero)
+        private (FormRotImpNFe tela, SigFiliais filial, Tiponota revenda, Itens item) ImpNFeComNotaNaPasta(string numero, Func<string, string> nota = null)
         {
             var em = new EntityManagerBLL();
             if (!em.Consultar<SiglaLogradouro>(s => s.Handle > 0).Any()) em.InsertAutoTransaction(new SiglaLogradouro { Sigla = "R", Descricao = "Rua" });
@@ -538,7 +538,7 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(item);
             string pasta = RotinasTests.Pasta("impnfe" + numero), chave = "41261211222333000181550010000" + numero + "1000012345";
             em.InsertAutoTransaction(new ConfigNfe { FilHandle = filial, ImpNFeDiretorio = pasta, ImpNFeHandleTipoNota = compra.Handle, ImpNFeHandleItemPadrao = item.Handle, ReceitaAmbiente = "HOMOLOGAÇÃO", ReceitaModo = "NORMAL", ReceitaVersaoManual = "4.00" });
-            File.WriteAllText(Path.Combine(pasta, chave + "-nfe.xml"), RotinasTests.NotaDeCompra(chave).Replace("98765432000198", "11222333000181").Replace("4106902", "4113700"));
+            File.WriteAllText(Path.Combine(pasta, chave + "-nfe.xml"), (nota ?? (x => x))(RotinasTests.NotaDeCompra(chave).Replace("98765432000198", "11222333000181").Replace("4106902", "4113700")));
             Zalneren.Forms.Program.editarCaixaAlta = "NÃO";
             var tela = new FormRotImpNFe { _filial = filial };
             RotinasTests.Abrir(tela);
