@@ -118,8 +118,9 @@ namespace DevExpress.XtraEditors
         // below, else the program's active window takes them.
         static void ActivateDialog(object sender, EventArgs e)
         {
-            int count = X11("ModalWindows") is Stack windows ? windows.Count : 0;
-            var modal = count > 0 ? FromHandle((IntPtr)((Stack)X11("ModalWindows")).Peek()) as Form : null;
+            var windows = X11("ModalWindows") as Stack;
+            int count = windows?.Count ?? 0;
+            var modal = count > 0 ? FromHandle((IntPtr)windows.Peek()) as Form : null;
             var active = ActiveForm;
             if (modal != null && active != modal && (active != null || count > modals))
             {
@@ -1264,11 +1265,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Multi-line text editor.</summary>
     public partial class MemoEdit : TextEdit
     {
-        public MemoEdit()
-        {
-            textBox.Multiline = true;
-            OnPropertiesChanged();
-        }
+        public MemoEdit() { textBox.Multiline = true; OnPropertiesChanged(); }
         // Mono gives a text box, as its handle is made, the height last asked of it while it was one line high (the
         // editor's first 20 pixels): the text box is laid out again then, so that a docked or sized memo is filled by its lines.
         protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
