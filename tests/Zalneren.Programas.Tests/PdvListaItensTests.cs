@@ -88,7 +88,10 @@ namespace Zalneren.Programas.Tests
                     },
                     () => laco.ExitThread(),
                 });
-                timer.Tick += (s, e) => { if (passos.Count > 0 && (login.Visible || tela.Visible)) passos.Dequeue()(); };
+                // Once the login has closed, the keys are typed when the sales window is the active one, as a user types once
+                // it shows (at most 2 s later).
+                int espera = 0;
+                timer.Tick += (s, e) => { if (passos.Count > 0 && (login.Visible || tela.Visible && (System.Windows.Forms.Form.ActiveForm == tela || ++espera > 10))) passos.Dequeue()(); };
                 timer.Start();
                 login.ShowDialog();
                 Assert.True(login.Logado);
