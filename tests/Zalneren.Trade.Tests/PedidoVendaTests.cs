@@ -30,6 +30,7 @@ namespace Zalneren.Trade.Tests
         private static Condicoes condicaoCliente;
         private static Uf parana;
         private static Itens parafuso, porca;
+        private static PreOrcamento preOrcamento;
 
         public PedidoVendaTests()
         {
@@ -192,6 +193,19 @@ namespace Zalneren.Trade.Tests
                                     telaPedido.Close();
                             }));
                         }
+                        else if (tela is Zalneren.Forms.Forms.Rotina.FormRotBuscaPreOrcamento busca)
+                        {
+                            if (busca.Tag != null)
+                                continue;
+                            busca.Tag = "escolhido";
+                            // The pre-budget typed by its key: its items load ticked; then Confirmar.
+                            busca.BeginInvoke(new Action(() =>
+                            {
+                                Tela.Campo<Control>(busca, "lkpPreOrcamento").Text = preOrcamento.Handle.ToString();
+                                Tela.Chamar(busca, "lkpPreOrcamento_Leave", busca, EventArgs.Empty);
+                                Tela.Chamar(busca, "btnConfirmar_Click", busca, EventArgs.Empty);
+                            }));
+                        }
                         else if (tela is Zalneren.Forms.Forms.Rotina.FormRotCancelarPedido cancelamento)
                         {
                             if (cancelamento.Tag != null)
@@ -298,6 +312,54 @@ namespace Zalneren.Trade.Tests
             totalNaTela = 0;
             Dirigir("Alterar", new (string, decimal)[0], tela => totalNaTela = (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotal").EditValue);
             Assert.Equal(162m, totalNaTela);
+        }
+
+        /// <summary>
+        /// A new order of a type with its own cost centre: F6 opens Busca Pré-Orçamento, a pre-budget of
+        /// the customer with another cost centre, an observation and two items, loaded and confirmed.
+        /// The dialog's close clears the session; the order takes the pre-budget's customer, cost
+        /// centre, observation and items (issue 131, item 1) and is saved with them.
+        /// </summary>
+        [Fact]
+        public void PreOrcamentoTrazidoPeloF6AoNovoPedido()
+        {
+            var em = new EntityManagerBLL();
+            var centroDoTipo = new LgCentcust { NCdCCusto = 40, CDsCCusto = "ADMINISTRATIVO", LAtivo = true };
+            var centro = new LgCentcust { NCdCCusto = 41, CDsCCusto = "VENDAS", LAtivo = true };
+            em.InsertAutoTransaction(centroDoTipo);
+            em.InsertAutoTransaction(centro);
+            var tipoComCentro = new Tipopedido { Descricao = "VENDA CC", FilHandle = GlobalConfig.Config.FilHandle, TnoHandle = tipoPedido.TnoHandle, Modelo = tipoPedido.Modelo,
+                TabHandle = tipoPedido.TabHandle, Preco = "1", VerificaComissao = 1, Condicao = 1, CndHandle = condicao, Frete = "CIF", LgCcHandle = centroDoTipo };
+            em.InsertAutoTransaction(tipoComCentro);
+            preOrcamento = new PreOrcamento { PesHandle = cliente, LgCentcust = centro, UnidadeBasica = "ENTREGAR PELA MANHA", Data = DateTime.Today };
+            em.InsertAutoTransaction(preOrcamento);
+            foreach (var (item, quantidade) in new[] { (parafuso, 2m), (porca, 3m) })
+                em.InsertAutoTransaction(new PreOrcamentoItens { HandlePreOrcamento = preOrcamento, IteHandle = item, ItemDescricao = item.Descricao, ItemQuant = quantidade });
+            em.Clear();
+            (string, string, string, int) naTela = default;
+            var mensagens = Dirigir("Incluir", new (string, decimal)[0], tela =>
+            {
+                Tela.Chamar(tela, "lkpFilial_Leave", tela, EventArgs.Empty);
+                Tela.Campo<Control>(tela, "lkpTipoPedido").Text = tipoComCentro.Handle.ToString();
+                Tela.Chamar(tela, "lkpTipoPedido_Leave", tela, EventArgs.Empty);
+                Tela.Chamar(tela, "FormManPedido_KeyDown", tela, new KeyEventArgs(Keys.F6));
+                naTela = (Tela.Campo<Control>(tela, "lkpPessoa").Text, Tela.Campo<Control>(tela, "lkpCentroCusto").Text, Tela.Campo<Control>(tela, "edtObs1").Text,
+                    Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwItens").RowCount);
+            });
+            Assert.DoesNotContain(mensagens, m => m.StartsWith("Ocorreu um erro"));
+            Assert.Equal((cliente.Codigo_Nome_Documento, "41 | VENDAS", "ENTREGAR PELA MANHA", 2), naTela);
+            em.Clear();
+            var pedido = em.Consultar<GPedidos>(p => p.TpedHandle.Handle == tipoComCentro.Handle).ToList().Single();
+            try
+            {
+                Assert.Equal((cliente.Handle, centro.Handle, "ENTREGAR PELA MANHA", 162m), (pedido.PesHandle.Handle, pedido.LgCcHandle.Handle, pedido.Obs1, pedido.Total));
+                Assert.Equal(new[] { ("PARAFUSO", 2m), ("PORCA", 3m) },
+                    em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().OrderBy(i => i.Handle).Select(i => (i.IteHandle.Descricao, i.ItemQuant)));
+            }
+            finally
+            {
+                new PedidoBLL().ExcluirPedido(pedido.Handle, "maria");
+            }
         }
 
         /// <summary>
