@@ -53,6 +53,8 @@ namespace Zalneren.Entity
         public virtual string ImpnfeModeloOrigIcms { get; set; }
         public virtual decimal VSeg { get; set; }
         public virtual string TipoFator { get; set; }
+        /// <summary>The factor type as FormRotImpNfeManFator names it: "1" divides, else it multiplies (as p_ImportarNFe reads it).</summary>
+        public virtual string TipoFatorStr { get { return TipoFator == "1" ? "Divide" : "Multiplica"; } }
         public virtual string Cest { get; set; }
         public virtual decimal VTotTrib { get; set; }
         public virtual int? HandleItem { get; set; }
