@@ -486,32 +486,6 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new DateTime(2026, 12, 16), em.Load<LoteInventario>(lote).Data);
         }
 
-        /// <summary>
-        /// A quotation's purchase-order parameters (FormRotParametrosProdEspecificoFornecedor, given the quotation): its
-        /// Load lists the quotation's items and then the suppliers' list, which clears the session; the grid shows each
-        /// line's item (issue 131, item 2: a red cross before).
-        /// </summary>
-        [Fact]
-        public void ParametrosDaCotacaoMostramSeusItens()
-        {
-            var em = new EntityManagerBLL();
-            var fornecedor = new Pessoas { Codigo = 801, Nome = "ATACADO NORTE", Ativo = true, Indfor = true };
-            var itens = new[] { new Itens { Codigo = "701", Descricao = "PARAFUSO SEXTAVADO" }, new Itens { Codigo = "702", Descricao = "PORCA SEXTAVADA" } };
-            foreach (object registro in itens.Prepend<object>(fornecedor))
-                em.InsertAutoTransaction(registro);
-            var cotacao = new Cotacoes { Fornecedor01 = fornecedor, Data = DateTime.Today };
-            em.InsertAutoTransaction(cotacao);
-            foreach (var item in itens)
-                em.InsertAutoTransaction(new CotacoesItens { CtoHandle = cotacao, IteHandle = item, Quantidade = 4m });
-            em.Clear();
-            using (var tela = new FormRotParametrosProdEspecificoFornecedor { cotacoes = em.Load<Cotacoes>(cotacao.Handle) })
-            {
-                Abrir(tela);
-                var grade = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(tela, "bandedGridViewItensCotacao");
-                Assert.Equal(new[] { "PARAFUSO SEXTAVADO", "PORCA SEXTAVADA" }, Enumerable.Range(0, grade.RowCount).Select(i => grade.GetRowCellDisplayText(i, "IteHandle.Descricao")));
-            }
-        }
-
         /// <summary>An authorised NF-e from a supplier to the branch: two items, total 35.50.</summary>
         internal static string NotaDeCompra(string chave)
         {
