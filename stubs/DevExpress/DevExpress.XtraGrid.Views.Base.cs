@@ -530,6 +530,10 @@ namespace DevExpress.XtraGrid.Views.Base
         // ---- data binding ----
         protected override void OnDataSourceChanged()
         {
+            // An open cell edit is ended on the row it was opened on before the new list is bound, as the suite's grid
+            // ends it; left open, it was posted later into the new list's row of the same index.
+            if (activeEditor != null) HideInPlace(true, false);
+            if (Active && GridControl.InnerGrid.IsCurrentCellInEditMode) GridControl.InnerGrid.EndEdit();
             if (bindingList != null) bindingList.ListChanged -= OnListChanged;
             list = GridControl?.GetList();
             bindingList = list as IBindingList;
