@@ -103,8 +103,10 @@ namespace Zalneren.Forms.Forms.Rotina
             if (item == null || !(gvItens.FocusedColumn?.Tag is int fornecedor)) return;
             using (FormRotInfoCotacao form = new FormRotInfoCotacao { cotacoesItens = item, tipoFornecedor = fornecedor })
             {
+                // The details are stored on the row's own item, which the row shows again; the prices typed on the
+                // other rows and not yet stored stay on their items.
                 if (form.ShowDialog() == DialogResult.OK)
-                    CarregarItens();
+                    gvItens.RefreshData();
             }
         }
     }
