@@ -22,8 +22,8 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
-        /// Prices typed for two items, the details of the first opened by a double click on its supplier's cell (its
-        /// edit open) and confirmed: each item keeps its own prices on the sheet and Gravar Preços stores them.
+        /// Prices typed for two items, the details of the first opened by a double click on its supplier's cell and
+        /// confirmed: each item keeps its own prices on the sheet and Gravar Preços stores them.
         /// </summary>
         [Fact]
         public void PrecosDigitadosFicamNosSeusItensAposOsDetalhes()
@@ -79,18 +79,15 @@ namespace Zalneren.Trade.Tests
                 // its second opens the cell's edit and raises the view's DoubleClick.
                 passos.Enqueue(() => { Clicar(Celula("5301", "IteHandle.Codigo")); return true; });
                 passos.Enqueue(() => { Clicar(Celula("5301", "Preco01"), 2); return true; });
-                bool editandoNosDetalhes = false;
                 passos.Enqueue(() =>
                 {
                     var detalhes = Application.OpenForms.OfType<FormRotInfoCotacao>().FirstOrDefault(f => f.Visible);
                     if (detalhes == null) return false;
-                    editandoNosDetalhes = grade.IsCurrentCellInEditMode;
                     Clicar(detalhes.btnConfirmar.PointToScreen(new System.Drawing.Point(detalhes.btnConfirmar.Width / 2, detalhes.btnConfirmar.Height / 2)));
                     return true;
                 });
                 passos.Enqueue(() => !Application.OpenForms.OfType<FormRotInfoCotacao>().Any());
                 var mostrados = new List<(string, decimal, decimal, decimal, decimal)>();
-                string editando = null;
                 passos.Enqueue(() =>
                 {
                     for (int h = 0; h < view.RowCount; h++)
@@ -98,7 +95,6 @@ namespace Zalneren.Trade.Tests
                         var item = (CotacoesItens)view.GetRow(h);
                         mostrados.Add((item.IteHandle.Codigo, item.Preco01, item.Preco11, item.Preco02, item.Preco12));
                     }
-                    if (grade.IsCurrentCellInEditMode) editando = ((CotacoesItens)view.GetRow(grade.CurrentCell.RowIndex)).IteHandle.Codigo;
                     var gravar = Tela.Campo<Control>(tela, "btnGravar");
                     Clicar(gravar.PointToScreen(new System.Drawing.Point(gravar.Width / 2, gravar.Height / 2)));
                     return true;
@@ -130,9 +126,6 @@ namespace Zalneren.Trade.Tests
                 }
                 XCloseDisplay(x);
 
-                // The details were opened with the cell's edit open; left open, it stays on its item's row.
-                Assert.True(editandoNosDetalhes);
-                Assert.Contains(editando, new[] { null, "5301" });
                 Assert.Equal(new[] { ("5301", 4.20m, 0m, 0m, 0m), ("5302", 7.90m, 8m, 8.20m, 8.15m) }, mostrados.OrderBy(m => m.Item1));
                 Assert.Equal(new[] { "Processo executado com sucesso." }, mensagens);
             }

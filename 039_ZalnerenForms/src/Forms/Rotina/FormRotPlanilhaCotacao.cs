@@ -101,6 +101,8 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             CotacoesItens item = gvItens.GetFocusedRow() as CotacoesItens;
             if (item == null || !(gvItens.FocusedColumn?.Tag is int fornecedor)) return;
+            // A price typed in the cell goes to its item before the details show it; the details then stand.
+            gvItens.CloseEditor();
             using (FormRotInfoCotacao form = new FormRotInfoCotacao { cotacoesItens = item, tipoFornecedor = fornecedor })
             {
                 // The details are stored on the row's own item, which the row shows again; the prices typed on the
