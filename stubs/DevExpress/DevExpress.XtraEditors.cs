@@ -273,6 +273,8 @@ namespace DevExpress.XtraEditors
         public new bool Focus() { return button.Focus(); }
         public new bool Focused { get { return button.Focused; } }
         public bool AllowFocus { get { return button.TabStop; } set { button.TabStop = value; } }
+        /// <summary>The button inside is the tab stop: it is one while this button's TabStop is set.</summary>
+        protected override void OnTabStopChanged(EventArgs e) { base.OnTabStopChanged(e); button.TabStop = TabStop; }
 
         public DialogResult DialogResult { get { return dialogResult; } set { dialogResult = value; button.DialogResult = value; } }
         public void NotifyDefault(bool value) { button.NotifyDefault(value); }
@@ -580,8 +582,38 @@ namespace DevExpress.XtraEditors
             properties.RaiseEditValueChanged(this);
         }
 
+        /// <summary>
+        /// As the suite's editors, an editor is one tab stop, itself, in its place in the order while its TabStop is set: the
+        /// control inside it that takes the keys (its text box, its check box, a radio group's chosen button) is none, and the
+        /// focus given to the editor (Tab, Enter, code) goes on to that control. Shift+Tab from that control, which reaches the
+        /// editor itself, goes on to the control before the editor.
+        /// </summary>
+        protected void TeclasEm(Control controle)
+        {
+            teclas = controle;
+            if (controle != null) controle.TabStop = false;
+        }
+        Control teclas;
+        protected override void Select(bool directed, bool forward)
+        {
+            if (directed && teclas != null && ContainsFocus) FindForm()?.SelectNextControl(this, false, true, true, true);
+            else base.Select(directed, forward);
+        }
+        /// <summary>Mono raises the editor's Enter again as the focus goes on into it: the editor has had its Enter and no focus events.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            if (teclas == null || !Focused || !teclas.CanFocus) { base.OnGotFocus(e); return; }
+            repassando = true;
+            try { teclas.Focus(); }
+            finally { repassando = false; }
+        }
+        bool repassando;
+        protected override void OnLostFocus(EventArgs e) { if (!repassando) base.OnLostFocus(e); }
+        /// <summary>Focuses the editor, the control inside it taking the keys: true when the editor then holds the focus.</summary>
+        public new bool Focus() { base.Focus(); return ContainsFocus; }
+
         protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this); }
-        protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this); }
+        protected override void OnEnter(EventArgs e) { if (repassando) return; base.OnEnter(e); properties.RaiseEnter(this); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this); }
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); properties.RaiseKeyDown(this, e); }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); properties.RaiseKeyPress(this, e); }
@@ -637,6 +669,7 @@ namespace DevExpress.XtraEditors
         {
             textBox = new TextBox { Dock = DockStyle.Fill, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             Controls.Add(textBox);
+            TeclasEm(textBox);
             Size = new Size(100, 20);
             textBox.TextChanged += (s, e) => { if (!updatingText) OnTextBoxChanged(); };
             textBox.KeyDown += (s, e) => OnKeyDown(e);
@@ -800,6 +833,7 @@ namespace DevExpress.XtraEditors
             if (buttonPanel == null) return;
             textBox.ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
             textBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
+            TeclasEm(Properties.TextEditStyle != TextEditStyles.HideTextEditor ? textBox : null);
             RebuildButtons();
         }
 
@@ -1293,6 +1327,7 @@ namespace DevExpress.XtraEditors
         {
             box = new CheckBox { Dock = DockStyle.Fill, AutoSize = false };
             Controls.Add(box);
+            TeclasEm(box);
             Size = new Size(100, 20);
             box.CheckStateChanged += (s, e) =>
             {
@@ -1303,8 +1338,6 @@ namespace DevExpress.XtraEditors
             box.Click += (s, e) => OnClick(e);
             box.KeyDown += (s, e) => OnKeyDown(e);
             box.KeyPress += (s, e) => OnKeyPress(e);
-            box.Enter += (s, e) => OnEnter(e);
-            box.Leave += (s, e) => OnLeave(e);
             SetEditValue(Properties.ValueUnchecked, true);
             OnPropertiesChanged();
         }
@@ -1377,6 +1410,8 @@ namespace DevExpress.XtraEditors
             syncing = true;
             try { int i = SelectedIndex; for (int k = 0; k < panel.Controls.Count; k++) ((RadioButton)panel.Controls[k]).Checked = k == i; }
             finally { syncing = false; }
+            // The chosen item's button takes the keys when the group has the focus; with none chosen, the group itself.
+            TeclasEm(SelectedIndex >= 0 && SelectedIndex < panel.Controls.Count ? panel.Controls[SelectedIndex] : null);
         }
         protected internal override void OnPropertiesChanged()
         {

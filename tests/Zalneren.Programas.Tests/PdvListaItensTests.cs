@@ -102,12 +102,67 @@ namespace Zalneren.Programas.Tests
             }
         }
 
+        /// <summary>
+        /// The PDV's login as a cashier types it on the X keyboard: a click in Usuário, the user, Tab, the password (the caret
+        /// then in Senha's text), Alt+C: logged in.
+        /// </summary>
+        [Fact]
+        public void Pdv_login_digitado_com_Tab_entre_usuario_e_senha()
+        {
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            void Tecla(uint simbolo, uint modificador = 0)
+            {
+                uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = modificador == 0 ? 0u : XKeysymToKeycode(x, (IntPtr)modificador);
+                if (mod != 0) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
+                XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+                XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+                if (mod != 0) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
+            }
+            // A character on a key's shifted level (the "!" of "s3nha!") is typed with Shift.
+            void Digitar(string texto) { foreach (char c in texto) Tecla(c, XKeycodeToKeysym(x, XKeysymToKeycode(x, (IntPtr)c), 0) == (IntPtr)c ? 0u : 0xffe1); }
+            Zalneren.Forms.Util.FormUtilLogin login = null;
+            var passos = new Queue<Action>(new Action[]
+            {
+                () =>
+                {
+                    var usuario = Tela.Campo<Control>(login, "edtUsuario");
+                    var ponto = usuario.PointToScreen(new System.Drawing.Point(usuario.Width / 2, usuario.Height / 2));
+                    XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
+                    XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
+                    XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+                },
+                () => Digitar("caixa"),
+                () => Tecla(0xff09), // Tab
+                () => Digitar("s3nha!"),
+                () => Tecla('c', 0xffe9), // Alt_L
+            });
+            using (login = new Zalneren.Forms.Util.FormUtilLogin())
+            using (var timer = new Timer { Interval = 300 })
+            {
+                // The keys are typed once the login is the active window; a window left open (a message box) is closed 3 s later.
+                int espera = 0;
+                timer.Tick += (s, e) =>
+                {
+                    if (passos.Count > 0) { if (System.Windows.Forms.Form.ActiveForm == login || ++espera > 10) { passos.Dequeue()(); XFlush(x); } }
+                    else if (++espera > 20)
+                        foreach (var janela in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) janela.Close();
+                };
+                timer.Start();
+                login.ShowDialog();
+                XCloseDisplay(x);
+                Assert.Equal("s3nha!", Tela.Campo<Control>(login, "edtSenha").Text);
+                Assert.True(login.Logado);
+            }
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XKeycodeToKeysym(IntPtr display, byte tecla, int indice);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
         [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
         [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
     }
 }

@@ -131,6 +131,56 @@ namespace Zalneren.Trade.Tests
             Assert.Equal("41", Reler<Uf>(uf.Handle).Ibge);
         }
 
+        /// <summary>
+        /// A new UF, as its search's Incluir opens it (a dialog), typed on the X keyboard with no click: each field's text then
+        /// Enter, which the screen turns into Tab, the caret then in the next field's text; Alt+O confirms. The state is stored as typed.
+        /// </summary>
+        [Fact]
+        public void UfIncluidaDigitandoComEnterEntreOsCampos()
+        {
+            new EntityManagerBLL().InsertAutoTransaction(new Pais { Codigo = "600", Nome = "Paraguai", Ibge = "5860" });
+            var usuario = GlobalUsuario.Usuario;
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            void Tecla(uint simbolo, uint modificador = 0)
+            {
+                uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = modificador == 0 ? 0u : XKeysymToKeycode(x, (IntPtr)modificador);
+                if (mod != 0) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
+                XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+                XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+                if (mod != 0) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
+            }
+            var passos = new Queue<Action>();
+            foreach (var campo in new[] { "Santa Catarina", "SC", "Paraguai", "42" })
+                passos.Enqueue(() =>
+                {
+                    foreach (char c in campo) Tecla(char.ToLower(c), char.IsUpper(c) ? 0xffe1u : 0); // Shift_L
+                    Tecla(0xff0d); // Return
+                });
+            passos.Enqueue(() => Tecla('o', 0xffe9)); // Alt_L
+            using (var tela = new FormManUF { Operation = OperationForm.Insert })
+            using (var timer = new Timer { Interval = 300 })
+            {
+                // The keys are typed once the dialog is the active window; a screen left open (a message box) is closed 3 s later.
+                int espera = 0;
+                timer.Tick += (s, e) =>
+                {
+                    if (passos.Count > 0) { if (System.Windows.Forms.Form.ActiveForm == tela || ++espera > 10) { passos.Dequeue()(); XFlush(x); } }
+                    else if (++espera > 20)
+                    {
+                        foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != tela).ToList()) caixa.Close();
+                        tela.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                timer.Start();
+                try { Assert.Equal(DialogResult.OK, tela.ShowDialog()); }
+                finally { GlobalUsuario.Usuario = usuario; }
+            }
+            XCloseDisplay(x);
+            var uf = new EntityManagerBLL().Consultar<Uf>(u => u.Sigla == "SC").Single();
+            Assert.Equal(new[] { "SANTA CATARINA", "Paraguai", "42" }, new[] { uf.Nome.ToUpper(), uf.PaiHandle.Nome, uf.Ibge });
+        }
+
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
