@@ -588,32 +588,32 @@ namespace DevExpress.XtraEditors
         /// focus given to the editor (Tab, Enter, code) goes on to that control. Shift+Tab from that control, which reaches the
         /// editor itself, goes on to the control before the editor.
         /// </summary>
-        protected void TeclasEm(Control controle)
+        protected void KeysGoTo(Control control)
         {
-            teclas = controle;
-            if (controle != null) controle.TabStop = false;
+            keysControl = control;
+            if (control != null) control.TabStop = false;
         }
-        Control teclas;
+        Control keysControl;
         protected override void Select(bool directed, bool forward)
         {
-            if (directed && teclas != null && ContainsFocus) FindForm()?.SelectNextControl(this, false, true, true, true);
+            if (directed && keysControl != null && ContainsFocus) FindForm()?.SelectNextControl(this, false, true, true, true);
             else base.Select(directed, forward);
         }
         /// <summary>Mono raises the editor's Enter again as the focus goes on into it: the editor has had its Enter and no focus events.</summary>
         protected override void OnGotFocus(EventArgs e)
         {
-            if (teclas == null || !Focused || !teclas.CanFocus) { base.OnGotFocus(e); return; }
-            repassando = true;
-            try { teclas.Focus(); }
-            finally { repassando = false; }
+            if (keysControl == null || !Focused || !keysControl.CanFocus) { base.OnGotFocus(e); return; }
+            passingOn = true;
+            try { keysControl.Focus(); }
+            finally { passingOn = false; }
         }
-        bool repassando;
-        protected override void OnLostFocus(EventArgs e) { if (!repassando) base.OnLostFocus(e); }
+        bool passingOn;
+        protected override void OnLostFocus(EventArgs e) { if (!passingOn) base.OnLostFocus(e); }
         /// <summary>Focuses the editor, the control inside it taking the keys: true when the editor then holds the focus.</summary>
         public new bool Focus() { base.Focus(); return ContainsFocus; }
 
         protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this); }
-        protected override void OnEnter(EventArgs e) { if (repassando) return; base.OnEnter(e); properties.RaiseEnter(this); }
+        protected override void OnEnter(EventArgs e) { if (passingOn) return; base.OnEnter(e); properties.RaiseEnter(this); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this); }
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); properties.RaiseKeyDown(this, e); }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); properties.RaiseKeyPress(this, e); }
@@ -669,7 +669,7 @@ namespace DevExpress.XtraEditors
         {
             textBox = new TextBox { Dock = DockStyle.Fill, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             Controls.Add(textBox);
-            TeclasEm(textBox);
+            KeysGoTo(textBox);
             Size = new Size(100, 20);
             textBox.TextChanged += (s, e) => { if (!updatingText) OnTextBoxChanged(); };
             textBox.KeyDown += (s, e) => OnKeyDown(e);
@@ -833,7 +833,7 @@ namespace DevExpress.XtraEditors
             if (buttonPanel == null) return;
             textBox.ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
             textBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
-            TeclasEm(Properties.TextEditStyle != TextEditStyles.HideTextEditor ? textBox : null);
+            KeysGoTo(Properties.TextEditStyle != TextEditStyles.HideTextEditor ? textBox : null);
             RebuildButtons();
         }
 
@@ -1327,7 +1327,7 @@ namespace DevExpress.XtraEditors
         {
             box = new CheckBox { Dock = DockStyle.Fill, AutoSize = false };
             Controls.Add(box);
-            TeclasEm(box);
+            KeysGoTo(box);
             Size = new Size(100, 20);
             box.CheckStateChanged += (s, e) =>
             {
@@ -1411,7 +1411,7 @@ namespace DevExpress.XtraEditors
             try { int i = SelectedIndex; for (int k = 0; k < panel.Controls.Count; k++) ((RadioButton)panel.Controls[k]).Checked = k == i; }
             finally { syncing = false; }
             // The chosen item's button takes the keys when the group has the focus; with none chosen, the group itself.
-            TeclasEm(SelectedIndex >= 0 && SelectedIndex < panel.Controls.Count ? panel.Controls[SelectedIndex] : null);
+            KeysGoTo(SelectedIndex >= 0 && SelectedIndex < panel.Controls.Count ? panel.Controls[SelectedIndex] : null);
         }
         protected internal override void OnPropertiesChanged()
         {
