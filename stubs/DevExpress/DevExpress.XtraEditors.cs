@@ -84,12 +84,17 @@ namespace DevExpress.XtraEditors
         {
             public bool PreFilterMessage(ref Message m)
             {
-                if ((m.Msg == 0x0201 || m.Msg == 0x0204 || m.Msg == 0x0207) && FromChildHandle(m.HWnd)?.TopLevelControl is Form window
-                    && window.Enabled && window != ActiveForm && !(window is DevExpress.XtraEditors.Popup.PopupBaseForm))
+                var target = m.HWnd;
+                if (m.Msg == 0x0202 || m.Msg == 0x0205 || m.Msg == 0x0208) presses.RemoveAll(p => p.window == target);
+                if (m.Msg != 0x0201 && m.Msg != 0x0204 && m.Msg != 0x0207) return false;
+                presses.Add((target, (X11("ModalWindows") as Stack)?.Count ?? 0));
+                if (FromChildHandle(m.HWnd)?.TopLevelControl is Form window && window.Enabled && window != ActiveForm && !(window is DevExpress.XtraEditors.Popup.PopupBaseForm))
                     Reactivate(window);
                 return false;
             }
         }
+        // The windows pressed whose button has not come up to them, with the number of dialogs open at the press.
+        static readonly System.Collections.Generic.List<(IntPtr window, int dialogs)> presses = new System.Collections.Generic.List<(IntPtr window, int dialogs)>();
 
         /// <summary>
         /// Gives the window system's keyboard focus back to the window a dialog or message box was opened from once it has
@@ -116,10 +121,19 @@ namespace DevExpress.XtraEditors
         // while another modal form is active), or, at a program's start, went where the pointer was (the PDV's login). Once a
         // dialog or message box (the program's own or a plain MessageBox) has closed and the keys went with it, the dialog left
         // below, else the program's active window takes them.
+        // A control whose press opened a dialog (the field it left, a handler) takes the mouse once the dialog has closed, its
+        // button already up: Mono kept it there, so the next click went to that control wherever it was made, the keys with it;
+        // Windows takes none once the button came up, so that click acts as any. Once a press has been handled (no dialog open
+        // above it), a mouse so kept goes back.
         static void ActivateDialog(object sender, EventArgs e)
         {
             var windows = X11("ModalWindows") as Stack;
             int count = windows?.Count ?? 0;
+            foreach (var press in presses.Where(p => p.dialogs >= count).ToList())
+            {
+                if (FromHandle(press.window) is Control clicked && clicked.Capture && MouseButtons == MouseButtons.None) clicked.Capture = false;
+                presses.Remove(press);
+            }
             var modal = count > 0 ? FromHandle((IntPtr)windows.Peek()) as Form : null;
             var active = ActiveForm;
             if (modal != null && active != modal && (active != null || count > modals))

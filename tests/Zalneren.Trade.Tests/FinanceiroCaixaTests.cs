@@ -212,9 +212,9 @@ namespace Zalneren.Trade.Tests
     }
 
     /// <summary>
-    /// The finance include screen with a cheque document type: the bank and number typed on its
+    /// The finance include screen (Gerar Documentos) with a cheque document type: the bank and number typed on its
     /// Cheque tab, hidden until the type is chosen, go into the instalments and the documents'
-    /// cheques (RpCheque), numbered on per instalment.
+    /// cheques (RpCheque), numbered on per instalment; a field clicked once a dialog has closed takes the keys.
     /// </summary>
     public class InclusaoChequeTests : IClassFixture<BancoPesquisaFixture>
     {
@@ -346,5 +346,64 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { (Vencimento(30), 100m), (Vencimento(60), 100m) }, em.Consultar<Recpag>(r => r.PesHandle.Handle == cliente.Handle).ToList().OrderBy(r => r.DtVenc)
                 .Select(r => (r.DtVenc.Date, r.Valor)));
         }
+
+        /// <summary>
+        /// A click on Documento leaves Valor Total, whose Leave opens the entry line dialog under that click; the dialog closed by
+        /// its Sair, a click on Nota nº and keys typed on the X keyboard go there, not to Documento.
+        /// </summary>
+        [Fact]
+        public void CampoClicadoAposODialogoRecebeAsTeclas()
+        {
+            using (var tela = new FormManFinanceiroInc { Operation = OperationForm.Insert })
+            using (var timer = new Timer { Interval = 200 })
+            {
+                tela.Show();
+                Application.DoEvents();
+                Focar(tela, "edtTotal").Text = "900";
+                var documento = Tela.Campo<Control>(tela, "edtDocumento");
+                var nota = Tela.Campo<Control>(tela, "edtNotaNumero");
+                IntPtr x = XOpenDisplay(IntPtr.Zero);
+                void Clicar(Control campo)
+                {
+                    var ponto = campo.PointToScreen(new System.Drawing.Point(4, campo.Height / 2));
+                    XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
+                    XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
+                    XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+                    XFlush(x);
+                }
+                // One step a tick: the dialog's Sair clicked once it shows, Nota nº once it has closed.
+                FormManFinTempMovimentos Dialogo() => Application.OpenForms.OfType<FormManFinTempMovimentos>().FirstOrDefault(f => f.Visible);
+                var passos = new Queue<Func<bool>>(new Func<bool>[]
+                {
+                    () => { Clicar(documento); return true; },
+                    () => { if (Dialogo() == null) return false; Clicar(Dialogo().btnFechar); return true; },
+                    () => { if (Dialogo() != null) return false; Clicar(nota); return true; },
+                    () =>
+                    {
+                        foreach (char tecla in "77")
+                        {
+                            XTestFakeKeyEvent(x, XKeysymToKeycode(x, (IntPtr)tecla), true, IntPtr.Zero);
+                            XTestFakeKeyEvent(x, XKeysymToKeycode(x, (IntPtr)tecla), false, IntPtr.Zero);
+                        }
+                        XFlush(x);
+                        return true;
+                    },
+                });
+                var laco = new ApplicationContext();
+                timer.Tick += (s, e) => { if (passos.Count == 0) laco.ExitThread(); else if (passos.Peek()()) passos.Dequeue(); };
+                timer.Start();
+                Application.Run(laco);
+                XCloseDisplay(x);
+                Assert.Equal((string.Empty, "77"), (documento.Text, nota.Text));
+            }
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
     }
 }
