@@ -70,10 +70,11 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
         StringComparison Comparison { get { return CaseSensitive ? StringComparison.CurrentCulture : StringComparison.CurrentCultureIgnoreCase; } }
 
-        /// <summary>Equal when the same, or when the rule's value converted to the value's type is equal, or as texts.</summary>
+        /// <summary>Equal when the same, or when the rule's value converted to the value's type is equal, or as texts; an empty text is nothing, as null.</summary>
         bool AreEqual(object value, object ruleValue)
         {
             if (ruleValue == DBNull.Value) ruleValue = null;
+            if ("".Equals(value)) value = null;
             if (value == null || ruleValue == null) return value == null && (ruleValue == null || Convert.ToString(ruleValue) == "");
             if (Equals(value, ruleValue)) return true;
             var converted = ConvertTo(ruleValue, value.GetType());

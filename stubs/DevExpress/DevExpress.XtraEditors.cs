@@ -599,8 +599,8 @@ namespace DevExpress.XtraEditors
         /// <summary>
         /// As the suite's editors, an editor is one tab stop, itself, in its place in the order while its TabStop is set: the
         /// control inside it that takes the keys (its text box, its check box, a radio group's chosen button) is none, and the
-        /// focus given to the editor (Tab, Enter, code) goes on to that control. Shift+Tab from that control, which reaches the
-        /// editor itself, goes on to the control before the editor.
+        /// focus given to the editor (Tab, Enter, code) goes on to that control; an editor that holds the focus keeps it when
+        /// selected again (its container selecting its first control, the only tab stop of a screen).
         /// </summary>
         protected void KeysGoTo(Control control)
         {
@@ -610,8 +610,23 @@ namespace DevExpress.XtraEditors
         Control keysControl;
         protected override void Select(bool directed, bool forward)
         {
-            if (directed && keysControl != null && ContainsFocus) FindForm()?.SelectNextControl(this, false, true, true, true);
-            else base.Select(directed, forward);
+            if (!directed || keysControl == null || !ContainsFocus) base.Select(directed, forward);
+        }
+        /// <summary>
+        /// Shift+Tab from the control inside goes to the control before the editor, as the containers hand the key on (Mono's
+        /// backward order gives the editor itself first): its container's, else the next container's out, up to the form's (which wraps).
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData != (Keys.Tab | Keys.Shift) || keysControl == null || !keysControl.ContainsFocus) return base.ProcessDialogKey(keyData);
+            Control from = this;
+            for (var container = Parent; container != null; container = container.Parent)
+            {
+                if (!(container is ContainerControl)) continue;
+                if (container.SelectNextControl(from, false, true, true, container is Form) || container is Form) break;
+                from = container;
+            }
+            return true;
         }
         /// <summary>Mono raises the editor's Enter again as the focus goes on into it: the editor has had its Enter and no focus events.</summary>
         protected override void OnGotFocus(EventArgs e)
