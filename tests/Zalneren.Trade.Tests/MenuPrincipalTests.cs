@@ -28,7 +28,7 @@ namespace Zalneren.Trade.Tests
     {
         public MenuPrincipalTests() { Tela.Garantir(); }
 
-        /// <summary>The login's database with the main menu's rows: two menus, the first row a shortcut, the last a screen with an F10 key that the user may open.</summary>
+        /// <summary>The login's database with the main menu's rows: two menus, the first row a shortcut, the last a screen with an F10 key, both screens the user may open.</summary>
         public class Linhas : BancoLoginFixture
         {
             public Linhas()
@@ -40,6 +40,7 @@ namespace Zalneren.Trade.Tests
                 em.Save(menu);
                 var tela = new Zalneren.Entity.Tela { Classefull = typeof(FormPesUsuario).FullName, Descricao = "Usuários" };
                 em.Save(tela);
+                em.Save(new Direito { Htela = tela, Husuario = em.Localizar<Usuario>(u => u.Login == Login) });
                 em.Save(new Menuitem { Classificacao = "01", Descricao = "Cadastros", Hmenu = menu, Ativo = true, Visibilidade = 1 });
                 // A shortcut whose row names no image of its own.
                 em.Save(new Menuitem { Classificacao = "0101", Descricao = "Usuários", Hmenu = menu, Htela = tela, Ativo = true, Atalho = true, Visibilidade = 1 });
@@ -147,6 +148,59 @@ namespace Zalneren.Trade.Tests
             var menus = principal.Controls.OfType<BarDockControl>().SelectMany(d => d.Controls.OfType<ToolStrip>()).SelectMany(s => s.Items.OfType<ToolStripDropDownItem>());
             return menus.Single(m => m.Text == "Cadastros").DropDown.Visible;
         }
+
+        /// <summary>
+        /// The users' search opened from the shown main window's menu, as a click on its entry opens it, shows with its filter
+        /// (Nome, Login); after a click on Nome, Tab on the X keyboard goes to Login and Shift+Tab back to Nome: each field takes
+        /// what is typed there.
+        /// </summary>
+        [Fact]
+        public void PesquisaAbertaPeloMenuPercorridaComTabEShiftTab()
+        {
+            Aberta((principal, barra) =>
+            {
+                ((BarSubItem)barra.ItemLinks[0].Item).ItemLinks[0].Item.PerformClick();
+                Application.DoEvents();
+                var pesquisa = principal.MdiChildren.OfType<FormPesUsuario>().Single();
+                Control Campo(string nome) => (Control)typeof(Zalneren.Forms.Pesquisa.FormPes).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pesquisa);
+                var campos = Campo("userControlFilter").Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DevExpress.XtraEditors.TextEdit>()).ToList();
+                var ponto = campos[0].PointToScreen(new System.Drawing.Point(5, campos[0].Height / 2));
+                IntPtr x = XOpenDisplay(IntPtr.Zero);
+                void Tecla(uint simbolo, bool shift = false)
+                {
+                    uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = XKeysymToKeycode(x, (IntPtr)0xffe1); // Shift_L
+                    if (shift) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
+                    XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+                    XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+                    if (shift) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
+                }
+                var passos = new Queue<Action>(new Action[]
+                {
+                    () => { XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero); XTestFakeButtonEvent(x, 1, true, IntPtr.Zero); XTestFakeButtonEvent(x, 1, false, IntPtr.Zero); },
+                    () => Tecla(0xff09), // Tab
+                    () => { foreach (char c in "caixa") Tecla(c); },
+                    () => Tecla(0xff09, true),
+                    () => { foreach (char c in "ana") Tecla(c); },
+                });
+                var laco = new ApplicationContext();
+                using (var timer = new Timer { Interval = 300 })
+                {
+                    timer.Tick += (s, e) => { if (passos.Count == 0) laco.ExitThread(); else { passos.Dequeue()(); XFlush(x); } };
+                    timer.Start();
+                    Application.Run(laco);
+                }
+                XCloseDisplay(x);
+                Assert.Equal(new[] { "ana", "caixa" }, campos.Select(c => c.Text.ToLower()).ToArray());
+            });
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
 
         [Fact]
         public void F10NaJanelaPrincipalComALogoSelecionaOMenu()
