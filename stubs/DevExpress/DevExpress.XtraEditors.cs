@@ -827,7 +827,6 @@ namespace DevExpress.XtraEditors
         {
             buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
             Controls.Add(buttonPanel);
-            textBox.KeyDown += OnTextBoxKeyDown;
             RebuildButtons();
         }
 
@@ -848,13 +847,21 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void OnButtonPressed(EditorButton button) { }
 
-        void OnTextBoxKeyDown(object sender, KeyEventArgs e)
+        /// <summary>The keys of the text box, or of the editor itself when its text box is hidden, press the buttons' shortcuts and reach OnEditorKeyDown.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
         {
+            base.OnKeyDown(e);
             foreach (EditorButton b in Properties.Buttons)
                 if (b.Visible && b.Shortcut != null && b.Shortcut.IsExist && b.Shortcut.Key == e.KeyData) { PerformClick(b); e.Handled = true; return; }
             OnEditorKeyDown(e);
         }
         protected virtual void OnEditorKeyDown(KeyEventArgs e) { }
+        /// <summary>
+        /// A key the editor takes itself (its popup's, its arrows with the text box hidden): Mono's text box, and the editor
+        /// with none, leave an arrow with Alt, or any arrow, to the form, which moved the focus; the editor's KeyDown gets it.
+        /// </summary>
+        protected virtual bool IsEditorKey(Keys keyData) { return false; }
+        protected override bool ProcessDialogKey(Keys keyData) { return !IsEditorKey(keyData) && base.ProcessDialogKey(keyData); }
 
         protected internal override void OnPropertiesChanged()
         {
@@ -953,6 +960,9 @@ namespace DevExpress.XtraEditors
         {
             if (e.KeyData == (Keys.Alt | Keys.Down) || e.KeyData == Keys.F4) { ShowPopup(); e.Handled = true; }
         }
+        protected override bool IsEditorKey(Keys keyData) { return keyData == (Keys.Alt | Keys.Down) || base.IsEditorKey(keyData); }
+        /// <summary>The editor takes the keys: its text box, or the editor itself when the text box is hidden.</summary>
+        void TakeKeys() { if (Properties.TextEditStyle == TextEditStyles.HideTextEditor) ((Control)this).Focus(); else textBox.Focus(); }
 
         /// <summary>The control shown in the popup; null for no popup.</summary>
         protected virtual Control CreatePopupControl() { return null; }
@@ -969,7 +979,7 @@ namespace DevExpress.XtraEditors
             Properties.RaisePopup(this);
             if (!IsHandleCreated) return;
             var dono = FindForm();
-            textBox.Focus(); // as in the real editors, the editor takes the focus (Localizar's list, opened from Shown with Abrir focused)
+            TakeKeys(); // as in the real editors, the editor takes the focus (Localizar's list, opened from Shown with Abrir focused)
             form.Location = PointToScreen(new Point(0, Height));
             form.Show(dono);
             // Mono's modal loop disables the windows open when it starts, so a popup shown from a dialog's Shown (Localizar's)
@@ -998,7 +1008,7 @@ namespace DevExpress.XtraEditors
         {
             bool foco = popupForm != null && popupForm.ContainsFocus;
             if (popupForm != null && popupForm.Visible) popupForm.Hide();
-            if (foco) textBox.Focus();
+            if (foco) TakeKeys();
             var e = new CloseUpEventArgs(value, accept) { CloseMode = mode };
             CloseUp?.Invoke(this, e);
             Properties.RaiseCloseUp(this, e);
@@ -1056,6 +1066,7 @@ namespace DevExpress.XtraEditors
             if (e.KeyCode == Keys.Down) { SelectedIndex = Math.Min(SelectedIndex + 1, Properties.Items.Count - 1); e.Handled = true; }
             else if (e.KeyCode == Keys.Up) { SelectedIndex = Math.Max(SelectedIndex - 1, 0); e.Handled = true; }
         }
+        protected override bool IsEditorKey(Keys keyData) { return keyData == Keys.Down || keyData == Keys.Up || base.IsEditorKey(keyData); }
     }
 
 
@@ -1413,11 +1424,12 @@ namespace DevExpress.XtraEditors
     /// <summary>Radio buttons for Properties.Items; EditValue is the chosen item's Value.</summary>
     public partial class RadioGroup : BaseEdit
     {
-        readonly FlowLayoutPanel panel;
+        readonly Panel panel;
         bool syncing;
         public RadioGroup()
         {
-            panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+            panel = new Panel { Dock = DockStyle.Fill };
+            panel.Layout += (s, e) => LayOutItems();
             Controls.Add(panel);
             Size = new Size(100, 60);
             OnPropertiesChanged();
@@ -1446,15 +1458,44 @@ namespace DevExpress.XtraEditors
         {
             if (panel == null) return;
             panel.Controls.Clear();
-            panel.FlowDirection = Properties.Columns == 1 ? FlowDirection.TopDown : FlowDirection.LeftToRight;
             for (int k = 0; k < Properties.Items.Count; k++)
             {
                 var item = Properties.Items[k];
-                var rb = new RadioButton { Text = item.Description, AutoSize = true, Enabled = item.Enabled && !Properties.ReadOnly };
+                var rb = new RadioButton { Text = item.Description, AutoSize = false, Margin = Padding.Empty, Enabled = item.Enabled && !Properties.ReadOnly };
                 rb.CheckedChanged += (s, e) => { if (!syncing && rb.Checked) EditValue = item.Value; };
                 panel.Controls.Add(rb);
             }
             UpdateDisplay();
+        }
+        /// <summary>
+        /// The items share the group evenly, row by row, in Properties.Columns columns, or with none set in as many rows as
+        /// lines of 20 pixels fit it: each is seen, where Mono's flow of the buttons put the last one out of sight, behind
+        /// scroll arrows, and the Tab stop on it.
+        /// </summary>
+        void LayOutItems()
+        {
+            int n = panel.Controls.Count, w = panel.ClientSize.Width, h = panel.ClientSize.Height, lines = Math.Max(1, Math.Min(n, h / 20));
+            if (n == 0) return;
+            int columns = Properties.Columns > 0 ? Math.Min(Properties.Columns, n) : (n + lines - 1) / lines, rows = (n + columns - 1) / columns;
+            for (int k = 0; k < n; k++)
+                panel.Controls[k].SetBounds(k % columns * w / columns, k / columns * h / rows, w / columns, h / rows);
+        }
+        /// <summary>
+        /// As the suite's, the arrows move the choice to the enabled item before (Left, Up) or after (Right, Down) it, the
+        /// group keeping its one tab stop; Mono's form took them as moves to its other controls.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            int step = keyData == Keys.Left || keyData == Keys.Up ? -1 : keyData == Keys.Right || keyData == Keys.Down ? 1 : 0;
+            if (step == 0 || Properties.ReadOnly) return base.ProcessDialogKey(keyData);
+            for (int k = SelectedIndex < 0 && step < 0 ? Properties.Items.Count - 1 : SelectedIndex + step; k >= 0 && k < Properties.Items.Count; k += step)
+                if (Properties.Items[k].Enabled)
+                {
+                    SelectedIndex = k;
+                    if (SelectedIndex == k) panel.Controls[k].Focus();
+                    break;
+                }
+            return true;
         }
     }
 

@@ -170,4 +170,114 @@ namespace Zalneren.Trade.Tests
             }
         }
     }
+
+    /// <summary>A screen typed on the X keyboard alone through its lists and radio group, as its search's Incluir opens it.</summary>
+    public class CondicaoPorTeclasTests : IClassFixture<BackupDocumentosTests.Banco>
+    {
+        public CondicaoPorTeclasTests()
+        {
+            Tela.Garantir();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            Zalneren.Forms.Program.editarCaixaAlta = new ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
+        }
+
+        /// <summary>
+        /// A new payment condition typed by keys: Descrição, its one instalment's count, Tipo Documento and Forma Pagamento
+        /// chosen in their lists opened by Alt+Down (Down, Enter), Classificação moved by the arrows from none to Venda; its
+        /// instalment's Incluir pressed by Space, the instalment's Tipo Vencimento (a combo with no text box) chosen in its
+        /// list opened by F4, its day and document typed; Alt+O on each screen. Both rows are stored as chosen. (The first
+        /// field is clicked, as a user would, while the screen opens with the keys on its tab control.)
+        /// </summary>
+        [Fact]
+        public void CondicaoDigitadaComListasEGrupoDeOpcoes()
+        {
+            var em = new EntityManagerBLL();
+            var documentos = new[] { "BOLETO", "CARTEIRA" }.Select(d => new TipoDocumento { Descricao = d }).ToList();
+            foreach (var d in documentos) em.InsertAutoTransaction(d);
+            var formas = new[] { "PRAZO", "CHEQUE" }.Select(d => new FormaPagto { Descricao = d }).ToList();
+            foreach (var f in formas) em.InsertAutoTransaction(f);
+            Zalneren.Forms.Util.GlobalConfig.ConfigLicenca = new ConfigLicenca();
+            var usuario = GlobalUsuario.Usuario;
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            void Teclas(params uint[] simbolos)
+            {
+                foreach (var simbolo in simbolos)
+                {
+                    byte codigo = XKeysymToKeycode(x, (IntPtr)simbolo);
+                    XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+                    XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+                }
+            }
+            void ComTecla(uint modificador, uint simbolo)
+            {
+                byte mod = XKeysymToKeycode(x, (IntPtr)modificador);
+                XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
+                Teclas(simbolo);
+                XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
+            }
+            const uint Tab = 0xff09, Enter = 0xff0d, Baixo = 0xff54, Cima = 0xff52, Direita = 0xff53, F4 = 0xffc1, Alt = 0xffe9;
+            uint[] Texto(string texto) => texto.Select(c => (uint)c).ToArray();
+            using (var tela = new FormManCondicoes { Operation = OperationForm.Insert })
+            {
+                var descricao = Tela.Campo<Control>(tela, "edtDescricao");
+                // Each step waits for its screen to be the active window: the condition's (C) or its instalment's (P).
+                Type C = typeof(FormManCondicoes), P = typeof(FormManCondicoesParc);
+                var passos = new Queue<(Type, Action)>(new (Type, Action)[]
+                {
+                    (C, () => { var ponto = descricao.PointToScreen(new System.Drawing.Point(10, descricao.Height / 2)); XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero); XTestFakeButtonEvent(x, 1, true, IntPtr.Zero); XTestFakeButtonEvent(x, 1, false, IntPtr.Zero); }),
+                    (C, () => { Teclas(Texto("prazo")); Teclas(Tab, Tab, Tab, Tab, '1'); }),
+                    (C, () => Teclas(Enumerable.Repeat(Tab, 10).ToArray())),       // Tipo Documento
+                    (C, () => ComTecla(Alt, Baixo)),
+                    (C, () => Teclas(Baixo, Enter)),                                 // CARTEIRA
+                    (C, () => Teclas(Tab)),                                          // Forma Pagamento
+                    (C, () => ComTecla(Alt, Baixo)),
+                    (C, () => Teclas(Enter)),                                        // PRAZO
+                    (C, () => Teclas(Tab, Tab)),                                     // Foody Delivery, Classificação
+                    (C, () => Teclas(Direita)),
+                    (C, () => Teclas(Direita)),                                      // Venda
+                    (C, () => Teclas(Tab, Tab, Tab)),                                // Administradora, Confirmar, the instalments' Incluir
+                    (C, () => Teclas(' ')),
+                    (P, () => Teclas(F4)),                                           // Tipo Vencimento
+                    (P, () => Teclas(Baixo, Cima, Enter)),                           // Dia
+                    (P, () => { Teclas(Tab); Teclas(Texto("30")); Teclas(Tab); }),  // Dia, Tipo Documento
+                    (P, () => ComTecla(Alt, Baixo)),
+                    (P, () => Teclas(Enter, Tab)),                                   // BOLETO
+                    (P, () => ComTecla(Alt, 'o')),
+                    (C, () => ComTecla(Alt, 'o')),
+                });
+                using (var timer = new Timer { Interval = 300 })
+                {
+                    // The steps stop where their screen is not active for 6 s; a screen left open (a message box) is closed 5 s after.
+                    int parado = 0, espera = 0;
+                    timer.Tick += (s, e) =>
+                    {
+                        if (passos.Count > 0 && System.Windows.Forms.Form.ActiveForm?.GetType() == passos.Peek().Item1) { passos.Dequeue().Item2(); XFlush(x); parado = 0; }
+                        else if (passos.Count > 0 && ++parado > 20) passos.Clear();
+                        else if (passos.Count == 0 && ++espera > 16)
+                        {
+                            foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != tela && f.Modal).ToList()) caixa.Close();
+                            tela.DialogResult = DialogResult.Cancel;
+                        }
+                    };
+                    timer.Start();
+                    try { Assert.Equal(DialogResult.OK, tela.ShowDialog()); }
+                    finally { GlobalUsuario.Usuario = usuario; XCloseDisplay(x); }
+                }
+            }
+            em.Clear();
+            var condicao = em.Consultar<Condicoes>(c => c.Handle > 0).Single();
+            Assert.Equal(new object[] { "PRAZO", "Venda", (byte)1, formas[0].Handle, documentos[1].Handle }, new object[] { condicao.Descricao.ToUpper(), condicao.Classificacao, condicao.QtParcelas, condicao.FpgtoHandle.Handle, condicao.TpdocHandle.Handle });
+            var parcela = em.Consultar<CondicoesParc>(p => p.CndHandle.Handle == condicao.Handle).Single();
+            Assert.Equal(new object[] { "D", (short)30, documentos[0].Handle }, new object[] { parcela.MesDia, parcela.Dia, parcela.TpdocHandle.Handle });
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
+    }
 }
