@@ -54,11 +54,11 @@ namespace DevExpress.XtraEditors
             if (Modal) Reactivate(Owner ?? opener);
         }
 
-        // The window a dialog is opened from (ShowDialog with no owner), whose keys come back when it closes.
+        // The window a dialog (ShowDialog with no owner) or a window shown over it (a wait window) is opened from, whose keys come back when it closes.
         Form opener;
         protected override void OnLoad(EventArgs e)
         {
-            if (Modal) opener = Opener(this);
+            if (!IsMdiChild) opener = Opener(this);
             if (!dialogsActivated)
             {
                 Application.Idle += ActivateDialog;
@@ -66,6 +66,19 @@ namespace DevExpress.XtraEditors
             }
             dialogsActivated = true;
             base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// A window that had the keys gives them back as it goes, as on Windows, where the window then activated (its owner, else the
+        /// one it was opened from) gives them to its control: Mono left them with no control once the focused window was gone, always
+        /// after a window shown without being modal (the wait window that a field's Leave shows and closes), after a dialog whenever
+        /// Mono still took the window below as the active one (the quotation sheet after its price details' Sair).
+        /// </summary>
+        protected override void DestroyHandle()
+        {
+            bool keys = !IsMdiChild && !RecreatingHandle && ContainsFocus;
+            base.DestroyHandle();
+            if (keys) Reactivate(Owner ?? opener);
         }
 
         /// <summary>The window a dialog or message box is opened from: the active one, else the last one opened that shows (no editor's popup).</summary>
@@ -99,8 +112,9 @@ namespace DevExpress.XtraEditors
         /// <summary>
         /// Gives the window system's keyboard focus back to the window a dialog or message box was opened from once it has
         /// closed, as Windows does: Mono gives it to no window (it went with the dialog's, and with no window manager none
-        /// takes it back), so the keys went where the pointer was, nowhere outside the window, until a click. The window's
-        /// focused control, the one the code focused or else the one that had the keys before, then takes them.
+        /// takes it back), so the keys went where the pointer was, nowhere outside the window, until a click. Where no control
+        /// has the keys, the window's active control, the one the code, Tab or a click moved to or else the one that had them
+        /// before, takes them, as Windows gives them on activation (Mono did only for a window it took as inactive).
         /// </summary>
         internal static void Reactivate(Form form)
         {
@@ -109,6 +123,10 @@ namespace DevExpress.XtraEditors
             if (display == null || display == IntPtr.Zero) return;
             lock (X11("XlibLock"))
                 XSetInputFocus(display.Value, form.Handle, 2, IntPtr.Zero);
+            if (!(X11("FocusWindow") is IntPtr focus) || focus != IntPtr.Zero) return;
+            Control control = form;
+            while (control is ContainerControl container && container.ActiveControl != null) control = container.ActiveControl;
+            control.Focus();
         }
         static object X11(string field)
         {

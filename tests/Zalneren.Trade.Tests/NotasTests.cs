@@ -406,9 +406,11 @@ namespace Zalneren.Trade.Tests
         /// <summary>
         /// A saved sale note (an order's, as the orders search's Faturar makes it) reopened on the
         /// notes screen with Alterar: F6 (FormRotBuscaPedido) takes a pending order of two items,
-        /// chosen in its order lookup, into the note, which is saved; the note's lines name the
-        /// order's items, so the order is written off, and the note's complement, keyed by the
-        /// note, keeps its text and leaves another note's alone.
+        /// its number typed on the X keyboard in the order lookup and Tab (the items load under the
+        /// wait window, the keys then on "Considerar Itens sem Saldo", which Space toggles), into
+        /// the note, which is saved; the note's lines name the order's items, so the order is
+        /// written off, and the note's complement, keyed by the note, keeps its text and leaves
+        /// another note's alone.
         /// </summary>
         [Fact]
         public void PedidoImportadoPelaF6NaNotaSalvaFicaBaixado()
@@ -467,6 +469,16 @@ namespace Zalneren.Trade.Tests
 
             var mensagens = new List<string>();
             Exception erro = null;
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            void Tecla(long simbolo)
+            {
+                byte codigo = XKeysymToKeycode(x, (IntPtr)simbolo);
+                XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+                XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+                XFlush(x);
+            }
+            int passo = 0;
+            var semSaldo = new List<bool>();
             using (var timer = new Timer { Interval = 200 })
             using (var tela = new FormManNotas { KeyValue = nota, _modeloTelaNota = "55", Operation = OperationForm.Update })
             {
@@ -477,29 +489,42 @@ namespace Zalneren.Trade.Tests
                         mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
                         caixa.DialogResult = DialogResult.Yes;
                     }
-                    // The order import: the order model, then the order from its lookup, confirmed.
-                    var busca = Application.OpenForms.OfType<Zalneren.Forms.Forms.Rotina.FormRotBuscaPedido>().FirstOrDefault(f => f.Visible && f.Tag == null);
+                    // The order import: the order model, then the order's number typed in its lookup, Tab, Space, confirmed.
+                    var busca = Application.OpenForms.OfType<Zalneren.Forms.Forms.Rotina.FormRotBuscaPedido>().FirstOrDefault(f => f.Visible);
                     if (busca == null) return;
-                    busca.Tag = "feito";
-                    busca.BeginInvoke(new Action(() =>
+                    try
                     {
-                        try
+                        var considerar = Tela.Campo<DevExpress.XtraEditors.CheckEdit>(busca, "chkConsiderarItemSemSaldo");
+                        switch (passo++)
                         {
-                            Tela.Campo<DevExpress.XtraEditors.LookUpEdit>(busca, "lkpModelo").EditValue = 152;
-                            Tela.Chamar(busca, "lkpPedido_Enter", busca, EventArgs.Empty);
-                            Tela.Campo<DevExpress.XtraEditors.LookUpEdit>(busca, "lkpPedido").ItemIndex = 0;
-                            Tela.Chamar(busca, "lkpPedido_Leave", busca, EventArgs.Empty);
-                            Tela.Chamar(busca, "btnConfirmar_Click", busca, EventArgs.Empty);
+                            case 0:
+                                Tela.Campo<DevExpress.XtraEditors.LookUpEdit>(busca, "lkpModelo").EditValue = 152;
+                                Tela.Campo<Control>(busca, "lkpPedido").Focus();
+                                semSaldo.Add(considerar.Checked);
+                                break;
+                            case 1:
+                                foreach (long simbolo in importado.Handle.ToString().Select(c => (long)c).Concat(new[] { 0xff09L }))
+                                    Tecla(simbolo);
+                                break;
+                            case 2:
+                                Tecla(' ');
+                                break;
+                            case 3:
+                                semSaldo.Add(considerar.Checked);
+                                Tela.Chamar(busca, "btnConfirmar_Click", busca, EventArgs.Empty);
+                                if (busca.DialogResult != DialogResult.OK) busca.Close();
+                                break;
                         }
-                        catch (Exception ex) { erro = ex; }
-                        if (busca.DialogResult != DialogResult.OK) busca.Close();
-                    }));
+                    }
+                    catch (Exception ex) { erro = ex; busca.Close(); }
                 };
                 timer.Start();
                 tela.Show();
                 Application.DoEvents();
                 Tela.Chamar(tela, "FormManNotas_KeyDown", tela, new KeyEventArgs(Keys.F6));
+                XCloseDisplay(x);
                 if (erro != null) throw new Exception(string.Join(" | ", mensagens), erro);
+                Assert.Equal(new[] { semSaldo[0], !semSaldo[0] }, semSaldo);
                 Assert.Equal(3, Tela.Campo<IList<ItensNota>>(tela, "_itensNota").Count);
                 typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
                 Assert.True(tela.DialogResult == DialogResult.OK, string.Join(" | ", mensagens));
@@ -550,5 +575,11 @@ namespace Zalneren.Trade.Tests
             Tela.Campo<Control>(tela, "lkpTipoNota").Focus();
             Application.DoEvents();
         }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
     }
 }

@@ -23,7 +23,8 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// Prices typed for two items, the details of the first opened by a double click on its supplier's cell and
-        /// confirmed: each item keeps its own prices on the sheet and Gravar Preços stores them.
+        /// confirmed, those of the second opened and left with Sair, then a price typed in a clicked cell: each item keeps
+        /// its own prices on the sheet and Gravar Preços stores them.
         /// </summary>
         [Fact]
         public void PrecosDigitadosFicamNosSeusItensAposOsDetalhes()
@@ -87,6 +88,21 @@ namespace Zalneren.Trade.Tests
                     return true;
                 });
                 passos.Enqueue(() => !Application.OpenForms.OfType<FormRotInfoCotacao>().Any());
+                // The details opened again and left with Sair: the keys come back to the sheet, so the price typed in the
+                // cell clicked next goes to it.
+                passos.Enqueue(() => { Clicar(Celula("5302", "IteHandle.Codigo")); return true; });
+                passos.Enqueue(() => { Clicar(Celula("5302", "Preco02"), 2); return true; });
+                passos.Enqueue(() =>
+                {
+                    var detalhes = Application.OpenForms.OfType<FormRotInfoCotacao>().FirstOrDefault(f => f.Visible);
+                    if (detalhes == null) return false;
+                    Clicar(detalhes.btnFechar.PointToScreen(new System.Drawing.Point(detalhes.btnFechar.Width / 2, detalhes.btnFechar.Height / 2)));
+                    return true;
+                });
+                passos.Enqueue(() => !Application.OpenForms.OfType<FormRotInfoCotacao>().Any());
+                passos.Enqueue(() => { Clicar(Celula("5301", "Preco11")); return true; });
+                foreach (long simbolo in "3,88".Select(c => (long)c).Concat(new[] { 0xff0dL }))
+                    passos.Enqueue(() => { Tecla(simbolo); return true; });
                 var mostrados = new List<(string, decimal, decimal, decimal, decimal)>();
                 passos.Enqueue(() =>
                 {
@@ -126,14 +142,14 @@ namespace Zalneren.Trade.Tests
                 }
                 XCloseDisplay(x);
 
-                Assert.Equal(new[] { ("5301", 4.20m, 0m, 0m, 0m), ("5302", 7.90m, 8m, 8.20m, 8.15m) }, mostrados.OrderBy(m => m.Item1));
+                Assert.Equal(new[] { ("5301", 4.20m, 3.88m, 0m, 0m), ("5302", 7.90m, 8m, 8.20m, 8.15m) }, mostrados.OrderBy(m => m.Item1));
                 Assert.Equal(new[] { "Processo executado com sucesso." }, mensagens);
             }
 
             var lido = new EntityManagerBLL();
             lido.Clear();
             var salvos = lido.Consultar<CotacoesItens>(i => i.CtoHandle.Handle == cotacao.Handle).ToList().OrderBy(i => i.IteHandle.Codigo);
-            Assert.Equal(new[] { ("5301", 4.20m, 0m, 0m, 0m, 84m), ("5302", 7.90m, 8m, 8.20m, 8.15m, 158m) },
+            Assert.Equal(new[] { ("5301", 4.20m, 3.88m, 0m, 0m, 84m), ("5302", 7.90m, 8m, 8.20m, 8.15m, 158m) },
                 salvos.Select(i => (i.IteHandle.Codigo, i.Preco01, i.Preco11, i.Preco02, i.Preco12, i.Preco01Total)));
         }
 
