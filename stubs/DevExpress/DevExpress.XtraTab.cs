@@ -60,7 +60,7 @@ namespace DevExpress.XtraTab
         public bool PageVisible
         {
             get { return pageVisible; }
-            set { if (pageVisible == value) return; pageVisible = value; owner?.ApplyPageVisible(this); }
+            set { if (pageVisible == value) return; pageVisible = value; owner?.KeysStay(() => owner.ApplyPageVisible(this)); }
         }
         public XtraTabControl TabControl { get { return owner; } }
         public bool AlwaysScrollActiveControlIntoView { get; set; }
@@ -99,9 +99,41 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage
         {
             get { return SelectedTab as XtraTabPage; }
-            set { if (value != null && TabPages.Contains(value)) SelectedTab = value; }
+            set { if (value != null && TabPages.Contains(value)) KeysStay(() => SelectedTab = value); }
         }
-        public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
+        public int SelectedTabPageIndex { get { return SelectedIndex; } set { KeysStay(() => SelectedIndex = value); } }
+
+        /// <summary>
+        /// A page selected, hidden or shown by code leaves the keys where they are, as the suite's tab control does: Mono's
+        /// TabControl focuses itself whenever its selected page changes, so a screen that selects its pages as it is shown
+        /// (FormMan's SetControlProperties) opened with the keys on the tab control, a tab stop or not, and what was typed
+        /// before a click was lost. Keys inside the control still go to it as their page goes.
+        /// </summary>
+        internal void KeysStay(Action change)
+        {
+            var before = ContainsFocus ? null : focusing?.GetValue(this);
+            if (before != null) focusing.SetValue(this, true);
+            try { change(); }
+            finally { if (before != null) focusing.SetValue(this, before); }
+        }
+        // Mono's Control.Focus does nothing while this is set (the control is already being focused).
+        static readonly System.Reflection.FieldInfo focusing = typeof(Control).GetField("is_focusing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        /// <summary>
+        /// Tab, Enter and a screen's start go on through the tab control into its selected page, to the first field, and
+        /// Shift+Tab to the control before it, as the suite's does: Mono's TabControl is a stop itself, so Tipo Pedido, whose
+        /// page holds all its fields, opened with the keys on the page headers. A click on a header still gives it the keys.
+        /// (Mono selects forward whatever the direction: Shift tells it.)
+        /// </summary>
+        protected override void Select(bool directed, bool forward)
+        {
+            var form = FindForm();
+            if (!directed || passing || Focused || form == null) { base.Select(directed, forward); return; }
+            passing = true;
+            try { if (!form.SelectNextControl(this, (ModifierKeys & Keys.Shift) == 0, true, true, true)) base.Select(directed, forward); }
+            finally { passing = false; }
+        }
+        bool passing;
 
         protected override void OnControlAdded(ControlEventArgs e)
         {

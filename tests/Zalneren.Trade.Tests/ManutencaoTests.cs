@@ -181,6 +181,52 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "SANTA CATARINA", "Paraguai", "42" }, new[] { uf.Nome.ToUpper(), uf.PaiHandle.Nome, uf.Ibge });
         }
 
+        /// <summary>
+        /// A new order type, as its search's Incluir opens it (a dialog whose fields lie in the page of a tab control that is a
+        /// tab stop, selected again as it is shown), typed on the X keyboard from its start with no click: Ordem's digits, Enter,
+        /// Enter past Modelo, Descrição: each field shows what was typed.
+        /// </summary>
+        [Fact]
+        public void TipoPedidoDigitadoDesdeOPrimeiroCampo()
+        {
+            var usuario = GlobalUsuario.Usuario;
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            void Tecla(uint simbolo, uint modificador = 0)
+            {
+                uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = modificador == 0 ? 0u : XKeysymToKeycode(x, (IntPtr)modificador);
+                if (mod != 0) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
+                XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+                XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+                if (mod != 0) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
+            }
+            var passos = new Queue<Action>();
+            foreach (var campo in new[] { "12\r", "\r", "Balcao" })
+                passos.Enqueue(() => { foreach (char c in campo) Tecla(c == '\r' ? 0xff0du : char.ToLower(c), char.IsUpper(c) ? 0xffe1u : 0); }); // Return, Shift_L
+            string ordem = null, descricao = null;
+            using (var tela = new FormManTipoPedido { Operation = OperationForm.Insert })
+            using (var timer = new Timer { Interval = 300 })
+            {
+                int espera = 0;
+                timer.Tick += (s, e) =>
+                {
+                    if (passos.Count > 0) { if (System.Windows.Forms.Form.ActiveForm == tela || ++espera > 10) { passos.Dequeue()(); XFlush(x); } }
+                    else if (++espera > 12)
+                    {
+                        ordem = Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtOrdem").Text;
+                        descricao = Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtDescricao").Text;
+                        foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != tela).ToList()) caixa.Close();
+                        tela.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                timer.Start();
+                try { tela.ShowDialog(); }
+                finally { GlobalUsuario.Usuario = usuario; }
+            }
+            XCloseDisplay(x);
+            Assert.Equal(new[] { "12", "BALCAO" }, new[] { ordem, descricao?.ToUpper() });
+        }
+
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
