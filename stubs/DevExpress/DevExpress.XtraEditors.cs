@@ -265,7 +265,7 @@ namespace DevExpress.XtraEditors
         public BaseButton()
         {
             // The button paints its own face, as the real suite's skin does, not its container's colour.
-            button = new Button { Dock = DockStyle.Fill, UseVisualStyleBackColor = true, BackColor = SystemColors.Control };
+            button = new LetterButton { Dock = DockStyle.Fill, UseVisualStyleBackColor = true, BackColor = SystemColors.Control };
             Controls.Add(button);
             SetStyle(ControlStyles.Selectable, false);
             Size = new Size(75, 23);
@@ -299,6 +299,35 @@ namespace DevExpress.XtraEditors
             var form = FindForm();
             if (form != null && dialogResult != DialogResult.None) form.DialogResult = dialogResult;
             OnClick(EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The letter of the button's text (Alt+letter) clicks it as on Windows: the control with the keys is validated first, up
+        /// through its containers to the form, so an editor writes its typed value to its bindings; a validation cancelled leaves
+        /// the click undone. Mono's button clicked without validating: the record saved lacked the field typed last.
+        /// </summary>
+        sealed class LetterButton : Button
+        {
+            protected override bool ProcessMnemonic(char charCode)
+            {
+                if (!UseMnemonic || !CanSelect || !IsMnemonic(charCode, Text)) return base.ProcessMnemonic(charCode);
+                var form = FindForm();
+                Control focused = form;
+                while (focused is ContainerControl container && container.ActiveControl != null) focused = container.ActiveControl;
+                for (var c = focused; c != null && c != form; c = c.Parent)
+                {
+                    var e = new CancelEventArgs();
+                    Validation("OnValidating", c, e);
+                    if (e.Cancel) return true;
+                    Validation("OnValidated", c, EventArgs.Empty);
+                }
+                PerformClick();
+                return true;
+            }
+            static void Validation(string name, Control control, EventArgs e)
+            {
+                typeof(Control).GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { e });
+            }
         }
     }
 

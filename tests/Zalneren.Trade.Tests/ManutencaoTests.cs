@@ -133,7 +133,8 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// A new UF, as its search's Incluir opens it (a dialog), typed on the X keyboard with no click: each field's text then
-        /// Enter, which the screen turns into Tab, the caret then in the next field's text; Alt+O confirms. The state is stored as typed.
+        /// Enter, which the screen turns into Tab, the caret then in the next field's text; the last field (Alíquota FCP) typed
+        /// and Alt+O at once, with no Enter, confirms. The state is stored as typed, the last field too.
         /// </summary>
         [Fact]
         public void UfIncluidaDigitandoComEnterEntreOsCampos()
@@ -157,7 +158,11 @@ namespace Zalneren.Trade.Tests
                     foreach (char c in campo) Tecla(char.ToLower(c), char.IsUpper(c) ? 0xffe1u : 0); // Shift_L
                     Tecla(0xff0d); // Return
                 });
-            passos.Enqueue(() => Tecla('o', 0xffe9)); // Alt_L
+            passos.Enqueue(() =>
+            {
+                foreach (char c in "2,5") Tecla(c);
+                Tecla('o', 0xffe9); // Alt_L
+            });
             using (var tela = new FormManUF { Operation = OperationForm.Insert })
             using (var timer = new Timer { Interval = 300 })
             {
@@ -179,6 +184,7 @@ namespace Zalneren.Trade.Tests
             XCloseDisplay(x);
             var uf = new EntityManagerBLL().Consultar<Uf>(u => u.Sigla == "SC").Single();
             Assert.Equal(new[] { "SANTA CATARINA", "Paraguai", "42" }, new[] { uf.Nome.ToUpper(), uf.PaiHandle.Nome, uf.Ibge });
+            Assert.Equal(2.5m, uf.PartilhaIcmsAliqFcp);
         }
 
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
