@@ -134,7 +134,8 @@ namespace Zalneren.Trade.Tests
         /// <summary>
         /// A new UF, as its search's Incluir opens it (a dialog), typed on the X keyboard with no click: each field's text then
         /// Enter, which the screen turns into Tab, the caret then in the next field's text; the last field (Alíquota FCP) typed
-        /// and Alt+O at once, with no Enter, confirms. The state is stored as typed, the last field too.
+        /// and Alt+O at once, with no Enter, confirms. Alt+O twice with Sigla still empty shows the required-fields message, which
+        /// Enter closes, the keys back in Sigla each time. The state is stored as typed, the last field too.
         /// </summary>
         [Fact]
         public void UfIncluidaDigitandoComEnterEntreOsCampos()
@@ -143,34 +144,29 @@ namespace Zalneren.Trade.Tests
             var usuario = GlobalUsuario.Usuario;
             GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
             IntPtr x = XOpenDisplay(IntPtr.Zero);
-            void Tecla(uint simbolo, uint modificador = 0)
-            {
-                uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = modificador == 0 ? 0u : XKeysymToKeycode(x, (IntPtr)modificador);
-                if (mod != 0) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
-                XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
-                XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
-                if (mod != 0) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
-            }
             var passos = new Queue<Action>();
-            foreach (var campo in new[] { "Santa Catarina", "SC", "Paraguai", "42" })
+            foreach (var campo in new[] { "Santa Catarina", "", "", "SC", "Paraguai", "42" })
+            {
+                if (campo == "") passos.Enqueue(() => Tecla(x, 'o', 0xffe9)); // Alt_L, then Return closes the message
                 passos.Enqueue(() =>
                 {
-                    foreach (char c in campo) Tecla(char.ToLower(c), char.IsUpper(c) ? 0xffe1u : 0); // Shift_L
-                    Tecla(0xff0d); // Return
+                    foreach (char c in campo) Tecla(x, char.ToLower(c), char.IsUpper(c) ? 0xffe1u : 0); // Shift_L
+                    Tecla(x, 0xff0d); // Return
                 });
+            }
             passos.Enqueue(() =>
             {
-                foreach (char c in "2,5") Tecla(c);
-                Tecla('o', 0xffe9); // Alt_L
+                foreach (char c in "2,5") Tecla(x, c);
+                Tecla(x, 'o', 0xffe9); // Alt_L
             });
             using (var tela = new FormManUF { Operation = OperationForm.Insert })
             using (var timer = new Timer { Interval = 300 })
             {
-                // The keys are typed once the dialog is the active window; a screen left open (a message box) is closed 3 s later.
+                // The keys are typed once the dialog (or its message) is the active window; a screen left open (a message box) is closed 3 s later.
                 int espera = 0;
                 timer.Tick += (s, e) =>
                 {
-                    if (passos.Count > 0) { if (System.Windows.Forms.Form.ActiveForm == tela || ++espera > 10) { passos.Dequeue()(); XFlush(x); } }
+                    if (passos.Count > 0) { if (System.Windows.Forms.Form.ActiveForm != null || ++espera > 10) { passos.Dequeue()(); XFlush(x); } }
                     else if (++espera > 20)
                     {
                         foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != tela).ToList()) caixa.Close();
@@ -185,6 +181,16 @@ namespace Zalneren.Trade.Tests
             var uf = new EntityManagerBLL().Consultar<Uf>(u => u.Sigla == "SC").Single();
             Assert.Equal(new[] { "SANTA CATARINA", "Paraguai", "42" }, new[] { uf.Nome.ToUpper(), uf.PaiHandle.Nome, uf.Ibge });
             Assert.Equal(2.5m, uf.PartilhaIcmsAliqFcp);
+        }
+
+        /// <summary>A key (with a modifier held) typed on the X keyboard.</summary>
+        internal static void Tecla(IntPtr x, uint simbolo, uint modificador = 0)
+        {
+            uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = modificador == 0 ? 0u : XKeysymToKeycode(x, (IntPtr)modificador);
+            if (mod != 0) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
+            XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+            XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+            if (mod != 0) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
         }
 
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
