@@ -181,7 +181,11 @@ namespace DevExpress.XtraGrid
         public void ExportToRtf(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
     }
 
-    /// <summary>Enter keeps the focused row, as the suite's grid does (an open editor is committed), and the view's KeyDown and KeyPress still get it.</summary>
+    /// <summary>
+    /// Enter keeps the focused row, as the suite's grid does (an open editor is committed), and the view's KeyDown and KeyPress still get it.
+    /// Tab in a grid with no current cell (no rows) goes on to the next control, as from its last cell: Mono's moved to a next cell
+    /// that isn't there and kept the keys for good.
+    /// </summary>
     class EnterKeepsRowGrid : DataGridView
     {
         /// <summary>The view's in-place editor takes its Enter, Esc and Tab here first (true: taken).</summary>
@@ -192,9 +196,20 @@ namespace DevExpress.XtraGrid
         }
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Tab && CurrentCell == null) return false;
             if (e.KeyCode != Keys.Enter) return base.ProcessDataGridViewKey(e);
             EndEdit();
             return true;
+        }
+        /// <summary>
+        /// A press in the grid gives it the keys, as on Windows (and Mono's text box): Mono's grid only became its form's active
+        /// control, which takes the keys only while the form holds them, so after a wait window that left them nowhere a cell
+        /// clicked and a button's letter typed next reached nothing.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && !Focused) Focus();
+            base.OnMouseDown(e);
         }
     }
 

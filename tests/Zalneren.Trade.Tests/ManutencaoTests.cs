@@ -183,6 +183,57 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(2.5m, uf.PartilhaIcmsAliqFcp);
         }
 
+        /// <summary>
+        /// A batch's processing as the Lotes search's Processar opens it (a dialog), by X keys and a click: Alt+O shows Confirmar's
+        /// "Filial" message, which Enter closes; Tab from Filial on to Status and off it into the grid (its rows load behind a wait
+        /// window), a row clicked, Alt+O: Confirmar pressed from the grid, its message shown again.
+        /// </summary>
+        [Fact]
+        public void LoteProcessadoPelaLetraDoBotaoComAGradeFocada()
+        {
+            var lote = new ImpLote { Status = "A", OrigemTipo = "EXCEL", IUsuario = "maria" };
+            new EntityManagerBLL().InsertAutoTransaction(lote);
+            new EntityManagerBLL().InsertAutoTransaction(new ImpLoteNotas { Implote = lote, PedidoNumero = "1001", PedidoStatus = "Pago", PessoaNome = "Ana Lima", Processar = true });
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            using (var tela = new Zalneren.Forms.Forms.Rotina.FormRotImpLote_Processar { _lote = new ImpLoteBLL().LoadLote(lote.Handle) })
+            {
+                void Clique()
+                {
+                    var grade = Tela.Campo<Control>(tela, "grdNotas").Controls.OfType<DataGridView>().Single();
+                    var celula = grade.GetCellDisplayRectangle(3, 0, false);
+                    var ponto = grade.PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2));
+                    XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
+                    XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
+                    XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+                }
+                var passos = new Queue<Action>(new Action[] { () => Tecla(x, 'o', 0xffe9), () => Tecla(x, 0xff0d) });
+                for (int i = 0; i < 5; i++) passos.Enqueue(() => Tecla(x, 0xff09)); // Tab
+                passos.Enqueue(Clique);
+                passos.Enqueue(() => Tecla(x, 'o', 0xffe9));
+                // Each step once a window of the screen is active (else 3 s later); the messages shown are counted, the screen closed 3 s after the last step.
+                int espera = 0, mensagens = 0;
+                System.Windows.Forms.Form mensagem = null;
+                using (var timer = new Timer { Interval = 300 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var ativa = System.Windows.Forms.Form.ActiveForm;
+                        if (ativa != null && ativa != tela && ativa != mensagem && ativa.Modal) { mensagens++; mensagem = ativa; }
+                        if (passos.Count > 0) { if (ativa != null || ++espera > 10) { passos.Dequeue()(); XFlush(x); } }
+                        else if (++espera > 10)
+                        {
+                            foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != tela).ToList()) caixa.Close();
+                            tela.DialogResult = DialogResult.Cancel;
+                        }
+                    };
+                    timer.Start();
+                    tela.ShowDialog();
+                }
+                XCloseDisplay(x);
+                Assert.Equal(2, mensagens);
+            }
+        }
+
         /// <summary>A key (with a modifier held) typed on the X keyboard.</summary>
         internal static void Tecla(IntPtr x, uint simbolo, uint modificador = 0)
         {

@@ -75,6 +75,45 @@ namespace Zalneren.Trade.Tests
             Assert.Empty(Pesquisar("ninguem", null));
         }
 
+        /// <summary>
+        /// The users search finding nothing, shown with the keys in its empty grid: Tab on the X keyboard goes on to the
+        /// button bar, Shift+Tab comes back to the grid.
+        /// </summary>
+        [Fact]
+        public void TabDaGradeVaziaSegueParaOsBotoes()
+        {
+            using (var pesquisa = new FormPesUsuario { Filter = "p.login = 'ninguem'" })
+            {
+                pesquisa.Show();
+                Application.DoEvents();
+                var grade = pesquisa.gridViewPes.GridControl;
+                IntPtr x = XOpenDisplay(IntPtr.Zero);
+                var naGrade = new System.Collections.Generic.List<bool>();
+                var passos = new System.Collections.Generic.Queue<Action>(new Action[]
+                {
+                    // The search's window takes the keyboard, as a click on it gives it (Xvfb has no window manager).
+                    () => { grade.Focus(); XSetInputFocus(x, pesquisa.Handle, 2, IntPtr.Zero); },
+                    () => ManutencaoTests.Tecla(x, 0xff09), // Tab
+                    () => { naGrade.Add(grade.ContainsFocus); ManutencaoTests.Tecla(x, 0xff09, 0xffe1); }, // Shift_L
+                    () => naGrade.Add(grade.ContainsFocus),
+                });
+                var laco = new ApplicationContext();
+                using (var timer = new Timer { Interval = 300 })
+                {
+                    timer.Tick += (s, e) => { if (passos.Count == 0) laco.ExitThread(); else { passos.Dequeue()(); XFlush(x); } };
+                    timer.Start();
+                    Application.Run(laco);
+                }
+                XCloseDisplay(x);
+                Assert.Equal(new[] { false, true }, naGrade);
+            }
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+
         [Fact]
         public void FiltroDoPainelSeSomaAoFiltroFixo()
         {
