@@ -121,6 +121,10 @@ namespace DevExpress.XtraEditors
             if (form == null || form.IsDisposed || !form.IsHandleCreated || !form.Visible || form.WindowState == FormWindowState.Minimized) return;
             var display = X11("DisplayHandle") as IntPtr?;
             if (display == null || display == IntPtr.Zero) return;
+            // Mono hands the keys to the window's focused control, as the window takes the X focus, only when it doesn't count it as
+            // its active window already; with no window manager to tell it of a dialog, it does from the first dialog's close on,
+            // so from the second dialog on no control got the keys back (a screen's second "Preencha todos campos obrigatórios.").
+            typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11")?.GetField("ActiveWindow", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)?.SetValue(null, IntPtr.Zero);
             lock (X11("XlibLock"))
                 XSetInputFocus(display.Value, form.Handle, 2, IntPtr.Zero);
             if (!(X11("FocusWindow") is IntPtr focus) || focus != IntPtr.Zero) return;
@@ -283,7 +287,7 @@ namespace DevExpress.XtraEditors
         public BaseButton()
         {
             // The button paints its own face, as the real suite's skin does, not its container's colour.
-            button = new Button { Dock = DockStyle.Fill, UseVisualStyleBackColor = true, BackColor = SystemColors.Control };
+            button = new LetterButton { Dock = DockStyle.Fill, UseVisualStyleBackColor = true, BackColor = SystemColors.Control };
             Controls.Add(button);
             SetStyle(ControlStyles.Selectable, false);
             Size = new Size(75, 23);
@@ -317,6 +321,35 @@ namespace DevExpress.XtraEditors
             var form = FindForm();
             if (form != null && dialogResult != DialogResult.None) form.DialogResult = dialogResult;
             OnClick(EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The letter of the button's text (Alt+letter) clicks it as on Windows: the control with the keys is validated first, up
+        /// through its containers to the form, so an editor writes its typed value to its bindings; a validation cancelled leaves
+        /// the click undone. Mono's button clicked without validating: the record saved lacked the field typed last.
+        /// </summary>
+        sealed class LetterButton : Button
+        {
+            protected override bool ProcessMnemonic(char charCode)
+            {
+                if (!UseMnemonic || !CanSelect || !IsMnemonic(charCode, Text)) return base.ProcessMnemonic(charCode);
+                var form = FindForm();
+                Control focused = form;
+                while (focused is ContainerControl container && container.ActiveControl != null) focused = container.ActiveControl;
+                for (var c = focused; c != null && c != form; c = c.Parent)
+                {
+                    var e = new CancelEventArgs();
+                    Validation("OnValidating", c, e);
+                    if (e.Cancel) return true;
+                    Validation("OnValidated", c, EventArgs.Empty);
+                }
+                PerformClick();
+                return true;
+            }
+            static void Validation(string name, Control control, EventArgs e)
+            {
+                typeof(Control).GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { e });
+            }
         }
     }
 

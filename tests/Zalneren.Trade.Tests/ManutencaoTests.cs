@@ -133,7 +133,9 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// A new UF, as its search's Incluir opens it (a dialog), typed on the X keyboard with no click: each field's text then
-        /// Enter, which the screen turns into Tab, the caret then in the next field's text; Alt+O confirms. The state is stored as typed.
+        /// Enter, which the screen turns into Tab, the caret then in the next field's text; the last field (Alíquota FCP) typed
+        /// and Alt+O at once, with no Enter, confirms. Alt+O twice with Sigla still empty shows the required-fields message, which
+        /// Enter closes, the keys back in Sigla each time. The state is stored as typed, the last field too.
         /// </summary>
         [Fact]
         public void UfIncluidaDigitandoComEnterEntreOsCampos()
@@ -142,30 +144,29 @@ namespace Zalneren.Trade.Tests
             var usuario = GlobalUsuario.Usuario;
             GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
             IntPtr x = XOpenDisplay(IntPtr.Zero);
-            void Tecla(uint simbolo, uint modificador = 0)
-            {
-                uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = modificador == 0 ? 0u : XKeysymToKeycode(x, (IntPtr)modificador);
-                if (mod != 0) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
-                XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
-                XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
-                if (mod != 0) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
-            }
             var passos = new Queue<Action>();
-            foreach (var campo in new[] { "Santa Catarina", "SC", "Paraguai", "42" })
+            foreach (var campo in new[] { "Santa Catarina", "", "", "SC", "Paraguai", "42" })
+            {
+                if (campo == "") passos.Enqueue(() => Tecla(x, 'o', 0xffe9)); // Alt_L, then Return closes the message
                 passos.Enqueue(() =>
                 {
-                    foreach (char c in campo) Tecla(char.ToLower(c), char.IsUpper(c) ? 0xffe1u : 0); // Shift_L
-                    Tecla(0xff0d); // Return
+                    foreach (char c in campo) Tecla(x, char.ToLower(c), char.IsUpper(c) ? 0xffe1u : 0); // Shift_L
+                    Tecla(x, 0xff0d); // Return
                 });
-            passos.Enqueue(() => Tecla('o', 0xffe9)); // Alt_L
+            }
+            passos.Enqueue(() =>
+            {
+                foreach (char c in "2,5") Tecla(x, c);
+                Tecla(x, 'o', 0xffe9); // Alt_L
+            });
             using (var tela = new FormManUF { Operation = OperationForm.Insert })
             using (var timer = new Timer { Interval = 300 })
             {
-                // The keys are typed once the dialog is the active window; a screen left open (a message box) is closed 3 s later.
+                // The keys are typed once the dialog (or its message) is the active window; a screen left open (a message box) is closed 3 s later.
                 int espera = 0;
                 timer.Tick += (s, e) =>
                 {
-                    if (passos.Count > 0) { if (System.Windows.Forms.Form.ActiveForm == tela || ++espera > 10) { passos.Dequeue()(); XFlush(x); } }
+                    if (passos.Count > 0) { if (System.Windows.Forms.Form.ActiveForm != null || ++espera > 10) { passos.Dequeue()(); XFlush(x); } }
                     else if (++espera > 20)
                     {
                         foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != tela).ToList()) caixa.Close();
@@ -179,6 +180,68 @@ namespace Zalneren.Trade.Tests
             XCloseDisplay(x);
             var uf = new EntityManagerBLL().Consultar<Uf>(u => u.Sigla == "SC").Single();
             Assert.Equal(new[] { "SANTA CATARINA", "Paraguai", "42" }, new[] { uf.Nome.ToUpper(), uf.PaiHandle.Nome, uf.Ibge });
+            Assert.Equal(2.5m, uf.PartilhaIcmsAliqFcp);
+        }
+
+        /// <summary>
+        /// A batch's processing as the Lotes search's Processar opens it (a dialog), by X keys and a click: Alt+O shows Confirmar's
+        /// "Filial" message, which Enter closes; Tab from Filial on to Status and off it into the grid (its rows load behind a wait
+        /// window), a row clicked, Alt+O: Confirmar pressed from the grid, its message shown again.
+        /// </summary>
+        [Fact]
+        public void LoteProcessadoPelaLetraDoBotaoComAGradeFocada()
+        {
+            var lote = new ImpLote { Status = "A", OrigemTipo = "EXCEL", IUsuario = "maria" };
+            new EntityManagerBLL().InsertAutoTransaction(lote);
+            new EntityManagerBLL().InsertAutoTransaction(new ImpLoteNotas { Implote = lote, PedidoNumero = "1001", PedidoStatus = "Pago", PessoaNome = "Ana Lima", Processar = true });
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            using (var tela = new Zalneren.Forms.Forms.Rotina.FormRotImpLote_Processar { _lote = new ImpLoteBLL().LoadLote(lote.Handle) })
+            {
+                void Clique()
+                {
+                    var grade = Tela.Campo<Control>(tela, "grdNotas").Controls.OfType<DataGridView>().Single();
+                    var celula = grade.GetCellDisplayRectangle(3, 0, false);
+                    var ponto = grade.PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2));
+                    XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
+                    XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
+                    XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+                }
+                var passos = new Queue<Action>(new Action[] { () => Tecla(x, 'o', 0xffe9), () => Tecla(x, 0xff0d) });
+                for (int i = 0; i < 5; i++) passos.Enqueue(() => Tecla(x, 0xff09)); // Tab
+                passos.Enqueue(Clique);
+                passos.Enqueue(() => Tecla(x, 'o', 0xffe9));
+                // Each step once a window of the screen is active (else 3 s later); the messages shown are counted, the screen closed 3 s after the last step.
+                int espera = 0, mensagens = 0;
+                System.Windows.Forms.Form mensagem = null;
+                using (var timer = new Timer { Interval = 300 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var ativa = System.Windows.Forms.Form.ActiveForm;
+                        if (ativa != null && ativa != tela && ativa != mensagem && ativa.Modal) { mensagens++; mensagem = ativa; }
+                        if (passos.Count > 0) { if (ativa != null || ++espera > 10) { passos.Dequeue()(); XFlush(x); } }
+                        else if (++espera > 10)
+                        {
+                            foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != tela).ToList()) caixa.Close();
+                            tela.DialogResult = DialogResult.Cancel;
+                        }
+                    };
+                    timer.Start();
+                    tela.ShowDialog();
+                }
+                XCloseDisplay(x);
+                Assert.Equal(2, mensagens);
+            }
+        }
+
+        /// <summary>A key (with a modifier held) typed on the X keyboard.</summary>
+        internal static void Tecla(IntPtr x, uint simbolo, uint modificador = 0)
+        {
+            uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = modificador == 0 ? 0u : XKeysymToKeycode(x, (IntPtr)modificador);
+            if (mod != 0) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
+            XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+            XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+            if (mod != 0) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
         }
 
         /// <summary>
