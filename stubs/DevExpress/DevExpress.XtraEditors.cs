@@ -121,10 +121,6 @@ namespace DevExpress.XtraEditors
             if (form == null || form.IsDisposed || !form.IsHandleCreated || !form.Visible || form.WindowState == FormWindowState.Minimized) return;
             var display = X11("DisplayHandle") as IntPtr?;
             if (display == null || display == IntPtr.Zero) return;
-            // Mono hands the keys to the window's focused control, as the window takes the X focus, only when it doesn't count it as
-            // its active window already; with no window manager to tell it of a dialog, it does from the first dialog's close on,
-            // so from the second dialog on no control got the keys back (a screen's second "Preencha todos campos obrigatórios.").
-            typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11")?.GetField("ActiveWindow", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)?.SetValue(null, IntPtr.Zero);
             lock (X11("XlibLock"))
                 XSetInputFocus(display.Value, form.Handle, 2, IntPtr.Zero);
             if (!(X11("FocusWindow") is IntPtr focus) || focus != IntPtr.Zero) return;

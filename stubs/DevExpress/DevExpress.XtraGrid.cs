@@ -201,16 +201,6 @@ namespace DevExpress.XtraGrid
             EndEdit();
             return true;
         }
-        /// <summary>
-        /// A press in the grid gives it the keys, as on Windows (and Mono's text box): Mono's grid only became its form's active
-        /// control, which takes the keys only while the form holds them, so after a wait window that left them nowhere a cell
-        /// clicked and a button's letter typed next reached nothing.
-        /// </summary>
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left && !Focused) Focus();
-            base.OnMouseDown(e);
-        }
     }
 
     internal static partial class GridControlConst
