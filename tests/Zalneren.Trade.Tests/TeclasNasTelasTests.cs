@@ -185,8 +185,7 @@ namespace Zalneren.Trade.Tests
         /// A new payment condition typed by keys: Descrição, its one instalment's count, Tipo Documento and Forma Pagamento
         /// chosen in their lists opened by Alt+Down (Down, Enter), Classificação moved by the arrows from none to Venda; its
         /// instalment's Incluir pressed by Space, the instalment's Tipo Vencimento (a combo with no text box) chosen in its
-        /// list opened by F4, its day and document typed; Alt+O on each screen. Both rows are stored as chosen. (The first
-        /// field is clicked, as a user would, while the screen opens with the keys on its tab control.)
+        /// list opened by F4, its day and document typed; Alt+O on each screen. Both rows are stored as chosen.
         /// </summary>
         [Fact]
         public void CondicaoDigitadaComListasEGrupoDeOpcoes()
@@ -220,12 +219,10 @@ namespace Zalneren.Trade.Tests
             uint[] Texto(string texto) => texto.Select(c => (uint)c).ToArray();
             using (var tela = new FormManCondicoes { Operation = OperationForm.Insert })
             {
-                var descricao = Tela.Campo<Control>(tela, "edtDescricao");
                 // Each step waits for its screen to be the active window: the condition's (C) or its instalment's (P).
                 Type C = typeof(FormManCondicoes), P = typeof(FormManCondicoesParc);
                 var passos = new Queue<(Type, Action)>(new (Type, Action)[]
                 {
-                    (C, () => { var ponto = descricao.PointToScreen(new System.Drawing.Point(10, descricao.Height / 2)); XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero); XTestFakeButtonEvent(x, 1, true, IntPtr.Zero); XTestFakeButtonEvent(x, 1, false, IntPtr.Zero); }),
                     (C, () => { Teclas(Texto("prazo")); Teclas(Tab, Tab, Tab, Tab, '1'); }),
                     (C, () => Teclas(Enumerable.Repeat(Tab, 10).ToArray())),       // Tipo Documento
                     (C, () => ComTecla(Alt, Baixo)),
@@ -277,7 +274,5 @@ namespace Zalneren.Trade.Tests
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
         [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
     }
 }
