@@ -124,9 +124,14 @@ namespace DevExpress.XtraEditors
             lock (X11("XlibLock"))
                 XSetInputFocus(display.Value, form.Handle, 2, IntPtr.Zero);
             if (!(X11("FocusWindow") is IntPtr focus) || focus != IntPtr.Zero) return;
+            ActiveControlOf(form).Focus();
+        }
+        /// <summary>The control a window's keys go to: its active control, down through its containers' active controls.</summary>
+        internal static Control ActiveControlOf(Form form)
+        {
             Control control = form;
             while (control is ContainerControl container && container.ActiveControl != null) control = container.ActiveControl;
-            control.Focus();
+            return control;
         }
         static object X11(string field)
         {
@@ -330,9 +335,7 @@ namespace DevExpress.XtraEditors
             {
                 if (!UseMnemonic || !CanSelect || !IsMnemonic(charCode, Text)) return base.ProcessMnemonic(charCode);
                 var form = FindForm();
-                Control focused = form;
-                while (focused is ContainerControl container && container.ActiveControl != null) focused = container.ActiveControl;
-                for (var c = focused; c != null && c != form; c = c.Parent)
+                for (var c = XtraForm.ActiveControlOf(form); c != null && c != form; c = c.Parent)
                 {
                     var e = new CancelEventArgs();
                     Validation("OnValidating", c, e);
