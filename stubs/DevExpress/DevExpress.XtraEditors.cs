@@ -182,6 +182,11 @@ namespace DevExpress.XtraEditors
 
     public partial class XtraUserControl : UserControl
     {
+        /// <summary>
+        /// Shift+Tab into the control selects its last control, as on Windows: Mono's selects its first whatever the direction (it
+        /// always selects forward; Shift tells it), so Shift+Tab from a search's Filtrar skipped the filter's last fields.
+        /// </summary>
+        protected override void Select(bool directed, bool forward) { base.Select(directed, forward && (ModifierKeys & Keys.Shift) == 0); }
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();

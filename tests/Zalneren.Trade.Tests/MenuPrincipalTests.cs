@@ -151,8 +151,8 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// The users' search opened from the shown main window's menu, as a click on its entry opens it, shows with its filter
-        /// (Nome, Login); after a click on Nome, Tab on the X keyboard goes to Login and Shift+Tab back to Nome: each field takes
-        /// what is typed there.
+        /// (Nome, Login); after a click on Nome, Tab on the X keyboard goes to Login and Filtrar, Shift+Tab back to Login and Nome:
+        /// each field takes what is typed there.
         /// </summary>
         [Fact]
         public void PesquisaAbertaPeloMenuPercorridaComTabEShiftTab()
@@ -177,10 +177,11 @@ namespace Zalneren.Trade.Tests
                 var passos = new Queue<Action>(new Action[]
                 {
                     () => { XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero); XTestFakeButtonEvent(x, 1, true, IntPtr.Zero); XTestFakeButtonEvent(x, 1, false, IntPtr.Zero); },
-                    () => Tecla(0xff09), // Tab
+                    () => { foreach (char c in "ana") Tecla(c); },
+                    () => Tecla(0xff09), () => Tecla(0xff09), // Tab
+                    () => Tecla(0xff09, true),
                     () => { foreach (char c in "caixa") Tecla(c); },
                     () => Tecla(0xff09, true),
-                    () => { foreach (char c in "ana") Tecla(c); },
                 });
                 var laco = new ApplicationContext();
                 using (var timer = new Timer { Interval = 300 })
@@ -191,6 +192,7 @@ namespace Zalneren.Trade.Tests
                 }
                 XCloseDisplay(x);
                 Assert.Equal(new[] { "ana", "caixa" }, campos.Select(c => c.Text.ToLower()).ToArray());
+                Assert.True(campos[0].ContainsFocus);
             });
         }
 
