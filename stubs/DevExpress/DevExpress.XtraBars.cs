@@ -329,9 +329,10 @@ namespace DevExpress.XtraBars
         public Bar this[string name] { get { return this.FirstOrDefault(b => b.BarName == name); } }
     }
 
+    /// <summary>The strip of a form's side that holds its bars: as in the suite, no window's Tab or Shift+Tab stops on it.</summary>
     public partial class BarDockControl : Control
     {
-        public BarDockControl() { }
+        public BarDockControl() { SetStyle(ControlStyles.Selectable, false); TabStop = false; }
         public BarManager Manager { get; set; }
     }
 
