@@ -728,6 +728,8 @@ namespace DevExpress.XtraEditors
         }
 
         public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
+        /// <summary>As the suite's, the back colour set on an editor is its appearance's, so the one shown (FormAtualizadorScripts' status).</summary>
+        public override Color BackColor { get { return base.BackColor; } set { properties.Appearance.BackColor = value; base.BackColor = value; } }
 
         /// <summary>The name of the editor kind: the first DevExpress class up the hierarchy.</summary>
         public virtual string EditorTypeName
