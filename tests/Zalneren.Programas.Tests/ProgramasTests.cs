@@ -175,7 +175,7 @@ namespace Zalneren.Programas.Tests
 
         /// <summary>
         /// CalbeVo eDoc imports a TX2 lot of two items (converted to the NF-e by the fiscal component's
-        /// dataset), makes its note, has it authorised by the fiscal server and prints it through the integration
+        /// dataset), makes its note (its CFOP and natOp the file's), has it authorised by the fiscal server and prints it through the integration
         /// that the send stored. A first try, whose second product has no item, fails after the lot was staged;
         /// the lot is imported again once the item exists, its recipient registered under its CPF.
         /// </summary>
@@ -232,6 +232,9 @@ namespace Zalneren.Programas.Tests
             var nota = new EntityManagerNHibernate().Load<Notas>(nfe.NtaHandle.Handle);
             Assert.Equal("AUTORIZADA|000000051|28.50", nota.NfeStatus + "|" + nota.Numero + "|" + nota.Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal("CLIENTE TX2|529.982.247-25|", nota.PesHandle.Nome + "|" + nota.PesHandle.CgcCpf + "|" + nota.PesHandle.Insc);
+            // The note carries its first line's CFOP and the file's nature of operation, the NF-e's natOp.
+            Assert.Equal("5405|VENDA", nota.CodFiscal + "|" + nota.CodFiscalDesc);
+            Assert.Contains("<natOp>VENDA</natOp>", System.Text.Encoding.UTF8.GetString(nfe.Arquivo));
             Assert.Equal(new[] { "ARROZ|P1|20.00", "FEIJAO|P2|8.50" }, new EntityManagerNHibernate().Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList()
                 .Select(i => i.IteDescricao + "|" + i.IteHandle.Codigo + "|" + i.Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
         }
