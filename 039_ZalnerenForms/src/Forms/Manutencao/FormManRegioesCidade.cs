@@ -17,17 +17,17 @@ namespace Zalneren.Forms.Forms.Manutencao
         public Cidades _cidades;
 
         private readonly BindingSource bsRegioesCidade = new BindingSource();
-        private readonly TextEdit edtNome = new TextEdit();
-        private readonly SpinEdit edtValorFrete = new SpinEdit();
-        private readonly LookUpEdit lkpFilial = new LookUpEdit();
+        private readonly TextEdit edtNome = new TextEdit { Name = "edtNome" };
+        private readonly SpinEdit edtValorFrete = new SpinEdit { Name = "edtValorFrete" };
+        private readonly LookUpEdit lkpFilial = new LookUpEdit { Name = "lkpFilial" };
 
         public FormManRegioesCidade()
         {
             Text = "Região da Cidade";
             ClientSize = new Size(460, 150);
-            Campo("Região :", edtNome, "edtNome", 40, 320);
-            Campo("Valor Frete :", edtValorFrete, "edtValorFrete", 66, 100);
-            Campo("Filial :", lkpFilial, "lkpFilial", 92, 320);
+            Campo("Região :", edtNome, 0, 320);
+            Campo("Valor Frete :", edtValorFrete, 1, 100);
+            Campo("Filial :", lkpFilial, 2, 320);
 
             bsRegioesCidade.DataSource = new RegioesCidade();
             edtNome.Properties.MaxLength = 100;
@@ -40,16 +40,6 @@ namespace Zalneren.Forms.Forms.Manutencao
             lkpFilial.Validated += (s, e) => (bsRegioesCidade.DataSource as RegioesCidade).FilialHandle = lkpFilial.GetSelectedObject<SigFiliais>();
 
             dxValidationProvider.SetValidationRule(edtNome, ValidationRuleNotEmpty);
-        }
-
-        private void Campo(string texto, BaseEdit editor, string nome, int y, int largura)
-        {
-            editor.Name = nome;
-            editor.Location = new Point(100, y);
-            editor.Size = new Size(largura, 20);
-            editor.StyleController = styleController;
-            Controls.Add(new LabelControl { Text = texto, Location = new Point(12, y + 3) });
-            Controls.Add(editor);
         }
 
         protected override void LoadKey(object value)
