@@ -698,7 +698,19 @@ namespace DevExpress.XtraEditors
 
         protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this); }
         protected override void OnEnter(EventArgs e) { if (passingOn) return; base.OnEnter(e); properties.RaiseEnter(this); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this); }
+        /// <summary>
+        /// The editor's Leave runs once as the keys leave it, never within itself, as on Windows: Mono raised it again while it ran
+        /// where its handler moved the keys or closed a window. Custos da Nota's Nota loads in its Leave behind a wait window, whose
+        /// close has the main window select the screen's active control, still Nota: the Leave ran anew and showed that closing window.
+        /// </summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (leaving) return;
+            leaving = true;
+            try { base.OnLeave(e); properties.RaiseLeave(this); }
+            finally { leaving = false; }
+        }
+        bool leaving;
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); properties.RaiseKeyDown(this, e); }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); properties.RaiseKeyPress(this, e); }
 

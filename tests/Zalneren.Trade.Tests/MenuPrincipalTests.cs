@@ -50,6 +50,10 @@ namespace Zalneren.Trade.Tests
                 em.Save(simular);
                 em.Save(new Direito { Htela = simular, Husuario = em.Localizar<Usuario>(u => u.Login == Login) });
                 em.Save(new Menuitem { Classificacao = "0202", Descricao = "Simular Cálculo de Impostos", Hmenu = menu, Htela = simular, Ativo = true, Visibilidade = 1 });
+                var custos = new Zalneren.Entity.Tela { Classefull = typeof(FormPesCustosDaNota).FullName, Descricao = "Custos da Nota" };
+                em.Save(custos);
+                em.Save(new Direito { Htela = custos, Husuario = em.Localizar<Usuario>(u => u.Login == Login) });
+                em.Save(new Menuitem { Classificacao = "0203", Descricao = "Custos da Nota", Hmenu = menu, Htela = custos, Ativo = true, Visibilidade = 1 });
                 em.CommitTransaction();
             }
         }
@@ -164,36 +168,82 @@ namespace Zalneren.Trade.Tests
                 var pesquisa = principal.MdiChildren.OfType<FormPesUsuario>().Single();
                 Control Campo(string nome) => (Control)typeof(Zalneren.Forms.Pesquisa.FormPes).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pesquisa);
                 var campos = Campo("userControlFilter").Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DevExpress.XtraEditors.TextEdit>()).ToList();
-                var ponto = campos[0].PointToScreen(new System.Drawing.Point(5, campos[0].Height / 2));
-                IntPtr x = XOpenDisplay(IntPtr.Zero);
-                void Tecla(uint simbolo, bool shift = false)
+                var operador = new Operador();
+                operador.Faz(() => operador.Clique(campos[0]), () => operador.Digita("ana"), () => operador.Tecla(Operador.Tab), () => operador.Tecla(Operador.Tab),
+                    () => operador.Tecla(Operador.Tab, true), () => operador.Digita("caixa"), () => operador.Tecla(Operador.Tab, true));
+                Assert.Equal(new[] { "ana", "caixa" }, campos.Select(c => c.Text.ToLower()).ToArray());
+                Assert.True(campos[0].ContainsFocus);
+            });
+        }
+
+        /// <summary>
+        /// Custos da Nota opened from the shown main window's menu opens clean: Nota's Leave, run as it opens, loads behind a wait
+        /// window whose close ran it again, inside itself (the program's error window, the wait window gone); a note's key typed in
+        /// Nota on the X keyboard and Tab lists the note's items.
+        /// </summary>
+        [Fact]
+        public void CustosDaNotaAbertaPeloMenuListaOsItensDaNotaDigitada()
+        {
+            NFeEnvioTests.Executar("insert into PESSOAS (HANDLE, CODIGO, NOME) values (9701, 9701, 'CLIENTE');" +
+                "insert into NOTAS (HANDLE, FIL_HANDLE, PES_HANDLE, NUMERO, ENT_SAI, DATA) values (9701, (select min(HANDLE) from SIG_FILIAIS), 9701, '701', 'E', @p0);" +
+                "insert into ITENS_NOTA (HANDLE, NTA_HANDLE, SEQ, QUANTIDADE) values (9701, 9701, 1, 2), (9702, 9701, 2, 1)", DateTime.Today);
+            var erros = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler erro = (s, e) => erros.Add(e.Exception);
+            Application.ThreadException += erro;
+            try
+            {
+                Aberta((principal, barra) =>
                 {
-                    uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = XKeysymToKeycode(x, (IntPtr)0xffe1); // Shift_L
-                    if (shift) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
-                    XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
-                    XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
-                    if (shift) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
-                }
-                var passos = new Queue<Action>(new Action[]
-                {
-                    () => { XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero); XTestFakeButtonEvent(x, 1, true, IntPtr.Zero); XTestFakeButtonEvent(x, 1, false, IntPtr.Zero); },
-                    () => { foreach (char c in "ana") Tecla(c); },
-                    () => Tecla(0xff09), () => Tecla(0xff09), // Tab
-                    () => Tecla(0xff09, true),
-                    () => { foreach (char c in "caixa") Tecla(c); },
-                    () => Tecla(0xff09, true),
+                    ((BarSubItem)barra.ItemLinks[1].Item).ItemLinks[2].Item.PerformClick();
+                    Application.DoEvents();
+                    var tela = principal.MdiChildren.OfType<FormPesCustosDaNota>().Single();
+                    var operador = new Operador();
+                    operador.Faz(() => operador.Clique(Tela.Campo<Control>(tela, "lkpNota")), () => operador.Digita("9701"), () => operador.Tecla(Operador.Tab));
+                    Assert.Equal(2, tela.gridViewPes.RowCount);
                 });
+            }
+            finally { Application.ThreadException -= erro; }
+            Assert.Empty(erros);
+        }
+
+        /// <summary>The user on the X display: a click at a control's left, keys (X key symbols, Shift held or not), a text typed.</summary>
+        private sealed class Operador
+        {
+            public const uint Tab = 0xff09;
+            private readonly IntPtr x = XOpenDisplay(IntPtr.Zero);
+
+            public void Clique(Control campo)
+            {
+                var ponto = campo.PointToScreen(new System.Drawing.Point(5, campo.Height / 2));
+                XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
+                XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
+                XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+            }
+
+            public void Tecla(uint simbolo, bool shift = false)
+            {
+                uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = XKeysymToKeycode(x, (IntPtr)0xffe1); // Shift_L
+                if (shift) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
+                XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+                XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+                if (shift) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
+            }
+
+            public void Digita(string texto) { foreach (char c in texto) Tecla(c); }
+
+            /// <summary>The steps, 300 ms apart, the program's loop running between them.</summary>
+            public void Faz(params Action[] passos)
+            {
+                var fila = new Queue<Action>(passos);
                 var laco = new ApplicationContext();
                 using (var timer = new Timer { Interval = 300 })
                 {
-                    timer.Tick += (s, e) => { if (passos.Count == 0) laco.ExitThread(); else { passos.Dequeue()(); XFlush(x); } };
+                    timer.Tick += (s, e) => { if (fila.Count == 0) laco.ExitThread(); else { fila.Dequeue()(); XFlush(x); } };
                     timer.Start();
                     Application.Run(laco);
                 }
                 XCloseDisplay(x);
-                Assert.Equal(new[] { "ana", "caixa" }, campos.Select(c => c.Text.ToLower()).ToArray());
-                Assert.True(campos[0].ContainsFocus);
-            });
+            }
         }
 
         [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
