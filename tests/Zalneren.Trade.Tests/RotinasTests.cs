@@ -565,12 +565,13 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// The imported note's type chosen from its Tipo Nota cell's list (a click on the cell, on its editor's button,
-        /// on the type's row, then Enter), its two products linked to an item: Gerar Nota makes the note of that type.
+        /// on the type's row, then Enter), its two products linked to an item: Gerar Nota makes the note of that type, the
+        /// branch's entry of the supplier's exit (issue 146): the note and its items "E", its duplicate an instalment to pay.
         /// </summary>
         [Fact]
         public void ImportacaoNFeGeraANotaDoTipoEscolhidoNaGrade()
         {
-            var (tela, filial, revenda, item) = ImpNFeComNotaNaPasta("16782");
+            var (tela, filial, revenda, item) = ImpNFeComNotaNaPasta("16782", nota => nota.Replace("<pag>", "<cobr><fat><nFat>1234</nFat><vOrig>35.50</vOrig><vDesc>0.00</vDesc><vLiq>35.50</vLiq></fat><dup><nDup>001</nDup><dVenc>2027-01-10</dVenc><vDup>35.50</vDup></dup></cobr><pag>"));
             using (tela)
             {
                 var view = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwNotasImportadas");
@@ -600,7 +601,10 @@ namespace Zalneren.Trade.Tests
             }
             var em = new EntityManagerBLL();
             em.Clear();
-            Assert.Equal(revenda.Handle, em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Single().TnoHandle.Handle);
+            var nota = em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).Single();
+            Assert.Equal((revenda.Handle, "E"), (nota.TnoHandle.Handle, nota.EntSai));
+            Assert.Equal(new[] { "E", "E" }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).ToList().Select(i => i.EntSai));
+            Assert.Equal("Pagar", em.Consultar<NotaParc>(p => p.NtaHandle.Handle == nota.Handle).Single().Conta);
         }
 
         /// <summary>Runs each step in a message loop, as the program's, with the window holding the X keyboard (Xvfb has no window manager).</summary>
