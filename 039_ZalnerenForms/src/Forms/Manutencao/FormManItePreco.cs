@@ -21,17 +21,17 @@ namespace Zalneren.Forms.Forms.Manutencao
         public Itens itens { get; set; }
 
         private readonly BindingSource bsItetabfor = new BindingSource();
-        private readonly LookUpEdit lkpTabela = new LookUpEdit();
-        private readonly LookUpEdit lkpFormula = new LookUpEdit();
-        private readonly SpinEdit edtValorMinimo = new SpinEdit();
+        private readonly LookUpEdit lkpTabela = new LookUpEdit { Name = "lkpTabela" };
+        private readonly LookUpEdit lkpFormula = new LookUpEdit { Name = "lkpFormula" };
+        private readonly SpinEdit edtValorMinimo = new SpinEdit { Name = "edtValorMinimo" };
 
         public FormManItePreco()
         {
             Text = "Preço do Item";
             ClientSize = new Size(460, 150);
-            Campo("Tabela :", lkpTabela, "lkpTabela", 40, 330);
-            Campo("Fórmula :", lkpFormula, "lkpFormula", 66, 330);
-            Campo("Valor Mínimo :", edtValorMinimo, "edtValorMinimo", 92, 100);
+            Campo("Tabela :", lkpTabela, 0, 330);
+            Campo("Fórmula :", lkpFormula, 1, 330);
+            Campo("Valor Mínimo :", edtValorMinimo, 2, 100);
             edtValorMinimo.Properties.DisplayFormat.FormatString = "N2";
             edtValorMinimo.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 
@@ -46,16 +46,6 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             dxValidationProvider.SetValidationRule(lkpTabela, ValidationRuleNotEmpty);
             dxValidationProvider.SetValidationRule(lkpFormula, ValidationRuleNotEmpty);
-        }
-
-        private void Campo(string texto, BaseEdit editor, string nome, int y, int largura)
-        {
-            editor.Name = nome;
-            editor.Location = new Point(100, y);
-            editor.Size = new Size(largura, 20);
-            editor.StyleController = styleController;
-            Controls.Add(new LabelControl { Text = texto, Location = new Point(12, y + 3) });
-            Controls.Add(editor);
         }
 
         protected override void LoadKey(object value)

@@ -25,17 +25,17 @@ namespace Zalneren.Forms.Forms.Manutencao
         public Itens _item { get; set; }
 
         private readonly BindingSource bsItensExcecoesAuto = new BindingSource();
-        private readonly LookUpEdit lkpExcecao = new LookUpEdit();
-        private readonly SpinEdit edtQuantidade = new SpinEdit();
-        private readonly ButtonEdit cbbPlataforma = new ButtonEdit();
+        private readonly LookUpEdit lkpExcecao = new LookUpEdit { Name = "lkpExcecao" };
+        private readonly SpinEdit edtQuantidade = new SpinEdit { Name = "edtQuantidade" };
+        private readonly ButtonEdit cbbPlataforma = new ButtonEdit { Name = "cbbPlataforma" };
 
         public FormManItensExcecoesAuto()
         {
             Text = "Exceção Automática do Item";
             ClientSize = new Size(460, 150);
-            Campo("Exceção :", lkpExcecao, "lkpExcecao", 40, 330);
-            Campo("Quantidade :", edtQuantidade, "edtQuantidade", 66, 80);
-            Campo("Plataforma :", cbbPlataforma, "cbbPlataforma", 92, 150);
+            Campo("Exceção :", lkpExcecao, 0, 330);
+            Campo("Quantidade :", edtQuantidade, 1, 80);
+            Campo("Plataforma :", cbbPlataforma, 2, 150);
             cbbPlataforma.Click += cbbPlataforma_Click;
 
             bsItensExcecoesAuto.DataSource = new ItensExcecoesAuto();
@@ -46,16 +46,6 @@ namespace Zalneren.Forms.Forms.Manutencao
             lkpExcecao.Validated += (s, e) => (bsItensExcecoesAuto.DataSource as ItensExcecoesAuto).ExcHandle = lkpExcecao.GetSelectedObject<Grupos2Excecoes>();
 
             dxValidationProvider.SetValidationRule(lkpExcecao, ValidationRuleNotEmpty);
-        }
-
-        private void Campo(string texto, BaseEdit editor, string nome, int y, int largura)
-        {
-            editor.Name = nome;
-            editor.Location = new Point(100, y);
-            editor.Size = new Size(largura, 20);
-            editor.StyleController = styleController;
-            Controls.Add(new LabelControl { Text = texto, Location = new Point(12, y + 3) });
-            Controls.Add(editor);
         }
 
         private void cbbPlataforma_Click(object sender, EventArgs e)

@@ -16,8 +16,8 @@ namespace Zalneren.Forms.Forms.Manutencao
         public LgCritrat criterio { get; set; }
 
         private readonly BindingSource bsLgCrtVig = new BindingSource();
-        private readonly DateEdit edtDataIni = new DateEdit();
-        private readonly DateEdit edtDataFim = new DateEdit();
+        private readonly DateEdit edtDataIni = new DateEdit { TabIndex = 0 };
+        private readonly DateEdit edtDataFim = new DateEdit { TabIndex = 1 };
 
         public FormManLgCritVig()
         {

@@ -17,15 +17,16 @@ namespace Zalneren.Forms.Forms.Manutencao
         public ClassificacaoFiscal clasfiscal { get; set; }
 
         private readonly BindingSource bsNcmNaturezaReceita = new BindingSource();
-        private readonly LookUpEdit lkpNaturezaReceita = new LookUpEdit();
-        private readonly TextEdit edtCst = new TextEdit();
+        private readonly LookUpEdit lkpNaturezaReceita = new LookUpEdit { Name = "lkpNaturezaReceita" };
+        private readonly TextEdit edtCst = new TextEdit { Name = "edtCst" };
 
         public FormManNcmNaturezaReceita()
         {
             Text = "Natureza da Receita do NCM";
             ClientSize = new Size(520, 125);
-            Campo("Natureza Receita :", lkpNaturezaReceita, "lkpNaturezaReceita", 40, 400);
-            Campo("CST :", edtCst, "edtCst", 66, 60);
+            Campo("Natureza Receita :", lkpNaturezaReceita, 0, 400);
+            Campo("CST :", edtCst, 1, 60);
+            lkpNaturezaReceita.Left = edtCst.Left = 110;
 
             bsNcmNaturezaReceita.DataSource = new NcmNaturezaReceita();
             edtCst.Properties.MaxLength = 2;
@@ -36,16 +37,6 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             dxValidationProvider.SetValidationRule(lkpNaturezaReceita, ValidationRuleNotEmpty);
             dxValidationProvider.SetValidationRule(edtCst, ValidationRuleNotEmpty);
-        }
-
-        private void Campo(string texto, BaseEdit editor, string nome, int y, int largura)
-        {
-            editor.Name = nome;
-            editor.Location = new Point(110, y);
-            editor.Size = new Size(largura, 20);
-            editor.StyleController = styleController;
-            Controls.Add(new LabelControl { Text = texto, Location = new Point(12, y + 3) });
-            Controls.Add(editor);
         }
 
         protected override void LoadKey(object value)
