@@ -41,6 +41,7 @@ namespace Zalneren.Forms.Forms.CaixasTerminal
         public FormCaixaTerminal()
         {
             ClientSize = new Size(440, 190);
+            panelControlPrincipal.TabIndex = 0;
             lkpBanco = Adicionar("Caixa :", new LookUpEdit(), 12, 20);
             lkpFormaPagto = Adicionar("Forma Pagto :", new LookUpEdit(), 40, 20);
             edtValor = Adicionar("Valor :", new CalcEdit(), 68, 20);

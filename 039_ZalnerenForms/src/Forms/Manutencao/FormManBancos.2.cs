@@ -332,6 +332,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.labelControl24.Name = "labelControl24";
 
             this.pgcBancos.Dock = DockStyle.Fill;
+            this.pgcBancos.TabIndex = 0;
             this.pgcBancos.TabPages.AddRange(new XtraTabPage[] { this.tabCadBanco, this.tabCadCfgBoleto, this.tabCadCfgBoletoEmail, this.tabCadWebService, this.TabTef, this.TabInformacoes });
             this.tabCadBanco.Text = "Banco";
             this.tabCadCfgBoleto.Text = "Configuração Boleto";

@@ -27,6 +27,7 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             Text = "Impressão de Pedido";
             ClientSize = new Size(480, 120);
+            panelControlPrincipal.TabIndex = 0;
             lkpImpressora = CriarLookup("Impressora :", 20);
             lkpImpressora.ButtonClick += lkpImpressora_ButtonClick;
             lkpImpressora.Leave += lkpImpressora_Leave;

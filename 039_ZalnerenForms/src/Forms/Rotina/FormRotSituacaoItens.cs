@@ -34,10 +34,11 @@ namespace Zalneren.Forms.Forms.Rotina
         public FormRotSituacaoItens()
         {
             Text = "Situação dos Itens";
-            edtMensagem = new MemoEdit { Dock = DockStyle.Top, Height = 48 };
+            panelControlPrincipal.TabIndex = 0;
+            edtMensagem = new MemoEdit { Dock = DockStyle.Top, Height = 48, TabIndex = 0 };
             edtMensagem.Properties.ReadOnly = true;
             gridViewItens = new GridView();
-            gridItens = new GridControl { Dock = DockStyle.Fill, MainView = gridViewItens };
+            gridItens = new GridControl { Dock = DockStyle.Fill, MainView = gridViewItens, TabIndex = 1 };
             gridItens.ViewCollection.Add(gridViewItens);
             gridViewItens.GridControl = gridItens;
             gridViewItens.OptionsBehavior.Editable = false;

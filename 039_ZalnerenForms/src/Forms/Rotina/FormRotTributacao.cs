@@ -32,7 +32,8 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             Text = "Tributação";
             Size = new Size(820, 520);
-            var pnlFiltro = new PanelControl { Dock = DockStyle.Top, Height = 64 };
+            panelControlPrincipal.TabIndex = 0;
+            var pnlFiltro = new PanelControl { Dock = DockStyle.Top, Height = 64, TabIndex = 0 };
             lkpFilial = CriarFiltro(pnlFiltro, "Filial :", 10, 8);
             lkpModelo = CriarFiltro(pnlFiltro, "Modelo :", 10, 34);
             lkpUfOrigem = CriarFiltro(pnlFiltro, "UF Origem :", 330, 8);
@@ -40,7 +41,7 @@ namespace Zalneren.Forms.Forms.Rotina
             var btnConsultar = new SimpleButton { Text = "&Consultar", Location = new Point(650, 20), Size = new Size(90, 26) };
             btnConsultar.Click += btnConsultar_Click;
             pnlFiltro.Controls.Add(btnConsultar);
-            tabNiveis = new XtraTabControl { Dock = DockStyle.Fill };
+            tabNiveis = new XtraTabControl { Dock = DockStyle.Fill, TabIndex = 1 };
             foreach (string nivel in new[] { "CNPJ", "Cidade", "Produto", "NCM", "Ramo de Atividade", "Geral" })
             {
                 var gridView = new GridView();

@@ -26,14 +26,15 @@ namespace Zalneren.Forms.Forms.Util
         {
             Text = "Agenda";
             Size = new Size(820, 480);
-            var pnlData = new PanelControl { Dock = DockStyle.Top, Height = 34 };
+            panelControlPrincipal.TabIndex = 0;
+            var pnlData = new PanelControl { Dock = DockStyle.Top, Height = 34, TabIndex = 0 };
             pnlData.Controls.Add(new LabelControl { Text = "Vencimento :", Location = new Point(10, 10) });
             edtData = new DateEdit { Location = new Point(90, 6), Size = new Size(120, 20) };
             lblTotais = new LabelControl { Location = new Point(230, 10) };
             pnlData.Controls.Add(edtData);
             pnlData.Controls.Add(lblTotais);
             gridViewAgenda = new GridView();
-            gridAgenda = new GridControl { Dock = DockStyle.Fill, MainView = gridViewAgenda };
+            gridAgenda = new GridControl { Dock = DockStyle.Fill, MainView = gridViewAgenda, TabIndex = 1 };
             gridAgenda.ViewCollection.Add(gridViewAgenda);
             gridViewAgenda.GridControl = gridAgenda;
             gridViewAgenda.OptionsBehavior.Editable = false;
