@@ -23,6 +23,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             edtRefCTe_chave.Name = "edtRefCTe_chave";
             edtRefCTe_chave.Location = new Point(110, 40);
             edtRefCTe_chave.Size = new Size(330, 20);
+            edtRefCTe_chave.TabIndex = 0;
             edtRefCTe_chave.StyleController = styleController;
             edtRefCTe_chave.Properties.MaxLength = 44;
             Controls.Add(new LabelControl { Text = "Chave de Acesso :", Location = new Point(12, 43) });

@@ -24,6 +24,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             edtChave.Name = "edtChave";
             edtChave.Location = new Point(110, 40);
             edtChave.Size = new Size(330, 20);
+            edtChave.TabIndex = 0;
             edtChave.StyleController = styleController;
             edtChave.Properties.MaxLength = 44;
             Controls.Add(new LabelControl { Text = "Chave de Acesso :", Location = new Point(12, 43) });

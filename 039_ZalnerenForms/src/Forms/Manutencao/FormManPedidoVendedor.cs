@@ -18,15 +18,16 @@ namespace Zalneren.Forms.Forms.Manutencao
         public GPedidoVendedor PedidoVendedor { get; set; }
 
         private readonly BindingSource bsGPedidoVendedor = new BindingSource();
-        private readonly LookUpEdit lkpVendedor = new LookUpEdit();
-        private readonly SpinEdit edtParticipacao = new SpinEdit();
+        private readonly LookUpEdit lkpVendedor = new LookUpEdit { Name = "lkpVendedor" };
+        private readonly SpinEdit edtParticipacao = new SpinEdit { Name = "edtParticipacao" };
 
         public FormManPedidoVendedor()
         {
             Text = "Vendedor do Pedido";
             ClientSize = new Size(440, 125);
-            Campo("Vendedor :", lkpVendedor, "lkpVendedor", 40, 310);
-            Campo("Participação % :", edtParticipacao, "edtParticipacao", 66, 80);
+            Campo("Vendedor :", lkpVendedor, 0, 310);
+            Campo("Participação % :", edtParticipacao, 1, 80);
+            lkpVendedor.Left = edtParticipacao.Left = 110;
             edtParticipacao.Properties.MaxValue = 100;
 
             bsGPedidoVendedor.DataSource = new GPedidoVendedor();
@@ -36,16 +37,6 @@ namespace Zalneren.Forms.Forms.Manutencao
             lkpVendedor.Validated += (s, e) => (bsGPedidoVendedor.DataSource as GPedidoVendedor).VenHandle = lkpVendedor.GetSelectedObject<Vendedores>();
 
             dxValidationProvider.SetValidationRule(lkpVendedor, ValidationRuleNotEmpty);
-        }
-
-        private void Campo(string texto, BaseEdit editor, string nome, int y, int largura)
-        {
-            editor.Name = nome;
-            editor.Location = new Point(110, y);
-            editor.Size = new Size(largura, 20);
-            editor.StyleController = styleController;
-            Controls.Add(new LabelControl { Text = texto, Location = new Point(12, y + 3) });
-            Controls.Add(editor);
         }
 
         protected override void LoadKey(object value)

@@ -16,18 +16,13 @@ namespace Zalneren.Forms.Forms.Manutencao
         public Pessoas pessoa { get; set; }
 
         private readonly BindingSource bsPessoasEspecialidades = new BindingSource();
-        private readonly LookUpEdit lkpEspecialidade = new LookUpEdit();
+        private readonly LookUpEdit lkpEspecialidade = new LookUpEdit { Name = "lkpEspecialidade" };
 
         public FormManPessoasEspecialidade()
         {
             Text = "Especialidade da Pessoa";
             ClientSize = new Size(440, 100);
-            lkpEspecialidade.Name = "lkpEspecialidade";
-            lkpEspecialidade.Location = new Point(100, 40);
-            lkpEspecialidade.Size = new Size(320, 20);
-            lkpEspecialidade.StyleController = styleController;
-            Controls.Add(new LabelControl { Text = "Especialidade :", Location = new Point(12, 43) });
-            Controls.Add(lkpEspecialidade);
+            Campo("Especialidade :", lkpEspecialidade, 0, 320);
 
             bsPessoasEspecialidades.DataSource = new PessoasEspecialidades();
             lkpEspecialidade.DataBindings.Add("EditValue", bsPessoasEspecialidades, "EspHandle.Handle", true, DataSourceUpdateMode.Never);

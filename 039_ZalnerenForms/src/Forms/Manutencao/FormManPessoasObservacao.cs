@@ -16,15 +16,16 @@ namespace Zalneren.Forms.Forms.Manutencao
         public Pessoas pessoas { get; set; }
 
         private readonly BindingSource bsPessoasObs = new BindingSource();
-        private readonly DateEdit edtData = new DateEdit();
-        private readonly MemoEdit edtObservacao = new MemoEdit();
+        private readonly DateEdit edtData = new DateEdit { Name = "edtData" };
+        private readonly MemoEdit edtObservacao = new MemoEdit { Name = "edtObservacao" };
 
         public FormManPessoasObservacao()
         {
             Text = "Observação da Pessoa";
             ClientSize = new Size(500, 200);
-            Campo("Data :", edtData, "edtData", 40, new Size(110, 20));
-            Campo("Observação :", edtObservacao, "edtObservacao", 66, new Size(380, 90));
+            Campo("Data :", edtData, 0, 110);
+            Campo("Observação :", edtObservacao, 1, 380);
+            edtObservacao.Height = 90;
 
             // A new note is dated today.
             bsPessoasObs.DataSource = new PessoasObs { Data = DateTimeUtil.GetDataAtual() };
@@ -32,16 +33,6 @@ namespace Zalneren.Forms.Forms.Manutencao
             edtObservacao.DataBindings.Add("EditValue", bsPessoasObs, "Observacao");
             dxValidationProvider.SetValidationRule(edtData, ValidationRuleNotEmpty);
             dxValidationProvider.SetValidationRule(edtObservacao, ValidationRuleNotEmpty);
-        }
-
-        private void Campo(string texto, BaseEdit editor, string nome, int y, Size tamanho)
-        {
-            editor.Name = nome;
-            editor.Location = new Point(100, y);
-            editor.Size = tamanho;
-            editor.StyleController = styleController;
-            Controls.Add(new LabelControl { Text = texto, Location = new Point(12, y + 3) });
-            Controls.Add(editor);
         }
 
         protected override void LoadKey(object value)

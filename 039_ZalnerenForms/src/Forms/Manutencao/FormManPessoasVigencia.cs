@@ -21,10 +21,10 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private readonly BindingSource bsPessoasVigencia = new BindingSource();
         private readonly BindingSource bsVigenciaItens = new BindingSource();
-        private readonly DateEdit edtDtInicial = new DateEdit();
-        private readonly DateEdit edtDtFinal = new DateEdit();
-        private readonly CheckEdit chkAtiva = new CheckEdit();
-        private readonly GridControl grdItens = new GridControl();
+        private readonly DateEdit edtDtInicial = new DateEdit { TabIndex = 0 };
+        private readonly DateEdit edtDtFinal = new DateEdit { TabIndex = 1 };
+        private readonly CheckEdit chkAtiva = new CheckEdit { TabIndex = 2 };
+        private readonly GridControl grdItens = new GridControl { TabIndex = 3 };
         private readonly GridView grdvwItens = new GridView();
 
         public FormManPessoasVigencia()
@@ -48,9 +48,9 @@ namespace Zalneren.Forms.Forms.Manutencao
             grdvwItens.Columns.AddVisible("ObrHandle.Handle_Descricao", "Obra");
             grdvwItens.DoubleClick += (s, e) => ManutencaoItem(Operation == OperationForm.View ? Operation : OperationForm.Update);
             Controls.Add(grdItens);
-            Botao("btnIncluirItem", "Incluir", 12, (s, e) => ManutencaoItem(OperationForm.Insert));
-            Botao("btnAlterarItem", "Alterar", 97, (s, e) => ManutencaoItem(OperationForm.Update));
-            Botao("btnExcluirItem", "Excluir", 182, (s, e) => ExcluirItem());
+            Botao("btnIncluirItem", "Incluir", 12, 4, (s, e) => ManutencaoItem(OperationForm.Insert));
+            Botao("btnAlterarItem", "Alterar", 97, 5, (s, e) => ManutencaoItem(OperationForm.Update));
+            Botao("btnExcluirItem", "Excluir", 182, 6, (s, e) => ExcluirItem());
 
             bsPessoasVigencia.DataSource = new PessoasVigencia { Ativa = true };
             edtDtInicial.DataBindings.Add("EditValue", bsPessoasVigencia, "DtInicial");
@@ -70,9 +70,9 @@ namespace Zalneren.Forms.Forms.Manutencao
             Controls.Add(editor);
         }
 
-        private void Botao(string nome, string texto, int x, EventHandler click)
+        private void Botao(string nome, string texto, int x, int tabIndex, EventHandler click)
         {
-            SimpleButton botao = new SimpleButton { Name = nome, Text = texto, Location = new Point(x, 258), Size = new Size(80, 26) };
+            SimpleButton botao = new SimpleButton { Name = nome, Text = texto, Location = new Point(x, 258), Size = new Size(80, 26), TabIndex = tabIndex };
             botao.Click += click;
             Controls.Add(botao);
         }

@@ -20,12 +20,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             Text = "Grupos de Relatórios";
             ClientSize = new Size(440, 110);
-            int y = 40;
-            Controls.Add(new LabelControl { Name = "lbledtNome", Text = "Nome : ", Location = new Point(12, y + 3) });
-            edtNome.Location = new Point(100, y);
-            edtNome.Size = new Size(300, 20);
-            edtNome.StyleController = styleController;
-            Controls.Add(edtNome);
+            Campo("Nome : ", edtNome, 0, 300);
 
             bsGrupo.DataSource = new RelatoriosGrupos();
             edtNome.DataBindings.Add("EditValue", bsGrupo, "Nome");
