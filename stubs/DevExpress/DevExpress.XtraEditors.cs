@@ -771,7 +771,7 @@ namespace DevExpress.XtraEditors
             Size = new Size(100, 20);
             textBox.TextChanged += (s, e) => { if (!updatingText) OnTextBoxChanged(); };
             textBox.KeyDown += (s, e) => OnKeyDown(e);
-            textBox.KeyPress += (s, e) => OnKeyPress(e);
+            textBox.KeyPress += (s, e) => { OnKeyPress(e); if (!e.Handled && ForaDoNumero(e.KeyChar)) e.Handled = true; };
             textBox.KeyUp += (s, e) => OnKeyUp(e);
             textBox.Enter += (s, e) => { if (Properties.EditFormat.FormatType == FormatType.None) return; SetTextBoxText(EditText); };
             textBox.Leave += (s, e) => UpdateDisplay();
@@ -813,6 +813,18 @@ namespace DevExpress.XtraEditors
         {
             get { return textBox.Text; }
             set { EditValue = value; }
+        }
+
+        /// <summary>
+        /// A numeric mask (SpinEdit, CalcEdit, a TextEdit masked so) refuses as it is typed, after the editor's KeyPress, a
+        /// character that cannot make a number, as the suite's does: digits, the culture's separators, the minus sign and the
+        /// editing keys pass.
+        /// </summary>
+        bool ForaDoNumero(char c)
+        {
+            if (Properties.Mask.MaskType != DevExpress.XtraEditors.Mask.MaskType.Numeric || char.IsControl(c) || char.IsDigit(c) || c == '-') return false;
+            var numeros = CultureInfo.CurrentCulture.NumberFormat;
+            return !(numeros.NumberDecimalSeparator + numeros.NumberGroupSeparator + numeros.NegativeSign).Contains(c);
         }
 
         protected internal override void OnPropertiesChanged()
@@ -1600,11 +1612,13 @@ namespace DevExpress.XtraEditors
         protected internal override void OnPropertiesChanged() { UpdateDisplay(); }
     }
 
+    /// <summary>A progress bar: as in the suite, no tab stop unless its TabStop is set.</summary>
     public partial class ProgressBarControl : BaseEdit
     {
         readonly ProgressBar bar;
         public ProgressBarControl()
         {
+            TabStop = false;
             bar = new ProgressBar { Dock = DockStyle.Fill };
             Controls.Add(bar);
             EditValue = 0;

@@ -87,8 +87,9 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
-        /// UF's IBGE, a number editor of two digits and 28 pixels: a click on its number, "41" typed on the X keyboard over
-        /// its 0, confirmed: the code stored is 41.
+        /// UF's IBGE, a number editor of two digits and 28 pixels: a click on its number, "4", a letter and "1" typed on the X
+        /// keyboard over its 0, confirmed: the letter is refused as it is typed (kept, "4q" was no number and Confirmar asked
+        /// for the required fields), the code stored is 41.
         /// </summary>
         [Fact]
         public void IbgeDaUfDigitadoEGravado()
@@ -109,7 +110,7 @@ namespace Zalneren.Trade.Tests
                     () => { XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero); XTestFakeButtonEvent(x, 1, true, IntPtr.Zero); XTestFakeButtonEvent(x, 1, false, IntPtr.Zero); XFlush(x); },
                     () =>
                     {
-                        foreach (char tecla in "41")
+                        foreach (char tecla in "4q1")
                         {
                             byte codigo = XKeysymToKeycode(x, (IntPtr)tecla);
                             XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
