@@ -88,8 +88,8 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// UF's IBGE, a number editor of two digits and 28 pixels: a click on its number, "4", a letter and "1" typed on the X
-        /// keyboard over its 0, confirmed: the letter is refused as it is typed (kept, "4q" was no number and Confirmar asked
-        /// for the required fields), the code stored is 41.
+        /// keyboard over its 0, confirmed: the letter is refused as it is typed (before, it stayed: "4q" was no number and Confirmar
+        /// asked for the required fields), the code stored is 41.
         /// </summary>
         [Fact]
         public void IbgeDaUfDigitadoEGravado()
