@@ -323,6 +323,8 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.tabBalancaFoods.Text = "Balança";
             this.grdPreco.MainView = this.gridviewPreco;
             this.gridControlItemEstoque.MainView = this.gridViewItemEstoque;
+            this.grdPreco.DataSource = this.bsItetabfor;
+            this.gridControlItemEstoque.DataSource = this.bsEstoque;
             this.grdPreco.Size = new Size(560, 160);
             this.gridControlItemEstoque.Size = new Size(560, 300);
             this.edtDescLonga.Size = new Size(400, 80);
