@@ -90,12 +90,17 @@ namespace Zalneren.Trade.Tests
             var pessoa = new Pessoas { Nome = "PESSOA COM ENDERECO", Codigo = 8101, Tipo = "F", Ativo = true, Indcli = true };
             em.InsertAutoTransaction(pessoa);
             em.InsertAutoTransaction(new PessoasComplemento { PesHandle = pessoa, Endereco = "Rua A", Numero = 10, Cobranca = 1 });
+            // Her link to her customer account, as the person screen's save writes it (issue 149).
+            var clientes = new LgPlanoctas { NReduzido = 8101, CDsConta = "Clientes", CTpConta = "A" };
+            em.InsertAutoTransaction(clientes);
+            em.InsertAutoTransaction(new PessoasLgPlanoctas { Handle = new HandleBLL().GeraHandle("PESSOAS_LG_PLANOCTAS", 1), PesHandle = pessoa, LgPctaHandle = clientes, Tipo = "Cliente" });
             em.Clear();
 
             Assert.Null(ExcluirDaPesquisa(new FormPesPessoas(), pessoa.Handle));
             em.Clear();
             Assert.Empty(em.Consultar<Pessoas>(p => p.Handle == pessoa.Handle));
             Assert.Empty(em.Consultar<PessoasComplemento>(c => c.PesHandle.Handle == pessoa.Handle));
+            Assert.Empty(em.Consultar<PessoasLgPlanoctas>(l => l.PesHandle.Handle == pessoa.Handle));
         }
 
         [Fact]
