@@ -1,4 +1,7 @@
+using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
 using Tela = Zalneren.Bi.Tests.Tela;
@@ -11,7 +14,7 @@ namespace Zalneren.Trade.Tests
 {
     /// <summary>
     /// A new item, as the items search's Incluir opens its screen, typed in the screen's editors and
-    /// saved with Confirmar.
+    /// saved with Confirmar; an item's price rows, each saved with its own Incluir Ite Tab For.
     /// </summary>
     public class ItemNovoTests : IClassFixture<BancoPesquisaFixture>
     {
@@ -78,6 +81,54 @@ namespace Zalneren.Trade.Tests
             finally
             {
                 em.ExecuteNonQuery("delete from PARAMETROS where HANDLE = 9742");
+            }
+        }
+
+        /// <summary>
+        /// Two price rows, each made with Incluir Ite Tab For and its Preço do Item confirmed, listed in
+        /// the Cadastro page's Preco grid; the row picked there is the one Alterar Ite Tab For opens.
+        /// </summary>
+        [Fact]
+        public void PrecosDoItemIncluidosListadosNaGrade()
+        {
+            var em = new EntityManagerBLL();
+            var grupo = new Grupos1 { Nome = "BEBIDAS", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var item = new Itens { Codigo = "2002", Descricao = "SUCO", Gr1Handle = grupo };
+            em.InsertAutoTransaction(item);
+            var tabelas = new[] { "VAREJO", "ATACADO" }.Select(d => new Tabelas { Descricao = d }).ToList();
+            tabelas.ForEach(t => em.InsertAutoTransaction(t));
+            var formula = new Formulas { Descricao = "PADRAO" };
+            em.InsertAutoTransaction(formula);
+            em.Clear();
+            using (var tela = new FormManItens { _tipoItem = "Produto", KeyValue = item.Handle, Operation = Zalneren.Forms.OperationForm.Update })
+            using (var timer = new Timer { Interval = 200 })
+            {
+                tela.Show();
+                Application.DoEvents();
+                Tabelas tabela = null;
+                timer.Tick += (s, e) =>
+                {
+                    var preco = Application.OpenForms.OfType<FormManItePreco>().SingleOrDefault(f => f.Tag == null);
+                    if (preco == null) return;
+                    preco.Tag = "visto";
+                    foreach (var (campo, valor) in new[] { ("lkpTabela", tabela.Handle), ("lkpFormula", formula.Handle) })
+                        Tela.Campo<LookUpEdit>(preco, campo).EditValue = valor;
+                    preco.ValidateChildren();
+                    typeof(Zalneren.Forms.FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(preco, new object[] { preco, EventArgs.Empty });
+                    // A refused save leaves the dialog open: it is left as Sair leaves it, so the test fails instead of waiting.
+                    if (preco.DialogResult != DialogResult.OK) preco.DialogResult = DialogResult.Cancel;
+                };
+                timer.Start();
+                foreach (var t in tabelas)
+                {
+                    tabela = t;
+                    Assert.Empty(RotinasTests.Clicar(tela, "btnIncluirIteTabFor_Click"));
+                }
+                var grade = tela.gridviewPreco;
+                Assert.Equal(new[] { "VAREJO", "ATACADO" }, Enumerable.Range(0, grade.RowCount).Select(i => ((Itetabfor)grade.GetRow(i)).TabHandle.Descricao));
+                grade.FocusedRowHandle = 1;
+                Assert.Equal(tabelas[1].Handle, (Tela.Campo<BindingSource>(tela, "bsItetabfor").Current as Itetabfor).TabHandle.Handle);
             }
         }
     }

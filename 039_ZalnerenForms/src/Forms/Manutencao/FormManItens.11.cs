@@ -708,6 +708,9 @@ namespace Zalneren.Forms.Forms.Manutencao
             painelCadastro.SetFlowBreak(this.panelControl1, true);
             painelCadastro.Controls.Add(new LabelControl { Text = "Preco", AutoSizeMode = LabelAutoSizeMode.None, Width = 160 });
             this.grdPreco.Name = "grdPreco";
+            this.grdPreco.DataSource = this.bsItetabfor;
+            this.grdPreco.MainView = this.gridviewPreco;
+            this.grdPreco.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridviewPreco });
             painelCadastro.Controls.Add(this.grdPreco);
             painelCadastro.SetFlowBreak(this.grdPreco, true);
             painelCadastro.Controls.Add(new LabelControl { Text = "Manut Tabelas", AutoSizeMode = LabelAutoSizeMode.None, Width = 160 });
