@@ -450,10 +450,10 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.ClientSize = new Size(640, 560);
             this.Name = "FormManBancos";
             this.Text = "Banco";
-            this.Controls.SetChildIndex(this.pgcBancos, 0);
             this.Controls.SetChildIndex(this.panelControlBarra, 0);
             this.Controls.SetChildIndex(this.pnlTitulo, 0);
             this.Controls.SetChildIndex(this.panelControlLinhaBottom, 0);
+            this.Controls.SetChildIndex(this.pgcBancos, 0);
 
         }
 
