@@ -28,7 +28,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         public FormManItePreco()
         {
             Text = "Preço do Item";
-            ClientSize = new Size(460, 150);
+            ClientSize = new Size(460, 162);
             Campo("Tabela :", lkpTabela, 0, 330);
             Campo("Fórmula :", lkpFormula, 1, 330);
             Campo("Valor Mínimo :", edtValorMinimo, 2, 100);

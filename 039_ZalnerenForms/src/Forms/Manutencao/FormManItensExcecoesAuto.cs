@@ -32,7 +32,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         public FormManItensExcecoesAuto()
         {
             Text = "Exceção Automática do Item";
-            ClientSize = new Size(460, 150);
+            ClientSize = new Size(460, 162);
             Campo("Exceção :", lkpExcecao, 0, 330);
             Campo("Quantidade :", edtQuantidade, 1, 80);
             Campo("Plataforma :", cbbPlataforma, 2, 150);

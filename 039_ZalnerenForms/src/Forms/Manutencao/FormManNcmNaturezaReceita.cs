@@ -23,7 +23,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         public FormManNcmNaturezaReceita()
         {
             Text = "Natureza da Receita do NCM";
-            ClientSize = new Size(520, 125);
+            ClientSize = new Size(520, 136);
             Campo("Natureza Receita :", lkpNaturezaReceita, 0, 400);
             Campo("CST :", edtCst, 1, 60);
             lkpNaturezaReceita.Left = edtCst.Left = 110;

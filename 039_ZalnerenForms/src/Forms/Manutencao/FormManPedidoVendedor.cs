@@ -24,7 +24,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         public FormManPedidoVendedor()
         {
             Text = "Vendedor do Pedido";
-            ClientSize = new Size(440, 125);
+            ClientSize = new Size(440, 136);
             Campo("Vendedor :", lkpVendedor, 0, 310);
             Campo("Participação % :", edtParticipacao, 1, 80);
             lkpVendedor.Left = edtParticipacao.Left = 110;

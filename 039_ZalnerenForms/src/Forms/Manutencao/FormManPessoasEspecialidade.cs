@@ -21,7 +21,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         public FormManPessoasEspecialidade()
         {
             Text = "Especialidade da Pessoa";
-            ClientSize = new Size(440, 100);
+            ClientSize = new Size(440, 110);
             Campo("Especialidade :", lkpEspecialidade, 0, 320);
 
             bsPessoasEspecialidades.DataSource = new PessoasEspecialidades();

@@ -24,7 +24,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         public FormManRegioesCidade()
         {
             Text = "Região da Cidade";
-            ClientSize = new Size(460, 150);
+            ClientSize = new Size(460, 162);
             Campo("Região :", edtNome, 0, 320);
             Campo("Valor Frete :", edtValorFrete, 1, 100);
             Campo("Filial :", lkpFilial, 2, 320);

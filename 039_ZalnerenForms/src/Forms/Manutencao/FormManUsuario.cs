@@ -29,7 +29,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         public FormManUsuario()
         {
             Text = "Usuário";
-            ClientSize = new Size(440, 188);
+            ClientSize = new Size(440, 214);
             Campo("Nome : ", edtNome, 0, 300);
             Campo("Login : ", edtLogin, 1, 150);
             Campo("Senha : ", edtSenha, 2, 150);
