@@ -655,6 +655,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (e.RowIndex != focusedRowHandle) ChangeFocus(e.RowIndex);
                 if (col != null && col != focusedColumn) FocusedColumn = col;
             };
+            // A click on a row's indicator focuses the row, as in the real grid (Mono's grid selected it and kept its current cell).
+            g.MouseDown += (s, e) =>
+            {
+                var h = g.HitTest(e.X, e.Y);
+                if (Active && e.Button == MouseButtons.Left && h.Type == DataGridViewHitTestType.RowHeader && h.RowIndex >= 0 && h.RowIndex != focusedRowHandle) ChangeFocus(h.RowIndex);
+            };
             g.SelectionChanged += (s, e) =>
             {
                 if (!Active || syncingGrid || !OptionsSelection.MultiSelect) return;
