@@ -127,6 +127,7 @@ namespace Zalneren.Trade.Tests
                 }
                 var grade = tela.gridviewPreco;
                 Assert.Equal(new[] { "VAREJO", "ATACADO" }, Enumerable.Range(0, grade.RowCount).Select(i => ((Itetabfor)grade.GetRow(i)).TabHandle.Descricao));
+                Assert.Equal("ATACADO", grade.GetRowCellDisplayText(1, "TabHandle.Descricao"));
                 grade.FocusedRowHandle = 1;
                 Assert.Equal(tabelas[1].Handle, (Tela.Campo<BindingSource>(tela, "bsItetabfor").Current as Itetabfor).TabHandle.Handle);
             }
