@@ -655,11 +655,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (e.RowIndex != focusedRowHandle) ChangeFocus(e.RowIndex);
                 if (col != null && col != focusedColumn) FocusedColumn = col;
             };
-            // A click on a row's indicator focuses the row, as in the real grid (Mono's grid selected it and kept its current cell).
+            // A click on a row's indicator focuses the row, as in the real grid (Mono's grid selected it and kept its current cell),
+            // and is a click on the row.
             g.MouseDown += (s, e) =>
             {
                 var h = g.HitTest(e.X, e.Y);
-                if (Active && e.Button == MouseButtons.Left && h.Type == DataGridViewHitTestType.RowHeader && h.RowIndex >= 0 && h.RowIndex != focusedRowHandle) ChangeFocus(h.RowIndex);
+                if (!Active || e.Button != MouseButtons.Left || h.Type != DataGridViewHitTestType.RowHeader || h.RowIndex < 0) return;
+                if (h.RowIndex != focusedRowHandle) ChangeFocus(h.RowIndex);
+                OnGridIndicatorClick(h.RowIndex, e);
             };
             g.SelectionChanged += (s, e) =>
             {
@@ -732,6 +735,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         bool Active { get { return GridControl != null && GridControl.MainView == this; } }
         protected virtual void OnGridCellClick(int rowHandle, GridColumn column) { }
+        protected virtual void OnGridIndicatorClick(int rowHandle, MouseEventArgs e) { }
         protected virtual void FormatCell(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }
         protected virtual bool PaintCell(DataGridViewCellPaintingEventArgs e) { return false; }
 

@@ -315,6 +315,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             RowClick?.Invoke(this, new RowClickEventArgs(me, rowHandle));
         }
 
+        // A click on a row's indicator is a click on the row, not on one of its cells.
+        protected override void OnGridIndicatorClick(int rowHandle, MouseEventArgs e) { RowClick?.Invoke(this, new RowClickEventArgs(e, rowHandle)); }
+
         protected override void OnGridControlAttached()
         {
             base.OnGridControlAttached();

@@ -21,7 +21,8 @@ namespace Zalneren.Integracao.Foods.Tests
     /// <summary>
     /// The order manager of Zalneren.Integracao.Foods.exe (FormGerenciadorReceberPedidos) polling an
     /// iFood integration whose Url is a listener on this machine: the two orders it places are
-    /// imported through 018's iFood client and listed; the customer button opens the customer form
+    /// imported through 018's iFood client and listed; the second, picked by a click on its row
+    /// indicator, shows its own items; the customer button opens the customer form
     /// on the focused one; the one without items is refused on accept, the other accepted into its
     /// order (pWEB_Atualizar) with its items and instalment; Faturar invoices one into a written-off order.
     /// </summary>
@@ -120,6 +121,11 @@ namespace Zalneren.Integracao.Foods.Tests
 
         public void Dispose() => listener.Close();
 
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
+        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
+
         [Fact]
         public void RecebeOsDoisPedidosRecusaOSemItensEAceitaOOutroEmPedido()
         {
@@ -157,8 +163,22 @@ namespace Zalneren.Integracao.Foods.Tests
                 Assert.True(lista?.Count == 3, divergencias);
                 Assert.Equal(new[] { "ped-1001", "ped-1002", "ped-1003" }, lista.Select(p => p.IdentificadorPedidoWeb).OrderBy(p => p));
 
-                // The top bar's customer button opens the customer form on the focused order.
+                // The second order picked by a click on its row indicator: the item list shows its own items.
                 var grade = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewWebPedido");
+                var celulas = form.gridControlWebPedido.Controls.OfType<DataGridView>().Single();
+                var linha = celulas.GetRowDisplayRectangle(1, false);
+                var ponto = celulas.PointToScreen(new System.Drawing.Point(celulas.RowHeadersWidth / 2, linha.Y + linha.Height / 2));
+                IntPtr x = XOpenDisplay(IntPtr.Zero);
+                XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
+                XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
+                XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+                XCloseDisplay(x);
+                for (limite = DateTime.Now.AddSeconds(5); DateTime.Now < limite && grade.FocusedRowHandle != 1; Thread.Sleep(50)) Application.DoEvents();
+                var segundo = (WebPedidoDto)grade.GetRow(1);
+                Assert.Equal(new EntityManagerBLL().Consultar<WebPedidoItem>(i => i.WebPedido.Handle == segundo.Handle).Select(i => i.Handle).OrderBy(h => h),
+                    Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsWebPedidoItem").List.Cast<WebPedidoItemDto>().Select(i => i.Handle).OrderBy(h => h));
+
+                // The top bar's customer button opens the customer form on the focused order.
                 grade.FocusedRowHandle = lista.IndexOf(lista.First(p => p.IdentificadorPedidoWeb == "ped-1001"));
                 Zalneren.Bi.Tests.Tela.Campo<Control>(form, "panelControlBarra").Controls.OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "Corrigir cliente").PerformClick();
                 Assert.Equal("Carla Souza", clienteAberto);
