@@ -86,7 +86,8 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// Two price rows, each made with Incluir Ite Tab For and its Preço do Item confirmed, listed in
-        /// the Cadastro page's Preco grid; the row picked there is the one Alterar Ite Tab For opens.
+        /// the Cadastro page's Preco grid; the Preço 1 typed on one is that table's price of the item;
+        /// the row picked there is the one Alterar Ite Tab For opens.
         /// </summary>
         [Fact]
         public void PrecosDoItemIncluidosListadosNaGrade()
@@ -114,6 +115,7 @@ namespace Zalneren.Trade.Tests
                     preco.Tag = "visto";
                     foreach (var (campo, valor) in new[] { ("lkpTabela", tabela.Handle), ("lkpFormula", formula.Handle) })
                         Tela.Campo<LookUpEdit>(preco, campo).EditValue = valor;
+                    if (tabela == tabelas[1]) Tela.Campo<SpinEdit>(preco, "edtValor11").EditValue = 18.5m;
                     preco.ValidateChildren();
                     typeof(Zalneren.Forms.FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(preco, new object[] { preco, EventArgs.Empty });
                     // A refused save leaves the dialog open: it is left as Sair leaves it, so the test fails instead of waiting.
@@ -128,6 +130,7 @@ namespace Zalneren.Trade.Tests
                 var grade = tela.gridviewPreco;
                 Assert.Equal(new[] { "VAREJO", "ATACADO" }, Enumerable.Range(0, grade.RowCount).Select(i => ((Itetabfor)grade.GetRow(i)).TabHandle.Descricao));
                 Assert.Equal("ATACADO", grade.GetRowCellDisplayText(1, "TabHandle.Descricao"));
+                Assert.Equal(18.5m, ItensBLL.ConsultaPreco(tabelas[1].Handle, 1, 0, item.Handle, DateTime.Today).Single().Valor);
                 grade.FocusedRowHandle = 1;
                 Assert.Equal(tabelas[1].Handle, (Tela.Campo<BindingSource>(tela, "bsItetabfor").Current as Itetabfor).TabHandle.Handle);
             }

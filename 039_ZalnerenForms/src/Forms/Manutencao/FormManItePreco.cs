@@ -13,7 +13,7 @@ using Zalneren.Forms.Util.PedidosWhatsApp;
 namespace Zalneren.Forms.Forms.Manutencao
 {
     /// <summary>
-    /// Preço do item numa tabela de preços (tabela, fórmula e valor mínimo: Itetabfor), aberto pela
+    /// Preço do item numa tabela de preços (tabela, fórmula, valor mínimo e preços 1 a 3: Itetabfor), aberto pela
     /// aba de preços de FormManItens / FormManItensFoods com o item em itens.
     /// </summary>
     public class FormManItePreco : FormMan
@@ -24,21 +24,33 @@ namespace Zalneren.Forms.Forms.Manutencao
         private readonly LookUpEdit lkpTabela = new LookUpEdit { Name = "lkpTabela" };
         private readonly LookUpEdit lkpFormula = new LookUpEdit { Name = "lkpFormula" };
         private readonly SpinEdit edtValorMinimo = new SpinEdit { Name = "edtValorMinimo" };
+        private readonly SpinEdit edtValor11 = new SpinEdit { Name = "edtValor11" };
+        private readonly SpinEdit edtValor21 = new SpinEdit { Name = "edtValor21" };
+        private readonly SpinEdit edtValor31 = new SpinEdit { Name = "edtValor31" };
 
         public FormManItePreco()
         {
             Text = "Preço do Item";
-            ClientSize = new Size(460, 162);
+            ClientSize = new Size(460, 240);
             Campo("Tabela :", lkpTabela, 0, 330);
             Campo("Fórmula :", lkpFormula, 1, 330);
             Campo("Valor Mínimo :", edtValorMinimo, 2, 100);
-            edtValorMinimo.Properties.DisplayFormat.FormatString = "N2";
-            edtValorMinimo.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            Campo("Preço 1 :", edtValor11, 3, 100);
+            Campo("Preço 2 :", edtValor21, 4, 100);
+            Campo("Preço 3 :", edtValor31, 5, 100);
+            foreach (SpinEdit edit in new[] { edtValorMinimo, edtValor11, edtValor21, edtValor31 })
+            {
+                edit.Properties.DisplayFormat.FormatString = "N2";
+                edit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            }
 
             bsItetabfor.DataSource = new Itetabfor();
             lkpTabela.DataBindings.Add("EditValue", bsItetabfor, "TabHandle.Handle", true, DataSourceUpdateMode.Never);
             lkpFormula.DataBindings.Add("EditValue", bsItetabfor, "ForHandle.Handle", true, DataSourceUpdateMode.Never);
             edtValorMinimo.DataBindings.Add("EditValue", bsItetabfor, "ValorMinimo");
+            edtValor11.DataBindings.Add("EditValue", bsItetabfor, "Valor11");
+            edtValor21.DataBindings.Add("EditValue", bsItetabfor, "Valor21");
+            edtValor31.DataBindings.Add("EditValue", bsItetabfor, "Valor31");
             lkpTabela.SetDataSource(new EntityManagerBLL().ListOrderBy<Tabelas>("Descricao"), "Handle_Descricao", "Handle");
             lkpFormula.SetDataSource(new EntityManagerBLL().ListOrderBy<Formulas>("Descricao"), "Handle_Descricao", "Handle");
             lkpTabela.Validated += (s, e) => (bsItetabfor.DataSource as Itetabfor).TabHandle = lkpTabela.GetSelectedObject<Tabelas>();
