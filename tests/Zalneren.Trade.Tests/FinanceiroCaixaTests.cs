@@ -371,13 +371,15 @@ namespace Zalneren.Trade.Tests
                     XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
                     XFlush(x);
                 }
-                // One step a tick: the dialog's Sair clicked once it shows, Nota nº once it has closed.
+                // One step a tick: the dialog's Sair clicked once it shows, Nota nº a tick after it has closed (as a user's click, once the
+                // screen has handled the close and gone idle).
                 FormManFinTempMovimentos Dialogo() => Application.OpenForms.OfType<FormManFinTempMovimentos>().FirstOrDefault(f => f.Visible);
                 var passos = new Queue<Func<bool>>(new Func<bool>[]
                 {
                     () => { Clicar(documento); return true; },
                     () => { if (Dialogo() == null) return false; Clicar(Dialogo().btnFechar); return true; },
-                    () => { if (Dialogo() != null) return false; Clicar(nota); return true; },
+                    () => Dialogo() == null,
+                    () => { Clicar(nota); return true; },
                     () =>
                     {
                         foreach (char tecla in "77")
