@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Reflection;
+using System.Runtime.InteropServices;
 
 namespace Zalneren.Bi.Tests
 {
@@ -38,5 +39,27 @@ namespace Zalneren.Bi.Tests
         {
             return (T)dono.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dono);
         }
+    }
+
+    /// <summary>
+    /// The X server's calls that the screen tests make on the real display: keys pressed and clicks made as a user would (XTest),
+    /// so the window system hands the events to the program, the input focus, and the windows' tree and names.
+    /// </summary>
+    static class EventosX
+    {
+        [DllImport("libX11")] internal static extern IntPtr XOpenDisplay(IntPtr nome);
+        [DllImport("libX11")] internal static extern int XFlush(IntPtr display);
+        [DllImport("libX11")] internal static extern int XCloseDisplay(IntPtr display);
+        [DllImport("libX11")] internal static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
+        [DllImport("libX11")] internal static extern IntPtr XKeycodeToKeysym(IntPtr display, byte tecla, int indice);
+        [DllImport("libX11")] internal static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
+        [DllImport("libX11")] internal static extern int XGetInputFocus(IntPtr display, out IntPtr janela, out int retorno);
+        [DllImport("libX11")] internal static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [DllImport("libX11")] internal static extern int XQueryTree(IntPtr display, IntPtr janela, out IntPtr raiz, out IntPtr pai, out IntPtr filhas, out int quantas);
+        [DllImport("libX11")] internal static extern int XFetchName(IntPtr display, IntPtr janela, out IntPtr nome);
+        [DllImport("libX11")] internal static extern int XFree(IntPtr dados);
+        [DllImport("libXtst.so.6")] internal static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
+        [DllImport("libXtst.so.6")] internal static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
+        [DllImport("libXtst.so.6")] internal static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
     }
 }

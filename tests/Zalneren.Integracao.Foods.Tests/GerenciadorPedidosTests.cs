@@ -15,6 +15,7 @@ using Zalneren.Forms.Forms.Foods;
 using Zalneren.Integracao.Foods.Dto;
 using Zalneren.Trade.Setup;
 using Zalneren.Util;
+using static Zalneren.Bi.Tests.EventosX;
 
 namespace Zalneren.Integracao.Foods.Tests
 {
@@ -120,11 +121,6 @@ namespace Zalneren.Integracao.Foods.Tests
         }
 
         public void Dispose() => listener.Close();
-
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
 
         [Fact]
         public void RecebeOsDoisPedidosRecusaOSemItensEAceitaOOutroEmPedido()

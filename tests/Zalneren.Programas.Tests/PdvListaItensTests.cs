@@ -7,6 +7,7 @@ using Xunit;
 using Tela = Zalneren.Bi.Tests.Tela;
 using Zalneren.BLL;
 using Zalneren.Entity;
+using static Zalneren.Bi.Tests.EventosX;
 
 namespace Zalneren.Programas.Tests
 {
@@ -154,15 +155,5 @@ namespace Zalneren.Programas.Tests
                 Assert.True(login.Logado);
             }
         }
-
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XKeycodeToKeysym(IntPtr display, byte tecla, int indice);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
     }
 }

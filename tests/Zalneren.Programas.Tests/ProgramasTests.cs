@@ -9,6 +9,7 @@ using Tela = Zalneren.Bi.Tests.Tela;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Trade.Setup;
+using static Zalneren.Bi.Tests.EventosX;
 
 namespace Zalneren.Programas.Tests
 {
@@ -565,12 +566,6 @@ namespace Zalneren.Programas.Tests
             }
             XCloseDisplay(x);
         }
-
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XGetInputFocus(IntPtr display, out IntPtr janela, out int retorno);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
 
         /// <summary>
         /// The PDV window shown, two codes typed with ENTER where the focus is (2 x 301 and 302,

@@ -16,6 +16,7 @@ using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Forms.Util;
 using Zalneren.Forms.Util;
 using Tela = Zalneren.Bi.Tests.Tela;
+using static Zalneren.Bi.Tests.EventosX;
 
 namespace Zalneren.Trade.Tests
 {
@@ -399,13 +400,5 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal((string.Empty, "77"), (documento.Text, nota.Text));
             }
         }
-
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
     }
 }

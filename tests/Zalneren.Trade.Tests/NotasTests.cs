@@ -9,6 +9,7 @@ using Zalneren.Entity;
 using Zalneren.Forms;
 using Zalneren.Forms.Forms.Manutencao;
 using Tela = Zalneren.Bi.Tests.Tela;
+using static Zalneren.Bi.Tests.EventosX;
 
 namespace Zalneren.Trade.Tests
 {
@@ -575,11 +576,5 @@ namespace Zalneren.Trade.Tests
             Tela.Campo<Control>(tela, "lkpTipoNota").Focus();
             Application.DoEvents();
         }
-
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
     }
 }

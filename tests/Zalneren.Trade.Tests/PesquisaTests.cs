@@ -13,6 +13,7 @@ using Zalneren.Forms;
 using Zalneren.Forms.Forms.Pesquisa;
 using FormPes = Zalneren.Forms.Pesquisa.FormPes;
 using Zalneren.Trade.Setup;
+using static Zalneren.Bi.Tests.EventosX;
 
 namespace Zalneren.Trade.Tests
 {
@@ -108,11 +109,6 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal(new[] { false, true }, naGrade);
             }
         }
-
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
 
         [Fact]
         public void FiltroDoPainelSeSomaAoFiltroFixo()

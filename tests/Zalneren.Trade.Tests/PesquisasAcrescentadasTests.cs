@@ -18,6 +18,7 @@ using Zalneren.Forms.Forms.Util;
 using FormPes = Zalneren.Forms.Pesquisa.FormPes;
 using Tela = Zalneren.Bi.Tests.Tela;
 using Timer = System.Windows.Forms.Timer;
+using static Zalneren.Bi.Tests.EventosX;
 
 namespace Zalneren.Trade.Tests
 {
@@ -148,13 +149,6 @@ namespace Zalneren.Trade.Tests
             Tela.Garantir();
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("pt-BR");
         }
-
-        [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
-        [DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
-        [DllImport("libX11")] private static extern IntPtr XDefaultRootWindow(IntPtr display);
-        [DllImport("libX11")] private static extern int XQueryTree(IntPtr display, IntPtr janela, out IntPtr raiz, out IntPtr pai, out IntPtr filhas, out int quantas);
-        [DllImport("libX11")] private static extern int XFetchName(IntPtr display, IntPtr janela, out IntPtr nome);
-        [DllImport("libX11")] private static extern int XFree(IntPtr dados);
 
         /// <summary>The titles of the windows on the display (those of every program on it).</summary>
         private static List<string> Janelas()

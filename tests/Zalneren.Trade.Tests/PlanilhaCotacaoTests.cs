@@ -9,6 +9,7 @@ using Tela = Zalneren.Bi.Tests.Tela;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms.Forms.Rotina;
+using static Zalneren.Bi.Tests.EventosX;
 
 namespace Zalneren.Trade.Tests
 {
@@ -152,13 +153,5 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { ("5301", 4.20m, 3.88m, 0m, 0m, 84m), ("5302", 7.90m, 8m, 8.20m, 8.15m, 158m) },
                 salvos.Select(i => (i.IteHandle.Codigo, i.Preco01, i.Preco11, i.Preco02, i.Preco12, i.Preco01Total)));
         }
-
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
     }
 }

@@ -11,6 +11,7 @@ using Zalneren.Forms;
 using Zalneren.Forms.Forms.Manutencao;
 using Zalneren.Forms.Forms.Pesquisa;
 using Zalneren.Forms.Forms.Util;
+using static Zalneren.Bi.Tests.EventosX;
 
 namespace Zalneren.Trade.Tests
 {
@@ -76,11 +77,6 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { 7m, 12m }, itens.Select(i => em.Load<Inventario>(i.Handle).Quantidade));
             Assert.Equal(30m, em.Load<Inventario>(itens[1].Handle).VlrTotal);
         }
-
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr janela, int retorno, IntPtr momento);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
     }
 
     /// <summary>Searches' editors driven by keys: a date typed as its digits, Down in Localizar's open list.</summary>
@@ -268,11 +264,5 @@ namespace Zalneren.Trade.Tests
             var parcela = em.Consultar<CondicoesParc>(p => p.CndHandle.Handle == condicao.Handle).Single();
             Assert.Equal(new object[] { "D", (short)30, documentos[0].Handle }, new object[] { parcela.MesDia, parcela.Dia, parcela.TpdocHandle.Handle });
         }
-
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr nome);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XFlush(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr simbolo);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
     }
 }
