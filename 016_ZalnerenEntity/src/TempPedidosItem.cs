@@ -57,8 +57,11 @@ namespace Zalneren.Entity
         public virtual bool _Cancelado { get; set; }
         public virtual decimal _FoodsItemAcrescimo { get; set; }
         public virtual decimal _FoodsItemDesconto { get; set; }
-        public virtual string _FoodsItemDescricao { get; set; }
-        public virtual decimal _FoodsItemQuant { get; set; }
+        private string foodsItemDescricao;
+        private decimal? foodsItemQuant;
+        /// <summary>The item's description and quantity as the Foods lists fill them; a line the screen has just added shows its own.</summary>
+        public virtual string _FoodsItemDescricao { get { return foodsItemDescricao ?? ItemDescricao; } set { foodsItemDescricao = value; } }
+        public virtual decimal _FoodsItemQuant { get { return foodsItemQuant ?? ItemQuant; } set { foodsItemQuant = value; } }
         /// <summary>What is left to pay of the item: the Foods lists fill quantity and total and what was paid.</summary>
         public virtual decimal _FoodsItemQuantFaltaPagar { get { return _FoodsItemQuant - _FoodsItemQuantPago; } }
         public virtual decimal _FoodsItemQuantPago { get; set; }

@@ -770,6 +770,7 @@ namespace DevExpress.XtraEditors
             KeysGoTo(textBox);
             Size = new Size(100, 20);
             textBox.TextChanged += (s, e) => { if (!updatingText) OnTextBoxChanged(); };
+            textBox.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
             textBox.KeyDown += (s, e) => OnKeyDown(e);
             textBox.KeyPress += (s, e) => { OnKeyPress(e); if (!e.Handled && ForaDoNumero(e.KeyChar)) e.Handled = true; };
             textBox.KeyUp += (s, e) => OnKeyUp(e);

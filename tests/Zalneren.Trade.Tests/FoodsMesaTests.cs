@@ -9,6 +9,7 @@ using Zalneren.Entity;
 using Zalneren.Forms;
 using Zalneren.Forms.Forms.Foods;
 using Tela = Zalneren.Bi.Tests.Tela;
+using static Zalneren.Bi.Tests.EventosX;
 
 namespace Zalneren.Trade.Tests
 {
@@ -88,18 +89,34 @@ namespace Zalneren.Trade.Tests
             using (var timer = new Timer { Interval = 200 })
             using (var vendedores = new FormFoodsVendedor { modeloTela = 1 })
             {
+                Queue<Func<bool>> passos = null;
+                FormFoodsLancamentoCartaoMesa lancada = null;
+                bool andando = false;
                 timer.Tick += (s, e) =>
                 {
-                    // The table screen, shown by the seller screen's Load: driven once.
+                    // The table screen, shown by the seller screen's Load: driven one step a tick (a step is done
+                    // when it returns true), each out of the tick, so that the screen's own message loop handles
+                    // the typed keys and the timer goes on ticking while a step's dialogs are open.
                     foreach (var tela in Application.OpenForms.OfType<FormFoodsLancamentoCartaoMesa>().Where(f => f.Visible && f.Tag == null).ToList())
                     {
                         tela.Tag = "lançada";
-                        tela.BeginInvoke(new Action(() =>
+                        lancada = tela;
+                        passos = Lancar(tela, mensagens);
+                        passos.Enqueue(() => { if (tela.Visible && tela.DialogResult != DialogResult.OK) tela.Close(); return true; });
+                    }
+                    if (lancada != null && lancada.Visible && passos.Count > 0 && !andando)
+                    {
+                        andando = true;
+                        lancada.BeginInvoke(new Action(() =>
                         {
-                            try { if (erro == null) Lancar(tela, mensagens); }
+                            try
+                            {
+                                if (erro != null)
+                                    while (passos.Count > 1) passos.Dequeue();
+                                if (passos.Peek()()) passos.Dequeue();
+                            }
                             catch (Exception ex) { erro = erro ?? ex; }
-                            if (tela.Visible && tela.DialogResult != DialogResult.OK)
-                                tela.Close();
+                            finally { andando = false; }
                         }));
                     }
                     // The payment screen: what is left to pay goes on the cash line (Insert), then saved.
@@ -148,33 +165,63 @@ namespace Zalneren.Trade.Tests
             Assert.True(em.Load<Notas>(nota.Handle).NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
         }
 
-        /// <summary>On the table screen: table 7 taken, two items and an unknown code added, Faturar.</summary>
-        private static void Lancar(FormFoodsLancamentoCartaoMesa tela, List<string> mensagens)
+        /// <summary>
+        /// On the table screen: table 7 taken, two items and an unknown code typed with Return on the item box through the
+        /// X server's keyboard, each added, Faturar.
+        /// </summary>
+        private static Queue<Func<bool>> Lancar(FormFoodsLancamentoCartaoMesa tela, List<string> mensagens)
         {
-            Tela.Campo<Control>(tela, "lkpCartaoMesa").Text = "7";
-            Tela.Chamar(tela, "lkpCartaoMesa_Validated", tela, EventArgs.Empty);
-            Assert.Equal("OCUPADA", new EntityManagerBLL().Consultar<FoodsMesas>(m => m.Codigo == "7").Single().Status);
-
+            var passos = new Queue<Func<bool>>();
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            var lkpItem = Tela.Campo<Control>(tela, "lkpItem");
+            var limite = DateTime.MaxValue;
+            passos.Enqueue(() =>
+            {
+                Tela.Campo<Control>(tela, "lkpCartaoMesa").Text = "7";
+                Tela.Chamar(tela, "lkpCartaoMesa_Validated", tela, EventArgs.Empty);
+                Assert.Equal("OCUPADA", new EntityManagerBLL().Consultar<FoodsMesas>(m => m.Codigo == "7").Single().Status);
+                return true;
+            });
             foreach (var (codigo, quantidade) in new[] { ("101", 1m), ("102", 2m), ("999", 0m) })
             {
-                Tela.Campo<Control>(tela, "lkpItem").Focus();
-                Application.DoEvents();
-                Tela.Campo<Control>(tela, "lkpItem").Text = codigo;
-                Tela.Chamar(tela, "lkpItem_PreviewKeyDown", tela, new PreviewKeyDownEventArgs(Keys.Return));
-                Tela.Campo<Control>(tela, "edtItemQuantidade").Focus();
-                Application.DoEvents();
-                if (quantidade > 0)
+                passos.Enqueue(() =>
                 {
-                    Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtItemQuantidade").EditValue = quantidade;
-                    Tela.Chamar(tela, "edtItemQuantidade_Validated", tela, EventArgs.Empty);
-                }
-                Tela.Chamar(tela, "btnItemAdicionar_Click", tela, EventArgs.Empty);
-                Application.DoEvents();
+                    XSetInputFocus(x, tela.Handle, 2, IntPtr.Zero);
+                    lkpItem.Focus();
+                    foreach (long simbolo in codigo.Select(c => (long)c).Concat(new[] { 0xff0dL }))
+                    {
+                        byte tecla = XKeysymToKeycode(x, (IntPtr)simbolo);
+                        XTestFakeKeyEvent(x, tecla, true, IntPtr.Zero);
+                        XTestFakeKeyEvent(x, tecla, false, IntPtr.Zero);
+                    }
+                    XFlush(x);
+                    limite = DateTime.Now.AddSeconds(10);
+                    return true;
+                });
+                // Return has left the item box (the screen's Tab), its code looked up.
+                passos.Enqueue(() => !lkpItem.ContainsFocus || DateTime.Now > limite);
+                passos.Enqueue(() =>
+                {
+                    Tela.Campo<Control>(tela, "edtItemQuantidade").Focus();
+                    Application.DoEvents();
+                    if (quantidade > 0)
+                    {
+                        Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtItemQuantidade").EditValue = quantidade;
+                        Tela.Chamar(tela, "edtItemQuantidade_Validated", tela, EventArgs.Empty);
+                    }
+                    Tela.Chamar(tela, "btnItemAdicionar_Click", tela, EventArgs.Empty);
+                    return true;
+                });
             }
-            Assert.Contains(mensagens, m => m.Contains("O produto não foi informado."));
-            Assert.Equal("30,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
-
-            Tela.Chamar(tela, "btnFaturarPedido_Click", tela, EventArgs.Empty);
+            passos.Enqueue(() =>
+            {
+                XCloseDisplay(x);
+                Assert.Contains(mensagens, m => m.Contains("O produto não foi informado."));
+                Assert.Equal("30,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
+                Tela.Chamar(tela, "btnFaturarPedido_Click", tela, EventArgs.Empty);
+                return true;
+            });
+            return passos;
         }
     }
 }

@@ -2423,6 +2423,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.lkpItem.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
             this.lkpItem.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lkpItem_ButtonClick);
             this.lkpItem.Enter += new System.EventHandler(this.lkpItem_Enter);
+            this.lkpItem.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.lkpItem_PreviewKeyDown);
             this.lkpItem.Validated += new System.EventHandler(this.lkpItem_Validated);
             // 
             // pnlBotton
