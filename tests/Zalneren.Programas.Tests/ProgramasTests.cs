@@ -630,6 +630,15 @@ namespace Zalneren.Programas.Tests
             var em = new EntityManagerNHibernate();
             Salvar(new PessoasComplemento { PesHandle = pessoa, Cobranca = 1, Endereco = "Rua B", CidHandle = em.Load<Cidades>(9301) });
             em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (151, 'Foods Venda')");
+            // The branch's delivery and counter order types, at the PDV's price table.
+            var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
+            var pdv = em.Consultar<PdvConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).First();
+            var foods = em.Consultar<FoodsConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).First();
+            foods.HandleTipoPedidoDelivery = Salvar(new Tipopedido { Descricao = "DELIVERY", FilHandle = filial, CndHandle = pdv.HandleTipoNotaCupom.CndHandle, Preco = "1", TabHandle = pdv.HandleTabela, Modelo = em.Load<Modelos>(151) });
+            foods.HandleTipoPedidoBalcao = Salvar(new Tipopedido { Descricao = "BALCAO", FilHandle = filial, CndHandle = pdv.HandleTipoNotaCupom.CndHandle, Preco = "1", TabHandle = pdv.HandleTabela, Modelo = em.Load<Modelos>(151) });
+            new Zalneren.BLL.EntityManagerBLL().UpdateAutoTransaction(foods, foods.Handle);
+            Salvar(new Itetabfor { IteHandle = Salvar(new Itens { Codigo = "601", Descricao = "PIZZA", Gr1Handle = em.Consultar<Grupos1>(g => g.Nome == "MERCEARIA").First(), Gr2Handle = Salvar(new Grupos2 { Nome = "PIZZAS" }),
+                UniHandle = em.Consultar<Unidades>(u => u.Sigla == "UN").First(), ClasFiscal = "21069090", ComposicaoBarra = "NÃO" }), TabHandle = pdv.HandleTabela, Valor11 = 39.9m });
             var arroz = em.Consultar<Itens>(i => i.Codigo == "301").First();
             foreach (var (dias, situacao, quantidade) in new[] { (10, "Baixado", 2m), (5, "Baixa Parcial", 3m), (2, "Aberto", 4m), (120, "Baixado", 5m) })
             {
@@ -645,30 +654,68 @@ namespace Zalneren.Programas.Tests
                 {
                     Assert.Equal("4133334444|CLIENTE DA BINA", Ligar(tela, "4133334444"));
                     // F4 answers the call: the delivery screen opens with the caller's number.
-                    string atendida = null, historico = null;
+                    string atendida = null, historico = null, lancado = null;
                     string[] mensagens = null;
+                    IntPtr x = XOpenDisplay(IntPtr.Zero);
+                    void Teclas(string texto)
+                    {
+                        foreach (long simbolo in texto.Select(c => c == '\r' ? 0xff0dL : c))
+                        {
+                            byte tecla = XKeysymToKeycode(x, (IntPtr)simbolo);
+                            XTestFakeKeyEvent(x, tecla, true, IntPtr.Zero);
+                            XTestFakeKeyEvent(x, tecla, false, IntPtr.Zero);
+                        }
+                        XFlush(x);
+                    }
+                    var limite = DateTime.MaxValue;
+                    bool adicionado = false;
                     using (var timer = new Timer { Interval = 300 })
                     {
                         timer.Tick += (s, e) =>
                         {
-                            foreach (var entrega in Application.OpenForms.OfType<Zalneren.Forms.Forms.Foods.FormFoodsLancamentoDeliveryBalcao>().Where(f => f.Visible && atendida == null).ToList())
+                            // Leaving the screen with the typed item: "close the screen?" answered yes.
+                            foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is Zalneren.Forms.Forms.Foods.FormFoodsLancamentoDeliveryBalcao)).ToList())
+                                caixa.DialogResult = DialogResult.Yes;
+                            foreach (var entrega in Application.OpenForms.OfType<Zalneren.Forms.Forms.Foods.FormFoodsLancamentoDeliveryBalcao>().Where(f => f.Visible && lancado == null).ToList())
                             {
-                                atendida = new string(Tela.Campo<Control>(entrega, "lkpClienteTelefone").Text.Where(char.IsDigit).ToArray());
-                                try
+                                if (atendida == null)
                                 {
-                                    mensagens = BancoFixture.Mensagens(entrega, () => Chamar(entrega, "lkpClienteTelefone_Validated", EventArgs.Empty));
-                                    historico = Tela.Campo<Control>(entrega, "lblUltPedidosQtde").Text + ": " + string.Join(", ", Tela.Campo<IList<GPedidosDTO>>(entrega, "_ultimosPedidosDaPessoa").Select(p => p.FSituacao + " " + p.Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)))
-                                        + " / " + string.Join(", ", Tela.Campo<IList<GItensPedFoodsDTO>>(entrega, "_ultimosProdutosDaPessoa").Select(i => i._FoodsItemDescricao + " " + i._FoodsItemQuant.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)));
+                                    atendida = new string(Tela.Campo<Control>(entrega, "lkpClienteTelefone").Text.Where(char.IsDigit).ToArray());
+                                    try
+                                    {
+                                        mensagens = BancoFixture.Mensagens(entrega, () => Chamar(entrega, "lkpClienteTelefone_Validated", EventArgs.Empty));
+                                        historico = Tela.Campo<Control>(entrega, "lblUltPedidosQtde").Text + ": " + string.Join(", ", Tela.Campo<IList<GPedidosDTO>>(entrega, "_ultimosPedidosDaPessoa").Select(p => p.FSituacao + " " + p.Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)))
+                                            + " / " + string.Join(", ", Tela.Campo<IList<GItensPedFoodsDTO>>(entrega, "_ultimosProdutosDaPessoa").Select(i => i._FoodsItemDescricao + " " + i._FoodsItemQuant.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)));
+                                    }
+                                    catch { entrega.DialogResult = DialogResult.Cancel; throw; }
+                                    // An item's code typed and Return on the item box, through the X server's keyboard: the
+                                    // item is looked up at the order type's price; Return again adds it.
+                                    XSetInputFocus(x, entrega.Handle, 2, IntPtr.Zero);
+                                    Tela.Campo<Control>(entrega, "lkpItem").Focus();
+                                    Teclas("601\r");
+                                    limite = DateTime.Now.AddSeconds(10);
                                 }
-                                finally { entrega.DialogResult = DialogResult.Cancel; }
+                                else if (!adicionado && Tela.Campo<Itens>(entrega, "_item") != null)
+                                {
+                                    adicionado = true;
+                                    Teclas("\r");
+                                }
+                                else if (Tela.Campo<IList<TempPedidosItem>>(entrega, "_pedidoItem").Count > 0 || DateTime.Now > limite)
+                                {
+                                    lancado = string.Join(", ", Tela.Campo<IList<TempPedidosItem>>(entrega, "_pedidoItem").Select(i => i._FoodsItemDescricao + " " + i._FoodsItemQuant.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)
+                                        + " " + i.ItemValor.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
+                                    entrega.BeginInvoke(new Action(() => entrega.DialogResult = DialogResult.Cancel));
+                                }
                             }
                         };
                         timer.Start();
                         Chamar(tela, "FormGerenciadorBina_KeyDown", new KeyEventArgs(Keys.F4));
                     }
+                    XCloseDisplay(x);
                     Assert.Equal("4133334444", atendida);
                     Assert.Empty(mensagens);
                     Assert.Equal("2 de 3: Baixa Parcial 37.50, Baixado 25.00 / ARROZ 3, ARROZ 2", historico);
+                    Assert.Equal("PIZZA 1 39.90", lancado);
                     Assert.Equal("4199998888|Telefone informado não foi encontrado.", Ligar(tela, "4199998888"));
                 }
                 finally
