@@ -61,5 +61,15 @@ namespace Zalneren.Bi.Tests
         [DllImport("libXtst.so.6")] internal static extern int XTestFakeKeyEvent(IntPtr display, uint tecla, bool pressionada, IntPtr atraso);
         [DllImport("libXtst.so.6")] internal static extern int XTestFakeButtonEvent(IntPtr display, uint botao, bool pressionado, IntPtr atraso);
         [DllImport("libXtst.so.6")] internal static extern int XTestFakeMotionEvent(IntPtr display, int tela, int x, int y, IntPtr atraso);
+
+        /// <summary>A key (with a modifier held) typed on the X keyboard.</summary>
+        internal static void Tecla(IntPtr x, uint simbolo, uint modificador = 0)
+        {
+            uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = modificador == 0 ? 0u : XKeysymToKeycode(x, (IntPtr)modificador);
+            if (mod != 0) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
+            XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
+            XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
+            if (mod != 0) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
+        }
     }
 }

@@ -657,16 +657,6 @@ namespace Zalneren.Programas.Tests
                     string atendida = null, historico = null, lancado = null;
                     string[] mensagens = null;
                     IntPtr x = XOpenDisplay(IntPtr.Zero);
-                    void Teclas(string texto)
-                    {
-                        foreach (long simbolo in texto.Select(c => c == '\r' ? 0xff0dL : c))
-                        {
-                            byte tecla = XKeysymToKeycode(x, (IntPtr)simbolo);
-                            XTestFakeKeyEvent(x, tecla, true, IntPtr.Zero);
-                            XTestFakeKeyEvent(x, tecla, false, IntPtr.Zero);
-                        }
-                        XFlush(x);
-                    }
                     var limite = DateTime.MaxValue;
                     bool adicionado = false;
                     using (var timer = new Timer { Interval = 300 })
@@ -692,13 +682,16 @@ namespace Zalneren.Programas.Tests
                                     // item is looked up at the order type's price; Return again adds it.
                                     XSetInputFocus(x, entrega.Handle, 2, IntPtr.Zero);
                                     Tela.Campo<Control>(entrega, "lkpItem").Focus();
-                                    Teclas("601\r");
+                                    foreach (char c in "601") Tecla(x, c);
+                                    Tecla(x, 0xff0d); // Return
+                                    XFlush(x);
                                     limite = DateTime.Now.AddSeconds(10);
                                 }
                                 else if (!adicionado && Tela.Campo<Itens>(entrega, "_item") != null)
                                 {
                                     adicionado = true;
-                                    Teclas("\r");
+                                    Tecla(x, 0xff0d);
+                                    XFlush(x);
                                 }
                                 else if (Tela.Campo<IList<TempPedidosItem>>(entrega, "_pedidoItem").Count > 0 || DateTime.Now > limite)
                                 {

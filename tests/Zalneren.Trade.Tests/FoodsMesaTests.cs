@@ -188,12 +188,8 @@ namespace Zalneren.Trade.Tests
                 {
                     XSetInputFocus(x, tela.Handle, 2, IntPtr.Zero);
                     lkpItem.Focus();
-                    foreach (long simbolo in codigo.Select(c => (long)c).Concat(new[] { 0xff0dL }))
-                    {
-                        byte tecla = XKeysymToKeycode(x, (IntPtr)simbolo);
-                        XTestFakeKeyEvent(x, tecla, true, IntPtr.Zero);
-                        XTestFakeKeyEvent(x, tecla, false, IntPtr.Zero);
-                    }
+                    foreach (char c in codigo) Tecla(x, c);
+                    Tecla(x, 0xff0d); // Return
                     XFlush(x);
                     limite = DateTime.Now.AddSeconds(10);
                     return true;

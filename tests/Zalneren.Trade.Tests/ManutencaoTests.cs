@@ -236,16 +236,6 @@ namespace Zalneren.Trade.Tests
             }
         }
 
-        /// <summary>A key (with a modifier held) typed on the X keyboard.</summary>
-        internal static void Tecla(IntPtr x, uint simbolo, uint modificador = 0)
-        {
-            uint codigo = XKeysymToKeycode(x, (IntPtr)simbolo), mod = modificador == 0 ? 0u : XKeysymToKeycode(x, (IntPtr)modificador);
-            if (mod != 0) XTestFakeKeyEvent(x, mod, true, IntPtr.Zero);
-            XTestFakeKeyEvent(x, codigo, true, IntPtr.Zero);
-            XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
-            if (mod != 0) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
-        }
-
         /// <summary>
         /// A new order type, as its search's Incluir opens it (a dialog whose fields lie in the page of a tab control that is a
         /// tab stop, selected again as it is shown), typed on the X keyboard from its start with no click: Ordem's digits, Enter,

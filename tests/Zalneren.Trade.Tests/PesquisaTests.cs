@@ -94,8 +94,8 @@ namespace Zalneren.Trade.Tests
                 {
                     // The search's window takes the keyboard, as a click on it gives it (Xvfb has no window manager).
                     () => { grade.Focus(); XSetInputFocus(x, pesquisa.Handle, 2, IntPtr.Zero); },
-                    () => ManutencaoTests.Tecla(x, 0xff09), // Tab
-                    () => { naGrade.Add(grade.ContainsFocus); ManutencaoTests.Tecla(x, 0xff09, 0xffe1); }, // Shift_L
+                    () => Tecla(x, 0xff09), // Tab
+                    () => { naGrade.Add(grade.ContainsFocus); Tecla(x, 0xff09, 0xffe1); }, // Shift_L
                     () => naGrade.Add(grade.ContainsFocus),
                 });
                 var laco = new ApplicationContext();
