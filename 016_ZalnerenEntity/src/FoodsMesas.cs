@@ -11,6 +11,7 @@ namespace Zalneren.Entity
         public virtual string Agrupamento { get; set; }
         public virtual bool Ativo { get; set; }
         public virtual string Codigo { get; set; }
+        public virtual string Descricao { get; set; }
         public virtual int GpeHandle { get; set; }
         public virtual DateTime? HorarioAbertura { get; set; }
         public virtual DateTime? HorarioUltimaAlteracao { get; set; }
@@ -22,5 +23,6 @@ namespace Zalneren.Entity
         public virtual bool SolicitouConta { get; set; }
         public virtual string Status { get; set; }
         public virtual int VenHandle { get; set; }
+        public virtual string _Handle_Descricao { get { return string.Format("{0} | {1}", Handle, Descricao); } }
     }
 }
