@@ -62,7 +62,10 @@ namespace Zalneren.Forms.Forms.Foods
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject23 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject24 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject25 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject26 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject27 = new DevExpress.Utils.SerializableAppearanceObject();
             this.pnlCliente = new DevExpress.XtraEditors.PanelControl();
+            this.lkpFilial = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lblClienteNascimento = new DevExpress.XtraEditors.LabelControl();
             this.lblCliNascimento = new DevExpress.XtraEditors.LabelControl();
             this.btnMenu = new DevExpress.XtraEditors.DropDownButton();
@@ -156,6 +159,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.lblTotalProdutos = new DevExpress.XtraEditors.LabelControl();
             this.lblTotProdutos = new DevExpress.XtraEditors.LabelControl();
             this.pnlBotoesOperacoes = new DevExpress.XtraEditors.PanelControl();
+            this.btnItensExcluidos = new DevExpress.XtraEditors.SimpleButton();
             this.btnAgendar = new DevExpress.XtraEditors.SimpleButton();
             this.lblSenhaBalcao = new DevExpress.XtraEditors.LabelControl();
             this.btnPedidos = new DevExpress.XtraEditors.SimpleButton();
@@ -208,6 +212,7 @@ namespace Zalneren.Forms.Forms.Foods
             ((System.ComponentModel.ISupportInitialize)(this.styleController)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlCliente)).BeginInit();
             this.pnlCliente.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpFilial.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.popMenu)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.barmMenu)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlClienteEndereco)).BeginInit();
@@ -302,6 +307,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.pnlCliente.Appearance.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(236)))), ((int)(((byte)(239)))));
             this.pnlCliente.Appearance.Options.UseBackColor = true;
             this.pnlCliente.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pnlCliente.Controls.Add(this.lkpFilial);
             this.pnlCliente.Controls.Add(this.lblClienteNascimento);
             this.pnlCliente.Controls.Add(this.lblCliNascimento);
             this.pnlCliente.Controls.Add(this.btnMenu);
@@ -320,8 +326,28 @@ namespace Zalneren.Forms.Forms.Foods
             this.pnlCliente.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlCliente.Location = new System.Drawing.Point(0, 0);
             this.pnlCliente.Name = "pnlCliente";
-            this.pnlCliente.Size = new System.Drawing.Size(1024, 98);
+            this.pnlCliente.Size = new System.Drawing.Size(1024, 123);
             this.pnlCliente.TabIndex = 0;
+            // 
+            // lkpFilial
+            // 
+            this.lkpFilial.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.lkpFilial.EditValue = "Informe a Filial";
+            this.lkpFilial.Location = new System.Drawing.Point(7, 97);
+            this.lkpFilial.Name = "lkpFilial";
+            this.lkpFilial.Properties.Appearance.ForeColor = System.Drawing.Color.DimGray;
+            this.lkpFilial.Properties.Appearance.Options.UseForeColor = true;
+            this.lkpFilial.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject26, "", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("lkpTransportadora.Properties.Buttons"))), new DevExpress.Utils.KeyShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F5)), serializableAppearanceObject27, "", null, null, true)});
+            this.lkpFilial.Size = new System.Drawing.Size(643, 20);
+            this.lkpFilial.StyleController = this.styleController;
+            this.lkpFilial.TabIndex = 19;
+            this.lkpFilial.ToolTip = "Busca o entregador pelo controle ou nome (Ctrl+F5)";
+            this.lkpFilial.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.lkpFilial.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lkpFilial_ButtonClick);
+            this.lkpFilial.Validated += new System.EventHandler(this.lkpFilial_Validated);
             // 
             // lblClienteNascimento
             // 
@@ -712,7 +738,7 @@ namespace Zalneren.Forms.Forms.Foods
             // the address block stays flush right as the form resizes.
             this.pnlClienteEndereco.Location = new System.Drawing.Point(656, 0);
             this.pnlClienteEndereco.Name = "pnlClienteEndereco";
-            this.pnlClienteEndereco.Size = new System.Drawing.Size(368, 98);
+            this.pnlClienteEndereco.Size = new System.Drawing.Size(368, 123);
             this.pnlClienteEndereco.TabIndex = 11;
             // 
             // lblHoraPrevisao
@@ -1719,9 +1745,10 @@ namespace Zalneren.Forms.Forms.Foods
             this.pnlBotoesOperacoes.Appearance.BackColor = System.Drawing.Color.White;
             this.pnlBotoesOperacoes.Appearance.Options.UseBackColor = true;
             this.pnlBotoesOperacoes.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-			// With Left docking in reverse add order, btnAgendar (added first) ends up rightmost
+			// With Left docking in reverse add order, btnItensExcluidos (added first) ends up rightmost
 			// and btnSalvarPedido (added last) leftmost. This matches the Location values from 0
-			// to 480.
+			// to 560.
+			this.pnlBotoesOperacoes.Controls.Add(this.btnItensExcluidos);
 			this.pnlBotoesOperacoes.Controls.Add(this.btnAgendar);
             this.pnlBotoesOperacoes.Controls.Add(this.lblSenhaBalcao);
             this.pnlBotoesOperacoes.Controls.Add(this.btnPedidos);
@@ -1735,6 +1762,25 @@ namespace Zalneren.Forms.Forms.Foods
             this.pnlBotoesOperacoes.Name = "pnlBotoesOperacoes";
             this.pnlBotoesOperacoes.Size = new System.Drawing.Size(816, 50);
             this.pnlBotoesOperacoes.TabIndex = 18;
+            // 
+            // btnItensExcluidos
+            // 
+            this.btnItensExcluidos.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            this.btnItensExcluidos.Appearance.Options.UseBackColor = true;
+            this.btnItensExcluidos.Appearance.Options.UseTextOptions = true;
+            this.btnItensExcluidos.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.btnItensExcluidos.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnItensExcluidos.Location = new System.Drawing.Point(560, 0);
+            this.btnItensExcluidos.Margin = new System.Windows.Forms.Padding(0);
+            this.btnItensExcluidos.Name = "btnItensExcluidos";
+            this.btnItensExcluidos.Size = new System.Drawing.Size(80, 50);
+            this.btnItensExcluidos.TabIndex = 10;
+            this.btnItensExcluidos.Tag = "-1";
+            this.btnItensExcluidos.Text = "Itens Exc";
+            this.btnItensExcluidos.ToolTip = "Itens Excluídos";
+            this.btnItensExcluidos.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.btnItensExcluidos.Visible = false;
+            this.btnItensExcluidos.Click += new System.EventHandler(this.btnItensExcluidos_Click);
             // 
             // btnAgendar
             // 
@@ -2532,6 +2578,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormFoodsLancamentoDeliveryBalcao_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.styleController)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlCliente)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpFilial.Properties)).EndInit();
             this.pnlCliente.ResumeLayout(false);
             this.pnlCliente.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.popMenu)).EndInit();
