@@ -1,7 +1,8 @@
 namespace Zalneren.Forms.Util.Google
 {
     /// <summary>
-    /// Thin entry point that holds the key and builds a fresh request object for each call.
+    /// Thin entry point that holds the key and builds a fresh request object for each call, on the
+    /// address of the appSetting "urlApiGoogle" when the config sets it, else the service's own.
     /// </summary>
     public class GoogleApi
     {
@@ -27,7 +28,7 @@ namespace Zalneren.Forms.Util.Google
         {
             DistanceMatrixDto _return = new DistanceMatrixDto();
 
-            GoogleApiDistanceMatrix distanceMatrix = new GoogleApiDistanceMatrix(apiGoogle, this.apiKey);
+            GoogleApiDistanceMatrix distanceMatrix = new GoogleApiDistanceMatrix(System.Configuration.ConfigurationManager.AppSettings["urlApiGoogle"] ?? apiGoogle, this.apiKey);
             _return = distanceMatrix.Get(originAddress, destinationAddress, mode, departureTime, trafficModel);
 
             return _return;
