@@ -44,7 +44,9 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(new SigFiliaisUsu { FilHandle = filial, Usuario = "maria", Padrao = 1 });
             em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (65, 'NFC-e'), (165, 'Pedido Cupom');" +
                 "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9501, 'GERAL', 'UTILIZA_MODULO_NFCE', 'SIM'), (9502, 'FRENTE_LOJA / FOODS', 'ENVIO_NFCE', '1')");
-            var serie = new Series { Codigo = "1" };
+            // Series 2: the table test's NFC-e of the same CNPJ is number 1 of series 1, and the fiscal
+            // stand-in of one test host refuses a second note of the same key as a duplicate.
+            var serie = new Series { Codigo = "2" };
             em.InsertAutoTransaction(serie);
             var tipoNota = new Tiponota { Descricao = "VENDA CUPOM", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(65), ModeloDocto = 65, NfOrigem = "P", SnfHandle = serie };
             em.InsertAutoTransaction(tipoNota);
@@ -57,7 +59,8 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(new PessoasComplemento { PesHandle = consumidor, Cobranca = 1 });
             var vendedor = new Vendedores { Apelido = "Balcão", Nome = "Balcão" };
             em.InsertAutoTransaction(vendedor);
-            em.InsertAutoTransaction(new PdvConfigFilial { HandleFiliais = filial, HandleTipoPedidoCupom = tipoPedido, HandleTipoNotaCupom = tipoNota, HandleConsumidor = consumidor, HandleVendedor = vendedor });
+            // The consumer is named in the general PDV settings only, not the branch's.
+            em.InsertAutoTransaction(new PdvConfigFilial { HandleFiliais = filial, HandleTipoPedidoCupom = tipoPedido, HandleTipoNotaCupom = tipoNota, HandleVendedor = vendedor });
             em.InsertAutoTransaction(new PdvConfig { Descricao = "PDV", HandleConsumidor = consumidor });
             // The NF-e presence indicators the screen lists, as the setup step makes them.
             Zalneren.Trade.Setup.TradeBanco.CriarIndicadoresPresenca();
