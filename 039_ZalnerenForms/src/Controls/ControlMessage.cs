@@ -25,7 +25,8 @@ namespace Zalneren.Forms.Controls
 
         public static void ShowMessageWait(string mensage = "Aguarde...")
         {
-            if (form == null)
+            // A window closed by other means (Esc closes a FormBase) is gone: a new one is made.
+            if (form == null || form.IsDisposed)
                 form = new FormMessageWait();
             form.Mensagem = mensage;
             form.Show();
@@ -34,14 +35,16 @@ namespace Zalneren.Forms.Controls
 
         public static void CloseMessageWait()
         {
-            if (form != null)
-            {
-                // Mono ignores Close() while a modal screen is the active form (the one that asked
-                // for the wait), which left the window on screen; Dispose takes it away in any case.
-                form.Close();
-                form.Dispose();
-                form = null;
-            }
+            // The window is let go before it goes, so a call made meanwhile finds none to close
+            // and a new wait makes a new window. It goes by Dispose alone: Mono's Close gives the
+            // focus back to the form active when it closes (the main window, while the screen that
+            // asked for the wait is still in its Load), whose screen then takes Validated again on
+            // its field (the card panel opened its card a second time inside the first one's Load);
+            // and Mono ignores Close() while a modal screen is the active form.
+            var aberta = form;
+            form = null;
+            if (aberta != null && !aberta.IsDisposed)
+                aberta.Dispose();
         }
 
         public static DialogResult ShowMessageException(Exception e)
