@@ -25,7 +25,7 @@ namespace Zalneren.Forms.Controls
 
         public static void ShowMessageWait(string mensage = "Aguarde...")
         {
-            // A window closed by other means (Esc closes a FormBase) is gone: a new one is made.
+            // A window already disposed is gone: a new one is made.
             if (form == null || form.IsDisposed)
                 form = new FormMessageWait();
             form.Mensagem = mensage;
