@@ -40,6 +40,7 @@ namespace DevExpress.XtraGrid.Views.Layout.Events
         public string CardCaption { get; set; }
         public bool Handled { get; set; }
     }
+    public delegate void LayoutViewCustomDrawCardCaptionEventHandler(object sender, LayoutViewCustomDrawCardCaptionEventArgs e);
 
     public partial class FieldValueClickEventArgs : EventArgs
     {

@@ -1,9 +1,12 @@
 // Stand-in for DevExpress.XtraGrid.Views.Layout, written from the project's calls (not the vendor's code).
 // A LayoutView (cards) is a ColumnView: its rows show in the grid's table like any view; the card settings are
 // kept, CustomDrawCardFieldValue is raised when a cell is painted and CustomCardLayout when the layout is built.
+// A column shows when its field is on the template card (not among the hidden items); CustomDrawCardFieldCaption
+// is raised after a row (a card) is painted, over the row.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
@@ -102,6 +105,8 @@ namespace DevExpress.XtraGrid.Views.Layout
         public event LayoutViewCustomDrawCardBackgroundEventHandler CustomDrawCardBackground;
         public event FieldValueClickEventHandler FieldValueClick;
         public event CardClickEventHandler CardClick;
+        public event RowCellCustomDrawEventHandler CustomDrawCardFieldCaption;
+        public event LayoutViewCustomDrawCardCaptionEventHandler CustomDrawCardCaption;
 
         public void MoveNextPage() { MoveNext(); }
         public void MovePrevPage() { MovePrev(); }
@@ -113,10 +118,45 @@ namespace DevExpress.XtraGrid.Views.Layout
             var info = new DevExpress.XtraGrid.Views.Layout.ViewInfo.LayoutViewInfo();
             for (int h = 0; h < RowCount; h++)
             {
-                info.VisibleCards.Add(new LayoutViewCard { RowHandle = h, Name = TemplateCard?.Name });
+                info.VisibleCards.Add(new LayoutViewCard { RowHandle = h, Name = TemplateCard?.Name, Bounds = GridControl == null ? Rectangle.Empty : GridControl.InnerGrid.GetRowDisplayRectangle(h, false) });
                 CustomCardLayout?.Invoke(this, new LayoutViewCustomCardLayoutEventArgs(h));
             }
             return info;
+        }
+
+        bool placingFields, rowPaintHooked;
+        /// <summary>The columns whose fields lie on the template card are the visible ones, in the card's order.</summary>
+        public override void LayoutChanged()
+        {
+            if (!placingFields && TemplateCard != null && !IsInitializing)
+            {
+                placingFields = true;
+                try
+                {
+                    var fields = TemplateCard.Items.Where(i => !HiddenItems.Contains(i)).ToList();
+                    foreach (GridColumn c in Columns)
+                    {
+                        var field = (c as LayoutViewColumn)?.LayoutViewField;
+                        int index = field == null ? -1 : fields.IndexOf(field);
+                        if (c.VisibleIndex != index) c.VisibleIndex = index;
+                    }
+                }
+                finally { placingFields = false; }
+            }
+            base.LayoutChanged();
+        }
+
+        protected override void OnGridControlAttached()
+        {
+            base.OnGridControlAttached();
+            if (rowPaintHooked) return;
+            rowPaintHooked = true;
+            GridControl.InnerGrid.RowPostPaint += (s, e) =>
+            {
+                if (GridControl == null || GridControl.MainView != this || CustomDrawCardFieldCaption == null || e.RowIndex < 0) return;
+                var col = VisibleColumns.FirstOrDefault();
+                CustomDrawCardFieldCaption(this, new RowCellCustomDrawEventArgs(e.RowIndex, col, col == null ? null : GetRowCellValue(e.RowIndex, col), col?.Caption, e.RowBounds, e.Graphics, new AppearanceObject()));
+            };
         }
 
         protected override bool PaintCell(DataGridViewCellPaintingEventArgs e)
