@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Zalneren.BLL;
+using Zalneren.Entity;
+using Zalneren.Forms.Forms.Foods;
+using Tela = Zalneren.Bi.Tests.Tela;
+using static Zalneren.Bi.Tests.EventosX;
+
+namespace Zalneren.Trade.Tests
+{
+    /// <summary>
+    /// The Foods touch screen, opened by the seller screen of the touch mode (FormFoodsVendedor, modeloTela 5) on
+    /// the user's branch with its Foods settings' counter order and note types, after the program's session
+    /// clears: its group tile shows the group's items, a code typed with Tab and an item tile clicked add them at
+    /// the menu's prices, the payment page's cash tile takes the amount and its Confirmar (F3) saves the order.
+    /// </summary>
+    public class FoodsTouchTests : IClassFixture<BackupDocumentosTests.Banco>
+    {
+        /// <summary>
+        /// The table test's menu (FoodsMesaTests.Cardapio) with the branch's counter order and note types, its
+        /// group shown on the launch screens, the save asking for the payment and the PDV settings that the screen's
+        /// PDV manager reads (general and the user's branch).
+        /// </summary>
+        internal static Condicoes Balcao(EntityManagerBLL em)
+        {
+            var (filial, tipoMesa, consumidor, dinheiro, _) = FoodsMesaTests.Cardapio(em);
+            Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario = filial;
+            em.InsertAutoTransaction(new PdvConfig { Descricao = "PDV", HandleConsumidor = consumidor });
+            em.InsertAutoTransaction(new PdvConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor });
+            var configFilial = em.Consultar<FoodsConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).Single();
+            configFilial.HandleTipoPedidoBalcao = tipoMesa;
+            configFilial.HandleTipoNotaBalcao = tipoMesa.TnoHandle;
+            em.UpdateAutoTransaction(configFilial, configFilial.Handle);
+            var config = em.Consultar<FoodsConfig>(c => c.Handle > 0).Single();
+            config.AcaoSalvarLancamento = "Solicitar Pagamento";
+            em.UpdateAutoTransaction(config, config.Handle);
+            var grupo = em.Consultar<Grupos2>(g => g.Nome == "LANCHES").Single();
+            grupo.Reduzido = "LANCHES";
+            grupo.VisivelTelaLancamento = true;
+            em.UpdateAutoTransaction(grupo, grupo.Handle);
+            em.Clear();
+            return dinheiro;
+        }
+
+        [Fact]
+        public void CodigoDigitadoEItemDoQuadroSalvosPeloPagamento()
+        {
+            var em = new EntityManagerBLL();
+            Balcao(em);
+
+            var mensagens = new List<string>();
+            Exception erro = null;
+            using (var timer = new Timer { Interval = 200 })
+            using (var vendedores = new FormFoodsVendedor { modeloTela = 5 })
+            {
+                Queue<Func<bool>> passos = null;
+                FormFoodsLancamentoTouch lancada = null;
+                bool andando = false;
+                timer.Tick += (s, e) =>
+                {
+                    // The touch screen, shown by the seller screen's Load, driven one step a tick as the table test does.
+                    foreach (var tela in Application.OpenForms.OfType<FormFoodsLancamentoTouch>().Where(f => f.Visible && f.Tag == null).ToList())
+                    {
+                        tela.Tag = "lançada";
+                        lancada = tela;
+                        passos = Lancar(tela);
+                        passos.Enqueue(() => { if (tela.Visible && tela.DialogResult != DialogResult.OK) tela.Close(); return true; });
+                    }
+                    if (lancada != null && lancada.Visible && passos.Count > 0 && !andando)
+                    {
+                        andando = true;
+                        lancada.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                if (erro != null)
+                                    while (passos.Count > 1) passos.Dequeue();
+                                if (passos.Peek()()) passos.Dequeue();
+                            }
+                            catch (Exception ex) { erro = erro ?? ex; }
+                            finally { andando = false; }
+                        }));
+                    }
+                    // The cash tile's amount: what is left to pay, confirmed.
+                    foreach (var valor in Application.OpenForms.OfType<FormFoodsInformarValorPagamentoTouch>().Where(f => f.Visible && f.Tag == null).ToList())
+                    {
+                        valor.Tag = "pago";
+                        valor.btnAtribuirRestante.PerformClick();
+                        valor.btnSalvar.PerformClick();
+                    }
+                    // Other dialogs are read and closed; after an error they are answered yes, so the screen can be left.
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFoodsInformarValorPagamentoTouch) && !(f is FormFoodsLancamentoTouch)).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        if (erro != null)
+                            caixa.DialogResult = DialogResult.Yes;
+                        else
+                            caixa.Close();
+                    }
+                };
+                System.Threading.ThreadExceptionEventHandler falha = (o, a) => erro = erro ?? a.Exception;
+                Application.ThreadException += falha;
+                timer.Start();
+                vendedores.Show();
+                Application.DoEvents();
+                Application.ThreadException -= falha;
+            }
+            if (erro != null)
+                throw new Exception(string.Join(" | ", mensagens), erro);
+            em.Clear();
+            var pedido = em.Consultar<GPedidos>(p => p.Handle > 0).ToList().Single();
+            Assert.Equal(24m, pedido.Total);
+            Assert.Equal(new[] { ("REFRIGERANTE", 1m, 6m), ("X-BURGER", 1m, 18m) },
+                em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.ItemDescricao, i.ItemQuant, i.ItemTotal)));
+        }
+
+        /// <summary>
+        /// On the touch screen, through the X server: code 102 typed with Tab on the item box, the X-BURGER tile
+        /// clicked, Salvar, the cash tile of the payment page and its Confirmar (F3).
+        /// </summary>
+        private static Queue<Func<bool>> Lancar(FormFoodsLancamentoTouch tela)
+        {
+            var passos = new Queue<Func<bool>>();
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            var limite = DateTime.MaxValue;
+            // A click on the first cell of a grid's row (a tile) or, with no grid, on the middle of a control.
+            Action<string, int> clicar = (nome, linha) =>
+            {
+                var controle = Tela.Campo<Control>(tela, nome);
+                var celulas = controle.Controls.OfType<DataGridView>().SingleOrDefault();
+                var celula = celulas == null ? controle.ClientRectangle : celulas.GetCellDisplayRectangle(0, linha, false);
+                var ponto = (celulas ?? controle).PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2));
+                XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
+                XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
+                XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+                XFlush(x);
+                limite = DateTime.Now.AddSeconds(10);
+            };
+            passos.Enqueue(() => { clicar("lkpItem", 0); return true; });
+            passos.Enqueue(() =>
+            {
+                foreach (char c in "102") Tecla(x, c);
+                Tecla(x, 0xff09); // Tab
+                XFlush(x);
+                limite = DateTime.Now.AddSeconds(10);
+                return true;
+            });
+            passos.Enqueue(() => Tela.Campo<IList<TempPedidosItem>>(tela, "_pedidoItem").Count == 1 || DateTime.Now > limite);
+            passos.Enqueue(() => { clicar("grdItensGrupo2", 0); return true; });
+            passos.Enqueue(() => Tela.Campo<IList<TempPedidosItem>>(tela, "_pedidoItem").Count == 2 || DateTime.Now > limite);
+            passos.Enqueue(() =>
+            {
+                Assert.Equal("24,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
+                clicar("btnSalvarPedido", 0);
+                return true;
+            });
+            passos.Enqueue(() => Tela.Campo<DevExpress.XtraTab.XtraTabControl>(tela, "tbcPrincipal").SelectedTabPageIndex == 1 || DateTime.Now > limite);
+            passos.Enqueue(() => { clicar("grdFormasPagtos", 0); return true; });
+            passos.Enqueue(() => Tela.Campo<IList<InformacoesPagamento>>(tela, "_listPagamentos").Count == 1 || DateTime.Now > limite);
+            // Confirmar (F3): the keys went nowhere on Mono once the cash tile's amount window had closed, so its button.
+            passos.Enqueue(() => { clicar("btnSalvarPagamento", 0); limite = DateTime.Now.AddSeconds(20); return true; });
+            passos.Enqueue(() =>
+            {
+                if (DateTime.Now > limite) throw new Exception("O pedido não foi salvo.");
+                return tela.DialogResult == DialogResult.OK;
+            });
+            passos.Enqueue(() => { XCloseDisplay(x); return true; });
+            return passos;
+        }
+    }
+}
