@@ -95,6 +95,13 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window,
             };
             Controls.Add(grid);
+            // The grid's clicks and keys are the control's own, as they are its view's: the same arguments, so a key
+            // handled by one is handled for the other.
+            grid.Click += (s, e) => OnClick(e);
+            grid.DoubleClick += (s, e) => OnDoubleClick(e);
+            grid.KeyDown += (s, e) => OnKeyDown(e);
+            grid.KeyPress += (s, e) => OnKeyPress(e);
+            grid.KeyUp += (s, e) => OnKeyUp(e);
             footer = new Label { Dock = DockStyle.Bottom, Visible = false, AutoSize = false, Height = 20, TextAlign = ContentAlignment.MiddleRight, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             Controls.Add(footer);
             findBox = new TextBox { Dock = DockStyle.Top, Visible = false };
