@@ -125,6 +125,8 @@ namespace DevExpress.XtraGrid
         /// <summary>The find panel: a text box above the rows; its text filters them.</summary>
         internal TextBox FindBox { get { return findBox; } }
         internal DataGridView InnerGrid { get { return grid; } }
+        /// <summary>The control has the focus when its grid has it, as a TextEdit has it when its box has.</summary>
+        public new bool Focused { get { return grid.Focused; } }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public GridControlViewCollection ViewCollection { get; } = new GridControlViewCollection();
         public GridLevelNode LevelTree { get; } = new GridLevelNode();

@@ -97,6 +97,8 @@ namespace Zalneren.Trade.Tests
                 Application.ThreadException += falha;
                 vendedores.ShowDialog();
                 Application.ThreadException -= falha;
+                // The seller screen leaves the counter screen it closed undisposed.
+                balcao?.Dispose();
                 mensagens.Add("passo " + passo);
             }
             XCloseDisplay(x);
