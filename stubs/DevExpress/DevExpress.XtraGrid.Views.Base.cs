@@ -634,7 +634,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellValueNeeded += (s, e) => { if (Active) e.Value = CellValue(e.RowIndex, e.ColumnIndex); };
             g.CellValuePushed += (s, e) => { if (Active) PushCellValue(e.RowIndex, e.ColumnIndex, e.Value); };
             g.CellFormatting += (s, e) => { if (Active && e.RowIndex >= 0) FormatCell(e.RowIndex, ColumnAt(e.ColumnIndex), e.CellStyle); };
-            g.CellPainting += (s, e) => { if (Active && e.RowIndex >= 0 && e.ColumnIndex >= 0) e.Handled = PaintCell(e); };
+            g.CellPainting += (s, e) => { if (Active && e.RowIndex >= 0 && e.ColumnIndex >= 0) e.Handled = PaintCell(e) || PaintButtons(e); };
             // The grid moves its current cell by itself when it is created or shown: the view's focus wins then.
             g.HandleCreated += (s, e) => { if (Active) g.BeginInvoke((Action)SyncGridCurrentCell); };
             g.VisibleChanged += (s, e) => { if (Active && g.Visible && g.IsHandleCreated) g.BeginInvoke((Action)SyncGridCurrentCell); };
@@ -691,6 +691,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (EditorOf(col) == null) col?.ColumnEdit?.RaiseClick(this);
                 else if (e.RowIndex >= 0 && ShowInPlace(e.RowIndex, col)) col.ColumnEdit.RaiseClick(activeEditor);
                 OnGridCellClick(e.RowIndex, col);
+                // A click on a cell of a button editor whose text box is hidden presses the button under the mouse.
+                var botao = e.RowIndex < 0 ? null : ButtonAt(col, g.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false), g.PointToClient(Control.MousePosition).X);
+                if (botao != null && botao.Enabled) ((RepositoryItemButtonEdit)col.ColumnEdit).RaiseButtonPressed(this, botao);
             };
             g.Scroll += (s, e) => HideInPlace(true, true);
             g.Click += (s, e) => { if (Active) RaiseClick(e); };
@@ -738,6 +741,45 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual void OnGridIndicatorClick(int rowHandle, MouseEventArgs e) { }
         protected virtual void FormatCell(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }
         protected virtual bool PaintCell(DataGridViewCellPaintingEventArgs e) { return false; }
+
+        /// <summary>The visible buttons of a column edited with a button editor whose text box is hidden: they share its cells' width.</summary>
+        static List<DevExpress.XtraEditors.Controls.EditorButton> HiddenTextButtons(GridColumn col)
+        {
+            var item = col?.ColumnEdit as RepositoryItemButtonEdit;
+            if (item == null || item.TextEditStyle != DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor) return null;
+            return item.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Where(b => b.Visible).ToList();
+        }
+
+        static DevExpress.XtraEditors.Controls.EditorButton ButtonAt(GridColumn col, Rectangle cell, int x)
+        {
+            var botoes = HiddenTextButtons(col);
+            if (botoes == null || botoes.Count == 0 || cell.Width <= 0) return null;
+            return botoes[Math.Max(0, Math.Min(botoes.Count - 1, (x - cell.X) * botoes.Count / cell.Width))];
+        }
+
+        /// <summary>Draws the cell of such a column as its buttons, each with its image, or its caption where it has none.</summary>
+        bool PaintButtons(DataGridViewCellPaintingEventArgs e)
+        {
+            var botoes = HiddenTextButtons(ColumnAt(e.ColumnIndex));
+            if (botoes == null || botoes.Count == 0) return false;
+            e.PaintBackground(e.CellBounds, false);
+            int largura = e.CellBounds.Width / botoes.Count;
+            for (int i = 0; i < botoes.Count; i++)
+            {
+                var r = new Rectangle(e.CellBounds.X + i * largura, e.CellBounds.Y, largura, e.CellBounds.Height);
+                r.Inflate(-1, -1);
+                ControlPaint.DrawButton(e.Graphics, r, botoes[i].Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                var imagem = botoes[i].Image ?? botoes[i].ImageOptions?.Image;
+                if (imagem != null)
+                {
+                    float escala = Math.Min(1f, Math.Min((r.Width - 4f) / imagem.Width, (r.Height - 4f) / imagem.Height));
+                    var tamanho = new Size((int)(imagem.Width * escala), (int)(imagem.Height * escala));
+                    e.Graphics.DrawImage(imagem, new Rectangle(r.X + (r.Width - tamanho.Width) / 2, r.Y + (r.Height - tamanho.Height) / 2, tamanho.Width, tamanho.Height));
+                }
+                else TextRenderer.DrawText(e.Graphics, botoes[i].Caption, e.CellStyle.Font, r, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+            return true;
+        }
 
         internal GridColumn ColumnAt(int gridColumnIndex)
         {
