@@ -17,10 +17,11 @@ namespace Zalneren.Trade.Tests
     /// A table on the Foods order screen, opened by the seller screen of the table mode
     /// (FormFoodsVendedor, modeloTela 1) on the user's branch with its Foods settings' seller, after
     /// the program's session clears: the free table is taken, two items are added at the menu's
-    /// price table, a code that does not exist adds nothing, the bill is paid in cash on the payment
-    /// screen and the table is closed: its order and the order's NFC-e note are made by the product
-    /// database's procedures, the note is authorised as an NFC-e with its items' taxes and the table
-    /// is free again.
+    /// price table, a code that does not exist adds nothing and the order is saved; the table screen
+    /// opened again (the branch keeps it open) takes the table's saved order, a line's quantity is
+    /// changed through its Alterar button, the bill is paid in cash on the payment screen and the
+    /// table is closed: its order and the order's NFC-e note are made by the product database's
+    /// procedures, the note is authorised as an NFC-e with its items' taxes and the table is free again.
     /// </summary>
     public class FoodsMesaTests : IClassFixture<BackupDocumentosTests.Banco>
     {
@@ -83,6 +84,7 @@ namespace Zalneren.Trade.Tests
         {
             var em = new EntityManagerBLL();
             var (_, _, _, dinheiro, mesa) = Cardapio(em);
+            em.ExecuteNonQuery("update FOODS_CONFIG_FILIAL set ManterTelaLancamentoAberta = true");
 
             var mensagens = new List<string>();
             Exception erro = null;
@@ -92,6 +94,7 @@ namespace Zalneren.Trade.Tests
                 Queue<Func<bool>> passos = null;
                 FormFoodsLancamentoCartaoMesa lancada = null;
                 bool andando = false;
+                int telas = 0;
                 timer.Tick += (s, e) =>
                 {
                     // The table screen, shown by the seller screen's Load: driven one step a tick (a step is done
@@ -101,7 +104,8 @@ namespace Zalneren.Trade.Tests
                     {
                         tela.Tag = "lançada";
                         lancada = tela;
-                        passos = Lancar(tela, mensagens);
+                        // The first screen takes the order and saves it, the second changes it and bills it, the third is left.
+                        passos = ++telas == 1 ? Lancar(tela, mensagens) : telas == 2 ? Alterar(tela) : new Queue<Func<bool>>();
                         passos.Enqueue(() => { if (tela.Visible && tela.DialogResult != DialogResult.OK) tela.Close(); return true; });
                     }
                     if (lancada != null && lancada.Visible && passos.Count > 0 && !andando)
@@ -131,7 +135,7 @@ namespace Zalneren.Trade.Tests
                     }
                     // Messages and the error window of the item price are read and closed; after an
                     // error they are answered yes, so the table screen can be left.
-                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFoodsPedidoPagamento) && !(f is FormFoodsLancamentoCartaoMesa)).ToList())
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFoodsPedidoPagamento) && !(f is FormFoodsLancamentoCartaoMesa) && !(f is FormFoodsPedidoItemAlteracao)).ToList())
                     {
                         mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
                         if (erro != null)
@@ -167,7 +171,7 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// On the table screen: table 7 taken, two items and an unknown code typed with Return on the item box through the
-        /// X server's keyboard, each added, Faturar.
+        /// X server's keyboard, each added, Salvar.
         /// </summary>
         private static Queue<Func<bool>> Lancar(FormFoodsLancamentoCartaoMesa tela, List<string> mensagens)
         {
@@ -182,7 +186,7 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal("OCUPADA", new EntityManagerBLL().Consultar<FoodsMesas>(m => m.Codigo == "7").Single().Status);
                 return true;
             });
-            foreach (var (codigo, quantidade) in new[] { ("101", 1m), ("102", 2m), ("999", 0m) })
+            foreach (var (codigo, quantidade) in new[] { ("101", 1m), ("102", 1m), ("999", 0m) })
             {
                 passos.Enqueue(() =>
                 {
@@ -213,6 +217,55 @@ namespace Zalneren.Trade.Tests
             {
                 XCloseDisplay(x);
                 Assert.Contains(mensagens, m => m.Contains("O produto não foi informado."));
+                Assert.Equal("24,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
+                Tela.Chamar(tela, "btnSalvarPedido_Click", tela, EventArgs.Empty);
+                return true;
+            });
+            return passos;
+        }
+
+        /// <summary>
+        /// On the table screen again: table 7 taken with its saved order, the drink line's Alterar button clicked through the
+        /// X server, quantity 2, Tab and F3 typed on the change dialog, Faturar.
+        /// </summary>
+        private static Queue<Func<bool>> Alterar(FormFoodsLancamentoCartaoMesa tela)
+        {
+            var passos = new Queue<Func<bool>>();
+            IntPtr x = XOpenDisplay(IntPtr.Zero);
+            FormFoodsPedidoItemAlteracao alteracao = null;
+            var limite = DateTime.MaxValue;
+            passos.Enqueue(() =>
+            {
+                Tela.Campo<Control>(tela, "lkpCartaoMesa").Text = "7";
+                Tela.Chamar(tela, "lkpCartaoMesa_Validated", tela, EventArgs.Empty);
+                var view = Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwItens");
+                var grade = Tela.Campo<Control>(tela, "grdItens").Controls.OfType<DataGridView>().Single();
+                int linha = Enumerable.Range(0, view.RowCount).Single(h => ((TempPedidosItem)view.GetRow(h)).ItemDescricao == "REFRIGERANTE");
+                var alterar = Tela.Campo<DevExpress.XtraGrid.Columns.GridColumn>(tela, "gridColumnItemAlterar");
+                var celula = grade.GetCellDisplayRectangle(grade.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == alterar).Index, linha, false);
+                var ponto = grade.PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2));
+                XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
+                XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
+                XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+                XFlush(x);
+                limite = DateTime.Now.AddSeconds(10);
+                return true;
+            });
+            passos.Enqueue(() => (alteracao = Application.OpenForms.OfType<FormFoodsPedidoItemAlteracao>().SingleOrDefault(f => f.Visible)) != null || DateTime.Now > limite);
+            passos.Enqueue(() =>
+            {
+                Assert.True(alteracao != null, "O botão Alterar da linha não abriu a alteração do produto.");
+                XSetInputFocus(x, alteracao.Handle, 2, IntPtr.Zero);
+                foreach (uint tecla in new uint[] { '2', 0xff09, 0xffc0 }) Tecla(x, tecla); // 2, Tab, F3
+                XFlush(x);
+                limite = DateTime.Now.AddSeconds(10);
+                return true;
+            });
+            passos.Enqueue(() => !alteracao.Visible || DateTime.Now > limite);
+            passos.Enqueue(() =>
+            {
+                XCloseDisplay(x);
+                if (alteracao.Visible) alteracao.Close();
                 Assert.Equal("30,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
                 Tela.Chamar(tela, "btnFaturarPedido_Click", tela, EventArgs.Empty);
                 return true;
