@@ -1096,7 +1096,12 @@ namespace DevExpress.XtraEditors
             Properties.RaiseCloseUp(this, e);
             if (e.AcceptValue) EditValue = e.Value;
         }
-        public void ClosePopup() { if (popupForm != null && popupForm.Visible) popupForm.Hide(); }
+        public void ClosePopup()
+        {
+            bool foco = popupForm != null && popupForm.ContainsFocus;
+            if (popupForm != null && popupForm.Visible) popupForm.Hide();
+            if (foco) TakeKeys();
+        }
         public void CancelPopup() { ClosePopup(); }
     }
 
