@@ -259,8 +259,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             g.MultiSelect = OptionsSelection.MultiSelect;
             if (Appearance.Row.Options.UseFont) g.DefaultCellStyle.Font = Appearance.Row.Font;
-            // Rows tall enough for the row font (text that does not fit is not drawn).
-            g.RowTemplate.Height = Math.Max(RowHeight > 0 ? RowHeight : 0, (g.DefaultCellStyle.Font ?? g.Font).Height + 8);
+            // Rows tall enough for the row font and the columns' own cell fonts (text that does not fit is not drawn).
+            int fonte = VisibleColumns.Where(c => c.AppearanceCell.Options.UseFont).Select(c => c.AppearanceCell.Font.Height).DefaultIfEmpty(0).Max();
+            g.RowTemplate.Height = Math.Max(RowHeight > 0 ? RowHeight : 0, Math.Max(fonte, (g.DefaultCellStyle.Font ?? g.Font).Height) + 8);
             if (Appearance.HeaderPanel.Options.UseFont) g.ColumnHeadersHeight = Math.Max(g.ColumnHeadersHeight, Appearance.HeaderPanel.Font.Height + 8);
             if (Appearance.HeaderPanel.Options.UseFont) g.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
             // An empty colour is none: the focused row keeps the grid's own (an empty SelectionForeColor drew its text invisible).
