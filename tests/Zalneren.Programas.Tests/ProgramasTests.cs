@@ -658,7 +658,7 @@ namespace Zalneren.Programas.Tests
                     string[] mensagens = null;
                     IntPtr x = XOpenDisplay(IntPtr.Zero);
                     var limite = DateTime.MaxValue;
-                    bool adicionado = false;
+                    bool desconhecido = false, digitado = false, adicionado = false;
                     using (var timer = new Timer { Interval = 300 })
                     {
                         timer.Tick += (s, e) =>
@@ -678,14 +678,24 @@ namespace Zalneren.Programas.Tests
                                             + " / " + string.Join(", ", Tela.Campo<IList<GItensPedFoodsDTO>>(entrega, "_ultimosProdutosDaPessoa").Select(i => i._FoodsItemDescricao + " " + i._FoodsItemQuant.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)));
                                     }
                                     catch { entrega.DialogResult = DialogResult.Cancel; throw; }
-                                    // An item's code typed and Return on the item box, through the X server's keyboard: the
-                                    // item is looked up at the order type's price; Return again adds it.
+                                    // An unknown code typed and Return on the item box, through the X server's keyboard: its
+                                    // empty list opens and closes, and the box keeps the keys.
                                     XSetInputFocus(x, entrega.Handle, 2, IntPtr.Zero);
-                                    Tela.Campo<Control>(entrega, "lkpItem").Focus();
-                                    foreach (char c in "601") Tecla(x, c);
+                                    var caixaItem = Tela.Campo<Control>(entrega, "lkpItem");
+                                    caixaItem.Validated += (s2, e2) => desconhecido = true;
+                                    caixaItem.Focus();
+                                    foreach (char c in "999") Tecla(x, c);
                                     Tecla(x, 0xff0d); // Return
                                     XFlush(x);
                                     limite = DateTime.Now.AddSeconds(10);
+                                }
+                                else if (desconhecido && !digitado)
+                                {
+                                    // Then the item's code and Return: it is looked up at the order type's price; Return again adds it.
+                                    digitado = true;
+                                    foreach (char c in "601") Tecla(x, c);
+                                    Tecla(x, 0xff0d);
+                                    XFlush(x);
                                 }
                                 else if (!adicionado && Tela.Campo<Itens>(entrega, "_item") != null)
                                 {
