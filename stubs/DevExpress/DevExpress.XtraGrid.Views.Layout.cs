@@ -85,15 +85,16 @@ namespace DevExpress.XtraGrid.Views.Layout
 
     public partial class LayoutView : ColumnView
     {
-        public LayoutView() { }
-        public LayoutView(GridControl grid) : base(grid) { }
+        // The view's behaviour options are the column view's, as the grid view's are, so a card view set not editable is read-only.
+        public LayoutView() { base.OptionsBehavior = new LayoutViewOptionsBehavior(); }
+        public LayoutView(GridControl grid) : base(grid) { base.OptionsBehavior = new LayoutViewOptionsBehavior(); }
         public string CardCaptionFormat { get; set; }
         public Size CardMinSize { get; set; }
         public int CardHorzInterval { get; set; }
         public int CardVertInterval { get; set; }
         public LayoutViewCard TemplateCard { get; set; }
         public LayoutViewOptionsView OptionsView { get; } = new LayoutViewOptionsView();
-        public new LayoutViewOptionsBehavior OptionsBehavior { get; } = new LayoutViewOptionsBehavior();
+        public new LayoutViewOptionsBehavior OptionsBehavior { get { return (LayoutViewOptionsBehavior)base.OptionsBehavior; } }
         public LayoutViewOptionsCustomization OptionsCustomization { get; } = new LayoutViewOptionsCustomization();
         public LayoutViewOptionsMultiRecordMode OptionsMultiRecordMode { get; } = new LayoutViewOptionsMultiRecordMode();
         public LayoutViewAppearances Appearance { get; } = new LayoutViewAppearances();

@@ -16,7 +16,7 @@ namespace Zalneren.Trade.Tests
     /// The Foods touch screen, opened by the seller screen of the touch mode (FormFoodsVendedor, modeloTela 5) on
     /// the user's branch with its Foods settings' counter order and note types, after the program's session
     /// clears: its group tile shows the group's items, a code typed with Tab and an item tile clicked add them at
-    /// the menu's prices, the payment page's cash tile takes the amount and its Confirmar (F3) saves the order.
+    /// the menu's prices, the payment page's cash tile takes the amount and F3 saves the order.
     /// </summary>
     public class FoodsTouchTests : IClassFixture<BackupDocumentosTests.Banco>
     {
@@ -120,7 +120,7 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// On the touch screen, through the X server: code 102 typed with Tab on the item box, the X-BURGER tile
-        /// clicked, Salvar, the cash tile of the payment page and its Confirmar (F3).
+        /// clicked, Salvar, the cash tile of the payment page and F3.
         /// </summary>
         private static Queue<Func<bool>> Lancar(FormFoodsLancamentoTouch tela)
         {
@@ -161,8 +161,7 @@ namespace Zalneren.Trade.Tests
             passos.Enqueue(() => Tela.Campo<DevExpress.XtraTab.XtraTabControl>(tela, "tbcPrincipal").SelectedTabPageIndex == 1 || DateTime.Now > limite);
             passos.Enqueue(() => { clicar("grdFormasPagtos", 0); return true; });
             passos.Enqueue(() => Tela.Campo<IList<InformacoesPagamento>>(tela, "_listPagamentos").Count == 1 || DateTime.Now > limite);
-            // Confirmar (F3): the keys went nowhere on Mono once the cash tile's amount window had closed, so its button.
-            passos.Enqueue(() => { clicar("btnSalvarPagamento", 0); limite = DateTime.Now.AddSeconds(20); return true; });
+            passos.Enqueue(() => { Tecla(x, 0xffc0); XFlush(x); limite = DateTime.Now.AddSeconds(20); return true; }); // F3
             passos.Enqueue(() =>
             {
                 if (DateTime.Now > limite) throw new Exception("O pedido não foi salvo.");
