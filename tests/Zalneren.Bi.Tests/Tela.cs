@@ -71,5 +71,14 @@ namespace Zalneren.Bi.Tests
             XTestFakeKeyEvent(x, codigo, false, IntPtr.Zero);
             if (mod != 0) XTestFakeKeyEvent(x, mod, false, IntPtr.Zero);
         }
+
+        /// <summary>A click of the first button at a point of the screen.</summary>
+        internal static void Clique(IntPtr x, System.Drawing.Point ponto)
+        {
+            XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
+            XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
+            XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+            XFlush(x);
+        }
     }
 }

@@ -165,9 +165,7 @@ namespace Zalneren.Integracao.Foods.Tests
                 var linha = celulas.GetRowDisplayRectangle(1, false);
                 var ponto = celulas.PointToScreen(new System.Drawing.Point(celulas.RowHeadersWidth / 2, linha.Y + linha.Height / 2));
                 IntPtr x = XOpenDisplay(IntPtr.Zero);
-                XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
-                XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
-                XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+                Clique(x, ponto);
                 XCloseDisplay(x);
                 for (limite = DateTime.Now.AddSeconds(5); DateTime.Now < limite && grade.FocusedRowHandle != 1; Thread.Sleep(50)) Application.DoEvents();
                 var segundo = (WebPedidoDto)grade.GetRow(1);

@@ -127,10 +127,7 @@ namespace Zalneren.Programas.Tests
                 () =>
                 {
                     var usuario = Tela.Campo<Control>(login, "edtUsuario");
-                    var ponto = usuario.PointToScreen(new System.Drawing.Point(usuario.Width / 2, usuario.Height / 2));
-                    XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
-                    XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
-                    XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+                    Clique(x, usuario.PointToScreen(new System.Drawing.Point(usuario.Width / 2, usuario.Height / 2)));
                 },
                 () => Digitar("caixa"),
                 () => Tecla(0xff09), // Tab

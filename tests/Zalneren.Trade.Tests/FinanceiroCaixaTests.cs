@@ -366,11 +366,7 @@ namespace Zalneren.Trade.Tests
                 IntPtr x = XOpenDisplay(IntPtr.Zero);
                 void Clicar(Control campo)
                 {
-                    var ponto = campo.PointToScreen(new System.Drawing.Point(4, campo.Height / 2));
-                    XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
-                    XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
-                    XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
-                    XFlush(x);
+                    Clique(x, campo.PointToScreen(new System.Drawing.Point(4, campo.Height / 2)));
                 }
                 // One step a tick: the dialog's Sair clicked once it shows, Nota nº a tick after it has closed (as a user's click, once the
                 // screen has handled the close and gone idle).

@@ -243,11 +243,7 @@ namespace Zalneren.Trade.Tests
                 int linha = Enumerable.Range(0, view.RowCount).Single(h => ((TempPedidosItem)view.GetRow(h)).ItemDescricao == "REFRIGERANTE");
                 var alterar = Tela.Campo<DevExpress.XtraGrid.Columns.GridColumn>(tela, "gridColumnItemAlterar");
                 var celula = grade.GetCellDisplayRectangle(grade.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == alterar).Index, linha, false);
-                var ponto = grade.PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2));
-                XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
-                XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
-                XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
-                XFlush(x);
+                Clique(x, grade.PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2)));
                 limite = DateTime.Now.AddSeconds(10);
                 return true;
             });

@@ -133,11 +133,7 @@ namespace Zalneren.Trade.Tests
                 var controle = Tela.Campo<Control>(tela, nome);
                 var celulas = controle.Controls.OfType<DataGridView>().SingleOrDefault();
                 var celula = celulas == null ? controle.ClientRectangle : celulas.GetCellDisplayRectangle(0, linha, false);
-                var ponto = (celulas ?? controle).PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2));
-                XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
-                XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
-                XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
-                XFlush(x);
+                Clique(x, (celulas ?? controle).PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2)));
                 limite = DateTime.Now.AddSeconds(10);
             };
             passos.Enqueue(() => { clicar("lkpItem", 0); return true; });

@@ -108,7 +108,7 @@ namespace Zalneren.Trade.Tests
                 IntPtr x = XOpenDisplay(IntPtr.Zero);
                 var passos = new Queue<Action>(new Action[]
                 {
-                    () => { XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero); XTestFakeButtonEvent(x, 1, true, IntPtr.Zero); XTestFakeButtonEvent(x, 1, false, IntPtr.Zero); XFlush(x); },
+                    () => Clique(x, ponto),
                     () =>
                     {
                         foreach (char tecla in "4q1")
@@ -203,10 +203,7 @@ namespace Zalneren.Trade.Tests
                 {
                     var grade = Tela.Campo<Control>(tela, "grdNotas").Controls.OfType<DataGridView>().Single();
                     var celula = grade.GetCellDisplayRectangle(3, 0, false);
-                    var ponto = grade.PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2));
-                    XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
-                    XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
-                    XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+                    Zalneren.Bi.Tests.EventosX.Clique(x, grade.PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2)));
                 }
                 var passos = new Queue<Action>(new Action[] { () => Tecla(x, 'o', 0xffe9), () => Tecla(x, 0xff0d) });
                 for (int i = 0; i < 5; i++) passos.Enqueue(() => Tecla(x, 0xff09)); // Tab

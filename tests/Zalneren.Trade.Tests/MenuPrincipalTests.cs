@@ -215,10 +215,7 @@ namespace Zalneren.Trade.Tests
 
             public void Clique(Control campo)
             {
-                var ponto = campo.PointToScreen(new System.Drawing.Point(5, campo.Height / 2));
-                XTestFakeMotionEvent(x, -1, ponto.X, ponto.Y, IntPtr.Zero);
-                XTestFakeButtonEvent(x, 1, true, IntPtr.Zero);
-                XTestFakeButtonEvent(x, 1, false, IntPtr.Zero);
+                EventosX.Clique(x, campo.PointToScreen(new System.Drawing.Point(5, campo.Height / 2)));
             }
 
             public void Tecla(uint simbolo, bool shift = false)
