@@ -16,7 +16,8 @@ namespace Zalneren.Trade.Tests
     /// The Foods touch screen, opened by the seller screen of the touch mode (FormFoodsVendedor, modeloTela 5) on
     /// the user's branch with its Foods settings' counter order and note types, after the program's session
     /// clears: its group tile shows the group's items, a code typed with Tab and an item tile clicked add them at
-    /// the menu's prices, the payment page's cash tile takes the amount and F3 saves the order.
+    /// the menu's prices, a line's card opens its change window, whose F3 keeps the quantity typed there, the
+    /// payment page's cash tile takes the amount and F3 saves the order.
     /// </summary>
     public class FoodsTouchTests : IClassFixture<BackupDocumentosTests.Banco>
     {
@@ -93,7 +94,7 @@ namespace Zalneren.Trade.Tests
                         valor.btnSalvar.PerformClick();
                     }
                     // Other dialogs are read and closed; after an error they are answered yes, so the screen can be left.
-                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFoodsInformarValorPagamentoTouch) && !(f is FormFoodsLancamentoTouch)).ToList())
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFoodsInformarValorPagamentoTouch) && !(f is FormFoodsLancamentoTouch) && !(f is FormFoodsPedidoItemAlteracaoTouch)).ToList())
                     {
                         mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
                         if (erro != null)
@@ -113,24 +114,25 @@ namespace Zalneren.Trade.Tests
                 throw new Exception(string.Join(" | ", mensagens), erro);
             em.Clear();
             var pedido = em.Consultar<GPedidos>(p => p.Handle > 0).ToList().Single();
-            Assert.Equal(24m, pedido.Total);
-            Assert.Equal(new[] { ("REFRIGERANTE", 1m, 6m), ("X-BURGER", 1m, 18m) },
+            Assert.Equal(30m, pedido.Total);
+            Assert.Equal(new[] { ("REFRIGERANTE", 2m, 12m), ("X-BURGER", 1m, 18m) },
                 em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.ItemDescricao, i.ItemQuant, i.ItemTotal)));
         }
 
         /// <summary>
         /// On the touch screen, through the X server: code 102 typed with Tab on the item box, the X-BURGER tile
-        /// clicked, Salvar, the cash tile of the payment page and F3.
+        /// clicked, the first line's card with quantity 2 and F3, Salvar, the cash tile of the payment page and F3.
         /// </summary>
         private static Queue<Func<bool>> Lancar(FormFoodsLancamentoTouch tela)
         {
             var passos = new Queue<Func<bool>>();
             IntPtr x = XOpenDisplay(IntPtr.Zero);
             var limite = DateTime.MaxValue;
-            // A click on the first cell of a grid's row (a tile) or, with no grid, on the middle of a control.
+            System.Windows.Forms.Form janela = tela;
+            // A click on the first cell of a grid's row (a tile) or, with no grid, on the middle of a control of the window.
             Action<string, int> clicar = (nome, linha) =>
             {
-                var controle = Tela.Campo<Control>(tela, nome);
+                var controle = Tela.Campo<Control>(janela, nome);
                 var celulas = controle.Controls.OfType<DataGridView>().SingleOrDefault();
                 var celula = celulas == null ? controle.ClientRectangle : celulas.GetCellDisplayRectangle(0, linha, false);
                 Clique(x, (celulas ?? controle).PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2)));
@@ -148,9 +150,21 @@ namespace Zalneren.Trade.Tests
             passos.Enqueue(() => Tela.Campo<IList<TempPedidosItem>>(tela, "_pedidoItem").Count == 1 || DateTime.Now > limite);
             passos.Enqueue(() => { clicar("grdItensGrupo2", 0); return true; });
             passos.Enqueue(() => Tela.Campo<IList<TempPedidosItem>>(tela, "_pedidoItem").Count == 2 || DateTime.Now > limite);
+            // The first line's card opens its change window: quantity 2 typed, Tab and F3.
+            passos.Enqueue(() => { clicar("grdPedidoItem", 0); return true; });
+            passos.Enqueue(() => (janela = Application.OpenForms.OfType<FormFoodsPedidoItemAlteracaoTouch>().SingleOrDefault() ?? janela) != tela || DateTime.Now > limite);
+            passos.Enqueue(() => { clicar("edtItemQuant", 0); return true; });
             passos.Enqueue(() =>
             {
-                Assert.Equal("24,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
+                foreach (uint t in new uint[] { 0xff50, 0xff57, 0xff08, '2', 0xff09, 0xffc0 }) Tecla(x, t, t == 0xff57 ? 0xffe1u : 0); // Home, Shift+End, BackSpace, 2, Tab, F3
+                XFlush(x);
+                janela = tela;
+                return true;
+            });
+            passos.Enqueue(() => Tela.Campo<Control>(tela, "lblTotalPedido").Text == "30,00" || DateTime.Now > limite);
+            passos.Enqueue(() =>
+            {
+                Assert.Equal("30,00", Tela.Campo<Control>(tela, "lblTotalPedido").Text);
                 clicar("btnSalvarPedido", 0);
                 return true;
             });

@@ -621,7 +621,7 @@ namespace Zalneren.Forms.Forms.Foods
 
 											retorno2 = (ReturnApiDTO)docEletronicoBll.Enviar(_listaHandleNotas[0].HANDLE_NOTAS, GlobalUsuario.Usuario.Login);
 
-											if (retorno2.msg.Contains("/NFeAutorizacao4"))
+											if (retorno2.msg?.Contains("/NFeAutorizacao4") == true)
 											{
 												errors++; 
                                                 paramNfce.ReceitaModo = "OFFLINE";

@@ -834,6 +834,7 @@ namespace Zalneren.Forms.Forms.Foods
                 }
                 chkReImprimirItem.Checked = !_tempPedidosItem.Impresso;
                 _tempPedidosItem.Reimpressao = false;
+                salvarItensPedido();
 
                 // The caller tells the actions apart by DialogResult: OK saves, Yes deletes, Abort
                 // cancels the item, Cancel leaves.
