@@ -742,17 +742,21 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual void FormatCell(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }
         protected virtual bool PaintCell(DataGridViewCellPaintingEventArgs e) { return false; }
 
-        /// <summary>The visible buttons of a column edited with a button editor whose text box is hidden: they share its cells' width.</summary>
-        static List<DevExpress.XtraEditors.Controls.EditorButton> HiddenTextButtons(GridColumn col)
+        /// <summary>
+        /// The visible buttons of a column edited with a button editor whose text box is hidden, or disabled in a column with no
+        /// field, so no text beside them: they share its cells' width.
+        /// </summary>
+        static List<DevExpress.XtraEditors.Controls.EditorButton> CellButtons(GridColumn col)
         {
             var item = col?.ColumnEdit as RepositoryItemButtonEdit;
-            if (item == null || item.TextEditStyle != DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor) return null;
+            if (item == null || item.TextEditStyle == DevExpress.XtraEditors.Controls.TextEditStyles.Standard
+                || item.TextEditStyle == DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor && !string.IsNullOrEmpty(col.FieldName)) return null;
             return item.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Where(b => b.Visible).ToList();
         }
 
         static DevExpress.XtraEditors.Controls.EditorButton ButtonAt(GridColumn col, Rectangle cell, int x)
         {
-            var botoes = HiddenTextButtons(col);
+            var botoes = CellButtons(col);
             if (botoes == null || botoes.Count == 0 || cell.Width <= 0) return null;
             return botoes[Math.Max(0, Math.Min(botoes.Count - 1, (x - cell.X) * botoes.Count / cell.Width))];
         }
@@ -760,7 +764,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Draws the cell of such a column as its buttons, each with its image, or its caption where it has none.</summary>
         bool PaintButtons(DataGridViewCellPaintingEventArgs e)
         {
-            var botoes = HiddenTextButtons(ColumnAt(e.ColumnIndex));
+            var botoes = CellButtons(ColumnAt(e.ColumnIndex));
             if (botoes == null || botoes.Count == 0) return false;
             e.PaintBackground(e.CellBounds, false);
             int largura = e.CellBounds.Width / botoes.Count;
