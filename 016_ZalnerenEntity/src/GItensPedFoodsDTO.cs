@@ -27,7 +27,7 @@ namespace Zalneren.Entity
         public virtual decimal QtdCancelada { get; set; }
         public virtual decimal ValorAcrescimo { get; set; }
         public virtual string _FoodsItemDescricaoExcecao { get; set; }
-        public virtual string ItemValor { get; set; }
+        public virtual decimal ItemValor { get; set; }
         public virtual string IUsu { get; set; }
         public virtual DateTime? IData { get; set; }
         public virtual DateTime? IHora { get; set; }

@@ -691,7 +691,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (EditorOf(col) == null) col?.ColumnEdit?.RaiseClick(this);
                 else if (e.RowIndex >= 0 && ShowInPlace(e.RowIndex, col)) col.ColumnEdit.RaiseClick(activeEditor);
                 OnGridCellClick(e.RowIndex, col);
-                // A click on a cell of a button editor whose text box is hidden presses the button under the mouse.
+                // A click on a cell of a button editor whose text box is hidden, or disabled with no field, presses the button under the mouse.
                 var botao = e.RowIndex < 0 || e.RowIndex >= g.RowCount ? null : ButtonAt(col, g.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false), g.PointToClient(Control.MousePosition).X);
                 if (botao != null && botao.Enabled) ((RepositoryItemButtonEdit)col.ColumnEdit).RaiseButtonPressed(this, botao);
             };
