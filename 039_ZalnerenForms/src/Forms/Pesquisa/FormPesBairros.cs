@@ -29,7 +29,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         public override void BeforeLoadData()
         {
-            Filter = _cidades != null ? "cidhandle = " + _cidades.Handle : "";
+            Filter = _cidades != null ? "CID_HANDLE = " + _cidades.Handle : "";
             if (_regiaoCidade != null)
                 Filter += (Filter != "" ? " and " : "") + "reghandle = " + _regiaoCidade.Handle;
         }

@@ -37,7 +37,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         public int _HandleContrato
         {
             get { return handleContrato; }
-            set { handleContrato = value; Filter = "r.fathhandle = " + value; }
+            set { handleContrato = value; Filter = "r.fath_handle = " + value; }
         }
     }
 }

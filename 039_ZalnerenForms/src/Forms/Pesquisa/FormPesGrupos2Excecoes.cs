@@ -29,9 +29,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         public override void BeforeLoadData()
         {
-            Filter = _grupos2 != null ? "gr2handle = " + _grupos2.Handle : "";
+            Filter = _grupos2 != null ? "GR2_HANDLE = " + _grupos2.Handle : "";
             if (_itens != null)
-                Filter = string.IsNullOrEmpty(Filter) ? "itehandle = " + _itens.Handle : "(" + Filter + " or itehandle = " + _itens.Handle + ")";
+                Filter = string.IsNullOrEmpty(Filter) ? "ITE_HANDLE = " + _itens.Handle : "(" + Filter + " or ITE_HANDLE = " + _itens.Handle + ")";
         }
 
         protected override void Delete(object value)

@@ -19,7 +19,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         public override void BeforeLoadData()
         {
-            Filter = _lote != null ? "nsl.lothandle = " + _lote.Handle : "";
+            Filter = _lote != null ? "nsl.LOT_HANDLE = " + _lote.Handle : "";
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         public override void BeforeLoadData()
         {
-            Filter = _pessoa != null ? "peshandle = " + _pessoa.Handle : "";
+            Filter = _pessoa != null ? "PES_HANDLE = " + _pessoa.Handle : "";
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             Filter = "";
             if (_itens != null)
-                Filter = "Grupos2Excecoes.IteHandle = " + _itens.Handle.ToString();
+                Filter = "Grupos2Excecoes.ITE_HANDLE = " + _itens.Handle.ToString();
         }
 
         protected override bool Insert()

@@ -24,7 +24,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         public override void BeforeLoadData()
         {
-            Filter = item != null ? "item = " + item.Handle : "";
+            Filter = item != null ? "ITEMHANDLE = " + item.Handle : "";
         }
 
         protected override void Delete(object value)

@@ -22,7 +22,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         public override void BeforeLoadData()
         {
             int handle;
-            Filter = int.TryParse(handlePessoa, out handle) ? "peshandle = " + handle : "";
+            Filter = int.TryParse(handlePessoa, out handle) ? "PES_HANDLE = " + handle : "";
         }
     }
 }
