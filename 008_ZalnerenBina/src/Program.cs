@@ -26,7 +26,10 @@ namespace Zalneren.Bina
             frmLogin.ShowDialog();
 
             if (frmLogin.Logado)
+            {
+                Forms.Program.editarCaixaAlta = new BLL.ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
                 Application.Run(new FormGerenciadorBina());
+            }
         }
     }
 }

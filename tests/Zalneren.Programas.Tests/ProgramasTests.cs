@@ -730,6 +730,57 @@ namespace Zalneren.Programas.Tests
             }
         }
 
+        /// <summary>
+        /// Bina's start (its Main, the login answered) sets what its screens read after the login: a
+        /// maintenance window that its delivery screen opens (a neighbourhood's, to give it its fee)
+        /// shows its record with no error.
+        /// </summary>
+        [Fact]
+        public void Bina_apos_o_login_abre_a_manutencao_do_bairro()
+        {
+            var bairro = Salvar(new Bairros { Nome = "CENTRO" });
+            Exception erro = null;
+            string aberta = null;
+            var inicio = new System.Threading.Thread(() =>
+            {
+                using (var timer = new Timer { Interval = 300 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var login in Application.OpenForms.OfType<Zalneren.Forms.Util.FormUtilLogin>().Where(f => f.Visible).ToList())
+                        {
+                            Tela.Campo<Control>(login, "edtUsuario").Text = "caixa";
+                            Tela.Campo<Control>(login, "edtSenha").Text = "s3nha!";
+                            login.btnConfirmar.PerformClick();
+                        }
+                        foreach (var bina in Application.OpenForms.OfType<Zalneren.Bina.FormGerenciadorBina>().Where(f => f.Visible && aberta == null).ToList())
+                        {
+                            aberta = "";
+                            // As the delivery screen opens it for a neighbourhood with no fee; after this tick, as Mono starts no tick while one runs.
+                            bina.BeginInvoke(new Action(() =>
+                            {
+                                using (var tela = new Zalneren.Forms.Forms.Manutencao.FormManBairros { KeyValue = bairro.Handle, Operation = Zalneren.Forms.OperationForm.Update })
+                                    try { tela.ShowDialog(); } catch (Exception falha) { erro = falha; }
+                                bina.Close();
+                            }));
+                        }
+                        foreach (var tela in Application.OpenForms.OfType<Zalneren.Forms.Forms.Manutencao.FormManBairros>().Where(f => f.Visible).ToList())
+                        {
+                            aberta = Tela.Campo<Control>(tela, "edtNome").Text;
+                            tela.btnFechar.PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    typeof(Zalneren.Bina.FormGerenciadorBina).Assembly.GetType("Zalneren.Bina.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                }
+            });
+            inicio.SetApartmentState(System.Threading.ApartmentState.STA);
+            inicio.Start();
+            inicio.Join();
+            Assert.Null(erro);
+            Assert.Equal("CENTRO", aberta);
+        }
+
         private static string Ligar(System.Windows.Forms.Form tela, string numero)
         {
             var telefone = Tela.Campo<Control>(tela, "edtTelefone");
