@@ -27,6 +27,7 @@ namespace Zalneren.Bina
 
             if (frmLogin.Logado)
             {
+                GlobalConfig.ConfigLicenca = new BLL.LicencaBLL().getLicenca();
                 Forms.Program.editarCaixaAlta = new BLL.ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
                 Application.Run(new FormGerenciadorBina());
             }
