@@ -972,7 +972,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     dc.Width = Math.Max(c.Width, 20);
                     dc.Tag = c;
                     dc.SortMode = DataGridViewColumnSortMode.Programmatic;
-                    dc.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || dc is DataGridViewCheckBoxColumn || EditorOf(c) != null;
+                    // A column drawn as buttons too: a click on its current cell presses a button and opens no text edit of Mono's grid.
+                    dc.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || dc is DataGridViewCheckBoxColumn || EditorOf(c) != null
+                        || CellButtons(c)?.Count > 0;
                     if (c.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Far) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     else if (c.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     g.Columns.Add(dc);

@@ -120,6 +120,117 @@ namespace Zalneren.Trade.Tests
         [Fact]
         public void AlterarDaLinhaNaTelaMaiorAbreAAlteracaoDoItem()
         {
+            FormFoodsPedidoItemAlteracao alteracao = null;
+            string passo = "balcão";
+            var mensagens = NaTelaMaior(null, (balcao, janela, x) =>
+            {
+                var itens = Tela.Campo<IList<TempPedidosItem>>(balcao, "_pedidoItem");
+                // The change is closed.
+                if (janela is FormFoodsPedidoItemAlteracao aberta) { alteracao = aberta; aberta.Close(); return false; }
+                if (alteracao != null || janela != null) return alteracao != null;
+                if (passo == "balcão")
+                {
+                    // The item's code and Return on the item box; Return on the quantity, price and total boxes and on Adicionar.
+                    passo = "item";
+                    Tela.Campo<Control>(balcao, "lkpItem").Focus();
+                    foreach (char c in "101") Tecla(x, c);
+                    Tecla(x, 0xff0d);
+                }
+                else if (passo == "item" && (itens?.Count ?? 0) == 0)
+                {
+                    if (Tela.Campo<Itens>(balcao, "_item") != null) Tecla(x, 0xff0d);
+                }
+                else if (passo == "item")
+                {
+                    passo = "alterar";
+                    ClicarNaCelula(x, balcao, "grdItens", "gridColumnItemAlterar");
+                }
+                return false;
+            });
+            Assert.True(alteracao != null, "O botão Alterar da linha não abriu a alteração do produto. " + string.Join(" | ", mensagens));
+            Assert.Equal("X-BURGER", alteracao._tempPedidosItem.ItemDescricao);
+        }
+
+        /// <summary>
+        /// On the counter screen in its larger layout, with the last orders shown (MOSTRAR_ULTIMOS_PEDIDOS_BALCAO = SIM): a
+        /// customer's phone typed with Return lists the products of the customer's settled order; a click through the X server
+        /// on the detail button of the last products' current row opens the item's view, and once it is closed one click on the
+        /// item box and a code typed with Return add its line (the click on the button started no text edit of the grid's
+        /// cell, which took the keys and the next click).
+        /// </summary>
+        [Fact]
+        public void ItemDigitadoDepoisDoDetalheDoUltimoProdutoFechado()
+        {
+            string passo = "telefone";
+            List<string> linhas = null;
+            var mensagens = NaTelaMaior(em =>
+            {
+                em.ExecuteNonQuery("insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9405, 'FRENTE_LOJA / FOODS', 'MOSTRAR_ULTIMOS_PEDIDOS_BALCAO', 'SIM')");
+                var cliente = new Pessoas { Nome = "CLIENTE FIEL", Ativo = true };
+                em.InsertAutoTransaction(cliente);
+                var endereco = new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Endereco = "Rua A" };
+                em.InsertAutoTransaction(endereco);
+                em.InsertAutoTransaction(new PessoasFone { PesHandle = cliente, PecHandle = endereco, Numero = "(41) 3333-4444", NumeroSemMascara = "4133334444" });
+                var pedido = new GPedidos { PesHandle = cliente, CliNome = cliente.Nome, Modelo = em.Load<Modelos>(151), Data = DateTime.Today.AddDays(-3), FSituacao = "Baixado", Total = 18m };
+                em.InsertAutoTransaction(pedido);
+                var item = em.Consultar<Itens>(i => i.Codigo == "101").Single();
+                em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, IteHandle = item, ItemDescricao = item.Descricao, ItemQuant = 1, ItemValor = 18m, ItemTotal = 18m, GipHandleOrigem = 0 });
+            }, (balcao, janela, x) =>
+            {
+                // The item's view is closed.
+                if (janela is FormFoodsPedidoItemConsulta consulta) { consulta.Close(); passo = "clique"; return false; }
+                if (janela != null) return false;
+                var itens = Tela.Campo<IList<TempPedidosItem>>(balcao, "_pedidoItem");
+                var caixa = Tela.Campo<Control>(balcao, "lkpItem");
+                if (passo == "telefone")
+                {
+                    passo = "detalhe";
+                    Tela.Campo<Control>(balcao, "lkpClienteTelefone").Focus();
+                    foreach (char c in "4133334444") Tecla(x, c);
+                    Tecla(x, 0xff0d);
+                }
+                else if (passo == "detalhe" && (Tela.Campo<System.Collections.IList>(balcao, "_ultimosProdutosDaPessoa")?.Count ?? 0) > 0)
+                {
+                    passo = "aberto";
+                    ClicarNaCelula(x, balcao, "grdUltimosProdutos", "gridColumnUltProdutosDetalhe");
+                }
+                else if (passo == "clique")
+                {
+                    passo = "código";
+                    Clique(x, caixa.PointToScreen(new System.Drawing.Point(caixa.Width / 4, caixa.Height / 2)));
+                }
+                else if (passo == "código")
+                {
+                    passo = "item";
+                    foreach (char c in "102") Tecla(x, c);
+                    Tecla(x, 0xff0d);
+                }
+                else if (passo == "item" && Tela.Campo<Itens>(balcao, "_item") != null) Tecla(x, 0xff0d);
+                linhas = itens?.Select(i => i.ItemDescricao).ToList();
+                return passo == "item" && linhas?.Count > 0;
+            });
+            Assert.True(linhas?.Count > 0, "O item digitado depois do detalhe fechado não entrou (passo " + passo + "). " + string.Join(" | ", mensagens));
+            Assert.Equal(new[] { "REFRIGERANTE" }, linhas);
+        }
+
+        /// <summary>A click through the X server on a grid's first row, in a column's cell.</summary>
+        static void ClicarNaCelula(IntPtr x, FormFoodsLancamentoDeliveryBalcao balcao, string grid, string coluna)
+        {
+            var grade = Tela.Campo<Control>(balcao, grid).Controls.OfType<DataGridView>().Single();
+            var alvo = Tela.Campo<DevExpress.XtraGrid.Columns.GridColumn>(balcao, coluna);
+            var celula = grade.GetCellDisplayRectangle(grade.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == alvo).Index, 0, false);
+            Clique(x, grade.PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2)));
+        }
+
+        /// <summary>
+        /// Opens, on the Foods menu of FoodsMesaTests.Cardapio (and the rows that <paramref name="dados"/> adds), the seller screen
+        /// of the counter mode, whose counter screen is in its larger layout (DELIVERY_BALCAO_FONTE_MAIOR = SIM), and at each
+        /// tick hands <paramref name="passo"/> the counter screen, the window open over it (or null) and the X display, until
+        /// it answers true or a minute has passed; then closes the screen, the question on leaving it answered yes. Gives back
+        /// the messages and errors seen.
+        /// </summary>
+        static List<string> NaTelaMaior(Action<EntityManagerBLL> dados, Func<FormFoodsLancamentoDeliveryBalcao, System.Windows.Forms.Form, IntPtr, bool> passo)
+        {
             var em = new EntityManagerBLL();
             var (filial, tipoMesa, _, _, _) = FoodsMesaTests.Cardapio(em);
             var config = em.Consultar<FoodsConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).Single();
@@ -130,55 +241,33 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(new PdvConfig());
             em.InsertAutoTransaction(new PdvConfigFilial { HandleFiliais = filial });
             em.ExecuteNonQuery("insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9404, 'FRENTE_LOJA / FOODS', 'DELIVERY_BALCAO_FONTE_MAIOR', 'SIM')");
+            dados?.Invoke(em);
             em.Clear();
 
             var mensagens = new List<string>();
-            FormFoodsPedidoItemAlteracao alteracao = null;
             IntPtr x = XOpenDisplay(IntPtr.Zero);
             using (var timer = new Timer { Interval = 300 })
             using (var vendedores = new FormFoodsVendedor { modeloTela = 4 })
             {
                 var limite = DateTime.Now.AddSeconds(60);
-                string passo = "balcão";
+                bool fechado = false;
                 timer.Tick += (s, e) =>
                 {
-                    alteracao = alteracao ?? Application.OpenForms.OfType<FormFoodsPedidoItemAlteracao>().FirstOrDefault(f => f.Visible);
-                    // The change is closed; messages are read and answered yes (the question on leaving the screen with an item).
-                    if (alteracao != null && alteracao.Visible) { alteracao.Close(); return; }
-                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible && !(f is FormFoodsLancamentoDeliveryBalcao) && f != alteracao).ToList())
-                    {
-                        mensagens.Add(caixa.GetType().Name + " " + string.Join(" ", caixa.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
-                        caixa.DialogResult = DialogResult.Yes;
-                    }
                     var balcao = Application.OpenForms.OfType<FormFoodsLancamentoDeliveryBalcao>().FirstOrDefault(f => f.Visible);
                     if (balcao == null) return;
-                    if (alteracao != null || DateTime.Now > limite)
+                    var janela = Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Modal && f.Visible && !(f is FormFoodsLancamentoDeliveryBalcao));
+                    if (fechado)
                     {
-                        if (passo != "fechado") balcao.BeginInvoke((Action)balcao.Close);
-                        passo = "fechado";
+                        if (janela == null) return;
+                        mensagens.Add(janela.GetType().Name + " " + string.Join(" ", janela.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(janela) as string)));
+                        janela.DialogResult = DialogResult.Yes;
                         return;
                     }
-                    var itens = Tela.Campo<IList<TempPedidosItem>>(balcao, "_pedidoItem");
-                    XSetInputFocus(x, balcao.Handle, 2, IntPtr.Zero);
-                    if (passo == "balcão")
+                    if (janela == null) XSetInputFocus(x, balcao.Handle, 2, IntPtr.Zero);
+                    if (passo(balcao, janela, x) || DateTime.Now > limite)
                     {
-                        // The item's code and Return on the item box; Return on the quantity, price and total boxes and on Adicionar.
-                        passo = "item";
-                        Tela.Campo<Control>(balcao, "lkpItem").Focus();
-                        foreach (char c in "101") Tecla(x, c);
-                        Tecla(x, 0xff0d);
-                    }
-                    else if (passo == "item" && (itens?.Count ?? 0) == 0)
-                    {
-                        if (Tela.Campo<Itens>(balcao, "_item") != null) Tecla(x, 0xff0d);
-                    }
-                    else if (passo == "item")
-                    {
-                        passo = "alterar";
-                        var grade = Tela.Campo<Control>(balcao, "grdItens").Controls.OfType<DataGridView>().Single();
-                        var alterar = Tela.Campo<DevExpress.XtraGrid.Columns.GridColumn>(balcao, "gridColumnItemAlterar");
-                        var celula = grade.GetCellDisplayRectangle(grade.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == alterar).Index, 0, false);
-                        Clique(x, grade.PointToScreen(new System.Drawing.Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2)));
+                        fechado = true;
+                        balcao.BeginInvoke((Action)balcao.Close);
                     }
                     XFlush(x);
                 };
@@ -190,8 +279,7 @@ namespace Zalneren.Trade.Tests
                 Application.ThreadException -= falha;
             }
             XCloseDisplay(x);
-            Assert.True(alteracao != null, "O botão Alterar da linha não abriu a alteração do produto. " + string.Join(" | ", mensagens));
-            Assert.Equal("X-BURGER", alteracao._tempPedidosItem.ItemDescricao);
+            return mensagens;
         }
     }
 }
