@@ -247,7 +247,7 @@ namespace Zalneren.Forms.Forms.Manutencao {
         }
 
         private void lkpPessoaContato_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-            if (e.Button.Kind == ButtonPredefines.Glyph) {
+            if (e.Button.Kind == ButtonPredefines.Ellipsis) {
                 // The contact search needs both customer and address, because contacts are listed
                 // per address.
                 if ((bsPedido.DataSource as GPedidos).PesHandle != null && (bsPedido.DataSource as GPedidos).PecHandle != null) {

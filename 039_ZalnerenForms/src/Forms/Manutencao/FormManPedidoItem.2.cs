@@ -323,7 +323,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpLote_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind.Equals(DevExpress.XtraEditors.Controls.ButtonPredefines.Close))
+            if (e.Button.Kind.Equals(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis))
             {
                 // One client configuration uses a separate batch search; both searches return the
                 // batch handle.
