@@ -30,10 +30,10 @@ namespace Zalneren.Trade.Tests
     {
         public PesquisasAcrescentadasTests() { PessoaDaPesquisaTests.Entrar(); }
 
-        private static int[] Handles(FormPes pesquisa) =>
+        internal static int[] Handles(FormPes pesquisa) =>
             Enumerable.Range(0, pesquisa.gridViewPes.RowCount).Select(i => Convert.ToInt32(pesquisa.gridViewPes.GetRowCellValue(i, "handle"))).ToArray();
 
-        private static void Filtrar(FormPes pesquisa) =>
+        internal static void Filtrar(FormPes pesquisa) =>
             typeof(FormPes).GetMethod("btnAplicar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, new object[] { pesquisa, EventArgs.Empty });
 
         [Fact]

@@ -30,7 +30,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         public override void BeforeLoadData()
         {
-            Filter = _item != null ? "itehandle = " + _item.Handle : "";
+            Filter = _item != null ? "ite_handle = " + _item.Handle : "";
             if (chkComSaldo.Checked)
                 Filter += (Filter.Length > 0 ? " and " : "") + "saldo > 0";
         }
