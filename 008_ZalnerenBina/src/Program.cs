@@ -16,7 +16,7 @@ namespace Zalneren.Bina
 
             if (string.IsNullOrEmpty(AppConfig.getStringConexaoNativa()))
             {
-                using (FormRotConfBanco frmConfBanco = new FormRotConfBanco())
+                using (FormRotConfBanco frmConfBanco = new FormRotConfBanco(false))
                 {
                     frmConfBanco.ShowDialog();
                 }

@@ -57,7 +57,7 @@ namespace Zalneren.Microterminal
                     // login is still shown even if that dialog is closed without saving.
                     if (string.IsNullOrEmpty(stConexao))
                     {
-                        using (FormRotConfBanco frmConfBanco = new FormRotConfBanco())
+                        using (FormRotConfBanco frmConfBanco = new FormRotConfBanco(false))
                         {
                             frmConfBanco.ShowDialog();
                         }

@@ -55,7 +55,7 @@ namespace Zalneren.Pdv
                     // follows either way.
                     if (string.IsNullOrEmpty(conexaoNativa))
                     {
-                        using (var f = new FormRotConfBanco())
+                        using (var f = new FormRotConfBanco(false))
                             f.ShowDialog();
                     }
                     _frmLogin.ShowDialog();

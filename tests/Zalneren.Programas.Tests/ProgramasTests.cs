@@ -781,6 +781,62 @@ namespace Zalneren.Programas.Tests
             Assert.Equal("CENTRO", aberta);
         }
 
+        /// <summary>
+        /// Bina's first start, with no connection stored, opens the connection screen, which needs no
+        /// session: the connection typed there is stored and the login opens on it (issue 184).
+        /// </summary>
+        [Fact]
+        public void Bina_sem_conexao_abre_a_configuracao_do_banco()
+        {
+            NHibernateSessionManager.Instance.CloseConection();
+            string arquivo = Zalneren.Util.AppConfig.getArquivoConfigSistema();
+            string configuracao = File.ReadAllText(arquivo);
+            // A first start has no one logged in yet.
+            var usuario = Zalneren.Forms.GlobalUsuario.Usuario;
+            Zalneren.Forms.GlobalUsuario.Usuario = null;
+            var abertas = new List<string>();
+            Exception erro = null;
+            string gravado = null;
+            try
+            {
+                Zalneren.Util.AppConfig.setValorChave("/configuration/appSettings", "connection_string_native", "");
+                var inicio = new System.Threading.Thread(() =>
+                {
+                    using (var timer = new Timer { Interval = 300 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible).ToList())
+                            {
+                                abertas.Add(tela.GetType().Name);
+                                var banco = tela as Zalneren.Forms.Forms.Rotina.FormRotConfBanco;
+                                if (banco == null) { tela.Close(); continue; }
+                                banco.btnAdicionar.PerformClick();
+                                foreach (var (campo, valor) in new[] { ("cbbConexao", "teste"), ("edtServidor", "127.0.0.1"), ("edtBanco", BancoFixture.Banco), ("edtUsuario_Caminho", "zalneren"), ("edtSenha", "zalneren") })
+                                    Tela.Campo<Control>(banco, campo).Text = valor;
+                                banco.btnConfirmar.PerformClick();
+                            }
+                        };
+                        timer.Start();
+                        try { typeof(Zalneren.Bina.FormGerenciadorBina).Assembly.GetType("Zalneren.Bina.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); }
+                        catch (TargetInvocationException falha) { erro = falha.InnerException; }
+                    }
+                });
+                inicio.SetApartmentState(System.Threading.ApartmentState.STA);
+                inicio.Start();
+                inicio.Join();
+                gravado = Zalneren.Util.AppConfig.getBdBanco();
+            }
+            finally
+            {
+                File.WriteAllText(arquivo, configuracao);
+                Zalneren.Forms.GlobalUsuario.Usuario = usuario;
+            }
+            Assert.Null(erro);
+            Assert.Equal(new[] { "FormRotConfBanco", "FormUtilLogin" }, abertas);
+            Assert.Equal(BancoFixture.Banco, gravado);
+        }
+
         private static string Ligar(System.Windows.Forms.Form tela, string numero)
         {
             var telefone = Tela.Campo<Control>(tela, "edtTelefone");
