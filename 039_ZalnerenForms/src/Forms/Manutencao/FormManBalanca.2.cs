@@ -225,12 +225,12 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         #region Eventos das controles
         /// <summary>
-        /// The Plus button opens the vehicle search. Text is set only when a row was picked, and
-        /// validation of the plate then fills the rest.
+        /// The Ellipsis button (F5) opens the vehicle search. Text is set only when a row was
+        /// picked, and validation of the plate then fills the rest.
         /// </summary>
         private void lkpPlacaVeiculo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesVeiculos form = new FormPesVeiculos())
                 {
@@ -280,7 +280,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCliente_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesPessoas form = new FormPesPessoas() { tipoPessoa = "" })
                 {
@@ -336,7 +336,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpMotorista_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesMotorista form = new FormPesMotorista())
                 {
@@ -379,7 +379,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpItem_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesItens form = new FormPesItens())
                 {

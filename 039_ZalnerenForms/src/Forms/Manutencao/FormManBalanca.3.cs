@@ -372,7 +372,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpObra_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesObra formPesqUF = new FormPesObra())
                 {
@@ -414,7 +414,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpBalEntrada_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesBalancaEquipamento formPesqUF = new FormPesBalancaEquipamento())
                 {
@@ -538,7 +538,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpBalSaida_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesBalancaEquipamento formPesqUF = new FormPesBalancaEquipamento())
                 {
@@ -653,7 +653,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTipoNota_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesTipoNota formPesqTipoNota = new FormPesTipoNota())
                 {
@@ -698,7 +698,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTransportadora_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesTransportadora formPesquisa = new FormPesTransportadora())
                 {

@@ -16,7 +16,7 @@ namespace Zalneren.Forms.Forms.Manutencao
     {
         private void lkpCtaFinRecMulta_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas frmPesquisa = new FormPesLgPlanoContas())
                 {
@@ -42,7 +42,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCtaFinRecAcres_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas frmPesquisa = new FormPesLgPlanoContas())
                 {
@@ -59,7 +59,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCtaFinRecDesc_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas frmPesquisa = new FormPesLgPlanoContas())
                 {
@@ -173,7 +173,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCtaCtbPagJuro_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas frmPesquisa = new FormPesLgPlanoContas())
                 {
@@ -191,7 +191,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCtaCtbPagMulta_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas frmPesquisa = new FormPesLgPlanoContas())
                 {
@@ -208,7 +208,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCtaCtbPagAcr_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas frmPesquisa = new FormPesLgPlanoContas())
                 {
@@ -225,7 +225,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCtaCtbPagDesconto_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas frmPesquisa = new FormPesLgPlanoContas())
                 {
@@ -341,7 +341,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTpDocLote_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesTipoDocumento frmPesquisa = new FormPesTipoDocumento())
                 {

@@ -22,9 +22,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         #region Eventos ButtonClick
         /// <summary>
-        /// Each picker below follows the same pattern. The ellipsis button opens a search form and
-        /// copies the chosen handle into the lookup text. The delete button clears the lookup, the
-        /// bound Config field and the description.
+        /// Each picker below follows the same pattern. The ellipsis button (lkpCidade's Plus) opens
+        /// a search form and copies the chosen handle into the lookup text. The delete button
+        /// clears the lookup, the bound Config field and the description.
         /// </summary>
         private void lkpPreHistRecDesconto_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
@@ -322,7 +322,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCidade_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 FormPesCidades pescidades = new FormPesCidades();
                 pescidades.ShowDialog();

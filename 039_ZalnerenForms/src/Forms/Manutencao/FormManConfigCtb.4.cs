@@ -75,8 +75,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpECofinsCtaFin_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            // Only the ellipsis button opens the search. Any other button kind is ignored.
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            // Only the Plus button (F5) opens the search. Any other button kind is ignored.
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas form = new FormPesLgPlanoContas())
                 {
@@ -102,7 +102,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpECofinsCta_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas form = new FormPesLgPlanoContas())
                 {
@@ -143,7 +143,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpSPisCtaFin_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas form = new FormPesLgPlanoContas())
                 {
@@ -167,7 +167,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         private void lkpSPisCta_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
 
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas form = new FormPesLgPlanoContas())
                 {
@@ -187,7 +187,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpSPisARecCta_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas form = new FormPesLgPlanoContas())
                 {
@@ -307,7 +307,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpSCofinsArecCtaFin_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas form = new FormPesLgPlanoContas())
                 {
@@ -327,7 +327,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpSCofinsCta_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas form = new FormPesLgPlanoContas())
                 {
@@ -347,7 +347,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpSCofinsArecCta_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesLgPlanoContas form = new FormPesLgPlanoContas())
                 {

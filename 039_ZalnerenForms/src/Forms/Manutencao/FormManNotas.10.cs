@@ -21,7 +21,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpHandleIntegracao_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             {
                 using (Forms.Pesquisa.FormPesIntegracoes frmPesIntegracoes = new Pesquisa.FormPesIntegracoes())
                 {

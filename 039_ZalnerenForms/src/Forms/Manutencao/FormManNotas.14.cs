@@ -194,7 +194,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 return;
             }
 
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesLgPessoasPlanoCtas frm = new FormPesLgPessoasPlanoCtas())
                 {
@@ -233,7 +233,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCentroCusto_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesLgCentroCustos frm = new FormPesLgCentroCustos())
                 {
@@ -259,7 +259,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTabela_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesTabelas frm = new FormPesTabelas())
                 {

@@ -673,7 +673,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCidHandleIni_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
                 ExecutarButtonClickLookupCidade(lkpCidHandleIni);
         }
 
@@ -701,7 +701,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCidHandleFim_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
                 ExecutarButtonClickLookupCidade(lkpCidHandleFim);
         }
 
@@ -735,7 +735,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpRetirada_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             {
                 // The search form receives the current person's handle as text.
                 using (var frm = new FormPesPessoaComplemento())
@@ -774,7 +774,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpEntrega_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             {
                 using (var frm = new FormPesPessoaComplemento())
                 {

@@ -354,7 +354,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpLoteEstoque_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
                 if (ParametrosBLL.getNomeCliente() == "DENTAL")
                 {

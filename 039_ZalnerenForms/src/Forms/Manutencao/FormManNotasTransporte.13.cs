@@ -136,7 +136,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpFilial_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Glyph)
             {
                 using (FormPesFiliais formPesquisa = new FormPesFiliais())
                 {

@@ -624,9 +624,9 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             string[] split;
             string handlePessoa = "";
-            // Only the Close-kind button opens the picker; other buttons on the editor do nothing
+            // Only the Ellipsis button (F5) opens the picker; other buttons on the editor do nothing
             // here.
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 if (!string.IsNullOrEmpty(this.lkpPessoa.Text))
                 {

@@ -88,7 +88,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTipoNota_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Search && !string.IsNullOrEmpty(lkpFilial.Text))
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus && !string.IsNullOrEmpty(lkpFilial.Text))
             {
                 // The branch field holds "handle|name"; only the part before '|' is parsed, and
                 // Convert.ToInt32 throws if it is not numeric.
@@ -117,7 +117,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         }
         private void lkpTipoNotaServico_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Search)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 string[] filial = new string[0];
                 filial = lkpFilial.Text.Split('|');
@@ -305,7 +305,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpFilial_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Search)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesFiliais frm = new FormPesFiliais())
                 {
@@ -349,7 +349,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         #region equipamentobalança
         private void lkpEquipamentoBalanca_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Search)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesEquipamento frm = new FormPesEquipamento())
                 {
