@@ -237,7 +237,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpCidade_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Plus)
+			if (e.Button.Kind == ButtonPredefines.Ellipsis)
 			{
 				using (var form = new FormPesCidades())
 				{
@@ -293,7 +293,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpPessoa_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Plus)
+			if (e.Button.Kind == ButtonPredefines.Ellipsis)
 			{
 				using (var form = new FormPesPessoas())
 				{
@@ -315,7 +315,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpContHandle_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Plus)
+			if (e.Button.Kind == ButtonPredefines.Ellipsis)
 			{
 				using (var form = new FormPesSPED_Contabilista())
 				{
@@ -358,7 +358,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpCtaContabilIni_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Plus)
+			if (e.Button.Kind == ButtonPredefines.Ellipsis)
 			{
 				using (var form = new FormPesLgPlanoContas() { handlePlano = GlobalConfig.Config.PlnHandle })
 				{
@@ -380,7 +380,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpCtaContabilFim_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Plus)
+			if (e.Button.Kind == ButtonPredefines.Ellipsis)
 			{
 				using (var form = new FormPesLgPlanoContas() { handlePlano = GlobalConfig.Config.PlnHandle })
 				{

@@ -245,11 +245,11 @@ namespace Zalneren.Forms.Forms.Manutencao {
         }
         
         /// <summary>
-        /// Only the Plus button opens the search; the selected handle is written as text and
+        /// Only the Glyph button opens the search; the selected handle is written as text and
         /// refocusing lets Validated resolve it into a branch.
         /// </summary>
         private void lkpFilial_ButtonClick(object sender, ButtonPressedEventArgs e) {
-            if ((e.Button.Kind == ButtonPredefines.Plus)) {
+            if ((e.Button.Kind == ButtonPredefines.Glyph)) {
                 using (FormPesFiliais form = new FormPesFiliais()) {
                     form.ShowDialog();
                     object retorno = (form.donotlookup ? null : form.GetValueSelectedByFieldName("handle"));
@@ -279,7 +279,7 @@ namespace Zalneren.Forms.Forms.Manutencao {
                 }
                 return;
             }
-            if ((e.Button.Kind == ButtonPredefines.Plus)) {
+            if ((e.Button.Kind == ButtonPredefines.Glyph)) {
                 string[] dadosSelecionados = new string[0];
                 // The branch text is expected to start with its handle before a '|', as in
                 // "12|Centro"; a leading part that is not numeric makes Convert.ToInt32 throw.
@@ -336,7 +336,7 @@ namespace Zalneren.Forms.Forms.Manutencao {
                 }
                 return;
             }
-            if ((e.Button.Kind == ButtonPredefines.Plus)) {
+            if ((e.Button.Kind == ButtonPredefines.Glyph)) {
                 string[] dadosSelecionados = new string[0];
                 dadosSelecionados = this.lkpFilial.Text.Split(new char[] {
                             '|'});

@@ -294,8 +294,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                     lkpFilial.Focus();
                 return;
             }
-            // Only the Close-kind button opens the search. Other buttons on the editor end here.
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            // Only the Glyph-kind button opens the search. Other buttons on the editor end here.
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
 
                 var aux = new string[0];
@@ -534,7 +534,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     lkpFilial.Focus();
                 return;
             }
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
 
                 var aux = new string[0];
@@ -600,7 +600,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     lkpFilial.Focus();
                 return;
             }
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
 
                 var aux = new string[0];

@@ -77,7 +77,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 return;
             }
 
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Glyph)
             {
                 String[] arrFilial = new String[0];
                 arrFilial = lkpFilial.Text.Split('|');
@@ -130,7 +130,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTipoAbatimentoMarketPlace_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Glyph)
             {
                 using (FormPesTipoAbatimento form = new FormPesTipoAbatimento())
                 {

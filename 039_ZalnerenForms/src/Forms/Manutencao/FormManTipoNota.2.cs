@@ -328,12 +328,12 @@ namespace Zalneren.Forms.Forms.Manutencao
         }
 
 		/// <summary>
-		/// The ellipsis only puts the chosen text into the box; the entity is set later by the
+		/// The Combo button only puts the chosen text into the box; the entity is set later by the
 		/// Validated handler when focus leaves the box, which is why focus is moved back here.
 		/// </summary>
 		private void lkpAcumuladores_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Ellipsis)
+			if (e.Button.Kind == ButtonPredefines.Combo)
 			{
 				using (var f = new FormPesAcumuladores())
 				{
@@ -356,7 +356,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTipoDoc_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Combo)
             {
                 using (var f = new FormPesTipoDocumento())
                 {
@@ -376,7 +376,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpAcrescimo_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Ellipsis)
+			if (e.Button.Kind == ButtonPredefines.Combo)
 			{
 				using (var f = new FormPesAcrescimos())
 				{
@@ -396,7 +396,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpBanco_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Ellipsis)
+			if (e.Button.Kind == ButtonPredefines.Combo)
 			{
                 using (var f = new FormPesBancos())
 				{
@@ -416,7 +416,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpPortador_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Ellipsis)
+			if (e.Button.Kind == ButtonPredefines.Combo)
 			{
 				using (var f = new FormPesPortador())
 				{
@@ -538,7 +538,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpAvCtaFin_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Ellipsis)
+			if (e.Button.Kind == ButtonPredefines.Plus)
 			{
 				using (var f = new FormPesLgPlanoContas())
 				{
@@ -552,7 +552,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 				lkpAvCtaFin.Focus();
 			}
 
-			if (e.Button.Kind == ButtonPredefines.Delete)
+			if (e.Button.Kind == ButtonPredefines.Minus)
 			{
 				lkpAvCtaFin.EditValue = null;
 				(bsTipoNota.DataSource as Tiponota).LgPctaHandleFinAv = null;

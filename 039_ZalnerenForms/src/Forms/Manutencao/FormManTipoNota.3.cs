@@ -226,7 +226,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCentroCusto_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesLgCentroCustos pesqLgCentroCustos = new FormPesLgCentroCustos())
                 {
@@ -239,7 +239,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 lkpCtaCusto.Focus();
             }
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
                 lkpCentroCusto.EditValue = null;
                 ((Tiponota)bsTipoNota.DataSource).LgCcHandle = null;
@@ -330,7 +330,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         }
         private void lkpImpressora_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             {
                 using (FormPesImpressoras pesqImp = new FormPesImpressoras())
                 {
@@ -340,7 +340,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 lkpImpressora.Focus();
             }
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
                 lkpImpressora.EditValue = null;
                 ((Tiponota)bsTipoNota.DataSource).DestinoImpressao = null;
@@ -363,7 +363,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpFormatoNota_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             {
                 using (FormPesFmtNota pesqFrm = new FormPesFmtNota())
                 {
@@ -373,7 +373,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 lkpFormatoNota.Focus();
             }
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
                 lkpFormatoNota.EditValue = null;
                 ((Tiponota)bsTipoNota.DataSource).Formato = null;
@@ -477,7 +477,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpIcmsCta_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesLgPlanoContas pesqLgPlanoCta = new FormPesLgPlanoContas())
                 {
@@ -488,7 +488,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 lkpIcmsCta.Focus();
             }
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
                 lkpIcmsCta.EditValue = null;
                 ((Tiponota)bsTipoNota.DataSource).IcmsCta = null;
@@ -497,7 +497,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpIcmsCtaRecFin_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesLgPlanoContas pesqLgPlanoCta = new FormPesLgPlanoContas())
                 {
@@ -508,7 +508,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 lkpIcmsCtaRecFin.Focus();
             }
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
                 lkpIcmsCtaRecFin.EditValue = null;
                 ((Tiponota)bsTipoNota.DataSource).IcmsArecCtaFin = null;
@@ -517,7 +517,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpIcmsCtaRec_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesLgPlanoContas pesqLgPlanoCta = new FormPesLgPlanoContas())
                 {
@@ -528,7 +528,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 lkpIcmsCtaRec.Focus();
             }
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
                 lkpIcmsCtaRec.EditValue = null;
                 ((Tiponota)bsTipoNota.DataSource).IcmsArecCta = null;

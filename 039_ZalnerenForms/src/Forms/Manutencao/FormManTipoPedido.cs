@@ -49,7 +49,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTipoNota_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesTipoNota formPes = new FormPesTipoNota())
                 {
@@ -80,7 +80,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         private void lkpCentroCusto_Validated(object sender, EventArgs e)
         {
             // Cost centres are looked up only within the configured plan,
-            // GlobalConfig.Config.PlnHandle. The search form on the ellipsis button is limited the
+            // GlobalConfig.Config.PlnHandle. The search form on the Plus button is limited the
             // same way.
             var cc = new LookupCentroCusto().LookupCentroCustoCodigoDescricao<LgCentcust>(lkpCentroCusto, "Codigo_Descricao", GlobalConfig.Config.PlnHandle);
             if (cc != null)
@@ -137,7 +137,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCentroCusto_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {                
                 using (FormPesLgCentroCustos formPes = new FormPesLgCentroCustos())
                 {
@@ -170,7 +170,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpFormato_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesFmtPedido formPes = new FormPesFmtPedido())
                 {
@@ -264,7 +264,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTipoDoctoCarteira_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesTipoDocumento formPes = new FormPesTipoDocumento())
                 {
@@ -293,7 +293,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTipoDoctoBoleto_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesTipoDocumento formPes = new FormPesTipoDocumento())
                 {

@@ -92,7 +92,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void lkpFilial_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Close)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesFiliais form = new FormPesFiliais())
                 {

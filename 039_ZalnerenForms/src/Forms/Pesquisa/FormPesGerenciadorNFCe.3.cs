@@ -319,9 +319,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void lkpFilial_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // Only the Close-kind button opens the branch search; other buttons keep their default
+            // Only the Glyph-kind button opens the branch search; other buttons keep their default
             // behaviour.
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
                 using (FormPesFiliais ctrl = new FormPesFiliais())
                 {

@@ -420,7 +420,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void lkpBackupCliente_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
                 using (var frm = new FormPesPessoas() { tipoPessoa = "CLIENTE" })
                 {
@@ -465,7 +465,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void edtBackupDiretorio_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
                 FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
                 // With no folder chosen the browser starts at the root of drive C.
@@ -477,7 +477,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
 
 
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
                 edtBackupDiretorio.Text = string.Empty;
         }
 

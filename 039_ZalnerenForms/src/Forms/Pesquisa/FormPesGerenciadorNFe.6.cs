@@ -645,7 +645,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void edtDownloadDiretorio_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 var dialog = new FolderBrowserDialog();
                 // The folder browser starts at C: when no directory is set.

@@ -119,7 +119,7 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             #region Lookup
 
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (var frmLockup = new FormPesImpressoras())
                 {

@@ -98,7 +98,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void edtArquivoOfx_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 OpenFileDialog open = new OpenFileDialog();
                 open.Filter = "Arquivo OFX|*.ofx";

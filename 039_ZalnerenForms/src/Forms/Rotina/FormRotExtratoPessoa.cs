@@ -117,7 +117,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpFilial_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesFiliais frmPesFiliais = new FormPesFiliais())
                 {
@@ -147,7 +147,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpPessoa_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesPessoas frmPesPessoas = new FormPesPessoas())
                 {
@@ -214,7 +214,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpAcrescimo_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesAcrescimos frmPesAcrescimos = new FormPesAcrescimos())
                 {

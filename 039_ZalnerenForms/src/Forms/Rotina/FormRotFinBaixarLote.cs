@@ -98,7 +98,7 @@ namespace Zalneren.Forms.Forms.Rotina
         //Campos lkpBanco2
         private void lkpBanco2_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if ((e.Button.Kind == ButtonPredefines.Plus))
+            if ((e.Button.Kind == ButtonPredefines.Combo))
             {
                 using (FormPesBancos Form = new FormPesBancos())
                 {

@@ -107,7 +107,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpCondicao_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Close)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesCondicoes frmCondicao = new FormPesCondicoes())
                 {
@@ -169,7 +169,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpCondicao2_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Close)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesCondicoes frmCondicao = new FormPesCondicoes())
                 {

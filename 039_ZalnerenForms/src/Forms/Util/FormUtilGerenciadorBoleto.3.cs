@@ -147,7 +147,7 @@ namespace Zalneren.Forms.Forms.Util
 
         private void lkpTipoDocto_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Close)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (FormPesTipoDocumento _formPesq = new FormPesTipoDocumento())
                 {
@@ -163,8 +163,8 @@ namespace Zalneren.Forms.Forms.Util
                 }
             }
 
-            // The Right button clears the document type.
-            if (e.Button.Kind == ButtonPredefines.Right)
+            // The Delete button clears the document type.
+            if (e.Button.Kind == ButtonPredefines.Delete)
                 lkpTipoDocto.EditValue = null;
         }
 
