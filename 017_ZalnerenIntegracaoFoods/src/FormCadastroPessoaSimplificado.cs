@@ -224,7 +224,7 @@ namespace Zalneren.Integracao.Foods
 
         private void lkpLogradouro_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 Zalneren.Forms.Forms.Pesquisa.FormPesLogradouros telaLogradouros = new Zalneren.Forms.Forms.Pesquisa.FormPesLogradouros();
 

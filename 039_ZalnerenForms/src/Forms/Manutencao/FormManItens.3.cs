@@ -252,7 +252,7 @@ namespace Zalneren.Forms.Forms.Manutencao {
 }
 
 private void lkpGrupos1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) {
+    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) {
         using (FormPesGrupos1 frm = new FormPesGrupos1()) {
                     // The search screen is opened in mode 1 for service items and in mode 0 for
                     // everything else.
@@ -279,7 +279,7 @@ private void lkpGrupos1_ButtonClick(object sender, DevExpress.XtraEditors.Contro
 }
 
 private void lkpGrupos2_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) {
+    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) {
         using (FormPesGrupos2 frm = new FormPesGrupos2()) {
             frm.ShowDialog();
             object valor = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("handle");
@@ -295,7 +295,7 @@ private void lkpGrupos2_ButtonClick(object sender, DevExpress.XtraEditors.Contro
 }
 
 private void lkpGrupos3_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) {
+    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) {
         using (FormPesGrupos3 frm = new FormPesGrupos3()) {
             frm.ShowDialog();
             object valor = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("handle");
@@ -311,7 +311,7 @@ private void lkpGrupos3_ButtonClick(object sender, DevExpress.XtraEditors.Contro
 }
 
 private void lkpGrupos4_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) {
+    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) {
         using (FormPesGrupos4 frm = new FormPesGrupos4()) {
             frm.ShowDialog();
             object valor = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("handle");
@@ -327,7 +327,7 @@ private void lkpGrupos4_ButtonClick(object sender, DevExpress.XtraEditors.Contro
 }
 
 private void lkpGrupos5_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) {
+    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) {
         using (FormPesGrupos5 frm = new FormPesGrupos5()) {
             frm.ShowDialog();
             object valor = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("handle");
@@ -343,7 +343,7 @@ private void lkpGrupos5_ButtonClick(object sender, DevExpress.XtraEditors.Contro
 }
 
 private void lkpGrupos6_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) {
+    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) {
         using (FormPesGrupos6 frm = new FormPesGrupos6()) {
             frm.ShowDialog();
             object valor = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("handle");
@@ -359,7 +359,7 @@ private void lkpGrupos6_ButtonClick(object sender, DevExpress.XtraEditors.Contro
 }
 
 private void lkpFornecedor_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) {
+    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) {
         FormPesPessoas frm = new FormPesPessoas();
         frm.chkInativos.Visible = false;
         frm.tipoPessoa = "FORNECEDOR";
@@ -372,7 +372,7 @@ private void lkpFornecedor_ButtonClick(object sender, DevExpress.XtraEditors.Con
 }
 
 private void lkpUnidades_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) {
+    if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) {
         FormPesUnidades frm = new FormPesUnidades();
         frm.ShowDialog();
         //PEGAR AS UNIDADES DE MEDIDA E JOGAR NO LOOKUPEDIT

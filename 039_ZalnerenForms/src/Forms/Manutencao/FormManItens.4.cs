@@ -73,7 +73,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCtaFin_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (Zalneren.Forms.Forms.Pesquisa.FormPesLgPlanoContas formPesLgPlanoContas = new Zalneren.Forms.Forms.Pesquisa.FormPesLgPlanoContas())
                 {
@@ -87,16 +87,16 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 lkpCtaFin.Focus();
             }
-            // Plus and Minus are checked separately. Only Minus clears the value; any other button
+            // Ellipsis and Close are checked separately. Only Close clears the value; any other button
             // kind returns here.
-            if (e.Button.Kind != ButtonPredefines.Minus)
+            if (e.Button.Kind != ButtonPredefines.Close)
                 return;
             lkpCtaFin.EditValue = null;
         }
 
         private void lkpCtaContabil_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (Zalneren.Forms.Forms.Pesquisa.FormPesLgPlanoContas formPesLgPlanoContas = new Zalneren.Forms.Forms.Pesquisa.FormPesLgPlanoContas())
                 {
@@ -108,14 +108,14 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 lkpCtaContabil.Focus();
             }
-            if (e.Button.Kind != ButtonPredefines.Minus)
+            if (e.Button.Kind != ButtonPredefines.Close)
                 return;
             lkpCtaContabil.EditValue = null;
         }
 
         private void lkpCentroCusto_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (Zalneren.Forms.Forms.Pesquisa.FormPesLgCentroCustos formPesLgCentroCustos = new Zalneren.Forms.Forms.Pesquisa.FormPesLgCentroCustos())
                 {
@@ -127,14 +127,14 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 lkpCentroCusto.Focus();
             }
-            if (e.Button.Kind != ButtonPredefines.Minus)
+            if (e.Button.Kind != ButtonPredefines.Close)
                 return;
             lkpCentroCusto.EditValue = null;
         }
 
         private void lkphistorico_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 using (Zalneren.Forms.Forms.Pesquisa.FormPesHistorico formPesHistorico = new Zalneren.Forms.Forms.Pesquisa.FormPesHistorico())
                 {
@@ -145,7 +145,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 lkpHistorico.Focus();
             }
-            if (e.Button.Kind != ButtonPredefines.Minus)
+            if (e.Button.Kind != ButtonPredefines.Close)
                 return;
             lkpHistorico.EditValue = null;
         }

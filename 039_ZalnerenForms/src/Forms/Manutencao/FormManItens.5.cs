@@ -305,7 +305,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpCtaCtbAV_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Ellipsis)
+			if (e.Button.Kind == ButtonPredefines.Glyph)
 			{
 				using (FormPesLgPlanoContas formPes = new FormPesLgPlanoContas())
 				{
@@ -328,7 +328,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpCtaFinAP_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Ellipsis)
+			if (e.Button.Kind == ButtonPredefines.Glyph)
 			{
 				using (FormPesLgPlanoContas formPes = new FormPesLgPlanoContas())
 				{
@@ -351,7 +351,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpCtaCtbAP_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Ellipsis)
+			if (e.Button.Kind == ButtonPredefines.Glyph)
 			{
 				using (FormPesLgPlanoContas formPes = new FormPesLgPlanoContas())
 				{

@@ -56,7 +56,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         private void edtCaminhoImagem_ButtonClick_1(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
 
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 OpenFileDialog Janela = new OpenFileDialog();
                 Janela.Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png";
@@ -229,7 +229,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpItemPeso_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             {
                 using (FormPesItens form = new FormPesItens())
                 {

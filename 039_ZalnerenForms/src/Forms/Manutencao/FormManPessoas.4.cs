@@ -122,7 +122,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCategoria_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
             {
                 FormPesCategorias formPesCategorias = new FormPesCategorias();
                 formPesCategorias.ShowDialog();
@@ -139,7 +139,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 lkpCategoria.Focus();
             }
 
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Right)
                 lkpCategoria.EditValue = null;
         }
 
@@ -606,7 +606,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpLinhaVenda_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
             {
                 FormPesLinhasVendas formPesLinhasVendas = new FormPesLinhasVendas();
                 formPesLinhasVendas.ShowDialog();
@@ -619,7 +619,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 lkpLinhaVenda.Focus();
             }
 
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Right)
                 lkpLinhaVenda.EditValue = null;
         }
 

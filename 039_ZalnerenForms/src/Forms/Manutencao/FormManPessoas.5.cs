@@ -604,7 +604,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         }
         private void lkpLogradouro_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 FormPesLogradouros logradouro = new FormPesLogradouros();
                 logradouro.ShowDialog();

@@ -378,7 +378,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpRamoAtividade_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
             {
                 FormPesRamoAtividade form = new FormPesRamoAtividade();
                 form.ShowDialog();
@@ -390,7 +390,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 lkpRamoAtividade.Text = (value != null ? value.ToString() : "");
                 lkpRamoAtividade.Focus();
             }
-            else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
+            else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Right)
                 lkpRamoAtividade.EditValue = null;
         }
 

@@ -141,7 +141,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpBairro_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Search)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 if (this._cidadeEndereco == null)
                     ControlMessage.ShowMessage("Para listar os Bairros a Cidade deve estar informada.");
@@ -292,7 +292,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTransportadora_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Search)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 FormPesTransportadora frmPesq = new FormPesTransportadora();
                 frmPesq.ShowDialog();

@@ -442,7 +442,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpSigla_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            if (e.Button.Kind == ButtonPredefines.Combo)
             {
                 using (FormPesUF form = new FormPesUF())
                 {

@@ -523,7 +523,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpUfDestino_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             {
                 using (FormPesUF frm = new FormPesUF())
                 {

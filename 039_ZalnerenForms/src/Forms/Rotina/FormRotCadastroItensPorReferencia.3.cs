@@ -279,7 +279,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
 		private void lkpTribFormula_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Search)
+			if (e.Button.Kind == ButtonPredefines.Plus)
 			{
 				using (FormPesTributacaoFormula frmPesquisa = new FormPesTributacaoFormula())
 				{
@@ -334,7 +334,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
 		private void edtTribCfop_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Search)
+			if (e.Button.Kind == ButtonPredefines.Plus)
 			{
 				using (FormPesCodFiscal frmPesquisa = new FormPesCodFiscal())
 				{

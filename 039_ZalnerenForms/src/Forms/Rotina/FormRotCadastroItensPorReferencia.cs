@@ -308,12 +308,12 @@ namespace Zalneren.Forms.Forms.Rotina
         #region botoes
 
         /// <summary>
-        /// Only the Glyph (search) button opens the dialog. These group lookups have no Delete
+        /// Only the Plus (search) button opens the dialog. These group lookups have no Delete
         /// branch, so other button kinds do nothing here.
         /// </summary>
         private void lkpGrupo1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesGrupos1 frmPesGrupos = new FormPesGrupos1())
                 {
@@ -330,7 +330,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpGrupo2_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesGrupos2 frmPesGrupos = new FormPesGrupos2())
                 {
@@ -345,7 +345,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpGrupo3_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesReferencias frmPesReferencias = new FormPesReferencias())
                 {
@@ -362,7 +362,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpFornecedor_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 // The supplier search is filtered through tipoPessoa. Its inactive checkbox is
                 // hidden so the user cannot change it from this screen.
@@ -380,7 +380,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpColecao_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesColecoes frmPesColecoes = new FormPesColecoes())
                 {
@@ -395,7 +395,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpMarca_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesMarcas frmPesMarca = new FormPesMarcas())
                 {
@@ -410,7 +410,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpLinha_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesLinhasMateriais frmPesLinhas = new FormPesLinhasMateriais())
                 {
@@ -425,7 +425,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpGrupo6_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesGrupos6 frmPesGrupos = new FormPesGrupos6())
                 {
@@ -440,7 +440,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpGrade_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesGrades frmPesGrades = new FormPesGrades())
                 {
@@ -455,7 +455,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpClassificacaoFiscal_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 FormPesClassificacaoFiscal frmPesClassificacaoFiscal = new FormPesClassificacaoFiscal();
                 frmPesClassificacaoFiscal.ShowDialog();
@@ -470,7 +470,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpUnidade_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesUnidades frmPesUnidades = new FormPesUnidades())
                 {
@@ -485,7 +485,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpCtaFin_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 FormPesLgPlanoContas frmPesPlanoContas = new FormPesLgPlanoContas();
                 frmPesPlanoContas.handlePlano = GlobalConfig.Config.PlnHandleFin;
@@ -505,7 +505,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpCtaCtb_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 FormPesLgPlanoContas frmPesPlanoContas = new FormPesLgPlanoContas();
                 // The accounting lookups pass PlnHandle, while the financial ones pass
@@ -522,7 +522,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpCentroCusto_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 FormPesLgCentroCustos frmPesPlanoContas = new FormPesLgCentroCustos();
                 // The cost-centre search is scoped by the accounting chart handle, the same one
@@ -539,7 +539,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpHistorico_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 FormPesHistorico frmPesHist = new FormPesHistorico();
                 frmPesHist.ShowDialog();
@@ -556,7 +556,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpCtaFinAV_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 FormPesLgPlanoContas frmPesPlanoContas = new FormPesLgPlanoContas();
                 frmPesPlanoContas.handlePlano = GlobalConfig.Config.PlnHandleFin;
@@ -571,7 +571,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpCtaCtbAV_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 FormPesLgPlanoContas frmPesPlanoContas = new FormPesLgPlanoContas();
                 frmPesPlanoContas.handlePlano = GlobalConfig.Config.PlnHandle;
@@ -586,7 +586,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void lkpCtaFinAP_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 FormPesLgPlanoContas frmPesPlanoContas = new FormPesLgPlanoContas();
                 frmPesPlanoContas.handlePlano = GlobalConfig.Config.PlnHandleFin;
