@@ -998,10 +998,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// An editor with a drop-down: a Combo button opens the popup (and closes it when open), as does a click on
-    /// the editor whose text editor is disabled; CloseUp reports the chosen value. As in the real editors the
-    /// popup closes, without a value, when the focus goes to anything but the editor and its popup, and on Esc
-    /// in the editor, which the form then doesn't get.
+    /// An editor with a drop-down: its first button, a Combo (or DropDown), opens the popup (and closes it when open), as
+    /// does a click on the editor whose text editor is disabled; a Combo after the first is a plain button, whose ButtonClick
+    /// comes with the list closed (the Foods item change's Produto and Lote, whose first button is a hidden one); CloseUp
+    /// reports the chosen value. As in the real editors the popup closes, without a value, when the focus goes to anything
+    /// but the editor and its popup, and on Esc in the editor, which the form then doesn't get.
     /// </summary>
     public partial class PopupBaseEdit : ButtonEdit, DevExpress.Utils.Win.IPopupControl
     {
@@ -1036,7 +1037,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnButtonPressed(EditorButton button)
         {
-            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); }
+            if ((button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) && Properties.Buttons.IndexOf(button) == 0) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); }
         }
         protected override void OnEditorKeyDown(KeyEventArgs e)
         {
