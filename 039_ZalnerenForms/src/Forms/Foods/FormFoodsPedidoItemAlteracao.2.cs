@@ -29,7 +29,7 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void lkpItem_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             {
                 using (var frmPes = new Pesquisa.FormPesItens())
                 {
@@ -53,7 +53,7 @@ namespace Zalneren.Forms.Forms.Foods
                 if (lkpItem.CanFocus) lkpItem.Focus();
                 return;
             }
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             {
                 using (var frmPes = new Pesquisa.FormPesLoteEstoque())
                 {

@@ -519,7 +519,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
 
         private void lkpCliente_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
                 using (FormPesPessoas form = new FormPesPessoas()
                 {
@@ -565,7 +565,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
             }
             else
             {
-                if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+                if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
                 {
                     using (FormPesItens form = new FormPesItens())
                     {
@@ -586,13 +586,13 @@ namespace Zalneren.Forms.Forms.FrenteLoja
 
         private void lkpTipoNota_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
                 executarLookupTipoNota();
         }
 
         private void lkpTransportadora_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             {
                 using (FormPesTransportadora form = new FormPesTransportadora())
                 {

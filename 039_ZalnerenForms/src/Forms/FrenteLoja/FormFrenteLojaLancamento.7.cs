@@ -465,7 +465,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
         }
 
         private void lkpHandleIntegracao_ButtonClick(object sender, ButtonPressedEventArgs e) {
-            if (e.Button.Kind == ButtonPredefines.Close)
+            if (e.Button.Kind == ButtonPredefines.Combo)
             {
                 using (FormPesIntegracoes frmPesquisa = new FormPesIntegracoes())
                 {

@@ -473,7 +473,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpGrupoGerencial_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesGrupoGerencial pesquisa = new FormPesGrupoGerencial())
                 {

@@ -244,7 +244,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpFilial_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (var FormPesquisa = new Forms.Pesquisa.FormPesFiliais())
                 {
@@ -262,7 +262,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTipoDoc_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (var FormPesquisa = new Forms.Pesquisa.FormPesTipoDocumento())
                 {
@@ -288,7 +288,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             }
             else
             {
-                if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+                if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
                 {
                     var FormPesquisa = new Forms.Pesquisa.FormPesLgPessoasPlanoCtas();
                     FormPesquisa.HandlePessoa = handlePessoa.ToString();
@@ -313,7 +313,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpPessoa_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (var FormPesquisa = new Forms.Pesquisa.FormPesPessoas())
                 {
@@ -336,7 +336,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpBanco_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (var FormPesquisa = new Forms.Pesquisa.FormPesBancos())
                 {
@@ -360,7 +360,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpPortador_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (var FormPesquisa = new Forms.Pesquisa.FormPesPortador())
                 {
@@ -384,7 +384,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpAcrescimo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (var FormPesquisa = new Forms.Pesquisa.FormPesAcrescimos())
                 {
@@ -408,7 +408,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpHistorico_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (var FormPesquisa = new Forms.Pesquisa.FormPesHistorico())
                 {
@@ -501,7 +501,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     var PesCtaOutros = new PessoasBLL().getContaDaPessoaPorTipo(Pessoa, "Outros");
                     if (PesCtaOutros != null && PesCtaOutros.LgPctaHandle != null)
-                        lkpPesConta_ButtonClick(sender, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)));
+                        lkpPesConta_ButtonClick(sender, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)));
 
                 }
                 _handlePessoa = handlePessoa;

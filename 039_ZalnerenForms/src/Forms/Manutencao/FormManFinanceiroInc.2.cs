@@ -423,7 +423,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpFilial_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesFiliais form = new FormPesFiliais())
                 {
@@ -438,7 +438,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpTipoDoc_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesTipoDocumento form = new FormPesTipoDocumento())
                 {
@@ -453,7 +453,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpPessoa_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 // The party search shows clients for receivables and suppliers for anything else.
                 using (FormPesPessoas form = new FormPesPessoas() { tipoPessoa = this.rdgConta.Text == "Receber" ? "CLIENTE" : "FORNECEDOR" })
@@ -477,7 +477,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpBanco_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesBancos form = new FormPesBancos())
                 {
@@ -492,7 +492,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpAcrescimo_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesAcrescimos form = new FormPesAcrescimos())
                 {
@@ -507,7 +507,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpPortador_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesPortador form = new FormPesPortador())
                 {
@@ -522,7 +522,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpHistorico_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesHistorico form = new FormPesHistorico())
                 {
@@ -549,7 +549,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             }
             else
             {
-                if (e.Button.Kind == ButtonPredefines.Ellipsis)
+                if (e.Button.Kind == ButtonPredefines.Plus)
                 {
                     FormPesLgPessoasPlanoCtas form = new FormPesLgPessoasPlanoCtas() { HandlePessoa = handlePessoa.ToString(), Vendedor = false };
                     form.ShowDialog();
@@ -570,7 +570,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCondicao_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 using (FormPesCondicoes form = new FormPesCondicoes())
                 {

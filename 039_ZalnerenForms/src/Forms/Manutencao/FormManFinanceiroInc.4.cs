@@ -69,7 +69,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpGrupoGerencial_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesGrupoGerencial form = new FormPesGrupoGerencial())
                 {

@@ -41,7 +41,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpFilial_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
             {
                 using (FormPesFiliais formPesquisa = new FormPesFiliais())
                 {
@@ -68,7 +68,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 return;
             }
 
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
             {
                 string[] vDados = new string[0];
                 vDados = lkpFilial.Text.Split('|');
@@ -99,7 +99,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         }
         private void lkpVendedor_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesVendedor formPesquisa = new FormPesVendedor())
                 {
@@ -117,7 +117,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpPortador_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesPortador formPesquisa = new FormPesPortador())
                 {
@@ -134,7 +134,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         }
         private void lkpTabela_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesTabelas formPesquisa = new FormPesTabelas())
                 {
@@ -151,7 +151,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         }
         private void lkpTransportadora_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 using (FormPesTransportadora formPesquisa = new FormPesTransportadora())
                 {
@@ -551,7 +551,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpPessoa_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
             {
                 using (FormPesPessoas formPesquisa = new FormPesPessoas { tipoPessoa = "" })
                 {
@@ -574,7 +574,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 lkpPessoa.Focus();
             }
 
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Right)
                 lkpPessoa.EditValue = null;
         }
 

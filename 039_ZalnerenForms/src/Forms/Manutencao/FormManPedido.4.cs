@@ -445,7 +445,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpLote_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Plus)
+			if (e.Button.Kind == ButtonPredefines.Ellipsis)
 			{
 				using (var form = new FormPesPedidosLote())
 				{
@@ -478,7 +478,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpCondicao_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Plus)
+			if (e.Button.Kind == ButtonPredefines.Ellipsis)
 			{
 				using (FormPesCondicoes form = new FormPesCondicoes())
 				{
@@ -493,7 +493,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 				lkpCondicao.Focus();
 			}
-			// Delete clears the payment condition; Plus opens the search.
+			// Delete clears the payment condition; Ellipsis opens the search.
 			if (e.Button.Kind == ButtonPredefines.Delete)
 			{
 				lkpCondicao.EditValue = null;
@@ -605,7 +605,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 		private void lkpCentroCusto_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			if (e.Button.Kind == ButtonPredefines.Plus)
+			if (e.Button.Kind == ButtonPredefines.Ellipsis)
 			{
 				using (FormPesLgCentroCustos form = new FormPesLgCentroCustos())
 				{
@@ -662,7 +662,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 			string[] splitCodNome = new string[0];
 			string cdPessoa = "";
 
-			if (e.Button.Kind == ButtonPredefines.Plus)
+			if (e.Button.Kind == ButtonPredefines.Ellipsis)
 			{
 				if (!string.IsNullOrEmpty(lkpPessoa.Text))
 				{

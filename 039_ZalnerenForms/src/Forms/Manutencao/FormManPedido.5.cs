@@ -144,7 +144,7 @@ namespace Zalneren.Forms.Forms.Manutencao {
         }
 
         private void lkpTipoNota_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-            if (e.Button.Kind == ButtonPredefines.Glyph) {
+            if (e.Button.Kind == ButtonPredefines.Combo) {
                 using (FormPesTipoNota frmAux = new FormPesTipoNota()) {
                     frmAux.filtrarMostra = true;
                     frmAux.ShowDialog();

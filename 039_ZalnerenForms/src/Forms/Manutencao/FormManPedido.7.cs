@@ -145,7 +145,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void lkpFatPessoa_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (FormPesPessoas frm = new FormPesPessoas() { tipoPessoa = "" })
                 {
@@ -175,7 +175,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             string[] arr = new string[0];
             string handlePessoa = "";
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 if (!string.IsNullOrEmpty(lkpFatPessoa.Text))
                 {
@@ -232,7 +232,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             string[] arr = new string[0];
             string handlePessoa = "";
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 if (!string.IsNullOrEmpty(lkpFatPessoa.Text))
                 {
@@ -288,7 +288,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             string[] arr = new string[0];
             string handlePessoa = "";
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 if (!string.IsNullOrEmpty(lkpFatPessoa.Text))
                 {

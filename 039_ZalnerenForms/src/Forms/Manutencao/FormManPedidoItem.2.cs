@@ -21,7 +21,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // Only the search button opens a search dialog; other buttons on the lookup fall
             // through untouched.
-            if (e.Button.Kind.Equals(DevExpress.XtraEditors.Controls.ButtonPredefines.Close))
+            if (e.Button.Kind.Equals(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis))
             {
                 // The per-person item search is used only when both the order and its order type
                 // enable price per person.
