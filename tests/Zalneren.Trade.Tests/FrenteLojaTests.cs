@@ -42,8 +42,10 @@ namespace Zalneren.Trade.Tests
             NFeEnvioTests.FilialComNFCe(9501);
             var filial = em.Load<SigFiliais>(9501);
             em.InsertAutoTransaction(new SigFiliaisUsu { FilHandle = filial, Usuario = "maria", Padrao = 1 });
+            // The consumer may buy on credit: on a Sunday the cash condition's instalment falls due on the Monday
+            // (p_Gera_Parcelas), which the screen would refuse to the consumer, so the sale goes through on any day.
             em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (65, 'NFC-e'), (165, 'Pedido Cupom');" +
-                "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9501, 'GERAL', 'UTILIZA_MODULO_NFCE', 'SIM'), (9502, 'FRENTE_LOJA / FOODS', 'ENVIO_NFCE', '1')");
+                "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9501, 'GERAL', 'UTILIZA_MODULO_NFCE', 'SIM'), (9502, 'FRENTE_LOJA / FOODS', 'ENVIO_NFCE', '1'), (9503, 'FRENTE_LOJA / FOODS', 'PERMITIR_PEDIDO_APRAZO_CONSUMIDOR', 'SIM')");
             // Series 2: the table test's NFC-e of the same CNPJ is number 1 of series 1, and the fiscal
             // stand-in of one test host refuses a second note of the same key as a duplicate.
             var serie = new Series { Codigo = "2" };
