@@ -43,7 +43,7 @@ namespace Zalneren.Trade.Tests
             // The consumer may buy on credit: on a Sunday the cash condition's instalment falls due on the Monday
             // (p_Gera_Parcelas), which the screen would refuse to the consumer, so the sale goes through on any day.
             em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (51, 'Foods'), (151, 'Pedido Foods');" +
-                "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9401, 'GERAL', 'UTILIZA_MODULO_NFCE', 'SIM'), (9402, 'FRENTE_LOJA / FOODS', 'ENVIO_NFCE', '1'), (9403, 'FRENTE_LOJA / FOODS', 'PERMITIR_PEDIDO_APRAZO_CONSUMIDOR', 'SIM')");
+                "insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9401, 'GERAL', 'UTILIZA_MODULO_NFCE', 'SIM'), (9402, 'FRENTE_LOJA / FOODS', 'ENVIO_NFCE', '1'), (9406, 'FRENTE_LOJA / FOODS', 'PERMITIR_PEDIDO_APRAZO_CONSUMIDOR', 'SIM')");
             var serie = new Series { Codigo = "1" };
             em.InsertAutoTransaction(serie);
             var tipoNota = new Tiponota { Descricao = "VENDA FOODS", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(51), ModeloDocto = 65, NfOrigem = "P", SnfHandle = serie };
