@@ -741,42 +741,32 @@ namespace Zalneren.Programas.Tests
             var bairro = Salvar(new Bairros { Nome = "CENTRO" });
             Exception erro = null;
             string aberta = null;
-            var inicio = new System.Threading.Thread(() =>
+            var erroDoInicio = IniciarBina(() =>
             {
-                using (var timer = new Timer { Interval = 300 })
+                foreach (var login in Application.OpenForms.OfType<Zalneren.Forms.Util.FormUtilLogin>().Where(f => f.Visible).ToList())
                 {
-                    timer.Tick += (s, e) =>
+                    Tela.Campo<Control>(login, "edtUsuario").Text = "caixa";
+                    Tela.Campo<Control>(login, "edtSenha").Text = "s3nha!";
+                    login.btnConfirmar.PerformClick();
+                }
+                foreach (var bina in Application.OpenForms.OfType<Zalneren.Bina.FormGerenciadorBina>().Where(f => f.Visible && aberta == null).ToList())
+                {
+                    aberta = "";
+                    // As the delivery screen opens it for a neighbourhood with no fee; after this tick, as Mono starts no tick while one runs.
+                    bina.BeginInvoke(new Action(() =>
                     {
-                        foreach (var login in Application.OpenForms.OfType<Zalneren.Forms.Util.FormUtilLogin>().Where(f => f.Visible).ToList())
-                        {
-                            Tela.Campo<Control>(login, "edtUsuario").Text = "caixa";
-                            Tela.Campo<Control>(login, "edtSenha").Text = "s3nha!";
-                            login.btnConfirmar.PerformClick();
-                        }
-                        foreach (var bina in Application.OpenForms.OfType<Zalneren.Bina.FormGerenciadorBina>().Where(f => f.Visible && aberta == null).ToList())
-                        {
-                            aberta = "";
-                            // As the delivery screen opens it for a neighbourhood with no fee; after this tick, as Mono starts no tick while one runs.
-                            bina.BeginInvoke(new Action(() =>
-                            {
-                                using (var tela = new Zalneren.Forms.Forms.Manutencao.FormManBairros { KeyValue = bairro.Handle, Operation = Zalneren.Forms.OperationForm.Update })
-                                    try { tela.ShowDialog(); } catch (Exception falha) { erro = falha; }
-                                bina.Close();
-                            }));
-                        }
-                        foreach (var tela in Application.OpenForms.OfType<Zalneren.Forms.Forms.Manutencao.FormManBairros>().Where(f => f.Visible).ToList())
-                        {
-                            aberta = Tela.Campo<Control>(tela, "edtNome").Text;
-                            tela.btnFechar.PerformClick();
-                        }
-                    };
-                    timer.Start();
-                    typeof(Zalneren.Bina.FormGerenciadorBina).Assembly.GetType("Zalneren.Bina.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                        using (var tela = new Zalneren.Forms.Forms.Manutencao.FormManBairros { KeyValue = bairro.Handle, Operation = Zalneren.Forms.OperationForm.Update })
+                            try { tela.ShowDialog(); } catch (Exception falha) { erro = falha; }
+                        bina.Close();
+                    }));
+                }
+                foreach (var tela in Application.OpenForms.OfType<Zalneren.Forms.Forms.Manutencao.FormManBairros>().Where(f => f.Visible).ToList())
+                {
+                    aberta = Tela.Campo<Control>(tela, "edtNome").Text;
+                    tela.btnFechar.PerformClick();
                 }
             });
-            inicio.SetApartmentState(System.Threading.ApartmentState.STA);
-            inicio.Start();
-            inicio.Join();
+            Assert.Null(erroDoInicio);
             Assert.Null(erro);
             Assert.Equal("CENTRO", aberta);
         }
@@ -800,31 +790,19 @@ namespace Zalneren.Programas.Tests
             try
             {
                 Zalneren.Util.AppConfig.setValorChave("/configuration/appSettings", "connection_string_native", "");
-                var inicio = new System.Threading.Thread(() =>
+                erro = IniciarBina(() =>
                 {
-                    using (var timer = new Timer { Interval = 300 })
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible).ToList())
                     {
-                        timer.Tick += (s, e) =>
-                        {
-                            foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible).ToList())
-                            {
-                                abertas.Add(tela.GetType().Name);
-                                var banco = tela as Zalneren.Forms.Forms.Rotina.FormRotConfBanco;
-                                if (banco == null) { tela.Close(); continue; }
-                                banco.btnAdicionar.PerformClick();
-                                foreach (var (campo, valor) in new[] { ("cbbConexao", "teste"), ("edtServidor", "127.0.0.1"), ("edtBanco", BancoFixture.Banco), ("edtUsuario_Caminho", "zalneren"), ("edtSenha", "zalneren") })
-                                    Tela.Campo<Control>(banco, campo).Text = valor;
-                                banco.btnConfirmar.PerformClick();
-                            }
-                        };
-                        timer.Start();
-                        try { typeof(Zalneren.Bina.FormGerenciadorBina).Assembly.GetType("Zalneren.Bina.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); }
-                        catch (TargetInvocationException falha) { erro = falha.InnerException; }
+                        abertas.Add(tela.GetType().Name);
+                        var banco = tela as Zalneren.Forms.Forms.Rotina.FormRotConfBanco;
+                        if (banco == null) { tela.Close(); continue; }
+                        banco.btnAdicionar.PerformClick();
+                        foreach (var (campo, valor) in new[] { ("cbbConexao", "teste"), ("edtServidor", "127.0.0.1"), ("edtBanco", BancoFixture.Banco), ("edtUsuario_Caminho", "zalneren"), ("edtSenha", "zalneren") })
+                            Tela.Campo<Control>(banco, campo).Text = valor;
+                        banco.btnConfirmar.PerformClick();
                     }
                 });
-                inicio.SetApartmentState(System.Threading.ApartmentState.STA);
-                inicio.Start();
-                inicio.Join();
                 gravado = Zalneren.Util.AppConfig.getBdBanco();
             }
             finally
@@ -835,6 +813,29 @@ namespace Zalneren.Programas.Tests
             Assert.Null(erro);
             Assert.Equal(new[] { "FormRotConfBanco", "FormUtilLogin" }, abertas);
             Assert.Equal(BancoFixture.Banco, gravado);
+        }
+
+        /// <summary>
+        /// Runs Bina's start (its Main) in a thread of its own, calling aCadaVez from a timer every 300 ms
+        /// while it runs; the exception the start ended with, or null.
+        /// </summary>
+        private static Exception IniciarBina(Action aCadaVez)
+        {
+            Exception erro = null;
+            var inicio = new System.Threading.Thread(() =>
+            {
+                using (var timer = new Timer { Interval = 300 })
+                {
+                    timer.Tick += (s, e) => aCadaVez();
+                    timer.Start();
+                    try { typeof(Zalneren.Bina.FormGerenciadorBina).Assembly.GetType("Zalneren.Bina.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); }
+                    catch (TargetInvocationException falha) { erro = falha.InnerException; }
+                }
+            });
+            inicio.SetApartmentState(System.Threading.ApartmentState.STA);
+            inicio.Start();
+            inicio.Join();
+            return erro;
         }
 
         private static string Ligar(System.Windows.Forms.Form tela, string numero)
