@@ -816,6 +816,52 @@ namespace Zalneren.Programas.Tests
         }
 
         /// <summary>
+        /// Bina's start with a wrong connection stored opens the login, which needs no session; its
+        /// Confirmar shows the database's error in the error window, which closed goes back to the login
+        /// (issue 188).
+        /// </summary>
+        [Fact]
+        public void Bina_com_conexao_errada_abre_o_login()
+        {
+            NHibernateSessionManager.Instance.CloseConection();
+            string arquivo = Zalneren.Util.AppConfig.getArquivoConfigSistema();
+            string configuracao = File.ReadAllText(arquivo);
+            // A start has no one logged in yet.
+            var usuario = Zalneren.Forms.GlobalUsuario.Usuario;
+            Zalneren.Forms.GlobalUsuario.Usuario = null;
+            var abertas = new List<string>();
+            Exception erro = null;
+            try
+            {
+                Zalneren.Util.AppConfig.setValorChave("/configuration/appSettings", "connection_string_native", Zalneren.Component.Infra.Util.Crypto._Encrypt(
+                    "Data Source=127.0.0.1;Initial Catalog=banco_inexistente;User Id=zalneren;Password=zalneren;Connect Timeout=60", true));
+                erro = IniciarBina(() =>
+                {
+                    // The window on top: the login's Confirmar clicked first, then each window closed.
+                    var tela = Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(f => f.Visible);
+                    if (tela == null) return;
+                    string nome = tela is Zalneren.Form.Form.Util.FormMessageException falha && falha.GetText.Contains("banco_inexistente") ? "erro do banco" : tela.GetType().Name;
+                    // A dialog closed shows until its loop takes the next message (this timer's).
+                    if (abertas.LastOrDefault() != nome)
+                        abertas.Add(nome);
+                    if (abertas.Count > 1) { tela.Close(); return; }
+                    var botao = ((Zalneren.Forms.Util.FormUtilLogin)tela).btnConfirmar;
+                    IntPtr x = XOpenDisplay(IntPtr.Zero);
+                    Clique(x, botao.PointToScreen(new System.Drawing.Point(botao.Width / 2, botao.Height / 2)));
+                    XCloseDisplay(x);
+                });
+            }
+            finally
+            {
+                File.WriteAllText(arquivo, configuracao);
+                NHibernateSessionManager.Instance.CloseConection();
+                Zalneren.Forms.GlobalUsuario.Usuario = usuario;
+            }
+            Assert.Null(erro);
+            Assert.Equal(new[] { "FormUtilLogin", "erro do banco", "FormUtilLogin" }, abertas);
+        }
+
+        /// <summary>
         /// Runs Bina's start (its Main) in a thread of its own, calling aCadaVez from a timer every 300 ms
         /// while it runs; the exception the start ended with, or null.
         /// </summary>
