@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -772,7 +773,7 @@ namespace DevExpress.XtraEditors
             textBox.TextChanged += (s, e) => { if (!updatingText) OnTextBoxChanged(); };
             textBox.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
             textBox.KeyDown += (s, e) => OnKeyDown(e);
-            textBox.KeyPress += (s, e) => { OnKeyPress(e); if (!e.Handled && ForaDoNumero(e.KeyChar)) e.Handled = true; };
+            textBox.KeyPress += (s, e) => { OnKeyPress(e); if (!e.Handled && ForaDoNumero(e.KeyChar)) e.Handled = true; CompletaLiteral(e); };
             textBox.KeyUp += (s, e) => OnKeyUp(e);
             textBox.Enter += (s, e) => { if (Properties.EditFormat.FormatType == FormatType.None) return; SetTextBoxText(EditText); };
             textBox.Leave += (s, e) => UpdateDisplay();
@@ -826,6 +827,32 @@ namespace DevExpress.XtraEditors
             if (Properties.Mask.MaskType != DevExpress.XtraEditors.Mask.MaskType.Numeric || char.IsControl(c) || char.IsDigit(c) || c == '-') return false;
             var numeros = CultureInfo.CurrentCulture.NumberFormat;
             return !(numeros.NumberDecimalSeparator + numeros.NumberGroupSeparator + numeros.NegativeSign).Contains(c);
+        }
+
+        /// <summary>
+        /// A RegEx mask completes its literals as the suite's does: a character that, typed where it is, leaves a text that can
+        /// no longer grow into a match of the expression, but can once a literal of the expression comes before it (a plate's
+        /// dash after its letters), brings that literal in. Read are expressions of characters, escapes and classes with their
+        /// quantifiers; one with groups or alternatives takes the text as typed.
+        /// </summary>
+        void CompletaLiteral(KeyPressEventArgs e)
+        {
+            string mascara = Properties.Mask.EditMask;
+            if (e.Handled || char.IsControl(e.KeyChar) || Properties.Mask.MaskType != DevExpress.XtraEditors.Mask.MaskType.RegEx || mascara.IndexOfAny(new[] { '(', '|' }) >= 0) return;
+            var partes = Regex.Matches(mascara, @"(\\.|\[[^\]]*\]|[^\\\[])(\{\d+(?:,\d*)?\}|[?*+])?").Cast<Match>().Select(m => new { x = m.Groups[1].Value, q = m.Groups[2].Value }).ToList();
+            // The start of any match: each part whole and then the rest, or the part begun and the text ended.
+            string inicio = partes.AsEnumerable().Reverse().Aggregate("$", (resto, p) => "(?:" + p.x + p.q + resto + "|" + p.x + "{0," +
+                (p.q == "" || p.q == "?" ? "1" : p.q.StartsWith("{") && !p.q.EndsWith(",}") ? p.q.Trim('{', '}').Split(',').Last() : "") + "}$)");
+            Func<string, bool> comeca = t => Regex.IsMatch(t, "^" + inicio);
+            string antes = textBox.Text.Substring(0, textBox.SelectionStart), depois = textBox.Text.Substring(textBox.SelectionStart + textBox.SelectionLength);
+            char c = textBox.CharacterCasing == CharacterCasing.Upper ? char.ToUpper(e.KeyChar) : textBox.CharacterCasing == CharacterCasing.Lower ? char.ToLower(e.KeyChar) : e.KeyChar;
+            if (comeca(antes + c + depois) || antes.Length + depois.Length + 2 > textBox.MaxLength) return;
+            char literal = partes.Where(p => p.x.Length == 1 && ".^$".IndexOf(p.x[0]) < 0 || p.x.Length == 2 && p.x[0] == '\\' && !char.IsLetterOrDigit(p.x[1]))
+                .Select(p => p.x.Last()).FirstOrDefault(l => comeca(antes + l + c + depois));
+            if (literal == '\0') return;
+            textBox.Text = antes + literal + c + depois;
+            textBox.SelectionStart = antes.Length + 2;
+            e.Handled = true;
         }
 
         protected internal override void OnPropertiesChanged()
