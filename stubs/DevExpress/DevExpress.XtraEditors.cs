@@ -1327,8 +1327,8 @@ namespace DevExpress.XtraEditors
             }
         }
         protected internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); if (textBox != null && !textBox.Focused) UpdateDisplay(); }
-        /// <summary>Text set in code picks the row that shows it; a text that no row shows stays the value.</summary>
-        public override string Text { get { return base.Text; } set { EditValue = Properties.GetKeyValueByDisplayValue(value) ?? value; } }
+        /// <summary>Text set in code is parsed as typed text is (the row that shows it, else the first whose text starts with it); a text that no row takes stays the value.</summary>
+        public override string Text { get { return base.Text; } set { EditValue = Properties.ParseEditText(value) ?? value; } }
 
         /// <summary>Text typed while the popup is open narrows its rows.</summary>
         protected override void OnTextBoxChanged() { base.OnTextBoxChanged(); if (IsPopupOpen) FillPopup(); }

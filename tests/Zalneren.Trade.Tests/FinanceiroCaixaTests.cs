@@ -349,6 +349,70 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// The condition picked in Condição's search (its F5 button), whose handle the screen sets as the lookup's text, and
+        /// a total typed and left list the condition's instalments (the handle was kept as the value, which the instalments cast).
+        /// </summary>
+        [Fact]
+        public void CondicaoDaPesquisaDaAsParcelas()
+        {
+            var em = new EntityManagerBLL();
+            var condicao = new Condicoes { Descricao = "30/60 PESQUISA", ParcCentavo = 1 };
+            em.InsertAutoTransaction(condicao);
+            foreach (short dias in new short[] { 30, 60 })
+                em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = dias });
+            em.Clear();
+            using (var tela = new FormManFinanceiroInc { Operation = OperationForm.Insert })
+            using (var timer = new Timer { Interval = 200 })
+            {
+                RotinasTests.Abrir(tela);
+                Focar(tela, "lkpCondicao");
+                var lookup = Tela.Campo<LookUpEdit>(tela, "lkpCondicao");
+                PesquisaDoRegistroTests.DaPesquisaDoBotao(lookup, 1, (FormPesCondicoes pesquisa) =>
+                    pesquisa.UserClosing = (pesquisa.gridViewPes.FocusedRowHandle = pesquisa.gridViewPes.LocateByValue("handle", condicao.Handle)) >= 0);
+                // Leaving the total opens the movement screen, closed here, its question answered yes.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var janela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible && f.Tag == null).ToList())
+                    {
+                        janela.Tag = "vista";
+                        janela.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                Focar(tela, "edtTotal").Text = "500";
+                Focar(tela, "edtDocumento");
+                var parcelas = Tela.Campo<GridView>(tela, "grdvwTempParcelas");
+                Assert.Equal(new[] { 250m, 250m }, Enumerable.Range(0, parcelas.RowCount).Select(i => (decimal)parcelas.GetRowCellValue(i, "Valor_da_Parcela")));
+            }
+        }
+
+        /// <summary>
+        /// A person whose account of the "Outros" kind is set (PESSOAS_LG_PLANOCTAS) typed in Pessoa and left opens the
+        /// person's account search, whose pick fills Conta.
+        /// </summary>
+        [Fact]
+        public void PessoaComContaOutrosAbreAPesquisaDaConta()
+        {
+            var em = new EntityManagerBLL();
+            var plano = new LgPlanos { CDsPlano = "PLANO OUTROS", CTipoPlano = "CONTÁBIL" };
+            em.InsertAutoTransaction(plano);
+            var conta = new LgPlanoctas { PlnHandle = plano, NReduzido = 130, CDsConta = "OUTROS CREDITOS", CTpConta = "A" };
+            var pessoa = new Pessoas { Codigo = 22, Nome = "CAIO OUTROS", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(conta);
+            em.InsertAutoTransaction(pessoa);
+            em.InsertAutoTransaction(new PessoasLgPlanoctas { PesHandle = pessoa, LgPctaHandle = conta, Tipo = "Outros" });
+            em.Clear();
+            using (var tela = new FormManFinanceiroInc { Operation = OperationForm.Insert })
+            {
+                RotinasTests.Abrir(tela);
+                Focar(tela, "lkpPessoa").Text = "22";
+                bool aberta = PesquisaDoRegistroTests.DaPesquisaAberta(() => Focar(tela, "edtDocumento"), (FormPesLgPessoasPlanoCtas pesquisa) =>
+                    pesquisa.UserClosing = (pesquisa.gridViewPes.FocusedRowHandle = pesquisa.gridViewPes.LocateByValue("handle_conta", conta.Handle)) >= 0);
+                Assert.Equal((true, conta.Handle.ToString()), (aberta, Tela.Campo<Control>(tela, "lkpPesConta").Text));
+            }
+        }
+
+        /// <summary>
         /// A click on Documento leaves Valor Total, whose Leave opens the entry line dialog under that click; the dialog closed by
         /// its Sair, a click on Nota nº and keys typed on the X keyboard go there, not to Documento.
         /// </summary>

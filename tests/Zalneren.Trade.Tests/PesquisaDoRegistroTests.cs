@@ -39,7 +39,7 @@ namespace Zalneren.Trade.Tests
         /// What ler reads from the search of type T that abrir opens as a dialog (filtered, read and
         /// closed); the default when none opened.
         /// </summary>
-        private static R DaPesquisaAberta<T, R>(Action abrir, Func<T, R> ler) where T : FormPes
+        internal static R DaPesquisaAberta<T, R>(Action abrir, Func<T, R> ler) where T : FormPes
         {
             R lido = default(R);
             using (var timer = new Timer { Interval = 200 })
@@ -60,7 +60,7 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>What ler reads from the search of type T that a caller's editor button opens.</summary>
-        private static R DaPesquisaDoBotao<T, R>(ButtonEdit editor, int botao, Func<T, R> ler) where T : FormPes =>
+        internal static R DaPesquisaDoBotao<T, R>(ButtonEdit editor, int botao, Func<T, R> ler) where T : FormPes =>
             DaPesquisaAberta(() => editor.PerformClick(editor.Properties.Buttons[botao]), ler);
 
         /// <summary>The cities search's Bairros on a city lists that city's neighbourhoods only.</summary>

@@ -60,12 +60,12 @@ namespace Zalneren.Forms.Forms.Manutencao
                     //Sugerir a conta da pessoa
                     PessoasLgPlanoctas pessoaPlanoCtas = null;
                     pessoaPlanoCtas = new PessoasBLL().getContaDaPessoaPorTipo(pessoa, "Outros");
-                    // When the person has an "Outros" account, the account lookup's Close button
+                    // When the person has an "Outros" account, the account lookup's search button
                     // handler is invoked instead of filling the account here; otherwise the
                     // account is looked up as CLIENTE for "Receber" and FORNECEDOR for anything
                     // else.
                     if (pessoaPlanoCtas != null && pessoaPlanoCtas.LgPctaHandle != null)
-                        lkpPesConta_ButtonClick(sender, new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Close)));
+                        lkpPesConta_ButtonClick(sender, new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Plus)));
                     else
                     {
                         PessoasLgPlanoctas pplanoCtas = null;
