@@ -1,7 +1,5 @@
 using System;
-using System.Threading;
 using System.Windows.Forms;
-using Zalneren.Forms.Controls;
 using Zalneren.Forms.Forms.Rotina;
 using Zalneren.Forms.Util;
 using Zalneren.Util;
@@ -13,8 +11,8 @@ namespace Zalneren.Bina
         [STAThread]
         static void Main()
         {
-            // Unhandled UI-thread exceptions go to CustomExceptionHandler and do not end the process.
-            Application.ThreadException += new CustomExceptionHandler().OnThreadException;
+            // Unhandled UI-thread exceptions go to Trade's CustomExceptionHandler and do not end the process.
+            Application.ThreadException += new Forms.Program.CustomExceptionHandler().OnThreadException;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
@@ -34,31 +32,6 @@ namespace Zalneren.Bina
                 GlobalConfig.ConfigLicenca = new BLL.LicencaBLL().getLicenca();
                 Forms.Program.editarCaixaAlta = new BLL.ParametrosBLL().getValorParametro("SISTEMA", "EDITAR_CAIXA_ALTA").ToUpper();
                 Application.Run(new FormGerenciadorBina());
-            }
-        }
-
-        internal class CustomExceptionHandler
-        {
-            public void OnThreadException(object sender, ThreadExceptionEventArgs t)
-            {
-                DialogResult result = DialogResult.Cancel;
-                try
-                {
-                    result = ControlMessage.ShowMessageException(t.Exception);
-                }
-                catch
-                {
-                    try
-                    {
-                        ControlMessage.ShowMessageError("Erro Fatal.\nA aplicação será finalizada.");
-                    }
-                    finally
-                    {
-                        Application.Exit();
-                    }
-                }
-                if (result == DialogResult.Abort)
-                    Application.Exit();
             }
         }
     }

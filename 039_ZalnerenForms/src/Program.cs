@@ -255,7 +255,7 @@ namespace Zalneren.Forms
             Application.Run(criarForm());
         }
 
-        internal class CustomExceptionHandler
+        public class CustomExceptionHandler
         {
             public void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs t)
             {

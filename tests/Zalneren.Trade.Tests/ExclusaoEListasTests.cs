@@ -68,7 +68,7 @@ namespace Zalneren.Trade.Tests
         private static string JanelaDeErro(Exception erro)
         {
             string texto = null;
-            var tratador = Activator.CreateInstance(typeof(Zalneren.Forms.Program).GetNestedType("CustomExceptionHandler", BindingFlags.NonPublic), true);
+            var tratador = new Zalneren.Forms.Program.CustomExceptionHandler();
             using (var timer = new Timer { Interval = 200 })
             {
                 // The exception window read and closed (a message box, if the handler itself failed, too).
