@@ -536,6 +536,76 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// A saved note of two lines of a lot item (an order's, as the orders search's Faturar makes
+        /// it) reopened on the notes screen with Alterar: each line's item screen, opened after the
+        /// other's was left with Sair (whose closing clears the program's session), shows its lot.
+        /// </summary>
+        [Fact]
+        public void NotaReabertaMostraOLoteDeCadaLinha()
+        {
+            Tela.Garantir();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            var em = new EntityManagerBLL();
+            NFeEnvioTests.FilialComNFCe(9651);
+            var filial = em.Load<SigFiliais>(9651);
+            NFeEnvioTests.TributacaoGeral(em);
+            var plano = new LgPlanos { CDsPlano = "PLANO" };
+            em.InsertAutoTransaction(plano);
+            Zalneren.Forms.Util.GlobalConfig.setAtualizarGlobalConfig(new Config { ArredondaQtd = 0.001m, ArredondaVlr = 0.01m, FilHandle = filial, PlnHandle = plano.Handle, PlnHandleFin = plano.Handle });
+            Zalneren.Forms.Program.editarCaixaAlta = "NÃO";
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (54, 'Venda Lote'), (154, 'Pedido Lote')");
+            var serie = new Series { Codigo = "4" };
+            em.InsertAutoTransaction(serie);
+            var tipoNota = new Tiponota { Descricao = "VENDA LOTE", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(54), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie };
+            em.InsertAutoTransaction(tipoNota);
+            var tipoPedido = new Tipopedido { Descricao = "VENDA", TnoHandle = tipoNota, Modelo = em.Load<Modelos>(154) };
+            em.InsertAutoTransaction(tipoPedido);
+            var cliente = new Pessoas { Codigo = 12, Nome = "CLIENTE LOTE", Tipo = "J", CgcCpf = "98.765.432/0001-98", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(cliente);
+            var grupo = new Grupos1 { Nome = "VACINAS", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var item = new Itens { Codigo = "401", Descricao = "VACINA", Gr1Handle = grupo, ClasFiscal = "30023000", ComposicaoBarra = "NÃO", Lote = true };
+            em.InsertAutoTransaction(item);
+            var lotes = new[] { "L-A", "L-B" }.Select(l => new LoteEstoque { IteHandle = item.Handle, Lote = l }).ToList();
+            var pedido = new GPedidos { FilHandle = filial, PesHandle = cliente, TpedHandle = tipoPedido, Modelo = em.Load<Modelos>(154), Data = DateTime.Today, FSituacao = "Pendente", Financeiro = "L",
+                TotalItens = 20m, Total = 20m, CliNome = cliente.Nome, CliCgcCpf = cliente.CgcCpf, CliEstado = "SP" };
+            em.InsertAutoTransaction(pedido);
+            foreach (var lote in lotes)
+            {
+                em.InsertAutoTransaction(lote);
+                em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, FilHandle = filial.Handle, IteHandle = item, LteHandle = lote, ItemDescricao = item.Descricao, ItemQuant = 1m, ItemValor = 10m,
+                    ItemSubtotal = 10m, ItemTotal = 10m, FSaldo = 1m });
+            }
+            int nota = PedidoBLL.GerarFaturamento(pedido.Handle, tipoNota.Handle, 0, 0, DateTime.Today, DateTime.Today, 0, "caixa", 0).Single().HANDLE_NOTAS;
+            em.Clear();
+
+            // Each item screen's lot is read and the screen left with its Sair.
+            var vistos = new List<string>();
+            using (var dirigir = new Timer { Interval = 300 })
+            using (var tela = new FormManNotas { KeyValue = nota, _modeloTelaNota = "55", Operation = OperationForm.Update })
+            {
+                dirigir.Tick += (s, e) =>
+                {
+                    var linha = Application.OpenForms.OfType<FormManNotasItem>().FirstOrDefault(f => f.Visible && f.Tag == null);
+                    if (linha == null) return;
+                    linha.Tag = "feito";
+                    vistos.Add(Tela.Campo<Control>(linha, "lkpLoteEstoque").Text);
+                    typeof(FormMan).GetMethod("btnFechar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(linha, new object[] { linha, EventArgs.Empty });
+                };
+                dirigir.Start();
+                tela.Show();
+                Application.DoEvents();
+                foreach (var linha in new[] { 0, 1 })
+                {
+                    tela.grdvwItens.FocusedRowHandle = linha;
+                    Tela.Chamar(tela, "btnAlterarItemNota_Click", tela, EventArgs.Empty);
+                }
+            }
+            Assert.Equal(lotes.Select(l => l.Handle_Lote), vistos);
+        }
+
+        /// <summary>
         /// A note of 7 items printed in a format of 10 lines holding 5 (NotasBLL.ExecutarImpressaoNotaFormato,
         /// as the notes search's Impressão Formato writes its file): two pages of 10 lines, each with the
         /// header and the next items, the total marked final on the last page only.
