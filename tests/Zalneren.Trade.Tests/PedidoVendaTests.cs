@@ -122,9 +122,9 @@ namespace Zalneren.Trade.Tests
         /// screens it opens take the items given (code, quantity) and the next one is left; the order
         /// is then confirmed. Cancelar of the focused row confirms the whole order's cancellation
         /// with the reason "Desistência do cliente".
-        /// The messages shown are answered Yes and returned.
+        /// The messages shown are answered Yes and returned; an item screen left is first handed to lido.
         /// </summary>
-        private static List<string> Dirigir(string acao, (string, decimal)[] itens, Action<FormManPedido> preencher)
+        private static List<string> Dirigir(string acao, (string, decimal)[] itens, Action<FormManPedido> preencher, Action<FormManPedidoItem> lido = null)
         {
             var mensagens = new List<string>();
             Exception erro = null;
@@ -158,6 +158,7 @@ namespace Zalneren.Trade.Tests
                             {
                                 if (item >= itens.Length)
                                 {
+                                    lido?.Invoke(telaItem);
                                     telaItem.Close();
                                     return;
                                 }
@@ -398,6 +399,50 @@ namespace Zalneren.Trade.Tests
                     (cancelado.FSituacao, cancelado.CancMotivo, cancelado.CancData, cancelado.CancUsuario));
                 var item = em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().Single();
                 Assert.Equal((1m, 0m, "Desistência do cliente"), (item.QtdCancelada, item.FSaldo, item.CancMotivo));
+            }
+            finally
+            {
+                new PedidoBLL().ExcluirPedido(pedido.Handle, "maria");
+            }
+        }
+
+        /// <summary>
+        /// A saved order of two lines with their lots, reopened from the search: each line's item screen
+        /// opened after the other (the first one's close clears the session) shows its lot (issue 194).
+        /// </summary>
+        [Fact]
+        public void ItensComLoteAbertosUmAposOutro()
+        {
+            var em = new EntityManagerBLL();
+            var unidade = new Unidades { Sigla = "UN", Descricao = "Unidade" };
+            em.InsertAutoTransaction(unidade);
+            var arruela = new Itens { Codigo = "303", Descricao = "ARRUELA", Gr1Handle = parafuso.Gr1Handle, Gr2Handle = parafuso.Gr2Handle, UniHandle = unidade, Lote = true };
+            em.InsertAutoTransaction(arruela);
+            var pedido = new GPedidos { FilHandle = GlobalConfig.Config.FilHandle, PesHandle = cliente, VenHandle = vendedor, TpedHandle = tipoPedido, CndHandle = condicao, TabHandle = tipoPedido.TabHandle,
+                Preco = "1", Frete = "CIF", Modelo = tipoPedido.Modelo, Data = DateTime.Today, Validade = DateTime.Today, FSituacao = "Pendente", TotalItens = 2m, Total = 2m };
+            em.InsertAutoTransaction(pedido);
+            em.InsertAutoTransaction(new GPedidoVendedor { GpeHandle = pedido, VenHandle = vendedor, Participacao = 100 });
+            var lotes = new[] { "L1", "L2" }.Select(nome =>
+            {
+                var lote = new LoteEstoque { IteHandle = arruela.Handle, Lote = nome, Data = DateTime.Today };
+                em.InsertAutoTransaction(lote);
+                em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, FilHandle = pedido.FilHandle.Handle, IteHandle = arruela, LteHandle = lote, ItemDescricao = "ARRUELA",
+                    ItemQuant = 1, ItemValor = 1m, ItemSubtotal = 1m, ItemTotal = 1m, FSaldo = 1 });
+                return lote.Handle_Lote;
+            }).ToList();
+            em.Clear();
+            var naTela = new List<string>();
+            try
+            {
+                Dirigir("Alterar", new (string, decimal)[0], tela =>
+                {
+                    foreach (var linha in new[] { 0, 1 })
+                    {
+                        Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwItens").FocusedRowHandle = linha;
+                        Tela.Chamar(tela, "btnAlterarItemPedido_Click", tela, EventArgs.Empty);
+                    }
+                }, telaItem => naTela.Add(Tela.Campo<Control>(telaItem, "lkpLote").Text));
+                Assert.Equal(lotes, naTela);
             }
             finally
             {
