@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Collections;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -366,14 +367,15 @@ namespace DevExpress.XtraEditors.Repository
         }
         /// <summary>A lookup is edited by the text it shows (its DisplayMember), not by its key.</summary>
         public override string GetEditText(object value) { return value == null || value == DBNull.Value ? "" : GetDisplayText(value); }
-        /// <summary>Typed text takes the row that shows it, else, but in the OnlyInPopup mode, the first row whose text starts with it.</summary>
+        /// <summary>Typed text takes the row that shows it, else, but in the OnlyInPopup mode, the first row whose text starts with it,
+        /// one where no letter or digit follows it ("11 | 30 DIAS" for 11) before one where it runs on ("111 | A VISTA").</summary>
         public override object ParseEditText(string text)
         {
             if (string.IsNullOrEmpty(text)) return null;
             var key = GetKeyValueByDisplayValue(text);
             if (key != null || SearchMode == SearchMode.OnlyInPopup || List == null) return key;
-            foreach (var row in List) if (ComecaCom(row, text)) return string.IsNullOrEmpty(ValueMember) ? row : DevExpress.Data.DataHelper.GetValue(row, ValueMember);
-            return null;
+            var row = List.Cast<object>().Where(r => ComecaCom(r, text)).OrderBy(r => Convert.ToString(RowDisplay(r)).Skip(text.Length).Take(1).Any(char.IsLetterOrDigit)).FirstOrDefault();
+            return row == null ? null : string.IsNullOrEmpty(ValueMember) ? row : DevExpress.Data.DataHelper.GetValue(row, ValueMember);
         }
         internal bool ComecaCom(object row, string text) { return Convert.ToString(RowDisplay(row)).StartsWith(text, CaseSensitiveSearch ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase); }
     }

@@ -361,6 +361,30 @@ namespace Zalneren.Trade.Tests
             foreach (short dias in new short[] { 30, 60 })
                 em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = dias });
             em.Clear();
+            Assert.Equal(new[] { 250m, 250m }, ParcelasDaPesquisa(condicao));
+        }
+
+        /// <summary>
+        /// Condition 9 picked in the search, with 99 (whose text also starts with "9") read first, gives 9's instalments.
+        /// </summary>
+        [Fact]
+        public void CondicaoDaPesquisaNaoTomaOutraDeMesmoInicio()
+        {
+            var em = new EntityManagerBLL();
+            var avista = new Condicoes { Handle = 99, Descricao = "A VISTA 99", ParcCentavo = 1 };
+            var condicao = new Condicoes { Handle = 9, Descricao = "30/60 NOVE", ParcCentavo = 1 };
+            em.InsertAutoTransaction(avista);
+            em.InsertAutoTransaction(condicao);
+            em.InsertAutoTransaction(new CondicoesParc { CndHandle = avista, MesDia = "D", Dia = 0 });
+            foreach (short dias in new short[] { 30, 60 })
+                em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = dias });
+            em.Clear();
+            Assert.Equal(new[] { 250m, 250m }, ParcelasDaPesquisa(condicao));
+        }
+
+        /// <summary>The instalments of 500 listed once the condition is picked in Condição's search (its F5 button).</summary>
+        private static decimal[] ParcelasDaPesquisa(Condicoes condicao)
+        {
             using (var tela = new FormManFinanceiroInc { Operation = OperationForm.Insert })
             using (var timer = new Timer { Interval = 200 })
             {
@@ -382,7 +406,7 @@ namespace Zalneren.Trade.Tests
                 Focar(tela, "edtTotal").Text = "500";
                 Focar(tela, "edtDocumento");
                 var parcelas = Tela.Campo<GridView>(tela, "grdvwTempParcelas");
-                Assert.Equal(new[] { 250m, 250m }, Enumerable.Range(0, parcelas.RowCount).Select(i => (decimal)parcelas.GetRowCellValue(i, "Valor_da_Parcela")));
+                return Enumerable.Range(0, parcelas.RowCount).Select(i => (decimal)parcelas.GetRowCellValue(i, "Valor_da_Parcela")).ToArray();
             }
         }
 
