@@ -17,5 +17,6 @@ namespace Zalneren.Entity
         public virtual bool Bloqueado { get; set; }
         public virtual string Fantasia { get; set; }
         public virtual int Codigo { get; set; }
+        public virtual bool Motorista { get; set; }
     }
 }

@@ -36,5 +36,24 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal("SOUZA AREIA", Tela.Campo<TextEdit>(tela, "edtFantasia").Text);
             }
         }
+
+        /// <summary>A driver's code typed on Motorista and left (issue 192) sets the driver on the weighing.</summary>
+        [Fact]
+        public void MotoristaDigitadoPeloCodigoVaiParaAPesagem()
+        {
+            var motorista = new Pessoas { Codigo = 602, Nome = "JOAO CARRETEIRO", Tipo = "F", Ativo = true, Motorista = true };
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(motorista);
+            em.InsertAutoTransaction(new Veiculos { Placa = "DEF-5678", Descricao = "CARRETA", Ativo = true });
+
+            using (var tela = new FormManBalanca())
+            {
+                RotinasTests.Abrir(tela);
+                Focar(tela, "lkpPlacaVeiculo").Text = "DEF-5678";
+                Focar(tela, "lkpMotorista").Text = "602";
+                Focar(tela, "lkpTipoNota");
+                Assert.Equal(motorista.Handle, ((Balanca)Tela.Campo<BindingSource>(tela, "bsBalanca").DataSource).HandleMotorista.Handle);
+            }
+        }
     }
 }
