@@ -935,6 +935,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void bsTempMovtos_PositionChanged(object sender, EventArgs e)
         {
+            // Mono raises this while a list is bound, before it has a current row.
+            if (bsTempMovtos.Position < 0 && bsTempMovtos.Count > 0) return;
+
             atualizarLayoutMovimento();
         }
 

@@ -1123,6 +1123,9 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void bsTempMovtos_PositionChanged(object sender, EventArgs e)
         {
+            // Mono raises this while a list is bound, before it has a current row.
+            if (bsTempMovtos.Position < 0 && bsTempMovtos.Count > 0) return;
+
             IList<TempFinanceiroMovtoRateio> listTempRateios = null;
 
             if (bsTempMovtos.Current is TempFinanceiroMovto && (bsTempMovtos.Current as TempFinanceiroMovto).Handle != 0)
