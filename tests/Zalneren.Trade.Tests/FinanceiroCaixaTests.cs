@@ -485,4 +485,93 @@ namespace Zalneren.Trade.Tests
             }
         }
     }
+
+    /// <summary>
+    /// The simplified finance screens (parameter SISTEMA / UTILIZA_TELA_SIMPLIFICADA_FINANCEIRO): a financial account typed
+    /// in Conta Fin and left sets the movement's account and its mirror accounting account; a saved document opened by
+    /// the finance search's Alterar shows its movement.
+    /// </summary>
+    public class FinanceiroSimplificadoTests : IClassFixture<BancoPesquisaFixture>
+    {
+        public FinanceiroSimplificadoTests() { PessoaDaPesquisaTests.Entrar(); }
+
+        [Fact]
+        public void ContaFinDeixadaDaAoMovimentoAsContas()
+        {
+            var em = new EntityManagerBLL();
+            var financeiro = new LgPlanos { CDsPlano = "PLANO FIN", CTipoPlano = "FINANCEIRO" };
+            var contabil = new LgPlanos { CDsPlano = "PLANO CTB", CTipoPlano = "CONTÁBIL" };
+            var receitas = new LgPlanoctas { PlnHandle = financeiro, NReduzido = 401, CDsConta = "RECEITAS", CTpConta = "A" };
+            var vendas = new LgPlanoctas { PlnHandle = contabil, NReduzido = 501, CDsConta = "VENDAS", CTpConta = "A" };
+            foreach (object registro in new object[] { financeiro, contabil, receitas, vendas, new LgPlanoctasComp { CtaHandle = receitas, CtaCtbHandle = vendas } })
+                em.InsertAutoTransaction(registro);
+            GlobalConfig.Config.PlnHandleFin = financeiro.Handle;
+            using (var tela = new FormManFinanceiroIncSimplificada { Operation = OperationForm.Insert })
+            {
+                RotinasTests.Abrir(tela);
+                InclusaoChequeTests.Focar(tela, "lkpContaFin").Text = "401";
+                InclusaoChequeTests.Focar(tela, "edtDocumento");
+                var movimento = (TempFinanceiroMovto)Tela.Campo<BindingSource>(tela, "bsTempMovtos").DataSource;
+                Assert.Equal((receitas.Handle, vendas.Handle), (movimento.LgPctaHandleFin.Handle, movimento.LgPctaHandle.Handle));
+            }
+        }
+
+        [Fact]
+        public void DocumentoAbertoPeloAlterarMostraSeuMovimento()
+        {
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new Parametros { Modulo = "SISTEMA", Descricao = "UTILIZA_TELA_SIMPLIFICADA_FINANCEIRO", Valor = "SIM" });
+            var servicos = new LgPlanoctas { NReduzido = 402, CDsConta = "SERVICOS", CTpConta = "A" };
+            var cliente = new Pessoas { Nome = "PADARIA SIMPLES", Ativo = true, Indcli = true };
+            var tipo = new TipoDocumento { Descricao = "DUPLICATA" };
+            var banco = new Bancos { Nome = "CAIXA" };
+            var portador = new Portadores { Nome = "CARTEIRA" };
+            var historico = new Historicos { NcdHistorico = 12, CdescHistorico = "RECEBIMENTO", Lativo = true };
+            var condicao = new Condicoes { Descricao = "A VISTA", ParcCentavo = 1 };
+            foreach (object registro in new object[] { servicos, cliente, tipo, banco, portador, historico, condicao, new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = 0 } })
+                em.InsertAutoTransaction(registro);
+            var hoje = DateTime.Today;
+            var temp = new TempFinanceiro { Handle = new HandleBLL().GeraHandle("TempFINANCEIRO", 1), Origem = "Financeiro", Conta = "Receber", PesHandle = cliente, FilHandle = GlobalConfig.Config.FilHandle,
+                TpDocHandle = tipo, BanHandle = banco, PorHandle = portador, HisHandle = historico, CndHandle = condicao, Documento = "NF 88", Total = 80m, Data = hoje, DataEmissao = hoje, DataLanc = hoje };
+            em.InsertAutoTransaction(temp);
+            em.InsertAutoTransaction(new TempFinanceiroMovto { Handle = new HandleBLL().GeraHandle("TempFINANCEIRO_MOVTO", 1), FinHandle = temp, PesHandle = cliente, LgPctaHandleFin = servicos,
+                LgPctaHandle = servicos, Sequencia = 1, Tipo = "Documento", Partida = "Dobrada", Origem = "Financeiro", Data = hoje, Valor = 80m });
+            Assert.True(FinanceiroBLL.setSalvarListaParcelas(temp, p_Gera_ParcelasBLL.ConverterParcela(
+                p_Gera_ParcelasBLL.getParcelasCompetencia(condicao.Handle, 80m, hoje, string.Empty, 0, "Data Base")), null));
+            FinanceiroBLL.GerarFinanceiro(temp.Handle, "maria", true, false);
+            em.Clear();
+            var documento = em.Consultar<Recpag>(r => r.PesHandle.Handle == cliente.Handle).Single();
+
+            (int, string) mostrado = (0, null);
+            using (var pesquisa = new FormPesFinanceiro())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The search's filter dialog is accepted as it is; the change screen is read and closed, its question answered yes.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && f.Tag == null).ToList())
+                    {
+                        tela.Tag = "vista";
+                        if (tela is FormFiltroPesquisaFinanceiro filtro)
+                            filtro.BeginInvoke(new Action(() => typeof(FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(filtro, new object[] { filtro, EventArgs.Empty })));
+                        else if (tela is FormManFinanceiroAltSimplificada alteracao)
+                            alteracao.BeginInvoke(new Action(() =>
+                            {
+                                mostrado = (Tela.Campo<BindingSource>(alteracao, "bsTempMovtos").Count, Tela.Campo<Control>(alteracao, "lkpContaFin").Text);
+                                alteracao.Close();
+                            }));
+                        else
+                            tela.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                pesquisa.gridViewPes.FocusedRowHandle = pesquisa.gridViewPes.LocateByValue("handle", documento.Handle);
+                typeof(Zalneren.Forms.Pesquisa.FormPesAbas).GetMethod("Alterar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, null);
+            }
+            Assert.Equal((1, "402 | SERVICOS"), mostrado);
+        }
+    }
 }
