@@ -517,22 +517,23 @@ namespace Zalneren.Trade.Tests
         }
 
         [Fact]
-        public void DocumentoAbertoPeloAlterarMostraSeuMovimento()
+        public void DocumentoAbertoPeloAlterarMostraSeuMovimentoEGravaOValor()
         {
             var em = new EntityManagerBLL();
             em.InsertAutoTransaction(new Parametros { Modulo = "SISTEMA", Descricao = "UTILIZA_TELA_SIMPLIFICADA_FINANCEIRO", Valor = "SIM" });
             var servicos = new LgPlanoctas { NReduzido = 402, CDsConta = "SERVICOS", CTpConta = "A" };
+            var clientes = new LgPlanoctas { NReduzido = 403, CDsConta = "CLIENTES", CTpConta = "A" };
             var cliente = new Pessoas { Nome = "PADARIA SIMPLES", Ativo = true, Indcli = true };
             var tipo = new TipoDocumento { Descricao = "DUPLICATA" };
             var banco = new Bancos { Nome = "CAIXA" };
             var portador = new Portadores { Nome = "CARTEIRA" };
             var historico = new Historicos { NcdHistorico = 12, CdescHistorico = "RECEBIMENTO", Lativo = true };
             var condicao = new Condicoes { Descricao = "A VISTA", ParcCentavo = 1 };
-            foreach (object registro in new object[] { servicos, cliente, tipo, banco, portador, historico, condicao, new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = 0 } })
+            foreach (object registro in new object[] { servicos, clientes, cliente, tipo, banco, portador, historico, condicao, new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = 0 } })
                 em.InsertAutoTransaction(registro);
             var hoje = DateTime.Today;
-            var temp = new TempFinanceiro { Handle = new HandleBLL().GeraHandle("TempFINANCEIRO", 1), Origem = "Financeiro", Conta = "Receber", PesHandle = cliente, FilHandle = GlobalConfig.Config.FilHandle,
-                TpDocHandle = tipo, BanHandle = banco, PorHandle = portador, HisHandle = historico, CndHandle = condicao, Documento = "NF 88", Total = 80m, Data = hoje, DataEmissao = hoje, DataLanc = hoje };
+            var temp = new TempFinanceiro { Handle = new HandleBLL().GeraHandle("TempFINANCEIRO", 1), Origem = "Financeiro", Conta = "Receber", PesHandle = cliente, LgPctaHandlePessoa = clientes, FilHandle = GlobalConfig.Config.FilHandle,
+                TpDocHandle = tipo, BanHandle = banco, PorHandle = portador, HisHandle = historico, HisComplemento = "NF 88", CndHandle = condicao, Documento = "NF 88", Total = 80m, Data = hoje, DataEmissao = hoje, DataLanc = hoje };
             em.InsertAutoTransaction(temp);
             em.InsertAutoTransaction(new TempFinanceiroMovto { Handle = new HandleBLL().GeraHandle("TempFINANCEIRO_MOVTO", 1), FinHandle = temp, PesHandle = cliente, LgPctaHandleFin = servicos,
                 LgPctaHandle = servicos, Sequencia = 1, Tipo = "Documento", Partida = "Dobrada", Origem = "Financeiro", Data = hoje, Valor = 80m });
@@ -546,7 +547,7 @@ namespace Zalneren.Trade.Tests
             using (var pesquisa = new FormPesFinanceiro())
             using (var timer = new Timer { Interval = 200 })
             {
-                // The search's filter dialog is accepted as it is; the change screen is read and closed, its question answered yes.
+                // The search's filter dialog is accepted as it is; the change screen is read, its Valor changed and confirmed, its questions answered yes.
                 timer.Tick += (s, e) =>
                 {
                     foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && f.Tag == null).ToList())
@@ -559,7 +560,10 @@ namespace Zalneren.Trade.Tests
                             alteracao.BeginInvoke(new Action(() =>
                             {
                                 mostrado = (Tela.Campo<BindingSource>(alteracao, "bsTempMovtos").Count, Tela.Campo<Control>(alteracao, "lkpContaFin").Text);
-                                alteracao.Close();
+                                InclusaoChequeTests.Focar(alteracao, "edtValor").Text = "95";
+                                InclusaoChequeTests.Focar(alteracao, "edtHisComplemento");
+                                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(alteracao, new object[] { alteracao, EventArgs.Empty });
+                                if (alteracao.Visible) alteracao.Close();
                             }));
                         else
                             tela.DialogResult = DialogResult.Yes;
@@ -572,6 +576,8 @@ namespace Zalneren.Trade.Tests
                 typeof(Zalneren.Forms.Pesquisa.FormPesAbas).GetMethod("Alterar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, null);
             }
             Assert.Equal((1, "402 | SERVICOS"), mostrado);
+            em.Clear();
+            Assert.Equal((95m, 95m), (em.Load<Recpag>(documento.Handle).Valor, new FinanceiroBLL().ListMovimentosPorFinanceiro(documento).Single().Valor));
         }
     }
 }

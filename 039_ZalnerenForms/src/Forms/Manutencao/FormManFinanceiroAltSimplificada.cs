@@ -127,6 +127,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             // save.
             if (_movimentos != null)
             {
+                _tempFin.LgPctaHandlePessoa = recpag.LgPctaHandlePessoa;
                 FinanceiroBLL.setFinanceiroParaTemporarias(recpag, _movimentos, _tempFin, _tempMovtos);
                 bsTempMovtos.DataSource = _tempMovtos;
             }
