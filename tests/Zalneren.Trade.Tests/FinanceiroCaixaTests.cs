@@ -489,7 +489,7 @@ namespace Zalneren.Trade.Tests
     /// <summary>
     /// The simplified finance screens (parameter SISTEMA / UTILIZA_TELA_SIMPLIFICADA_FINANCEIRO): a financial account typed
     /// in Conta Fin and left sets the movement's account and its mirror accounting account; a saved document opened by
-    /// the finance search's Alterar shows its movement.
+    /// the finance search's Alterar shows its movement, and a Valor changed on it is saved.
     /// </summary>
     public class FinanceiroSimplificadoTests : IClassFixture<BancoPesquisaFixture>
     {
