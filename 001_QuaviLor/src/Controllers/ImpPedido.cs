@@ -16,7 +16,7 @@ namespace QuaviLor.Controllers
     /// <summary>
     /// Imprime o pedido na impressora informada, usando o modelo de relatório da comanda.
     /// </summary>
-    public class ImpPedido: ApiController
+    public class ImpPedidoController: ApiController
     {
         [HttpPost]
         [Route("Imprimir")]
