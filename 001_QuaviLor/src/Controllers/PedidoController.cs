@@ -225,7 +225,7 @@ namespace QuaviLor.Controllers
 
             if(result.Itens.Count > 0)
             {                
-                foreach (PedidoItem item in result.Itens)
+                foreach (PedidoItem item in result.Itens.Where(w => !w.HandlePedidoItemOrigem.HasValue))
                 {
                     string descricao = item.DescricaoItem;
                     decimal qtde = item.Quantidade;
@@ -386,6 +386,9 @@ namespace QuaviLor.Controllers
                                         FROM G_PEDIDOS GPE
                                         INNER JOIN SIG_FILIAIS FIL ON FIL.HANDLE = GPE.FIL_HANDLE
                                         WHERE GPE.HANDLE = @Handle", new SqlParameter("Handle", handlePedido)).ToList().FirstOrDefault();
+
+            if (confPedido == null)
+                return new RetornoApi(false, "Pedido não encontrado.");
 
             confPedido.Itens = _repositorReadOnlyMesa.GetContext().Database.SqlQuery<ConfPedidoItem>(@"SELECT ITE.HANDLE AS HandleItem
                                             , GIP.ITEM_DESCRICAO AS Descricao
