@@ -295,11 +295,12 @@ namespace QuaviLor.Controllers
         {
             if (string.IsNullOrEmpty(lista))
             {
-                return string.Empty;
+                return "NULL";
             }
 
             long numero;
-            return string.Join(",", lista.Split(',').Select(s => s.Trim()).Where(s => long.TryParse(s, out numero)));
+            var numeros = string.Join(",", lista.Split(',').Select(s => s.Trim()).Where(s => long.TryParse(s, out numero)));
+            return numeros.Length > 0 ? numeros : "NULL";
         }
 
         private RetornoApi ListaProdutos(ConfiguracaoDto configuracao, int handlePedido = 0)
@@ -468,10 +469,11 @@ namespace QuaviLor.Controllers
                 return config;
             }
 
-            FileStream lsFileStream = new FileStream(nomeArquivoConfig, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
-            var ser = new XmlSerializer(typeof(ConfiguracaoDto));
-            config = (ConfiguracaoDto)ser.Deserialize(lsFileStream);
-            lsFileStream.Dispose();
+            using (FileStream lsFileStream = new FileStream(nomeArquivoConfig, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite))
+            {
+                var ser = new XmlSerializer(typeof(ConfiguracaoDto));
+                config = (ConfiguracaoDto)ser.Deserialize(lsFileStream);
+            }
 
             return config;
         }
