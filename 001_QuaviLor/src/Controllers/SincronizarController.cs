@@ -2,6 +2,7 @@ using QuaviLor.Infra;
 using QuaviLor.Models;
 using QuaviLor.Negocio.Configuracoes;
 using Zalneren.Component.Infra.Extensions;
+using System;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Web.Http;
@@ -161,7 +162,7 @@ namespace QuaviLor.Controllers
                 new SqlParameter("Tabela", tipoPedidoMesa?.HandleTabelaPreco ?? 11),
                 new SqlParameter("Preco", tipoPedidoMesa?.Preco ?? "1"),
                 new SqlParameter("Filial", config.HandleFilial),
-                new SqlParameter("Modelo", tipoPedidoMesa.HandleModelo),
+                new SqlParameter("Modelo", (object)tipoPedidoMesa?.HandleModelo ?? DBNull.Value),
             };
 
             // SqlQuery maps columns onto ProdutoApiDto by name, so the aliases in QueryProduto
@@ -272,7 +273,7 @@ namespace QuaviLor.Controllers
                 new SqlParameter("Tabela", tipoPedidoMesa != null ? tipoPedidoMesa.HandleTabelaPreco : 11),
                 new SqlParameter("Preco", tipoPedidoMesa != null ? tipoPedidoMesa.Preco : "1"),
                 new SqlParameter("Filial", config.HandleFilial),
-                new SqlParameter("Modelo", tipoPedidoMesa.HandleModelo),
+                new SqlParameter("Modelo", (object)tipoPedidoMesa?.HandleModelo ?? DBNull.Value),
                 new SqlParameter("Grupo2", handleGrupo2),
                 new SqlParameter("Grupo3", handleGrupo3),
                 new SqlParameter("Busca", "%" + (searchNomeProduto ?? string.Empty).ToLower() + "%"),
@@ -480,7 +481,7 @@ namespace QuaviLor.Controllers
 
             // The query filters on a single handle, so at most one entry is expected and the first
             // is returned.
-            return new RetornoApi(true, string.Empty, new { tabGrupo2 = grupos2[0] });
+            return new RetornoApi(true, string.Empty, new { tabGrupo2 = grupos2.FirstOrDefault() });
         }
 
         /// <summary>
