@@ -57,10 +57,11 @@ namespace QuaviLor.Controllers
                    
                     if (File.Exists(nomeArquivo))
                     {
-                        var fs = new FileStream(nomeArquivo, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
-                        XmlSerializer ser = new XmlSerializer(typeof(ConfiguracaoDto));
-                        config = (ConfiguracaoDto)ser.Deserialize(fs);
-                        fs.Dispose();
+                        using (var fs = new FileStream(nomeArquivo, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite))
+                        {
+                            XmlSerializer ser = new XmlSerializer(typeof(ConfiguracaoDto));
+                            config = (ConfiguracaoDto)ser.Deserialize(fs);
+                        }
                     }
                    
                     config.HandleUsuario = usr.Handle;
@@ -86,10 +87,11 @@ namespace QuaviLor.Controllers
                 File.Delete(nomeArquivo);
             }
 
-            var fs = new FileStream(nomeArquivo, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
-            XmlSerializer ser = new XmlSerializer(typeof(ConfiguracaoDto));
-            ser.Serialize(fs, configuracao);
-            fs.Dispose();
+            using (var fs = new FileStream(nomeArquivo, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite))
+            {
+                XmlSerializer ser = new XmlSerializer(typeof(ConfiguracaoDto));
+                ser.Serialize(fs, configuracao);
+            }
 
             return new RetornoApi(true, "");
 
