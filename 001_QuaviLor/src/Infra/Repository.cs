@@ -236,12 +236,12 @@ namespace QuaviLor.Infra
                 // Example: coluna "CODIGO" and Tabela "CLIENTES" give "SELECT MAX (CODIGO) FROM
                 // CLIENTES". If the current maximum is 41, the result is 42.
                 string buscarCodigo = string.Format("SELECT MAX ({0}) FROM {1}",coluna , entity.Tabela);
-                codigo = DataContext.Database.SqlQuery<int>(buscarCodigo).ToList().FirstOrDefault();
+                codigo = DataContext.Database.SqlQuery<int?>(buscarCodigo).ToList().FirstOrDefault() ?? 0;
                 codigo++;
 
             }catch
             {
-                codigo = 0;
+                throw;
             }
          
             return codigo;
