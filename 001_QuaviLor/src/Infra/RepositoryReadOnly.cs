@@ -104,11 +104,12 @@ namespace QuaviLor.Infra
             T data;
 
             // Find checks the local cache before querying. If no row has this handle, data is null
-            // and the Entry call below throws.
+            // and is returned as is.
             data = DataContextReadOnly.Set<T>().Find(handle);
             // Detaching keeps the context free of tracked entities, so a later Find hits the
             // database again and the object can be attached elsewhere.
-            DataContextReadOnly.Entry(data).State = EntityState.Detached;
+            if (data != null)
+                DataContextReadOnly.Entry(data).State = EntityState.Detached;
             return (data);
         }
 
@@ -121,8 +122,9 @@ namespace QuaviLor.Infra
         {
             var find = await DataContextReadOnly.Set<T>().FindAsync(handle);
 
-            // Same as Retorna: a missing handle gives null here and Entry throws.
-            DataContextReadOnly.Entry(find).State = EntityState.Detached;
+            // Same as Retorna: a missing handle gives null here, which is returned as is.
+            if (find != null)
+                DataContextReadOnly.Entry(find).State = EntityState.Detached;
 
             return (find);
         }
