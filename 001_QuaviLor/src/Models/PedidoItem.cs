@@ -414,6 +414,7 @@ namespace QuaviLor.Models
             get => getItemComposicao() ? _foods_item_total : (Total == null ? decimal.Zero : Total??0);
             set
             {
+                _foods_item_descricao = DescricaoItem;
                 _foods_item_total = value;
             }
         }
@@ -426,6 +427,7 @@ namespace QuaviLor.Models
             get => getItemComposicao() ? _foods_item_total_pago : (ItemTotalPago == null ? decimal.Zero : (ItemTotalPago ?? 0));
             set
             {
+                _foods_item_descricao = DescricaoItem;
                 _foods_item_total_pago = value;
             }
         }
@@ -438,15 +440,16 @@ namespace QuaviLor.Models
             get => getItemComposicao() ? _foods_item_quant : Quantidade;
             set
             {
+                _foods_item_descricao = DescricaoItem;
                 _foods_item_quant = value;
             }
         }
 
         /// <summary>
         /// A line counts as composed only when its product's group 2 is a composition and
-        /// _foods_item_descricao is non-empty. That field is never assigned in this class, so
-        /// unless something else sets it this returns false and every _Foods getter falls back to
-        /// the mapped columns.
+        /// _foods_item_descricao is non-empty. That field is filled from DescricaoItem when a _Foods
+        /// value is assigned, so until then this returns false and every _Foods getter falls back
+        /// to the mapped columns.
         /// </summary>
         private bool getItemComposicao()
         {
@@ -477,6 +480,7 @@ namespace QuaviLor.Models
             get => getItemComposicao() ? _foods_item_desconto : (ItemDesconto == null ? decimal.Zero : (ItemDesconto ?? 0));
             set
             {
+                _foods_item_descricao = DescricaoItem;
                 _foods_item_desconto = value;
             }
         }
@@ -489,6 +493,7 @@ namespace QuaviLor.Models
             get => getItemComposicao() ? _foods_item_acrescimo : (ValorAcrescimo == null ? decimal.Zero : (ValorAcrescimo ?? 0));
             set
             {
+                _foods_item_descricao = DescricaoItem;
                 _foods_item_acrescimo = value;
             }
         }
