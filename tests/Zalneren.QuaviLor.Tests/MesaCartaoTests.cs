@@ -83,5 +83,24 @@ namespace Zalneren.QuaviLor.Tests
                 Assert.Equal(3, (int)retorno["Data"]["NumeroMesaCartao"]);
             }
         }
+
+        [Fact]
+        public void Iniciar_Cartao_Agrupado_Vai_Ao_Cartao_Principal_Que_Lista_O_Seu_Numero()
+        {
+            using (var api = new ApiMemoria())
+            {
+                api.Banco.Incluir(
+                    new Cartao { Handle = 21, Numero = "21", Status = "AGRUPADO_PRINCIPAL", Ativo = true, Agrupamento = "22" },
+                    new Cartao { Handle = 20, Numero = "20", Status = "AGRUPADO_PRINCIPAL", Ativo = true, HandlePedido = 30, Agrupamento = "2" },
+                    new Cartao { Handle = 2, Numero = "2", Status = "AGRUPADO_VAZIO", Ativo = true });
+                api.Banco.Incluir(new Pedido { Handle = 30 });
+
+                var retorno = api.Post("api/cartao/iniciar", new { Numero = "2", HandleGarcom = 1 });
+
+                Assert.True((bool)retorno["IsValid"], (string)retorno["Msg"]);
+                Assert.Contains("[20]", (string)retorno["Msg"]);
+                Assert.Equal(30, (int)retorno["Data"]["HandlePedido"]);
+            }
+        }
     }
 }

@@ -6,6 +6,7 @@ using QuaviLor.Negocio.Util;
 using Zalneren.Component.Infra.Extensions;
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace QuaviLor.Negocio.Cartoes
 {
@@ -53,9 +54,9 @@ namespace QuaviLor.Negocio.Cartoes
             // message. The bill-requested and active checks below are then skipped for it.
             if (cartao?.Status.ToLower().Equals("agrupado_vazio") ?? false)
             {
-                // The principal card is the one whose Agrupamento text contains this number. This
-                // is a substring match, so "1" also matches an Agrupamento holding "12".
-                var principal = _repositoryReadOnlyCartao.Consultar(c => c.Agrupamento.Contains(cartao.Numero)).FirstOrDefault();
+                // The principal card is the one whose Agrupamento text contains this number. The
+                // number must appear as a whole entry, so "1" does not match an Agrupamento holding "12".
+                var principal = _repositoryReadOnlyCartao.Consultar(c => c.Agrupamento.Contains(cartao.Numero)).AsEnumerable().FirstOrDefault(c => AgrupamentoContem(c.Agrupamento, cartao.Numero));
 
                 return principal == null
                     ? new RetornoApi(false, "Não foi encontrado cartão principal para o cartão informado.")
@@ -84,6 +85,11 @@ namespace QuaviLor.Negocio.Cartoes
 
         }
 
+        private static bool AgrupamentoContem(string agrupamento, string numero)
+        {
+            return agrupamento != null && Regex.IsMatch(agrupamento, $@"(?<![0-9A-Za-z]){Regex.Escape(numero)}(?![0-9A-Za-z])");
+        }
+
         /// <summary>
         /// On success, Data carries the card loaded from the repository. SolicitarConta reads that
         /// instance instead of the caller's copy.
@@ -100,7 +106,7 @@ namespace QuaviLor.Negocio.Cartoes
             if (objCartao == null)
                 return new RetornoApi(false, "Número do catão está inválido.");
 
-            if(objCartao.Status.ToLower().Equals("solicitou_conta"))
+            if(objCartao.Status.ToLower().Equals("solicitou_conta") || objCartao.SolicitouConta == true)
                 return new RetornoApi(false, "O cartão já solicitou a conta.");
 
             // Only a card in use, alone or as the principal of a group, may request the bill. A
@@ -137,7 +143,7 @@ namespace QuaviLor.Negocio.Cartoes
                 {
                     // For a grouped card, the item count below is taken from the principal card.
                     // The returned message tells the waiter about the redirection.
-                    objCartao = _repositoryReadOnlyCartao.Consultar(c => c.Agrupamento.Contains(cartao.Numero)).FirstOrDefault();
+                    objCartao = _repositoryReadOnlyCartao.Consultar(c => c.Agrupamento.Contains(cartao.Numero)).AsEnumerable().FirstOrDefault(c => AgrupamentoContem(c.Agrupamento, cartao.Numero));
                     
                     if(objCartao==null)
                         return new RetornoApi(false, "Não foi encontrado cartão principal para o cartão informado.");
