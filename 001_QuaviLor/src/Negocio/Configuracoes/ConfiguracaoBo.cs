@@ -29,10 +29,10 @@ namespace QuaviLor.Negocio.Configuracoes
 
         public RetornoApi Validar(long? garcom)
         {
-            // A waiter that is not found makes vendedor null. vendedor.Fil_Handle then throws,
-            // because this method has no try/catch.
+            // A waiter that is not found makes vendedor null, and the branch lookup is then
+            // skipped.
             var vendedor = _repositoryReadOnlyGarcom.Consultar(c => c.Handle == garcom).FirstOrDefault();
-            var config = _repositoryReadOnlyConfig.Consultar(c => c.Handle > 0 && c.HandleFilial == vendedor.Fil_Handle).FirstOrDefault();
+            var config = vendedor == null ? null : _repositoryReadOnlyConfig.Consultar(c => c.Handle > 0 && c.HandleFilial == vendedor.Fil_Handle).FirstOrDefault();
             // With no configuration for the waiter's branch, the first configuration of any branch
             // is used.
             if (config == null)
