@@ -61,7 +61,7 @@ namespace QuaviLor.Negocio.Mesas
             if (string.IsNullOrEmpty(mesa?.Numero))
                 return new RetornoApi(false, "Deve ser informado uma mesa para iniciar o atendimento.");
 
-            if (mesa?.HandleGarcom <= 0)
+            if (mesa?.HandleGarcom == null || mesa.HandleGarcom <= 0)
                 return new RetornoApi(false, "Deve ser informado garcom para iniciar o atendimento na mesa.");
 
             // A table grouped as empty is sent to the main table, meaning the first table whose
