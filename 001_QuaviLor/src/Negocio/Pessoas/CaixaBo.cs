@@ -27,9 +27,8 @@ namespace QuaviLor.Negocio.Pessoas
             if (!utilizaModuloCaixaTerminal)
                 return 0;
 
-            // Environment.UserName is the operating-system user of the server process, not the
-            // client machine.
-            var nomeMaquina = Environment.UserName;
+            // Environment.MachineName is the name of the machine running this process.
+            var nomeMaquina = Environment.MachineName;
             var caixaTerminal = _repositoryCaixaTerminal.Consultar(c => c.DataHoraFechamento == null);
             var modeloCaixaTerminal = getModeloCaixaTerminal();
 
