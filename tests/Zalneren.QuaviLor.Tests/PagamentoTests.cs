@@ -45,7 +45,7 @@ namespace Zalneren.QuaviLor.Tests
                 api.Banco.Incluir(new Pedido { Handle = 10, Total = 110m });
                 var pagamentoBo = api.Kernel.Get<IPagamentoBo>();
 
-                var parcial = pagamentoBo.Incluir(new PagamentoDto { TotalRecebido = 60m, ValorOutros = 10m, TotalProdutosPagar = 200m, TotalProdutos = 200m, ValorPagamento = 60m, Sequencia = 2 }, 10);
+                var parcial = pagamentoBo.Incluir(new PagamentoDto { TotalRecebido = 60m, ValorOutros = 10m, TotalProdutosPagar = 200m, TotalProdutos = 200m, ValorDesconto = 20m, ValorPagamento = 60m, Sequencia = 2 }, 10);
                 var total = pagamentoBo.Incluir(new PagamentoDto { TotalRecebido = 110m, ValorOutros = 10m, TotalProdutosPagar = 100m, TotalProdutos = 100m, ValorPagamento = 110m, Sequencia = 3 }, 10);
 
                 Assert.True(parcial.IsValid, parcial.Msg);
@@ -54,6 +54,7 @@ namespace Zalneren.QuaviLor.Tests
                 Assert.Equal(100m, pagamentos.Single(p => p.Sequencia == 2).ValorProdutos);
                 Assert.Equal(100m, pagamentos.Single(p => p.Sequencia == 3).ValorProdutos);
                 Assert.Equal(10m, pagamentos.Single(p => p.Sequencia == 2).ValorOutros);
+                Assert.Equal(10m, pagamentos.Single(p => p.Sequencia == 2).ValorDesconto);
             }
         }
     }

@@ -53,8 +53,8 @@ namespace QuaviLor.Negocio.Pessoas
                 decimal totalConta = pgto.TotalRecebido;
 
                 decimal totalItensFaltaPagar = pgto.TotalProdutosPagar;
-                decimal percentualDescPag = pgto.TotalProdutosPagar;
-                decimal percentualAcresPag = pgto.TotalProdutosPagar;
+                decimal percentualDescPag = pgto.TotalProdutos != 0 ? (pgto.ValorDesconto * 100) / pgto.TotalProdutos : 0;
+                decimal percentualAcresPag = pgto.TotalProdutos != 0 ? (pgto.ValorAcrescimo * 100) / pgto.TotalProdutos : 0;
 
                 // Proportioning happens only for a partial payment. When the amount received is at
                 // least the order total, or pedido.Total is null (the comparison is then false),
@@ -196,6 +196,7 @@ namespace QuaviLor.Negocio.Pessoas
                 // These entities are updated in place below, so their paid totals accumulate
                 // across installments.
                 var listaItemPedido = _repositoryPedidoItem.Consultar(c => c.PedidoId == pedido.Handle).ToList();
+                atualizarItensAProcessar(pgto, listaItemPedido);
 
                 foreach (var itemPedido in listaItemPedido)
                 {
@@ -432,7 +433,7 @@ namespace QuaviLor.Negocio.Pessoas
                                 pedidoPagtoItem.Total = stProduto;
                                 pedidoPagtoItem.ValorDesconto = descontoProduto;
                                 pedidoPagtoItem.ValorAcrescimo = acrescimoProduto;
-                                _repositoryPedidoPagto.Insert(pedidoPagtoItem);
+                                _repositoryPedidoPagtoItem.Insert(pedidoPagtoItem);
                             }
                             catch(Exception e)
                             {
