@@ -131,11 +131,19 @@ namespace QuaviLor.Negocio.Pessoas
                     //exluir parcela
                     _repositoryPedidoParcela.Delete(queryParcelas);
 
-                    var queryPedidoPagtoInfo = _repositoryPedidoPagtoInfo.Consultar(c => c.HandlePedidoPagto == pgto.Handle).FirstOrDefault();
-                    if (queryPedidoPagtoInfo != null)
+                    var handlePedidoParcela = queryParcelas.HandlePedido;
+                    var queryPedidoPagto = _repositoryPedidoPagto.Consultar(c => c.HandlePedido == handlePedidoParcela && c.Sequencia == 1).FirstOrDefault();
+                    if (queryPedidoPagto != null)
                     {
-                        //exluir maquinha
-                        _repositoryPedidoPagtoInfo.Delete(queryPedidoPagtoInfo);
+                        var handlePedidoPagto = queryPedidoPagto.Handle;
+                        var queryPedidoPagtoInfo = _repositoryPedidoPagtoInfo.Consultar(c => c.HandlePedidoPagto == handlePedidoPagto).FirstOrDefault();
+                        if (queryPedidoPagtoInfo != null)
+                        {
+                            //exluir maquinha
+                            _repositoryPedidoPagtoInfo.Delete(queryPedidoPagtoInfo);
+                        }
+
+                        _repositoryPedidoPagto.Delete(queryPedidoPagto);
                     }
 
 
