@@ -89,9 +89,8 @@ namespace QuaviLor.Negocio.Pessoas
                     return data;
 
                 Cidade objCidade = new Cidade();
-                // Throws if CidNome is null; the exception is turned into the returned message by
-                // the catch below.
-                objCidade = _repositoryCidade.Consultar(c => c.Nome == pessoa.CidNome.ToUpper()).FirstOrDefault();
+                // A null CidNome leaves objCidade null, so the branch city is used further down.
+                objCidade = (pessoa.CidNome == null ? null : _repositoryCidade.Consultar(c => c.Nome == pessoa.CidNome.ToUpper()).FirstOrDefault());
 
                 Pessoa objPessoa = new Pessoa();
                 // Handle and Codigo come from repository helpers rather than the database,
@@ -130,9 +129,9 @@ namespace QuaviLor.Negocio.Pessoas
                 if (!string.IsNullOrEmpty(pessoa.Endereco))
                 {
                     // The first word of the address is taken as the street-type abbreviation, e.g.
-                    // "R Sao Paulo" gives "R". An address with no space makes IndexOf return -1
-                    // and Substring throw.
-                    string siglaAuxiliar = pessoa.Endereco.Substring(0, pessoa.Endereco.IndexOf(" "));
+                    // "R Sao Paulo" gives "R". An address with no space gives no abbreviation and
+                    // is kept whole.
+                    string siglaAuxiliar = (pessoa.Endereco.IndexOf(" ") < 0 ? "" : pessoa.Endereco.Substring(0, pessoa.Endereco.IndexOf(" ")));
 
                     if (siglaAuxiliar != null && siglaAuxiliar != "")
                     {
@@ -267,8 +266,8 @@ namespace QuaviLor.Negocio.Pessoas
                 Logradouro objLogra = _repositoryLogradouro.Consultar(c => c.Handle == objPessoaComplemento.SiglaHandle).FirstOrDefault();
 
                 // Unlike Incluir, there is no empty-address guard here; a null or space-less
-                // address throws.
-                string siglaAuxiliar = pessoa.Endereco.Substring(0, pessoa.Endereco.IndexOf(" "));
+                // address gives no abbreviation and is kept whole.
+                string siglaAuxiliar = (pessoa.Endereco == null || pessoa.Endereco.IndexOf(" ") < 0 ? "" : pessoa.Endereco.Substring(0, pessoa.Endereco.IndexOf(" ")));
 
                 if (siglaAuxiliar != "")
                 {
@@ -277,13 +276,14 @@ namespace QuaviLor.Negocio.Pessoas
 
                 if (objLogra != null && objLogra.Handle > 0)
                 {
-                    pessoa.Endereco = pessoa.Endereco.Substring(pessoa.Endereco.IndexOf(" ")).Trim();
+                    pessoa.Endereco = (pessoa.Endereco == null || pessoa.Endereco.IndexOf(" ") < 0 ? pessoa.Endereco : pessoa.Endereco.Substring(pessoa.Endereco.IndexOf(" ")).Trim());
                 }
                 else
                 {
                     objLogra = _repositoryLogradouro.Consultar(null).FirstOrDefault();
                 }
 
+                objPessoaComplemento.SiglaHandle = objLogra.Handle;
                 objPessoaComplemento.Endereco = pessoa.Endereco;
                 objPessoaComplemento.Numero = pessoa.Numero;
                 objPessoaComplemento.Complemento = pessoa.Complemento;
@@ -328,7 +328,7 @@ namespace QuaviLor.Negocio.Pessoas
                                         , PES.ATIVO as Ativo
 	                                    , PES.Anonimo AS Anonimo
                                         , PC.CEP as Cep
-                                        , PC.ENDERECO as Endereço
+                                        , PC.ENDERECO as Endereco
                                         , COALESCE(PC.NUMERO,0) as Numero
                                         , PC.COMPLEMENTO as Complemento
                                         , PC.BAIRRO as Bairro
