@@ -114,7 +114,7 @@ namespace Zalneren.Bi.Base
                         // Permission editing needs Ctrl+Alt+A, an administrator user, and a
                         // subclass that has set controlPermiteDireiroAcesso as the root to scan
                         // for buttons.
-                        if (e.Modifiers == (Keys.Control | Keys.Alt) && GlobalUsuario.Usuario.Administrador && controlPermiteDireiroAcesso != null)
+                        if (e.Modifiers == (Keys.Control | Keys.Alt) && GlobalUsuario.Usuario != null && GlobalUsuario.Usuario.Administrador && controlPermiteDireiroAcesso != null)
                         {
                             using (FormRotPermissoesUsuarios form = new FormRotPermissoesUsuarios())
                             {
@@ -417,21 +417,21 @@ namespace Zalneren.Bi.Base
                         nos = xml.SelectNodes("Root/Position/Top");
                         if (nos.Count > 0)
                         {
-                            if (Convert.ToInt32((nos.Item(0) as XmlElement).InnerText) <= Screen.PrimaryScreen.Bounds.Width && Convert.ToInt32((nos.Item(0) as XmlElement).InnerText) > 0)
-                            {
-                                width = Convert.ToInt32((nos.Item(0) as XmlElement).InnerText);
-                            }
-                        }
-                        nos = xml.SelectNodes("Root/Position/Left");
-                        if (nos.Count > 0)
-                        {
                             if (Convert.ToInt32((nos.Item(0) as XmlElement).InnerText) <= Screen.PrimaryScreen.Bounds.Height && Convert.ToInt32((nos.Item(0) as XmlElement).InnerText) > 0)
                             {
                                 height = Convert.ToInt32((nos.Item(0) as XmlElement).InnerText);
                             }
                         }
-                        Top = width;
-                        Left = height;
+                        nos = xml.SelectNodes("Root/Position/Left");
+                        if (nos.Count > 0)
+                        {
+                            if (Convert.ToInt32((nos.Item(0) as XmlElement).InnerText) <= Screen.PrimaryScreen.Bounds.Width && Convert.ToInt32((nos.Item(0) as XmlElement).InnerText) > 0)
+                            {
+                                width = Convert.ToInt32((nos.Item(0) as XmlElement).InnerText);
+                            }
+                        }
+                        Top = height;
+                        Left = width;
                     }
                 }
                 catch
