@@ -59,7 +59,7 @@ namespace Zalneren.Bi.Base
             validationRuleGreaterZero.ErrorType = ErrorType.Critical;
 
             notSelectedValidationRule = new ConditionValidationRule();
-            notSelectedValidationRule.ConditionOperator = ConditionOperator.NotEquals;
+            notSelectedValidationRule.ConditionOperator = ConditionOperator.NotAnyOf;
             notSelectedValidationRule.Values.AddRange(listNotSelected);
             notSelectedValidationRule.ErrorText = ResourceMessage.EntreComUmValor;
             notSelectedValidationRule.ErrorType = ErrorType.Critical;
@@ -67,9 +67,8 @@ namespace Zalneren.Bi.Base
             // A DateTime default printed as text matches this rule's value, with or without
             // braces. Both forms count as an empty date.
             dateValidationRule = new ConditionValidationRule();
-            dateValidationRule.ConditionOperator = ConditionOperator.NotEquals;
-            dateValidationRule.Value1 = "01/01/0001 00:00:00";
-            dateValidationRule.Value2 = "{01/01/0001 00:00:00}";
+            dateValidationRule.ConditionOperator = ConditionOperator.NotAnyOf;
+            dateValidationRule.Values.AddRange(new object[] { "01/01/0001 00:00:00", "{01/01/0001 00:00:00}" });
             dateValidationRule.ErrorText = ResourceMessage.EntreComUmValor;
             dateValidationRule.ErrorType = ErrorType.Critical;
 
