@@ -237,7 +237,7 @@ namespace Zalneren.Bi.Dashboard
 
             // The Fluxo rule is applied here as well as on Leave, so a model restored from the
             // file locks the cost centre without the user having to touch the combo.
-            var r = layerDrePai.Lookup((DevExpress.XtraEditors.ComboBoxEdit)pcbDrePai, l => l.Tipo.Contains(pcbDrePai.Text), "LookupText");
+            var r = layerDrePai.Lookup((DevExpress.XtraEditors.ComboBoxEdit)pcbDrePai, l => l.Descricao.Contains(pcbDrePai.Text), "LookupText");
             if (r != null && r.Tipo == "Fluxo")
             {
                 pcbCentroCustos.Text = string.Empty;
@@ -315,6 +315,7 @@ namespace Zalneren.Bi.Dashboard
                 Brush backgroundBrush = new SolidBrush(System.Drawing.Color.Black);
                 System.Drawing.Rectangle bounds = e.Bounds;
                 e.Graphics.FillRectangle(backgroundBrush, bounds.X, bounds.Y, bounds.Width, 1);
+                backgroundBrush.Dispose();
                 e.Appearance.DrawString(e.Cache, e.DisplayText, bounds);
                 e.Handled = true;
             }
@@ -328,6 +329,7 @@ namespace Zalneren.Bi.Dashboard
                 // The line is drawn at Y + Height, just under the cell bounds, inside the 3-pixel
                 // row separator.
                 e.Graphics.FillRectangle(backgroundBrush, bounds.X, bounds.Y + bounds.Height, bounds.Width, 1);
+                backgroundBrush.Dispose();
                 e.Appearance.DrawString(e.Cache, e.DisplayText, bounds);
                 e.Handled = true;
             }
