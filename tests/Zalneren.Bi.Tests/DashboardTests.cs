@@ -121,5 +121,33 @@ namespace Zalneren.Bi.Tests
                 System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
             }
         }
+
+        [Fact]
+        public void Dre_Fechada_Sem_Periodo_Reabre_Sem_Periodo()
+        {
+            GlobalUsuario.Usuario = new Usuario { Login = "teste" + Guid.NewGuid().ToString("N").Substring(0, 6) };
+            try
+            {
+                using (var form = new FormTreeViewDre())
+                {
+                    form.Show();
+                    Tela.Campo<DateEdit>(form, "edtDataInicial").EditValue = null;
+                    Tela.Campo<DateEdit>(form, "edtDataFinal").EditValue = null;
+                    form.Close();
+                }
+
+                using (var form = new FormTreeViewDre())
+                {
+                    form.Show();
+                    Assert.Null(Tela.Campo<DateEdit>(form, "edtDataInicial").EditValue);
+                    Assert.Null(Tela.Campo<DateEdit>(form, "edtDataFinal").EditValue);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                GlobalUsuario.Usuario = null;
+            }
+        }
     }
 }

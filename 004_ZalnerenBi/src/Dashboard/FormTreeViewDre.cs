@@ -376,10 +376,9 @@ namespace Zalneren.Bi.Dashboard
                 XmlUtil.GetNodo(xmlDoc, xnSplitter, "Root/Splitter/SplitterPosition").InnerText = this.splitContainerControl1.SplitterPosition.ToString();
 
                 XmlElement xnPeriodo = XmlUtil.GetNodo(xmlDoc, null, "Root/Periodo");
-                // With an empty date editor, Convert.ToDateTime(null) gives DateTime.MinValue, so
-                // "01/01/0001" is written and restored as the start date on the next load.
-                XmlUtil.GetNodo(xmlDoc, xnPeriodo, "Root/Periodo/PeriodoInicial").InnerText = Convert.ToDateTime(this.edtDataInicial.EditValue).ToString("dd/MM/yyyy");
-                XmlUtil.GetNodo(xmlDoc, xnPeriodo, "Root/Periodo/PeriodoFinal").InnerText = Convert.ToDateTime(this.edtDataFinal.EditValue).ToString("dd/MM/yyyy");
+                // An empty date editor is saved as "", and Load restores it as an empty editor.
+                XmlUtil.GetNodo(xmlDoc, xnPeriodo, "Root/Periodo/PeriodoInicial").InnerText = this.edtDataInicial.EditValue != null ? Convert.ToDateTime(this.edtDataInicial.EditValue).ToString("dd/MM/yyyy") : "";
+                XmlUtil.GetNodo(xmlDoc, xnPeriodo, "Root/Periodo/PeriodoFinal").InnerText = this.edtDataFinal.EditValue != null ? Convert.ToDateTime(this.edtDataFinal.EditValue).ToString("dd/MM/yyyy") : "";
 
                 XmlElement xnGrupoGerencial = XmlUtil.GetNodo(xmlDoc, null, "Root/GrupoGerencial");
                 // A cleared selection is saved as "", and Load restores "" as the edit value,
@@ -459,9 +458,9 @@ namespace Zalneren.Bi.Dashboard
                     // The dates are stored as "dd/MM/yyyy" but parsed with Convert.ToDateTime
                     // under the current culture. Under a culture with another day/month order,
                     // "05/03/2024" may be read as a different date or fail, which triggers the
-                    // file deletion below.
-                    this.edtDataInicial.EditValue = Convert.ToDateTime(_PeriodoInicial);
-                    this.edtDataFinal.EditValue = Convert.ToDateTime(_PeriodoFinal);
+                    // file deletion below. An empty date is restored as an empty editor.
+                    this.edtDataInicial.EditValue = string.IsNullOrEmpty(_PeriodoInicial) ? null : (object)Convert.ToDateTime(_PeriodoInicial);
+                    this.edtDataFinal.EditValue = string.IsNullOrEmpty(_PeriodoFinal) ? null : (object)Convert.ToDateTime(_PeriodoFinal);
 
                     this.pcbGrupoGerencial.EditValue = _GrupoGerencial;
                     this.pcbCentroCustos.EditValue = _CentroCustos;
