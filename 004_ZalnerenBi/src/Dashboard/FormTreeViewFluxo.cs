@@ -234,6 +234,7 @@ namespace Zalneren.Bi.Dashboard
                 // When the search form reports donotlookup, the current selection is left
                 // unchanged.
                 var result = form.donotlookup ? null : form.GetValueSelectedByFieldName("Handle");
+                form.Dispose();
 
                 if (result != null)
                     this.pcbGrupoGerencial.EditValue = result.ToString();
