@@ -105,9 +105,11 @@ namespace Zalneren.Bi.Infra
 
 		public static DialogResult ShowMessageException(Exception e)
 		{
-			FormMessageException formMessageException = new FormMessageException();
-			formMessageException.SetException(e);
-			return formMessageException.ShowDialog();
+			using (FormMessageException formMessageException = new FormMessageException())
+			{
+				formMessageException.SetException(e);
+				return formMessageException.ShowDialog();
+			}
 		}
 
 		public static void ShowMessage(string message)
@@ -144,13 +146,15 @@ namespace Zalneren.Bi.Infra
 			{
 				fileName = fileName.Substring(num, fileName.Length - num);
 			}
-			SaveFileDialog saveFileDialog = new SaveFileDialog();
-			saveFileDialog.Title = ResourceMessage.ExportarPara + title;
-			saveFileDialog.FileName = fileName;
-			saveFileDialog.Filter = filter;
-			if (saveFileDialog.ShowDialog() == DialogResult.OK)
+			using (SaveFileDialog saveFileDialog = new SaveFileDialog())
 			{
-				return saveFileDialog.FileName;
+				saveFileDialog.Title = ResourceMessage.ExportarPara + title;
+				saveFileDialog.FileName = fileName;
+				saveFileDialog.Filter = filter;
+				if (saveFileDialog.ShowDialog() == DialogResult.OK)
+				{
+					return saveFileDialog.FileName;
+				}
 			}
 			// An empty string means the user cancelled.
 			return "";
