@@ -12,8 +12,7 @@ namespace Zalneren.Bi.Util
         private string _login;
         private string _senha;
         /// <summary>
-        /// Shared by every call on this instance and never reset, so once ten token fetches have
-        /// run in total, each later refused request gets only one new token before giving up.
+        /// Reset at the start of each call, so every request gets up to ten token fetches.
         /// </summary>
         private int tentativasParaToken = 10;
 
@@ -37,7 +36,7 @@ namespace Zalneren.Bi.Util
 
         public RetornoApiCalbeVo Obter(string acao, object postData)
         {
-            RetornoApiCalbeVo retorno = new RetornoApiCalbeVo();
+            this.tentativasParaToken = 10;
 
             RetornoApiCalbeVo resultado;
             // Loops only while the service answers unauthorized, fetching a new token before each
@@ -58,11 +57,8 @@ namespace Zalneren.Bi.Util
 
             } while (resultado.Unauthorized && tentativasParaToken > 0);
 
-            // Reached only when attempts run out, giving a fresh object instead of the refused
-            // result.
-            retorno.IsValid = true;
-
-            return retorno;
+            // Reached only when attempts run out, returning the last refused result.
+            return resultado;
         }
 
         private void GetToken()
