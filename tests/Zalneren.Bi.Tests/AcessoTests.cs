@@ -23,5 +23,31 @@ namespace Zalneren.Bi.Tests
             Assert.Equal("Ana", new LayerUsuario().ValidarAcesso("ANA", "123").Nome);
             Assert.Null(new LayerUsuario().ValidarAcesso("ana", "1234"));
         }
+
+        /// <summary>The permissions screen blocks each selected button through one LayerUsuario, a transaction each.</summary>
+        [Fact]
+        public void Permissoes_De_Dois_Botoes_Sao_Gravadas_Pela_Mesma_Camada()
+        {
+            using (var banco = new EFUnitOfWork())
+            {
+                banco.Context.Database.ExecuteSqlCommand(((IObjectContextAdapter)banco.Context).ObjectContext.CreateDatabaseScript());
+                banco.Context.Database.ExecuteSqlCommand("DELETE FROM UsuarioPermissoes; DELETE FROM Usuario");
+                banco.Context.Set<Usuario>().Add(new Usuario { Handle = 1, Nome = "Ana", Login = "ana", Senha = "x" });
+                banco.Context.SaveChanges();
+            }
+            try
+            {
+                var camada = new LayerUsuario();
+                camada.IncluirPermissaoUsuario(new UsuarioPermissoes { Handle = 1, HandleUsuario = 1, Tela = "FormTreeViewDre", Objeto = "btnFiltrar" }, "ana");
+                camada.IncluirPermissaoUsuario(new UsuarioPermissoes { Handle = 2, HandleUsuario = 1, Tela = "FormTreeViewDre", Objeto = "btnImprimir" }, "ana");
+
+                Assert.Equal(2, new LayerUsuario().GetListPermissoesUsuario(1, "FormTreeViewDre", 0).Count);
+            }
+            finally
+            {
+                using (var banco = new EFUnitOfWork())
+                    banco.Context.Database.ExecuteSqlCommand("DELETE FROM UsuarioPermissoes");
+            }
+        }
     }
 }

@@ -57,14 +57,13 @@ namespace Zalneren.Bi.Infra
 
         /// <summary>
         /// A second call while a transaction is open does nothing, so nested callers share the
-        /// first transaction. The isolationLevel argument is not passed on, so the database default
-        /// applies.
+        /// first transaction. The isolationLevel argument is passed on to the new transaction.
         /// </summary>
         public void BeginTransation(IsolationLevel isolationLevel = IsolationLevel.ReadCommitted)
         {
             if(transaction is null)
             {
-                transaction = context.Database.BeginTransaction();
+                transaction = context.Database.BeginTransaction(isolationLevel);
             }
         }
 
@@ -83,11 +82,28 @@ namespace Zalneren.Bi.Infra
                 transaction.Rollback();
                 throw;
             }
+            finally
+            {
+                if(!(transaction is null))
+                {
+                    limparTransaction();
+                }
+            }
         }
 
         public void Rollback()
         {
-            transaction.Rollback();
+            try
+            {
+                transaction.Rollback();
+            }
+            finally
+            {
+                if(!(transaction is null))
+                {
+                    limparTransaction();
+                }
+            }
         }
 
         public void Dispose()
