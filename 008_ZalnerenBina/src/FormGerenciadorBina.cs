@@ -92,6 +92,7 @@ namespace Zalneren.Bina
             // Mono has no User32: there the window keeps its close item.
             try
             {
+                GetSystemMenu(this.Handle, true);
                 IntPtr menu = GetSystemMenu(this.Handle, false);
                 int quantidadeItens = GetMenuItemCount(menu);
                 RemoveMenu(menu, quantidadeItens - 1, MF_BYPOSITION);
@@ -189,12 +190,14 @@ namespace Zalneren.Bina
             nodos = doc.SelectNodes("Root/Configuracoes/PortaBina");
             if (nodos != null && nodos.Count > 0)
             {
-                // An empty port closes any active device and returns without creating a new one.
+                // An empty port closes any active device, disposes the old one and returns without
+                // creating a new one.
                 if (string.IsNullOrEmpty((nodos.Item(0) as XmlElement).InnerText))
                 {
-                    if (_bina != null && _bina.Ativa())
+                    if (_bina != null)
                     {
-                        _bina.Desconectar();
+                        if (_bina.Ativa())
+                            _bina.Desconectar();
                         _bina.Dispose();
                     }
                     return;
@@ -205,10 +208,11 @@ namespace Zalneren.Bina
 
             if (!string.IsNullOrEmpty(_portaBina))
             {
-                // The previous device is closed and disposed only when Ativa() reports true.
-                if (_bina != null && _bina.Ativa())
+                // The previous device is closed when Ativa() reports true, and always disposed.
+                if (_bina != null)
                 {
-                    _bina.Desconectar();
+                    if (_bina.Ativa())
+                        _bina.Desconectar();
                     _bina.Dispose();
                 }
 
@@ -245,6 +249,7 @@ namespace Zalneren.Bina
                     _numeroTelefoneBina = edtTelefone.Text
                 };
                 form.ShowDialog();
+                form.Dispose();
 
                 // Minimizing fires Resize, which hides the window to the tray icon.
                 WindowState = FormWindowState.Minimized;
