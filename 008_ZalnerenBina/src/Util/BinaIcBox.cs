@@ -28,8 +28,8 @@ namespace Zalneren.Bina.Util
                 _form = form;
                 this.Conectar();
             }
-            finally
-            { _binaAtiva = false; }
+            catch
+            { _binaAtiva = false; throw; }
         }
 
         public bool Ativa()
@@ -90,15 +90,17 @@ namespace Zalneren.Bina.Util
 
         /// <summary>
         /// Keeps the text before the first 'E' and drops one leading character, or two when it
-        /// starts with '1'. For example, "  15551234E" gives "551234". Throws when 'E' is the first
-        /// non-blank character.
+        /// starts with '1'. For example, "  15551234E" gives "551234". Returns an empty string when
+        /// too few characters come before the 'E'.
         /// </summary>
         private static string GetTelefoneBina(string texto)
         {
             int startIndex = texto.IndexOf('E');
             string newText = texto.Substring(0, startIndex).TrimStart();
             string telefone = ""; 
-            int index = newText[0] == '1' ? 2 : 1;
+            int index = newText.Length > 0 && newText[0] == '1' ? 2 : 1;
+            if (newText.Length < index)
+                return string.Empty;
 
             telefone = newText.Substring(index, newText.Length - index);
 
