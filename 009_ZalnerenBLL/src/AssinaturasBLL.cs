@@ -182,7 +182,8 @@ namespace Zalneren.BLL
             catch (System.Exception ex)
             {
                 // Only the inner exception is rethrown, which drops the outer stack trace; if
-                // there is no inner exception, the throw statement itself fails.
+                // there is no inner exception, the original exception is rethrown.
+                if (ex.InnerException == null) throw;
                 throw ex.InnerException;
             }
         }
@@ -202,6 +203,7 @@ namespace Zalneren.BLL
             }
             catch (System.Exception ex)
             {
+                if (ex.InnerException == null) throw;
                 throw ex.InnerException;
             }
         }
