@@ -121,7 +121,7 @@ namespace Zalneren.BLL
         }
         /// <summary>
         /// Rethrowing the inner exception surfaces the database error instead of the NHibernate
-        /// wrapper. If there is no inner exception, throw null raises a NullReferenceException.
+        /// wrapper. If there is no inner exception, the original exception is rethrown.
         /// </summary>
         public static List<pBalanca_Gerar_Faturamento> GerarFaturamento(int balanca, string usuario)
         {
@@ -143,6 +143,8 @@ namespace Zalneren.BLL
             }
             catch (Exception ex)
             {
+                if (ex.InnerException == null)
+                    throw;
                 throw ex.InnerException;
             }
         }
@@ -163,6 +165,8 @@ namespace Zalneren.BLL
             }
             catch (Exception ex)
             {
+                if (ex.InnerException == null)
+                    throw;
                 throw ex.InnerException;
             }
         }
@@ -260,6 +264,8 @@ namespace Zalneren.BLL
         {
             var em = new EntityManagerNHibernate();
             IList<BalancaDTO> ListaBalanca = ListRegistros(listaHandle);
+            if (ListaBalanca == null)
+                return;
             try
             {
                 // All records are updated in one transaction, so any failure rolls back every
