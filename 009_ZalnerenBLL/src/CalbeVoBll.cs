@@ -288,10 +288,14 @@ namespace Zalneren.BLL
 
             List<Object> filiaisErroSync = new List<Object>();
 
-            // existeerro is declared outside this loop, so once one filial has an error, the
-            // summary for every later filial is also sent as an error.
+            bool existeerroLote = false;
+
+            // existeerro is reset for each filial, so each summary reflects only that filial's
+            // notas.
             foreach (SigFiliais filial in listaFiliais)
             {
+                existeerro = false;
+
                 foreach (Notas nota in listaNotas.Where(w => w.FilHandle.Handle == filial.Handle))
                 {
                     object envio = null;
@@ -376,11 +380,11 @@ namespace Zalneren.BLL
                 // non-empty Message.
                 if (existeerro)
                 {
-                    retornoAux.IsValid = true; retornoAux.Message = "Dados sincronizados com erro.\r\nVerifique o LOG."; EnviarLogSync(calbeVoWebApi, filial, false, retornoAux.Message);
+                    existeerroLote = true; retornoAux.IsValid = true; retornoAux.Message = "Dados sincronizados com erro.\r\nVerifique o LOG."; EnviarLogSync(calbeVoWebApi, filial, false, retornoAux.Message);
                 }
                 else
                 {
-                    retornoAux.IsValid = true; retornoAux.Message = string.Empty; EnviarLogSync(calbeVoWebApi, filial, true, "Dados sincronizados com sucesso.");
+                    retornoAux.IsValid = true; if (!existeerroLote) retornoAux.Message = string.Empty; EnviarLogSync(calbeVoWebApi, filial, true, "Dados sincronizados com sucesso.");
                 }
             }
 
@@ -483,9 +487,9 @@ namespace Zalneren.BLL
                             // A returned handle above 2,147,483,647, such as 3,000,000,000, throws
                             // OverflowException, which leads to the save-failure path and the
                             // remote delete.
+                            idformulacao = sync.HandleIntegracao.ToString();
                             recpag.HandleIntegracao = Convert.ToInt32(sync.HandleIntegracao);
                             recpag.Sync = true;
-                            idformulacao = sync.HandleIntegracao.ToString();
 
                             _managerBLL.SaveAutoTransaction(recpag);
                         }
@@ -573,6 +577,8 @@ namespace Zalneren.BLL
 
             foreach (Bancos banco in listaBancos)
             {
+                if (banco.FilHandle != null) filialatual = banco.FilHandle;
+
                 object envio = null;
 
                 // The payload is built inside the try so that a banco with no FilHandle is logged
@@ -1273,7 +1279,7 @@ namespace Zalneren.BLL
 
             foreach (SigFiliais filial in listaFiliais)
             {
-                foreach (CaixaTerminal caixa in listaCaixas)
+                foreach (CaixaTerminal caixa in listaCaixas.Where(w => w.BanHandle.FilHandle.Handle == filial.Handle))
                 {
                     object envio = null;
 
@@ -1518,7 +1524,7 @@ namespace Zalneren.BLL
                             Condicao = s.CndHandle == null ? string.Empty : s.CndHandle.Descricao,
                             FormaPagamento = s.CndHandle == null ? string.Empty : s.CndHandle.FpgtoHandle.Descricao,
                             HandleErp = s.Handle,
-                            HandleNota = nota.Handle,
+                            HandleNota = nota.HandleErp,
                             NomeUsuario = _login,
                             Valor = s.Valor
                         }
