@@ -116,8 +116,8 @@ namespace Zalneren.BLL
         public IList<CargaDto> QueryMontaCarga()
         {
             // Lists invoiced batches where no order has a load yet. CARGA counts orders with a
-            // non-zero CAR_HANDLE. DATA is converted to dd/mm/yyyy text, so sorting by it orders
-            // by day first rather than by calendar date.
+            // non-zero CAR_HANDLE. DATA is converted to dd/mm/yyyy text, so sorting converts it
+            // back to a date to order by calendar date.
             string query = "SELECT V.HANDLE AS Handle, V.DATA as Data, V.DESCRICAO as Descricao, V.CARGA AS Carga "
                                 + "FROM ("
                                 +"  SELECT PEDL.HANDLE "
@@ -130,7 +130,7 @@ namespace Zalneren.BLL
                                 +"  WHERE ISNULL(PEDL.FATURADO, 0) = 1 "
                                 +"  ) AS V "
                                 +"  WHERE V.CARGA = 0 "
-                                +"  ORDER BY V.DATA, V.HANDLE";
+                                +"  ORDER BY CONVERT(DATETIME, V.DATA, 103), V.HANDLE";
             
             IList <CargaDto> listLote = new Zalneren.DAL.EntityManagerNHibernate().CreateQuery<CargaDto>(query, new Dictionary<string, NHibernate.Type.IType>(), new Dictionary<string, object>());
 
