@@ -36,8 +36,8 @@ namespace Zalneren.BLL
 
                     var movBanco = entityManagerBLL.Consultar<MovBanco>(c => handleMovBanco.Contains(c.Handle)).ToList();
 
-                    if (movBanco == null)
-                        throw new Exception(string.Format("Movimento [{0}] não foi encontrado.", handleMovBanco));
+                    if (movBanco.Count == 0 || movBanco.Count != handleMovBanco.Distinct().Count())
+                        throw new Exception(string.Format("Movimento [{0}] não foi encontrado.", string.Join(", ", handleMovBanco)));
 
                     // A negative statement value is an outflow, so only "S" movements may match
                     // it. A positive value accepts only "E" movements. A zero value passes both
@@ -95,7 +95,14 @@ namespace Zalneren.BLL
                 // When several movements qualify, ordering by descending handle makes the newest
                 // one win.
                 var movimento = entityManagerBLL.Consultar<Movimentos>(c => c.RPHandle.Handle == recPag.Handle && (c.Operacao.Codigo == 2 || c.Operacao.Codigo == 3)).OrderByDescending(o => o.Handle).FirstOrDefault();
+
+                if (movimento == null || movimento.MbaHandle == null)
+                    throw new Exception(string.Format("Movimento bancário do lançamento [{0}] não foi encontrado.", handleRecPag));
+
                 var movBanco = entityManagerBLL.Consultar<MovBanco>(c => c.Handle == movimento.MbaHandle.Handle).FirstOrDefault();
+
+                if (movBanco == null)
+                    throw new Exception(string.Format("Movimento bancário do lançamento [{0}] não foi encontrado.", handleRecPag));
 
                 movBanco.DataConciliacao = extrato.Data;
                 movBanco.ConfUsuario = usuario;
