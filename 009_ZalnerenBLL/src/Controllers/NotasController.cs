@@ -48,9 +48,9 @@ namespace Zalneren.BLL.Controllers
             {
                 try
                 {
-                    // The insert runs only for a handle above zero, and the method always returns
-                    // false whatever happens.
-                    if (_notaControllerDto.Nota.Handle > 0)
+                    // The insert runs only for a new invoice whose handle is still zero, and the
+                    // method returns true once the transaction commits.
+                    if (_notaControllerDto.Nota.Handle == 0)
                         IncluirNota(false);
                     transaction.Commit();
                 }
@@ -63,7 +63,7 @@ namespace Zalneren.BLL.Controllers
                 }
             }
 
-            return false;
+            return true;
         }
     }
 }
