@@ -539,6 +539,8 @@ namespace Zalneren.BLL {
       total = 0;
       int posicao = getPosicaoFornecedorCotacao(cotacao, fornecedor);
       IList<CotacoesItens> liCotacaoItem = new CotacoesBLL().ListItensCotacaoIn(cotacao, listaCotacaoItem);
+      if (liCotacaoItem == null)
+        return total;
       if (posicao == 1 && usarPreco2 == 0)
         total = liCotacaoItem.Select(p => p.Quantidade * p.Preco01).Sum();
       else if (posicao == 1 && usarPreco2 == 1)
