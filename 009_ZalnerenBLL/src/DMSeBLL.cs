@@ -82,10 +82,10 @@ namespace Zalneren.BLL
     loteServicoPrestado.Id = "";
     loteServicoPrestado.versao = dmse.Versao;
     loteServicoPrestado.NumeroLote = dmse.NumeroLote;
-    // nfprefeitura is the same instance that each record's Declarante.CpfCnpj points to below.
-    // Setting the declarant's ItemElementName and Item therefore also changes the header's
-    // CpfCnpj, which ends up holding the last record's declarant.
+    // nfprefeitura belongs to the header only; each record's Declarante gets its own tcCpfCnpj
+    // below, so the header keeps the declaration's document.
     loteServicoPrestado.CpfCnpj = nfprefeitura;
+    loteServicoPrestado.CpfCnpj.ItemElementName = (dmse.CpfCnpj ?? "").Length == 11 ? ItemChoiceType.Cpf : ItemChoiceType.Cnpj;
     loteServicoPrestado.CpfCnpj.Item = dmse.CpfCnpj;
     loteServicoPrestado.InscricaoMunicipal = dmse.InscricaoMunicipal;
     // Quantidade must equal the number of entries in ListaServicoPrestado. Both come from the same
@@ -157,7 +157,7 @@ namespace Zalneren.BLL
 
      dmseServicoPrestado.InfDeclaracaoServicoPrestado = infDeclaracaoServicoPrestado;
 
-     identificacaoDeclarante.CpfCnpj = nfprefeitura;
+     identificacaoDeclarante.CpfCnpj = new tcCpfCnpj();
      // An 11-character document is written as Cpf. Any other length, including 14, is written as
      // Cnpj. A null document throws here.
      identificacaoDeclarante.CpfCnpj.ItemElementName = lstDMSeRegistros[i].DeclaranteCnpjCpf.Length == 11 ? ItemChoiceType.Cpf : ItemChoiceType.Cnpj;
@@ -204,10 +204,12 @@ namespace Zalneren.BLL
     loteServicoPrestado.ListaServicoPrestado = declaracaoServicoPrestado;
 
     XmlSerializer xmldMse = new XmlSerializer(typeof(EnviarLoteServicoPrestado));
-    XmlWriter writer = XmlWriter.Create(pathXml);
-    xmldMse.Serialize(writer, enviaLoteServicoPrestado);
+    using (XmlWriter writer = XmlWriter.Create(pathXml))
+    {
+     xmldMse.Serialize(writer, enviaLoteServicoPrestado);
 
-    writer.Close();
+     writer.Close();
+    }
    }
    catch (Exception ex) {
     if (ex.InnerException != null) throw ex.InnerException;
@@ -238,9 +240,10 @@ namespace Zalneren.BLL
       loteServicoTomado.Id = "";
       loteServicoTomado.versao = dmse.Versao;
       loteServicoTomado.NumeroLote = dmse.NumeroLote;
-      // Shared with each record's Declarante.CpfCnpj, as in the services-provided batch. The
-      // header ends with the last record's declarant document.
+      // Header only, as in the services-provided batch; each record's Declarante gets its own
+      // tcCpfCnpj, so the header keeps the declaration's document.
       loteServicoTomado.CpfCnpj = nfprefeitura;
+      loteServicoTomado.CpfCnpj.ItemElementName = (dmse.CpfCnpj ?? "").Length == 11 ? ItemChoiceType.Cpf : ItemChoiceType.Cnpj;
       loteServicoTomado.CpfCnpj.Item = dmse.CpfCnpj;
       loteServicoTomado.InscricaoMunicipal = dmse.InscricaoMunicipal;
       loteServicoTomado.Quantidade = lstDMSeRegistros.Count;
@@ -298,7 +301,7 @@ namespace Zalneren.BLL
 
         dmseServicoTomado.InfDeclaracaoServicoTomado = infDeclaracaoServicoTomado;
 
-        identificacaoDeclarante.CpfCnpj = nfprefeitura;
+        identificacaoDeclarante.CpfCnpj = new tcCpfCnpj();
         // Length 11 means Cpf; anything else is written as Cnpj.
         identificacaoDeclarante.CpfCnpj.ItemElementName = lstDMSeRegistros[i].DeclaranteCnpjCpf.Length == 11 ? ItemChoiceType.Cpf : ItemChoiceType.Cnpj;
         identificacaoDeclarante.CpfCnpj.Item = lstDMSeRegistros[i].DeclaranteCnpjCpf;
@@ -338,10 +341,12 @@ namespace Zalneren.BLL
       loteServicoTomado.ListaServicoTomado = declaracaoServicoTomado;
 
       XmlSerializer xmldMse = new XmlSerializer(typeof(EnviarLoteServicoTomado));
-      XmlWriter writer = XmlWriter.Create(pathXml);
-      xmldMse.Serialize(writer, enviaLoteServicoTomado);
+      using (XmlWriter writer = XmlWriter.Create(pathXml))
+      {
+        xmldMse.Serialize(writer, enviaLoteServicoTomado);
 
-      writer.Close();
+        writer.Close();
+      }
     }
     catch (Exception ex)
     {
@@ -360,8 +365,9 @@ namespace Zalneren.BLL
     DMSe dmse = new EntityManagerNHibernate().Load<DMSe>(handleDMSe);
     dmse.XmlGerado = xmlGerado;
     dmse.AUsuario = usuario;
-    dmse.AData = DateTimeUtil.RemoveHoras(DateTime.Now);
-    dmse.AHora = DateTimeUtil.RemoveData(DateTime.Now);
+    DateTime agora = DateTime.Now;
+    dmse.AData = DateTimeUtil.RemoveHoras(agora);
+    dmse.AHora = DateTimeUtil.RemoveData(agora);
 
     // A separate EntityManagerNHibernate is used to save than the one that loaded the entity.
     new EntityManagerNHibernate().SaveAutoTransaction(dmse);
