@@ -20,6 +20,7 @@ using System.Dynamic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 
@@ -95,7 +96,7 @@ namespace Zalneren.BLL
                         }
                     }
                     else
-                        return visoes;
+                        continue;
                 }
             return visoes;
         }
@@ -291,10 +292,10 @@ namespace Zalneren.BLL
                     }
                     if (chart.Series.Count > 0)
                     {
-                        foreach (var serie in chart.Series)
+                        foreach (Series serie in chart.Series)
                         {
-                            chart.Series[0].LegendTextPattern = "{A}";
-                            chart.Series[0].ShowInLegend = true;
+                            serie.LegendTextPattern = "{A}";
+                            serie.ShowInLegend = true;
                         }
                     }
                     // Animations replay only when the data changes, not on every repaint.
@@ -370,10 +371,10 @@ namespace Zalneren.BLL
                 {
                     string nomeParametro = string.Format("@p{0}", parametros.Count);
                     string marcador = string.Format(":{0}", parametro.NomeParametro);
-                    // Placeholders are replaced by plain text matching, so a parameter name that
-                    // is a prefix of another (for example :Ano and :AnoFim) also hits the longer
-                    // one when it is replaced first.
-                    query = query.Replace(string.Format("'{0}'", marcador), nomeParametro).Replace(marcador, nomeParametro);
+                    // Unquoted placeholders match only when no further name character follows, so
+                    // a parameter name that is a prefix of another (for example :Ano and :AnoFim)
+                    // leaves the longer one intact.
+                    query = Regex.Replace(query.Replace(string.Format("'{0}'", marcador), nomeParametro), Regex.Escape(marcador) + @"(?!\w)", nomeParametro);
                     parametros.Add(new SqlParameter(nomeParametro, (String.IsNullOrEmpty(parametro.UltimoValor) ? parametro.ValorDefault : parametro.UltimoValor) ?? string.Empty));
                 }
             }
