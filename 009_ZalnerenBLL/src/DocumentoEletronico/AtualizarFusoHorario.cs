@@ -83,7 +83,10 @@ namespace Zalneren.BLL.DocumentoEletronico
             // The first six characters of the offset are kept, for example "-03:00:00" becomes
             // "-03:00". This is the same format that is compared against and stored in the
             // settings.
-            return TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now).ToString().Substring(0, 6);
+            var offset = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now).ToString();
+            if (!offset.StartsWith("-"))
+                offset = "+" + offset;
+            return offset.Substring(0, 6);
         }
     }
 }
