@@ -603,16 +603,16 @@ namespace Zalneren.BLL.DocumentoEletronico
                                 result.Message = "Fuso Horário atualizado com sucesso, tente enviar sua nota novamente.";
                             }
                             else if (retornoReceita.cStat == 703) {
-                                // The message shows the date/time from before the refresh, because
-                                // the update runs after the message is formatted.
-                                result.Message = string.Format("A Data/Hora de Emissão da nota {0} foi atualizada para {1} {2}.", handleNota, DateTimeUtil.RemoveHoras(notaDocEletronico.NfeDataEmissao).ToString("dd/MM/yyyy"), DateTimeUtil.RemoveData(notaDocEletronico.NfeHoraEmissao).ToString("HH:mm:ss"));
+                                // The message shows the date/time after the refresh, because it
+                                // is formatted once the update has run.
                                 new NotasBLL().setAtualizarDataHoraEmissao(notas, usuario);
                                 notaDocEletronico.NfeHoraEmissao = notas.HoraEmissao.Value;
+                                result.Message = string.Format("A Data/Hora de Emissão da nota {0} foi atualizada para {1} {2}.", handleNota, DateTimeUtil.RemoveHoras(notaDocEletronico.NfeDataEmissao).ToString("dd/MM/yyyy"), DateTimeUtil.RemoveData(notaDocEletronico.NfeHoraEmissao).ToString("HH:mm:ss"));
                             }
                             else if (retornoReceita.cStat == 704) {
-                                result.Message = string.Format("A Data/Hora de Emissão da nota {0} foi atualizada para {1} {2}.", handleNota, DateTimeUtil.RemoveHoras(notaDocEletronico.NfeDataEmissao).ToString("dd/MM/yyyy"), DateTimeUtil.RemoveData(notaDocEletronico.NfeHoraEmissao).ToString("HH:mm:ss"));
                                 new NotasBLL().setAtualizarDataHoraEmissao(notas, usuario);
                                 notaDocEletronico.NfeHoraEmissao = notas.HoraEmissao.Value;
+                                result.Message = string.Format("A Data/Hora de Emissão da nota {0} foi atualizada para {1} {2}.", handleNota, DateTimeUtil.RemoveHoras(notaDocEletronico.NfeDataEmissao).ToString("dd/MM/yyyy"), DateTimeUtil.RemoveData(notaDocEletronico.NfeHoraEmissao).ToString("HH:mm:ss"));
                             }
                             
                         }
@@ -1115,7 +1115,15 @@ namespace Zalneren.BLL.DocumentoEletronico
                                     if (configDocEletronico.DanfeImprimirAutomatico == 1 && notaNfe.DanfeImpressa != "SIM")
                                     {
                                         if (configDocEletronico.DanfeModoImpressao == "Impressora" || configDocEletronico.DanfeModoImpressao == "Ambos")
+                                        {
                                             result = Imprimir(nota.Handle);
+                                            if (result.IsValid)
+                                            {
+                                                notaNfe.DanfeImpressa = "SIM";
+                                                managerBll.Clear();
+                                                this.managerBll.UpdateAutoTransaction(notaNfe, notaNfe.Handle);
+                                            }
+                                        }
 
                                         //1.2 > Danfe Exportada na Sincronização
                                         if (configDocEletronico.DanfeModoImpressao == "PDF" || configDocEletronico.DanfeModoImpressao == "Ambos")
@@ -1126,7 +1134,15 @@ namespace Zalneren.BLL.DocumentoEletronico
 
                                     //1.3 > Email Exportada na Sincronização
                                     if (configDocEletronico.EmailEnviarAutomatico && notaNfe.EmailEnviado != "SIM" && !string.IsNullOrEmpty(notaDocEletronico.DestEmail))
+                                    {
                                         result = EnviarPorEmail(nota.Handle);
+                                        if (result.IsValid)
+                                        {
+                                            notaNfe.EmailEnviado = "SIM";
+                                            managerBll.Clear();
+                                            this.managerBll.UpdateAutoTransaction(notaNfe, notaNfe.Handle);
+                                        }
+                                    }
 
                                 }
                             }
@@ -1157,8 +1173,7 @@ namespace Zalneren.BLL.DocumentoEletronico
 
         /// <summary>
         /// Handle 0 checks service status for this instance's model with the current manager.
-        /// Otherwise an invoice already loaded on this instance is reused, even if it is a
-        /// different one.
+        /// Otherwise the given invoice is loaded and its gateway is used.
         /// </summary>
         public ReturnApiDTO StatusServicoReceita(int handleNota)
         {
@@ -1166,8 +1181,7 @@ namespace Zalneren.BLL.DocumentoEletronico
                 notaDocEletronico = new Nota() { NfeModelo = Convert.ToInt16(nfeModelo) };
             else
             {
-                if(this.notaDocEletronico == null)
-                    notaDocEletronico = prepararNota.Executar(handleNota);
+                notaDocEletronico = prepararNota.Executar(handleNota);
 
                 this.gerenciadorDocumentoEletronico = new GerenciadorDocumentoEletronico(getTypeIntegracaoEnum(notaDocEletronico.GatewayDocEletronico), configDocEletronico, responsavelTecnicoDocEletronico);
             }
