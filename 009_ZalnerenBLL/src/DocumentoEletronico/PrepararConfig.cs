@@ -38,8 +38,10 @@ namespace Zalneren.BLL.DocumentoEletronico
                 if (nfeModelo == 55)
                 {
                     // FirstOrDefault returns null when the branch has no NF-e settings, and the
-                    // next lines then throw a NullReferenceException.
+                    // missing configuration is then reported with an exception.
                     ConfigNfe cfg = managerBll.Consultar<ConfigNfe>(x => x.FilHandle.Handle == handleFilial).FirstOrDefault();
+                    if (cfg == null)
+                        throw new Exception("Configuração de NF-e não encontrada para a filial.");
                     // The copy runs first so the explicit assignments below overwrite any
                     // same-named properties it filled.
                     config = (Componentes.eDoc.Dto.Config)Ferramenta.CopiaPropriedades(cfg, config);
@@ -67,6 +69,8 @@ namespace Zalneren.BLL.DocumentoEletronico
                 else if (nfeModelo == 65)
                 {
                     ConfigNfce cfg = managerBll.Consultar<ConfigNfce>(x => x.FilHandle.Handle == handleFilial).FirstOrDefault();
+                    if (cfg == null)
+                        throw new Exception("Configuração de NFC-e não encontrada para a filial.");
                     // The NFC-e path also needs the NF-e settings of the same branch, because the
                     // ini file path is kept only there.
                     ConfigNfe cfgNfe = managerBll.Consultar<ConfigNfe>(x => x.FilHandle.Handle == handleFilial).FirstOrDefault();
