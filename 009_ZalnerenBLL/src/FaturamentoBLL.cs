@@ -242,8 +242,8 @@ namespace Zalneren.BLL
             if (nota.Foods)
             {
                 IList<FoodsProducaoNota> lstval = new FoodsBLL().ListFoodsProducaoNotaPorNotaVenda(nota.Handle);
-                // A single production record does not block cancellation; only more than one does.
-                if (lstval != null && lstval.Count > 1)
+                // Any linked production record blocks cancellation.
+                if (lstval != null && lstval.Count > 0)
                     return "A nota (" + handleNota.ToString() + ") não pode ser cancelada porque possui lote de produção que precisa ser desfeito.";
             }
             return "";
