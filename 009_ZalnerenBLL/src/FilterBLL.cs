@@ -40,7 +40,7 @@ namespace Zalneren.BLL
             else
             {
                 sql = sql.Replace(WHERE, "where");
-                sql = sql.Replace(ANDFILTER, filter);
+                sql = sql.Replace(ANDFILTER, " and " + filter);
                 sql = sql.Replace(FILTER, filter);
                 sql = sql.Replace(WHERE.ToLower(), "where");
                 sql = sql.Replace(ANDFILTER.ToLower(), " and " + filter);
