@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Globalization;
 using Zalneren.DAL;
 using Zalneren.Entity;
 using Zalneren.Entity.DTO.Financeiro;
@@ -101,7 +102,7 @@ namespace Zalneren.BLL
         /// </summary>
         public IList<Recpag> ListFinanceirosComSaldoDasNotas(IList<Notas> listNotas)
         {
-            if (listNotas == null)
+            if (listNotas == null || listNotas.Count == 0)
                 return null;
 
             var manager = new EntityManagerBLL();
@@ -546,6 +547,7 @@ namespace Zalneren.BLL
             if (listParcBanco == null)
                 listParcBanco = new List<TempFinanceiroParcela>();
 
+            int qtdExistentes = listParcBanco.Count;
             int aux1 = 0;
             TempFinanceiroParcela parcBanco;
 
@@ -625,9 +627,12 @@ namespace Zalneren.BLL
             }
 
             EntityManagerBLL Manager = new EntityManagerBLL();
-            foreach (TempFinanceiroParcela parcela in listParcBanco)
+            for (aux1 = 0; aux1 < listParcBanco.Count; aux1++)
             {
-                Manager.InsertAutoTransaction(parcela);
+                if (aux1 >= qtdExistentes)
+                    Manager.InsertAutoTransaction(listParcBanco[aux1]);
+                else
+                    Manager.UpdateAutoTransaction(listParcBanco[aux1], listParcBanco[aux1].Handle);
             }
 
             return true;
@@ -1797,9 +1802,11 @@ namespace Zalneren.BLL
                 query.SetString("p_Comissao", comissao);
                 query.SetResultTransformer(new AliasToBeanConstructorResultTransformer(typeof(pFinanceiro_Compensar).GetConstructors()[0]));
 
+                List<pFinanceiro_Compensar> resultado = query.List<pFinanceiro_Compensar>() as List<pFinanceiro_Compensar>;
+
                 manager.CommitTransaction();
 
-                return query.List<pFinanceiro_Compensar>() as List<pFinanceiro_Compensar>;
+                return resultado;
             }
             catch (Exception ex)
             {
@@ -2263,10 +2270,10 @@ namespace Zalneren.BLL
                 clausulaWhere.Append(string.Format(" AND RPG.DT_VENC <= '{0:yyyy-MM-dd}'", dtVctoFim));
 
             if (valorIni > 0)
-                clausulaWhere.Append(string.Format(" AND RPG.VALOR >= {0}", valorIni));
+                clausulaWhere.Append(string.Format(CultureInfo.InvariantCulture, " AND RPG.VALOR >= {0}", valorIni));
 
             if (valorFim > 0)
-                clausulaWhere.Append(string.Format(" AND RPG.VALOR <= {0}", valorFim));
+                clausulaWhere.Append(string.Format(CultureInfo.InvariantCulture, " AND RPG.VALOR <= {0}", valorFim));
 
             // Single quotes are doubled so that note numbers stay inside the SQL string literal.
             if (!string.IsNullOrEmpty(nrNotaIni))
