@@ -33,8 +33,9 @@ namespace Zalneren.BLL
         public void AtualizarStatusCartao(FoodsCartoes cartao, string status)
         {
             cartao.Status = status;
-            // Any status change on a tab clears the guest name, whatever the new status is.
-            cartao.NomePessoa = string.Empty;
+            // Freeing a tab clears the guest name; other status changes keep it.
+            if (status == "LIVRE")
+                cartao.NomePessoa = string.Empty;
             managerBll.Clear();
             EntityManagerBLL bllCartao = new EntityManagerBLL();
             bllCartao.UpdateAutoTransaction(cartao, cartao.Handle);
