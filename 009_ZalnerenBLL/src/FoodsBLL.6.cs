@@ -184,7 +184,7 @@ namespace Zalneren.BLL
                         itemPedidoImprimir.Mesa = mesaCartao.Codigo;
                         itemPedidoImprimir.NomeGarcom = mesaCartao.VendedorNome.RemoverAcentos();
                         itemPedidoImprimir.Qtd = itemPedidoImprimir.Qtd + add.ItemQuant;
-                        itemPedidoImprimir.Operacao = "";
+                        itemPedidoImprimir.Operacao = item.QtdCancelada > 0 ? "CANCELADO" : string.Empty;
                         itemPedidoImprimir.Valor = add.ItemSubtotal;
                         itemPedidoImprimir.EhComposicao = false;
                         itemPedidoImprimir.Composicao += add.ItemDescricao.Replace(add.IteHandle.Gr2Handle.Nome, "").Replace(add.IteHandle.Gr3Handle.Nome, "").Trim() + "|";
@@ -271,11 +271,11 @@ namespace Zalneren.BLL
             foreach (DestinoImpressaoDto imprimir in listaDestinoParaImprimir)
             {
                 var itensImprimirPorDestino = new List<ItemDto>();
-                // An item is included when either of its destinations matches this path. An item
-                // whose DestinoImpressao1 is null throws here.
+                // An item is included when either of its destinations matches this path. A null
+                // destination never matches.
                 itensImprimirPorDestino.AddRange(listaItensImpressao
-                    .Where(w => w.DestinoImpressao1.Equals(imprimir.Caminho) ||
-                                w.DestinoImpressao2.Equals(imprimir.Caminho))
+                    .Where(w => string.Equals(w.DestinoImpressao1, imprimir.Caminho) ||
+                                string.Equals(w.DestinoImpressao2, imprimir.Caminho))
                     .ToList());
 
                 // Only the text before the first "|" is used as the path. If its last segment
