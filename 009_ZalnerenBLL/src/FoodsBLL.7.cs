@@ -265,7 +265,7 @@ namespace Zalneren.BLL
                                             .ToUpper();
                                     else
                                     {
-                                        if (!string.IsNullOrEmpty(webPedido.DadosJson))
+                                        if (!string.IsNullOrEmpty(webPedido.DadosJson) && iFoodOrder.Delivery != null)
                                             extrato.ComplementoCliente = string.Format("{0} {1}",
                                                 iFoodOrder.Delivery.DeliveryAddress.Complement,
                                                 iFoodOrder.Delivery.DeliveryAddress.Reference).ToUpper();
@@ -296,8 +296,8 @@ namespace Zalneren.BLL
                                         if (!string.IsNullOrEmpty(iFoodeOrder.Observations))
                                             extrato.LayoutObservacao += iFoodeOrder.Observations;
 
-                                        extrato.LayoutComplemento = deliveryAddress.Complement;
-                                        extrato.LayoutReferencia = deliveryAddress.Reference;
+                                        extrato.LayoutComplemento = deliveryAddress?.Complement;
+                                        extrato.LayoutReferencia = deliveryAddress?.Reference;
                                     }
                                     else
                                     {
