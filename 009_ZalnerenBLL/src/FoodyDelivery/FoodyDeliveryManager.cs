@@ -97,7 +97,7 @@ namespace Zalneren.BLL.FoodyDelivery
                 }
             }
 
-            var cep = pedido.CliCep;
+            var cep = pedido.CliCep ?? "";
             // Only digits are kept. Eight digits are formatted as a postal code, for example
             // "01310100" becomes "01310-100". Any other length is sent as bare digits.
             cep = new string(cep.Where(char.IsDigit).ToArray());
@@ -112,6 +112,7 @@ namespace Zalneren.BLL.FoodyDelivery
 
             // Espera explicitamente o resultado da função assíncrona
             GeolocationResult result = await nominatimService.ObterCoordenadasAsync(enderecoCompleto);
+            client.Dispose();
 
             // Acessa o membro do tipo GeolocationResult retornado
             GeolocationResult geolocationResult = result;
@@ -122,7 +123,7 @@ namespace Zalneren.BLL.FoodyDelivery
             Order orderFoody = new Order
             {
                 id = exportarNumPedidoFoodyDelivery ? pedido.Numero.ToString() : pedido.Handle.ToString(),
-                date = string.Format("{0:yyyy-MM-ddTHH:mm:ssZ}", pedido.Data.Value),
+                date = string.Format("{0:yyyy-MM-ddTHH:mm:ssZ}", pedido.Data.Value.ToUniversalTime()),
                 status = "open",
                 deliveryFee = pedido.ValorFrete,
                 paymentMethod = gpepedParcelas == null ? "" : gpepedParcelas.CndHandle.PagamentoFoodyDelivery,
