@@ -41,7 +41,7 @@ namespace Zalneren.BLL.FoodyDelivery
         {
             string url = $"https://nominatim.openstreetmap.org/search?q={Uri.EscapeDataString(endereco)}&format=json&limit=1";
             var response = await _httpClient.GetAsync(url);
-            if (!response.IsSuccessStatusCode) return null;
+            if (!response.IsSuccessStatusCode) { response.Dispose(); return null; }
 
             var json = await response.Content.ReadAsStringAsync();
             var resultado = JsonConvert.DeserializeObject<List<GeolocationResult>>(json);
