@@ -118,15 +118,16 @@ namespace Zalneren.BLL
                 // File.CreateText creates the file or overwrites an existing one, and writes
                 // UTF-8. The directory must already exist. An empty result still produces an empty
                 // file.
-                StreamWriter sw = File.CreateText(pathImpressao);
-
-                foreach (f_Frm_Pedido form in listaPedidoFormato)
+                using (StreamWriter sw = File.CreateText(pathImpressao))
                 {
-                    sw.WriteLine(form.Conteudo);
-                }
+                    foreach (f_Frm_Pedido form in listaPedidoFormato)
+                    {
+                        sw.WriteLine(form.Conteudo);
+                    }
 
-                sw.Flush();
-                sw.Close();
+                    sw.Flush();
+                    sw.Close();
+                }
             }
 
             // Returns true whether or not anything was written. Errors come out as exceptions from
