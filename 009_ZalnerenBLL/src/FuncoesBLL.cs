@@ -78,7 +78,8 @@ namespace Zalneren.BLL
             IList<Atualizacoes> Atualizacao = em.List<Atualizacoes>();
             var lotes = Atualizacao.OrderByDescending(at => at.SqlData).Select(at => at.Lote).Take(1);
 
-            return lotes.FirstOrDefault().Trim();
+            string lote = lotes.FirstOrDefault();
+            return lote == null ? null : lote.Trim();
         }
         public BackupLog getUltimoBackupBanco()
         {
@@ -160,7 +161,8 @@ namespace Zalneren.BLL
             int newHeight = (int)(image.Height * ratio);
 
             System.Drawing.Bitmap newImage = new System.Drawing.Bitmap(newWidth, newHeight);
-            System.Drawing.Graphics.FromImage(newImage).DrawImage(image, 0, 0, newWidth, newHeight);
+            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(newImage))
+                graphics.DrawImage(image, 0, 0, newWidth, newHeight);
 
             return newImage;
         }
