@@ -82,7 +82,7 @@ namespace Zalneren.BLL
             // header fields collapses these to one row per contract, with Total summing the item
             // totals, ordered by date and then by person name. If any header field differs between
             // rows of the same contract, that contract appears twice.
-            var grupo = tempContratos.GroupBy(p => new { p.FathHandle, p.FilHandle, p.PesHandle, p.PesNome, p.PesDocumento, p.Referencia, p.Data, p.DataVencimento, p.ProxReajuste}).OrderBy(g => g.Key.Data).ThenBy(g => g.Key.PesNome).Select(g => new { 
+            var grupo = tempContratos.GroupBy(p => new { p.FathHandle, p.FilHandle, p.PesHandle, p.PesNome, p.PesDocumento, p.Referencia, p.Data, p.DataVencimento}).OrderBy(g => g.Key.Data).ThenBy(g => g.Key.PesNome).Select(g => new { 
                 FathHandle = g.Key.FathHandle, 
                 FilHandle = g.Key.FilHandle,
                 PesHandle = g.Key.PesHandle,
@@ -91,7 +91,7 @@ namespace Zalneren.BLL
                 Referencia = g.Key.Referencia,
                 Data = g.Key.Data,
                 DataVencimento = g.Key.DataVencimento,
-                ProxReajuste = g.Key.ProxReajuste,
+                ProxReajuste = g.Min(p => p.ProxReajuste),
                 Total = g.Sum(p => p.IteTotal) });
             foreach(var item in grupo)
                 {
