@@ -238,7 +238,9 @@ namespace Zalneren.BLL
 
                         // The document is formatted only when present. An empty value leaves
                         // TomadorCpfCnpj null.
-                        if (nf.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Item.Length > 0)
+                        if (nf.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador != null
+                            && nf.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj != null
+                            && !string.IsNullOrEmpty(nf.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Item))
                             nota.TomadorCpfCnpj = getDocumentoFormatado(nf.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Item);
 
                         nota.TomadorRazaoSocial = nf.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial;
@@ -401,16 +403,19 @@ namespace Zalneren.BLL
 
         /// <summary>
         /// Next batch number for a type: the highest existing number plus 1, or 1 when none exist.
-        /// NumeroLote is stored as text and sorted as text, so "9" ranks above "10". After batch 10
-        /// exists, the result is 10 again.
+        /// NumeroLote is stored as text, so each value is compared as a number to find the highest.
         /// </summary>
         public int getProximoNumeroLote(string tipoServico)
         {
             NHibernate.ICriteria criteria = NHibernateSession.CreateCriteria("ImpNFSeMaringaLote");
-            criteria.Add(NHibernate.Criterion.Restrictions.Eq("TipoServico", tipoServico)).AddOrder(NHibernate.Criterion.Order.Desc("NumeroLote")).SetMaxResults(1);
+            criteria.Add(NHibernate.Criterion.Restrictions.Eq("TipoServico", tipoServico));
             IList<ImpNFSeMaringaLote> resultado = criteria.List<ImpNFSeMaringaLote>();
 
-            return (resultado.Count > 0) ? Convert.ToInt32(resultado[0].NumeroLote) + 1 : 1;
+            int maior = 0;
+            foreach (ImpNFSeMaringaLote lote in resultado)
+                maior = Math.Max(maior, Convert.ToInt32(lote.NumeroLote));
+
+            return maior + 1;
         }
     }
 }

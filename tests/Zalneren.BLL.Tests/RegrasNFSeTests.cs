@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Xunit;
 
@@ -29,6 +30,17 @@ namespace Zalneren.BLL.Tests
             var bll = new ImpNFSeMaringaBLL();
             Assert.Equal(2, bll.getQuantidadeNotas("Prestados", prestados));
             Assert.Equal(0, bll.getQuantidadeNotas("Tomados", tomados));
+        }
+
+        /// <summary>The batch numbers are text: after batches 9 and 10 the next one is 11, not 10 again.</summary>
+        [Fact]
+        public void ProximoLoteVemDepoisDoMaiorNumero()
+        {
+            var em = new EntityManagerBLL();
+            foreach (var numero in new[] { "9", "10" })
+                em.InsertAutoTransaction(new Zalneren.Entity.ImpNFSeMaringaLote { NumeroLote = numero, TipoServico = "Prestados", IData = DateTime.Today, IHora = DateTime.Now, AData = DateTime.Today, AHora = DateTime.Now });
+
+            Assert.Equal(11, new ImpNFSeMaringaBLL().getProximoNumeroLote("Prestados"));
         }
     }
 }
