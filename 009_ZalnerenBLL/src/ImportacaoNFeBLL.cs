@@ -523,6 +523,15 @@ namespace Zalneren.BLL
                 return 0;
         }
 
+        private static string RemoverSiglaDoLogradouro(string logradouro, SiglaLogradouro sigla)
+        {
+            var partes = logradouro.Split(new[] { ' ' }, 2);
+            var primeiraPalavra = partes[0].ToLower();
+            if (partes.Length > 1 && ((sigla.Sigla ?? string.Empty).ToLower() == primeiraPalavra || (sigla.Descricao ?? string.Empty).ToLower() == primeiraPalavra))
+                return partes[1];
+            return logradouro;
+        }
+
         private void IncluirPessoa(ImpnfePessoa pessoa)
         {
             ParametrosBLL parametrosBll = new ParametrosBLL();
@@ -698,7 +707,7 @@ namespace Zalneren.BLL
                 Handle = new HandleBLL().GeraHandle("PESSOAS_COMPLEMENTO", 1),
                 PesHandle = pessoaTrade,
                 Descricao = pessoaTrade.Nome,
-                Endereco = pessoa.XLgr.Replace(sigla.Sigla, ""),
+                Endereco = RemoverSiglaDoLogradouro(pessoa.XLgr, sigla),
                 Numero = numeroAux,
                 Complemento = complemento,
                 Bairro = (pessoa.XBairro),
@@ -743,6 +752,10 @@ namespace Zalneren.BLL
             pessoaTrade.Nome = pessoa.XNome;
             pessoaTrade.Fantasia = pessoa.Tipo == "J" ? pessoa.XFant : string.Empty;
             pessoaTrade.Apelido = pessoa.Tipo == "F" ? pessoa.XNome : string.Empty;
+            if (pessoa.Tipo == "J")
+                pessoa.CnpjCpf = Validacao.FormatarCNPJ(pessoa.CnpjCpf.RemoverFormatacao());
+            else
+                pessoa.CnpjCpf = Validacao.FormatarCPF(pessoa.CnpjCpf.RemoverFormatacao());
             pessoaTrade.CgcCpf = pessoa.CnpjCpf;
             pessoaTrade.Insc = pessoa.Tipo == "J" ? pessoa.Ie : string.Empty;
             pessoaTrade.Email1 = pessoa.Email;
@@ -765,7 +778,8 @@ namespace Zalneren.BLL
                 var enderecoIncluido = IncluirEnderecoDaPessoa(pessoaTrade, pessoa, parametrosBll);
                 if (enderecoIncluido.Handle > 0)
                 {
-                    foreach (var c in queryCompl)
+                    var handleIncluido = enderecoIncluido.Handle;
+                    foreach (var c in (from p in _repositorio.Consultar<PessoasComplemento>(x => x.PesHandle.Handle == pessoaTrade.Handle && x.Handle != handleIncluido) select p).ToList())
                     {
                         c.Cobranca = 0;
                         _repositorio.SaveAutoTransaction(c);
@@ -788,7 +802,7 @@ namespace Zalneren.BLL
                 var pessoaComplemento = queryCompl.FirstOrDefault();
                 pessoaComplemento.PesHandle = pessoaTrade;
                 pessoaComplemento.Descricao = pessoaTrade.Nome;
-                pessoaComplemento.Endereco = pessoa.XLgr.Replace(sigla.Sigla, "");
+                pessoaComplemento.Endereco = RemoverSiglaDoLogradouro(pessoa.XLgr, sigla);
                 int numeroAux = 0;
                 Int32.TryParse(pessoa.Nro, out numeroAux);
                 pessoaComplemento.Numero = numeroAux;
