@@ -37,7 +37,9 @@ namespace Zalneren.BLL
 		                                        , dbo._CalcPreco(11, 1, 11, ITE.HANDLE, GETDATE()) AS Valor
                                            FROM INTEGRACOES_ITENS IT
                                           INNER JOIN ITENS ITE ON ITE.HANDLE = IT.HandleItem
-                                          WHERE IT.HandleIntegracao = {0}
+                                          WHERE COALESCE(ITE.PDV_EXPORTAR, 0) = 1
+                                            AND COALESCE(ITE.INATIVO, 0) = 0
+                                            AND IT.HandleIntegracao = {0}
                                             AND ITE.GR2_HANDLE = {1}
 
                                         UNION ALL
@@ -259,12 +261,12 @@ namespace Zalneren.BLL
                         _managerBLL.Save(integracoesExcecao);
                     }
 
-                    // Also maps exceptions that belong to the item's group. It filters against the
-                    // same list loaded before the item-level pass, so an exception that matches
-                    // both the item and its group can be saved twice.
+                    // Also maps exceptions that belong to the item's group. Exceptions of this item
+                    // were already handled by the item-level pass and are skipped here.
                     excecoes = _managerBLL.Consultar<Grupos2Excecoes>(c => c.Handle > 0 && c.Gr2Handle.Handle == item.Gr2Handle.Handle)
                                           .ToList()
-                                          .Where(w => !queryMapeamentoItensExcecoes.Any(a => a.HandleItemMapeado == w.Handle));
+                                          .Where(w => !queryMapeamentoItensExcecoes.Any(a => a.HandleItemMapeado == w.Handle)
+                                                      && !(w.HandleItem != null && w.HandleItem.Handle == item.Handle));
 
                     foreach (var excecao in excecoes.ToList())
                     {
@@ -300,36 +302,42 @@ namespace Zalneren.BLL
         public bool GerarPlanilhaiFood(Integracoes integracao)
         {
             var excel = new Microsoft.Office.Interop.Excel.Application();
-            var missing = System.Reflection.Missing.Value;
-            var workBook = excel.Workbooks.Add(missing);
-
-            var sqlGrupoIntegracao = string.Format(sqlGrupo, integracao.Handle);
-            var itensGrupo = _managerBLL.CreateQuery<iFoodGruposDto>(sqlGrupoIntegracao).ToList();
-            foreach (var grupo in itensGrupo)
+            try
             {
-                var sqlItensGrupo = string.Format(sqlItens, integracao.Handle, grupo.Codigo);
-                var itemGrupo = _managerBLL.CreateQuery<iFoodItensDto>(sqlItensGrupo).ToList();
+                var missing = System.Reflection.Missing.Value;
+                var workBook = excel.Workbooks.Add(missing);
 
-                // Each new sheet is inserted before the active sheet, so the sheets end up in
-                // reverse query order, and the default blank sheet stays in the workbook.
-                var workSheet = (Microsoft.Office.Interop.Excel.Worksheet)workBook.Worksheets.Add(missing, missing, missing, missing);
-                // The row count passed is items plus one, which leaves room for a header row.
-                ExcelUtil.ExportarPlanilha(workSheet, itemGrupo, itemGrupo.Count + 1, grupo.Nome);
+                var sqlGrupoIntegracao = string.Format(sqlGrupo, integracao.Handle);
+                var itensGrupo = _managerBLL.CreateQuery<iFoodGruposDto>(sqlGrupoIntegracao).ToList();
+                foreach (var grupo in itensGrupo)
+                {
+                    var sqlItensGrupo = string.Format(sqlItens, integracao.Handle, grupo.Codigo);
+                    var itemGrupo = _managerBLL.CreateQuery<iFoodItensDto>(sqlItensGrupo).ToList();
+
+                    // Each new sheet is inserted before the active sheet, so the sheets end up in
+                    // reverse query order, and the default blank sheet stays in the workbook.
+                    var workSheet = (Microsoft.Office.Interop.Excel.Worksheet)workBook.Worksheets.Add(missing, missing, missing, missing);
+                    // The row count passed is items plus one, which leaves room for a header row.
+                    ExcelUtil.ExportarPlanilha(workSheet, itemGrupo, itemGrupo.Count + 1, grupo.Nome);
+                }
+
+                var arquivo = $@"{AppConfig.getPathTradeFoods()}iFood.xls";
+                // Deletes any earlier file first, so SaveAs does not stop to ask about overwriting.
+                if (File.Exists(arquivo))
+                    File.Delete(arquivo);
+
+                workBook.SaveAs(arquivo, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal,
+                                missing, missing, missing, missing,
+                                Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlExclusive,
+                                missing, missing, missing, missing, missing);
+                workBook.Close(true, missing, missing);
             }
-
-            var arquivo = $@"{AppConfig.getPathTradeFoods()}iFood.xls";
-            // Deletes any earlier file first, so SaveAs does not stop to ask about overwriting.
-            if (File.Exists(arquivo))
-                File.Delete(arquivo);
-
-            workBook.SaveAs(arquivo, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal,
-                            missing, missing, missing, missing,
-                            Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlExclusive,
-                            missing, missing, missing, missing, missing);
-            workBook.Close(true, missing, missing);
-            // Excel is only closed on the success path. An exception before this line leaves the
-            // Excel process running.
-            excel.Quit();
+            finally
+            {
+                // Excel is closed on every path, so an exception does not leave the process running.
+                excel.DisplayAlerts = false;
+                excel.Quit();
+            }
 
             return true;
         }

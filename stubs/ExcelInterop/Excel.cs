@@ -30,6 +30,8 @@ namespace Microsoft.Office.Interop.Excel
 
         public Workbooks Workbooks { get; private set; }
 
+        public bool DisplayAlerts { get; set; }
+
         public void Quit()
         {
             Workbooks.Itens.Clear();
