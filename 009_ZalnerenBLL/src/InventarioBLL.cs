@@ -59,13 +59,15 @@ namespace Zalneren.BLL
                 // procedure's column order must match that constructor's parameter order.
                 query.SetResultTransformer(new AliasToBeanConstructorResultTransformer(typeof(p_PreparaDadosInventario).GetConstructors()[0]));
 
-                // The commit comes before the query is listed, so the procedure executes only at
-                // the List call below, after this transaction has ended.
-                mBLL.CommitTransaction();
-
+                // The query is listed before the commit, so the procedure executes inside this
+                // transaction.
                 // The "as" cast yields null if NHibernate returns an IList that is not a List of
                 // this type, so callers may receive null.
-                return query.List<p_PreparaDadosInventario>() as List<p_PreparaDadosInventario>;
+                List<p_PreparaDadosInventario> resultado = query.List<p_PreparaDadosInventario>() as List<p_PreparaDadosInventario>;
+
+                mBLL.CommitTransaction();
+
+                return resultado;
             }
             catch (Exception ex)
             {
