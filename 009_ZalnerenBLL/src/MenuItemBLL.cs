@@ -96,13 +96,24 @@ namespace Zalneren.BLL
         /// </summary>
         public void AtivarInativarItensMenuPorModulo()
         {
-            // First clears every item, so items belonging only to inactive modules stay off.
-            new EntityManagerNHibernate().NativeQuery("UPDATE MENUITEM SET ATIVO = 0 WHERE ATIVO = 1");
-            // Then enables every item linked to at least one active module.
-            new EntityManagerNHibernate().NativeQuery("UPDATE MENUITEM SET ATIVO = 1 WHERE HANDLE IN(SELECT   MMI.HMENUITEM FROM MODULO_MENUITEM MMI INNER JOIN MODULO MDO ON MDO.HANDLE = MMI.HMODULO WHERE   MDO.ATIVO = 1)");
-            // Finally drops favourites pointing at items no active module provides, so favourites
-            // never show disabled entries.
-            new EntityManagerNHibernate().NativeQuery("DELETE FROM FAVORITOS WHERE HANDLE_MENU_ITEM NOT IN(SELECT   MMI.HMENUITEM FROM MODULO_MENUITEM MMI INNER JOIN MODULO MDO ON MDO.HANDLE = MMI.HMODULO WHERE   MDO.ATIVO = 1)");
+            IEntityManager manager = new EntityManagerNHibernate();
+            try
+            {
+                manager.BeginTransaction();
+                // First clears every item, so items belonging only to inactive modules stay off.
+                manager.NativeQuery("UPDATE MENUITEM SET ATIVO = 0 WHERE ATIVO = 1");
+                // Then enables every item linked to at least one active module.
+                manager.NativeQuery("UPDATE MENUITEM SET ATIVO = 1 WHERE HANDLE IN(SELECT   MMI.HMENUITEM FROM MODULO_MENUITEM MMI INNER JOIN MODULO MDO ON MDO.HANDLE = MMI.HMODULO WHERE   MDO.ATIVO = 1)");
+                // Finally drops favourites pointing at items no active module provides, so favourites
+                // never show disabled entries.
+                manager.NativeQuery("DELETE FROM FAVORITOS WHERE HANDLE_MENU_ITEM NOT IN(SELECT   MMI.HMENUITEM FROM MODULO_MENUITEM MMI INNER JOIN MODULO MDO ON MDO.HANDLE = MMI.HMODULO WHERE   MDO.ATIVO = 1)");
+                manager.CommitTransaction();
+            }
+            catch (Exception ex)
+            {
+                manager.RollBackTransaction();
+                throw ex;
+            }
         }
 
         public IList<FastModulos> getListaFastModulos()
