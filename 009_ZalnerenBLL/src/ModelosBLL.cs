@@ -203,8 +203,8 @@ namespace Zalneren.BLL
         {
             String listaModelos = "";
             IList<Modelos> lista = ListModelosRefNotas();
-            // ListModelosRefNotas returns null when no models exist, so this loop then throws.
-            foreach (Modelos item in lista)
+            // ListModelosRefNotas returns null when no models exist, so an empty list is used then.
+            foreach (Modelos item in lista ?? new List<Modelos>())
             {
                 if ((entSai == "E" && getIsModeloEntradaNota(item.Handle) && !getIsModeloEntradaNotaServico(item.Handle)) ||
                    entSai == "S" && getIsModeloSaidaNota(item.Handle) && !getIsModeloSaidaNotaServico(item.Handle))
@@ -223,7 +223,7 @@ namespace Zalneren.BLL
         {
             String listaModelos = "";
             IList<Modelos> lista = ListModelosRefPedidos();
-            foreach (Modelos item in lista)
+            foreach (Modelos item in lista ?? new List<Modelos>())
             {
                 // Same list built for orders; 106 is missing from entry because
                 // getIsModeloEntradaPedido rejects it.
