@@ -291,11 +291,9 @@ namespace Zalneren.BLL
             string[] _StatusNFe = new string[] { "AUTORIZADA", "CANCELADA", "DENEGADA", "ENVIADA" };
             // Only notes in one of these four statuses are considered, so notes in other statuses
             // are left out even when they were issued in homologation.
-            var listaNotas = _BLL.Consultar<Notas>(c => c.ModeloDocto == modelo && _StatusNFe.Contains(c.NfeStatus)).ToList();
-
-            // The first query's results are kept in memory and passed into the second query
-            // through Contains, so every matching note becomes part of the second query's filter.
-            var lista = _BLL.Consultar<NotaNfe>(c => c.Ambiente == "HOMOLOGAÇÃO" && listaNotas.Contains(c.NtaHandle)).ToList();
+            // The model and status filters are applied to the linked note inside the same query,
+            // so the matching notes are not loaded into memory first.
+            var lista = _BLL.Consultar<NotaNfe>(c => c.Ambiente == "HOMOLOGAÇÃO" && c.NtaHandle.ModeloDocto == modelo && _StatusNFe.Contains(c.NtaHandle.NfeStatus)).ToList();
 
             if (lista.Any()) return lista;
 
