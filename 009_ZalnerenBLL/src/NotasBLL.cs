@@ -2715,8 +2715,8 @@ namespace Zalneren.BLL
         public IList<Notas> listNotasPorFilialPeriodo(SigFiliais filial, DateTime periodoIni, DateTime periodoFim)
         {
             EntityManagerBLL em = new EntityManagerBLL();
-            // The second OrderBy replaces the first, so the result is sorted by Handle only.
-            List<Notas> listRetorno = em.Consultar<Notas>(x => x.FilHandle == filial && x.Data >= periodoIni && x.Data <= periodoFim).OrderBy(y => y.Data).OrderBy(y => y.Handle).ToList();
+            // The result is sorted by Data, then by Handle.
+            List<Notas> listRetorno = em.Consultar<Notas>(x => x.FilHandle == filial && x.Data >= periodoIni && x.Data <= periodoFim).OrderBy(y => y.Data).ThenBy(y => y.Handle).ToList();
             return listRetorno.Count > 0 ? listRetorno : null;
         }
 
