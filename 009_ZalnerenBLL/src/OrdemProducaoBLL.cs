@@ -149,9 +149,12 @@ namespace Zalneren.BLL
             }
             catch (Exception ex)
             {
-                // Only the inner exception is rethrown; if it is null, the throw itself raises a
-                // NullReferenceException and the original error is lost.
-                throw ex.InnerException;
+                // The inner exception is rethrown when present; otherwise the original error is
+                // rethrown.
+                if (ex.InnerException != null)
+                    throw ex.InnerException;
+                else
+                    throw;
             }
         }
 
@@ -169,7 +172,10 @@ namespace Zalneren.BLL
             }
             catch (Exception ex)
             {
-                throw ex.InnerException;
+                if (ex.InnerException != null)
+                    throw ex.InnerException;
+                else
+                    throw;
             }
         }
 
@@ -187,7 +193,10 @@ namespace Zalneren.BLL
             }
             catch (Exception ex)
             {
-                throw ex.InnerException;
+                if (ex.InnerException != null)
+                    throw ex.InnerException;
+                else
+                    throw;
             }
         }
 
@@ -278,9 +287,12 @@ namespace Zalneren.BLL
             }
             catch (Exception ex)
             {
-                // A null inner exception makes this throw fail with a NullReferenceException that
-                // hides the original error.
-                throw ex.InnerException;
+                // The inner exception is rethrown when present; otherwise the original error is
+                // rethrown.
+                if (ex.InnerException != null)
+                    throw ex.InnerException;
+                else
+                    throw;
             }
         }
 
@@ -297,7 +309,10 @@ namespace Zalneren.BLL
             }
             catch (Exception ex)
             {
-                throw ex.InnerException;
+                if (ex.InnerException != null)
+                    throw ex.InnerException;
+                else
+                    throw;
             }
         }
 
@@ -314,7 +329,10 @@ namespace Zalneren.BLL
             }
             catch (Exception ex)
             {
-                throw ex.InnerException;
+                if (ex.InnerException != null)
+                    throw ex.InnerException;
+                else
+                    throw;
             }
         }
     }
