@@ -666,10 +666,10 @@ namespace Zalneren.BLL
                     valorAntigoTotal = valorAntigoTotal + lista[cont].Valor_da_Parcela;
                 }
 
-                // This compares against totGeral, but the adjustment added is totGeralTotal minus
-                // the sum. For a "Produto" or "Serviço" list these totals differ, so the branch
-                // can run even when the instalments already match their own total.
-                if (totGeral != valorAntigoTotal)
+                // This compares against totGeralTotal, and the adjustment added is totGeralTotal
+                // minus the sum. For a "Produto" or "Serviço" list this is that type's own total,
+                // so the branch runs only when the instalments do not match it.
+                if (totGeralTotal != valorAntigoTotal)
                 {
                     if (lista.Count > 1)
                     {
