@@ -184,6 +184,8 @@ namespace Zalneren.Trade.Tests
             // The seller as the screen's lookup loads her.
             var vendedor = new EntityManagerBLL().Load<Vendedores>(vendedora.Handle);
             Assert.True(bll.GerarPagamento(2, comissoes, filial, vendedor, tipoDocumento, condicao, banco, portador, new DateTime(2026, 3, 31), new DateTime(2026, 4, 10), 19.80m, "maria"));
+            // The same commissions, already paid, are refused a second payment.
+            Assert.ThrowsAny<Exception>(() => bll.GerarPagamento(2, comissoes, filial, vendedor, tipoDocumento, condicao, banco, portador, new DateTime(2026, 3, 31), new DateTime(2026, 4, 10), 19.80m, "maria"));
 
             em.Clear();
             var pagamento = em.Consultar<CcVendedor>(c => c.VenHandle.Handle == vendedora.Handle && c.EntradaSaida == "S").Single();

@@ -168,6 +168,10 @@ namespace Zalneren.BLL.PagamentoComissao
                 {
                     _repositorio.Clear();
 
+                    var handlesSelecionados = listaComissao.Select(s => s.Handle).ToList();
+                    if (_repositorio.Consultar<CcVendedor>(c => handlesSelecionados.Contains(c.Handle) && c.Paga != 0).Any())
+                        throw new Exception("Uma ou mais comissões selecionadas já foram pagas. Verifique.");
+
                     // Everything below commits or rolls back as one unit, together with the
                     // financial records created by GerarFinanceiro.
                     DateTime dataAtual = DateTimeUtil.GetDataHoraAtual();
