@@ -202,10 +202,9 @@ namespace Zalneren.BLL
                     erro = ex.Message;
 
                 // The log name has the timestamp to the second, for example
-                // 2024-03-05-02-15-09_Geral.txt. The hh format is 12-hour, so a morning and an
-                // afternoon failure at the same clock time share a name, and CriarLog replaces the
-                // older file.
-                CriarLog(pathExportacaoLogErros + DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss") + "_Geral.txt", erro);
+                // 2024-03-05-02-15-09_Geral.txt. The HH format is 24-hour, so a morning and an
+                // afternoon failure at the same clock time get different names.
+                CriarLog(pathExportacaoLogErros + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + "_Geral.txt", erro);
                 // The original exception is not kept as the inner exception; only its message is
                 // carried over.
                 throw new Exception("Ocorreu um erro ao exportar para o PDV.\r\n\r\nERRO: " + erro);
@@ -237,7 +236,7 @@ namespace Zalneren.BLL
 
                 // The table name becomes part of the file name, so it must not contain characters
                 // that are invalid in Windows paths.
-                CriarLog(pathExportacaoLogErros + DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss") + "_" + nomeTabela + ".txt", erro);
+                CriarLog(pathExportacaoLogErros + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + "_" + nomeTabela + ".txt", erro);
                 throw new Exception("Ocorreu um erro ao exportar para o PDV.\r\n\r\nERRO: "+ erro);
             }
         }
