@@ -1103,6 +1103,9 @@ namespace Zalneren.BLL
             IEntityManager entityManager = new EntityManagerNHibernate();
             IList<GPedidos> pedidos = ListRegistros(listaHandle);
 
+            if (pedidos == null)
+                return;
+
             try
             {
                 entityManager.BeginTransaction();
@@ -2481,6 +2484,7 @@ namespace Zalneren.BLL
             {
                 EntityManagerBLL em = new EntityManagerBLL();
                 bool inserirTempPedido = false;
+                List<GPedidos> pedidosMarcados = new List<GPedidos>();
 
                 foreach (GPedidos pedidoLista in pedidos)
                 {
@@ -2496,6 +2500,7 @@ namespace Zalneren.BLL
                     // The order is marked as being edited before anything is copied. The catch
                     // below removes the mark if the copy fails.
                     SetarInformacoesDeEdicaoNoPedido(pedido, true, usuario, dataHora);
+                    pedidosMarcados.Add(pedido);
 
                     IList<GItensPed> listaItensPed = new PedidoBLL().ListItensPedido(pedido);
 
@@ -2693,9 +2698,9 @@ namespace Zalneren.BLL
                     }
                     catch (Exception e)
                     {
-                        // On failure the edit mark is cleared and the temporary header is deleted,
-                        // then the error is rethrown.
-                        SetarInformacoesDeEdicaoNoPedido(pedido, false, "", null);
+                        // On failure the edit mark is cleared on every order marked so far and the
+                        // temporary header is deleted, then the error is rethrown.
+                        LiberarEdicaoPedidos(pedidosMarcados);
 
                         if (ret != null && ret.Handle > 0)
                             ExcluirTempPedido(ret);
@@ -3663,7 +3668,9 @@ namespace Zalneren.BLL
                 }
 
                 // Runs after the download stages whether or not any of them succeeded.
-                Executar_pWebAtualizar(tipoIntegracao, filial.Handle, 0);
+                Tuple<bool, string> retAtualizar = Executar_pWebAtualizar(tipoIntegracao, filial.Handle, 0);
+                if (!retAtualizar.Item1)
+                    erroIni = retAtualizar.Item2;
             }
             catch (Exception ex)
             {
