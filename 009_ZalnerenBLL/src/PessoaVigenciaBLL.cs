@@ -66,9 +66,9 @@ namespace Zalneren.BLL
         /// </summary>
         public bool ValidaInclusaoItemVigencia(Itens itens, Obra obra, PessoasVigencia vigencia, int handleDesconsiderar)
         {
-            // A null period is replaced by a new unsaved one so the criteria can still be built.
+            // A null period has no saved items yet, so nothing can clash with the inclusion.
             if (vigencia == null)
-                vigencia = new PessoasVigencia();
+                return false;
 
             EntityManagerNHibernate emNhibernate = new EntityManagerNHibernate();
             ICriterion[] lstex = 
