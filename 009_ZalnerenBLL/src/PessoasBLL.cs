@@ -51,9 +51,8 @@ namespace Zalneren.BLL
         {
             EntityManagerBLL entityManager = new EntityManagerBLL();
 
-            // The second sort replaces the first, so the phones come back newest handle first, and
-            // Ordem does not decide the final order.
-            return entityManager.Consultar<PessoasFone>(x => x.PecHandle == pessoaComplemento).OrderBy(p => p.Ordem).OrderByDescending(p => p.Handle).ToList();
+            // Phones come back by Ordem, and within the same Ordem the newest handle comes first.
+            return entityManager.Consultar<PessoasFone>(x => x.PecHandle == pessoaComplemento).OrderBy(p => p.Ordem).ThenByDescending(p => p.Handle).ToList();
         }
 
         public IList<PessoasContato> ListContatosDoEndereco(PessoasComplemento pessoaComplemento)
@@ -598,7 +597,7 @@ namespace Zalneren.BLL
             if (cotacoes.Fornecedor05 != null) handles += "," + cotacoes.Fornecedor05.Handle.ToString();
             if (cotacoes.Fornecedor06 != null) handles += "," + cotacoes.Fornecedor06.Handle.ToString();
 
-            string[] arrhandle = handles.Split(',');
+            string[] arrhandle = handles.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
             EntityManagerNHibernate entityManager = new EntityManagerNHibernate();
             // Returns null when no supplier is found, never an empty list.
@@ -901,7 +900,7 @@ namespace Zalneren.BLL
                 pessoa = getDadosPessoa(handlePessoa);
 
             if (handlePessoaEndereco > 0)
-                pessoacomplemento = getEnderecoPorHandle(handlePessoaEndereco);
+                pessoacomplemento = getEnderecoPorHandle(handlePessoaEndereco) ?? new PessoasComplemento();
 
             // An instance with Handle 0 counts as new, so the blank object created above leads to
             // an insert.
@@ -1357,7 +1356,7 @@ namespace Zalneren.BLL
                     }
 
                     if (!(documento.Length > 11)) documento = Validacao.FormatarCPF(cnpjCpf);
-                    if (documento.Length == 14) documento = Validacao.FormatarCNPJ(cnpjCpf);
+                    else if (documento.Length == 14) documento = Validacao.FormatarCNPJ(cnpjCpf);
 
                     // Duplicates are matched on the formatted document, which is how it is stored.
                     Pessoas pessoaBD = entityManager.Consultar<Pessoas>(c => c.CgcCpf == documento).FirstOrDefault();
@@ -1390,8 +1389,8 @@ namespace Zalneren.BLL
                             pessoaBD.Indcli = (cliente == "1" ? 1 : 0) == 1;
                         }
 
-                        if (!(documento.Length > 11)) pessoaBD.Tipo = "F";
-                        if (documento.Length == 14) pessoaBD.Tipo = "J";
+                        if (!(Validacao.RemoverMascara(documento).Length > 11)) pessoaBD.Tipo = "F";
+                        if (Validacao.RemoverMascara(documento).Length == 14) pessoaBD.Tipo = "J";
 
                         entityManager.SaveAutoTransaction(pessoaBD);
                         // Cleared so the address query reads the row written by the procedure.
@@ -1853,7 +1852,10 @@ namespace Zalneren.BLL
             }
             catch(Exception ex)
             {
-                throw ex.InnerException;
+                if (ex.InnerException != null)
+                    throw ex.InnerException;
+                else
+                    throw;
             }
         }
 

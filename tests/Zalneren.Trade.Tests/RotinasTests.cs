@@ -487,6 +487,24 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new DateTime(2026, 12, 16), em.Load<LoteInventario>(lote).Data);
         }
 
+        /// <summary>
+        /// The people spreadsheet import (FormRotImpPessoas, a row at a time): a CPF typed without its
+        /// mask is stored with it, as the duplicate check reads documents, and the person is an F.
+        /// </summary>
+        [Fact]
+        public void ImportacaoDePessoasGravaOCpfComMascara()
+        {
+            var planilha = new System.Data.DataTable();
+            foreach (var coluna in new[] { "Nome", "Fantasia_Apelido", "CNPJ_CPF", "InscricaoEstadual_RG", "Data_Nascimento", "CEP", "Endereco", "Numero_Endereco", "Complemento", "Bairro",
+                "Cidade", "UF", "Telefone_Celular", "Telefone_Comercial", "Telefone_Residencial", "Email", "Contato", "Observacao", "Fornecedor", "Cliente" })
+                planilha.Columns.Add(coluna);
+            planilha.Rows.Add("Carla Dias", "Carla", "39053344705", "", "", "80020000", "Rua XV", "5", "Casa", "Centro", "Curitiba", "PR", "", "", "", "", "", "", "0", "1");
+
+            Assert.Equal("", new PessoasBLL().ImportarPessoasExcel(planilha.Rows[0], 2, true, "rotinas"));
+            var pessoa = new EntityManagerBLL().Consultar<Pessoas>(p => p.Nome == "Carla Dias").Single();
+            Assert.Equal(("390.533.447-05", "F"), (pessoa.CgcCpf, pessoa.Tipo));
+        }
+
         /// <summary>An authorised NF-e from a supplier to the branch: two items, total 35.50.</summary>
         internal static string NotaDeCompra(string chave)
         {
