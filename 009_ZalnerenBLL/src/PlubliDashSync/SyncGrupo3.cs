@@ -40,7 +40,6 @@ namespace Zalneren.BLL.PlubliDashSync
             bool success = true;
             ConfigLicenca config = _managerBLL.Consultar<ConfigLicenca>(c => c.Handle > 0).FirstOrDefault();
 
-            config.CnpjCpfCliente = "11222333000181";
             var cnpjcpf = config.CnpjCpfCliente.RemoverFormatacao();
             result = apiManager.Obter("api/grupo3/GetDadosSync", new { codigoCliente = cnpjcpf });
 
