@@ -59,12 +59,13 @@ namespace Zalneren.BLL.PlubliDashSync
                     this._managerBLL.BeginTransaction();
                     #region Excecao
                     // The record is matched by web handle first, then by a case-insensitive match
-                    // on the exception text, and otherwise created. This lets a record that was
+                    // on the exception text among unlinked rows of the same item, and otherwise
+                    // created. This lets a record that was
                     // created locally be linked to its web record instead of being duplicated.
                     var _modelo = this._managerBLL.Consultar<Grupos2Excecoes>(c => c.HandleWeb == item.HandleWeb).FirstOrDefault();
                     if (_modelo == null)
                     {
-                        _modelo = this._managerBLL.Consultar<Grupos2Excecoes>(c => c.Excecao.ToLower().Equals(item.Excecao.ToLower())).FirstOrDefault();
+                        _modelo = this._managerBLL.Consultar<Grupos2Excecoes>(c => (c.HandleWeb == null || c.HandleWeb == 0) && c.HandleItem.Handle == item.HandleItem.Handle && c.Excecao.ToLower().Equals(item.Excecao.ToLower())).FirstOrDefault();
                         if (_modelo == null)
                             _modelo = new Entity.Grupos2Excecoes();
                     }
