@@ -104,8 +104,9 @@ namespace Zalneren.BLL.PlubliDashSync
                         // that row is then loaded by the same handle.
                         int _handleRecpagLote = new HandleBLL().GeraHandle("RECPAG_LOTE", 1);
                         FinanceiroBLL.RecPagLote_Gerar(_handleRecpagLote, item.HandleWeb, item.Conta, item.BaixaData.Value, item.BaixaData.Value, item.BanHandle, item.BaixaFormaPagto, item.BaixaValor, 0, 0, 0, 0, item.BaixaValor, 11, "Baixado pelo site", this._login);
-                        // The list holds exactly one batch for each call and is cleared right
-                        // after, so settlements from different records are never mixed.
+                        // The list holds exactly one batch for each call and is cleared before
+                        // and after, so settlements from different records are never mixed.
+                        _lstBaixa.Clear();
                         _lstBaixa.Add(_managerBLL.Load<RecpagLote>(_handleRecpagLote));
 
                         var _retornoBaixa = new FinanceiroBLL().BaixarRecpagLote(_lstBaixa, DateTime.Now.Date, this._login);
