@@ -32,9 +32,9 @@ namespace Zalneren.BLL.PlugBot
                 try
                 {
                     // An order counts as already imported when a WebPedido has this HandleWeb and
-                    // an OrigemIntegracao containing "PlugSales". The list stops at the first
-                    // order that throws, and earlier orders stay accepted.
-                    WebPedido webPedido = managerBLL.Consultar<WebPedido>(c => c.HandleWeb == pedido.Handle && c.OrigemIntegracao.Contains("PlugSales")).FirstOrDefault();
+                    // an OrigemIntegracao containing "PlugSales" or equal to "MercadoLivre". The list
+                    // stops at the first order that throws, and earlier orders stay accepted.
+                    WebPedido webPedido = managerBLL.Consultar<WebPedido>(c => c.HandleWeb == pedido.Handle && (c.OrigemIntegracao.Contains("PlugSales") || c.OrigemIntegracao == "MercadoLivre")).FirstOrDefault();
 
                     if (webPedido == null)
                     {
@@ -159,8 +159,8 @@ namespace Zalneren.BLL.PlugBot
                 WebPedido webPedidoDefinitivo = webPedido;
 
                 // Marketplace orders replace that origin with "MercadoLivre" and keep the external
-                // id in OrigemIntegracaoId. These orders no longer contain "PlugSales", so the
-                // duplicate check in the list overload does not find them.
+                // id in OrigemIntegracaoId. The duplicate check in the list overload also matches
+                // this origin.
                 if(pedido.OrigemPedido == "MercadoLivre")
                 {
                     webPedidoDefinitivo.OrigemIntegracao = "MercadoLivre";
@@ -485,9 +485,8 @@ namespace Zalneren.BLL.PlugBot
                 foreach (PlugBotPedidoDto plugBotPedidoDto in listaPlugBotPedido)
                 {
                     plugBotPedidoDto.PendenciaFinanceira = false;
-                    // With ||, a null order type and a non-null customer still enter this block
-                    // and throw when the order type is read.
-                    if (plugBotPedidoDto.TipoPedido != null || plugBotPedidoDto.Pessoa != null)
+                    // The block runs only when both the order type and the customer are present.
+                    if (plugBotPedidoDto.TipoPedido != null && plugBotPedidoDto.Pessoa != null)
                     {
                         // This parameter value is read for every order but is not used by the
                         // check below.
