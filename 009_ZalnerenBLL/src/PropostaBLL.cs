@@ -83,8 +83,8 @@ namespace Zalneren.BLL
 
             var i = 0;
 
-            // Ordem is a string, so ordering is textual: "10" sorts before "2".
-            foreach (var v in ordens.OrderBy(o => o.Ordem))
+            // Ordem is a string of digits, so ordering by length then text keeps numeric order.
+            foreach (var v in ordens.OrderBy(o => o.Ordem.Length).ThenBy(o => o.Ordem))
             {
                 var desc = string.Empty;
                 var x = 0;
@@ -142,8 +142,9 @@ namespace Zalneren.BLL
                 }
                 else if(ehResumo && !ehAgrupado && !ehAgrupadoDescLonga)
                 {
-                    // Summary mode adds one line per long description with only its total, and
-                    // never sets pCat.Total, so the category total stays zero.
+                    // Summary mode adds one line per long description with only its total; the
+                    // category total is the sum of its item totals.
+                    pCat.Total = itemPedido.Where(w => w.ItemExtra == pCat.Codigo).Sum(s => s.ItemTotal);
                     var descL = itemPedido.Where(w => w.ItemExtra == pCat.Codigo).Select(s => s.Grupo).ToList().Distinct().ToList();
                     foreach (var item in descL)
                     {
