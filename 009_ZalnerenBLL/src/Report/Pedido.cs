@@ -20,7 +20,8 @@ namespace Zalneren.BLL.Report
             {
                 var listaPedido = new List<Zalneren.Component.Foods.Report.Model.Pedido>() { pedido };
 
-                DevExpress.XtraReports.UI.XtraReport repor = new DevExpress.XtraReports.UI.XtraReport();
+                using (DevExpress.XtraReports.UI.XtraReport repor = new DevExpress.XtraReports.UI.XtraReport())
+                {
                 string caminhoModeloImpressao = string.IsNullOrEmpty(modeloImpressaoPedido)
                                                 ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Foods\\ModeloImpressao\\modeloImpressaoPedido.repx")
                                                 : modeloImpressaoPedido;
@@ -48,6 +49,7 @@ namespace Zalneren.BLL.Report
                     repor.ShowPreviewDialog();
                 else
                     repor.Print(nomeImpressora);
+                }
             }
             catch (Exception erro)
             {
