@@ -29,6 +29,7 @@ namespace Zalneren.BLL.Report
             {
                 System.Windows.Forms.MessageBox.Show(string.Format("Não foi encontrado o arquivo {0}", caminhoModeloImpressao), "Aviso",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                repor.Dispose();
                 return;
             }
 
@@ -48,6 +49,8 @@ namespace Zalneren.BLL.Report
                 repor.ShowPreviewDialog();
             else
                 repor.Print(nomeImpressora);
+
+            repor.Dispose();
         }
     }
 }
