@@ -158,23 +158,24 @@ namespace Zalneren.BLL
             if (File.Exists(pathArquivo))
                 File.Delete(pathArquivo);
 
-            // A failure while writing leaves the writer unclosed, with a partial file on disk.
-            StreamWriter file = File.CreateText(pathArquivo);
-
-            if (tipoEFD.ToUpper() == "SPED FISCAL")
+            // A failure while writing still closes the writer, but leaves a partial file on disk.
+            using (StreamWriter file = File.CreateText(pathArquivo))
             {
-                IList<pSpedII_GerarTemporaria> lista = SpedBLL.gerarSpedFiscal(handleLote);
-                foreach (pSpedII_GerarTemporaria registro in lista)
-                    file.WriteLine(registro.CONTEUDO_REGISTRO);              
+                if (tipoEFD.ToUpper() == "SPED FISCAL")
+                {
+                    IList<pSpedII_GerarTemporaria> lista = SpedBLL.gerarSpedFiscal(handleLote);
+                    foreach (pSpedII_GerarTemporaria registro in lista)
+                        file.WriteLine(registro.CONTEUDO_REGISTRO);              
+                }
+                else
+                {
+                    IList<pSpedPC_GerarTemporaria> lista = SpedBLL.gerarSpedContribuicoes(handleLote);
+                    foreach (pSpedPC_GerarTemporaria registro in lista)
+                        file.WriteLine(registro.CONTEUDO_REGISTRO);
+                }
+                file.Flush();
+                file.Close();
             }
-            else
-            {
-                IList<pSpedPC_GerarTemporaria> lista = SpedBLL.gerarSpedContribuicoes(handleLote);
-                foreach (pSpedPC_GerarTemporaria registro in lista)
-                    file.WriteLine(registro.CONTEUDO_REGISTRO);
-            }
-            file.Flush();
-            file.Close();
             return true;
         }
         /// <summary>
@@ -186,12 +187,14 @@ namespace Zalneren.BLL
             if (File.Exists(pathArquivo))
                 File.Delete(pathArquivo);
 
-            StreamWriter file = File.CreateText(pathArquivo);
-            IList<pSpedJB_GerarTemporaria> lista = SpedBLL.gerarSpedJB(handleLote, dataIni, dataFim);
-            foreach (pSpedJB_GerarTemporaria registro in lista)
-                file.WriteLine(registro.CONTEUDO_REGISTRO);
-            file.Flush();
-            file.Close();
+            using (StreamWriter file = File.CreateText(pathArquivo))
+            {
+                IList<pSpedJB_GerarTemporaria> lista = SpedBLL.gerarSpedJB(handleLote, dataIni, dataFim);
+                foreach (pSpedJB_GerarTemporaria registro in lista)
+                    file.WriteLine(registro.CONTEUDO_REGISTRO);
+                file.Flush();
+                file.Close();
+            }
             return true;
         }
         /// <summary>
