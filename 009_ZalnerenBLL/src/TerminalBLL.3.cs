@@ -98,7 +98,7 @@ namespace Zalneren.BLL
             // Rows described as "Fechamento" (after trimming) are dropped, so the closing movement
             // does not count in the per-method totals. The same filter is repeated for the
             // detailed list below so that both agree.
-            var extratoOrdenado = extratoCaixa.Where(w => w.Descricao.Trim() != "Fechamento").GroupBy(vp => vp.FormaPagamento).OrderBy(totalizacao => totalizacao.Key).Select(totalizacao =>
+            var extratoOrdenado = extratoCaixa.Where(w => (w.Descricao ?? "").Trim() != "Fechamento").GroupBy(vp => vp.FormaPagamento).OrderBy(totalizacao => totalizacao.Key).Select(totalizacao =>
                 new FechamentoCaixaExtratoDto
                 {
                     FormaPagamento = totalizacao.Key,
@@ -109,7 +109,7 @@ namespace Zalneren.BLL
             // totals together.
             fechamentoCaixa.Vendas = vendas;
             fechamentoCaixa.ResumoVendas = vendasOrdenadas;
-            fechamentoCaixa.ExtratoCaixa = extratoCaixa.Where(w => w.Descricao.Trim() != "Fechamento").ToList();
+            fechamentoCaixa.ExtratoCaixa = extratoCaixa.Where(w => (w.Descricao ?? "").Trim() != "Fechamento").ToList();
             fechamentoCaixa.ResumoExtratoCaixa = extratoOrdenado;
 
             return fechamentoCaixa;
