@@ -83,9 +83,10 @@ namespace Zalneren.BLL {
 
                 foreach (var mb in listaMovBanco) {
                     // Looks up the discount recorded against the same receivable as the movement's
-                    // first linked entry. A movement with no linked entry makes the lookup below
-                    // throw.
+                    // first linked entry. A movement with no linked entry is skipped and keeps its
+                    // current discount value.
                     var mlov = _repositorio.Consultar<Movimentos>(c => c.MbaHandle.Handle == mb.Handle).OrderBy(o => o.Handle).FirstOrDefault();
+                    if (mlov == null) continue;
                     mb.ValorAbatimento = _repositorio.Consultar<Movimentos>(c => c.RPHandle == mlov.RPHandle && c.Operacao.Codigo == 1 && c.Tipo == "Abatimento").Select(s => s.Valor).FirstOrDefault();
                 }
 
