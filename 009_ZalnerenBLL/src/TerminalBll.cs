@@ -80,6 +80,7 @@ namespace Zalneren.BLL
 
         public void GerarRegistro(int codigoOperacao, int handleBanco, int handleFormaPagto, string usuario, DateTime dataHoraAbertura, decimal valorInicialCaixa, string observacao, string cnpjLicenca, List<CaixaTerminalConferenciaDto> listaCaixaTerminalConferencia, CaixaTerminal caixaAberto = null, bool gerenteFechandoCaixa = false, bool ehDespesa = false, LgPlanoctas ctaFinDespesa = null, LgPlanoctas ctaCtbDespesa = null)
         {
+            bool registroConfirmado = false;
             try
             {
                 // Clears entities left from earlier calls so the loads below read current rows
@@ -290,6 +291,7 @@ namespace Zalneren.BLL
                         };
 
                         _repositorio.InsertAutoTransaction(caixa);
+                        caixaAberto = caixa;
                         break;
 
                     case 1004:
@@ -308,7 +310,7 @@ namespace Zalneren.BLL
                 }
 
                 // A count row is written for every DTO on every operation type. For opening, the
-                // till saved here is the caixaAberto argument, not the newly inserted caixa.
+                // till saved here is the newly inserted caixa.
                 // Condicoes and FormaPagto must exist, or First throws and the whole operation
                 // rolls back.
                 foreach (CaixaTerminalConferenciaDto conferencia in listaCaixaTerminalConferencia)
@@ -327,16 +329,19 @@ namespace Zalneren.BLL
                 }
 
                 _repositorio.CommitTransaction();
+                registroConfirmado = true;
 
                 // The slip prints only after commit, so a printer failure cannot undo the
-                // movement. A failure here still reaches the catch, though, and calls
-                // RollBackTransaction after the commit. Closing prints its own summary through the
+                // movement. A failure here reaches the catch, which reports it without calling
+                // RollBackTransaction. Closing prints its own summary through the
                 // report methods instead.
                 if (codigoOperacao != 1004)
                     this.ImprimirProtocoloOperacao(movBanco.Handle, usuario);
             }
             catch (Exception ex)
             {
+                if (registroConfirmado)
+                    throw new Exception("Registro criado, mas o protocolo não foi impresso.\r\n\r\nERRO: " + ex.GetBaseException().Message);
                 _repositorio.RollBackTransaction();
                 throw new Exception("Erro ao criar registro.", ex);
             }
