@@ -51,7 +51,7 @@ namespace Zalneren.BLL
             list = em.List<Usuario>(NHibernate.Criterion.Restrictions.Eq("Login", login), NHibernate.Criterion.Restrictions.Eq("Senha", new UsuarioBLL().GetMD5Hash(senha)));
 
             //Validação Antiga, onde as senhas são salvas sem criptografia
-            if (list.Count == 0)
+            if (list.Count == 0 && !(senha.Length == 32 && senha.All(Uri.IsHexDigit)))
             {
                 em = new EntityManagerNHibernate();
                 list = em.List<Usuario>(NHibernate.Criterion.Restrictions.Eq("Login", login), NHibernate.Criterion.Restrictions.Eq("Senha", senha));
@@ -197,6 +197,14 @@ namespace Zalneren.BLL
         }
         #endregion
 
+        private static string GerarSenhaAleatoria()
+        {
+            byte[] bytes = new byte[16];
+            using (var rng = RandomNumberGenerator.Create())
+                rng.GetBytes(bytes);
+            return Convert.ToBase64String(bytes);
+        }
+
         public bool ValidaLogin(string login)
         {
             EntityManagerNHibernate em = new EntityManagerNHibernate();
@@ -341,7 +349,7 @@ namespace Zalneren.BLL
                     Login = novoLogin.ToUpper(),
                     Nome = $"Copia - {usuarioDto.Usuario.Nome}",
                     PermiteEstornar = usuarioDto.Usuario.PermiteEstornar,
-                    Senha = GetMD5Hash(novoLogin),
+                    Senha = GetMD5Hash(GerarSenhaAleatoria()),
                     VenHandle = usuarioDto.Usuario.VenHandle,
                     Visitante = usuarioDto.Usuario.Visitante,
                     VisualizarMovimentosSemVendedor = usuarioDto.Usuario.VisualizarMovimentosSemVendedor,
