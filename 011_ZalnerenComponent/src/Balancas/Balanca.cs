@@ -7,7 +7,7 @@ using System.Threading;
 namespace Zalneren.Component.Balancas
 {
     /// <summary>
-    /// Generic serial scale. It sends a request, waits 500 ms, then returns what Recebe stored.
+    /// Generic serial scale. It sends a request, waits 500 ms plus the extra wait, then returns what Recebe stored.
     /// Recebe keeps only digits and places the comma three digits from the right.
     /// </summary>
     class Balanca : IBalanca
@@ -84,9 +84,9 @@ namespace Zalneren.Component.Balancas
             {
                 Log.Info("Balanca Inicio Leitura do Peso");
                 _serialPort.Write("\u0005\r\n");
-                // Gives the scale 500 ms to answer so Recebe can store the new reading before it
-                // is taken.
-                Thread.Sleep(500);
+                // Gives the scale 500 ms plus the extra wait to answer so Recebe can store the new
+                // reading before it is taken.
+                Thread.Sleep(500 + Math.Max(0, _tempoExtraEspera));
 
                 var peso = _peso;
                 // Clearing means that without a fresh reply the next call gets empty.
@@ -118,6 +118,9 @@ namespace Zalneren.Component.Balancas
             {
                 Log.Info("Balanca Recebe Peso Inicio");
                 string str = "";
+                if (_tempoExtraEspera > 0)
+                    Thread.Sleep(_tempoExtraEspera);
+
                 byte[] buffer = new byte[_serialPort.BytesToRead];
                 _serialPort.Read(buffer, 0, buffer.Length);
 
@@ -140,9 +143,6 @@ namespace Zalneren.Component.Balancas
                     char c = Convert.ToChar(b);
                     peso = peso + Convert.ToString((char)c);
                 }
-                
-                if (_tempoExtraEspera > 0)
-                    Thread.Sleep(_tempoExtraEspera);
 
                 // Fewer than five digits, or "00000", keeps the previous reading.
                 if (peso.Length <= 4 || peso == "00000") return;
