@@ -92,8 +92,16 @@ namespace Zalneren.Component.Balancas
             Thread.Sleep(700);
 
             string str = "";
-            byte[] buffer = new byte[_serialPort.BytesToRead];
-            _serialPort.Read(buffer, 0, buffer.Length);
+            byte[] buffer;
+            try
+            {
+                buffer = new byte[_serialPort.BytesToRead];
+                _serialPort.Read(buffer, 0, buffer.Length);
+            }
+            catch (InvalidOperationException)
+            {
+                return;
+            }
 
             string aux = "";
             foreach (byte b in buffer)
@@ -114,6 +122,7 @@ namespace Zalneren.Component.Balancas
             // gives start 2 and end 7, so the result is "1,450".
             var start = aux.IndexOf(' ') + 1;
             var end = aux.IndexOf(',') + 4;
+            if (end > aux.Length || start > end) return;
             var b1 = aux.Substring(start, end - start);
             str = b1.Replace(" ", "");
             _peso = str;
