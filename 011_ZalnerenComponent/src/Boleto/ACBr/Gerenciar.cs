@@ -395,10 +395,8 @@ namespace Zalneren.Component.Boleto.ACBr
             #region sacado
 
             titulo[0].Sacado.NomeSacado = boleto.Sacado.Nome;
-            // The length is tested before non-digits are removed, so punctuation counts. A
-            // formatted 11-digit number such as "123.456.789-01" has 14 characters and is classed
-            // as juridical.
-            titulo[0].Sacado.Pessoa = boleto.Sacado.Cpfcnpj.Length > 11 ? ACBrPessoa.pJuridica : ACBrPessoa.pFisica;
+            // The length is tested after non-digits are removed, so punctuation does not count.
+            titulo[0].Sacado.Pessoa = boleto.Sacado.Cpfcnpj.RemoverNaoNumericos().Length > 11 ? ACBrPessoa.pJuridica : ACBrPessoa.pFisica;
             titulo[0].Sacado.CNPJCPF = boleto.Sacado.Cpfcnpj.RemoverNaoNumericos();
             titulo[0].Sacado.Logradouro = boleto.Sacado.Endereco.Logradouro;
             titulo[0].Sacado.Numero = boleto.Sacado.Endereco.Numero;
@@ -532,7 +530,7 @@ namespace Zalneren.Component.Boleto.ACBr
                 else if (!_boletosGerados && _cedente.UtilizaApi)
                 {
                     IncluirRegistros();
-
+                    _boletosGerados = true;
                 }
                 // The relative "\Temp" is concatenated onto the assembly directory, giving
                 // "<assemblyDir>\Temp\".
@@ -573,7 +571,7 @@ namespace Zalneren.Component.Boleto.ACBr
             else if (!_boletosGerados && _cedente.UtilizaApi)
             {
                 IncluirRegistros();
-
+                _boletosGerados = true;
             }
 
             if (string.IsNullOrEmpty(_dirTempBoleto))
@@ -943,6 +941,7 @@ namespace Zalneren.Component.Boleto.ACBr
         /// </summary>
         public IList<BoletosDTO> CancelarBoleto()
         {
+            ACBrBoleto.LimparLista();
             IncluirRegistros();
             RetornoWeb prop;
             if (_cedente.BancoVersao == "BancoDoBrasilAPI")
@@ -970,7 +969,7 @@ namespace Zalneren.Component.Boleto.ACBr
                 #region Titulo
                 ACBrBoleto.IncluirTitulos(GerarTitulo(boleto));
                 // The index passed here is the title's position in the library list. It matches
-                // cont only because the constructor's LimparLista leaves the list empty and titles
+                // cont only because a prior LimparLista leaves the list empty and titles
                 // are added one per boleto in list order.
                 var nnumero = ACBrBoleto.MontarNossoNumero(cont);
                 // The boleto objects are the caller's own instances, so the nosso número, linha
