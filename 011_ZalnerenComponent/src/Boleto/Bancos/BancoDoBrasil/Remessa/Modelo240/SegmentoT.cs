@@ -31,6 +31,7 @@ namespace Zalneren.Component.Boleto.Bancos.BancoDoBrasil.Remessa.Modelo240
 		[FieldFixedLength(1)]
 		private string Segmento;
 		//Obrigatório B. 9(01) 015 – 015 Brancos Uso Exclusivo do FEBRABAN/CNAB
+		[FieldNullValue(typeof(long), "0")]
 		[FieldAlign(AlignMode.Right,'0')]
 		[FieldFixedLength(1)]
 		private long ComplementoRegistro;
@@ -75,6 +76,7 @@ namespace Zalneren.Component.Boleto.Bancos.BancoDoBrasil.Remessa.Modelo240
 		[FieldConverter(typeof(DecimalConverter))]
 		public decimal ValorTitulo;
 		//Obrigatório B. 9(03) 097 – 099 Brancos Uso exclusivo FEBRABAN/CNAB
+		[FieldNullValue(typeof(long), "0")]
 		[FieldAlign(AlignMode.Right,'0')]
 		[FieldFixedLength(3)]
 		private long ComplementoRegistro1;
