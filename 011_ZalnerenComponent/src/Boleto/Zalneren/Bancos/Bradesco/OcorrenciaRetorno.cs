@@ -256,7 +256,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Bradesco
                         break;
                     case EnumOcorrenciaRetorno.TituloComPagamentoCancelado:
                         this.Codigo = idCodigo;
-                        this.Descricao = "Título Com Pagamento";
+                        this.Descricao = "Título Com Pagamento Cancelado";
                         break;
                     case EnumOcorrenciaRetorno.EntradaTituloCartorio:
                         this.Codigo = idCodigo;
