@@ -19,8 +19,8 @@ namespace Zalneren.Component.Boleto.Bancos.Caixa
 			// share a code, or the reverse lookup cannot tell them apart.
 			switch (especie)
 			{
-				// No case in the code-to-enum lookup maps "01" back to this value. Its round trip
-				// therefore ends at EntradaConfirmada.
+				// The code-to-enum lookup maps "01" back to this value, so its round trip
+				// ends here.
 				case EnumOcorrenciaRetorno.SolicitacaoImpressaoTitulosConfirmada:
 					return "01";
 				case EnumOcorrenciaRetorno.EntradaConfirmada:
@@ -95,6 +95,8 @@ namespace Zalneren.Component.Boleto.Bancos.Caixa
 			//Cada código tem um significado diferente
 			switch (codigo)
 			{
+				case "01":
+					return EnumOcorrenciaRetorno.SolicitacaoImpressaoTitulosConfirmada;
 				case "02":
 					return EnumOcorrenciaRetorno.EntradaConfirmada;
 				case "03":
@@ -175,6 +177,10 @@ namespace Zalneren.Component.Boleto.Bancos.Caixa
 				// object falls through to the "Selecione..." placeholder.
 				switch (especie)
 				{
+					case EnumOcorrenciaRetorno.SolicitacaoImpressaoTitulosConfirmada:
+						Codigo = idCodigo;
+						Descricao = "Solicitação de impressão de títulos confirmada";
+						break;
 					case EnumOcorrenciaRetorno.EntradaConfirmada:
 						Codigo = idCodigo;
 						Descricao = "Entrada confirmada";
@@ -350,7 +356,7 @@ namespace Zalneren.Component.Boleto.Bancos.Caixa
 
 				// Builds one instance per enum value by converting each value to its code and
 				// back. The list therefore follows enum declaration order and can contain
-				// duplicates: the "01" value and any unlisted value produce entries described as
+				// duplicates: any unlisted value produces an entry described as
 				// "Entrada confirmada".
 				var ocorrencias = Enum.GetValues(typeof(EnumOcorrenciaRetorno))
 					.Cast<EnumOcorrenciaRetorno>()
