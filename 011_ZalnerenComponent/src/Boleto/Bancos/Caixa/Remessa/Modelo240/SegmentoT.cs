@@ -100,10 +100,10 @@ namespace Zalneren.Component.Boleto.Bancos.Caixa.Remessa.Modelo240
 		public DateTime DataVencimento; 
 		 
 		/// <summary>
-		/// The amount goes through DecimalConverter into a 13-column zero-padded field. How
+		/// The amount goes through DecimalConverter into a 15-column zero-padded field. How
 		/// decimals are rendered depends on that converter.
 		/// </summary>
-		[FieldFixedLength(13)] 
+		[FieldFixedLength(15)] 
 		[FieldAlign(AlignMode.Right, '0')] 
 		[FieldConverter(typeof(DecimalConverter))] 
 		public decimal ValorTitulo; 
