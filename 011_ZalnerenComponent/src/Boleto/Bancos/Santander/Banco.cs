@@ -489,10 +489,10 @@ namespace Zalneren.Component.Boleto.Bancos.Santander
 			long qtdDocs = 0;
 			foreach (var operation in operations)
 			{
-				// The document count is half the lot record count, which assumes exactly one T and
-				// one U per title.
+				// The document count is the lot record count less the lot header and trailer,
+				// halved, which assumes exactly one T and one U per title.
 				if (operation.GetType() == typeof(Retorno.Modelo240.TraillerLote))
-					qtdDocs = ((Retorno.Modelo240.TraillerLote)operation).QuantidadeRegistroLote / 2;
+					qtdDocs = (((Retorno.Modelo240.TraillerLote)operation).QuantidadeRegistroLote - 2) / 2;
 
 				else if (operation.GetType() == typeof(Retorno.Modelo240.SegmentoT) || operation.GetType() == typeof(Retorno.Modelo240.SegmentoU))
 				{
