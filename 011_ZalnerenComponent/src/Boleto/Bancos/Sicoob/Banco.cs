@@ -456,7 +456,7 @@ namespace Zalneren.Component.Boleto.Bancos.Sicoob
                 DataJurosMora = boleto.DataJurosMora.HasValue ? boleto.DataJurosMora.GetValueOrDefault().ToString("ddMMyyyy") : "00000000",
                 JurosUmDia = boleto.JurosMora,
                 CodigoDoJuros = 1,
-                CodigoDoDesconto = 0,
+                CodigoDoDesconto = boleto.DataDesconto.HasValue && boleto.ValorDesconto > 0 ? 1 : 0,
                 DataDesconto = boleto.DataDesconto.HasValue ? boleto.DataDesconto.GetValueOrDefault().ToString("ddMMyyyy") : "00000000", // Tipo: DDMMAAAA
                 ValorDesconto = boleto.ValorDesconto,
                 ValorIof = boleto.Iof,
