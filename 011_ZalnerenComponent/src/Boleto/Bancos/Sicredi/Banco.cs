@@ -84,11 +84,12 @@ namespace Zalneren.Component.Boleto.Bancos.Sicredi
                 {
                     boleto.NossoNumero = boleto.NossoNumero.Substring(0, 8);
                 }
+                boleto.NossoNumero = boleto.NossoNumero.CompletarZerosEsquerda(8);
 
                 // The Mod11 input is agency (already padded to 4), convenio, cedente code and
                 // nosso número, concatenated. It must hold digits only.
                 _dvNossoNumero = Mod11(
-                    $"{boleto.Cedente.InformacaoConta.Agencia:0000}{boleto.Cedente.Convenio:00}{boleto.Cedente.Codigo:00000}{boleto.NossoNumero:00000000}");
+                    $"{boleto.Cedente.InformacaoConta.Agencia:0000}{boleto.Cedente.Convenio:00}{boleto.Cedente.Codigo.CompletarZerosEsquerda(5)}{boleto.NossoNumero:00000000}");
                 boleto.NossoNumero = $"{boleto.NossoNumero:00000000}{_dvNossoNumero:0}";
                 boleto.NossoNumeroOriginal = boleto.NossoNumero;
 
@@ -137,7 +138,7 @@ namespace Zalneren.Component.Boleto.Bancos.Sicredi
                 // The free field is "1", "1", nosso número (9), agency (4), convenio, cedente code
                 // and "1", "0". With a 2-digit convenio and a 5-digit code this makes 24
                 // characters, and the appended check digit brings it to 25.
-                boleto.CampoLivre = $"{"1"}{"1"}{boleto.NossoNumero}{boleto.Cedente.InformacaoConta.Agencia}{boleto.Cedente.Convenio:00}{boleto.Cedente.Codigo}{"1"}{"0"}";
+                boleto.CampoLivre = $"{"1"}{"1"}{boleto.NossoNumero}{boleto.Cedente.InformacaoConta.Agencia}{boleto.Cedente.Convenio:00}{boleto.Cedente.Codigo.CompletarZerosEsquerda(5)}{"1"}{"0"}";
                 boleto.CampoLivre = boleto.CampoLivre + Mod11(boleto.CampoLivre, 9, 3);
                 
                 boleto.CodigoBarra =
