@@ -24,8 +24,8 @@ namespace Zalneren.Component.Boleto.Dto
         /// </summary>
         public override string Codigo
         {
-            // This needs a delegate assigned by a public constructor, which happens only for bank
-            // 341.
+            // This needs a delegate assigned by a public constructor, which happens for banks
+            // 1, 104 and 341.
             get
             {
                 // Retorno o valor da propriedade.
@@ -63,8 +63,7 @@ namespace Zalneren.Component.Boleto.Dto
         internal OcorrenciaRetorno(){}
 
         /// <summary>
-        /// Only code 341 assigns the delegate. Codes 1 and 104 are accepted and leave it
-        /// unassigned, and every other code throws.
+        /// Codes 1, 104 and 341 assign the delegate, and every other code throws.
         /// </summary>
         private void InstanciaOcorrencia(int codigoBanco, string ocorrencia)
         {
@@ -73,11 +72,10 @@ namespace Zalneren.Component.Boleto.Dto
                 // Avalia o código do banco informado.
                 switch (codigoBanco)
                 {
-                    // Banco do Brasil and Caixa build nothing here, yet CarregaTodas returns a
-                    // list for both. Listing works for them and a single instance has no delegate.
+                    // Banco do Brasil and Caixa share the Caixa occurrences, as in CarregaTodas.
                     case 1: // BANCO DO BRASIL
-                        break;
                     case 104: // CAIXA ECONOMICA FEDERAL
+                        _iOcorrencia = new Component.Boleto.Bancos.Caixa.OcorrenciaRetorno(ocorrencia);
                         break;
                     case 341: // ITAU
                         _iOcorrencia = new Component.Boleto.Bancos.Itau.OcorrenciaRetorno(ocorrencia);
