@@ -53,7 +53,7 @@ namespace Zalneren.Component.Boleto.Dto.Remessa
         {
             // Verifica se o valor passado para converter para string for nulo consdiderar a data
             // como 01/01/0001
-            if (fieldValue == null || ((DateTime)fieldValue).ToString(_formato) == "01/01/0001")
+            if (fieldValue == null || (DateTime)fieldValue == DateTime.MinValue)
             {
                 // The width of the zero field follows the format. Six digits for "ddMMyy", eight
                 // for anything else.
@@ -110,7 +110,7 @@ namespace Zalneren.Component.Boleto.Dto.Remessa
         {
             // Verifica se o valor passado para converter para string for nulo consdiderar a data
             // como 01/01/0001
-            if (fieldValue == null || ((DateTime)fieldValue).ToString(_formato) == "01/01/0001")
+            if (fieldValue == null || (DateTime)fieldValue == DateTime.MinValue)
                 return string.Empty;
 
             // fieldValue está no formato DateTime sendo necessário converter para string.
@@ -128,7 +128,7 @@ namespace Zalneren.Component.Boleto.Dto.Remessa
 
         public override string FieldToString(object fieldValue)
         {
-            fieldValue = (decimal)fieldValue * 100;
+            fieldValue = Math.Round((decimal)fieldValue * 100, 0, MidpointRounding.AwayFromZero);
             // 12.34 becomes 1234 and is written as "1234". Both separators are stripped to avoid
             // depending on culture. A zero value formats as an empty string under "#.##".
             return ((decimal)fieldValue).ToString("#.##").Replace(".", "").Replace(",", "");
