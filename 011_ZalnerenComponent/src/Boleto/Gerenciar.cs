@@ -213,7 +213,7 @@ namespace Zalneren.Component.Boleto
 
             // wkhtmltopdf.exe is found by name, not by full path. Quotes are stripped from both
             // paths so neither can end its quoted argument early.
-            var pdfProcess = new Process
+            using (var pdfProcess = new Process
             {
                 StartInfo =
                 {
@@ -221,11 +221,12 @@ namespace Zalneren.Component.Boleto
                     WindowStyle = ProcessWindowStyle.Hidden,
                     Arguments = string.Format("--margin-top 5mm --margin-left 10mm --margin-bottom 2mm --page-size A4 --password 123456 --zoom {2}  \"{0}\" \"{1}\"", pathHtml.Replace("\"", ""), pdfFile.Replace("\"", ""), zoom)
                 }
-            };
-
-            pdfProcess.Start();
-            // Waits with no limit, so the PDF is complete before it is printed or opened.
-            pdfProcess.WaitForExit();
+            })
+            {
+                pdfProcess.Start();
+                // Waits with no limit, so the PDF is complete before it is printed or opened.
+                pdfProcess.WaitForExit();
+            }
         }
 
         /// <summary>
