@@ -62,14 +62,14 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.BancoDoBrasil.Remessa.Modelo
 		public decimal ValorOutrosCreditos;
 
 		/// <summary>
-		/// Occurrence and credit dates each need a valid "ddMMyyyy" value in their columns to
-		/// parse.
+		/// The occurrence date needs a valid "ddMMyyyy" value in its columns to parse; the credit
+		/// and payer occurrence dates are nullable, so zeros read as no date.
 		/// </summary>
 		[FieldFixedLength(8), FieldConverter(typeof(DateConverter), "ddMMyyyy")]
 		public DateTime DataOcorrencia;
 
 		[FieldFixedLength(8), FieldConverter(typeof(DateConverter), "ddMMyyyy")]
-		public DateTime DataCredito;
+		public DateTime? DataCredito;
 
 		/// <summary>
 		/// Four digits, unlike the two-digit occurrence code above.
@@ -78,7 +78,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.BancoDoBrasil.Remessa.Modelo
 		public long CodigoOcorrenciaPagador;
 
 		[FieldFixedLength(8), FieldConverter(typeof(DateConverter), "ddMMyyyy")]
-		public DateTime DataOcorrenciaPagador;
+		public DateTime? DataOcorrenciaPagador;
 
 		[FieldFixedLength(15), FieldAlign(AlignMode.Right, '0'), FieldConverter(typeof(DecimalConverter))]
 		public decimal ValorOcorrenciaPagador;
