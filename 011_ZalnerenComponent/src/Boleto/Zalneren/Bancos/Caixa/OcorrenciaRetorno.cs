@@ -92,13 +92,15 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Caixa
         }
 
         /// <summary>
-        /// This is the inverse of GetCodigoEspecieByEnum, except that "01" has no case. "01", any
-        /// unknown code and any code padded another way all resolve to EntradaConfirmada.
+        /// This is the inverse of GetCodigoEspecieByEnum. Any unknown code and any code padded
+        /// another way resolve to EntradaConfirmada.
         /// </summary>
         private static EnumOcorrenciaRetorno GetEnumEspecieByCodigo(string codigo)
         {
             switch (codigo)
             {
+                case "01":
+                    return EnumOcorrenciaRetorno.SolicitacaoImpressaoTitulosConfirmada;
                 // Matching is exact: "2" or " 2" will not hit this case.
                 case "02":
                     return EnumOcorrenciaRetorno.EntradaConfirmada;
@@ -178,6 +180,10 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Caixa
                 var especie = GetEnumEspecieByCodigo(idCodigo);
                 switch (especie)
                 {
+                    case EnumOcorrenciaRetorno.SolicitacaoImpressaoTitulosConfirmada:
+                        Codigo = idCodigo;
+                        Descricao = "Solicitação de impressão de títulos confirmada";
+                        break;
                     case EnumOcorrenciaRetorno.EntradaConfirmada:
                         // Codigo echoes the input. For every listed code, that input is already
                         // the two-digit form.
@@ -361,10 +367,8 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Caixa
             try
             {
                 var enums = ((EnumOcorrenciaRetorno[])Enum.GetValues(typeof(EnumOcorrenciaRetorno))).Cast<EnumOcorrenciaRetorno>();
-                // Each member is turned into its code and loaded back.
-                // SolicitacaoImpressaoTitulosConfirmada therefore yields Codigo "01" with the
-                // entry-confirmation description, and a member without a code case would add a
-                // second "02" entry.
+                // Each member is turned into its code and loaded back, so a member without a
+                // code case would add a second "02" entry.
                 var list = enums.Select(item => new OcorrenciaRetorno(GetCodigoEspecieByEnum(item))).Cast<IOcorrencia>().ToList();
                 return list;
             }
