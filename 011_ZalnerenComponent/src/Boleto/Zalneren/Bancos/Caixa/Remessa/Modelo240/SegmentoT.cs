@@ -110,10 +110,10 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Caixa.Remessa.Modelo240
         public DateTime DataVencimento;
 
         /// <summary>
-        /// Zero-padded on the left to 13 columns, so the converted value must fit that width or the
+        /// Zero-padded on the left to 15 columns, so the converted value must fit that width or the
         /// line cannot be written.
         /// </summary>
-        [FieldFixedLength(13)]
+        [FieldFixedLength(15)]
         [FieldAlign(AlignMode.Right, '0')]
         [FieldConverter(typeof(DecimalConverter))]
         public decimal ValorTitulo;
