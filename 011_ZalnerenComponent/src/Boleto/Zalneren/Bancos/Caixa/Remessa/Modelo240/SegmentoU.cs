@@ -116,11 +116,11 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Caixa.Remessa.Modelo240
         public DateTime DataDebitoTarifa;
 
         /// <summary>
-        /// No converter is given here, so this decimal is handled by the library's default
-        /// conversion rather than by the converter used for the amounts above.
+        /// This decimal is handled by the same converter used for the amounts above.
         /// </summary>
         [FieldFixedLength(15)]
         [FieldAlign(AlignMode.Right, '0')]
+        [FieldConverter(typeof(DecimalConverter))]
         public decimal CodigoPagador;
 
         [FieldFixedLength(30)]
