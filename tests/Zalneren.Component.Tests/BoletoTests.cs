@@ -133,6 +133,22 @@ namespace Zalneren.Component.Tests
         }
 
         [Fact]
+        public void GerarRemessa_Cnab240NumeraCadaSegmentoDoLote()
+        {
+            var cedente = NovoCedente(341, "109", "0057", "12345");
+            cedente.TipoArquivoRemessa = EnumTipoArquivo.Cnab240;
+            var gerenciar = new Gerenciar(cedente, new[] { NovoBoleto(341, "12345678"), NovoBoleto(341, "12345679") }.ToList());
+
+            gerenciar.GerarBoletos();
+            gerenciar.GerarRemessa();
+
+            // Header, batch header, P and Q of each title, batch trailer, trailer: the batch's
+            // records are numbered 1 to 4 in columns 9-13.
+            var linhas = File.ReadAllLines(cedente.DiretorioPadraoArquivoRemessa + "\\Remessa.txt");
+            Assert.Equal(new[] { "00001P", "00002Q", "00003P", "00004Q" }, linhas.Skip(2).Take(4).Select(l => l.Substring(8, 6)));
+        }
+
+        [Fact]
         public void CancelarBoleto_EscreveRemessaComPedidoDeBaixa()
         {
             var cedente = NovoCedente(341, "109", "0057", "12345");

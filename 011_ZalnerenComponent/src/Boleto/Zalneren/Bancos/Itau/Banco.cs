@@ -238,7 +238,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Itau
                         segundoGrupo = string.Format("{0}.{1}", segundoGrupo.Substring(0, 5), segundoGrupo.Substring(5, 6));
                         // The last 3 document digits, cedente code 5, an inner Mod10 and "0" make
                         // 10. With Mod10 that is 11.
-                        terceiroGrupo = string.Format("{0}{1}{2}0", numeroDocumento.Substring(4, 3), cedente, Mod10(string.Format("{0}{1}{2}{3}", boleto.Cedente.Carteira, boleto.NossoNumero, numeroDocumento, cedente)));
+                        terceiroGrupo = string.Format("{0}{1}{2}0", numeroDocumento.Substring(4, 3), cedente, Mod10(string.Format("{0}{1}{2}{3}", boleto.Carteira, boleto.NossoNumero, numeroDocumento, cedente)));
                         terceiroGrupo += Mod10(terceiroGrupo);
                         terceiroGrupo = string.Format("{0}.{1}", terceiroGrupo.Substring(0, 5), terceiroGrupo.Substring(5, 6));
                         break;
@@ -424,15 +424,15 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Itau
                 GerarRemessa240HeaderLote(cedente)
             };
 
-            // The P and Q segments of one slip share the same sequence number, counting from 1.
+            // Each P and Q segment takes the next sequence number in the batch, counting from 1.
             int idSegmento = 1;
             foreach (var boleto in listaBoleto)
             {
                 // Every slip is bound to the given cedente, replacing whatever cedente it held.
                 boleto.Cedente = cedente;
                 listaRetorno.Add(GerarRemessa240SegmentoP(boleto, idSegmento));
-                listaRetorno.Add(GerarRemessa240SegmentoQ(boleto, idSegmento));
-                idSegmento++;
+                listaRetorno.Add(GerarRemessa240SegmentoQ(boleto, idSegmento + 1));
+                idSegmento += 2;
             }
             listaRetorno.Add(GerarRemessa240TrailerLote(cedente, listaBoleto));
             listaRetorno.Add(GerarRemessa240Trailer(cedente, listaBoleto));
