@@ -514,7 +514,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Itau
                     case "73":
                         Codigo = _codigo;
                         Campo = string.Empty;
-                        Descricao = "Endereço inválido – Sacador avalista";
+                        Descricao = "Bairro inválido – Sacador avalista";
                         break;
                     case "74":
                         Codigo = _codigo;
