@@ -67,10 +67,10 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Itau.Remessa.Modelo240
         [FieldConverter(typeof(DateConverter), "ddMMyyyy")]
         public DateTime DataMulta;
         /// <summary>
-        /// The fine amount is 13 columns wide, two fewer than the other money fields in these
+        /// The fine amount is 15 columns wide, like the other money fields in these
         /// segments.
         /// </summary>
-        [FieldFixedLength(13)]
+        [FieldFixedLength(15)]
         [FieldAlign(AlignMode.Right, '0')]
         [FieldConverter(typeof(DecimalConverter))]
         public Decimal ValorMulta;
