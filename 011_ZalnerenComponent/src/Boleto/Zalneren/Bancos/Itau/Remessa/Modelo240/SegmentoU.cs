@@ -85,7 +85,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Itau.Remessa.Modelo240
         [FieldConverter(typeof(DateConverter), "ddMMyyyy")]
         public DateTime DataOcorrencia;
 
-        [FieldFixedLength(15)]
+        [FieldFixedLength(8)]
         [FieldConverter(typeof(DateConverter), "ddMMyyyy")]
         public DateTime DataCredito;
 
