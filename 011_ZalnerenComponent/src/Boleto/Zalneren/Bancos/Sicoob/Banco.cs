@@ -146,18 +146,18 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Sicoob
                    p5 = string.Empty,
                    campoLivre = string.Empty;
 
-            // The typeable line is built from boleto.Cedente.Carteira, while the barcode uses
-            // boleto.Carteira. Both must hold the same value or the two representations disagree.
+            // The typeable line is built from boleto.Carteira, the same value the barcode uses,
+            // so the two representations agree.
             p1 = string.Format("{0}{1}{2}{3}",
                 Codigo.ToString().CompletarZerosEsquerda(3), boleto.Moeda,
-                boleto.Cedente.Carteira.Antes("/"),
+                boleto.Carteira.Antes("/"),
                 boleto.Cedente.InformacaoConta.Agencia);
             // Each of the first three fields carries its own Mod10 digit over the digits that
             // precede it, and a dot is inserted after the fifth character.
             p1 = p1 + Mod10(p1).ToString();
             p1 = p1.Insert(5, ".");
 
-            p2 = string.Format("{0}{1}{2}", boleto.Cedente.Carteira.Depois("/"),
+            p2 = string.Format("{0}{1}{2}", boleto.Carteira.Depois("/"),
                 boleto.Cedente.Codigo,
                 boleto.NossoNumero.Substring(0, 1));
             p2 = p2 + Mod10(p2).ToString();
