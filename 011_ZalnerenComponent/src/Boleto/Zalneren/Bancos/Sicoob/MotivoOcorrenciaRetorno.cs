@@ -1061,18 +1061,16 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Sicoob
         /// <summary>
         /// Chooses a table by occurrence type. Types "02", "03", "26" and "30" use rejection
         /// reasons. "28" uses fees. "06", "09" and "17" use settlement channels. Any other type,
-        /// including null or empty, clears the object through table A's empty-input path. The same
-        /// string is then looked up inside the chosen table, so with "28" the result is table B's
-        /// entry "28", which falls to the default. With "02" it is table A's entry "Código do
-        /// registro detalhe inválido".
+        /// including null or empty, clears the object through table A's empty-input path. The reason
+        /// code is then looked up inside the chosen table.
         /// </summary>
-        private void CarregarTabela(string idCodigo)
+        private void CarregarTabela(string idOcorrencia, string idCodigo)
         {
             try
             {
                 // The type codes in the case labels are exact two-character matches with no
                 // trimming, so " 02" or "2" goes to the default branch.
-                switch (idCodigo)
+                switch (idOcorrencia)
                 {
                     case "02":
                     case "03":
@@ -1121,7 +1119,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Sicoob
             {
                 // An empty string reaches CarregarTabela's default branch, which clears the
                 // properties through table A.
-                CarregarTabela(string.Empty);
+                CarregarTabela(string.Empty, string.Empty);
             }
             catch (Exception e)
             {
@@ -1130,14 +1128,14 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Sicoob
         }
 
         /// <summary>
-        /// Only codigo is passed on; codigOcorrencia is accepted but not read. The value in codigo
-        /// therefore decides both which table is used and which entry is looked up.
+        /// codigOcorrencia decides which table is used, and codigo decides which entry is looked
+        /// up in it.
         /// </summary>
         public MotivoOcorrenciaRetorno(string codigOcorrencia, string codigo)
         {
             try
             {
-                CarregarTabela(codigo);
+                CarregarTabela(codigOcorrencia, codigo);
             }
             catch (Exception e)
             {
