@@ -58,11 +58,12 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Sicredi
                 // enter the check digit and the slip.
                 if (boleto.NossoNumero.Length > 8)
                     boleto.NossoNumero = boleto.NossoNumero.Substring(0, 8);
+                boleto.NossoNumero = boleto.NossoNumero.CompletarZerosEsquerda(8);
 
                 // Check digit covers agency (4), convênio (2), cedente code (5) and the 8-digit
                 // nosso número, so ValidaBoleto must pad the agency and truncate the number before
                 // this line.
-                _dvNossoNumero = Mod11(string.Format("{0:0000}{1:00}{2:00000}{3:00000000}", boleto.Cedente.InformacaoConta.Agencia, boleto.Cedente.Convenio, boleto.Cedente.Codigo, boleto.NossoNumero));
+                _dvNossoNumero = Mod11(string.Format("{0:0000}{1:00}{2:00000}{3:00000000}", boleto.Cedente.InformacaoConta.Agencia, boleto.Cedente.Convenio, boleto.Cedente.Codigo.CompletarZerosEsquerda(5), boleto.NossoNumero));
                 // After this the nosso número is 9 characters, number then check digit; the
                 // barcode and later formatting rely on that length.
                 boleto.NossoNumero = string.Format("{0:00000000}{1:0}", boleto.NossoNumero, _dvNossoNumero);
@@ -100,7 +101,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Sicredi
                 valor = valor.CompletarZerosEsquerda(10);
 
                 //campo livre                                              
-                boleto.CampoLivre = string.Format("{0}{1}{2}{3}{4:00}{5}{6}{7}", "1", "1", boleto.NossoNumero, boleto.Cedente.InformacaoConta.Agencia, boleto.Cedente.Convenio, boleto.Cedente.Codigo, "1", "0");
+                boleto.CampoLivre = string.Format("{0}{1}{2}{3}{4:00}{5}{6}{7}", "1", "1", boleto.NossoNumero, boleto.Cedente.InformacaoConta.Agencia, boleto.Cedente.Convenio, boleto.Cedente.Codigo.CompletarZerosEsquerda(5), "1", "0");
                 boleto.CampoLivre += Mod11(boleto.CampoLivre, 9, 3);
 
                 //codigo de barra
