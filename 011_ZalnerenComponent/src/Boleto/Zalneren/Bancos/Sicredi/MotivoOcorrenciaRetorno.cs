@@ -703,16 +703,16 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Sicredi
         }
 
         /// <summary>
-        /// Reason codes for occurrence "19". Unlike every other table, this one reads four
-        /// characters, so the code must be at least four characters long or Substring throws.
+        /// Reason codes for occurrence "19". Unlike every other table, this one reads only the
+        /// first character, so the code must be at least one character long or Substring throws.
         /// </summary>
         private void CarregarTabela06(string codigo)
         {
             try
             {
-                // The value taken here is four characters long and is compared against the case
+                // The value taken here is one character long and is compared against the case
                 // labels below.
-                var tabela = codigo.Substring(00, 04);
+                var tabela = codigo.Substring(00, 01);
                 switch (tabela)
                 {
                     case "A":
@@ -1758,7 +1758,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Sicredi
 
         /// <summary>
         /// The occurrence type selects the table, and the code is the reason looked up inside it.
-        /// For most occurrence types a null code, or one shorter than two characters (four for
+        /// For most occurrence types a null code, or one shorter than two characters (one for
         /// "19"), throws an exception that is wrapped by Carregar.
         /// </summary>
         public MotivoOcorrenciaRetorno(string codigOcorrencia, string codigo)
