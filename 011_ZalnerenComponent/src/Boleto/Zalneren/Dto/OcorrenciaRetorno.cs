@@ -17,8 +17,8 @@ namespace Zalneren.Component.Boleto.Zalneren.Dto
     public class OcorrenciaRetorno : AbstractOcorrencia, IOcorrencia
     {
         /// <summary>
-        /// Null unless the bank is 341, so Codigo and Descricao need an Itaú instance to read or
-        /// write.
+        /// Null when built with the internal constructor, so Codigo and Descricao need a bank
+        /// instance to read or write.
         /// </summary>
         private IOcorrencia _iOcorrencia;
 
@@ -30,14 +30,16 @@ namespace Zalneren.Component.Boleto.Zalneren.Dto
         private void InstanciaOcorrencia(int codigoBanco, string ocorrencia)
         {
             try {
-                // Only Itaú (341) builds a return occurrence. Codes 1 and 104 pass without one,
-                // and other codes throw.
+                // Codes 1 and 104 use the Caixa return occurrence, as in CarregaTodas, Itaú (341)
+                // builds its own, and other codes throw.
                 switch (codigoBanco) {
                     // Banco do Brasil
                     case 1:
+                        _iOcorrencia = new Bancos.Caixa.OcorrenciaRetorno(ocorrencia);
                         break;
                     // Caixa Econômica
                     case 104:
+                        _iOcorrencia = new Bancos.Caixa.OcorrenciaRetorno(ocorrencia);
                         break;
                     // Itaú
                     case 341:
