@@ -49,7 +49,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Dto.Remessa
 
         public override string FieldToString(object fieldValue)
         {
-            if (fieldValue == null || ((DateTime) fieldValue).ToString(_formato) == "01/01/0001") return string.Empty;
+            if (fieldValue == null || ((DateTime) fieldValue).Date == DateTime.MinValue.Date) return string.Empty;
             return ((DateTime)fieldValue).ToString(_formato);
         }
     }
