@@ -37,7 +37,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Dto.Remessa
         public override string FieldToString(object fieldValue)
         {
             // Null writes six or eight zeros to match the field width.
-            if (fieldValue == null || ((DateTime)fieldValue).ToString(_formato) == "01/01/0001")
+            if (fieldValue == null || ((DateTime)fieldValue).Date == DateTime.MinValue)
                 return _formato == "ddMMyy" ? "000000" : "00000000";
             return ((DateTime)fieldValue).ToString(_formato);
         }
