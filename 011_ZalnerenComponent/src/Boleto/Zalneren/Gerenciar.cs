@@ -188,6 +188,7 @@ namespace Zalneren.Component.Boleto.Zalneren
             objeto.StartInfo.Arguments = string.Format("--margin-top 5mm --margin-left 10mm --margin-bottom 2mm --page-size A4 --password 123456 --zoom {2}  \"{0}\" \"{1}\"", pathHtml, pathPdf, zoom);
             objeto.Start();
             objeto.WaitForExit();
+            objeto.Dispose();
         }
 
         private void ImprimirDiretoImpressora(string pathPdf, string impressora, int timeOutImpressora)
