@@ -86,9 +86,10 @@ namespace Zalneren.Component.Foods.Impressao
 
             // The tag's own length, brackets included, sets the field width. "[nome   ]" is 9
             // wide, so a value is padded to 9 characters.
-            var tamanhoPreenchimento = tag.Equals("valor")
-            || tag.Equals("total")
-            || tag.Equals("valortotal")
+            var nomeTag = tag.Substring(1, tag.Length - 2).Trim();
+            var tamanhoPreenchimento = nomeTag.Equals("valor")
+            || nomeTag.Equals("total")
+            || nomeTag.Equals("valortotal")
                 ? $"{{0,{tag.Length}}}"
                 : $"{{0,-{tag.Length}}}";
 
