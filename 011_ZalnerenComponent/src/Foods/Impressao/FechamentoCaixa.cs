@@ -305,7 +305,7 @@ namespace Zalneren.Component.Foods.Impressao
                 .Where(w => w.Name.ToLower().Equals(tagPropriedade.ToLower()))
                 .Select(propriedade => string.Format(formato, propriedade.GetValue(entidade, null))))
             {
-                valor = valorModelo.Trim().Length > tam
+                valor = valorModelo.Trim().Length > tam && !formato.Contains(":n")
                     ? modelo.Replace(tag, valorModelo.Substring(0, tam))
                     : modelo.Replace(tag, valorModelo);
             }
@@ -338,7 +338,7 @@ namespace Zalneren.Component.Foods.Impressao
                 .Where(w => w.Name.ToLower().Equals(tagPropriedade.ToLower()))
                 .Select(propriedade => string.Format(formato, propriedade.GetValue(vendaRecebimento, null))))
             {
-                valor = valorModelo.Trim().Length > tam
+                valor = valorModelo.Trim().Length > tam && !formato.Contains(":n")
                     ? modelo.Replace(tag, valorModelo.Substring(0, tam))
                     : modelo.Replace(tag, valorModelo);
             }
@@ -372,7 +372,7 @@ namespace Zalneren.Component.Foods.Impressao
                 .Where(w => w.Name.ToLower().Equals(tagPropriedade.ToLower()))
                 .Select(propriedade => string.Format(formato, propriedade.GetValue(vendaProduto, null))))
             {
-                valor = valorModelo.Trim().Length > tam
+                valor = valorModelo.Trim().Length > tam && !formato.Contains(":n")
                     ? modelo.Replace(tag, valorModelo.Substring(0, tam))
                     : modelo.Replace(tag, valorModelo);
             }
