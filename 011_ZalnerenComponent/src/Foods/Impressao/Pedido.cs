@@ -233,9 +233,10 @@ namespace Zalneren.Component.Foods.Impressao
         {
             var propriedades = item.GetType().GetProperties();
             // The value is padded to the tag's width: quantity tags right-aligned with 3 decimals,
-            // the money tags listed here with 2, all others left-aligned. The bare names compared
-            // here include no brackets.
-            var formato = tag.Equals("valor") || tag.Equals("total") || tag.Equals("valortotal") || tag.Equals("valorpessoa") || tag.ToLower().Contains("qtd") ? tag.ToLower().Contains("qtd") ?
+            // the money tags listed here with 2, all others left-aligned. The bare names are
+            // compared with the tag stripped of its brackets and spaces.
+            var nomeTag = tag.Substring(1, tag.Length - 2).Trim().ToLower();
+            var formato = nomeTag.Equals("valor") || nomeTag.Equals("total") || nomeTag.Equals("valortotal") || nomeTag.Equals("valorpessoa") || tag.ToLower().Contains("qtd") ? tag.ToLower().Contains("qtd") ?
                 "{0," + tag.Length + ":n3}" :
                         "{0," + tag.Length + ":n2}" :
                     "{0,-" + tag.Length + "}";
