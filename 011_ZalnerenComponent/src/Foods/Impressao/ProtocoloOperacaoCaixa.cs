@@ -80,7 +80,7 @@ namespace Zalneren.Component.Foods.Impressao
             var nomeArq = pathCompletoArquivo.Split('\\');
             for (int i = 0; i < quantidadeVias; i++)
             {
-                var novoNome = nomeArq[nomeArq.Length - 1].Replace(".", $"_{i}.");
+                var novoNome = nomeArq[nomeArq.Length - 1].LastIndexOf('.') < 0 ? nomeArq[nomeArq.Length - 1] : nomeArq[nomeArq.Length - 1].Insert(nomeArq[nomeArq.Length - 1].LastIndexOf('.'), $"_{i}");
                 var novoPath = pathCompletoArquivo.Replace(nomeArq[nomeArq.Length - 1], novoNome);
 
                 if (File.Exists(novoPath))
@@ -110,9 +110,9 @@ namespace Zalneren.Component.Foods.Impressao
         private static string TrocarTagMesa(string modelo, string tag, ProtocoloCaixaDto item)
         {
             var propriedades = item.GetType().GetProperties();
-            // Only bare names are compared, so the right-aligned branch is never taken for
-            // bracketed tags; values are never truncated here.
-            var formato = tag.Equals("valor") || tag.Equals("total") || tag.Equals("valortotal") ? "{0," + tag.Length + "}" : "{0,-" + tag.Length + "}";
+            // The name inside the brackets is compared, so value and total tags are
+            // right-aligned; values are never truncated here.
+            var formato = new[] { "valor", "total", "valortotal" }.Contains(tag.Substring(1, tag.Length - 2).Trim().ToLower()) ? "{0," + tag.Length + "}" : "{0,-" + tag.Length + "}";
             string tagPropriedade = tag.Substring(1, tag.Length - 2).Trim();
             var newPropriedade = string.Empty;
 
