@@ -46,8 +46,11 @@ namespace Zalneren.Component.Infra
         private void btnCopiarDados_Click(object sender, EventArgs e)
         {
             // Reads the page as it is now, so the result depends on what the user has loaded.
-            var stream = new StreamReader(webBrowser1.DocumentStream, Encoding.GetEncoding("iso-8859-9"));
-            var html = stream.ReadToEnd();
+            string html;
+            using (var stream = new StreamReader(webBrowser1.DocumentStream, Encoding.GetEncoding("iso-8859-9")))
+            {
+                html = stream.ReadToEnd();
+            }
 
             var recortarHtmlReceita = new RecortarHtmlReceita(html);
             dadosReceitaDto = recortarHtmlReceita.GetDados();
