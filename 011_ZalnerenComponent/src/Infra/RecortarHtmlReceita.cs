@@ -16,7 +16,8 @@ namespace Zalneren.Component.Infra
             DadosReceitaDto dados = new DadosReceitaDto();
 
             dados.NomeEmpresarial = GetDadosTag("NOME EMPRESARIAL");
-            dados.DataAbertura = Convert.ToDateTime(GetDadosTag("DATA DE ABERTURA"));
+            string dataAbertura = GetDadosTag("DATA DE ABERTURA");
+            dados.DataAbertura = Convert.ToDateTime(string.IsNullOrEmpty(dataAbertura) ? null : dataAbertura);
             dados.Cnpj = GetDadosTag("NÚMERO DE INSCRIÇÃO");
             dados.NomeFantasia = GetDadosTag("TÍTULO DO ESTABELECIMENTO (NOME DE FANTASIA)");
 
@@ -60,7 +61,8 @@ namespace Zalneren.Component.Infra
             dados.Telefone = GetDadosTag("TELEFONE");
             dados.Email = GetDadosTag("ENDEREÇO ELETRÔNICO");
             dados.SituacaoCadastral = GetDadosTag("SITUAÇÃO CADASTRAL");
-            dados.SituacaoCadastralData = Convert.ToDateTime(GetDadosTag("DATA DA SITUAÇÃO CADASTRAL"));
+            string situacaoCadastralData = GetDadosTag("DATA DA SITUAÇÃO CADASTRAL");
+            dados.SituacaoCadastralData = Convert.ToDateTime(string.IsNullOrEmpty(situacaoCadastralData) ? null : situacaoCadastralData);
             dados.SituacaoCadastralMotivo = GetDadosTag("MOTIVO DE SITUAÇÃO CADASTRAL");
             dados.SituacaoEspecial = GetDadosTag("SITUAÇÃO ESPECIAL");
             return dados;
@@ -69,7 +71,11 @@ namespace Zalneren.Component.Infra
         private string GetDadosTag(string tag, string limite = "")
         {
             int start = html.IndexOf(tag);
+            if (start < 0)
+                return string.Empty;
             int startTag = (html.IndexOf("<b>", start)) + 3;
+            if (startTag < 3)
+                return string.Empty;
 
             if (!string.IsNullOrEmpty(limite))
             {
@@ -79,6 +85,8 @@ namespace Zalneren.Component.Infra
             }
 
             int end = html.IndexOf("</b>", startTag) - 1;
+            if (end < startTag - 1)
+                return string.Empty;
             string retorno = html.Substring(startTag, end - startTag + 1);
             return retorno.Trim();
         }
