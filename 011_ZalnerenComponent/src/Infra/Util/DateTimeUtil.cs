@@ -6,7 +6,7 @@ namespace Zalneren.Component.Infra.Util
     {
         public static DateTime DateTimeFirstTime(DateTime value)
         {
-            return new DateTime(value.Year, value.Month, value.Day, 0, 0, 1);
+            return new DateTime(value.Year, value.Month, value.Day, 0, 0, 0);
         }
 
         public static DateTime DateTimeLastTime(DateTime value)
