@@ -5,6 +5,7 @@ namespace Zalneren.Component.Infra.Util
 {
     public static class MessageException
     {
+        [ThreadStatic]
         static StringBuilder sb;
 
         /// <summary>
@@ -14,7 +15,7 @@ namespace Zalneren.Component.Infra.Util
         public static string Tratar(Exception exception)
         {
             string retorno = string.Empty;
-            // The shared builder is created again on each call.
+            // The per-thread builder is created again on each call.
             sb = new StringBuilder();
 
             BuscarException(exception);
@@ -30,6 +31,7 @@ namespace Zalneren.Component.Infra.Util
             sb.AppendLine(exception.Message);
         }
 
+        [ThreadStatic]
         static StringBuilder sbStackTrace;
 
         public static string TratarStackTrace(Exception exception)
