@@ -56,8 +56,17 @@ namespace Zalneren.Component.Infra.Util
                     tdes.Padding = PaddingMode.PKCS7;
 
                     ICryptoTransform cTransform = tdes.CreateDecryptor();
-                    byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0,
-                        toEncryptArray.Length);
+                    byte[] resultArray;
+                    try
+                    {
+                        resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0,
+                            toEncryptArray.Length);
+                    }
+                    catch (CryptographicException)
+                    {
+                        tdes.Clear();
+                        return cipherString;
+                    }
                     tdes.Clear();
                     string _Decrypt = UTF8Encoding.UTF8.GetString(resultArray);
                     return _Decrypt;
