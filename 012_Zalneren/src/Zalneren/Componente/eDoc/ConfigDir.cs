@@ -144,6 +144,7 @@ namespace Zalneren.Componente.eDoc
             // Only the folder for the given versao is created. Another version needs another call.
             CriaDiretorio(String.Format(@"{0}{1}", dir, String.Format(DiretorioEsquemas, versao)));
             CriaDiretorio(String.Format(@"{0}{1}", dir, DiretorioLog));
+            CriaDiretorio(String.Format(@"{0}{1}", dir, DiretorioPdf));
             CriaDiretorio(String.Format(@"{0}{1}", dir, String.Format(DiretorioTemplates, versao)));
             CriaDiretorio(String.Format(@"{0}{1}", dir, DiretorioXmlDestinatario));
             CriaDiretorio(String.Format(@"{0}{1}", dir, DiretorioXmlEnvio));
