@@ -951,7 +951,7 @@ namespace Zalneren.Componente.eDoc.Tecnospeed
                 }
                 DataSetX.SetCampo($"{"motDesICMS_N28"}={produto.motDesICMS}");
             }
-            else if (produto.IcmsValor > 0)
+            else if (produto.vICMSDeson > 0)
             {
                 if (getNFCeVersao4ouSuperior(config.ReceitaVersaoManual))
                 {
@@ -1320,6 +1320,10 @@ namespace Zalneren.Componente.eDoc.Tecnospeed
         {
             try
             {
+                if (componente != null)
+                {
+                    Marshal.FinalReleaseComObject(componente);
+                }
                 componente = new NFCeX.spdNFCeX();
                 //### CONFIGURAR SOFTWARE HOUSE
                 componente.ConfigurarSoftwareHouse(("00000000000000").RemoverNaoNumericos(),
@@ -1703,7 +1707,7 @@ namespace Zalneren.Componente.eDoc.Tecnospeed
                 {
                     try
                     {
-                        dataset = new NFCeDataSetX.spdNFCeDataSetX();
+                        dataset = null;
                         dataset = ConverterToDatasetXEnvioNFCe(nota);
                         string xmlChamada = dataset.LoteNFCe;
 
@@ -1868,7 +1872,7 @@ namespace Zalneren.Componente.eDoc.Tecnospeed
                             if (nota.ValorTroco >= 0)
                             {
                                 componente.ParamsAvancados = $"{"ValorTroco"}={nota.ValorTroco.FormataDecimalReceita(2)};";
-                                componente.ParamsAvancados += $"{"ValorRecebido"}={nota.ValorTroco.FormataDecimalReceita(2)}";
+                                componente.ParamsAvancados += $"{"ValorRecebido"}={(nota.ValorTotalNf + nota.ValorTroco).FormataDecimalReceita(2)}";
                             }
                             componente.ExportarDanfce("00001", xmlNFCe.InnerXml,
                                                 "", tipoImpressao, pdfPath);
