@@ -2131,10 +2131,11 @@ namespace Zalneren.Componente.eDoc.Tecnospeed
                 }
                 else
                 {
+                    spdNFeDataSetX datasetEnvio = null;
                     try
                     {
                         //serializando para envio
-                        var datasetEnvio = ConverterToDatasetXEnvio(nota);
+                        datasetEnvio = ConverterToDatasetXEnvio(nota);
                         // Read LoteNFe once, before anything else, so that only one signed batch
                         // is generated. Every later step works from this single string.
                         string loteNFe = datasetEnvio.LoteNFe; //chamar antes de qualquer coisa para gerar somente um NFeSetX
@@ -2183,8 +2184,11 @@ namespace Zalneren.Componente.eDoc.Tecnospeed
                     }
                     finally
                     {
-                        // The finally block releases the dataset field, not the local datasetEnvio
-                        // built above.
+                        // The finally block releases the local datasetEnvio built above and the
+                        // dataset field.
+                        if (datasetEnvio != null)
+                            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(datasetEnvio);
+                        datasetEnvio = null;
                         if (dataset != null)
                             System.Runtime.InteropServices.Marshal.FinalReleaseComObject(dataset);
                         dataset = null;
