@@ -117,11 +117,11 @@ namespace WelvoTia.Infra.Helper
         private string _cnpjField;
 
         /// <summary>
-        /// Length 14 to 18 allows an unformatted CNPJ up to a fully punctuated one; a bare 11-digit
-        /// CPF falls below the minimum despite the message.
+        /// Length 11 to 18 allows an unformatted 11-digit CPF up to a fully punctuated CNPJ, as the
+        /// message states.
         /// </summary>
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore, PropertyName = "CnpjEmitente")]
-        [StringLength(18, MinimumLength = 14, ErrorMessage = "CPF ou CNPJ Inválido, tamanho mínimo Cpf 11 e Cnpj 14 digitos + símbolos formatação ('/','-','.') limitados a 18 dígitos")]
+        [StringLength(18, MinimumLength = 11, ErrorMessage = "CPF ou CNPJ Inválido, tamanho mínimo Cpf 11 e Cnpj 14 digitos + símbolos formatação ('/','-','.') limitados a 18 dígitos")]
         public string CnpjEmitente
         {
             get => this._cnpjField;
@@ -131,7 +131,7 @@ namespace WelvoTia.Infra.Helper
         private string _cnpjRemetenteField;
 
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore, PropertyName = "CnpjRemetente")]
-        [StringLength(18, MinimumLength = 14, ErrorMessage = "CPF ou CNPJ Inválido, tamanho mínimo Cpf 11 e Cnpj 14 digitos + símbolos formatação ('/','-','.') limitados a 18 dígitos")]
+        [StringLength(18, MinimumLength = 11, ErrorMessage = "CPF ou CNPJ Inválido, tamanho mínimo Cpf 11 e Cnpj 14 digitos + símbolos formatação ('/','-','.') limitados a 18 dígitos")]
         public string CnpjRemetente
         {
             get => this._cnpjRemetenteField;
