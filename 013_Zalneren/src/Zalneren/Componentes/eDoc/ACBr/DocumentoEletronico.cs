@@ -3,6 +3,7 @@ using Zalneren.Componentes.eDoc.Dto;
 using Zalneren.Componentes.eDoc.Enum;
 using System;
 using System.IO;
+using System.Linq;
 
 namespace Zalneren.Componentes.eDoc.ACBr
 {
@@ -31,6 +32,8 @@ namespace Zalneren.Componentes.eDoc.ACBr
         /// </summary>
         private void Init(Enum.DocumentoEletronicoEnum documentoEletronicoEnum)
         {
+            documentoEletronico?.Dispose();
+            documentoEletronico = null;
             switch (documentoEletronicoEnum)
             {
                 case DocumentoEletronicoEnum.NFe:
@@ -344,13 +347,16 @@ namespace Zalneren.Componentes.eDoc.ACBr
             }
 
             // The second argument to the handler's Enviar is always null from this entry point.
-            var result = documentoEletronico.Enviar(nota, null);
-
-            // Init built a new handler for this call alone, so it is disposed right after use. The
-            // methods here that only return the forwarded call leave their handler undisposed.
-            documentoEletronico.Dispose();
-
-            return result;
+            try
+            {
+                return documentoEletronico.Enviar(nota, null);
+            }
+            finally
+            {
+                // Init built a new handler for this call alone, so it is disposed right after use. The
+                // methods here that only return the forwarded call leave their handler for the next Init to dispose.
+                documentoEletronico.Dispose();
+            }
         }
 
         public override Retorno Exportar(Nota nota)
@@ -490,7 +496,14 @@ namespace Zalneren.Componentes.eDoc.ACBr
             var acbr = new ACBrLib.NFe.ACBrNFe(config.ACBr_ArquivoIni, UNIDADE_FEDERATIVA);
 
             // Only the first certificate returned by the library is used. The others are ignored.
-            var validade = acbr.ObterCertificados()[0];
+            var certificados = acbr.ObterCertificados();
+            if (!certificados.Any())
+            {
+                acbr.Dispose();
+                return new Retorno(false, "Nenhum certificado encontrado.");
+            }
+
+            var validade = certificados[0];
 
             // The expiry date is formatted with ToLongDateString, so its wording follows the
             // current culture.

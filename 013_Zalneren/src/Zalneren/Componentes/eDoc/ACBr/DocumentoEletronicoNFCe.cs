@@ -1936,11 +1936,11 @@ namespace Zalneren.Componentes.eDoc.ACBr
         }
         /// <summary>
         /// The ACBr instance is released and nulled, so any method called after Dispose fails with
-        /// a null reference.
+        /// a null reference; a second Dispose does nothing.
         /// </summary>
         public void Dispose()
         {
-            ACBrNFe.Dispose();
+            ACBrNFe?.Dispose();
             ACBrNFe = null;
         }
 

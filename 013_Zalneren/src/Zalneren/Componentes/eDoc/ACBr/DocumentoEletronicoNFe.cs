@@ -2918,8 +2918,9 @@ namespace Zalneren.Componentes.eDoc.ACBr
         /// </summary>
         public void Dispose()
         {
-            // After disposal the field is null, so any further call on this instance throws.
-            ACBrNFe.Dispose();
+            // After disposal the field is null, so any further call on this instance throws; a
+            // second Dispose does nothing.
+            ACBrNFe?.Dispose();
             ACBrNFe = null;
         }
 
