@@ -175,7 +175,7 @@ namespace Zalneren.Componentes.eDoc.ACBr
                         tPag.tpIntegra = ACBrLib.NFe.TpIntegra.naoIntegrado;
                     }
 
-                    if (ret_tPag == ACBrLib.NFe.FormaPagamento.SemPagamento)
+                    if (ret_tPag == ACBrLib.NFe.FormaPagamento.Outros)
                         tPag.xPag = Parcela.DescricaoCondicaoPagamento.RemoverCaracteresEspeciaisXml();
 
                     // The change amount is copied onto every payment entry, not just one. With two
@@ -1862,9 +1862,9 @@ namespace Zalneren.Componentes.eDoc.ACBr
                 {
                     var nfeName = "";
                     if (nota.NfeStatus == "ENVIADA")
-                        nfeName = ACBrNFe.GetPath(TipoPathNFe.Envio) + "\\" + nota.NfeChave + "-nfe.xml";
+                        nfeName = ACBrNFe.GetPath(TipoPathNFe.Envio, nota.EmiCnpjcpf.RemoverMascara(), nota.NfeDataEmissao) + "\\" + nota.NfeChave + "-nfe.xml";
                     else if (nota.NfeStatus == "AUTORIZADA")
-                        nfeName = ACBrNFe.GetPath(TipoPathNFe.Envio) + "\\" + nota.NfeChave + "-nfe.xml";
+                        nfeName = ACBrNFe.GetPath(TipoPathNFe.Envio, nota.EmiCnpjcpf.RemoverMascara(), nota.NfeDataEmissao) + "\\" + nota.NfeChave + "-nfe.xml";
                     if (File.Exists(nfeName))
                     {
                         try
