@@ -1574,10 +1574,10 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     try
                     {
                         ACBrNFe.CarregarXML(PathXml);
-                        // The business-rule messages are returned as Message while IsValid stays
-                        // true. This overload does not check for an empty message, unlike the path
-                        // overload below.
+                        // The business-rule messages are returned as Message, and IsValid is true
+                        // only when no message is returned, as in the path overload below.
                         result.Message = ACBrNFe.ValidarRegrasdeNegocios();
+                        result.IsValid = string.IsNullOrEmpty(result.Message);
                     }
                     catch (Exception ex)
                     {
@@ -1590,6 +1590,7 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     var nfeACBrString = NotaToACBr(nota);
                     ACBrNFe.CarregarINI(nfeACBrString);
                     result.Message = ACBrNFe.ValidarRegrasdeNegocios();
+                    result.IsValid = string.IsNullOrEmpty(result.Message);
                 }
             }
             catch (Exception ex)
@@ -2039,13 +2040,13 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     sdItemImposto.IcmsPicmsst = itemNota.ICMS.pICMSST ?? 0.00M;
                     sdItemImposto.IcmsVicmsst = itemNota.ICMS.vICMSST ?? 0.00M;
                     sdItemImposto.cBenef_i05f = itemNota.cBenef;
-                    // These three assignments overwrite the ST values set a few lines above with
-                    // the retained-ST values, and vICMS is likewise replaced by the exempted ICMS.
-                    sdItemImposto.IcmsVbcst = itemNota.ICMS.vBCSTRet ?? 0.00M;
-                    sdItemImposto.IcmsPicmsst = itemNota.ICMS.pST ?? 0.00M;
-                    sdItemImposto.IcmsVicmsst = itemNota.ICMS.vICMSSTRet ?? 0.00M;
+                    // Positive retained-ST values replace the ST values set a few lines above, and a
+                    // positive exempted ICMS replaces vICMS; zero or absent keeps the regular ones.
+                    sdItemImposto.IcmsVbcst = itemNota.ICMS.vBCSTRet > 0 ? itemNota.ICMS.vBCSTRet.Value : sdItemImposto.IcmsVbcst;
+                    sdItemImposto.IcmsPicmsst = itemNota.ICMS.pST > 0 ? itemNota.ICMS.pST.Value : sdItemImposto.IcmsPicmsst;
+                    sdItemImposto.IcmsVicmsst = itemNota.ICMS.vICMSSTRet > 0 ? itemNota.ICMS.vICMSSTRet.Value : sdItemImposto.IcmsVicmsst;
 
-                    sdItemImposto.IcmsVicms = itemNota.ICMS.vICMSDeson ?? 0.00M;
+                    sdItemImposto.IcmsVicms = itemNota.ICMS.vICMSDeson > 0 ? itemNota.ICMS.vICMSDeson.Value : sdItemImposto.IcmsVicms;
 
                     sdItemImposto.IcmsPCredsn = itemNota.ICMS.pCredSN ?? 0.00M;
                     sdItemImposto.IcmsVCredicmssn = itemNota.ICMS.vCredICMSSN ?? 0.00M;
@@ -2320,7 +2321,7 @@ namespace Zalneren.Componentes.eDoc.ACBr
                                     xMotivo = retornoResposta.Retorno.XMotivo,
                                     MensagemFalha = retornoResposta.Retorno.XMotivo,
                                     Sucesso = true,
-                                    PathArquivoXml = ACBrNFe.GetPath(ACBrLib.Core.NFe.TipoPathNFe.Envio, nota.EmiCnpjcpf.RemoverMascara(), nota.NfeDataEmissao) + "\\" + retornoResposta.Envio.ItemResposta.chDFe + "-nfe.xml"
+                                    PathArquivoXml = ACBrNFe.GetPath(ACBrLib.Core.NFe.TipoPathNFe.Envio, nota.EmiCnpjcpf.RemoverMascara(), nota.NfeDataEmissao) + "\\" + retornoResposta.Retorno.ChaveDFe + "-nfe.xml"
                                 };
                             }
                             else if (retornoResposta.Envio.CStat == 100)
