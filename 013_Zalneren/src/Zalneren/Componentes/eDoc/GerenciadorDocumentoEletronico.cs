@@ -42,9 +42,9 @@ namespace Zalneren.Componentes.eDoc
                         break;
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-                throw new System.Exception("Tipo de integração não implementada.");
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
