@@ -6,9 +6,9 @@ namespace Zalneren.Componentes.eDoc.Infra
     {
         public static DateTime DateTimeFirstTime(DateTime value)
         {
-            // Starts one second after midnight, not at 00:00:00, so a value at exactly midnight
-            // falls outside the range.
-            var data = new DateTime(value.Year, value.Month, value.Day, 0, 0, 1);
+            // Starts at midnight, 00:00:00, so a value at exactly midnight
+            // falls inside the range.
+            var data = new DateTime(value.Year, value.Month, value.Day, 0, 0, 0);
             return data;
         }
 
