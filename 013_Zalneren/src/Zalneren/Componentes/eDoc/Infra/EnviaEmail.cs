@@ -46,9 +46,9 @@ namespace Zalneren.Componentes.eDoc.Infra
 
                 if (!String.IsNullOrEmpty(emailDestinatario))
                 {
-                    // Addresses are split on ';' with no trimming; a trailing ';' or a space makes
+                    // Addresses are split on ';', skipping empty entries, with no trimming; a space makes
                     // MailAddress throw, failing the whole send.
-                    string[] emails = emailDestinatario.Split(';');
+                    string[] emails = emailDestinatario.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
 
                     if (emails.Length > 0)
                     {
@@ -62,7 +62,7 @@ namespace Zalneren.Componentes.eDoc.Infra
 
                 if (!String.IsNullOrEmpty(emailComCopia))
                 {
-                    string[] emails = emailComCopia.Split(';');
+                    string[] emails = emailComCopia.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
 
                     if (emails.Length > 0)
                     {
@@ -92,10 +92,17 @@ namespace Zalneren.Componentes.eDoc.Infra
                     }
                 }
 
-                client.Send(msg);
-                // Attachments are disposed only after a successful send; on an exception they stay
-                // open until collected.
-                msg.Attachments.Dispose();
+                try
+                {
+                    client.Send(msg);
+                }
+                finally
+                {
+                    // Attachments, message and client are disposed whether the send succeeds or fails.
+                    msg.Attachments.Dispose();
+                    msg.Dispose();
+                    client.Dispose();
+                }
 
                 if (informarMensagemSucesso)
                 {
