@@ -62,10 +62,10 @@ namespace Zalneren.Componentes.eDoc.Infra {
 			if (texto == null) {
 				return "";
 			}
-			// The pattern is "\s then zero or more spaces, or zero or more spaces then \s", so
+			// The pattern is "one or more whitespace characters", so
 			// every whitespace run with its surrounding spaces becomes one space, e.g. "a \t b" ->
 			// "a b"; tabs become spaces.
-			System.Text.RegularExpressions.Regex objRegex = new(@"\s * | * \s", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Compiled);
+			System.Text.RegularExpressions.Regex objRegex = new(@"\s+", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Compiled);
 			texto = objRegex.Replace(texto, " ").Trim();
 			return texto;
 		}
