@@ -32,9 +32,11 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
             switch (documentoEletronicoEnum)
             {
                 case DocumentoEletronicoEnum.NFe:
+                    documentoEletronico?.Dispose();
                     documentoEletronico = new DocumentoEletronicoNFe(config, responsavelTecnico);
                     break;
                 case DocumentoEletronicoEnum.NFCe:
+                    documentoEletronico?.Dispose();
                     documentoEletronico = new DocumentoEletronicoNFCe(config, responsavelTecnico);
                     break;
                 case DocumentoEletronicoEnum.CTe:
