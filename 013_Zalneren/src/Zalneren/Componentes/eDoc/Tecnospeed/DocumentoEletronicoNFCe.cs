@@ -923,7 +923,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
         private void SetValoresIcms40(Nota nota, NotaItem produto, Config config)
         {
             // The SUFRAMA value takes priority. The plain exemption value is used only when the
-            // item has its own ICMS value. Layout 3.10 uses the N27a tag name and 4.00 uses N28a.
+            // item has an exemption value. Layout 3.10 uses the N27a tag name and 4.00 uses N28a.
             if (produto.IcmsSuframa > 0)
             {
                 if (getNFCeVersao4ouSuperior(config.ReceitaVersaoManual))
@@ -932,7 +932,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
                     dataset.SetCampo(string.Format("{0}={1}", "vICMSDeson_N27a", DecimalExtension.FormataDecimalReceita(produto.IcmsSuframa, 2)));
                 dataset.SetCampo(string.Format("{0}={1}", "motDesICMS_N28", produto.motDesICMS));
             }
-            else if (produto.IcmsValor > 0)
+            else if (produto.vICMSDeson > 0)
             {
                 if (getNFCeVersao4ouSuperior(config.ReceitaVersaoManual))
                     dataset.SetCampo(string.Format("{0}={1}", "vICMSDeson_N28a", DecimalExtension.FormataDecimalReceita(produto.vICMSDeson, 2)));
@@ -1553,10 +1553,10 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
             {
                 var filePath = configDir.getPathDiretorioExe(true) + ((nfce.NfeStatus == "CANCELADA") ? configDir.GetArquivoMensagemEmailCancelamento : configDir.GetArquivoMensagemEmail);
                 System.IO.File.WriteAllText(filePath, pathTemplateEmail);
+                return filePath;
             }
 
-            // The configured path is returned, not the file just written. If that path still does
-            // not exist, the caller gets an empty message.
+            // The configured path is returned when that file already exists.
             return (nfce.NfeStatus == "CANCELADA") ? config.EmailMensagemCancelamento : config.EmailMensagem;
         }
         #endregion
@@ -1589,6 +1589,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
                 }
                 else
                 {
+                    dataset = new NFCeDataSetX.spdNFCeDataSetX();
                     ConverterToDatasetXEnvioNFCe(nota);
                     lote = dataset.LoteNFCe;
                 }
@@ -2044,11 +2045,11 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
                             int exportarXml = 1;//Exportar para o diretório completo como nome de arquivo.pdf
 
                             // Change and received amounts are handed to the DANFCE print as
-                            // advanced parameters. Both are filled from ValorTroco.
+                            // advanced parameters. The received amount is the note total plus the change.
                             if (nota.ValorTroco >= 0)
                             {
                                 componente.ParamsAvancados = string.Format("{0}={1}", "ValorTroco", DecimalExtension.FormataDecimalReceita(nota.ValorTroco, 2)) + ";";
-                                componente.ParamsAvancados += string.Format("{0}={1}", "ValorRecebido", DecimalExtension.FormataDecimalReceita(nota.ValorTroco, 2));
+                                componente.ParamsAvancados += string.Format("{0}={1}", "ValorRecebido", DecimalExtension.FormataDecimalReceita(nota.ValorTotalNf + nota.ValorTroco, 2));
                             }
 
                             // Mode 1 writes the PDF to the full path given as the last argument.
