@@ -70,7 +70,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
 
             // EXPORTAÇÃO - SE FOR SAIDA, DESTINO EXTERIOR E TEM AS TAG DO PORTO DE EMBARQUE, ENTAO EXIGIR A TAG ZA (EXPORTACAO)
             bool exportacao = (nota.NfeEntSai == "S"
-                               && nota.DestUfSigla == "EX"
+                               && nDestino == 3
                                && !string.IsNullOrEmpty(nota.EmbarqueUf)
                                && !string.IsNullOrEmpty(nota.EmbarqueLocal));
 
@@ -338,15 +338,16 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
                         meuDataset.SetCampo("fone_E16=" + destFone);
 
                     string indIeDest = string.Empty;
-                    // indIEDest is 2 when the recipient is "ISENTO" or is not a 14-digit CNPJ, for
-                    // example a CPF. It is 1 only for a contributor with an IE, and 9 in every
-                    // other case. The chosen value is kept to decide whether IE is sent below.
-                    if (nota.DestIe == "ISENTO" || DestCpfCnpj.Length != 14)
+                    // indIEDest is 2 when a domestic recipient is "ISENTO" or is not a 14-digit
+                    // CNPJ, for example a CPF. It is 1 only for a domestic contributor with an IE,
+                    // and 9 in every other case, including a foreign recipient. The chosen value
+                    // is kept to decide whether IE is sent below.
+                    if (nota.DestUfSigla != "EX" && (nota.DestIe == "ISENTO" || DestCpfCnpj.Length != 14))
                     {
                         indIeDest = "2";
                         meuDataset.SetCampo("indIEDest_E16a=2");
                     }
-                    else if (!string.IsNullOrEmpty(nota.DestIe)
+                    else if (nota.DestUfSigla != "EX" && !string.IsNullOrEmpty(nota.DestIe)
                              && nota.DestContribuinte == 1)
                     {
                         indIeDest   = "1";
