@@ -386,10 +386,10 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
                 DataSetX.SetCampo($"{"motDesICMS_N28"}={produto.motDesICMS}");
             }
 
-            else if (produto.IcmsValor > 0)
+            else if (produto.vICMSDeson > 0)
             {
                 // Reached only when IcmsSuframa is zero or less. The written value is vICMSDeson,
-                // while the test is on IcmsValor.
+                // and the test is on vICMSDeson as well.
                 if (getNFeVersao4ouSuperior(config.ReceitaVersaoManual)) DataSetX.SetCampo($"{"vICMSDeson_N28a"}={produto.vICMSDeson.FormataDecimalReceita(2)}");
                 else DataSetX.SetCampo($"{"vICMSDeson_N27a"}={produto.vICMSDeson.FormataDecimalReceita(2)}");
 
