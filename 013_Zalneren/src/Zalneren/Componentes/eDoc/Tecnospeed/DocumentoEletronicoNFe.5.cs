@@ -205,8 +205,8 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
             string mensagem = "";
             string caminhoArquivoMensagem = nfe.NfeStatus == "CANCELADA" ? config.EmailMensagemCancelamento : config.EmailMensagem;
 
-            // When the configured template is absent a default file is written, but the path
-            // returned is still the configured one, so the existence check below may still fail.
+            // When the configured template is absent a default file is written and its path is
+            // returned, so the existence check below finds it.
             if (!File.Exists(caminhoArquivoMensagem)) caminhoArquivoMensagem = CriarArquivoMensagemEmail(nfe);
 
             if (File.Exists(caminhoArquivoMensagem))
@@ -240,7 +240,8 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
             if (!File.Exists(caminhoMensagemEmail))
             {
                 string caminhoArquivo = configDir.getPathDiretorioExe(true) + (nfce.NfeStatus == "CANCELADA" ? configDir.GetArquivoMensagemEmailCancelamento : configDir.GetArquivoMensagemEmail);
-                File.WriteAllText(caminhoArquivo, caminhoMensagemEmail);
+                File.WriteAllText(caminhoArquivo, "Segue em anexo a sua DANFCE");
+                return caminhoArquivo;
             }
 
             return nfce.NfeStatus == "CANCELADA" ? config.EmailMensagemCancelamento : config.EmailMensagem;
@@ -462,10 +463,9 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
                 informacaoArquivoNFe.Numero = converterXml.GetCampo("nNF_B08");
                 informacaoArquivoNFe.Serie = converterXml.GetCampo("serie_B07");
                 informacaoArquivoNFe.Data = Convert.ToDateTime(converterXml.GetCampo("dhEmi_B09"));
-                // The decimal point is replaced by a comma before conversion, so with a
-                // comma-decimal current culture "1234.50" becomes 1234,50. A missing vNF_W16
-                // yields zero.
-                informacaoArquivoNFe.Total = converterXml.GetCampo("vNF_W16") != null ? Convert.ToDecimal(converterXml.GetCampo("vNF_W16").Replace(".", ",")) : decimal.Zero;
+                // The value is parsed with the invariant culture, so "1234.50" becomes 1234.50
+                // whatever the current culture. A missing vNF_W16 yields zero.
+                informacaoArquivoNFe.Total = converterXml.GetCampo("vNF_W16") != null ? Convert.ToDecimal(converterXml.GetCampo("vNF_W16"), System.Globalization.CultureInfo.InvariantCulture) : decimal.Zero;
                 informacaoArquivoNFe.EmitenteNome = converterXml.GetCampo("xNome_C03").RetornarEscapeXml();
 
                 var docFederalEmitente = !string.IsNullOrEmpty(converterXml.GetCampo("CNPJ_C02")) ? converterXml.GetCampo("CNPJ_C02") : converterXml.GetCampo("CPF_C02a");
