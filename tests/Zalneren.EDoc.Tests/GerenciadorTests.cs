@@ -14,13 +14,42 @@ namespace Zalneren.EDoc.Tests
         [InlineData(TypeIntegracaoEnum.ACBr)]
         public void EnviarNFe_PelaIntegracaoDevolveAAutorizacao(TypeIntegracaoEnum integracao)
         {
+            using (var gerenciador = new GerenciadorDocumentoEletronico(integracao, Configuracao(), new Dto.ResponsavelTecnico()))
+            {
+                var retorno = gerenciador.Enviar(NotaDeVenda());
+                Assert.True(retorno.IsValid, retorno.Message + " " + (retorno.Data as Dto.RetornoReceita)?.MensagemFalha);
+                var receita = (Dto.RetornoReceita)retorno.Data;
+                Assert.Equal(100, receita.cStat);
+                Assert.StartsWith("352407" + "12345678000195" + "55" + "001" + "000004321", receita.chave);
+            }
+        }
+
+        [Fact]
+        public void EnviarNFePorEmail_SemServidorDeEmailNaoEnviaEDizOQueFalta()
+        {
+            using (var gerenciador = new GerenciadorDocumentoEletronico(TypeIntegracaoEnum.Tecnospeed, Configuracao(), new Dto.ResponsavelTecnico()))
+            {
+                var nota = NotaDeVenda();
+                nota.NfeStatus = "AUTORIZADA";
+                var retorno = gerenciador.EnviarPorEmail(nota);
+                Assert.False(retorno.IsValid);
+                Assert.Contains("Campo SMTP não informado.", retorno.Message);
+            }
+        }
+
+        private static Dto.Config Configuracao()
+        {
             var config = Dados.Linha<Dto.Config>();
             config.ReceitaAmbiente = "HOMOLOGAÇÃO";
             config.ReceitaModo = "NORMAL";
             config.ReceitaVersaoManual = "4.00";
             config.FusoHorario = "-03:00";
             config.Filial = new Dto.Filial { CnpjCpf = "12.345.678/0001-95", Estado = "SP" };
+            return config;
+        }
 
+        private static Dto.Nota NotaDeVenda()
+        {
             var nota = Dados.Linha<Dto.Nota>();
             // The ACBr path copies the authorised file to the recipient folder and refuses to overwrite it, so each run uses a new code (cNF).
             nota.Handle = (int)(DateTime.Now.Ticks % 90000000) + 1;
@@ -55,15 +84,7 @@ namespace Zalneren.EDoc.Tests
             item.PisTrib = "01";
             item.CofinsTrib = "01";
             nota.Itens.Add(item);
-
-            using (var gerenciador = new GerenciadorDocumentoEletronico(integracao, config, new Dto.ResponsavelTecnico()))
-            {
-                var retorno = gerenciador.Enviar(nota);
-                Assert.True(retorno.IsValid, retorno.Message + " " + (retorno.Data as Dto.RetornoReceita)?.MensagemFalha);
-                var receita = (Dto.RetornoReceita)retorno.Data;
-                Assert.Equal(100, receita.cStat);
-                Assert.StartsWith("352407" + "12345678000195" + "55" + "001" + "000004321", receita.chave);
-            }
+            return nota;
         }
     }
 }

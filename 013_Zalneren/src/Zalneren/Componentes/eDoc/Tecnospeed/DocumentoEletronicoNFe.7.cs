@@ -234,10 +234,14 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
             var retorno = new Retorno(true);
             try
             {
-                // If the e-mail settings are invalid the method returns a valid result with no
-                // message and sends nothing. The reason held in configEmail is not copied into the
-                // result.
+                // If the e-mail settings are invalid the method sends nothing and returns an invalid
+                // result carrying the reason held in configEmail.
                 Retorno configEmail = ValidaConfigEmail(config);
+                if (!configEmail.IsValid)
+                {
+                    retorno.IsValid = false;
+                    retorno.Message = configEmail.Message;
+                }
                 if (configEmail.IsValid)
                 {
                     var caminhoXML = configDir.getPathArquivoXmlDestinatario(nota.NfeChave, nota.EmiCnpjcpf, nota.Arquivo);
