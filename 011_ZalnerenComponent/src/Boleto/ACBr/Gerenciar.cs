@@ -411,7 +411,7 @@ namespace Zalneren.Component.Boleto.ACBr
             #region avalista
             titulo[0].Sacado.Avalista.NomeAvalista = boleto.NomeSacadorAvalista;
             // A null inscription is classed as a natural person instead of throwing.
-            titulo[0].Sacado.Avalista.Pessoa = (boleto.NumeroInscricaoSacadorAvalista != null && boleto.NumeroInscricaoSacadorAvalista.Length > 11) ? ACBrPessoa.pJuridica : ACBrPessoa.pFisica;
+            titulo[0].Sacado.Avalista.Pessoa = (boleto.NumeroInscricaoSacadorAvalista != null && boleto.NumeroInscricaoSacadorAvalista.RemoverNaoNumericos().Length > 11) ? ACBrPessoa.pJuridica : ACBrPessoa.pFisica;
             titulo[0].Sacado.Avalista.CNPJCPF = boleto.NumeroInscricaoSacadorAvalista;
             titulo[0].Sacado.Avalista.Logradouro = "";
             titulo[0].Sacado.Avalista.Numero = "";
