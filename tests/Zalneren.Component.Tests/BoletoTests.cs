@@ -237,6 +237,27 @@ namespace Zalneren.Component.Tests
             File.WriteAllLines(arquivo, Linhas("000006"));
             Assert.StartsWith("Qtd de documentos lidos não confere", Assert.Throws<Exception>(() => gerenciar.LerRetorno(arquivo)).Message);
         }
+
+        [Fact]
+        public void LerRetorno_Cnab240SantanderContaOsTitulosSemHeaderETrailerDoLote()
+        {
+            var arquivo = Path.Combine(Path.GetTempPath(), "retorno-" + Guid.NewGuid().ToString("N") + ".ret");
+            File.WriteAllLines(arquivo, new[]
+            {
+                Febraban.Linha240((1, "03300000"), (143, "2"), (144, "14122026")),
+                Febraban.Linha240((1, "03300011"), (192, "14122026")),
+                Febraban.Linha240((1, "0330001300001T 06"), (41, "0000000001234"), (70, "15012027"), (78, "000000000123456")),
+                Febraban.Linha240((1, "0330001300002U 06"), (138, "10012027"), (146, "11012027")),
+                Febraban.Linha240((1, "03300015"), (18, "000004")),
+                Febraban.Linha240((1, "03399999"), (18, "000001"), (24, "000006")),
+            });
+            var cedente = new Cedente(new Banco(33), new InformacaoConta { Agencia = "1234", Conta = "5678" }) { TipoArquivoRemessa = EnumTipoArquivo.Cnab240 };
+
+            var pago = new Gerenciar(cedente, new BoletosDTO()).LerRetorno(arquivo).Single();
+
+            Assert.Equal(123, pago.NossoNumero);
+            Assert.Equal(1234.56m, pago.ValorTitulo);
+        }
     }
 
     /// <summary>

@@ -462,10 +462,10 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Santander
 			foreach (var registro in registros)
 				if (registro.GetType() == typeof(Retorno.Modelo240.TraillerLote))
 				{
-					// If there are several lot trailers, only the last one's count is kept. The
-					// integer half of that count must equal the number of results or the method
-					// throws.
-					numeroRegistrosNoArquivo = ((Retorno.Modelo240.TraillerLote) registro).QuantidadeRegistroLote / 2L;
+					// If there are several lot trailers, only the last one's count is kept. That
+					// count less the lot header and trailer, halved, must equal the number of
+					// results or the method throws.
+					numeroRegistrosNoArquivo = (((Retorno.Modelo240.TraillerLote) registro).QuantidadeRegistroLote - 2L) / 2L;
 				}
 				else
 				{
