@@ -1499,7 +1499,7 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
         private string getMensagemEmail(Config config, Nota nfe)
         {
             var mensagemEmail = "";
-            // The template setting holds a file path. If the file is missing, the configured text
+            // The template setting holds a file path. If the file is missing, the default text
             // is written to a default file first.
             var pathTemplateEmail = (nfe.NfeStatus == "CANCELADA") ? config.EmailMensagemCancelamento : config.EmailMensagem;
 
@@ -1545,14 +1545,15 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
         {
             var pathTemplateEmail = (nfce.NfeStatus == "CANCELADA") ? config.EmailMensagemCancelamento : config.EmailMensagem;
 
-            // An empty setting becomes a default sentence, which is then written as file content.
+            // A missing template file (an empty setting included) gets the default sentence
+            // written to the default file, whose path is returned.
             if (string.IsNullOrEmpty(pathTemplateEmail))
                 pathTemplateEmail = "Segue em anexo a sua DANFCE";
 
             if (!System.IO.File.Exists(pathTemplateEmail))
             {
                 var filePath = configDir.getPathDiretorioExe(true) + ((nfce.NfeStatus == "CANCELADA") ? configDir.GetArquivoMensagemEmailCancelamento : configDir.GetArquivoMensagemEmail);
-                System.IO.File.WriteAllText(filePath, pathTemplateEmail);
+                System.IO.File.WriteAllText(filePath, "Segue em anexo a sua DANFCE");
                 return filePath;
             }
 
