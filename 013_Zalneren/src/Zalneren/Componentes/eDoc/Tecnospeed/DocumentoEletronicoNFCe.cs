@@ -1949,6 +1949,11 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
             try
             {
                 Retorno validacao = ValidaConfigEmail(config);
+                if (!validacao.IsValid)
+                {
+                    retorno.IsValid = false;
+                    retorno.Message = validacao.Message;
+                }
 
                 if (validacao.IsValid)
                 {
