@@ -1234,6 +1234,7 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     {
                         ACBrNFe.CarregarXML(nfeName);
                         retorno.Message = ACBrNFe.ValidarRegrasdeNegocios();
+                        retorno.IsValid = string.IsNullOrEmpty(retorno.Message);
                     }
                     catch (Exception ex)
                     {
@@ -1246,6 +1247,7 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     var xml = NotaToACBr(nota);
                     ACBrNFe.CarregarINI(xml);
                     retorno.Message = ACBrNFe.ValidarRegrasdeNegocios();
+                    retorno.IsValid = string.IsNullOrEmpty(retorno.Message);
                 }
             }
             catch (Exception e)
@@ -1268,6 +1270,7 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     {
                         ACBrNFe.CarregarXML(pathXml);
                         retorno.Message = ACBrNFe.ValidarRegrasdeNegocios();
+                        retorno.IsValid = string.IsNullOrEmpty(retorno.Message);
                     }
                     catch (Exception ex)
                     {
