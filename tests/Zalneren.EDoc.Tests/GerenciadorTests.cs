@@ -25,6 +25,19 @@ namespace Zalneren.EDoc.Tests
         }
 
         [Fact]
+        public void ExportarNFe_PeloACBrGravaODanfeDoXmlAutorizado()
+        {
+            using (var gerenciador = new GerenciadorDocumentoEletronico(TypeIntegracaoEnum.ACBr, Configuracao(), new Dto.ResponsavelTecnico()))
+            {
+                var nota = NotaDeVenda();
+                nota.NfeChave = ((Dto.RetornoReceita)gerenciador.Enviar(nota).Data).chave;
+                nota.NfeStatus = "AUTORIZADA";
+                var retorno = gerenciador.Exportar(nota);
+                Assert.True(retorno.IsValid, retorno.Message);
+            }
+        }
+
+        [Fact]
         public void EnviarNFePorEmail_SemServidorDeEmailNaoEnviaEDizOQueFalta()
         {
             using (var gerenciador = new GerenciadorDocumentoEletronico(TypeIntegracaoEnum.Tecnospeed, Configuracao(), new Dto.ResponsavelTecnico()))

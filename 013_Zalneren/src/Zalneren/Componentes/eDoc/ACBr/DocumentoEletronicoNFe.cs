@@ -2825,12 +2825,10 @@ namespace Zalneren.Componentes.eDoc.ACBr
                 {
                     var pathArq = "";
 
-                    // Unlike the other methods, this one resolves the path without CNPJ and date,
-                    // so it depends on how GetPath builds folders when those are omitted.
                     if (nota.NfeStatus == "ENVIADA")
-                        pathArq = ACBrNFe.GetPath(ACBrLib.Core.NFe.TipoPathNFe.Envio) + "\\" + nota.NfeChave + "-nfe.xml";
+                        pathArq = ACBrNFe.GetPath(ACBrLib.Core.NFe.TipoPathNFe.Envio, nota.EmiCnpjcpf.RemoverMascara(), nota.NfeDataEmissao) + "\\" + nota.NfeChave + "-nfe.xml";
                     else if (nota.NfeStatus == "AUTORIZADA")
-                        pathArq = ACBrNFe.GetPath(ACBrLib.Core.NFe.TipoPathNFe.Envio) + "\\" + nota.NfeChave + "-nfe.xml";
+                        pathArq = ACBrNFe.GetPath(ACBrLib.Core.NFe.TipoPathNFe.Envio, nota.EmiCnpjcpf.RemoverMascara(), nota.NfeDataEmissao) + "\\" + nota.NfeChave + "-nfe.xml";
 
                     if (File.Exists(pathArq))
                     {
