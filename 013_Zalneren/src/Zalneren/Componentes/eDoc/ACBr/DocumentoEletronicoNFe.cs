@@ -776,11 +776,11 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     case "41":
                     case "50":
                         // For 40/41/50 the SUFRAMA value takes priority. Otherwise vICMSDeson
-                        // comes from the item only when IcmsValor is positive. The motive is
+                        // comes from the item when it is positive. The motive is
                         // always written, even when no exempted value was set.
                         if (item.IcmsSuframa > 0)
                             produto.ICMS.vICMSDeson = item.IcmsSuframa;
-                        else if (item.IcmsValor > 0)
+                        else if (item.vICMSDeson > 0)
                             produto.ICMS.vICMSDeson = item.vICMSDeson;
 
                         produto.ICMS.motDesICMS = Helper.ToMotivoDesoneracaoICMS(item.motDesICMS);
