@@ -584,11 +584,11 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     case "50":
 
                         // For exempt, not-taxed and suspended codes, the SUFRAMA ICMS wins as the
-                        // desonerated value. Otherwise vICMSDeson is used only when the item still
-                        // has an ICMS value. The reason is always written, even when it is zero.
+                        // desonerated value. Otherwise vICMSDeson is used when it is positive.
+                        // The reason is always written, even when it is zero.
                         if (notaItem.IcmsSuframa > 0)
                             produto.ICMS.vICMSDeson = notaItem.IcmsSuframa;
-                        else if (notaItem.IcmsValor > 0)
+                        else if (notaItem.vICMSDeson > 0)
                             produto.ICMS.vICMSDeson = notaItem.vICMSDeson;
 
                         produto.ICMS.motDesICMS = Helper.ToMotivoDesoneracaoICMS(notaItem.motDesICMS);
