@@ -66,7 +66,7 @@ namespace Zalneren.Forms
             validationRuleGreaterZero.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
 
             notSelectedValidationRule = new ConditionValidationRule();
-            notSelectedValidationRule.ConditionOperator = ConditionOperator.NotEquals;
+            notSelectedValidationRule.ConditionOperator = ConditionOperator.NotAnyOf;
             // These are the values that count as nothing selected: an empty array, -1 as a number,
             // -1 as text, and null.
             notSelectedValidationRule.Values.AddRange(objValidationMulti);            
@@ -74,10 +74,9 @@ namespace Zalneren.Forms
             notSelectedValidationRule.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
 
             dateValidationRule = new ConditionValidationRule();
-            dateValidationRule.ConditionOperator = ConditionOperator.NotEquals;
+            dateValidationRule.ConditionOperator = ConditionOperator.NotAnyOf;
             // Rejects the text of the default DateTime, with and without braces.
-            dateValidationRule.Value1 = "01/01/0001 00:00:00";
-            dateValidationRule.Value2 = "{01/01/0001 00:00:00}";
+            dateValidationRule.Values.AddRange(new object[] { "01/01/0001 00:00:00", "{01/01/0001 00:00:00}" });
             dateValidationRule.ErrorText = ResourceMessage.EntreComUmValor;
             dateValidationRule.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
 
