@@ -63,17 +63,16 @@ namespace Zalneren.Forms.Forms.Util
             validationRuleGreaterZero.ErrorType = ErrorType.Critical;
 
             notSelectedValidationRule = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
-            notSelectedValidationRule.ConditionOperator = ConditionOperator.NotEquals;
+            notSelectedValidationRule.ConditionOperator = ConditionOperator.NotAnyOf;
             notSelectedValidationRule.Values.AddRange(lstObjDispensa);
             notSelectedValidationRule.ErrorText = Zalneren.Forms.Properties.ResourceMessage.EntreComUmValor;
             notSelectedValidationRule.ErrorType = ErrorType.Critical;
 
             dateValidationRule = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
-            dateValidationRule.ConditionOperator = ConditionOperator.NotEquals;
+            dateValidationRule.ConditionOperator = ConditionOperator.NotAnyOf;
             // Both values are DateTime.MinValue in text form, so an untouched date editor fails
             // the rule.
-            dateValidationRule.Value1 = "01/01/0001 00:00:00";
-            dateValidationRule.Value2 = "{01/01/0001 00:00:00}";
+            dateValidationRule.Values.AddRange(new object[] { "01/01/0001 00:00:00", "{01/01/0001 00:00:00}" });
             dateValidationRule.ErrorText = Zalneren.Forms.Properties.ResourceMessage.EntreComUmValor;
             dateValidationRule.ErrorType = ErrorType.Critical;
 
