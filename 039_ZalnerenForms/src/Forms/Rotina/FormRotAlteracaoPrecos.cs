@@ -66,16 +66,15 @@ namespace Zalneren.Forms.Forms.Rotina
             validationRuleGreaterZero.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
 
             notSelectedValidationRule = new ConditionValidationRule();
-            notSelectedValidationRule.ConditionOperator = ConditionOperator.NotEquals;
+            notSelectedValidationRule.ConditionOperator = ConditionOperator.NotAnyOf;
             notSelectedValidationRule.Values.AddRange(lista);
             notSelectedValidationRule.ErrorText = ResourceMessage.EntreComUmValor;
             notSelectedValidationRule.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
 
             dateValidationRule = new ConditionValidationRule();
-            dateValidationRule.ConditionOperator = ConditionOperator.NotEquals;
+            dateValidationRule.ConditionOperator = ConditionOperator.NotAnyOf;
             // Both strings stand for DateTime.MinValue, the value of an unset DateTime.
-            dateValidationRule.Value1 = "01/01/0001 00:00:00";
-            dateValidationRule.Value2 = "{01/01/0001 00:00:00}";
+            dateValidationRule.Values.AddRange(new object[] { "01/01/0001 00:00:00", "{01/01/0001 00:00:00}" });
             dateValidationRule.ErrorText = ResourceMessage.EntreComUmValor;
             dateValidationRule.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
 
