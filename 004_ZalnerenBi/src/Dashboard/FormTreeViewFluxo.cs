@@ -340,10 +340,9 @@ namespace Zalneren.Bi.Dashboard
                 XmlElement nodPeriodo = XmlUtil.GetNodo(doc, null, "Root/Periodo");
                 // Dates are written as dd/MM/yyyy and read back on load with Convert.ToDateTime
                 // under the current culture, so the round trip only works where that culture
-                // parses day first. An empty date converts to DateTime.MinValue and is saved as
-                // 01/01/0001.
-                XmlUtil.GetNodo(doc, nodPeriodo, "Root/Periodo/PeriodoInicial").InnerText = Convert.ToDateTime(edtDataInicial.EditValue).ToString("dd/MM/yyyy");
-                XmlUtil.GetNodo(doc, nodPeriodo, "Root/Periodo/PeriodoFinal").InnerText = Convert.ToDateTime(edtDataFinal.EditValue).ToString("dd/MM/yyyy");
+                // parses day first. An empty date is saved as "" and restored as an empty editor.
+                XmlUtil.GetNodo(doc, nodPeriodo, "Root/Periodo/PeriodoInicial").InnerText = edtDataInicial.EditValue != null ? Convert.ToDateTime(edtDataInicial.EditValue).ToString("dd/MM/yyyy") : "";
+                XmlUtil.GetNodo(doc, nodPeriodo, "Root/Periodo/PeriodoFinal").InnerText = edtDataFinal.EditValue != null ? Convert.ToDateTime(edtDataFinal.EditValue).ToString("dd/MM/yyyy") : "";
 
                 XmlElement nodGrupoGerencial = XmlUtil.GetNodo(doc, null, "Root/GrupoGerencial");
                 // A cleared group is saved as an empty string. On load it comes back as "" rather
@@ -394,8 +393,8 @@ namespace Zalneren.Bi.Dashboard
 
 
                     this.splitContainerControl1.SplitterPosition = Convert.ToInt32(SplitterPosition);
-                    this.edtDataInicial.EditValue = Convert.ToDateTime(PeriodoInicial);
-                    this.edtDataFinal.EditValue = Convert.ToDateTime(PeriodoFinal);
+                    this.edtDataInicial.EditValue = string.IsNullOrEmpty(PeriodoInicial) ? null : (object)Convert.ToDateTime(PeriodoInicial);
+                    this.edtDataFinal.EditValue = string.IsNullOrEmpty(PeriodoFinal) ? null : (object)Convert.ToDateTime(PeriodoFinal);
 
                     this.pcbGrupoGerencial.EditValue = grupoGerencial;
                 }
