@@ -16,7 +16,7 @@ namespace Zalneren.Business
         ";
     string sqlInsertParametro = @"
           INSERT INTO [PARAMETROS] ([HANDLE], [MODULO], [DESCRICAO], [VALOR], [OBSERVACAO], [POR_FILIAL], [INATIVO])
-          SELECT MAX(HANDLE)+1, '{0}', '{1}', '{2}', '{3}', 0, 0 FROM PARAMETROS
+          SELECT ISNULL(MAX(HANDLE), 0)+1, '{0}', '{1}', '{2}', '{3}', 0, 0 FROM PARAMETROS
           GO
           SELECT DESCRICAO AS Parametro, VALOR AS Valor FROM PARAMETROS WHERE MODULO = '{0}' AND DESCRICAO = '{1}'
         ";
