@@ -5,7 +5,9 @@ namespace TaskManager.Api.Infra.Util
 {
 	public static class MessageException
 	{
+		[ThreadStatic]
 		private static StringBuilder sb;
+		[ThreadStatic]
 		private static StringBuilder sbStackTrace;
 
 		public static string Tratar(Exception exception)
