@@ -310,7 +310,7 @@ namespace Zalneren.Component.Foods.Impressao
                 .Where(w => w.Name.ToLower().Equals(tagPropriedade.ToLower()))
                 .Select(propriedade => string.Format(formato, propriedade.GetValue(extrato, null))))
             {
-                valor = valorModelo.Trim().Length > tam
+                valor = valorModelo.Trim().Length > tam && !formato.Contains(":n")
                     ? modelo.Replace(tag, valorModelo.Substring(0, tam))
                     : modelo.Replace(tag, valorModelo);
             }
