@@ -49,6 +49,7 @@ namespace Zalneren.Infra
 
         private RetornoApiCalbeVo Chamar(string acao, object postData, bool usarRetorno)
         {
+            this.tentativasParaToken = 10;
             RetornoApiCalbeVo resultado;
             do
             {
