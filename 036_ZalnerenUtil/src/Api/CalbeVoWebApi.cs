@@ -57,6 +57,7 @@ namespace Zalneren.Util.Api
 
         private RetornoApiCalbeVo Chamar(string acao, object postData, bool usarRetorno)
         {
+            tentativasParaToken = 10;
             RetornoApiCalbeVo resultado;
             do
             {
