@@ -68,8 +68,6 @@ namespace Zalneren.Persistencia
         {
             try
             {
-                // The transaction field is not cleared here, so a later BeginTransation on the
-                // same instance starts nothing new until Dispose.
                 transaction.Commit();
             }
             catch
@@ -77,11 +75,25 @@ namespace Zalneren.Persistencia
                 transaction.Rollback();
                 throw;
             }
+            finally
+            {
+                // Cleared, so a later BeginTransation on the same instance starts a new one.
+                if (transaction != null)
+                    limparTransaction();
+            }
         }
 
         public void Rollback()
         {
-            transaction.Rollback();
+            try
+            {
+                transaction.Rollback();
+            }
+            finally
+            {
+                if (transaction != null)
+                    limparTransaction();
+            }
         }
 
         /// <summary>
