@@ -34,14 +34,14 @@ namespace Zalneren.PedidoWhatsapp.Admin.DataLayer
         }
 
         /// <summary>
-        /// The isolation level argument is never passed on, so the database default applies. A
-        /// second call while a transaction is open does nothing.
+        /// The isolation level argument is passed on to the new transaction. A second call while a
+        /// transaction is open does nothing.
         /// </summary>
         public void BeginTransation(IsolationLevel isolationLevel = IsolationLevel.ReadCommitted)
         {
             if (transaction == null)
             {
-                transaction = context.Database.BeginTransaction();
+                transaction = context.Database.BeginTransaction(isolationLevel);
             }
         }
 
@@ -60,11 +60,24 @@ namespace Zalneren.PedidoWhatsapp.Admin.DataLayer
                 this.transaction.Rollback();
                 throw;
             }
+            finally
+            {
+                if (transaction != null)
+                    limparTransaction();
+            }
         }
 
         public void Rollback()
         {
-            this.transaction.Rollback();
+            try
+            {
+                this.transaction.Rollback();
+            }
+            finally
+            {
+                if (transaction != null)
+                    limparTransaction();
+            }
         }
 
         /// <summary>
