@@ -20,7 +20,7 @@ namespace Zalneren.EDoc
             foreach (char simbolo in "¹²³ºª°£¢§´")
                 texto = texto.Replace(simbolo.ToString(), "");
             texto = texto.Replace("\n", "").Replace("\r", "");
-            texto = Regex.Replace(texto, @"\s * | * \s", " ").Trim();
+            texto = Regex.Replace(texto, @"\s+", " ").Trim();
             return texto.Replace("&amp;", "&").Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;")
                         .Replace("\"", "&quot;").Replace("'", "&apos;");
         }
