@@ -957,7 +957,7 @@ namespace Zalneren.EDoc.NFCe.Componente
                 //salva informação da tag n28
                 DataSetX.SetCampo(string.Format("{0}={1}", "motDesICMS_N28", produto.motDesICMS));
             }
-            else if (produto.IcmsValor > 0)
+            else if (produto.vICMSDeson > 0)
             {
                 //salva informação da tag n28a ou n27a
                 if (getNFCeVersao4ouSuperior(config.ReceitaVersaoManual))
