@@ -70,9 +70,9 @@ namespace QuaviLor.Negocio.Mesas
             if (mesa != null && mesa.Status.ToLower().Equals("agrupada_vazia"))
             {
                
-                // Contains matches a substring, so the number "1" also matches a grouping that
-                // holds "12".
-                var mesaAgrupada = _repositoryReadOnlyMesa.Consultar(c => c.Agrupamento.Contains(mesa.Numero)).FirstOrDefault();
+                // The number must be a whole entry of the comma-separated grouping, so "1" does not
+                // match a grouping that holds "12".
+                var mesaAgrupada = _repositoryReadOnlyMesa.Consultar(c => c.Agrupamento.Contains(mesa.Numero)).AsEnumerable().FirstOrDefault(c => c.Agrupamento.Split(',').Any(a => a.Trim() == mesa.Numero));
 
                 if (mesaAgrupada == null)
                     return new RetornoApi(false, "Não foi encontrado mesa principal para mesa informada.");
@@ -127,9 +127,7 @@ namespace QuaviLor.Negocio.Mesas
             if (objMesa == null)
                 return new RetornoApi(false, "Número da mesa está inválido.");
 
-            // This compares the Status text, while the check at start of service uses the
-            // SolicitouConta flag.
-            if (objMesa.Status.ToLower().Equals("solicitou_conta"))
+            if (objMesa.Status.ToLower().Equals("solicitou_conta") || objMesa.SolicitouConta)
                 return new RetornoApi(false, "A mesa já solicitou a conta.");
 
             if (!objMesa.Status.ToLower().Equals("ocupada") && !objMesa.Status.ToLower().Equals("agrupada_principal"))
@@ -290,7 +288,7 @@ namespace QuaviLor.Negocio.Mesas
                 // table. The redirect message is returned to the caller.
                 if (objMesa != null && objMesa.Status.ToLower().Equals("agrupada_vazia"))
                 {
-                    objMesa = _repositoryReadOnlyMesa.Consultar(c => c.Agrupamento.Contains(mesa.Numero)).FirstOrDefault();
+                    objMesa = _repositoryReadOnlyMesa.Consultar(c => c.Agrupamento.Contains(mesa.Numero)).AsEnumerable().FirstOrDefault(c => c.Agrupamento.Split(',').Any(a => a.Trim() == mesa.Numero));
                     if (objMesa == null)
                         return new RetornoApi(false, "Não foi encontrado mesa principal para mesa informada.");
 
