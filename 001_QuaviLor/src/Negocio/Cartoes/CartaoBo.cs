@@ -45,9 +45,7 @@ namespace QuaviLor.Negocio.Cartoes
             if (string.IsNullOrEmpty(cartao?.Numero))
                 return new RetornoApi(false, "Deve ser informado um cartão para iniciar o atendimento.");
 
-            // A null HandleGarcom makes this comparison false, so a card with no waiter passes
-            // this check.
-            if (cartao?.HandleGarcom <= 0)
+            if (cartao?.HandleGarcom == null || cartao.HandleGarcom <= 0)
                 return new RetornoApi(false, "Deve ser informado garcom para iniciar o atendimento no cartão.");
 
             // A grouped empty card returns success here, with the principal card's number in the
