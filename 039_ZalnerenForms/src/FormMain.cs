@@ -805,7 +805,7 @@ namespace Zalneren.Forms
         {
             if (_finalizandoSistema) return;
 
-            if (!versaoSistema.Contains(versaoBanco) && XtraMessageBox.Show("Esta versão do sistema não está compatível com a versão atualizada.\n " +
+            if ((versaoBanco == null || !versaoSistema.Contains(versaoBanco)) && XtraMessageBox.Show("Esta versão do sistema não está compatível com a versão atualizada.\n " +
                     "\nVersão Sistema = " + versaoSistema +
                     "\nVersão Banco = " + versaoBanco +
                     "\n\nO sistema pode não funcionar corretamente, deseja prosseguir ?",
