@@ -382,7 +382,8 @@ namespace Zalneren.BLL
             catch (Exception exception)
             {
                 // Only the inner exception is rethrown, which loses this exception's stack trace.
-                // If there is no inner exception, this throws with a null value.
+                // If there is no inner exception, the original exception is rethrown.
+                if (exception.InnerException == null) throw;
                 throw exception.InnerException;
             }
         }
