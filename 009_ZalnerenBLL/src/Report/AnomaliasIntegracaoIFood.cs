@@ -37,6 +37,7 @@ namespace Zalneren.BLL.Report
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Information
                     );
+                report.Dispose();
                 return;
             }
 
@@ -57,6 +58,8 @@ namespace Zalneren.BLL.Report
                 report.ShowPreviewDialog();
             else
                 report.Print(nomeImpressora);
+
+            report.Dispose();
         }
     }
 }
