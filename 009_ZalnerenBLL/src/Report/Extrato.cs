@@ -30,6 +30,7 @@ namespace Zalneren.BLL.Report
                 if (!File.Exists(enderecoModelo))
                 {
                     MessageBox.Show(string.Format("Não foi encontrado o arquivo {0}", enderecoModelo), "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    report.Dispose();
                     return;
                 }
 
@@ -50,6 +51,8 @@ namespace Zalneren.BLL.Report
                     report.ShowPreviewDialog();
                 else 
                     report.Print(nomeImpressora);
+
+                report.Dispose();
             }
             catch (Exception ex)
             {
