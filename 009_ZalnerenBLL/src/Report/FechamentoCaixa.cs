@@ -45,6 +45,8 @@ namespace Zalneren.BLL.Report
                 repor.ShowPreviewDialog();
             else
                 repor.Print(nomeImpressora);
+
+            repor.Dispose();
         }
 
         /// <summary>
@@ -63,6 +65,7 @@ namespace Zalneren.BLL.Report
             {
                 System.Windows.Forms.MessageBox.Show(string.Format("Não foi encontrado o arquivo {0}", caminhoModeloImpressao), "Aviso",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                repor.Dispose();
                 return;
             }
             repor.LoadLayout(caminhoModeloImpressao);
@@ -81,6 +84,8 @@ namespace Zalneren.BLL.Report
                 repor.ShowPreviewDialog();
             else
                 repor.Print(nomeImpressora);
+
+            repor.Dispose();
         }
 
     }
