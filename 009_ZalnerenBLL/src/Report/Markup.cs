@@ -30,6 +30,7 @@ namespace Zalneren.BLL.Report
             {
                 MessageBox.Show(string.Format("Não foi encontrado o arquivo {0}", caminhoModeloImpressao), "Aviso",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                repor.Dispose();
                 return;
             }
 
@@ -49,6 +50,8 @@ namespace Zalneren.BLL.Report
                 repor.ShowPreviewDialog();
             else
                 repor.Print(nomeImpressora);
+
+            repor.Dispose();
         }
     }
 }
