@@ -76,7 +76,10 @@ namespace Zalneren.Forms.Util {
         public string getRetornarFusoHorarioMaquina() {
             TimeZone localZone = TimeZone.CurrentTimeZone;
             DateTime dateTime = DateTime.Now;
-            return localZone.GetUtcOffset(dateTime).ToString().Substring(0, 6);
+            var offset = localZone.GetUtcOffset(dateTime).ToString();
+            if (!offset.StartsWith("-"))
+                offset = "+" + offset;
+            return offset.Substring(0, 6);
         }
 
         public static bool getValidarDataPeriodoLancamento(DateTime dataLancamento, bool opcaoDePermitir, string nomeCampo = null) {
