@@ -175,7 +175,7 @@ namespace Zalneren.Componentes.eDoc.ACBr
                         tPag.tpIntegra = ACBrLib.NFe.TpIntegra.naoIntegrado;
                     }
 
-                    if (ret_tPag == ACBrLib.NFe.FormaPagamento.SemPagamento)
+                    if (ret_tPag == ACBrLib.NFe.FormaPagamento.Outros)
                         tPag.xPag = Parcela.DescricaoCondicaoPagamento.RemoverCaracteresEspeciaisXml();
 
                     // The change amount is copied onto every payment entry, not just one. With two
@@ -584,11 +584,11 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     case "50":
 
                         // For exempt, not-taxed and suspended codes, the SUFRAMA ICMS wins as the
-                        // desonerated value. Otherwise vICMSDeson is used only when the item still
-                        // has an ICMS value. The reason is always written, even when it is zero.
+                        // desonerated value. Otherwise vICMSDeson is used when it is positive.
+                        // The reason is always written, even when it is zero.
                         if (notaItem.IcmsSuframa > 0)
                             produto.ICMS.vICMSDeson = notaItem.IcmsSuframa;
-                        else if (notaItem.IcmsValor > 0)
+                        else if (notaItem.vICMSDeson > 0)
                             produto.ICMS.vICMSDeson = notaItem.vICMSDeson;
 
                         produto.ICMS.motDesICMS = Helper.ToMotivoDesoneracaoICMS(notaItem.motDesICMS);
@@ -1234,6 +1234,7 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     {
                         ACBrNFe.CarregarXML(nfeName);
                         retorno.Message = ACBrNFe.ValidarRegrasdeNegocios();
+                        retorno.IsValid = string.IsNullOrEmpty(retorno.Message);
                     }
                     catch (Exception ex)
                     {
@@ -1246,6 +1247,7 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     var xml = NotaToACBr(nota);
                     ACBrNFe.CarregarINI(xml);
                     retorno.Message = ACBrNFe.ValidarRegrasdeNegocios();
+                    retorno.IsValid = string.IsNullOrEmpty(retorno.Message);
                 }
             }
             catch (Exception e)
@@ -1268,6 +1270,7 @@ namespace Zalneren.Componentes.eDoc.ACBr
                     {
                         ACBrNFe.CarregarXML(pathXml);
                         retorno.Message = ACBrNFe.ValidarRegrasdeNegocios();
+                        retorno.IsValid = string.IsNullOrEmpty(retorno.Message);
                     }
                     catch (Exception ex)
                     {
@@ -1862,9 +1865,9 @@ namespace Zalneren.Componentes.eDoc.ACBr
                 {
                     var nfeName = "";
                     if (nota.NfeStatus == "ENVIADA")
-                        nfeName = ACBrNFe.GetPath(TipoPathNFe.Envio) + "\\" + nota.NfeChave + "-nfe.xml";
+                        nfeName = ACBrNFe.GetPath(TipoPathNFe.Envio, nota.EmiCnpjcpf.RemoverMascara(), nota.NfeDataEmissao) + "\\" + nota.NfeChave + "-nfe.xml";
                     else if (nota.NfeStatus == "AUTORIZADA")
-                        nfeName = ACBrNFe.GetPath(TipoPathNFe.Envio) + "\\" + nota.NfeChave + "-nfe.xml";
+                        nfeName = ACBrNFe.GetPath(TipoPathNFe.Envio, nota.EmiCnpjcpf.RemoverMascara(), nota.NfeDataEmissao) + "\\" + nota.NfeChave + "-nfe.xml";
                     if (File.Exists(nfeName))
                     {
                         try
@@ -1936,11 +1939,11 @@ namespace Zalneren.Componentes.eDoc.ACBr
         }
         /// <summary>
         /// The ACBr instance is released and nulled, so any method called after Dispose fails with
-        /// a null reference.
+        /// a null reference; a second Dispose does nothing.
         /// </summary>
         public void Dispose()
         {
-            ACBrNFe.Dispose();
+            ACBrNFe?.Dispose();
             ACBrNFe = null;
         }
 
