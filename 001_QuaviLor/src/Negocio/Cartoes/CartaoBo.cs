@@ -6,7 +6,6 @@ using QuaviLor.Negocio.Util;
 using Zalneren.Component.Infra.Extensions;
 using System;
 using System.Linq;
-using System.Text.RegularExpressions;
 
 namespace QuaviLor.Negocio.Cartoes
 {
@@ -54,7 +53,7 @@ namespace QuaviLor.Negocio.Cartoes
             {
                 // The principal card is the one whose Agrupamento text contains this number. The
                 // number must appear as a whole entry, so "1" does not match an Agrupamento holding "12".
-                var principal = _repositoryReadOnlyCartao.Consultar(c => c.Agrupamento.Contains(cartao.Numero)).AsEnumerable().FirstOrDefault(c => AgrupamentoContem(c.Agrupamento, cartao.Numero));
+                var principal = _repositoryReadOnlyCartao.Consultar(c => c.Agrupamento.Contains(cartao.Numero)).AsEnumerable().FirstOrDefault(c => c.Agrupamento.Split(',').Any(a => a.Trim() == cartao.Numero));
 
                 return principal == null
                     ? new RetornoApi(false, "Não foi encontrado cartão principal para o cartão informado.")
@@ -81,11 +80,6 @@ namespace QuaviLor.Negocio.Cartoes
             return new RetornoApi(true);
 
 
-        }
-
-        private static bool AgrupamentoContem(string agrupamento, string numero)
-        {
-            return agrupamento != null && Regex.IsMatch(agrupamento, $@"(?<![0-9A-Za-z]){Regex.Escape(numero)}(?![0-9A-Za-z])");
         }
 
         /// <summary>
@@ -141,7 +135,7 @@ namespace QuaviLor.Negocio.Cartoes
                 {
                     // For a grouped card, the item count below is taken from the principal card.
                     // The returned message tells the waiter about the redirection.
-                    objCartao = _repositoryReadOnlyCartao.Consultar(c => c.Agrupamento.Contains(cartao.Numero)).AsEnumerable().FirstOrDefault(c => AgrupamentoContem(c.Agrupamento, cartao.Numero));
+                    objCartao = _repositoryReadOnlyCartao.Consultar(c => c.Agrupamento.Contains(cartao.Numero)).AsEnumerable().FirstOrDefault(c => c.Agrupamento.Split(',').Any(a => a.Trim() == cartao.Numero));
                     
                     if(objCartao==null)
                         return new RetornoApi(false, "Não foi encontrado cartão principal para o cartão informado.");
