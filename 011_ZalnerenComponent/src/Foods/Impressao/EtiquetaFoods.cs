@@ -84,17 +84,16 @@ namespace Zalneren.Component.Foods.Impressao
         {
             var propriedades = item.GetType().GetProperties();
 
+            // Strips the brackets and spaces, then matches a property name ignoring case.
+            var tagPropriedade = tag.Substring(1, tag.Length - 2).Trim();
             // The tag's own length, brackets included, sets the field width. "[nome   ]" is 9
             // wide, so a value is padded to 9 characters.
-            var nomeTag = tag.Substring(1, tag.Length - 2).Trim();
-            var tamanhoPreenchimento = nomeTag.Equals("valor")
-            || nomeTag.Equals("total")
-            || nomeTag.Equals("valortotal")
+            var tamanhoPreenchimento = tagPropriedade.Equals("valor")
+            || tagPropriedade.Equals("total")
+            || tagPropriedade.Equals("valortotal")
                 ? $"{{0,{tag.Length}}}"
                 : $"{{0,-{tag.Length}}}";
 
-            // Strips the brackets and spaces, then matches a property name ignoring case.
-            var tagPropriedade = tag.Substring(1, tag.Length - 2).Trim();
             string txt = string.Empty;
             foreach (var txtIgual in propriedades.Where(w => w.Name.ToLower().Equals(tagPropriedade.ToLower()))
                                                 .Select(propriedade => string.Format(tamanhoPreenchimento, propriedade.GetValue(item))))

@@ -235,7 +235,8 @@ namespace Zalneren.Component.Foods.Impressao
             // The value is padded to the tag's width: quantity tags right-aligned with 3 decimals,
             // the money tags listed here with 2, all others left-aligned. The bare names are
             // compared with the tag stripped of its brackets and spaces.
-            var nomeTag = tag.Substring(1, tag.Length - 2).Trim().ToLower();
+            string tagPropriedade = tag.Substring(1, tag.Length - 2).Trim();
+            var nomeTag = tagPropriedade.ToLower();
             var formato = nomeTag.Equals("valor") || nomeTag.Equals("total") || nomeTag.Equals("valortotal") || nomeTag.Equals("valorpessoa") || tag.ToLower().Contains("qtd") ? tag.ToLower().Contains("qtd") ?
                 "{0," + tag.Length + ":n3}" :
                         "{0," + tag.Length + ":n2}" :
@@ -243,7 +244,6 @@ namespace Zalneren.Component.Foods.Impressao
 
 
             var tagQuantidade = tag.ToLower().Contains("qtd");
-            string tagPropriedade = tag.Substring(1, tag.Length - 2).Trim();
             var newPropriedade = string.Empty;
 
             foreach (string propriedade in propriedades.Where(w => w.Name.ToLower().Equals(tagPropriedade.ToLower())).Select(propriedade => string.Format(formato, propriedade.GetValue(item, null))))

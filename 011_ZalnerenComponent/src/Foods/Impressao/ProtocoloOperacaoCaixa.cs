@@ -112,8 +112,8 @@ namespace Zalneren.Component.Foods.Impressao
             var propriedades = item.GetType().GetProperties();
             // The name inside the brackets is compared, so value and total tags are
             // right-aligned; values are never truncated here.
-            var formato = new[] { "valor", "total", "valortotal" }.Contains(tag.Substring(1, tag.Length - 2).Trim().ToLower()) ? "{0," + tag.Length + "}" : "{0,-" + tag.Length + "}";
             string tagPropriedade = tag.Substring(1, tag.Length - 2).Trim();
+            var formato = new[] { "valor", "total", "valortotal" }.Contains(tagPropriedade.ToLower()) ? "{0," + tag.Length + "}" : "{0,-" + tag.Length + "}";
             var newPropriedade = string.Empty;
 
             foreach (var propriedade in propriedades.Where(w => w.Name.ToLower().Equals(tagPropriedade.ToLower())).Select(propriedade => string.Format(formato, propriedade.GetValue(item, null))))
