@@ -35,8 +35,6 @@ namespace Zalneren.Component.Boleto.Zalneren.Dto
                 switch (codigoBanco) {
                     // Banco do Brasil
                     case 1:
-                        _iOcorrencia = new Bancos.Caixa.OcorrenciaRetorno(ocorrencia);
-                        break;
                     // Caixa Econômica
                     case 104:
                         _iOcorrencia = new Bancos.Caixa.OcorrenciaRetorno(ocorrencia);
