@@ -1707,7 +1707,6 @@ namespace Zalneren.Componente.eDoc.Tecnospeed
                 {
                     try
                     {
-                        dataset = null;
                         dataset = ConverterToDatasetXEnvioNFCe(nota);
                         string xmlChamada = dataset.LoteNFCe;
 

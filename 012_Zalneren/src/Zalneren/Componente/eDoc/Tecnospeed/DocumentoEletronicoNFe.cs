@@ -2188,7 +2188,6 @@ namespace Zalneren.Componente.eDoc.Tecnospeed
                         // dataset field.
                         if (datasetEnvio != null)
                             System.Runtime.InteropServices.Marshal.FinalReleaseComObject(datasetEnvio);
-                        datasetEnvio = null;
                         if (dataset != null)
                             System.Runtime.InteropServices.Marshal.FinalReleaseComObject(dataset);
                         dataset = null;

@@ -1547,9 +1547,6 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
 
             // A missing template file (an empty setting included) gets the default sentence
             // written to the default file, whose path is returned.
-            if (string.IsNullOrEmpty(pathTemplateEmail))
-                pathTemplateEmail = "Segue em anexo a sua DANFCE";
-
             if (!System.IO.File.Exists(pathTemplateEmail))
             {
                 var filePath = configDir.getPathDiretorioExe(true) + ((nfce.NfeStatus == "CANCELADA") ? configDir.GetArquivoMensagemEmailCancelamento : configDir.GetArquivoMensagemEmail);
