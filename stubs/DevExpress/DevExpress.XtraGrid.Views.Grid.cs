@@ -211,6 +211,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void BestFitColumns(bool fast) { }
         public void UpdateTotalSummary() { OnRowsChanged(); }
 
+        /// <summary>The handle of the row that shows the data source's row at that index (its place after sorting and
+        /// filtering), InvalidRowHandle when no row shows it. Data rows have handles from 0; group, new-item and invalid
+        /// handles are negative.</summary>
+        public int GetRowHandle(int dataSourceIndex)
+        {
+            for (int h = 0; h < RowCount; h++)
+                if (GetDataSourceRowIndex(h) == dataSourceIndex) return h;
+            return InvalidRowHandle;
+        }
+        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
+
         /// <summary>With ShowFooter, the footer line shows each summed column as "caption: total".</summary>
         protected override void OnRowsChanged()
         {
