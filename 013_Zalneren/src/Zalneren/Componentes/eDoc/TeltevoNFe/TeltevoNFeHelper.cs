@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Linq;
@@ -22,11 +23,10 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
         /// </summary>
         public string ChaveAcesso;
         /// <summary>
-        /// Namespace applied to the root, infNFe and most inner elements. Elements built with a
-        /// bare name, such as ide, emit, dest and the tags from CriarTag, get no namespace unless
-        /// CriarTag adds one.
+        /// Namespace of every element of the document, the tags from CriarTag included (Ns).
         /// </summary>
         private readonly XNamespace _ns = "http://www.portalfiscal.inf.br/nfe";
+        protected override XNamespace Ns => _ns;
         /// <summary>
         /// Set only in the constructor and read later by GetDest and by the partilha checks in
         /// GetICMSUFDest and GetTotalizadores, so it must be settled before GerarXml runs.
@@ -106,7 +106,7 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
             node.Add(GetEmit(out posicaoCodigo));
             node.Add(GetDest(out posicaoCodigo));
             node.Add(GetAutXML(out posicaoCodigo));
-            node.Add(GetDetalheNFeItem(out posicaoCodigo));
+            node.Add(GetDetalheNFeItem(out posicaoCodigo).Elements());
             node.Add(GetTotalizadores(out posicaoCodigo));
             node.Add(GetCobranca(out posicaoCodigo));
             node.Add(GetPagamento(out posicaoCodigo));
@@ -117,8 +117,7 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
 
         private XElement GetIde(out string posicaoCodigo) {
             posicaoCodigo = "Erro.Campo[GetIde]";
-            // ide and its children are created without _ns, unlike infNFe.
-            var node = new XElement("ide");
+            var node = new XElement(_ns + "ide");
             node.Add(CriarTag("cUF", _nota, x => x.EmiUfIbge.RemoverEspacosEmBranco(), out posicaoCodigo));
             // cNF and nNF both take NfeNumero.
             node.Add(CriarTag("cNF", _nota, x => x.NfeNumero, out posicaoCodigo));
@@ -126,14 +125,14 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
             node.Add(CriarTag("mod", _nota, x => x.NfeModelo, out posicaoCodigo));
             node.Add(CriarTag("serie", _nota, x => x.NfeSerie, out posicaoCodigo));
             node.Add(CriarTag("nNF", _nota, x => x.NfeNumero, out posicaoCodigo));
-            // DateTime.ToString() uses the current culture's format, so the text of dhEmi and
-            // dhSaiEnt depends on the culture of the thread that builds the XML.
-            node.Add(CriarTag("dhEmi", _nota, x => x.NfeDataEmissao.ToString(), out posicaoCodigo));
-            node.Add(CriarTag("dhSaiEnt", _nota, x => x.NfeDataSaidaEntrada.ToString(), out posicaoCodigo));
+            // dhEmi and dhSaiEnt are written as ISO timestamps with the configured UTC offset,
+            // whatever the culture of the thread that builds the XML.
+            node.Add(CriarTag("dhEmi", _nota, x => string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-ddTHH:mm:ss}", x.NfeDataEmissao) + _config.FusoHorario, out posicaoCodigo));
+            node.Add(CriarTag("dhSaiEnt", _nota, x => string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-ddTHH:mm:ss}", x.NfeDataSaidaEntrada) + _config.FusoHorario, out posicaoCodigo));
             node.Add(CriarTag("tpNF", _nota, x => x.NfeEntSai, out posicaoCodigo));
             node.Add(CriarTag("tpEmiss", _nota, x => x.NfeModo, out posicaoCodigo));
             // cDV is always written as "0". Nothing here computes it from the key.
-            node.Add(new XElement("cDV", "0"));
+            node.Add(new XElement(_ns + "cDV", "0"));
             // tpAmb is taken from Config, not from the Nota, so every invoice built with the same
             // Config goes to the same environment.
             node.Add(CriarTag("tpAmb", _config, x => x._ReceitaAmbienteId, out posicaoCodigo));
@@ -141,8 +140,8 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
             node.Add(CriarTag("indFinal", _nota, x => x.IndFinalB25a, out posicaoCodigo));
             node.Add(CriarTag("indPres", _nota, x => x.IndPresB25b, out posicaoCodigo));
             // procEmi and verProc are fixed values and are the same for every invoice.
-            node.Add(new XElement("procEmi", "0"));
-            node.Add(new XElement("verProc", "Zalneren Trade"));
+            node.Add(new XElement(_ns + "procEmi", "0"));
+            node.Add(new XElement(_ns + "verProc", "Zalneren Trade"));
             return node;
         }
 
@@ -153,15 +152,14 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
         /// </summary>
         private XElement GetEmit(out string posicaoCodigo) {
             posicaoCodigo = "Erro.Campo[GetEmit]";
-            var node = new XElement("emit");
+            var node = new XElement(_ns + "emit");
             node.Add(_nota.EmiCnpjcpf.Length > 11 ? CriarTag("CNPJ", _nota, x => x.EmiCnpjcpf, out posicaoCodigo) : CriarTag("CPF", _nota, x => x.EmiCnpjcpf, out posicaoCodigo));
             node.Add(CriarTag("xNome", _nota, x => x.EmiRazaoSocial, out posicaoCodigo));
             node.Add(CriarTag("xFant", _nota, x => x.EmiFantasia, out posicaoCodigo));
+            // enderEmit follows xFant and comes before IE.
+            node.Add(GetEnderecoEmitente(out posicaoCodigo));
             node.Add(CriarTag("IE", _nota, x => x.EmiIe, out posicaoCodigo));
-            node.Add(CriarTag("CTR", _nota, x => x.EmiCrt, out posicaoCodigo));
-            // The address element returned here is not added to node, so emit carries no enderEmit
-            // in the output.
-            GetEnderecoEmitente(out posicaoCodigo);
+            node.Add(CriarTag("CRT", _nota, x => x.EmiCrt, out posicaoCodigo));
             return node;
         }
 
@@ -170,7 +168,7 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
         /// </summary>
         private XElement GetEnderecoEmitente(out string posicaoCodigo) {
             posicaoCodigo = "Erro.Campo[GetEnderecoEmitente]";
-            XElement node = new XElement("enderEmit");
+            XElement node = new XElement(_ns + "enderEmit");
             node.Add(CriarTag("xLgr", _nota, x => x.EmiLogradouro, out posicaoCodigo));
             node.Add(CriarTag("nro", _nota, x => x.EmiNumero, out posicaoCodigo));
             node.Add(CriarTag("xCpl", _nota, x => x.EmiComplemento, out posicaoCodigo));
@@ -186,21 +184,13 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
         }
 
         /// <summary>
-        /// The first block always writes CNPJ/CPF, xNome, indIEDest and email. When the condition
-        /// below holds, those tags are written a second time, together with the IE-indicator tags
-        /// from that branch.
+        /// dest gets its children only when the condition below holds, and then each tag once:
+        /// the document, xNome, enderDest, indIEDest, IE, ISUF and email.
         /// </summary>
         private XElement GetDest(out string posicaoCodigo) {
             posicaoCodigo = "Erro.Campo[GetDest]";
-            var node = new XElement("dest");
-            // The tag name is chosen from the length of EmiCnpjcpf, and the value is EmiCnpjcpf.
-            node.Add(_nota.EmiCnpjcpf.Length > 11 ? CriarTag("CNPJ", _nota, x => x.EmiCnpjcpf, out posicaoCodigo) : CriarTag("CPF", _nota, x => x.EmiCnpjcpf, out posicaoCodigo));
-            node.Add(CriarTag("xNome", _nota, x => x.DestRazaoSocial, out posicaoCodigo));
+            var node = new XElement(_ns + "dest");
             
-            node.Add(CriarTag("indIEDest", _nota, x => x.DestIeSubstitutoTributario, out posicaoCodigo));
-            node.Add(CriarTag("email", _nota, x => x.DestEmail, out posicaoCodigo));
-            // The returned enderDest is not added to node here or after the second call below.
-            GetEnderecoDestinatario(out posicaoCodigo);
             // An export (operacaoNFe 3) enters this block even when DestCnpjcpf is empty. The next
             // line then calls RemoverNaoNumericos on that empty or null value.
             if (!string.IsNullOrEmpty(_nota.DestCnpjcpf) || operacaoNFe == 3) {
@@ -208,18 +198,13 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
                 // A foreign recipient is marked by "EX" in DestUfSigla and gets idEstrangeiro
                 // instead of CNPJ/CPF.
                 if (_nota.DestUfSigla == "EX") {
-                    // Add with two strings adds two text nodes to dest, not an element named
-                    // idEstrangeiro. The same holds for the two-string Add in the ISENTO branch
-                    // below.
-                    node.Add("idEstrangeiro", documento);
+                    node.Add(new XElement(_ns + "idEstrangeiro", documento));
                 } else {
-                    node.Add(_nota.EmiCnpjcpf.Length > 11 ? CriarTag("CNPJ", _nota, x => x.EmiCnpjcpf, out posicaoCodigo) : CriarTag("CPF", _nota, x => x.EmiCnpjcpf, out posicaoCodigo));
+                    node.Add(documento.Length > 11 ? CriarTag("CNPJ", _nota, x => x.DestCnpjcpf.RemoverNaoNumericos(), out posicaoCodigo) : CriarTag("CPF", _nota, x => x.DestCnpjcpf.RemoverNaoNumericos(), out posicaoCodigo));
                 }
 
                 node.Add(CriarTag("xNome", _nota, x => x.DestRazaoSocial, out posicaoCodigo));
-                node.Add(CriarTag("indIEDest", _nota, x => x.DestIeSubstitutoTributario, out posicaoCodigo));
-                node.Add(CriarTag("email", _nota, x => x.DestEmail, out posicaoCodigo));
-                GetEnderecoDestinatario(out posicaoCodigo);
+                node.Add(GetEnderecoDestinatario(out posicaoCodigo));
 
                 // indRemessa only keeps the chosen indicator, so the IE rule below can test it
                 // without reading the element back.
@@ -230,13 +215,13 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
                 // The match on "ISENTO" is case-sensitive and exact.
                 if (_nota.DestIe == "ISENTO") {
                     indRemessa = "2";
-                    node.Add("indIEDest", "2");
+                    node.Add(new XElement(_ns + "indIEDest", "2"));
                 } else if (!string.IsNullOrEmpty(_nota.DestIe) && _nota.DestContribuinte == 1) {
                     indRemessa = "1";
-                    node.Add(new XElement("indIEDest", "1"));
+                    node.Add(new XElement(_ns + "indIEDest", "1"));
                 } else {
                     indRemessa = "9";
-                    node.Add(new XElement("indIEDest", "9"));
+                    node.Add(new XElement(_ns + "indIEDest", "9"));
                 }
 
                 // IE is written only with indicator 1 or 9 and a non-empty DestIe. Its value keeps
@@ -259,7 +244,7 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
         /// </summary>
         private XElement GetEnderecoDestinatario(out string posicaoCodigo) {
             posicaoCodigo = "Erro.Campo[GetEnderecoDestinatario]";
-            XElement node = new XElement("enderDest");
+            XElement node = new XElement(_ns + "enderDest");
             node.Add(CriarTag("xLgr", _nota, x => x.DestLogradouro, out posicaoCodigo));
             node.Add(CriarTag("nro", _nota, x => x.DestNumero, out posicaoCodigo));
             node.Add(CriarTag("xBairro", _nota, x => x.DestBairro, out posicaoCodigo));
@@ -269,32 +254,29 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
             node.Add(CriarTag("CEP", _nota, x => x.DestCep, out posicaoCodigo));
             node.Add(CriarTag("cPais", _nota, x => x.DestPaisIbge, out posicaoCodigo));
             node.Add(CriarTag("xPais", _nota, x => x.DestPaisNome, out posicaoCodigo));
-            // The phone is filtered to digits only for the length check, but the tag gets the raw
-            // DestFone, punctuation included. Example: "(11) 3333-4444" has 10 digits and passes,
-            // so the text with parentheses and the hyphen is sent.
+            // The phone is filtered to digits only, and that value is both checked and sent.
+            // Example: "(11) 3333-4444" has 10 digits, passes, and is sent as "1133334444".
             string dest_fone_receita = _nota.DestFone.RemoverNaoNumericos();
             
             // The phone is kept only when it has 6 to 14 digits. Outside that range fone is left
             // out.
             if (dest_fone_receita.Length >= 6 && dest_fone_receita.Length <= 14) {
-                node.Add(CriarTag("fone", _nota, x => x.DestFone, out posicaoCodigo));
+                node.Add(CriarTag("fone", _nota, x => dest_fone_receita, out posicaoCodigo));
             }
 
             return node;
         }
 
         /// <summary>
-        /// A single det element holds every item. GetDetalheNfe appends to it and returns the same
-        /// element.
+        /// Returns a holder with one det element per item. GetInfNfe adds only the det children of
+        /// the holder.
         /// </summary>
         private XElement GetDetalheNFeItem(out string posicaoCodigo) {
             posicaoCodigo = "Erro.Campo[GetDetalheNfeItem]"; 
             XElement node = new XElement("det");
             foreach (var item in _nota.Itens) {
-                // GetDetalheNfe returns the node it was given, so adding that node to itself puts
-                // an element into its own children. LINQ to XML handles this by adding a copy of
-                // the current content to the element.
-                node.Add(GetDetalheNfe(node, item, out posicaoCodigo));
+                // Each item gets a new det, which GetDetalheNfe fills and returns.
+                node.Add(GetDetalheNfe(new XElement(_ns + "det"), item, out posicaoCodigo));
             }
 
             return node;
@@ -318,7 +300,7 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
             // and EmbarqueLocal filled. Keep the two in step so the export units and the exporta
             // block appear together.
             var enviarCodigoTemporario = _nota.NfeEntSai == "S" && _nota.DestUfSigla == "EX" && !string.IsNullOrEmpty(_nota.EmbarqueUf) && !string.IsNullOrEmpty(_nota.EmbarqueLocal);
-            XElement node = new XElement("prod");
+            XElement node = new XElement(_ns + "prod");
             node.Add(CriarTag("cProd", item, x => x.Codigo, out posicaoCodigo));
             // When GTIN sending is off, cEAN is still written, with an empty value.
             node.Add(CriarTag("cEAN", item, x => _config._ItemEnviarCodigoGTIN ? x.CodigoGtin : string.Empty, out posicaoCodigo));
@@ -345,10 +327,10 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
             node.Add(CriarTag("CFOP", item, x => x.Cfop, out posicaoCodigo));
             node.Add(CriarTag("uCom", item, x => x.IteUnid, out posicaoCodigo));
             node.Add(CriarTag("qCom", item, x => x.Quantidade.ToString(), out posicaoCodigo));
-            // vUnCom and vProd both take Valor, so vProd is not multiplied by the quantity here.
+            // vUnCom takes Valor, and vProd takes Valor multiplied by the quantity.
             // Both use default decimal ToString, which follows the current culture.
             node.Add(CriarTag("vUnCom", item, x => x.Valor.ToString(), out posicaoCodigo));
-            node.Add(CriarTag("vProd", item, x => x.Valor.ToString(), out posicaoCodigo));
+            node.Add(CriarTag("vProd", item, x => (x.Valor * x.Quantidade).ToString(), out posicaoCodigo));
             node.Add(CriarTag("cEANTrib", item, x => x.Barra.ToString(), out posicaoCodigo));
             // An item counts as an export when the whole note is an export by the test above, or
             // when its own CFOP (digits only) is in the export CFOP list. A null Cfop throws here.
@@ -416,7 +398,7 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
         /// </summary>
         private XElement GetImpostoProd(NotaItem item, out string posicaoCodigo) {
             posicaoCodigo = "Erro.Campo[GetImpostoProd]";
-            XElement node = new XElement("imposto");
+            XElement node = new XElement(_ns + "imposto");
             node.Add(CriarTag("vTotTrib", item, x => x.VTotTribM02.ToString(), out posicaoCodigo));
             node.Add(GetTipoICMS(item, out posicaoCodigo));
             node.Add(GetIPI(item, out posicaoCodigo));
@@ -575,8 +557,8 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
             var icms = new XElement(_ns + "ICMS20");
             icms.Add(new XElement(_ns + "orig", origem));
             icms.Add(new XElement(_ns + "CSOSN", tributacao));
-            // modBC here is taken from CnpjProd, not from a constant as in the other groups.
-            icms.Add(CriarTag("modBC", item, x => x.CnpjProd, out posicaoCodigo));
+            // modBC here is the same constant as in the other groups.
+            icms.Add(new XElement(_ns + "modBC", 3));
             icms.Add(CriarTag("pRedBC", item, x => x.IcmsReducao.FormataDecimalReceita(2), out posicaoCodigo));
             icms.Add(CriarTag("vBC", item, x => x.IcmsBase.FormataDecimalReceita(2), out posicaoCodigo));
             icms.Add(CriarTag("pICMS", item, x => x.IcmsAliq.FormataDecimalReceita(2), out posicaoCodigo));
@@ -1085,14 +1067,14 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
         }
 
         /// <summary>
-        /// The import-tax values go into an element named ADI, built only under the same import
+        /// The import-tax values go into an element named II, built only under the same import
         /// test as GetDI.
         /// </summary>
         private XElement GetII(NotaItem item, out string posicaoCodigo) {
             posicaoCodigo = "Erro.Campo[GetII]";
             var importacao = _nota.NfeEntSai == "E" && _nota.DestUfSigla == "EX" && _nota.NfeFinalidade != 4;
             if (!importacao) return null;
-            var node = new XElement(_ns + "ADI");
+            var node = new XElement(_ns + "II");
             node.Add(CriarTag("vBC", item, x => x.VbcP02.FormataDecimalReceita(2), out posicaoCodigo));
             node.Add(CriarTag("vDespAdu", item, x => x.VDespAduP03.FormataDecimalReceita(2), out posicaoCodigo));
             node.Add(CriarTag("vII", item, x => x.ViiP04.FormataDecimalReceita(2), out posicaoCodigo));
@@ -1101,9 +1083,8 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
         }
 
         /// <summary>
-        /// Each ';'-separated entry adds an empty CNPJ element. The 14-digit test has the same
-        /// result in both branches. An empty setting gives an empty AUX element, and importacao is
-        /// not read.
+        /// Each ';'-separated entry adds a CNPJ element when it has 14 digits and a CPF element
+        /// otherwise. An empty setting gives an empty AUX element, and importacao is not read.
         /// </summary>
         private XElement GetAutXML(out string posicaoCodigo) {
             posicaoCodigo = "Erro.Campo[GetAutXML]";
@@ -1114,9 +1095,9 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
                 foreach (var pessoa in pessoas) {
                     var documento = pessoa.RemoverNaoNumericos();
                     if (documento.Length == 14)
-                        autForm.Add(new XElement(_ns + "CNPJ"));
+                        autForm.Add(new XElement(_ns + "CNPJ", documento));
                     else
-                        autForm.Add(new XElement(_ns + "CNPJ"));
+                        autForm.Add(new XElement(_ns + "CPF", documento));
                 }
             }
 
@@ -1270,14 +1251,14 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
 
             XElement detPag;
             string fPag;
-            // The detPag elements built in both branches are never added to pag, so pag is
-            // returned empty.
+            // The detPag elements built in both branches are added to pag.
             if (consumidorFinal || !_nota.Parcelas.Any() || _nota.Parcelas.Any(x => x.NFCE_YA02_tPag == "90")) {
                 fPag = "90";
                 detPag = new XElement(_ns + "detPag");
                 detPag.Add(CriarTag("indPag", _nota, x => x.NfeFormaPagamento, out posicaoCodigo));
                 detPag.Add(new XElement(_ns + "tPag", fPag));
                 detPag.Add(new XElement(_ns + "vPag", 0.00));
+                pag.Add(detPag);
             } else {
                 foreach (var ip in _nota.Parcelas) {
                     fPag = ip.NFCE_YA02_tPag;
@@ -1292,6 +1273,7 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
                     // change is positive.
                     if (ip.NFCE_YA02_tPag == "99") detPag.Add(CriarTag("xPag", ip, x => x.DescricaoCondicaoPagamento, out posicaoCodigo));
                     if (_nota.ValorTroco > decimal.Zero) detPag.Add(CriarTag("vTroco", _nota, x => x.ValorTroco.FormataDecimalReceita(2), out posicaoCodigo));
+                    pag.Add(detPag);
                 }
             }
 
