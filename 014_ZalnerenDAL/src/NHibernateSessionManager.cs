@@ -94,7 +94,7 @@ namespace Zalneren.DAL
             try {
                 string info = "NHibernateSessionManager.ConnectionProvider";
                 Logger.append(info, Logger.NH);
-                ConnectionProvider conn = new DriverConnectionProvider();
+                IConnectionProvider conn = ((NHibernate.Engine.ISessionFactoryImplementor)sessionFactory).ConnectionProvider;
                 return conn.GetConnection();
             } catch (Exception ex) {
                 string info = "NHibernateSessionManager.ConnectionProvider.Exception";
@@ -158,6 +158,7 @@ namespace Zalneren.DAL
             }
 
             Session = null;
+            Transaction = null;
         }
 
         /// <summary>
@@ -252,6 +253,8 @@ namespace Zalneren.DAL
             Logger.append(info, Logger.NH);
 
             CloseSession();
+            if (sessionFactory != null)
+                sessionFactory.Close();
             // Dropping the singleton forces the next Instance access to rebuild the session
             // factory and decrypt the setting again.
             instance = null;

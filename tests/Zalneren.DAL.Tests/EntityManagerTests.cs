@@ -78,5 +78,25 @@ namespace Zalneren.DAL.Tests
             var outro = new EntityManagerNHibernate("conferencia", true);
             Assert.Equal("Acre", outro.NativeQuery("select Nome from UF where Handle = 901").Rows[0]["Nome"]);
         }
+
+        /// <summary>
+        /// The shared session closed while its transaction is open: the next transaction is a new
+        /// one on the new session, so its rollback undoes its work.
+        /// </summary>
+        [Fact]
+        public void TransacaoDepoisDeFecharASessaoCompartilhadaEDesfeitaPeloRollback()
+        {
+            var em = new EntityManagerNHibernate("teste");
+            em.BeginTransaction();
+            NHibernateSessionManager.Instance.CloseSession();
+
+            em.BeginTransaction();
+            em.Save(new Uf { Sigla = "AP", Nome = "Amapá" });
+            em.Flush();
+            em.RollBackTransaction();
+
+            var outro = new EntityManagerNHibernate("conferencia", true);
+            Assert.Empty(outro.Consultar<Uf>(u => u.Sigla == "AP").ToList());
+        }
     }
 }
