@@ -408,7 +408,7 @@ namespace Zalneren.EDoc.CTe.Componente
                         if (!string.IsNullOrEmpty(veiculoProp.RntrcProprietario))
                             DataSetX.SetCampo("RNTRC_346", veiculoProp.RntrcProprietario.PadLeft(8, '0'));
                         DataSetX.SetCampo("xNome_347", veiculoProp.NomeProprietario.RemoverCaracteresEspeciaisXml());
-                        DataSetX.SetCampo("IE_348", veiculoProp.IeProprietario.RemoverNaoNumericos(""));
+                        DataSetX.SetCampo("IE_348", string.Equals(veiculoProp.IeProprietario, "ISENTO", StringComparison.OrdinalIgnoreCase) ? veiculoProp.IeProprietario.ToUpper() : veiculoProp.IeProprietario.RemoverNaoNumericos(""));
                         DataSetX.SetCampo("UF_349", veiculoProp.UfProprietario);
                         DataSetX.SetCampo("tpProp_350", veiculoProp.TipoProprietario);
                     }
