@@ -829,7 +829,7 @@ namespace Zalneren.EDoc.NFCe
             string xmlEnvioLote = Componente.ConverterLoteParaXml(arquivoRec, LayoutConv.lkTXTRec, config._VersaoEsquema);
 
             //Salvando o arquivo alterado.
-            string pathXml = arquivoRec.Replace(Path.GetExtension(arquivoRec), ".xml");
+            string pathXml = Path.ChangeExtension(arquivoRec, ".xml");
             File.WriteAllText(pathXml, xmlEnvioLote);
 
             string pathNFCe = pathXml;
