@@ -48,19 +48,21 @@ namespace Zalneren.EDoc.NFSe
     /// <returns>String com nome de certificados</returns>
     public string GetListaCertificado()
     {
-      // This replaces any configured component, so later calls lose the city, certificate and
-      // e-mail settings from the constructor.
-      NFSe = new NFSeX.spdNFSeX();
-      NFSe.ConfigurarSoftwareHouse("<CNPJ_SOFTWARE_HOUSE>", "<TOKEN_SOFTWARE_HOUSE>");
+      // A component is created only when none exists, so a configured one keeps its settings.
+      if (NFSe == null) {
+        NFSe = new NFSeX.spdNFSeX();
+        NFSe.ConfigurarSoftwareHouse("<CNPJ_SOFTWARE_HOUSE>", "<TOKEN_SOFTWARE_HOUSE>");
+      }
       return NFSe.ListarCertificados();
     }
     
     public DateTime GetVencimentoCertificado(string nomeCertificado)
     {
       try {
-        NFSe = new NFSeX.spdNFSeX();
-        NFSe.ConfigurarSoftwareHouse("<CNPJ_SOFTWARE_HOUSE>", "<TOKEN_SOFTWARE_HOUSE>");
-        NFSe.NomeCertificado = nomeCertificado;
+        var componente = new NFSeX.spdNFSeX();
+        componente.ConfigurarSoftwareHouse("<CNPJ_SOFTWARE_HOUSE>", "<TOKEN_SOFTWARE_HOUSE>");
+        componente.NomeCertificado = nomeCertificado;
+        if (NFSe == null) NFSe = componente;
         return DateTime.Now;
       }
       catch(Exception ex) {
@@ -474,10 +476,9 @@ namespace Zalneren.EDoc.NFSe
     
           return retorno;
       }
-      catch (System.Exception ex) {
-          // A read failure returns the exception text, which the caller then uses as the XML
-          // input.
-          return ex.Message;
+      catch (System.Exception) {
+          // A read failure is passed on to the caller.
+          throw;
       }
     }
     
