@@ -76,7 +76,7 @@ namespace Zalneren.EDoc.NFe.Componente
                 string path = Uri.UnescapeDataString(uri.Path);
                 // Returns the directory without a trailing separator; every path constant starts
                 // with a backslash to join onto it.
-                return Path.GetDirectoryName(path);
+                return string.IsNullOrEmpty(exeDirectory) ? Path.GetDirectoryName(path) : Path.GetDirectoryName(Path.Combine(path, "_"));
             }
             // When completo is false the result is relative to the current working directory, not
             // the executable.
