@@ -155,13 +155,14 @@ namespace Zalneren.Entity
             var ratioY = (double)maxHeight / image.Height;
             var ratio = Math.Min(ratioX, ratioY);
 
-            // The int casts truncate. A side that truncates to 0 makes new Bitmap throw
-            // ArgumentException; for example, 1000x10 gives 65x0.
-            var newWidth = (int)(image.Width * ratio);
-            var newHeight = (int)(image.Height * ratio);
+            // The int casts truncate. A side that would truncate to 0 is kept at 1 so new
+            // Bitmap gets a valid size; for example, 1000x10 gives 65x1.
+            var newWidth = Math.Max(1, (int)(image.Width * ratio));
+            var newHeight = Math.Max(1, (int)(image.Height * ratio));
 
             var newImage = new Bitmap(newWidth, newHeight);
-            Graphics.FromImage(newImage).DrawImage(image, 0, 0, newWidth, newHeight);
+            using (var graphics = Graphics.FromImage(newImage))
+                graphics.DrawImage(image, 0, 0, newWidth, newHeight);
             return newImage;
         }
         #endregion
