@@ -104,9 +104,9 @@ namespace Zalneren.Entity
             // "Documento" with sequence 1 and value 150.00 gives 150.00, and sequence 2 gives 0.
             get
             {
-                // Compares the stored field, not the trimmed Tipo, so the match is exact and
+                // Compares the stored field with surrounding spaces removed, and the match is
                 // case-sensitive. A null _tipo gives 0 instead of throwing.
-                return (_tipo == "Documento" && _sequencia == 1) ? _valor : 0;
+                return (_tipo != null && _tipo.Trim() == "Documento" && _sequencia == 1) ? _valor : 0;
             }
         }
     }
