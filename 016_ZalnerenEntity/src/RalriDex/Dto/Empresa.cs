@@ -15,14 +15,14 @@ namespace Zalneren.Entity.RalriDex.Dto
         public byte[] LogoByte { get; set; }
 
         /// <summary>
-        /// Decodes a new Image from LogoByte on every read, so callers own each copy; Logo only
-        /// decides between decoding and null.
+        /// Decodes a new Image from LogoByte on every read, so callers own each copy; Logo and
+        /// LogoByte decide between decoding and null.
         /// </summary>
         public Image Imagem
         {
             get
             {
-                if (!string.IsNullOrEmpty(Logo))
+                if (!string.IsNullOrEmpty(Logo) && LogoByte != null)
                 {
                     return Image.FromStream(new MemoryStream(LogoByte));
                 }
