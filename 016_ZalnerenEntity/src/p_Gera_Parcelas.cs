@@ -214,8 +214,8 @@ namespace Zalneren.Entity
 			get { return _vencimento_da_Parcela; }
 			set
 			{
-				if (_vencimento_da_Parcela.Equals(DayOfWeek.Sunday))
-					_vencimento_da_Parcela =_vencimento_da_Parcela.AddDays(1);
+				if (value.DayOfWeek == DayOfWeek.Sunday)
+					value = value.AddDays(1);
 				if (_vencimento_da_Parcela == value) return;
 				this._vencimento_da_Parcela = value;
 			}
