@@ -90,8 +90,8 @@ namespace Zalneren.Entity
             }
             set
             {
-                if (_vencimento_da_Parcela.DayOfWeek == DayOfWeek.Sunday)
-                    _vencimento_da_Parcela = _vencimento_da_Parcela.AddDays(1);
+                if (value.DayOfWeek == DayOfWeek.Sunday)
+                    value = value.AddDays(1);
 
                 if (_vencimento_da_Parcela == value) return;
                 _vencimento_da_Parcela = value;
