@@ -152,6 +152,7 @@ namespace Zalneren.Integracao.Foods
             object oHandle = formTmp.donotlookup
                     ? null
                     : formTmp.GetValueSelectedByFieldName("Handle");
+            formTmp.Dispose();
 
             if (oHandle != null)
                 lkpCidade.Text = oHandle.ToString();
@@ -235,6 +236,7 @@ namespace Zalneren.Integracao.Foods
                 object oSigla = telaLogradouros.donotlookup
                     ? null
                     : telaLogradouros.GetValueSelectedByFieldName("sigla");
+                telaLogradouros.Dispose();
 
                 // Clears the street type when nothing was selected.
                 lkpLogradouro.Text = oSigla == null ? "" : oSigla.ToString();
@@ -250,6 +252,7 @@ namespace Zalneren.Integracao.Foods
             FormUtilWebBrowser frm = new FormUtilWebBrowser();
             frm.parametro = "http://www.buscacep.correios.com.br/";
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void lkpBairro_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
