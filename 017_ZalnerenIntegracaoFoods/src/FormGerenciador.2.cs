@@ -269,7 +269,7 @@ namespace Zalneren.Integracao.Foods
                     }
                     catch (Exception ex)
                     {
-                        transaction.Rollback();
+                        if (!transaction.WasCommitted) transaction.Rollback();
                         // Rethrowing stops the loop, so the remaining selected orders are not
                         // processed.
                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
@@ -307,13 +307,14 @@ namespace Zalneren.Integracao.Foods
             // 12345. With a single token, Split leaves no index 1. Non-numeric text makes ToInt64
             // throw.
             long mensagemArr = Convert.ToInt64(itemSelecionado.Split(' ')[1]);
+            var objetoSelecionado = lbxDivergencia.SelectedItem;
             foreach (var integracao in _listaIntegracaoFactory)
             {
                 var retornoIntegracao = integracao.ImportarPedidos(mensagemArr);
                 AtualizarListaWebPedido();
 
                 // Removes the divergence entry that was just re-imported.
-                lbxDivergencia.Items.RemoveAt(lbxDivergencia.SelectedIndex);
+                lbxDivergencia.Items.Remove(objetoSelecionado);
                 foreach (var item in retornoIntegracao.Where(w => !w.Sucesso))
                 {
                     // Failures from the re-import go back at the top of the list, newest first,
@@ -441,6 +442,11 @@ namespace Zalneren.Integracao.Foods
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             var handle = getHandlePosicionadoNoGrid();
+            if (handle == 0)
+            {
+                ControlMessage.ShowMessage("Não foi selecionado nenhum pedido.");
+                return;
+            }
             var webPedido = _repositorio.Consultar<WebPedido>(c => c.Handle == handle).ToList().First();
 
             var f = new FormCadastroPessoaSimplificado();
