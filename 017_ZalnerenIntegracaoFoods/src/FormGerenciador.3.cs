@@ -99,8 +99,8 @@ namespace Zalneren.Integracao.Foods
                         _repositorio.Save(webPedido);
 
                         //atualizar campo cnd_handle na tabela web_pedido_parcela
-                        webPedidoParcela = _repositorio.Consultar<WebPedidoParcela>(c => c.WebPedido.Handle == handle).ToList().First();
-                        // The order header and its first installment always end up with the same
+                        webPedidoParcela = wpg;
+                        // The order header and the matched installment always end up with the same
                         // condition.
                         webPedidoParcela.CndHandle = webPedido.CndHandle;
 
@@ -184,6 +184,8 @@ namespace Zalneren.Integracao.Foods
         private void ajustarMapeamentoItemToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int handle = getHandlePosicionadoNoGridPedidoItem();
+            if (handle == 0)
+                return;
 
             WebPedidoItem webPedidoItem = _repositorio.Consultar<WebPedidoItem>(c => c.Handle == handle).ToList().First();
             WebPedido webPedido = _repositorio.Consultar<WebPedido>(c => c.Handle == webPedidoItem.WebPedido.Handle).ToList().First();
@@ -329,6 +331,8 @@ namespace Zalneren.Integracao.Foods
         private void mapeamentoExcecaoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int handle = getHandlePosicionadoNoGridPedidoItemExec();
+            if (handle == 0)
+                return;
 
             WebPedidoItemExcecao webPedidoItemExec = _repositorio.Consultar<WebPedidoItemExcecao>(c => c.Handle == handle).ToList().First();
             WebPedidoItem webPedidoItem = _repositorio.Consultar<WebPedidoItem>(c => c.Handle == webPedidoItemExec.WebPedidoItem.Handle).ToList().First();
