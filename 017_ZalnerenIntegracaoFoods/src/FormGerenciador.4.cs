@@ -135,8 +135,9 @@ namespace Zalneren.Integracao.Foods
 
 			if (handle > 0)
 			{
-				string endereco = (string)gridViewWebPedido.GetFocusedRowCellValue("EnderecoCompleto");
-				Clipboard.SetText(endereco);
+				string endereco = gridViewWebPedido.GetFocusedRowCellValue("EnderecoCompleto") as string;
+				if (!string.IsNullOrEmpty(endereco))
+					Clipboard.SetText(endereco);
 			}
 			else
 				ControlMessage.ShowMessage("Selecione um registro.");
