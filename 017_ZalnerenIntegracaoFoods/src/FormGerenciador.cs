@@ -285,8 +285,8 @@ namespace Zalneren.Integracao.Foods
             // pending.
             MaximizarTela();
 
-            gridViewWebPedido.FocusedRowHandle = positionGridFoods;
-            gridViewPedidosAceitos.FocusedRowHandle = positionGridPedidosAceitos;
+            gridViewWebPedido.FocusedRowHandle = gridViewWebPedido.GetRowHandle(positionGridFoods);
+            gridViewPedidosAceitos.FocusedRowHandle = gridViewPedidosAceitos.GetRowHandle(positionGridPedidosAceitos);
             SelecionarWebPedidoItemGrid();
             SelecionarWebPedidoItemExcecaoGrid();
             // Moves keyboard focus to the pending-orders grid so the staff can act on the new

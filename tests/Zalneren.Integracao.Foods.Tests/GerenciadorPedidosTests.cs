@@ -235,6 +235,31 @@ namespace Zalneren.Integracao.Foods.Tests
         }
 
         /// <summary>
+        /// The web orders sorted by their number, newest first (as a saved layout may sort them):
+        /// the order focused before a poll's refresh is still the focused one after it.
+        /// </summary>
+        [Fact]
+        public void PedidoFocadoNaGradeOrdenadaContinuaFocadoNaAtualizacao()
+        {
+            using (var form = new FormGerenciadorReceberPedidos())
+            {
+                form.Show();
+                var pedidos = Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsWebPedido");
+                for (var limite = DateTime.Now.AddSeconds(90); DateTime.Now < limite && (pedidos.DataSource as IList<WebPedidoDto>)?.Count != 3; Thread.Sleep(50))
+                    Application.DoEvents();
+                Assert.Equal(3, ((IList<WebPedidoDto>)pedidos.DataSource)?.Count);
+                var grade = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewWebPedido");
+                var numero = grade.Columns.ColumnByFieldName("IdentificadorPedidoWeb");
+                numero.SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                numero.SortIndex = 0;
+                grade.RefreshData();
+                grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).Single(h => ((WebPedidoDto)grade.GetRow(h)).IdentificadorPedidoWeb == "ped-1001");
+                form.atualizPedido(new List<Zalneren.Entity.Foods.Infra.RetornoIntegracao>(), Zalneren.Entity.Foods.Infra.TipoIntegracaoEnum.IFood);
+                Assert.Equal("ped-1001", ((WebPedidoDto)grade.GetFocusedRow()).IdentificadorPedidoWeb);
+            }
+        }
+
+        /// <summary>
         /// Faturar (F10) on a polled order: accepted into its order and invoiced through
         /// PedidosUtil.FaturarPedido in the manager's transaction, the order ends as the invoicing
         /// procedure closed it ("Baixado", its closing user and date, its items withdrawn), not
