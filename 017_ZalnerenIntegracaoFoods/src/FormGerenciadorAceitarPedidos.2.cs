@@ -63,7 +63,8 @@ namespace Zalneren.Integracao.Foods
 
                     catch (Exception ex)
                     {
-                        transaction.Rollback();
+                        if (transaction.IsActive)
+                            transaction.Rollback();
                         // Rethrowing stops the loop. Orders processed before this one stay
                         // accepted, and the rest are left untouched.
                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
@@ -126,7 +127,11 @@ namespace Zalneren.Integracao.Foods
         private void CancelarPedidoSelecionado(WebPedidoDto pedido)
         {
             var webPedidoOriginal = _repositorio.Consultar<WebPedido>(c => c.Status.Equals("Liberado") && c.IfoodId.Equals(pedido.IdentificadorPedidoWeb)).FirstOrDefault();
+            if (webPedidoOriginal == null)
+                return;
             var gpedido = _repositorio.Consultar<GPedidos>(c => c.Handle == webPedidoOriginal.GpeHandle).FirstOrDefault();
+            if (gpedido == null)
+                return;
 
             var _pedidoUtil = new PedidosUtil();
             bool pedidoCancelado = _pedidoUtil.CancelarPedido(gpedido.Handle,"");
@@ -375,11 +380,13 @@ namespace Zalneren.Integracao.Foods
                         };
 
                         frmLctoDeliveryBalcao.ShowDialog();
+                        frmLctoDeliveryBalcao.Dispose();
                     }
 
                     catch (Exception ex)
                     {
-                        transaction.Rollback();
+                        if (transaction.IsActive)
+                            transaction.Rollback();
                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
                     }
                 }
@@ -418,12 +425,11 @@ namespace Zalneren.Integracao.Foods
             // word. Otherwise Split or ToInt64 throws. Entries added below have the form "Mensagem
             // - time", so they can only be retried if the message's second word is the id.
             long idFoodPedido = Convert.ToInt64(valor.Split(new char[] { ' ' })[1]);
+            lbxDivergencia.Items.RemoveAt(lbxDivergencia.SelectedIndex);
             foreach (IntegracaoFactory integracaoFoods in _listaIntegracaoFactory)
             {
                 List<Zalneren.Entity.Foods.Infra.RetornoIntegracao> retorno = integracaoFoods.ImportarPedidos(idFoodPedido);
                 AtualizarListaWebPedido();
-
-                lbxDivergencia.Items.RemoveAt(lbxDivergencia.SelectedIndex);
 
                 foreach (Zalneren.Entity.Foods.Infra.RetornoIntegracao divergencia in retorno.Where(w => !w.Sucesso))
                 {
