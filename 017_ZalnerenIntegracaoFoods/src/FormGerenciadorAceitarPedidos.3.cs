@@ -81,8 +81,8 @@ namespace Zalneren.Integracao.Foods
         {
             string valor = string.Empty;
             // Returns an empty string when no row is focused. Callers read empty as "no row".
-            var verificarSeExisteLinha = gridViewPedidoItemWeb.GetFocusedValue();
-            if (verificarSeExisteLinha != null) valor = Convert.ToString(gridViewPedidoItemWeb.GetFocusedRowCellValue(coluna));
+            var verificarSeExisteLinha = gridViewPedidoItemWeb.IsDataRow(gridViewPedidoItemWeb.FocusedRowHandle);
+            if (verificarSeExisteLinha) valor = Convert.ToString(gridViewPedidoItemWeb.GetFocusedRowCellValue(coluna));
 
             return valor;
         }
@@ -210,6 +210,11 @@ namespace Zalneren.Integracao.Foods
         private void ajustarMapeamentoItemToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int webPedidoItem_Handle = getHandlePosicionadoNoGridPedidoItem();
+            if (webPedidoItem_Handle == 0)
+            {
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage("Selecione um registro.");
+                return;
+            }
 
             WebPedidoItem webPedidoItemGrid = _repositorio.Consultar<WebPedidoItem>(w => w.Handle == webPedidoItem_Handle).ToList().First();
             WebPedido webPedidoGrid = _repositorio.Consultar<WebPedido>(w => w.Handle == webPedidoItemGrid.WebPedido.Handle).ToList().First();
@@ -327,6 +332,11 @@ namespace Zalneren.Integracao.Foods
         private void mapeamentoExcecaoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int webPedidoItemExec_Handle = getHandlePosicionadoNoGridPedidoItemExec();
+            if (webPedidoItemExec_Handle == 0)
+            {
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage("Selecione um registro.");
+                return;
+            }
 
             WebPedidoItemExcecao webPedidoItemExecGrid = _repositorio.Consultar<WebPedidoItemExcecao>(w => w.Handle == webPedidoItemExec_Handle).ToList().First();
             WebPedidoItem webPedidoItemGrid = _repositorio.Consultar<WebPedidoItem>(w => w.Handle == webPedidoItemExecGrid.WebPedidoItem.Handle).ToList().First();
@@ -449,7 +459,7 @@ namespace Zalneren.Integracao.Foods
                     // the same order.
                     var nroLinha = gridViewPedidosAceitos.GetFocusedDataSourceRowIndex();
                     AtualizarListaPedidosAceitos();
-                    gridViewPedidosAceitos.FocusedRowHandle = nroLinha;
+                    gridViewPedidosAceitos.FocusedRowHandle = gridViewPedidosAceitos.GetRowHandle(nroLinha);
                     gridViewPedidosAceitos.Focus();
                 }
             }
