@@ -109,11 +109,13 @@ namespace Zalneren.Integracao.Foods
                     }
                     catch (Exception ex)
                     {
-                        trans.Rollback();
+                        if (trans.IsActive)
+                            trans.Rollback();
 
-                        // Rethrowing ends the loop, so orders after the failing one stay
+                        // Breaking ends the loop, so orders after the failing one stay
                         // unprocessed while earlier ones keep their result.
-                        throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
+                        ControlMessage.ShowMessageError($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
+                        break;
                     }
 
 
@@ -422,7 +424,7 @@ namespace Zalneren.Integracao.Foods
                 // The finally block still runs after Close. It remembers the focused position and
                 // refreshes the list, then puts the focus back so the operator stays on the same
                 // row.
-                int handleLinhaSelecionada = gridViewPedidosAceitos.GetFocusedDataSourceRowIndex();
+                int handleLinhaSelecionada = gridViewPedidosAceitos.FocusedRowHandle;
                 AtualizarListaPedidosAceitos();
                 gridViewPedidosAceitos.FocusedRowHandle = handleLinhaSelecionada;
                 gridViewPedidosAceitos.Focus();
@@ -480,7 +482,7 @@ namespace Zalneren.Integracao.Foods
                 codigoTransportadora = Convert.ToInt32(s);
 
 
-            int lineahandle = gridViewPedidosAceitos.GetFocusedDataSourceRowIndex();
+            int lineahandle = gridViewPedidosAceitos.FocusedRowHandle;
             string handleStatusEntrega = getValorRegistroPosicionadoNoGridPedidoAceito("HandleStatusEntrega");
             string handlePedido = getValorRegistroPosicionadoNoGridPedidoAceito("Handle");
 
