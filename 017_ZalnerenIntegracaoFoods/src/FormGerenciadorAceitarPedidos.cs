@@ -444,9 +444,8 @@ namespace Zalneren.Integracao.Foods
 
                 Util.IntegracaoFactory _integracaoFactory = null;
 
-                // Matching is case-insensitive. Any other type leaves _integracaoFactory null, and
-                // that null is still added to the list and passed to the event args and the
-                // button.
+                // Matching is case-insensitive. Any other type leaves _integracaoFactory null; it is
+                // kept out of the list but still passed to the event args and the button.
                 switch (integracoes.TipoIntegracao.ToLower())
                 {
                     case "reinventt":
@@ -456,7 +455,7 @@ namespace Zalneren.Integracao.Foods
                         _integracaoFactory = new Util.IntegracaoFactory(TipoIntegracaoEnum.IFood, this, integracoes, lblSync);
                         break;
                 }
-                _listaIntegracaoFactory.Add(_integracaoFactory);
+                if (_integracaoFactory != null) _listaIntegracaoFactory.Add(_integracaoFactory);
 
                 var integracaoEventArgs = new IntegracaoEventArgs(_integracaoFactory);
 
@@ -563,7 +562,7 @@ namespace Zalneren.Integracao.Foods
             var row = gridViewWebPedido.GetFocusedValue();
 
             // Returns an empty string when the grid has no focused row.
-            if (row != null) valor = ((object)gridViewWebPedido.GetFocusedRowCellValue(coluna)).ToString();
+            if (row != null) valor = Convert.ToString(gridViewWebPedido.GetFocusedRowCellValue(coluna));
 
             return valor;
         }
