@@ -73,7 +73,8 @@ namespace Zalneren.Integracao.Foods
                     }
                     catch (Exception ex)
                     {
-                        transaction.Rollback();
+                        if (transaction.IsActive)
+                            transaction.Rollback();
                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
                     }
                 }
@@ -413,11 +414,13 @@ namespace Zalneren.Integracao.Foods
                         // Modal, so the next selected order is not processed until this dialog
                         // closes.
                         formFoodsETLancamentoDeliveryBalcao.ShowDialog();
+                        formFoodsETLancamentoDeliveryBalcao.Dispose();
 
                     }
                     catch (Exception ex)
                     {
-                        transaction.Rollback();
+                        if (transaction.IsActive)
+                            transaction.Rollback();
                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
                     }
                 }
@@ -454,12 +457,14 @@ namespace Zalneren.Integracao.Foods
             // example, "X 12345 ..." imports order 12345; any other shape throws.
             var itemIntegracao = Convert.ToInt64(item.Split(' ')[1]);
 
+            var itemSelecionado = lbxDivergencia.SelectedItem;
+
             foreach (var integracao in _listaIntegracaoFactory)
             {
                 var resultado = integracao.ImportarPedidos(itemIntegracao);
 
                 AtualizarListaWebPedido();
-                lbxDivergencia.Items.RemoveAt(lbxDivergencia.SelectedIndex);
+                lbxDivergencia.Items.Remove(itemSelecionado);
 
                 // Failed results go back to the top of the list with the current time appended.
                 foreach (var r in resultado.Where(w => !w.Sucesso))
@@ -596,6 +601,11 @@ namespace Zalneren.Integracao.Foods
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             var handle = getHandlePosicionadoNoGrid();
+            if (handle == 0)
+            {
+                ControlMessage.ShowMessage("Não foi selecionado nenhum pedido.");
+                return;
+            }
             var entityFirst = _repositorio.Consultar<WebPedido>(c => c.Handle == handle).ToList().First();
             var cid = new CidadesBLL();
             var cidade = cid.GetCidadePorIbge(entityFirst.PesHandleWeb.MunicipioIbge.ToString());
@@ -623,7 +633,10 @@ namespace Zalneren.Integracao.Foods
 
             // Only Cancel aborts; any other dialog result saves.
             if (result == DialogResult.Cancel)
+            {
+                frm.Dispose();
                 return;
+            }
 
             using (var transaction = _repositorio.GetSession().BeginTransaction())
             {
@@ -685,9 +698,11 @@ namespace Zalneren.Integracao.Foods
                 catch (Exception ex)
                 {
                     transaction.Rollback();
+                    frm.Dispose();
                     throw new Exception($"{"Erro ao atualizar dados pessoa."}. Erro: {ex.Message}");
                 }
             }
+            frm.Dispose();
         }
     }
 }
