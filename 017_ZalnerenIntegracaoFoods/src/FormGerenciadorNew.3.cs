@@ -77,7 +77,7 @@ namespace Zalneren.Integracao.Foods
             // instead of reading a cell.
             var valor = gridViewPedidoItemWeb.GetFocusedValue();
             if (valor != null)
-                ret = gridViewPedidoItemWeb.GetFocusedRowCellValue(coluna).ToString();
+                ret = Convert.ToString(gridViewPedidoItemWeb.GetFocusedRowCellValue(coluna));
             return ret;
         }
 
@@ -137,7 +137,7 @@ namespace Zalneren.Integracao.Foods
                     foreach (var item in lst.ToList())
                     {
                         // Each order is reloaded by handle, given the condition chosen in the
-                        // dialog, and its first installment is set to the same condition. Order
+                        // dialog, and the matched installment is set to the same condition. Order
                         // and installment stay in step.
                         handle = item.WebPedido.Handle;
                         webPedido = _repositorio.Consultar<WebPedido>(c => c.Handle == handle).ToList().First();
@@ -145,7 +145,7 @@ namespace Zalneren.Integracao.Foods
                         webPedido.CndHandle = q.GetHandleCondicao;
                         _repositorio.Save(webPedido);
 
-                        webPedidoParcela = _repositorio.Consultar<WebPedidoParcela>(c => c.WebPedido.Handle == handle).ToList().First();
+                        webPedidoParcela = item;
                         webPedidoParcela.CndHandle = webPedido.CndHandle;
                         _repositorio.Save(webPedidoParcela);
                     }
@@ -203,6 +203,11 @@ namespace Zalneren.Integracao.Foods
         private void ajustarMapeamentoItemToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var handle = getHandlePosicionadoNoGridPedidoItem();
+            if (handle == 0)
+            {
+                ControlMessage.ShowMessage("Selecione um registro.");
+                return;
+            }
             var webPedidoItem = _repositorio.Consultar<WebPedidoItem>(c => c.Handle == handle).ToList().First();
             var webPedido = _repositorio.Consultar<WebPedido>(c => c.Handle == webPedidoItem.WebPedido.Handle).ToList().First();
 
@@ -313,6 +318,11 @@ namespace Zalneren.Integracao.Foods
         private void mapeamentoExcecaoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var handle = getHandlePosicionadoNoGridPedidoItemExec();
+            if (handle == 0)
+            {
+                ControlMessage.ShowMessage("Selecione um registro.");
+                return;
+            }
             var webPedidoItemExec = _repositorio.Consultar<WebPedidoItemExcecao>(c => c.Handle == handle).ToList().First();
             var webPedidoItem = _repositorio.Consultar<WebPedidoItem>(c => c.Handle == webPedidoItemExec.WebPedidoItem.Handle).ToList().First();
             var webPedido = _repositorio.Consultar<WebPedido>(c => c.Handle == webPedidoItem.WebPedido.Handle).ToList().First ();
@@ -430,7 +440,7 @@ namespace Zalneren.Integracao.Foods
                     // again after the list is rebuilt.
                     int indiceRegistroSelecionado = gridViewPedidosAceitos.GetFocusedDataSourceRowIndex();
                     AtualizarListaPedidosAceitos();
-                    gridViewPedidosAceitos.FocusedRowHandle = indiceRegistroSelecionado;
+                    gridViewPedidosAceitos.FocusedRowHandle = gridViewPedidosAceitos.GetRowHandle(indiceRegistroSelecionado);
                     gridViewPedidosAceitos.Focus();
                 }
             }
