@@ -479,9 +479,9 @@ namespace Zalneren.Integracao.Foods
             }
             finally
             {
-                // The data source index is taken before the reload so the same position can be
+                // The focused row handle is taken before the reload so the same position can be
                 // focused again afterwards.
-                int _handle = gridViewPedidosAceitos.GetFocusedDataSourceRowIndex();
+                int _handle = gridViewPedidosAceitos.FocusedRowHandle;
                 AtualizarListaPedidosAceitos();
                 gridViewPedidosAceitos.FocusedRowHandle = _handle;
                 gridViewPedidosAceitos.Focus();
@@ -542,7 +542,7 @@ namespace Zalneren.Integracao.Foods
             if (!string.IsNullOrEmpty(HandleTransportadora))
                 handleTransportadora = Convert.ToInt32(HandleTransportadora);
 
-            int index = gridViewPedidosAceitos.GetFocusedDataSourceRowIndex();
+            int index = gridViewPedidosAceitos.FocusedRowHandle;
 
             string statusEntrega = getValorRegistroPosicionadoNoGridPedidoAceito("HandleStatusEntrega");
             string handle = getValorRegistroPosicionadoNoGridPedidoAceito("Handle");
