@@ -163,8 +163,8 @@ namespace Zalneren.Integracao.Foods
 
                 // Row indices captured before the refresh may now point at a different order if
                 // rows were added or removed.
-                gridViewWebPedido.FocusedRowHandle = idxPedidoFocado;
-                gridViewPedidosAceitos.FocusedRowHandle = idxPedidoAceitoFocado;
+                gridViewWebPedido.FocusedRowHandle = gridViewWebPedido.GetRowHandle(idxPedidoFocado);
+                gridViewPedidosAceitos.FocusedRowHandle = gridViewPedidosAceitos.GetRowHandle(idxPedidoAceitoFocado);
 
                 SelecionarWebPedidoItemGrid();
                 SelecionarWebPedidoItemExcecaoGrid();
@@ -304,7 +304,8 @@ namespace Zalneren.Integracao.Foods
                 _lblIfood.Visible = true;
 
                 IntegracaoFactory integracaoFactory = null;
-                // The type match is case-insensitive. Other types leave the factory null.
+                // The type match is case-insensitive. Other types leave the factory null, kept out
+                // of the list.
                 switch (o.TipoIntegracao.ToLower())
                 {
                     case "reinventt":
@@ -316,7 +317,7 @@ namespace Zalneren.Integracao.Foods
                     default:
                         break;
                 }
-                _listaIntegracaoFactory.Add(integracaoFactory);
+                if (integracaoFactory != null) _listaIntegracaoFactory.Add(integracaoFactory);
 
                 IntegracaoEventArgs integracaoEventArgs = new IntegracaoEventArgs(integracaoFactory);
 
