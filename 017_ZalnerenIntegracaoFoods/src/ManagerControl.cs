@@ -45,23 +45,23 @@ namespace Zalneren.Integracao.Foods
         public void AtualizarListaWebPedido(String origem)
         {
             // ToList runs the query before the projection, so the formatting and null checks in
-            // the Select run in memory, not in the database. Data and PesHandleWeb are
-            // dereferenced without a check, so a row with no date or person throws.
+            // the Select run in memory, not in the database. A row with no date or person gets
+            // empty values for those fields.
             ListaWebPedido = Repositorio.Consultar<WebPedido>(c => c.Handle > 0 && c.Sincronizado == 0 && c.OrigemIntegracao.Contains(origem) && (c.Status == "Liberado" || c.Status == "Cancelado")).ToList().Select(s => new WebPedidoDto
             {
                 Handle = s.Handle,
                 HandleWeb = s.HandleWeb,
                 HandleFilial = s.FilHandle,
-                HandleWebPessoa = s.PesHandleWeb.Handle,
-                DataHora = s.Data.Value.ToString("dd/MM/yyyy HH:mm"),
-                NomePessoa = s.PesHandleWeb.RazaoSocial,
+                HandleWebPessoa = s.PesHandleWeb != null ? s.PesHandleWeb.Handle : 0,
+                DataHora = s.Data.HasValue ? s.Data.Value.ToString("dd/MM/yyyy HH:mm") : string.Empty,
+                NomePessoa = s.PesHandleWeb != null ? s.PesHandleWeb.RazaoSocial : string.Empty,
                 Total = s.ValorTotal,
                 Selecionado = "NÃO",
                 EnderecoCompleto = s.EnderecoCompleto,
                 Status = s.Status,
                 OrigemPedido = s.OrigemIntegracao,
                 EmitirNfce = s.EmitirNfce ? "sim" : "não",
-                ClienteNovo = s.PesHandleWeb.ClienteNovo ? "sim" : "não",
+                ClienteNovo = s.PesHandleWeb != null && s.PesHandleWeb.ClienteNovo ? "sim" : "não",
                 IdentificadorPedidoWeb = !string.IsNullOrEmpty(s.IfoodId) ? s.IfoodId : s.HandleWeb.ToString(),
                 ProblemaPedido = s.ProblemaEndereco.IsValid() ? "sim" : "não",
                 DataFaturamento = s.DataFaturamento,
@@ -183,21 +183,21 @@ namespace Zalneren.Integracao.Foods
             {
                 Handle = s.Handle,
                 HandleWeb = s.HandleWeb,
-                DataHora = s.Data.Value.ToString("dd/MM/yyyy HH:mm"),
-                NomePessoa = s.PesHandleWeb.RazaoSocial,
+                DataHora = s.Data.HasValue ? s.Data.Value.ToString("dd/MM/yyyy HH:mm") : string.Empty,
+                NomePessoa = s.PesHandleWeb != null ? s.PesHandleWeb.RazaoSocial : string.Empty,
                 Total = s.ValorTotal,
                 Selecionado = "NÃO"
             }).ToList();
         }
         public void AtualizarListaWebPedidoItemSuspenso(int handleWebPedido)
         {
-            // IteHandle is dereferenced without a check here, unlike in
-            // AtualizarListaWebPedidoItem, so an unmapped item throws.
+            // As in AtualizarListaWebPedidoItem, an item with no mapped product shows its
+            // platform name.
             ListaWebPedidoItemSuspenso = Repositorio.Consultar<WebPedidoItem>(c => c.Handle > 0 && c.WebPedido.Handle == handleWebPedido).Select(s => new WebPedidoItemDto
             {
                 Handle = s.Handle,
                 HandleWeb = s.HandleWeb,
-                Item = s.IteHandle.Descricao,
+                Item = s.IteHandle != null ? s.IteHandle.Descricao : s.NomeItem,
                 Quantidade = s.Quantidade,
                 Valor = s.Valor,
                 Total = s.Total

@@ -51,6 +51,24 @@ namespace Zalneren.Integracao.Foods.Tests
             Assert.InRange(aceito.TempoMin, 12, 13);
         }
 
+        /// <summary>The suspended orders' tab: an item with no local product is listed by its platform name.</summary>
+        [Fact]
+        public void PedidoSuspensoListaOItemSemProdutoPeloNome()
+        {
+            var repo = new EntityManagerBLL();
+            var pizza = new Itens { Descricao = "PIZZA" };
+            repo.SaveAutoTransaction(pizza);
+            var webPedido = new WebPedido { Data = DateTime.Today, Sincronizado = -1, Status = "Suspenso" };
+            repo.SaveAutoTransaction(webPedido);
+            repo.SaveAutoTransaction(new WebPedidoItem { WebPedido = webPedido, IteHandle = pizza, NomeItem = "Pizza", Quantidade = 1 });
+            repo.SaveAutoTransaction(new WebPedidoItem { WebPedido = webPedido, NomeItem = "Bolo de pote", Quantidade = 2 });
+
+            var manager = new ManagerControl();
+            manager.AtualizarListaWebPedidoItemSuspenso(webPedido.Handle);
+
+            Assert.Equal(new[] { "PIZZA", "Bolo de pote" }, manager.ListaWebPedidoItemSuspenso.OrderBy(i => i.Handle).Select(i => i.Item));
+        }
+
         [Fact]
         public void ExecucaoDaFilialFazOPedidoDoPedidoWebPendente()
         {
