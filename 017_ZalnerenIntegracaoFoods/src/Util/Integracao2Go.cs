@@ -123,6 +123,7 @@ namespace Zalneren.Integracao.Foods.Util
 
                 }
             } while (disposed == false);
+            _tempo.Dispose();
         }
 
         /// <summary>
@@ -145,6 +146,8 @@ namespace Zalneren.Integracao.Foods.Util
                 return;
 
             disposed = true;
+            if (disposing && _tempo != null)
+                _tempo.Stop();
         }
         #endregion
     }
