@@ -192,6 +192,19 @@ namespace Zalneren.Integracao.Foods.Util
             if (disposed)
                 return;
 
+            if (disposing)
+            {
+                lock (bloqueador)
+                {
+                    _integracaoAtiva = false;
+                    if (_tempo != null)
+                    {
+                        _tempo.Stop();
+                        _tempo.Dispose();
+                    }
+                }
+            }
+
             disposed = true;
         }
 
