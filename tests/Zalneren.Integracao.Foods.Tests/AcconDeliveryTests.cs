@@ -80,8 +80,10 @@ namespace Zalneren.Integracao.Foods.Tests
                 HttpListenerContext contexto;
                 try { contexto = listener.GetContext(); } catch (HttpListenerException) { return; }
                 lock (chamadas) chamadas.Add(contexto.Request.HttpMethod + " " + contexto.Request.Url.PathAndQuery);
-                bool autorizado = contexto.Request.Headers["Authorization"] == "Bearer tok" && contexto.Request.Headers["X-NETWORK-ID"] == "rede1";
-                string corpo = !autorizado ? @"{""message"":""unauthorized""}"
+                // An expired token is refused with an empty body; the login gives the valid one.
+                bool login = contexto.Request.Url.AbsolutePath == "/auth/login";
+                bool autorizado = login || contexto.Request.Headers["Authorization"] == "Bearer tok" && contexto.Request.Headers["X-NETWORK-ID"] == "rede1";
+                string corpo = !autorizado ? "" : login ? @"{""token"":""tok""}"
                     : contexto.Request.HttpMethod == "GET" ? pedidos.Replace("{0}", cancelado).Replace("{1}", item.Handle.ToString()) : @"{""message"":""ok""}";
                 contexto.Response.StatusCode = autorizado ? 200 : 401;
                 byte[] bytes = Encoding.UTF8.GetBytes(corpo);
@@ -118,6 +120,18 @@ namespace Zalneren.Integracao.Foods.Tests
             Assert.Equal("30-Pedidos Cancelados", webPedido.StatusIntegracao);
             Assert.Equal(-1, webPedido.Sincronizado);
             lock (chamadas) Assert.Contains("POST /order/acc-1/next?cancel=true", chamadas);
+        }
+
+        [Fact]
+        public void ExpiredTokenRefusedWithAnEmptyBodyIsRenewedAndThePollImportsTheOrder()
+        {
+            integracao.AccessToken = "expirado";
+
+            var retorno = new Gerenciador(integracao).ImportarPedidos();
+
+            Assert.True(retorno.Single().Sucesso, retorno.Single().Erro);
+            Assert.Equal("tok", new EntityManagerBLL().Consultar<Integracoes>(c => c.Handle == integracao.Handle).Single().AccessToken);
+            Assert.Single(new EntityManagerBLL().Consultar<WebPedido>(c => c.AcconDeliveryId == "acc-1").ToList());
         }
 
         [Fact]

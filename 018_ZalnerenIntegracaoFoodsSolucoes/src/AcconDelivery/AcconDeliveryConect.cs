@@ -59,12 +59,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                         adLog.Gravar(myUrlBuilder, "Sucesso", "System.Net.HttpStatusCode.NotFound", integracao);
                         return new RetornoIntegracao { Sucesso = true, Mensagem = "", Objeto = null };
                     // Unauthorized = true lets the caller fetch a new token and retry. A body that
-                    // is not JSON makes this deserialization throw, which the general catch turns
-                    // into a failure result.
+                    // is empty or not JSON is logged as received.
                     case HttpStatusCode.Unauthorized:
                         var contentUnAutorized = response.Content.ReadAsStringAsync().Result;
-                        var objRetornoUnAutorized = Newtonsoft.Json.JsonConvert.DeserializeObject<RetornoMessage>(contentUnAutorized);
-                        adLog.Gravar(myUrlBuilder, "Sucesso", objRetornoUnAutorized.Message, integracao);
+                        var objRetornoUnAutorized = LerMensagem(contentUnAutorized);
+                        adLog.Gravar(myUrlBuilder, "Sucesso", objRetornoUnAutorized != null ? objRetornoUnAutorized.Message : contentUnAutorized, integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
                     case HttpStatusCode.BadRequest:
                         adLog.Gravar(myUrlBuilder, "Sucesso", "Sintaxe incorreta para requisição.", integracao);
@@ -80,12 +79,12 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                         return new RetornoIntegracao { Sucesso = false, Erro = "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção)." };
                     default:
                         // HttpStatusCode has no named member for 429, so ToString gives the digits
-                        // "429" and this comparison matches. The call is then reported as success
-                        // with no object.
+                        // "429" and this comparison matches. The call is then reported as a failure
+                        // so the caller can try again.
                         if (response.StatusCode.ToString() == "429")
                         {
                             adLog.Gravar(myUrlBuilder, "Sucesso", "Too Many Requests", integracao);
-                            return new RetornoIntegracao { Sucesso = true, Mensagem = "", Objeto = null }; ;
+                            return new RetornoIntegracao { Sucesso = false, Erro = "Too Many Requests" };
                         }
                         // Every other status falls here as a generic service error.
                         adLog.Gravar(myUrlBuilder, "Sucesso", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
@@ -153,8 +152,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                         return new RetornoIntegracao { Sucesso = true, Mensagem = "", Objeto = null };
                     case HttpStatusCode.Unauthorized:
                         var contentUnAutorized = response.Content.ReadAsStringAsync().Result;
-                        var objRetornoUnAutorized = Newtonsoft.Json.JsonConvert.DeserializeObject<RetornoMessage>(contentUnAutorized);
-                        adLog.Gravar(myUrlBuilder, "Sucesso", objRetornoUnAutorized.Message, integracao);
+                        var objRetornoUnAutorized = LerMensagem(contentUnAutorized);
+                        adLog.Gravar(myUrlBuilder, "Sucesso", objRetornoUnAutorized != null ? objRetornoUnAutorized.Message : contentUnAutorized, integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
                     case HttpStatusCode.BadRequest:
                         adLog.Gravar(myUrlBuilder, "Sucesso", "Sintaxe incorreta para requisição.", integracao);
@@ -172,7 +171,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                         if (response.StatusCode.ToString() == "429")
                         {
                             adLog.Gravar(myUrlBuilder, "Sucesso", "Too Many Requests", integracao);
-                            return new RetornoIntegracao { Sucesso = true, Mensagem = "", Objeto = null }; ;
+                            return new RetornoIntegracao { Sucesso = false, Erro = "Too Many Requests" };
                         }
                         adLog.Gravar(myUrlBuilder, "Sucesso", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do Accon Delivery." };
@@ -319,8 +318,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                         return new RetornoIntegracao { Sucesso = true, Mensagem = "", Objeto = null };
                     case HttpStatusCode.Unauthorized:
                         var contentUnAutorized = response.Content.ReadAsStringAsync().Result;
-                        var objRetornoUnAutorized = Newtonsoft.Json.JsonConvert.DeserializeObject<RetornoMessage>(contentUnAutorized);
-                        adLog.Gravar(myUrlBuilder, "Sucesso", objRetornoUnAutorized.Message, parametros);
+                        var objRetornoUnAutorized = LerMensagem(contentUnAutorized);
+                        adLog.Gravar(myUrlBuilder, "Sucesso", objRetornoUnAutorized != null ? objRetornoUnAutorized.Message : contentUnAutorized, parametros);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
                     case HttpStatusCode.BadRequest:
                         adLog.Gravar(myUrlBuilder, "Sucesso", "Sintaxe incorreta para requisição.", parametros);
@@ -364,6 +363,18 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
             {
                 client.Dispose();
                 client = null;
+            }
+        }
+
+        private static RetornoMessage LerMensagem(string conteudo)
+        {
+            try
+            {
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<RetornoMessage>(conteudo);
+            }
+            catch (Newtonsoft.Json.JsonException)
+            {
+                return null;
             }
         }
     }
