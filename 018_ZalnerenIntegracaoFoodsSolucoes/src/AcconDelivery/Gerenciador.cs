@@ -163,9 +163,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
         {
             _repositorio = new EntityManagerBLL();
             RetornoIntegracao retorno = new RetornoIntegracao();
-            // The local handle is sent as the order id here, whereas the other status methods send
-            // the platform order id.
-            retorno = AcconDeliveryConect.AtualizarStatus(integracao.Url, integracao.AccessToken, integracao.Empresa, handlePedido.ToString(), integracao.HandleFiliais.Handle.ToString());
+            // The local handle is resolved to the platform order id through the WebPedido record.
+            var webPedido = _repositorio.Consultar<WebPedido>(c => c.GpeHandle == handlePedido).FirstOrDefault();
+            retorno = AcconDeliveryConect.AtualizarStatus(integracao.Url, integracao.AccessToken, integracao.Empresa, webPedido.AcconDeliveryId, integracao.HandleFiliais.Handle.ToString());
             if (retorno.Sucesso)
                 adLog.Gravar("Pedido Saiu para Entrega", "Sucesso", handlePedido.ToString(), integracao.HandleFiliais.Handle.ToString());
             else
