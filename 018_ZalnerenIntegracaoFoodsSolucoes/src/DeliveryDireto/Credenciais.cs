@@ -24,17 +24,17 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
         public string CodigoPedido { get; set; }
 
         /// <summary>
-        /// Builds the login query string. Values are joined as given, not URL-encoded, so
-        /// characters like &amp; or = in them would split the parameters.
+        /// Builds the login query string. Credential values are URL-encoded so that
+        /// characters like &amp; or = in them do not split the parameters.
         /// </summary>
         public string GetQueryBuilder()
         {
             List<string> querys = new List<string>();
-            querys.Add($"login={Login}");
-            querys.Add($"senha={Senha}");
-            querys.Add($"key={Token}");
-            querys.Add($"idFrn={IdLoja}");
-            querys.Add($"contentType={ContentType}");
+            querys.Add($"login={Uri.EscapeDataString(Login ?? "")}");
+            querys.Add($"senha={Uri.EscapeDataString(Senha ?? "")}");
+            querys.Add($"key={Uri.EscapeDataString(Token ?? "")}");
+            querys.Add($"idFrn={Uri.EscapeDataString(IdLoja ?? "")}");
+            querys.Add($"contentType={Uri.EscapeDataString(ContentType ?? "")}");
             // Date and order code are appended only when present; the date is sent as
             // year-month-day.
             if (Data.HasValue)
