@@ -41,9 +41,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
                 client.BaseAddress = new Uri(url);
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-                // .Result blocks the calling thread until the response arrives, so these methods
+                // GetResult blocks the calling thread until the response arrives, so these methods
                 // are synchronous.
-                HttpResponseMessage response = client.GetAsync(uri).Result;
+                HttpResponseMessage response = client.GetAsync(uri).GetAwaiter().GetResult();
 
                 switch (response.StatusCode)
                 {
@@ -71,35 +71,35 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
                     // authentication failure apart from the other errors, which carry only Erro.
                     case HttpStatusCode.Unauthorized:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Autenticação é obrigatória.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Autenticação é obrigatória.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
 
                     case HttpStatusCode.BadRequest:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Sintaxe incorreta para requisição.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Sintaxe incorreta para requisição.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sintaxe incorreta para requisição.", Objeto = null };
                     case HttpStatusCode.Forbidden:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Sem permissão de realizar a operação.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Sem permissão de realizar a operação.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sem permissão de realizar a operação.", Objeto = null };
                     case HttpStatusCode.InternalServerError:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Um erro aconteceu nos sistemas do IFood.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Um erro aconteceu nos sistemas do IFood.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do IFood.", Objeto = null };
                     case HttpStatusCode.ServiceUnavailable:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", Objeto = null };
                     // Any status not listed above, including other 2xx and 3xx codes, is treated
                     // as a failure.
                     default:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Um erro aconteceu nos sistemas do DeliveryDireto.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Um erro aconteceu nos sistemas do DeliveryDireto.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do DeliveryDireto.", Objeto = null };
                 }
@@ -162,7 +162,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
                 client.BaseAddress = new Uri(url);
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-                HttpResponseMessage response = client.GetAsync(uri).Result;
+                HttpResponseMessage response = client.GetAsync(uri).GetAwaiter().GetResult();
 
                 switch (response.StatusCode)
                 {
@@ -183,33 +183,33 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
                         return new RetornoIntegracao { Sucesso = true, Mensagem = "", Objeto = null };
                     case HttpStatusCode.Unauthorized:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Autenticação é obrigatória.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Autenticação é obrigatória.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
 
                     case HttpStatusCode.BadRequest:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Sintaxe incorreta para requisição.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Sintaxe incorreta para requisição.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sintaxe incorreta para requisição.", Objeto = null };
                     case HttpStatusCode.Forbidden:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Sem permissão de realizar a operação.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Sem permissão de realizar a operação.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sem permissão de realizar a operação.", Objeto = null };
                     case HttpStatusCode.InternalServerError:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Um erro aconteceu nos sistemas do IFood.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Um erro aconteceu nos sistemas do IFood.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do IFood.", Objeto = null };
                     case HttpStatusCode.ServiceUnavailable:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", Objeto = null };
                     default:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Um erro aconteceu nos sistemas do DeliveryDireto.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Um erro aconteceu nos sistemas do DeliveryDireto.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do DeliveryDireto.", Objeto = null };
                 }
@@ -266,7 +266,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
                 client.BaseAddress = new Uri(url);
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-                HttpResponseMessage response = client.GetAsync(uri).Result;
+                HttpResponseMessage response = client.GetAsync(uri).GetAwaiter().GetResult();
 
                 switch (response.StatusCode)
                 {
@@ -287,33 +287,33 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
                         return new RetornoIntegracao { Sucesso = true, Mensagem = "", Objeto = null };
                     case HttpStatusCode.Unauthorized:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Autenticação é obrigatória.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Autenticação é obrigatória.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
 
                     case HttpStatusCode.BadRequest:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Sintaxe incorreta para requisição.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Sintaxe incorreta para requisição.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sintaxe incorreta para requisição.", Objeto = null };
                     case HttpStatusCode.Forbidden:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Sem permissão de realizar a operação.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Sem permissão de realizar a operação.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sem permissão de realizar a operação.", Objeto = null };
                     case HttpStatusCode.InternalServerError:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Um erro aconteceu nos sistemas do IFood.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Um erro aconteceu nos sistemas do IFood.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do IFood.", Objeto = null };
                     case HttpStatusCode.ServiceUnavailable:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", Objeto = null };
                     default:
 
-                        ddLog.Gravar(uriLog, "Sucesso", "Um erro aconteceu nos sistemas do DeliveryDireto.", integracao);
+                        ddLog.Gravar(uriLog, "Erro", "Um erro aconteceu nos sistemas do DeliveryDireto.", integracao);
 
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do DeliveryDireto.", Objeto = null };
                 }
