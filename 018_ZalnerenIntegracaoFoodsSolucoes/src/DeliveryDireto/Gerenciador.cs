@@ -132,7 +132,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
                                 // rest the surcharge; e.g. MEDIA 20.00 and other 4.00 at quantity
                                 // 1 give unit price 20.00 and surcharge 4.00.
                                 itemBaseCombo.VlrAcrescimo = itemBaseCombo.Excecoes.Where(w => w.TipoCalculo != "MEDIA").Sum(s => s.VlrTotal) * itemBaseCombo.Quantidade;
-                                itemBaseCombo.VlrUnitLiq = itemBaseCombo.Excecoes.Where(w => w.TipoCalculo == "MEDIA").Sum(s => s.VlrTotal) * itemBaseCombo.Quantidade;
+                                itemBaseCombo.VlrUnitLiq = itemBaseCombo.Excecoes.Where(w => w.TipoCalculo == "MEDIA").Sum(s => s.VlrTotal);
                             }
                         }
                         pedidoSort.Itens.Add(itemBaseCombo);
@@ -155,7 +155,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
                             else
                             {
                                 itemBaseCombo.VlrAcrescimo = itemBaseCombo.Excecoes.Where(w=>w.TipoCalculo != "MEDIA").Sum(s => s.VlrTotal) * itemBaseCombo.Quantidade;
-                                itemBaseCombo.VlrUnitLiq = itemBaseCombo.Excecoes.Where(w=>w.TipoCalculo == "MEDIA").Sum(s => s.VlrTotal) * itemBaseCombo.Quantidade;
+                                itemBaseCombo.VlrUnitLiq = itemBaseCombo.Excecoes.Where(w=>w.TipoCalculo == "MEDIA").Sum(s => s.VlrTotal);
                             }
                         }
 
@@ -178,7 +178,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
                         else
                         {
                             itemBaseCombo.VlrAcrescimo = itemBaseCombo.Excecoes.Where(w => w.TipoCalculo != "MEDIA").Sum(s => s.VlrTotal) * itemBaseCombo.Quantidade;
-                            itemBaseCombo.VlrUnitLiq = itemBaseCombo.Excecoes.Where(w => w.TipoCalculo == "MEDIA").Sum(s => s.VlrTotal) * itemBaseCombo.Quantidade;
+                            itemBaseCombo.VlrUnitLiq = itemBaseCombo.Excecoes.Where(w => w.TipoCalculo == "MEDIA").Sum(s => s.VlrTotal);
                         }
                     }
 
