@@ -5,12 +5,11 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
-using NHibernate.Cfg;
-using NHibernate.Tool.hbm2ddl;
 using Xunit;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Integracao.Foods.Solucoes.AcconDelivery;
+using Zalneren.Trade.Setup;
 using Zalneren.Util;
 
 namespace Zalneren.Integracao.Foods.Tests
@@ -19,7 +18,8 @@ namespace Zalneren.Integracao.Foods.Tests
 
     /// <summary>
     /// The marketplace polled on this machine (a listener answering the platform's calls) and its
-    /// orders stored in the PostgreSQL stand-in through the integration's own manager.
+    /// orders stored in the PostgreSQL stand-in through the integration's own manager; Delivery
+    /// Direto's orders, read from the same listener, likewise.
     /// </summary>
     public class AcconDeliveryTests : IDisposable
     {
@@ -37,6 +37,7 @@ namespace Zalneren.Integracao.Foods.Tests
         private readonly Itens item = new Itens();
         private readonly Integracoes integracao;
         private readonly Condicoes condicao = new Condicoes();
+        private string itensDeliveryDireto;
 
         public AcconDeliveryTests()
         {
@@ -44,11 +45,8 @@ namespace Zalneren.Integracao.Foods.Tests
             File.Copy(Path.Combine(dir, "Trade.exe.config"), AppConfig.getArquivoConfigSistema(), true);
             string banco = System.Environment.GetEnvironmentVariable("ZALNEREN_TEST_PG_DB_FOODS") ?? "zalneren_foods";
             AppConfig.atualizarConexaoBanco("Insert", "1", "Teste", "127.0.0.1", banco, "zalneren", "zalneren", "");
-            var config = new Configuration();
-            config.Configure(Path.Combine(dir, "Trade.exe.config"));
-            config.AddAssembly("Zalneren.Entity");
-            config.SetProperty("connection.connection_string", AppConfig.getStringConexaoNativa());
-            new SchemaExport(config).Create(false, true);
+            // The schema with the parameter lookup function that the Delivery Direto import reads.
+            TradeBanco.CriarEsquema();
 
             var repo = new EntityManagerBLL();
             // The schema made anew restarts the handles: what an earlier class left in the shared session goes.
@@ -80,6 +78,11 @@ namespace Zalneren.Integracao.Foods.Tests
                 HttpListenerContext contexto;
                 try { contexto = listener.GetContext(); } catch (HttpListenerException) { return; }
                 lock (chamadas) chamadas.Add(contexto.Request.HttpMethod + " " + contexto.Request.Url.PathAndQuery);
+                if (contexto.Request.Url.AbsolutePath.StartsWith("/seleciona") || contexto.Request.Url.AbsolutePath.StartsWith("/ws/"))
+                {
+                    ResponderDeliveryDireto(contexto);
+                    continue;
+                }
                 // An expired token is refused with an empty body; the login gives the valid one.
                 bool login = contexto.Request.Url.AbsolutePath == "/auth/login";
                 bool autorizado = login || contexto.Request.Headers["Authorization"] == "Bearer tok" && contexto.Request.Headers["X-NETWORK-ID"] == "rede1";
@@ -90,6 +93,23 @@ namespace Zalneren.Integracao.Foods.Tests
                 contexto.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 contexto.Response.Close();
             }
+        }
+
+        /// <summary>Delivery Direto's answers, to its store's login only, and the postal-code service.</summary>
+        private void ResponderDeliveryDireto(HttpListenerContext contexto)
+        {
+            string caminho = contexto.Request.Url.AbsolutePath;
+            string corpo = caminho.StartsWith("/ws/") ? @"{""cep"":""01001-000"",""localidade"":""São Paulo"",""uf"":""SP"",""ibge"":""3550308""}"
+                : contexto.Request.QueryString["senha"] != "s&nha=1" ? null
+                : caminho == "/selecionaPedidosAlteradosAPartirDe" ? @"{""wspdv-response"":{""response-body"":{""codPedido"":[501]}}}"
+                : caminho == "/selecionaPedidos" ? @"{""wspdv-response"":{""response-body"":{""codPedido"":""501"",""dataPedido"":""2026-12-14T15:00:00Z"",""status"":""APROVADO"",
+                    ""nome"":""Carla Souza"",""dddTelefone"":""11"",""numTelefone"":""98888-7777"",""logradouro"":""Rua A"",""logradouroNum"":12,""complemento"":"""",""bairro"":""Centro"",""cep"":""01001000"",
+                    ""vlrTaxa"":5.0,""vlrTotal"":73.0,""pagamentos"":[{""codFormaPagto"":""money"",""valor"":73.0}]}}}"
+                : @"{""wspdv-response"":{""response-body"":{""item"":[" + itensDeliveryDireto + "]}}}";
+            contexto.Response.StatusCode = corpo == null ? 401 : 200;
+            byte[] bytes = Encoding.UTF8.GetBytes(corpo ?? "");
+            contexto.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            contexto.Response.Close();
         }
 
         public void Dispose() => listener.Close();
@@ -149,6 +169,45 @@ namespace Zalneren.Integracao.Foods.Tests
             Assert.Single(new EntityManagerBLL().Consultar<WebPedido>(c => c.AcconDeliveryId == "acc-2").ToList());
             Assert.Empty(new EntityManagerBLL().Consultar<WebPedido>(c => c.AcconDeliveryId == "acc-3").ToList());
             lock (chamadas) Assert.Contains("POST /order/acc-3/next", chamadas);
+        }
+
+        [Fact]
+        public void DeliveryDiretoOrderIsReadWithItsStoreLoginAndStoredAtItsPricesWithEachItemsNote()
+        {
+            var repo = new EntityManagerBLL();
+            repo.SaveAutoTransaction(new Parametros { Modulo = "WEB", Descricao = "API_CEP", Valor = integracao.Url });
+            var grupo = new Grupos2 { Nome = "LANCHES" };
+            repo.SaveAutoTransaction(grupo);
+            item.Gr2Handle = grupo;
+            repo.SaveAutoTransaction(item);
+            var sabor = new Grupos2Excecoes { Excecao = "CALABRESA", Gr2Handle = grupo };
+            var borda = new Grupos2Excecoes { Excecao = "BORDA", Gr2Handle = grupo };
+            repo.SaveAutoTransaction(sabor);
+            repo.SaveAutoTransaction(borda);
+            repo.SaveAutoTransaction(new Grupos2Excecoes { Excecao = "SEM CEBOLA", Gr2Handle = grupo });
+            var deliveryDireto = new Integracoes { HandleFiliais = integracao.HandleFiliais, Url = integracao.Url, TipoIntegracao = "DeliveryDireto", UserNameRestaurante = "loja", PasswordRestaurante = "s&nha=1", Chave = "k", Codigo = 9 };
+            repo.SaveAutoTransaction(deliveryDireto);
+            repo.SaveAutoTransaction(new IntegracoesCondicoes { CodigoFornecedor = "money", HandleIntegracao = deliveryDireto, HandleCondicao = condicao });
+            // A half-and-half pizza (no unit price: its MEDIA flavour is the unit price, the rest a
+            // surcharge) twice, then a built sandwich (no product code) whose coded extras are its
+            // lines, with its note and its observation.
+            string Item(string tipo, string codigo, string nome, double quantidade, double preco, string calculo = "", string obs = "") =>
+                $@"{{""codTipoProdutoPdv"":""{tipo}"",""codProdutoPdv"":""{codigo}"",""descricao"":""{nome}"",""quantidade"":{quantidade},""vlrUnitLiq"":{preco},""tipoCalculo"":""{calculo}"",""obsItem"":""{obs}""}}";
+            itensDeliveryDireto = string.Join(",", Item("CUSTOM", item.Handle.ToString(), "Pizza meio a meio", 2, 0),
+                Item("EXTRA", sabor.Handle.ToString(), "Calabresa", 1, 20, "MEDIA"), Item("EXTRA", borda.Handle.ToString(), "Borda", 1, 4),
+                Item("CUSTOM", "", "Monte seu lanche", 1, 0, obs: "bem passado"),
+                Item("EXTRA", item.Handle.ToString(), "Hamburguer", 1, 15), Item("EXTRA", item.Handle.ToString(), "Batata", 1, 5), Item("EXTRA", "", "SEM CEBOLA", 1, 0));
+
+            var retorno = new Zalneren.Integracao.Foods.Solucoes.DeliveryDireto.Gerenciador(deliveryDireto).ImportarPedidos();
+
+            Assert.True(retorno.Single().Sucesso, retorno.Single().Erro + retorno.Single().Mensagem);
+            repo = new EntityManagerBLL();
+            repo.Clear();
+            var webPedido = repo.Consultar<WebPedido>(c => c.DeliveryDiretoCodigo == "501").Single();
+            var itens = repo.Consultar<WebPedidoItem>(c => c.WebPedido.Handle == webPedido.Handle).OrderBy(i => i.Sequencia).ToList();
+            Assert.Equal(new[] { ("Pizza meio a meio", 2m, 20m, 8m, 48m, ""), ("Hamburguer", 1m, 15m, 0m, 15m, "bem passado"), ("Batata", 1m, 5m, 0m, 5m, "") },
+                itens.Select(i => (i.NomeItem, i.Quantidade, i.Valor, i.ValorAcrescimo, i.Total, i.Observacao)));
+            Assert.Equal("SEM CEBOLA", repo.Consultar<WebPedidoItemExcecao>(c => c.WebPedidoItem.Handle == itens[1].Handle).Single().NomeAdicional);
         }
     }
 }

@@ -94,7 +94,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
             var handleFilial = this.integracao.HandleFiliais.Handle;
             var filial = _repositorio.Consultar<SigFiliais>(c => c.Handle == Convert.ToInt32(handleFilial)).FirstOrDefault();
 
-            var foodsConfigFilial = _repositorio.Consultar<FoodsConfigFilial>(c => c.Handle > 0 && c.HandleFiliais.Handle == filial.Handle).First();
+            var foodsConfigFilial = _repositorio.Consultar<FoodsConfigFilial>(c => c.Handle > 0 && c.HandleFiliais.Handle == filial.Handle).FirstOrDefault();
             if(foodsConfigFilial == null)
                 throw new Exception("Não foi encontrado registro de configuração Foods para filial");
 
@@ -337,23 +337,24 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
                         };
                     }
 
+                    var sequenciaPrimeiroComplemento = sequencia + 1;
                     foreach (var webPedidoSubItem in complementos.Select(item => _webPedidoItemMap.ToWebPedidoItem(pedidoItem, item, webPedido, filial, integracao)))
                     {
                         var tempPedidoIfoodItem = new TempPedidoIFoodItem();
 
                         sequencia++;
                         webPedidoSubItem.Sequencia = sequencia;
-                        webPedidoSubItem.ValorAcrescimo = Convert.ToDecimal(pedidoItem.VlrAcrescimo);
+                        webPedidoSubItem.ValorAcrescimo = sequencia == sequenciaPrimeiroComplemento ? Convert.ToDecimal(pedidoItem.VlrAcrescimo) : 0;
                         webPedidoSubItem.Total = webPedidoSubItem.Subtotal + webPedidoSubItem.ValorAcrescimo;
 
-                        // The sequence counts across the whole order, so the item note and the
-                        // observations attach only when this is the very first item of the order.
-                        if (sequencia == 1)
+                        // The item note and the observations attach only to the first complement
+                        // line of this item.
+                        if (sequencia == sequenciaPrimeiroComplemento)
                             webPedidoSubItem.Observacao = pedidoItem.ObsItem;
 
                         tempPedidoIfoodItem.WebPedidoItem = webPedidoSubItem;
 
-                        if (sequencia == 1)
+                        if (sequencia == sequenciaPrimeiroComplemento)
                         {
                             foreach (var excecao in observacoes.Select(item => _webPedidoItemExcecaoMap.ToWebPedidoItemExcecao(item, webPedidoSubItem, filial, webPedidoSubItem.IteHandle, integracao)))
                                 tempPedidoIfoodItem.ListaWebPedidoItemExcecao.Add(excecao);
@@ -538,11 +539,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
                                 tempPedidoIfoodItem.WebPedidoItem = webPedidoItemCombo;
 
                                 tempPedidoIfoodItem.ListaWebPedidoItemExcecao = new List<WebPedidoItemExcecao>();
-                                // The surcharge is added to the first part's total only when the
-                                // item has exceptions. Otherwise the total stays at the subtotal.
+                                // The surcharge, set only on the first part, is added to its total.
+                                // The first part alone carries the item's exceptions.
+                                webPedidoItemCombo.Total += webPedidoItemCombo.ValorAcrescimo;
                                 if (count == 1 && pedidoItem.Excecoes != null)
                                 {
-                                    webPedidoItemCombo.Total += webPedidoItemCombo.ValorAcrescimo;
 
                                     foreach (var excecao in pedidoItem.Excecoes.Select(item => _webPedidoItemExcecaoMap.ToWebPedidoItemExcecao(item, webPedidoItemCombo, filial, webPedidoItemCombo.IteHandle, integracao)))
                                     {
