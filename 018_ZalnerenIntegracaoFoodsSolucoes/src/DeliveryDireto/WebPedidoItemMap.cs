@@ -24,9 +24,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
             // leaves handleItem at 0 and skips the lookup.
             int.TryParse(pedidoItemWeb.CodProdutoPdv, out handleItem);
 
-            // When no lookup runs, this unsaved Itens instance is what gets assigned to IteHandle
-            // below, not null.
-            Itens itens = new Itens();
+            // When no lookup runs, itens stays null and IteHandle is left unset below.
+            Itens itens = null;
             if (handleItem > 0)
                 itens = _manager.Consultar<Itens>(c => c.Handle == handleItem).FirstOrDefault();
 
@@ -70,7 +69,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
             int handleItem = 0;
             int.TryParse(pedidoItemWeb.CodProdutoPdv, out handleItem);
 
-            Itens itens = new Itens();
+            Itens itens = null;
             if (handleItem > 0)
                 itens = _manager.Consultar<Itens>(c => c.Handle == handleItem).FirstOrDefault();
 
@@ -111,7 +110,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
             int handleItem = 0;
             int.TryParse(pedidoItemWeb.CodProdutoPdv, out handleItem);
 
-            Itens itens = new Itens();
+            Itens itens = null;
             if (handleItem > 0)
                 itens = _manager.Consultar<Itens>(c => c.Handle == handleItem).FirstOrDefault();
 
