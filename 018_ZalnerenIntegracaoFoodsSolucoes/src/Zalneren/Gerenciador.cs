@@ -88,9 +88,12 @@ namespace Zalneren.Integracao.Foods.Solucoes.Zalneren
 
                 result = ZalnerenConect.EnviarListaProduto(integracao.Url, headerRequest, itens);
 
-                // If GetToken keeps failing it returns empty, and the loop keeps retrying without
-                // limit.
-                if (result.Unauthorized) tokenAcesso = GetToken();
+                // If GetToken fails it returns empty, and the unauthorized result is returned.
+                if (result.Unauthorized)
+                {
+                    tokenAcesso = GetToken();
+                    if (string.IsNullOrEmpty(tokenAcesso)) return result;
+                }
                 else if (!result.Sucesso) return result;
             } while (result.Unauthorized);
 
@@ -127,7 +130,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.Zalneren
 
                 result = ZalnerenConect.EnviarListaGrupo1(integracao.Url, headerRequest, grupos);
 
-                if (result.Unauthorized) tokenAcesso = GetToken();
+                if (result.Unauthorized)
+                {
+                    tokenAcesso = GetToken();
+                    if (string.IsNullOrEmpty(tokenAcesso)) return result;
+                }
                 else if (!result.Sucesso) return result;
             } while (result.Unauthorized);
 
@@ -164,7 +171,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.Zalneren
 
                 result = ZalnerenConect.EnviarListaGrupo2(integracao.Url, headerRequest, grupos);
 
-                if (result.Unauthorized) tokenAcesso = GetToken();
+                if (result.Unauthorized)
+                {
+                    tokenAcesso = GetToken();
+                    if (string.IsNullOrEmpty(tokenAcesso)) return result;
+                }
                 else if (!result.Sucesso) return result;
             } while (result.Unauthorized);
 
@@ -201,7 +212,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.Zalneren
 
                 result = ZalnerenConect.EnviarListaGrupo2Excecao(integracao.Url, headerRequest, grupos);
 
-                if (result.Unauthorized) tokenAcesso = GetToken();
+                if (result.Unauthorized)
+                {
+                    tokenAcesso = GetToken();
+                    if (string.IsNullOrEmpty(tokenAcesso)) return result;
+                }
                 else if (!result.Sucesso) return result;
             } while (result.Unauthorized);
 
@@ -237,7 +252,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.Zalneren
 
                 result = ZalnerenConect.EnviarListaGrupo3(integracao.Url, headerRequest, grupos);
 
-                if (result.Unauthorized) tokenAcesso = GetToken();
+                if (result.Unauthorized)
+                {
+                    tokenAcesso = GetToken();
+                    if (string.IsNullOrEmpty(tokenAcesso)) return result;
+                }
                 else if (!result.Sucesso) return result;
             } while (result.Unauthorized);
 
@@ -263,7 +282,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.Zalneren
 
             var retorno = ZalnerenConect.Token(integracao.Url, param);
 
-            // On failure the token is empty, so the next request fails as unauthorized again.
+            // On failure the token is empty, so the caller stops retrying.
             return retorno.Sucesso ? retorno.Token : string.Empty;
         }
         #endregion
