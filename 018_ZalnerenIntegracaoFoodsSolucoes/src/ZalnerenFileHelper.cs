@@ -50,6 +50,7 @@ namespace Zalneren.Integracao.Foods.Solucoes
                     var imageResized = ScaleImage(image,600,800);
                     ImageConverter converter = new ImageConverter();
                     var tempImg = (byte[])converter.ConvertTo(imageResized, typeof(byte[]));
+                    imageResized.Dispose();
                     string resultConverted = Convert.ToBase64String(tempImg);
                     result = resultConverted;
                 }
@@ -107,6 +108,7 @@ namespace Zalneren.Integracao.Foods.Solucoes
             string pathZalneren = Directory.GetCurrentDirectory() + "\\\\temp.jpg";
 
             myBitmap.Save(pathZalneren, myImageCodecInfo, myEncoderParameters);
+            myBitmap.Dispose();
             return pathZalneren;
         }
 
@@ -131,7 +133,7 @@ namespace Zalneren.Integracao.Foods.Solucoes
             if (image.Width <= maxWidth || image.Height <= maxHeight)
             {
                 var bitmap2 = new Bitmap(image.Width, image.Height);
-                Graphics.FromImage(bitmap2).DrawImage(image, 0, 0, image.Width, image.Height);
+                using (var graphics = Graphics.FromImage(bitmap2)) graphics.DrawImage(image, 0, 0, image.Width, image.Height);
                 return bitmap2;
             }
             // The smaller ratio keeps aspect: 1200x1000 gives min(0.5, 0.8) = 0.5, so 600x500.
@@ -143,7 +145,7 @@ namespace Zalneren.Integracao.Foods.Solucoes
             var newHeight = (int)(image.Height * ratio);
 
             var newImage = new Bitmap(newWidth, newHeight);
-            Graphics.FromImage(newImage).DrawImage(image, 0, 0, newWidth, newHeight);
+            using (var graphics = Graphics.FromImage(newImage)) graphics.DrawImage(image, 0, 0, newWidth, newHeight);
             return newImage;
         }
     }
