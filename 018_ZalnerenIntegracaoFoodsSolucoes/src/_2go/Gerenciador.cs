@@ -52,18 +52,19 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
             var _2go = new Solucoes._2go.Pedido();
             var retornoImportacao = _2go.GetProcessing(url, credenciais);
 
-            // When the fetch fails, an empty list is returned with no error.
+            // When the fetch fails, the failed result is returned to the caller.
             if (retornoImportacao.Sucesso)
                 list = ProcessarListaPedidos((List<Dto.Pedido>)retornoImportacao.Objeto);
+            else
+                list.Add(retornoImportacao);
             return list;
         }
         public override List<RetornoIntegracao> AtualizarStatusPedido(string pedido)
         {
             _repositorio = new EntityManagerBLL();
             List<RetornoIntegracao> list = new List<RetornoIntegracao>();
-            // This reads the first integration record from the repository and ignores the one
-            // given to the constructor.
-            var integracao = _repositorio.Consultar<Integracoes>(c => c.Handle > 0).ToList().FirstOrDefault();
+            // This uses the integration record given to the constructor.
+            var integracao = this.integracao;
             if (integracao == null)
             {
                 throw new Exception("Não foi encontrado parâmentros de integração.");
