@@ -75,13 +75,13 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
 
         private Dto.RetornoClienteDto ImportarPessoa(Dto.Pedido pedidoWeb)
         {
-            var paramentrosIntegracao = _repositorio.Consultar<ENTITY.Integracoes>(c => c.Handle > 0).ToList().First();
+            var paramentrosIntegracao = _repositorio.Consultar<ENTITY.Integracoes>(c => c.Handle > 0).ToList().FirstOrDefault();
             if (paramentrosIntegracao == null)
                 throw new Exception("Não foi encontrado parâmentros de integração.");
 
             int handleFilial = paramentrosIntegracao.HandleFiliais.Handle;
             var filial = _repositorio.Consultar<ENTITY.SigFiliais>(c => c.Handle == Convert.ToInt32(handleFilial)).FirstOrDefault();
-            var foodsConfigFilial = _repositorio.Consultar<ENTITY.FoodsConfigFilial>(c => c.Handle > 0 && c.HandleFiliais.Handle == filial.Handle).First();
+            var foodsConfigFilial = _repositorio.Consultar<ENTITY.FoodsConfigFilial>(c => c.Handle > 0 && c.HandleFiliais.Handle == filial.Handle).FirstOrDefault();
 
             if (foodsConfigFilial == null)
                 throw new Exception("Não foi encontrado registro de configuração Foods para filial");
