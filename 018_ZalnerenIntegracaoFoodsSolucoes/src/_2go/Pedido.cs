@@ -46,10 +46,11 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
                         {
                             var endereco = pedido.EnderecoEntrega.Split(',');
 
-                            // A five-part comma address is taken as complete; anything else is
+                            // A five-part comma address, or a four-part one whose second part is
+                            // "number - district", is taken as complete; anything else is
                             // rebuilt from the postal-code lookup, which always hands back five
                             // parts.
-                            if (endereco.Length != 5)
+                            if (endereco.Length != 5 && !(endereco.Length == 4 && endereco[1].Split('-').Length == 2))
                                 endereco = AnalizarEndereco(pedido.EnderecoEntrega);
 
                             MapEndereco(endereco, pedido);
