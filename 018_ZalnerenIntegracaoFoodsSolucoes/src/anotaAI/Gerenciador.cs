@@ -56,6 +56,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
                     return retornoLista;
                 }                
 
+                // A poll without new events (no document list or an empty one) returns the empty
+                // list.
+                if (((Pooling)pooling.Objeto).Info.Docs == null || ((Pooling)pooling.Objeto).Info.Docs.Count == 0)
+                    return retornoLista;
+
                 // Every order is fetched before any is stored, so one failed fetch returns without
                 // saving any order from this poll.
                 foreach (Doc polling in ((Pooling)pooling.Objeto).Info.Docs)
@@ -70,11 +75,6 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
 
                     polling.Pedido = ((Pedido)pedidoResultado.Objeto).Info;
                 }
-
-                // An empty poll returns only results gathered so far, which is an empty list on
-                // this path.
-                if (((Pooling)pooling.Objeto).Info.Docs == null || ((Pooling)pooling.Objeto).Info.Docs.Count == 0)
-                    return retornoLista;
 
                 List<PedidoInfo> listaAuxiliar = new List<PedidoInfo>();
 
