@@ -107,7 +107,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             int handleFilial = this.integracao.HandleFiliais.Handle;
 
             SigFiliais filial = _repositorio.Consultar<SigFiliais>(c => c.Handle == Convert.ToInt32(handleFilial)).FirstOrDefault();
-            FoodsConfigFilial foodsConfigFilial = Global.ListaFoodsConfigFilial.Where(w => w.HandleFiliais.Handle == filial.Handle).First();
+            FoodsConfigFilial foodsConfigFilial = Global.ListaFoodsConfigFilial.Where(w => w.HandleFiliais.Handle == filial.Handle).FirstOrDefault();
 
             if (foodsConfigFilial == null)
                 throw new Exception("Não foi encontrado registro de configuração Foods para filial");
@@ -295,7 +295,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             Transportadoras transportadora = pedidoWeb.Delivery ? foodsConfigFilial.HandleTransportadora : null;
 
             // The change amount is taken from the first payment only.
-            decimal valorTroco = (pedidoWeb.Payments[0].ChangeFor != null ? pedidoWeb.Payments[0].ChangeFor.Value : 0);
+            decimal valorTroco = (pedidoWeb.Payments != null && pedidoWeb.Payments.Any() && pedidoWeb.Payments[0].ChangeFor != null ? pedidoWeb.Payments[0].ChangeFor.Value : 0);
 
             tempPedidoIFood.WebPedido = _webPedidoMap.ToWebPedido(pedidoWeb, webPessoa, webPessoaComplemento, filial, tipoPedido, valorTroco);
             // The origin is stored in upper case as ANOTAAI|<integration handle>.
@@ -397,10 +397,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
                     complementosPedido = pedidoItem.SubItems.Where(w => w.ExternalId != "" && w.ExternalId != null).ToList();
                     complementosRepetidos = pedidoItem.SubItems.Where(w => w.ExternalId != "" && w.ExternalId != null && w.Price != 0).ToList();
 
-                    // When any flavour arrives with price 0, every flavour is given the price and
+                    // When any flavour arrives with price 0 and at least one has a non-zero price,
+                    // every flavour is given the price and
                     // total of the first flavour that has a non-zero price. This keeps the
                     // per-flavour Valor uniform before it is split by fraction.
-                    if (complementosPedido.Any(a => a.Price == 0))
+                    if (complementosPedido.Any(a => a.Price == 0) && complementosRepetidos.Any())
                     {
                         foreach (var complementoPedido in complementosPedido)
                         {
@@ -565,13 +566,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
 
                             if (count == 1) // Coloca os complementos do item no primeiro item do combo
                             {
+                                // The first component's Total includes its ValorAcrescimo.
+                                webPedidoComboItem.Total += webPedidoComboItem.ValorAcrescimo;
+
                                 if (pedidoItem.SubItems != null)
                                 {
-                                    // The first component's Total includes its ValorAcrescimo only
-                                    // when the line has sub-items. Otherwise Total stays equal to
-                                    // Subtotal.
-                                    webPedidoComboItem.Total += webPedidoComboItem.ValorAcrescimo;
-
                                     IList<WebPedidoItemExcecao> webPedidoItemExcecaos = pedidoItem.SubItems.Select(item => _webPedidoItemExcecaoMap.ToWebPedidoItemExcecao(item, webPedidoComboItem, filial, webPedidoComboItem.IteHandle, integracao)).ToList();
                                     foreach (var webPedidoItemExcecao in webPedidoItemExcecaos)
                                     {
