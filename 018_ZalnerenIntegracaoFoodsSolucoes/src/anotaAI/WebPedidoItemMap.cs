@@ -21,8 +21,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             int handleItem = 0;
             int.TryParse(pedidoItemWeb.ExternalId, out handleItem);
 
-            Itens item = new Itens();
-            // Without a positive handle the item stays a new empty entity rather than null.
+            Itens item = null;
+            // Without a positive handle the item stays null.
             if (handleItem > 0)
                 item = repositorio.Consultar<Itens>(c => c.Handle == handleItem).FirstOrDefault();
 
@@ -61,7 +61,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             int handleItem = 0;
             int.TryParse(pedidoItemWeb.ExternalId, out handleItem);
 
-            Itens item = new Itens();
+            Itens item = null;
             if (handleItem > 0)
                 item = repositorio.Consultar<Itens>(c => c.Handle == handleItem).FirstOrDefault();
 
@@ -97,7 +97,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             int handleItem = 0;
             int.TryParse(pedidoItemWeb.ExternalId, out handleItem);
 
-            Itens item = new Itens();
+            Itens item = null;
             if (handleItem > 0)
                 item = repositorio.Consultar<Itens>(c => c.Handle == handleItem).FirstOrDefault();
 
