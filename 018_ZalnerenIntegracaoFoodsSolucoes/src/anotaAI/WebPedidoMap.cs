@@ -15,7 +15,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
     {
         /// <summary>
         /// Builds the web order header from the platform order; the change amount comes from the
-        /// first payment, not from the valorTroco argument.
+        /// payments, not from the valorTroco argument.
         /// </summary>
         public WebPedido ToWebPedido(PedidoInfo pedidoWeb, WebPessoa webPessoa, WebPessoaComplemento webPessoaComplemento, SigFiliais filial, Tipopedido tipoPedido, decimal valorTroco)
         {
@@ -30,7 +30,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
                 ValorDesconto = pedidoWeb.Discounts.Sum(s => s.Amount),
                 ValorFrete = Convert.ToDecimal(pedidoWeb.DeliveryFee),
                 ValorTotal = Convert.ToDecimal(pedidoWeb.Total),
-                ValorTroco = (pedidoWeb.Payments[0].ChangeFor ?? 0),
+                ValorTroco = pedidoWeb.Payments?.Sum(p => p.ChangeFor ?? 0) ?? 0,
                 OrigemIntegracao = "anotaAI".ToUpper(),
                 FilCnpj = filial.CgcCpf,
                 FilHandle = filial.Handle,
