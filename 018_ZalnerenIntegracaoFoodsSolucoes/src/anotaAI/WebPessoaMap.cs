@@ -52,7 +52,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             }
             else
             {
-                webPessoa.Numero = Convert.ToInt32(pedidoWeb.DeliveryAddress.StreetNumber);
+                webPessoa.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
                 webPessoa.Complemento = pedidoWeb.DeliveryAddress.Complement.Copiar(50);
             }
 
@@ -85,7 +85,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             }
             else
             {
-                webPessoa.Numero = Convert.ToInt32(pedidoWeb.DeliveryAddress.StreetNumber);
+                webPessoa.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
                 webPessoa.Complemento = pedidoWeb.DeliveryAddress.Complement.Copiar(50);
             }
 
