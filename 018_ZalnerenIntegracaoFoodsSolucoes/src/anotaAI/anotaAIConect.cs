@@ -214,8 +214,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
         }
 
         /// <summary>
-        /// Same flow as PedidoFinalizado, against /order/accept/{idPedido}. NotFound and 429 both
-        /// come back as Sucesso = true, so an accept that did not happen can look successful.
+        /// Same flow as PedidoFinalizado, against /order/accept/{idPedido}. NotFound comes back
+        /// as Sucesso = true, so an accept that did not happen can look successful.
         /// </summary>
         public static RetornoIntegracao AceitaPedido(string url, string token, string rede, string idPedido, string integracao)
         {
@@ -271,7 +271,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
                         if (resp.StatusCode.ToString() == "429")
                         {
                             adLog.Gravar(urlCompleta, "Sucesso", "Too Many Requests", integracao);
-                            return new RetornoIntegracao { Sucesso = true, Mensagem = "", Objeto = null };
+                            return new RetornoIntegracao { Sucesso = false, Erro = "Too Many Requests", Objeto = null };
                         }
                         adLog.Gravar(urlCompleta, "Sucesso", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do Accon Delivery.", Objeto = null };
@@ -361,12 +361,12 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
                         adLog.Gravar(urlCompleta, "Sucesso", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", Objeto = null };
                     default:
-                        // 429 is reported as success with no payload, as in the other order
-                        // actions.
+                        // 429 is reported as a failure with no payload, so the caller can
+                        // retry the cancellation.
                         if (resp.StatusCode.ToString() == "429")
                         {
                             adLog.Gravar(urlCompleta, "Sucesso", "Too Many Requests", integracao);
-                            return new RetornoIntegracao { Sucesso = true, Mensagem = "", Objeto = null };
+                            return new RetornoIntegracao { Sucesso = false, Erro = "Too Many Requests", Objeto = null };
                         }
                         adLog.Gravar(urlCompleta, "Sucesso", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do Accon Delivery.", Objeto = null };
