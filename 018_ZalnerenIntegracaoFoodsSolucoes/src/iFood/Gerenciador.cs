@@ -92,8 +92,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     continue;
                 }
 
-                // If fetching the order fails for a reason other than authorization, the order is
-                // dropped silently and its event is still acknowledged.
+                // If fetching the order fails, the failure is returned with its polling event so
+                // that event is not acknowledged.
+                int nunTentativaPedido = 0;
                 do
                 {
                     List<KeyValuePair<string, string>> head = new List<KeyValuePair<string, string>>
@@ -102,10 +103,16 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     };
 
                     dadosInegracao = iFoodConect.Order(integracao.Url, head, polling, integracao.Handle.ToString());
-                    if (dadosInegracao.Unauthorized)
+                    if (dadosInegracao.Unauthorized && ++nunTentativaPedido <= 15)
                         tokenAcesso = GetToken();
                     else if (dadosInegracao.Sucesso)
                         listaPedido.Add((OrderDto)dadosInegracao.Objeto);
+                    else
+                    {
+                        dadosInegracao.Objeto = polling;
+                        retorno.Add(dadosInegracao);
+                        break;
+                    }
 
                 } while (dadosInegracao.Unauthorized);
             }
@@ -114,15 +121,16 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             // below depends on.
             retorno.AddRange(this.ProcessarListaPedidos(listaPedido));
 
-            // Events whose save failed are held back from acknowledgment so the marketplace
-            // delivers them again on the next poll; everything else, including skipped codes and
-            // duplicates, is acknowledged.
+            // Events whose fetch, save or notice failed are held back from acknowledgment so the
+            // marketplace delivers them again on the next poll; everything else, including skipped
+            // codes and duplicates, is acknowledged.
             List<PollingDto> listaSemValor = listaPolling
                      .Where(w => !retorno
                         .Any(a => !a.Sucesso && ((PollingDto)a.Objeto).Id == w.Id)).ToList();
 
             if (listaSemValor.Any())
             {
+                nunTentativa = 0;
                 do
                 {
                     List<KeyValuePair<string, string>> head = new List<KeyValuePair<string, string>>
@@ -131,10 +139,13 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                             };
 
                     dadosInegracao = iFoodConect.Acknowledgment(integracao.Url, head, listaSemValor, integracao.Handle.ToString());
-                    if (dadosInegracao.Unauthorized)
+                    if (dadosInegracao.Unauthorized && ++nunTentativa <= 15)
                         tokenAcesso = GetToken();
                     else if (!dadosInegracao.Sucesso)
-                        listaPedido.Add((OrderDto)dadosInegracao.Objeto);
+                    {
+                        retorno.Add(dadosInegracao);
+                        break;
+                    }
 
                 } while (dadosInegracao.Unauthorized);
             }
@@ -194,6 +205,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
         public override List<RetornoIntegracao> AtualizarStatusPedido(string handleWebPedido)
         {
             List<RetornoIntegracao> retorno = new List<RetornoIntegracao>();
+            int nunTentativa = 0;
             this._repositorio = new EntityManagerBLL();
 
             if (integracao == null)
@@ -213,10 +225,13 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 // Failures are added to the returned list, so an empty list means the confirmation
                 // was accepted.
                 dadosInegracao = iFoodConect.Confirmation(integracao.Url, head, order.IfoodId, integracao.Handle.ToString());
-                if (dadosInegracao.Unauthorized)
+                if (dadosInegracao.Unauthorized && ++nunTentativa <= 15)
                     tokenAcesso = GetToken();
                 else if (!dadosInegracao.Sucesso)
+                {
                     retorno.Add(dadosInegracao);
+                    break;
+                }
 
             } while (dadosInegracao.Unauthorized);
 
@@ -226,6 +241,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
         public override RetornoIntegracao InformarQuePedidoSaiuParaEntrega(long handlePedido)
         {
             RetornoIntegracao retorno = new RetornoIntegracao();
+            int nunTentativa = 0;
             this._repositorio = new EntityManagerBLL();
 
             if (integracao == null)
@@ -246,7 +262,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 dadosInegracao = iFoodConect.Dispatch(integracao.Url, head, order.IfoodId, integracao.Handle.ToString());
                 // Returns the marketplace's failure as is; success is reported only after the loop
                 // ends without an error.
-                if (dadosInegracao.Unauthorized)
+                if (dadosInegracao.Unauthorized && ++nunTentativa <= 15)
                     tokenAcesso = GetToken();
                 else if (!dadosInegracao.Sucesso)
                     return dadosInegracao;
@@ -260,6 +276,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
         public override RetornoIntegracao InformarQuePedidoFoiEntregue(long handlePedido)
         {
             RetornoIntegracao retorno = new RetornoIntegracao();
+            int nunTentativa = 0;
             this._repositorio = new EntityManagerBLL();
 
             if (integracao == null)
@@ -276,7 +293,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     };
 
                 dadosInegracao = iFoodConect.Delivery(integracao.Url, head, order.IfoodId, integracao.Handle.ToString());
-                if (dadosInegracao.Unauthorized)
+                if (dadosInegracao.Unauthorized && ++nunTentativa <= 15)
                     tokenAcesso = GetToken();
                 else if (!dadosInegracao.Sucesso)
                     return dadosInegracao;
@@ -290,6 +307,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
         public override RetornoIntegracao InformarQuePedidoEstaProntoParaRetirada(long handlePedido)
         {
             RetornoIntegracao retorno = new RetornoIntegracao();
+            int nunTentativa = 0;
             this._repositorio = new EntityManagerBLL();
 
             if (integracao == null)
@@ -307,7 +325,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 // Ready for pickup uses Deliver, while delivered uses Delivery.
                 dadosInegracao = iFoodConect.Deliver(integracao.Url, head, order.IfoodId, integracao.Handle.ToString());
-                if (dadosInegracao.Unauthorized)
+                if (dadosInegracao.Unauthorized && ++nunTentativa <= 15)
                     tokenAcesso = GetToken();
                 else if (!dadosInegracao.Sucesso)
                     return dadosInegracao;
@@ -322,6 +340,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
         public override RetornoIntegracao InformarAleracaoPreco(string externalCode, decimal price = 0)
         {
             RetornoIntegracao retorno = new RetornoIntegracao();
+            int nunTentativa = 0;
             this._repositorio = new EntityManagerBLL();
 
             if (integracao == null)
@@ -352,7 +371,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     StartDate = string.Format("{0:yyyy-MM-ddTHH:mm:ss.fff}{1}", DateTime.Now.AddMinutes(3), fusoHorario)
                 };
                 dadosInegracao = iFoodConect.Price(integracao.Url, head, dadosAlteracao, integracao.Handle.ToString());
-                if (dadosInegracao.Unauthorized)
+                if (dadosInegracao.Unauthorized && ++nunTentativa <= 15)
                     tokenAcesso = GetToken();
                 else if (!dadosInegracao.Sucesso)
                     return dadosInegracao;
@@ -403,6 +422,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     continue;
 
                 RetornoIntegracao dadosInegracao;
+                int nunTentativa = 0;
                 do
                 {
                     List<KeyValuePair<string, string>> head = new List<KeyValuePair<string, string>>
@@ -411,10 +431,15 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     };
 
                     dadosInegracao = iFoodConect.Integration(integracao.Url, head, ped.Polling, integracao.Handle.ToString());
-                    if (dadosInegracao.Unauthorized)
+                    if (dadosInegracao.Unauthorized && ++nunTentativa <= 15)
                         tokenAcesso = GetToken();
                     else if (!dadosInegracao.Sucesso)
-                        listaPedidos.Add((OrderDto)dadosInegracao.Objeto);
+                    {
+                        // Reported with its polling event, so that event is not acknowledged.
+                        dadosInegracao.Objeto = ped.Polling;
+                        retorno.Add(dadosInegracao);
+                        break;
+                    }
 
                 } while (dadosInegracao.Unauthorized);
             }
