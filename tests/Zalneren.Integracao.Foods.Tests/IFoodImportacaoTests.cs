@@ -14,6 +14,7 @@ using Zalneren.Util;
 namespace Zalneren.Integracao.Foods.Tests
 {
     using Gerenciador = Zalneren.Integracao.Foods.Solucoes.iFood.Gerenciador;
+    using GerenciadorGestoriFood = Zalneren.Integracao.Foods.Solucoes.iFood.GerenciadorGestoriFood;
 
     /// <summary>
     /// iFood's import (018's iFood client) polling a listener on this machine: what is saved of
@@ -25,6 +26,7 @@ namespace Zalneren.Integracao.Foods.Tests
         private readonly List<string> confirmados = new List<string>();
         private readonly Itens pizza = new Itens { Descricao = "PIZZA" }, suco = new Itens { Descricao = "SUCO" };
         private readonly Integracoes integracao;
+        private string eventos = @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-2001""},{""id"":""ev-2"",""code"":""PLACED"",""correlationId"":""ped-2002""}]";
 
         public IFoodImportacaoTests()
         {
@@ -55,6 +57,7 @@ namespace Zalneren.Integracao.Foods.Tests
             repo.SaveAutoTransaction(condicao);
             var grupo = new Grupos2 { Nome = "LANCHES" };
             repo.SaveAutoTransaction(grupo);
+            repo.SaveAutoTransaction(new Grupos2Excecoes { Excecao = "Bacon", Gr2Handle = grupo });
             pizza.Gr2Handle = suco.Gr2Handle = grupo;
             repo.SaveAutoTransaction(pizza);
             repo.SaveAutoTransaction(suco);
@@ -79,7 +82,7 @@ namespace Zalneren.Integracao.Foods.Tests
                 if (caminho == "/v1.0/events/acknowledgment")
                     lock (confirmados) confirmados.Add(new StreamReader(contexto.Request.InputStream).ReadToEnd());
                 else if (caminho == "/v3.0/events:polling")
-                    corpo = @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-2001""},{""id"":""ev-2"",""code"":""PLACED"",""correlationId"":""ped-2002""}]";
+                    corpo = eventos;
                 else if (caminho == "/v3.0/orders/ped-2001")
                     contexto.Response.StatusCode = 500;
                 else if (caminho == "/v3.0/orders/ped-2002")
@@ -122,6 +125,25 @@ namespace Zalneren.Integracao.Foods.Tests
                 itens.Select(i => (i.Sequencia, i.ValorAcrescimo, string.IsNullOrEmpty(i.Observacao) ? null : i.Observacao)));
             var bacon = repo.Consultar<WebPedidoItemExcecao>(e => e.WebPedidoItem.Handle == itens[1].Handle).Single();
             Assert.Equal(("Bacon", 2m, 3m), (bacon.NomeAdicional, bacon.Quantidade, bacon.Total));
+        }
+
+        [Fact]
+        public void GestorDoIFoodCobraOAdicionalUmaVezERecebeOCancelamentoDoPedidoJaImportado()
+        {
+            eventos = @"[{""id"":""ev-3"",""code"":""CONFIRMED"",""correlationId"":""ped-2002""}]";
+            var retorno = new GerenciadorGestoriFood(integracao).ImportarPedidos();
+            Assert.True(retorno.All(r => r.Sucesso), string.Join(" | ", retorno.Select(r => r.Mensagem + r.Erro)));
+
+            var repo = new EntityManagerBLL();
+            repo.Clear();
+            var pedido = repo.Consultar<WebPedido>(c => c.IfoodId == "ped-2002").Single();
+            Assert.Equal(new[] { 0m, 3m, 0m }, repo.Consultar<WebPedidoItem>(i => i.WebPedido.Handle == pedido.Handle).OrderBy(i => i.Sequencia).Select(i => i.ValorAcrescimo).ToList());
+
+            // The platform cancels the order already imported: its cancellation comes in too.
+            eventos = @"[{""id"":""ev-4"",""code"":""CANCELLED"",""correlationId"":""ped-2002""}]";
+            new GerenciadorGestoriFood(integracao).ImportarPedidos();
+            repo.Clear();
+            Assert.Contains("Cancelado", repo.Consultar<WebPedido>(c => c.IfoodId == "ped-2002").Select(p => p.Status).ToList());
         }
     }
 }

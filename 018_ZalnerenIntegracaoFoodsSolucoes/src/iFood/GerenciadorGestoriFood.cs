@@ -83,15 +83,16 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 return listaRetorno;
 
             List<OrderDto> listaPedidos = new List<OrderDto>();
+            List<PollingDto> pollingFalhos = new List<PollingDto>();
 
             // Only CONFIRMED and CANCELLED events lead to fetching an order. All other codes are
             // still acknowledged below.
             foreach (var polling in listaPedidiosRetorno.Where(w => w.Code.Equals("CONFIRMED") || w.Code.Equals("CANCELLED")))
             {
-                if (polling.Code == "CONFIRMED" || polling.Code == "CANCELLED")
+                if (polling.Code == "CONFIRMED")
                 {
 
-                    // An event whose CorrelationId already matches a stored WebPedido.IfoodId is
+                    // A CONFIRMED event whose CorrelationId already matches a stored WebPedido.IfoodId is
                     // logged and skipped, so the same order is never imported twice.
                     bool handlePedido =
                         (from s in _repositorio.Consultar<WebPedido>(c => c.IfoodId.Equals(polling.CorrelationId))
@@ -129,6 +130,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         // the loop moves to the next event.
                         if (retornoPedido.Sucesso)
                             listaPedidos.Add((OrderDto)retornoPedido.Objeto);
+                        else
+                            pollingFalhos.Add(polling);
                     }
 
                     contTentativas++;
@@ -147,15 +150,21 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
             // Orders are saved before any acknowledgment is sent, so a crash here leaves the
             // events unacknowledged and they can be polled again.
-            listaRetorno.AddRange(ProcessarListaPedidos(listaPedidos));
+            var retornoProcessamento = ProcessarListaPedidos(listaPedidos);
+            listaRetorno.AddRange(retornoProcessamento);
 
-            // Every polled event is acknowledged, including duplicates and codes that were not
-            // fetched, so none of them come back in the next poll. This loop has no attempt cap.
-            var pollingProcessadoTemp = listaPedidiosRetorno.ToList();
+            pollingFalhos.AddRange(listaPedidos.Where(p => !retornoProcessamento.Any(r => r.Sucesso && r.Objeto == p.Polling)).Select(p => p.Polling));
+
+            // Every polled event is acknowledged except those whose fetch or save failed,
+            // including duplicates and codes that were not fetched, so none of them come back in
+            // the next poll. This loop stops after 16 attempts.
+            var pollingProcessadoTemp = listaPedidiosRetorno.Where(p => !pollingFalhos.Contains(p)).ToList();
 
             if ((pollingProcessadoTemp.Any()))
             {
                 RetornoIntegracao modelRetorno;
+
+                contTentativas = 0;
 
                 do
                 {
@@ -171,7 +180,19 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     else
                     {
                         if (!modelRetorno.Sucesso)
-                            listaPedidos.Add((OrderDto)modelRetorno.Objeto);
+                            listaRetorno.Add(modelRetorno);
+                    }
+
+                    contTentativas++;
+
+                    if (modelRetorno.Unauthorized && contTentativas > 15)
+                    {
+                        listaRetorno.Add(new RetornoIntegracao()
+                        {
+                            Sucesso = false,
+                            Erro = "Não foi possível se conectar com o iFood."
+                        });
+                        return listaRetorno;
                     }
                 } while (modelRetorno.Unauthorized);
             }
@@ -492,8 +513,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         continue;
 
                     RetornoIntegracao modelRetorno;
+                    int contTentativas = 0;
 
-                    // Repeats only on Unauthorized, with no attempt cap.
+                    // Repeats on Unauthorized, refreshing the token up to 15 times.
                     do
                     {
                         var headers = new List<KeyValuePair<string, string>>
@@ -503,12 +525,15 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                         modelRetorno = iFoodConect.Integration(integracao.Url, headers, item.Polling, integracao.Handle.ToString());
 
-                        if (modelRetorno.Unauthorized)
+                        if (modelRetorno.Unauthorized && ++contTentativas <= 15)
                             tokenAcesso = GetToken();
                         else
                         {
                             if (!modelRetorno.Sucesso)
-                                listaPedidos.Add((OrderDto)modelRetorno.Objeto);
+                            {
+                                listaRetorno.Add(modelRetorno);
+                                break;
+                            }
                         }
                     } while (modelRetorno.Unauthorized);
                 }           
