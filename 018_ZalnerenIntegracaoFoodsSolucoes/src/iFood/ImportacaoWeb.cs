@@ -71,9 +71,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     transaction.Commit();
                     retorno.Sucesso = true;
                     retorno.Objeto = new { HandlePedido = handlePedido };
-                    // The message reads Customer.Name, so the order must carry a customer name to
-                    // reach this point.
-                    retorno.Mensagem = $"{pedidoWeb.Id} - {handlePedido} - {pedidoWeb.TotalPrice} - {pedidoWeb.Customer.Name.ToUpper()}";
+                    // The message reads Customer.Name, which may be missing; it is then left blank.
+                    retorno.Mensagem = $"{pedidoWeb.Id} - {handlePedido} - {pedidoWeb.TotalPrice} - {pedidoWeb.Customer.Name?.ToUpper()}";
                 }
                 catch (Exception ex)
                 {
@@ -362,6 +361,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         webPedidoSubItens2 = pedidoItem.SubItems.Where(w => w.ExternalCode == null).ToList();
                     }
 
+                    int primeiroSequencialContainer = totalInseridoPedido + 1;
                     //inseri os itens pai
                     foreach (var webPedidoSubItem in webPedidoSubItens1
                         .Select(item => _webPedidoItemMap.ToWebPedidoItem(pedidoItem, item, webPedido, filial, this.integracao)))
@@ -373,19 +373,18 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         // 12.00.
                         webPedidoSubItem.ValorAcrescimo = pedidoItem.Quantity * webPedidoSubItens2.Sum(s => s.Quantity * s.TotalPrice);
                         webPedidoSubItem.Total = webPedidoSubItem.Subtotal + webPedidoSubItem.ValorAcrescimo;
-                        // Observations, and further down the extra rows, attach only when this is
-                        // the first item saved in the whole order. A container that is not the
-                        // first marketplace item gets neither.
-                        if (totalInseridoPedido == 1)
+                        // Observations, and further down the extra rows, attach only to the
+                        // first item saved for this container.
+                        if (totalInseridoPedido == primeiroSequencialContainer)
                             webPedidoSubItem.Observacao = pedidoItem.Observations;
                         _repositorio.Save(webPedidoSubItem);
 
-                        if (totalInseridoPedido == 1)
+                        if (totalInseridoPedido == primeiroSequencialContainer)
                         {
                             //se for o primeiro item incluir os itens de acréscimo aqui
                             foreach (var webPedidoItemExcecao in webPedidoSubItens2
                             .Select(item => _webPedidoItemExcecaoMap.ToWebPedidoItemExcecao(item,
-                                webPedidoSubItem, filial, new Itens(), this.integracao)))
+                                webPedidoSubItem, filial, webPedidoSubItem.IteHandle, this.integracao)))
                             {
                                 _repositorio.Save(webPedidoItemExcecao);
                             }
