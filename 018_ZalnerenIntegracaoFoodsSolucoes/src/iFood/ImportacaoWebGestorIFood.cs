@@ -93,7 +93,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var handleFilial = integracao.HandleFiliais.Handle;
 
             var filial = _repositorio.Consultar<SigFiliais>(c => c.Handle == Convert.ToInt32(handleFilial)).FirstOrDefault();
-            var configPedidoWebFilial = _repositorio.Consultar<FoodsConfigFilial>(c => c.Handle > 0 && c.HandleFiliais.Handle == filial.Handle).First();
+            var configPedidoWebFilial = _repositorio.Consultar<FoodsConfigFilial>(c => c.Handle > 0 && c.HandleFiliais.Handle == filial.Handle).FirstOrDefault();
 
             if (configPedidoWebFilial == null)
                 throw new Exception("Não foi encontrado registro de configuração Foods para filial");
@@ -343,6 +343,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         return new RetornoIntegracao() { Sucesso = false, Mensagem = $"O pedido {tempPedido.WebPedido.HandleWeb} está sem itens. Verifique o mapeamento dos itens no gestor do Ifood", Erro = $"O pedido {tempPedido.WebPedido.HandleWeb} está sem itens. Verifique o mapeamento dos itens no gestor do Ifood", Objeto = tempPedido.WebPedido.HandleWeb };
 
                     var webPedidoSubItems = subItemsComposicao.Select(item => _webPedidoItemMap.ToWebPedidoItem(pedidoItem, item, tempPedido.WebPedido, filial, this.integracao));
+                    var sequenciaInicial = handlePedidoIten + 1;
 
                     foreach (var webPedidoSubItem in webPedidoSubItems)
                     {
@@ -351,20 +352,19 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         handlePedidoIten++;
                         webPedidoSubItem.Sequencia = handlePedidoIten;
                         // Surcharge is the sum of the uncoded sub-item totals, scaled by the item
-                        // quantity. Example: Quantity 2 with one extra of Quantity 1 and
-                        // TotalPrice 3 gives 2 * (1 * 3) = 6.
-                        webPedidoSubItem.ValorAcrescimo = (pedidoItem.Quantity * subItemMapeado.Sum(s => s.Quantity * s.TotalPrice));
+                        // quantity, charged only on the item's first line. Example: Quantity 2 with
+                        // one extra of Quantity 1 and TotalPrice 3 gives 2 * (1 * 3) = 6.
+                        webPedidoSubItem.ValorAcrescimo = handlePedidoIten == sequenciaInicial ? (pedidoItem.Quantity * subItemMapeado.Sum(s => s.Quantity * s.TotalPrice)) : 0;
                         webPedidoSubItem.Total = webPedidoSubItem.Subtotal + webPedidoSubItem.ValorAcrescimo;
 
-                        // handlePedidoIten counts across the whole order, so the observation and
-                        // exceptions go only to the very first line of the order, not to the first
-                        // line of each item.
-                        if (handlePedidoIten == 1)
+                        // The observation and exceptions go only to the first line of each
+                        // item.
+                        if (handlePedidoIten == sequenciaInicial)
                             webPedidoSubItem.Observacao = pedidoItem.Observations;
 
                         tempPedidoItem.WebPedidoItem = webPedidoSubItem;
 
-                        if (handlePedidoIten == 1)
+                        if (handlePedidoIten == sequenciaInicial)
                         {
                             foreach (var less in subItemMapeado.Select(s => _webPedidoItemExcecaoMap.ToWebPedidoItemExcecao(s, webPedidoSubItem, filial, webPedidoSubItem.IteHandle, integracao)))
                             {
@@ -392,10 +392,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         var subItemMapeado = pedidoItem.SubItems.Where(w => w.ExternalCode == null).ToList();
 
                         var subItemsComposicaoRepeat = new List<SubItemDto>();
+                        var quantidadesOriginais = subItemsComposicao.Select(s => s.Quantity).ToList();
                         // Expands each component into one entry per unit so a quantity of 2 yields
                         // two composition lines. The same SubItemDto instance is added repeatedly
-                        // and its Quantity is overwritten with 1 on the incoming order.
-                        // GravarOrderDto later stores that value.
+                        // and its Quantity is set to 1 while the lines are built, then restored
+                        // before GravarOrderDto stores it.
                         foreach (var item in subItemsComposicao)
                         {
                             // The quantity is read before the loop because the loop sets
@@ -509,6 +510,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                             qtdComposicaoPedido += 1;
                         }
+
+                        for (int i = 0; i < subItemsComposicao.Count; i++)
+                            subItemsComposicao[i].Quantity = quantidadesOriginais[i];
                     }
                     else
                     {
