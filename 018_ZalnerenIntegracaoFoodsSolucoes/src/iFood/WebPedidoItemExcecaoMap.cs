@@ -53,7 +53,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             // IteQuantidade of 0 or less counts as 1.
             webPedidoItemExecao.Quantidade = (pedidoItemExcecaoWeb.Quantity * (excecao.IteQuantidade > 0 ? excecao.IteQuantidade : 1));
             webPedidoItemExecao.Valor = pedidoItemExcecaoWeb.Price;
-            webPedidoItemExecao.Total = pedidoItemExcecaoWeb.Quantity * (pedidoItemExcecaoWeb.TotalPrice * (excecao.IteQuantidade > 0 ? excecao.IteQuantidade : 1));
+            webPedidoItemExecao.Total = pedidoItemExcecaoWeb.TotalPrice * (excecao.IteQuantidade > 0 ? excecao.IteQuantidade : 1);
 
             // Only an exception found in the database, with a positive handle, is linked.
             if (excecao.Handle > 0)
