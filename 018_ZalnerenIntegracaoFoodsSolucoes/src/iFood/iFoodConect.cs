@@ -57,8 +57,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 }
 
                 // The status endpoints take no payload, so an empty JSON-typed body is posted.
-                // .Result blocks the calling thread until the response arrives.
-                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent("", Encoding.UTF8, "application/json")).Result;
+                // GetAwaiter().GetResult() blocks the calling thread until the response arrives.
+                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent("", Encoding.UTF8, "application/json")).GetAwaiter().GetResult();
 
                 // Each status maps to one fixed Portuguese message. The same text goes to the log
                 // and to Erro, so callers can match on it.
@@ -163,7 +163,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 // The serialized array travels as UTF-8 JSON. Renaming the anonymous property
                 // would change the field name the server receives.
-                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent(JsonConvert.SerializeObject(listaId), Encoding.UTF8, "application/json")).Result;
+                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent(JsonConvert.SerializeObject(listaId), Encoding.UTF8, "application/json")).GetAwaiter().GetResult();
 
                 switch (serviceResponse.StatusCode)
                 {
@@ -239,7 +239,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     httpClient.DefaultRequestHeaders.Add(keyValue.Key, keyValue.Value);
                 }
 
-                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent("", Encoding.UTF8, "application/json")).Result;
+                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent("", Encoding.UTF8, "application/json")).GetAwaiter().GetResult();
 
                 switch (serviceResponse.StatusCode)
                 {
@@ -314,7 +314,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     httpClient.DefaultRequestHeaders.Add(keyValue.Key, keyValue.Value);
                 }
 
-                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent("", Encoding.UTF8, "application/json")).Result;
+                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent("", Encoding.UTF8, "application/json")).GetAwaiter().GetResult();
 
                 switch (serviceResponse.StatusCode)
                 {
@@ -387,7 +387,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     httpClient.DefaultRequestHeaders.Add(keyValue.Key, keyValue.Value);
                 }
 
-                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent("", Encoding.UTF8, "application/json")).Result;
+                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent("", Encoding.UTF8, "application/json")).GetAwaiter().GetResult();
 
                 switch (serviceResponse.StatusCode)
                 {
@@ -487,7 +487,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 // A default CancellationToken never cancels, so only the client timeout can end
                 // this request early.
-                var serviceResponse = PatchAsync(httpClient, serviceUrl, new StringContent(JsonConvert.SerializeObject(priceDto), Encoding.UTF8, "application/json"), new CancellationToken()).Result;
+                var serviceResponse = PatchAsync(httpClient, serviceUrl, new StringContent(JsonConvert.SerializeObject(priceDto), Encoding.UTF8, "application/json"), new CancellationToken()).GetAwaiter().GetResult();
 
                 switch (serviceResponse.StatusCode)
                 {
@@ -565,7 +565,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     httpClient.DefaultRequestHeaders.Add(keyValue.Key, keyValue.Value);
                 }
 
-                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent("", Encoding.UTF8, "application/json")).Result;
+                var serviceResponse = httpClient.PostAsync(serviceUrl, new StringContent("", Encoding.UTF8, "application/json")).GetAwaiter().GetResult();
 
                 switch (serviceResponse.StatusCode)
                 {
@@ -649,7 +649,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 }
 
 
-                var serviceResponse = httpClient.GetAsync(serviceUrl).Result;
+                var serviceResponse = httpClient.GetAsync(serviceUrl).GetAwaiter().GetResult();
 
                 switch (serviceResponse.StatusCode)
                 {
@@ -746,7 +746,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 }
 
 
-                var serviceResponse = httpClient.GetAsync(serviceUrl).Result;
+                var serviceResponse = httpClient.GetAsync(serviceUrl).GetAwaiter().GetResult();
 
                 switch (serviceResponse.StatusCode)
                 {
@@ -828,7 +828,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 request.Content = new FormUrlEncodedContent(postData);
 
-                var response = httpClient.SendAsync(request).Result;
+                var response = httpClient.SendAsync(request).GetAwaiter().GetResult();
 
                 string token = string.Empty;
 
@@ -892,7 +892,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             {
                 // This entry also sees the exceptions thrown deliberately for non-OK statuses
                 // above, so a failed token request leaves two log entries.
-                iFoodLog.Gravar($"{url}/{"/oauth/token"}", "", MessageException.Tratar(ex), integracao);
+                iFoodLog.Gravar($"{url}{"/oauth/token"}", "", MessageException.Tratar(ex), integracao);
                 return new RetornoIntegracao() { Sucesso = false, Erro = MessageException.Tratar(ex) };
             }
             finally
