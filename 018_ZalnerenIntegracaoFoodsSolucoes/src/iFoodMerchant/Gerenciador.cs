@@ -95,9 +95,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                     }
                 }
                 RetornoIntegracao order;
-                // This retry has no attempt limit. It repeats for as long as Order keeps answering
-                // Unauthorized. A failed fetch that is not an authorization error is dropped
-                // silently, so that event gets no result and is still acknowledged.
+                // This retry repeats while Order keeps answering Unauthorized and the token renewal
+                // succeeds. A failed fetch is added to retorno with the polling event as Objeto, so
+                // that event is held back from the acknowledgment.
                 do
                 {
                     order = iFoodMerchantConect.Order(this.integracao, polled);
@@ -105,7 +105,12 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                         tokenAcesso = GetToken();
                     else if (order.Sucesso)
                         listaPedidos.Add((RetornoOrder)order.Objeto);
-                } while (order.Unauthorized);
+                } while (order.Unauthorized && !string.IsNullOrEmpty(tokenAcesso));
+                if (!order.Sucesso)
+                {
+                    order.Objeto = polled;
+                    retorno.Add(order);
+                }
             }
 
             retorno.AddRange(ProcessarListaPedidos(listaPedidos));
@@ -121,16 +126,16 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 return retorno;
 
             RetornoIntegracao acknowledgment;
-            // This loop also has no limit on Unauthorized. A failed acknowledgment does not change
+            // This loop stops when the token renewal fails. A failed acknowledgment is added to
             // the returned list.
             do
             {
                 acknowledgment = iFoodMerchantConect.Acknowledgment(this.integracao, listaParaReconhecimento);
                 if (acknowledgment.Unauthorized)
                     tokenAcesso = GetToken();
-                else if (!acknowledgment.Sucesso)
-                    listaPedidos.Add((RetornoOrder)acknowledgment.Objeto);
-            } while (acknowledgment.Unauthorized);
+            } while (acknowledgment.Unauthorized && !string.IsNullOrEmpty(tokenAcesso));
+            if (!acknowledgment.Sucesso)
+                retorno.Add(acknowledgment);
 
             return retorno;
         }
@@ -151,13 +156,13 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
             var retorno = new RetornoIntegracao();
 
             // The informing calls below all share one pattern. They renew the token and repeat the
-            // call without limit until the answer is no longer Unauthorized.
+            // call until the answer is no longer Unauthorized or the token renewal fails.
             do
             {
                 retorno = iFoodMerchantConect.Confirmation(this.integracao, orderId);
                 if (retorno.Unauthorized)
                     tokenAcesso = GetToken();
-            } while (retorno.Unauthorized);
+            } while (retorno.Unauthorized && !string.IsNullOrEmpty(tokenAcesso));
 
             return retorno;
         }
@@ -172,7 +177,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 retorno = iFoodMerchantConect.Dispatch(this.integracao, orderId);
                 if (retorno.Unauthorized)
                     tokenAcesso = GetToken();
-            } while (retorno.Unauthorized);
+            } while (retorno.Unauthorized && !string.IsNullOrEmpty(tokenAcesso));
 
             return retorno;
         }
@@ -189,7 +194,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 retorno = iFoodMerchantConect.Dispatch(integracao, pedido.IfoodId);
                 if (retorno.Unauthorized)
                     tokenAcesso = GetToken();
-            } while (retorno.Unauthorized);
+            } while (retorno.Unauthorized && !string.IsNullOrEmpty(tokenAcesso));
 
             return retorno;
         }
@@ -209,7 +214,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 retorno = iFoodMerchantConect.ReadyToPickup(this.integracao, orderId);
                 if (retorno.Unauthorized)
                     tokenAcesso = GetToken();
-            } while (retorno.Unauthorized);
+            } while (retorno.Unauthorized && !string.IsNullOrEmpty(tokenAcesso));
 
             return retorno;
         }
@@ -231,7 +236,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 if (retorno.Unauthorized)
                     tokenAcesso = GetToken();
 
-            } while (retorno.Unauthorized);
+            } while (retorno.Unauthorized && !string.IsNullOrEmpty(tokenAcesso));
 
             return retorno;
         }
@@ -248,7 +253,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 if (retorno.Unauthorized)
                     tokenAcesso = GetToken();
 
-            } while (retorno.Unauthorized);
+            } while (retorno.Unauthorized && !string.IsNullOrEmpty(tokenAcesso));
 
             return retorno;
         }
@@ -263,7 +268,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 retorno = iFoodMerchantConect.DenyCancellation(this.integracao, orderId);
                 if (retorno.Unauthorized)
                     tokenAcesso = GetToken();
-            } while (retorno.Unauthorized);
+            } while (retorno.Unauthorized && !string.IsNullOrEmpty(tokenAcesso));
 
             return retorno;
         }
@@ -351,10 +356,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                     if (webPedido != null)
                     {
                         webPedido.StatusIntegracao = "20-Pedido Cancelado";
-                        // Metadata is read without a null check, so a CANCELLED event without
-                        // metadata throws here. That aborts the whole batch before anything is
-                        // acknowledged.
-                        webPedido.MotivoCancelamento = pedido.Polling.Metadata.CANCELREASON;
+                        // A CANCELLED event without metadata leaves the cancel reason empty.
+                        webPedido.MotivoCancelamento = pedido.Polling.Metadata?.CANCELREASON;
                         webPedido.DataCancelamento = pedido.Polling.CreatedAt.ToLocalTime();
                         _repositorio.SaveAutoTransaction(webPedido);
 
@@ -373,7 +376,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                                 {
 
                                     // Cancela o pedido
-                                    var cancelamento = new CancelamentoPedidoBll("Integração", DateTime.Now, pedido.Polling.Metadata.CANCELREASON ?? "Cancelamento Web", true);
+                                    var cancelamento = new CancelamentoPedidoBll("Integração", DateTime.Now, pedido.Polling.Metadata?.CANCELREASON ?? "Cancelamento Web", true);
                                     cancelamento.Executar(pedidoAbn.Handle, null);
                                 }
                                 else if (pedidoAbn.FSituacao.ToLower() == "baixado")
@@ -423,8 +426,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
         {
             Logger.append("01 - GetToken", Logger.iFoodMerchant);
 
-            // On failure the stored tokens are kept and an empty string is returned, which gives
-            // the callers' loops a chance to try again. On success, both tokens are written back
+            // On failure the stored tokens are kept and an empty string is returned, which the
+            // callers' loops check before trying again. On success, both tokens are written back
             // to the Integracoes record, so that later instances get the renewed pair.
             var retorno = iFoodMerchantConect.RefreshToken(this.integracao.AplicacaoIfood, this.integracao.RefreshToken);
 
