@@ -428,6 +428,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
 
 
                     Logger.append($"[{pedidoWeb.DisplayId}] - 05 - IncluirPedido", Logger.iFoodMerchant);
+                    int sequenciaPrimeiraLinha = sequenciaItem + 1;
                     foreach (var webPedidoSubItem in pedidoSubItensCombo.Select(item => _webPedidoItemMap.ToWebPedidoItem(pedidoItem, item, webPedido, filial, integracaoMerchantId)))
                     {
                         var tempPedidoItem = new TempPedidoIFoodItem();
@@ -437,17 +438,17 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                         webPedidoSubItem.Sequencia = sequenciaItem;
                         // The add-on surcharge is scaled by item quantity. Example: item quantity
                         // 2, one add-on of quantity 1 at 3.00 gives 2 × (1 × 3.00) = 6.00.
-                        webPedidoSubItem.ValorAcrescimo = pedidoItem.Quantity * listaAdicional.Sum(s => s.Quantity * s.Price);
+                        webPedidoSubItem.ValorAcrescimo = sequenciaItem == sequenciaPrimeiraLinha ? pedidoItem.Quantity * listaAdicional.Sum(s => s.Quantity * s.Price) : decimal.Zero;
                         webPedidoSubItem.Total = webPedidoSubItem.Subtotal + webPedidoSubItem.ValorAcrescimo;
 
-                        // sequenciaItem counts across the whole order, so only the order's very
-                        // first line receives the item observation and the add-on records.
-                        if(sequenciaItem == 1)
+                        // Only this item's first line receives the add-on surcharge, the item
+                        // observation and the add-on records.
+                        if(sequenciaItem == sequenciaPrimeiraLinha)
                             webPedidoSubItem.Observacao = pedidoItem.Observations;
 
                         tempPedidoItem.WebPedidoItem = webPedidoSubItem;
 
-                        if (sequenciaItem == 1)
+                        if (sequenciaItem == sequenciaPrimeiraLinha)
                         {
                             foreach (var item in listaAdicional.Select(item => _webPedidoItemExcecaoMap.ToWebPedidoItemExcecao(item, webPedidoSubItem, filial, webPedidoSubItem.IteHandle, integracaoMerchantId)))
                             {
