@@ -96,7 +96,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 // pega data e hora de entrega para efetuar o agendamento
                 if (pedidoWeb.Schedule != null)
                 {
-                    ret.HorarioAgendamento = pedidoWeb.Schedule.DeliveryDateTimeStart.ToString("HH:mm") + " ás " + pedidoWeb.Schedule.DeliveryDateTimeEnd.ToString("HH:mm");
+                    ret.HorarioAgendamento = pedidoWeb.Schedule.DeliveryDateTimeStart.ToLocalTime().ToString("HH:mm") + " ás " + pedidoWeb.Schedule.DeliveryDateTimeEnd.ToLocalTime().ToString("HH:mm");
                 }
             }
 
@@ -112,7 +112,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 // pega data e hora de entrega para efetuar o agendamento
                 if (pedidoWeb.Schedule != null)
                 {
-                    ret.HorarioAgendamento = pedidoWeb.Schedule.DeliveryDateTimeStart.ToString("HH:mm") + " ás " + pedidoWeb.Schedule.DeliveryDateTimeEnd.ToString("HH:mm");
+                    ret.HorarioAgendamento = pedidoWeb.Schedule.DeliveryDateTimeStart.ToLocalTime().ToString("HH:mm") + " ás " + pedidoWeb.Schedule.DeliveryDateTimeEnd.ToLocalTime().ToString("HH:mm");
                 }
             }
 
