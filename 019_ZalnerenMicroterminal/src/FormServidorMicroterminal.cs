@@ -53,10 +53,10 @@ namespace Zalneren.Microterminal
         Ids ids;
 
         /// <summary>
-        /// Set while the cancel-order prompt is showing. This flag and pesoOk are single fields,
-        /// not one per terminal like the arrays below.
+        /// Set while a terminal's cancel-order prompt is showing, one slot per terminal like the
+        /// arrays below; pesoOk is a single field.
         /// </summary>
-        int cancela = 0;
+        int[] cancelaTerminal = new int[1 << 8];
         /// <summary>
         /// Set to 1 once the weight request byte has been sent, and back to 0 once a weight has
         /// been parsed. While it is 1, the weight is read from byte 2 of the serial buffer instead
@@ -181,6 +181,18 @@ namespace Zalneren.Microterminal
             }
         }
 
+        private void limparCamposProdutosTerminal(int idPedido)
+        {
+            for (int j = 0; j <= 255; j++)
+            {
+                PedidoGertec[idPedido].ListaProdutos[j].ExcecaoHandle = "";
+                PedidoGertec[idPedido].ListaProdutos[j].ExcecaoDescricao = "";
+                PedidoGertec[idPedido].ListaProdutos[j].ExcecaoListaHandle = "";
+                PedidoGertec[idPedido].ListaProdutos[j].ExcecaoListaDescricao = "";
+                PedidoGertec[idPedido].ListaProdutos[j].Observacao = "";
+            }
+        }
+
         private void btnServidor_Click(object sender, EventArgs e)
         {
             lblFalhaServidor.Visible = false;
@@ -212,9 +224,23 @@ namespace Zalneren.Microterminal
         {
             //Finaliza se tiver sido iniciado
             if (btnServidor.Text == "Finalizar Servidor")
+            {
                 pmtger.mt_finishserver();
+                btnServidor.Text = "Iniciar Servidor";
+            }
 
             Close();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (btnServidor.Text == "Finalizar Servidor")
+            {
+                pmtger.mt_finishserver();
+                btnServidor.Text = "Iniciar Servidor";
+            }
+
+            base.OnFormClosed(e);
         }
 
 
@@ -498,7 +524,7 @@ namespace Zalneren.Microterminal
                             else if (textoget[0] == 13)
                             {
                                 //CANCELAR PEDIDO
-                                if (cancela == 1)
+                                if (cancelaTerminal[LParamLo] == 1)
                                 {
                                     // ENTER on the cancel prompt steps back one step and resets
                                     // the product count, which drops the confirmed products. The
@@ -507,8 +533,9 @@ namespace Zalneren.Microterminal
                                     passo[LParamLo]--;
                                     palavra[LParamLo] = "";
                                     SequenciaProduto[LParamLo] = 0;
+                                    limparCamposProdutosTerminal(LParamLo);
                                     TimerPasso(LParamLo);
-                                    cancela = 0;
+                                    cancelaTerminal[LParamLo] = 0;
                                 }
 
                                 // Leaving weight mode here lets the weight now held in the text be
@@ -661,6 +688,7 @@ namespace Zalneren.Microterminal
                                                 if (chkMonitorarLancamentos.Checked)
                                                 {
                                                     listagem[aux] = "****** Sistema QuabeRo ******";
+                                                    lsbProdutos.Items.Add(listagem[aux]);
                                                     aux++; //Aumenta o controle de adição de itens.
                                                     listagem[aux] = "Data e Horario: " + DateTimeTransmissao.ToString("dd/MM/yyyy HH:mm:ss");
                                                     lsbProdutos.Items.Add(listagem[aux]);
@@ -712,7 +740,7 @@ namespace Zalneren.Microterminal
                                                 }
                                                 
                                                 //Limpa os campos de exceção e observação, após ser utilizado pelo microterminal
-                                                limparCamposProdutos();
+                                                limparCamposProdutosTerminal(LParamLo);
 
                                                 // The exception and observation strings were copied
                                                 // into the items above before the slots were reset.
@@ -918,12 +946,12 @@ namespace Zalneren.Microterminal
                                 palavra[LParamLo] = "";
 
                                 //Fazer o cancelamento na mesma tela, esse caso quando for mesa ou cartão
-                                if (cancela == 1)
+                                if (cancelaTerminal[LParamLo] == 1)
                                 {
                                     // ESC on the cancel prompt keeps the order and redraws the
                                     // current step.
                                     TimerPasso(LParamLo);
-                                    cancela = 0;
+                                    cancelaTerminal[LParamLo] = 0;
                                 }
                                 else
                                 {
@@ -941,11 +969,10 @@ namespace Zalneren.Microterminal
                                             TimerPasso(LParamLo);
                                             break;
                                         case passo4_Produto:
-                                            // With exactly one confirmed product, ESC goes
-                                            // straight back to the Vendedor step and keeps the
-                                            // product. With any other count, including zero, it
-                                            // asks whether to cancel the order.
-                                            if (SequenciaProduto[LParamLo] != 1)
+                                            // With no confirmed product, ESC goes straight back
+                                            // to the Vendedor step. With any confirmed product,
+                                            // it asks whether to cancel the order.
+                                            if (SequenciaProduto[LParamLo] != 0)
                                             {
                                                 pmtger.mt_formfeed(LParamLo);
                                                 texto = "ENTER-Cancela Pedido";
@@ -956,7 +983,7 @@ namespace Zalneren.Microterminal
                                                 pmtger.mt_dispstr(LParamLo, texto);
 
                                                 System.Threading.Thread.Sleep(200);
-                                                cancela = 1;
+                                                cancelaTerminal[LParamLo] = 1;
                                             }
                                             else
                                             {

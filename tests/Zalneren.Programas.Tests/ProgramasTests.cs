@@ -250,20 +250,11 @@ namespace Zalneren.Programas.Tests
         [Fact]
         public void Microterminal_conduz_o_terminal_e_recusa_mesa_inexistente()
         {
-            ConfigurarPdv();
-            ConfigurarFoods();
+            var vendedor = ConfigurarMicroterminal();
             var em = new EntityManagerNHibernate();
             var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
-            var pdv = em.Consultar<PdvConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).First();
             var foods = em.Consultar<FoodsConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).First();
-            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (157, 'Foods Cartão / Mesa')");
-            foods.HandleTipoPedidoMesa = Salvar(new Tipopedido { Descricao = "MESA", FilHandle = filial, CndHandle = pdv.HandleTipoNotaCupom.CndHandle, Preco = "1", TabHandle = pdv.HandleTabela, Modelo = em.Load<Modelos>(157) });
-            new Zalneren.BLL.EntityManagerBLL().UpdateAutoTransaction(foods, foods.Handle);
-            var lanches = Salvar(new Grupos2 { Nome = "LANCHES" });
-            foreach (var (codigo, nome, preco) in new[] { ("501", "PASTEL", 7.5m), ("502", "SUCO", 4.25m) })
-                Salvar(new Itetabfor { IteHandle = Salvar(new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = em.Consultar<Grupos1>(g => g.Nome == "MERCEARIA").First(), Gr2Handle = lanches, UniHandle = em.Consultar<Unidades>(u => u.Sigla == "UN").First() }), TabHandle = pdv.HandleTabela, Valor11 = preco });
             var mesa = Salvar(new FoodsMesas { Codigo = "7", Status = "LIVRE", Ativo = true });
-            var vendedor = em.Consultar<Vendedores>(v => v.Nome == "CAIXA").First();
             Environment.SetEnvironmentVariable("PMTGER_PORTA", "18927");
             using (var tela = new Zalneren.Microterminal.FormServidorMicroterminal())
             {
@@ -302,6 +293,137 @@ namespace Zalneren.Programas.Tests
                 Assert.Equal(new[] { "PASTEL|2|15.00", "SUCO|1|4.25" }, em.Consultar<GItensPed>(i => i.GpeHandle.Handle == mesa.GpeHandle).OrderBy(i => i.ItemDescricao).ToList()
                     .Select(i => i.ItemDescricao + "|" + i.ItemQuant.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + "|" + i.ItemTotal.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
             }
+        }
+
+        /// <summary>
+        /// Two terminals at once, each on its table: the first types a product with an observation
+        /// and its quantity, the second posts its order, then the first posts its own; the first
+        /// order's item keeps its observation (the second terminal's posting clears only its own slots).
+        /// </summary>
+        [Fact]
+        public void Microterminal_pedido_de_um_terminal_mantem_a_observacao_do_outro()
+        {
+            var vendedor = ConfigurarMicroterminal();
+            var em = new EntityManagerNHibernate();
+            var mesaA = Salvar(new FoodsMesas { Codigo = "71", Status = "LIVRE", Ativo = true });
+            var mesaB = Salvar(new FoodsMesas { Codigo = "72", Status = "LIVRE", Ativo = true });
+            Environment.SetEnvironmentVariable("PMTGER_PORTA", "18930");
+            using (var tela = new Zalneren.Microterminal.FormServidorMicroterminal())
+            {
+                tela.Show();
+                Application.DoEvents();
+                Chamar(tela, "btnServidor_Click", EventArgs.Empty);
+                using (var terminalA = new System.Net.Sockets.TcpClient("127.0.0.1", 18930))
+                using (var terminalB = new System.Net.Sockets.TcpClient("127.0.0.1", 18930))
+                {
+                    Teclar(terminalA, "\n1\n" + mesaA.Handle + "\n" + vendedor.Handle + "\n501\n*SEM SAL\n2\n", "Observacao:[\\s\\S]*Qt:[\\s\\S]*Produto:");
+                    Teclar(terminalB, "\n1\n" + mesaB.Handle + "\n" + vendedor.Handle + "\n502\n1\n\n", "LANCAMENTO[^!]*!!!");
+                    Teclar(terminalA, "\n", "LANCAMENTO[^!]*!!!");
+                }
+                Chamar(tela, "btnServidor_Click", EventArgs.Empty);
+            }
+            int pedidoA = em.Consultar<FoodsMesas>(m => m.Handle == mesaA.Handle).First().GpeHandle;
+            Assert.Equal(new[] { "PASTEL|2|SEM SAL" }, em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedidoA).ToList()
+                .Select(i => i.ItemDescricao + "|" + i.ItemQuant.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + "|" + i.Observacao));
+        }
+
+        /// <summary>
+        /// While one terminal shows its cancel-order prompt (ESC on an order of two products),
+        /// another terminal's ENTER posts that terminal's order; the first terminal's ESC then keeps
+        /// its order, which its ENTER posts.
+        /// </summary>
+        [Fact]
+        public void Microterminal_pergunta_de_cancelamento_de_um_terminal_nao_cancela_o_outro()
+        {
+            var vendedor = ConfigurarMicroterminal();
+            var em = new EntityManagerNHibernate();
+            var mesaA = Salvar(new FoodsMesas { Codigo = "73", Status = "LIVRE", Ativo = true });
+            var mesaB = Salvar(new FoodsMesas { Codigo = "74", Status = "LIVRE", Ativo = true });
+            Environment.SetEnvironmentVariable("PMTGER_PORTA", "18932");
+            using (var tela = new Zalneren.Microterminal.FormServidorMicroterminal())
+            {
+                tela.Show();
+                Application.DoEvents();
+                Chamar(tela, "btnServidor_Click", EventArgs.Empty);
+                using (var terminalA = new System.Net.Sockets.TcpClient("127.0.0.1", 18932))
+                using (var terminalB = new System.Net.Sockets.TcpClient("127.0.0.1", 18932))
+                {
+                    Teclar(terminalA, "\n1\n" + mesaA.Handle + "\n" + vendedor.Handle + "\n501\n1\n502\n1\n\x1b", "ENTER-Cancela Pedido");
+                    Teclar(terminalB, "\n1\n" + mesaB.Handle + "\n" + vendedor.Handle + "\n502\n3\n\n", "LANCAMENTO[^!]*!!!");
+                    Teclar(terminalA, "\x1b\n", "LANCAMENTO[^!]*!!!");
+                }
+                Chamar(tela, "btnServidor_Click", EventArgs.Empty);
+            }
+            Func<FoodsMesas, string> itens = mesa =>
+            {
+                int pedido = em.Consultar<FoodsMesas>(m => m.Handle == mesa.Handle).First().GpeHandle;
+                return string.Join(" ", em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido).ToList().OrderBy(i => i.ItemDescricao)
+                    .Select(i => i.ItemDescricao + "|" + i.ItemQuant.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)));
+            };
+            Assert.Equal(("PASTEL|1 SUCO|1", "SUCO|3"), (itens(mesaA), itens(mesaB)));
+        }
+
+        /// <summary>
+        /// The server's window closed as its close box does (not with Sair) finishes the terminal
+        /// server: the connected terminal is let go and no other can connect.
+        /// </summary>
+        [Fact]
+        public void Microterminal_fechado_pela_janela_finaliza_o_servidor()
+        {
+            ConfigurarMicroterminal();
+            Environment.SetEnvironmentVariable("PMTGER_PORTA", "18931");
+            using (var tela = new Zalneren.Microterminal.FormServidorMicroterminal())
+            {
+                tela.Show();
+                Application.DoEvents();
+                Chamar(tela, "btnServidor_Click", EventArgs.Empty);
+                using (var terminal = new System.Net.Sockets.TcpClient("127.0.0.1", 18931))
+                {
+                    Teclar(terminal, "\n", "1=Mesa ou 2=Cartao");
+                    tela.Close();
+                    terminal.ReceiveTimeout = 5000;
+                    Assert.Equal(0, terminal.GetStream().Read(new byte[256], 0, 256));
+                }
+                Assert.Throws<System.Net.Sockets.SocketException>(() => new System.Net.Sockets.TcpClient("127.0.0.1", 18931).Close());
+            }
+        }
+
+        /// <summary>Types the keys on the terminal and reads its display, pumping the server window's messages, until the pattern shows (30 s at most).</summary>
+        private static void Teclar(System.Net.Sockets.TcpClient terminal, string teclas, string ate)
+        {
+            var fluxo = terminal.GetStream();
+            byte[] bytes = System.Text.Encoding.ASCII.GetBytes(teclas);
+            fluxo.Write(bytes, 0, bytes.Length);
+            var tela = new System.Text.StringBuilder();
+            var buffer = new byte[4096];
+            for (var fim = DateTime.Now.AddSeconds(30); !System.Text.RegularExpressions.Regex.IsMatch(tela.ToString(), ate); System.Threading.Thread.Sleep(50))
+            {
+                Assert.True(DateTime.Now < fim, tela.ToString());
+                Application.DoEvents();
+                while (fluxo.DataAvailable)
+                    tela.Append(System.Text.Encoding.ASCII.GetString(buffer, 0, fluxo.Read(buffer, 0, buffer.Length)));
+            }
+        }
+
+        /// <summary>The PDV's and Foods settings, the Foods table order type and two snacks at the PDV's price table (made once); the user's seller.</summary>
+        private static Vendedores ConfigurarMicroterminal()
+        {
+            ConfigurarPdv();
+            ConfigurarFoods();
+            var em = new EntityManagerNHibernate();
+            var filial = Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario;
+            var foods = em.Consultar<FoodsConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).First();
+            if (foods.HandleTipoPedidoMesa == null)
+            {
+                var pdv = em.Consultar<PdvConfigFilial>(c => c.HandleFiliais.Handle == filial.Handle).First();
+                em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (157, 'Foods Cartão / Mesa')");
+                foods.HandleTipoPedidoMesa = Salvar(new Tipopedido { Descricao = "MESA", FilHandle = filial, CndHandle = pdv.HandleTipoNotaCupom.CndHandle, Preco = "1", TabHandle = pdv.HandleTabela, Modelo = em.Load<Modelos>(157) });
+                new Zalneren.BLL.EntityManagerBLL().UpdateAutoTransaction(foods, foods.Handle);
+                var lanches = Salvar(new Grupos2 { Nome = "LANCHES" });
+                foreach (var (codigo, nome, preco) in new[] { ("501", "PASTEL", 7.5m), ("502", "SUCO", 4.25m) })
+                    Salvar(new Itetabfor { IteHandle = Salvar(new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = em.Consultar<Grupos1>(g => g.Nome == "MERCEARIA").First(), Gr2Handle = lanches, UniHandle = em.Consultar<Unidades>(u => u.Sigla == "UN").First() }), TabHandle = pdv.HandleTabela, Valor11 = preco });
+            }
+            return em.Consultar<Vendedores>(v => v.Nome == "CAIXA").First();
         }
 
         /// <summary>The user's default branch and its Foods settings with the PDV's consumer (made once).</summary>
