@@ -1241,29 +1241,30 @@ namespace Zalneren.Pdv.Framework
 		}
 
 		/// <summary>
-		/// Sets ErroLeitura on every stop; a successful read overwrites it with LeituraEfetuada
-		/// right after, so the waiting loop must not be allowed to see the value between those two
-		/// steps.
+		/// Stops polling and closes the port without changing the reading state; the caller sets
+		/// LeituraEfetuada or ErroLeitura once the outcome is known, so the waiting loop never sees
+		/// an interim value.
 		/// </summary>
 		private void pararMonitoramentoBalanca()
 		{
 			_contatorTentativaPesoBalanca = 1;
 			_timerBalanca.AutoReset = false;
 			_timerBalanca.Enabled = false;
-			esperarLeituraBalanca = esperarLeituraBalancaEnum.ErroLeitura;
 			_balanca.FecharPorta();
 		}
 
 		private void OnTimedEvent(Object source, ElapsedEventArgs e)
 		{
 			// After the third failed read the cycle ends. If the operator chooses to continue,
-			// polling restarts and the state returns to AguardarLeitura, so LeaveProduto keeps
-			// waiting.
+			// polling restarts and the state stays AguardarLeitura, so LeaveProduto keeps
+			// waiting; otherwise the state becomes ErroLeitura.
 			if (_contatorTentativaPesoBalanca > 3)
 			{
 				pararMonitoramentoBalanca();
 				if (ControlMessage.ShowMessageConfirmation("Fim do processo de monitoramento da balança.\nDeseja continuar a monitorar o peso ?"))
 					iniciarMonitoramentoBalanca();
+				else
+					esperarLeituraBalanca = esperarLeituraBalancaEnum.ErroLeitura;
 			}
 			else
 			{
@@ -1273,13 +1274,21 @@ namespace Zalneren.Pdv.Framework
 				// must match it.
 				if (_pesoMedido != null && _pesoMedido.Length > 4)
 				{
-					pararMonitoramentoBalanca();
-					quantidadePesoBalanca = Convert.ToDecimal(!String.IsNullOrEmpty(_pesoMedido) ? _pesoMedido : "0");
-					_pdvDto.ProdutoDto.Quantidade = quantidadePesoBalanca;
-					// The line total is rounded to 2 decimals, e.g. 12.99 per kg times 0.755 kg =
-					// 9.80745, giving 9.81.
-					_pdvDto.ProdutoDto.Total = Decimal.Round((_pdvDto.ProdutoDto.Valor * _pdvDto.ProdutoDto.Quantidade), 2);
-					esperarLeituraBalanca = esperarLeituraBalancaEnum.LeituraEfetuada;
+					esperarLeituraBalancaEnum resultadoLeitura = esperarLeituraBalancaEnum.ErroLeitura;
+					try
+					{
+						pararMonitoramentoBalanca();
+						quantidadePesoBalanca = Convert.ToDecimal(!String.IsNullOrEmpty(_pesoMedido) ? _pesoMedido : "0");
+						_pdvDto.ProdutoDto.Quantidade = quantidadePesoBalanca;
+						// The line total is rounded to 2 decimals, e.g. 12.99 per kg times 0.755 kg =
+						// 9.80745, giving 9.81.
+						_pdvDto.ProdutoDto.Total = Decimal.Round((_pdvDto.ProdutoDto.Valor * _pdvDto.ProdutoDto.Quantidade), 2);
+						resultadoLeitura = esperarLeituraBalancaEnum.LeituraEfetuada;
+					}
+					finally
+					{
+						esperarLeituraBalanca = resultadoLeitura;
+					}
 					return;
 				}
 
@@ -1332,12 +1341,9 @@ namespace Zalneren.Pdv.Framework
 
 			if (listAcaoSalvar != null && listAcaoSalvar.Count > 0)
 			{
-				// An empty AcaoSalvar value returns before the scale is created even when a device
-				// was loaded.
-				if (String.IsNullOrEmpty((listAcaoSalvar.Item(0) as XmlElement).InnerText))
-					return;
-
-				_acaoSalvar = (listAcaoSalvar.Item(0) as XmlElement).InnerText;
+				// An empty AcaoSalvar value keeps the default.
+				if (!String.IsNullOrEmpty((listAcaoSalvar.Item(0) as XmlElement).InnerText))
+					_acaoSalvar = (listAcaoSalvar.Item(0) as XmlElement).InnerText;
 			}
 
 			if (_balancaEquipamento != null)
