@@ -16,7 +16,7 @@ namespace Zalneren.Pdv.Framework {
 
         /// <summary>
         /// An empty or all-blank code returns a valid result with null Data; a non-numeric code
-        /// makes Convert.ToInt32 throw rather than report "not found".
+        /// returns an invalid result reporting "not found".
         /// </summary>
         public Retorno Get(string codigo) {
             var retorno = new Retorno(isValid: true);
@@ -26,7 +26,12 @@ namespace Zalneren.Pdv.Framework {
                 return retorno;
             }
             // The code is matched against Handle, not a separate code field.
-            int intCodigo = Convert.ToInt32(codigo);
+            int intCodigo;
+            if(!int.TryParse(codigo, out intCodigo)) {
+                retorno.IsValid = false;
+                retorno.Message = "Condição não encontrada.";
+                return retorno;
+            }
             var condicao = managerBLL.Consultar<Entity.Condicoes>(c => c.Handle == intCodigo).FirstOrDefault();
             if(condicao == null) {
                 retorno.IsValid = false;
