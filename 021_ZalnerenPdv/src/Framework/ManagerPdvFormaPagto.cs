@@ -15,12 +15,16 @@ namespace Zalneren.Pdv.Framework {
         }
 
         /// <summary>
-        /// The code is matched against Handle; a non-numeric code throws in Convert.ToInt32 instead
-        /// of returning an invalid result.
+        /// The code is matched against Handle; an empty or non-numeric code returns an invalid result.
         /// </summary>
         public Retorno Get(string codigo) {
             var retorno = new Retorno(isValid: true);
-            int intCodigo = Convert.ToInt32(codigo);
+            int intCodigo;
+            if(!int.TryParse(codigo, out intCodigo)) {
+                retorno.IsValid = false;
+                retorno.Message = "Forma de Pagamento não encontrada.";
+                return retorno;
+            }
             var formaPagto = managerBLL.Consultar<Entity.FormaPagto>(c => c.Handle == intCodigo).FirstOrDefault();
             if(formaPagto == null) {
                 retorno.IsValid = false;
