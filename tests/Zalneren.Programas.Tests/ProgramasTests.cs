@@ -603,6 +603,45 @@ namespace Zalneren.Programas.Tests
         }
 
         /// <summary>
+        /// A scale barcode (prefix of 7 digits, the item's code, then the weight in grams and the check digit)
+        /// typed with a quantity before it, "2 2000301005990": the weight is read from the barcode itself,
+        /// 0.599 kg as without the quantity, not from the digits the quantity shifted.
+        /// </summary>
+        [Fact]
+        public void Pdv_codigo_de_balanca_com_quantidade_le_o_peso_do_codigo()
+        {
+            ConfigurarPdv();
+            var em = new Zalneren.BLL.EntityManagerBLL();
+            if (!em.Consultar<Itens>(i => i.Codigo == "2000301").Any())
+                Salvar(new Itetabfor { IteHandle = Salvar(new Itens { Codigo = "2000301", Descricao = "QUEIJO", Gr1Handle = em.Consultar<Grupos1>(g => g.Nome == "MERCEARIA").First(),
+                    UniHandle = em.Consultar<Unidades>(u => u.Sigla == "UN").First(), ClasFiscal = "04069000", ComposicaoBarra = "QUANTIDADE" }), TabHandle = em.Consultar<Tabelas>(t => t.Descricao == "VAREJO").First(), Valor11 = 40m });
+            em.ExecuteNonQuery("insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9302, 'FRENTE_LOJA / FOODS', 'DIGITOS_BUSCA_CODIGO_BARRA', '7')");
+            // Quantities of three decimal places, as a shop that sells by weight sets them.
+            decimal arredondaQtd = Zalneren.Forms.Util.GlobalConfig.Config.ArredondaQtd;
+            Zalneren.Forms.Util.GlobalConfig.Config.ArredondaQtd = 0.001m;
+            try
+            {
+                using (var tela = new Zalneren.Pdv.FormPdv_v3())
+                {
+                    tela.Show();
+                    Application.DoEvents();
+                    var manager = Tela.Campo<Zalneren.Pdv.Framework.ManagerPdv>(tela, "_managerPdv");
+                    foreach (var codigo in new[] { "2000301005990", "2 2000301005990" })
+                    {
+                        var retorno = manager.LeaveProduto(codigo);
+                        Assert.True(retorno.IsValid, retorno.Message);
+                    }
+                    Assert.Equal(new[] { ("QUEIJO", 0.599m, 23.96m), ("QUEIJO", 0.599m, 23.96m) }, manager.PdvDto.Produtos.Select(p => (p.Descricao, p.Quantidade, p.Total)));
+                }
+            }
+            finally
+            {
+                Zalneren.Forms.Util.GlobalConfig.Config.ArredondaQtd = arredondaQtd;
+                em.ExecuteNonQuery("delete from PARAMETROS where HANDLE = 9302");
+            }
+        }
+
+        /// <summary>
         /// F4's list of conditions: Enter typed in its grid pays with the condition of the row focused
         /// there (the list's KeyPress reads it after the grid has had the key), not with the row below.
         /// </summary>

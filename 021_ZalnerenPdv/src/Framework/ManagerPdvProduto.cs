@@ -73,6 +73,7 @@ namespace Zalneren.Pdv.Framework {
             // The first lookup uses the full code; the truncated prefix is kept for the second
             // try.
             string codigoInformado = arrCodigoProduto[1];
+            string codigoBarras = arrCodigoProduto[1];
             if (paramDigitosBuscaCodigoBarras > 0) {
                 if (arrCodigoProduto[1].Length > paramDigitosBuscaCodigoBarras)
                     arrCodigoProduto[1] = arrCodigoProduto[1].Substring(0, paramDigitosBuscaCodigoBarras);
@@ -125,10 +126,10 @@ namespace Zalneren.Pdv.Framework {
             } else {
 
                 if (!string.IsNullOrEmpty(produto.ComposicaoBarra) && produto.ComposicaoBarra != "NÃO") {
-                    if (codigo.Length > paramDigitosBuscaCodigoBarras) {
+                    if (codigoBarras.Length > paramDigitosBuscaCodigoBarras) {
                         // Reads the digits after the prefix, leaving out the final check digit.
                         // With N = 7 and "2001234005990" this gives "00599".
-                        var valor = codigo.Substring(paramDigitosBuscaCodigoBarras, codigo.Length - (paramDigitosBuscaCodigoBarras + 1));
+                        var valor = codigoBarras.Substring(paramDigitosBuscaCodigoBarras, codigoBarras.Length - (paramDigitosBuscaCodigoBarras + 1));
                         Decimal valorCodigo = 0;
                         bool result = Decimal.TryParse(valor, out valorCodigo);
 
