@@ -30,10 +30,12 @@ namespace Zalneren.Pdv
         /// </summary>
         public static TipoMovimentacaoEnum Mostrar(string mensagem, string tipoDoctoPermitido)
         {
-            var form = new MessageBoxDocumentoEletronico(tipoDoctoPermitido);
-            form.lblMensagem.Text = mensagem;
-            form.ShowDialog();
-            return form.Resultado.Value;
+            using (var form = new MessageBoxDocumentoEletronico(tipoDoctoPermitido))
+            {
+                form.lblMensagem.Text = mensagem;
+                form.ShowDialog();
+                return form.Resultado.Value;
+            }
         }
         private void btnSim_Click(object sender, EventArgs e)
         {
