@@ -29,6 +29,7 @@ namespace Zalneren.PedidoWhats.Sync
         private bool disposed = false;
         private string cnpjLicenca = "";
         private int tempoSync = 0;
+        private readonly object _lockSync = new object();
 
         public FormPedidoWhatsSync()
         {
@@ -89,7 +90,7 @@ namespace Zalneren.PedidoWhats.Sync
 
                 _proximoSync = null;
 
-                this.Sync();
+                lock (_lockSync) this.Sync();
 
                 _tempo.Start();
 
@@ -208,12 +209,18 @@ namespace Zalneren.PedidoWhats.Sync
             if (_monitorPedidoWhats == null)
                 return;
 
+            // A run already in progress is left to finish.
+            if (!Monitor.TryEnter(_lockSync))
+                return;
+
             // Aborting cuts short the sleep between runs, and the new thread syncs at once.
             _monitorPedidoWhats.Abort();
 
             _monitorPedidoWhats = new Thread(ThreadTask) { IsBackground = true };
 
             _monitorPedidoWhats.Start();
+
+            Monitor.Exit(_lockSync);
         }
 
         private void menuItemFechar_Click(object sender, EventArgs e)
@@ -235,6 +242,7 @@ namespace Zalneren.PedidoWhats.Sync
                                    "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
             {
                 e.Cancel = true;
+                return;
             }
             if (integracao != null)
                 PedidoWhatsSyncLog.Gravar(integracao.Url, "Pedido WhatsApp - Aviso", "Fechamento Sync", "Zalneren.PedidoWhats");
