@@ -7,16 +7,16 @@ namespace Zalneren.PedidoWhatsapp.Admin.DataLayer
     public class DateTimeModelBinder : DefaultModelBinder
     {
         /// <summary>
-        /// Accepts dd/MM/yyyy, HH:mm:ss, yyyy-MM-dd, or "dd/MM/yyyy HH:mm:ss", and returns an empty
-        /// string for empty input.
+        /// Accepts dd/MM/yyyy, HH:mm:ss, yyyy-MM-dd, or "dd/MM/yyyy HH:mm:ss", and returns null
+        /// for missing or empty input.
         /// </summary>
         public override object BindModel(ControllerContext controllerContext, ModelBindingContext bindingContext)
         {
             ValueProviderResult valueResult = bindingContext.ValueProvider.GetValue(bindingContext.ModelName);
 
-            if (string.IsNullOrEmpty(valueResult.AttemptedValue))
+            if (valueResult == null || string.IsNullOrEmpty(valueResult.AttemptedValue))
             {
-                return "";
+                return null;
             }
 
             DateTime result;

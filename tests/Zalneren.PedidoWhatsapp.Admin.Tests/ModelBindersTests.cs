@@ -32,9 +32,9 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
         }
 
         [Fact]
-        public void Data_vazia_vira_texto_vazio()
+        public void Data_vazia_vira_nulo()
         {
-            Assert.Equal("", Vincular(new DateTimeModelBinder(), ""));
+            Assert.Null(Vincular(new DateTimeModelBinder(), ""));
         }
 
         [Fact]
