@@ -14,13 +14,19 @@ namespace Zalneren.PedidoWhatsapp.Admin.DataLayer
             ValueProviderResult valueResult = bindingContext.ValueProvider.GetValue(bindingContext.ModelName);
 
             // Empty input and "R$ 0,00" both become an empty string, not zero.
-            if (string.IsNullOrEmpty(valueResult.AttemptedValue) || valueResult.AttemptedValue == "R$ 0,00")
+            if (valueResult == null || string.IsNullOrEmpty(valueResult.AttemptedValue) || valueResult.AttemptedValue == "R$ 0,00")
             {
                 return "";
             }
 
             var retorno = valueResult.AttemptedValue.Replace("R", "").Replace("$", "").Trim();
-            return Convert.ToDecimal(retorno);
+            decimal valor;
+            if (!decimal.TryParse(retorno, out valor))
+            {
+                bindingContext.ModelState.AddModelError(bindingContext.ModelName, "Valor inválido.");
+                return null;
+            }
+            return valor;
         }
     }
 }

@@ -47,6 +47,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
                 Assert.Equal(1234.56m, Vincular(new DecimalModelBinder(), "R$ 1.234,56"));
                 Assert.Equal("", Vincular(new DecimalModelBinder(), "R$ 0,00"));
                 Assert.Equal("", Vincular(new DecimalModelBinder(), ""));
+                // A typed amount that is no number is left to the model's validation.
+                Assert.Null(Vincular(new DecimalModelBinder(), "R$ 12a"));
             }
             finally
             {
