@@ -102,7 +102,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
                 //Processando o upload da imagem.
                 if (franquia.ImageFile != null)
                 {
-                    var fileToRemove = CaminhoNaPastaUpload(ConfigurationManager.AppSettings["UploadFolder"].ToString(), id.Logo);
+                    var fileToRemove = CaminhoNaPastaUpload(ConfigurationManager.AppSettings["UploadFolder"].ToString(), (id.Logo ?? string.Empty).Replace("Arquivos/Imagens/", string.Empty));
 
                     if (!string.IsNullOrEmpty(id.Logo) && System.IO.File.Exists(fileToRemove))
                     {
