@@ -160,7 +160,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
                 }
 
 
-                sbHTMLString.AppendLine(string.Format("<option value=\"{0}\" {2}>{1}</option>", o.Value, o.Text, selected));
+                sbHTMLString.AppendLine(string.Format("<option value=\"{0}\" {2}>{1}</option>", o.Value, System.Net.WebUtility.HtmlEncode(o.Text), selected));
             }
 
 
@@ -176,7 +176,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
             sbHTMLString.AppendLine("<option value=\"0\">" + optionTodosRegistros + "</option>");
             foreach (SelectListItem o in  _repository.ConsultarSql<TS>(sql).ToList().Select(s => new SelectListItem() { Text = s.ToString(), Value = s.Handle.ToString() }).ToList())
             {
-                sbHTMLString.AppendLine(string.Format("<option value=\"{0}\">{1}</option>", o.Value, o.Text));
+                sbHTMLString.AppendLine(string.Format("<option value=\"{0}\">{1}</option>", o.Value, System.Net.WebUtility.HtmlEncode(o.Text)));
             }
 
 
