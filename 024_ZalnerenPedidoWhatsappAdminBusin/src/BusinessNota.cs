@@ -45,7 +45,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
 
                 pedido.HandleUsuario = GlobalAcesso.UsuarioLogado.UsuarioId;
 
-                pedido.Numero = _repositoryPedido.Consultar(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial).Select(s => new { s.Numero }).Max(m => m.Numero) + 1 ?? 0;
+                pedido.Numero = (_repositoryPedido.Consultar(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial).Select(s => new { s.Numero }).Max(m => m.Numero) ?? 0) + 1;
                 pedido.Plataforma = Model.Enum.PlataformaEnum.SowZalneren;
                 var retorno = _repositoryPedido.Insert(pedido);
 
@@ -85,7 +85,10 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
                             Total = grupoexcecao.Valor
                         };
 
-                        _repositoryPedidoItemExcecao.Insert(pedidoItemExcecao);
+                        var retornoExc = _repositoryPedidoItemExcecao.Insert(pedidoItemExcecao);
+
+                        if (!retornoExc.IsValid)
+                            throw new Exception(retornoExc.Msg);
 
                         item.ItemComplemento = string.Concat(item2.Complemento, " ", grupoexcecao.Excecao).Trim();
                         _repositoryPedidoItem.Update(item);
@@ -158,7 +161,10 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
                             Total = grupoexcecao.Valor
                         };
 
-                        _repositoryPedidoItemExcecao.Insert(pedidoItemExcecao);
+                        var retornoExc = _repositoryPedidoItemExcecao.Insert(pedidoItemExcecao);
+
+                        if (!retornoExc.IsValid)
+                            throw new Exception(retornoExc.Msg);
 
                         item.ItemComplemento = (item2.Complemento + " " + grupoexcecao.Excecao).Trim();
                         _repositoryPedidoItem.Update(item);
@@ -235,6 +241,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
             String nomeRel = String.Join(@"\", rel);
 
             report.ExportToPdf(nomeRel);
+            report.Dispose();
 
             retorno.Data = nomeRel;
 
@@ -279,6 +286,14 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
 
             var assuntoEmail = $"[{pedido.TabelaPreco.Filial.Nome}] Pedido: {pedido.Numero:00000}";
 
+            if (filial.PathRelPedidoSowZalneren == null)
+            {
+                retorno.IsValid = false;
+                retorno.Msg = "Não é possível gerar o pedido para envio, verifique as configurações da filial no Trade!.";
+
+                return retorno;
+            }
+
             XtraReport report = new XtraReport();
             report.LoadLayout(System.IO.Path.Combine(root, filial.PathRelPedidoSowZalneren));
             report.DataSource = CreateDataSourceFromText(pedido); ;
@@ -289,6 +304,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
             String nomeRel = String.Join(@"\", rel);
 
             report.ExportToPdf(nomeRel);
+            report.Dispose();
 
             retorno = EnviaEmail.EnviarEmail(
                 filial.EmailHost,
