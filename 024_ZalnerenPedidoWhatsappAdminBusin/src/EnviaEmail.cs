@@ -11,10 +11,12 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
         public static RetornoApi EnviarEmail(string emailHost, string emailUsuario, string emailSenha, int emailPorta, int timeout, bool emailAtivarSsl, string nomeRemetente, string emailDestinatario, string emailComCopia, string tituloDoEmail, string corpoDoEmail, List<string> listaAnexos, bool informarMensagemSucesso = true)
         {
             RetornoApi retorno = new RetornoApi(true);
+            SmtpClient host = null;
+            MailMessage message = null;
 
             try
             {
-                var host = new SmtpClient();
+                host = new SmtpClient();
                 host.Host = emailHost;
                 host.EnableSsl = emailAtivarSsl;
 
@@ -32,7 +34,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
 
                 host.Credentials = new System.Net.NetworkCredential(emailUsuario, emailSenha);
 
-                var message = new MailMessage();
+                message = new MailMessage();
 
                 message.Sender = new MailAddress(emailUsuario, nomeRemetente);
                 message.From = new MailAddress(emailUsuario, nomeRemetente);
@@ -95,6 +97,18 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
                 retorno.IsValid = false;
                 retorno.Msg = "Não foi possível enviar o e-mail!\r\n" + mensagemException;
                 return retorno;
+            }
+            finally
+            {
+                if (message != null)
+                {
+                    message.Dispose();
+                }
+
+                if (host != null)
+                {
+                    host.Dispose();
+                }
             }
         }
 
