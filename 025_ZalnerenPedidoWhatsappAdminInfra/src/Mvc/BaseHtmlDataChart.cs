@@ -135,7 +135,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
 
                 if (dt.Fill)
                 {
-                    sb.AppendLine("fill: \"true\",");
+                    sb.AppendLine("fill: true,");
                 };
 
                 sb.AppendLine(string.Concat("data: [", dt.DataSet.TransformarLista(','), "]"));
