@@ -25,7 +25,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
         private List<LinkInfo> urls;
 
         /// <summary>
-        /// The title given here is the one rendered; Title() stores into a separate field.
+        /// The title given here is the one rendered unless Title() replaces it.
         /// </summary>
         protected BaseHtmlFormAcction(HtmlHelper<TViewModel> htmlHelper, TModel model, string title, Width width = Width.Twelve)
         {
@@ -41,6 +41,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
         public IHtmlFormAcction<TViewModel, TModel> Title(string title)
         {
             Titulo = title;
+            _title = title;
             return this;
         }
 
@@ -53,14 +54,15 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
         public IHtmlFormAcction<TViewModel, TModel> AddAction(string description, string action, object routeValues = null, object htmlAttributes = null, bool abaNova = false)
         {
 
-            // htmlAttributes is accepted but not stored for links added by this overload.
+            // htmlAttributes is stored with the link and read on Render.
             var url = UrlHelper.Action(action, routeValues);
 
             urls.Add(new LinkInfo()
             {
                 Description = description,
                 Url = url,
-                AbaNova = abaNova
+                AbaNova = abaNova,
+                HtmlAttributes = htmlAttributes
             });
 
             return this;
@@ -94,14 +96,14 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                 var parametro = string.Format("{{{0}}}", value.Key);
                 if (url.Contains(parametro) && value.Value != null)
                 {
-                    // Values are put into the path as-is, without URL encoding.
-                    url = url.Replace(parametro, value.Value.ToString());
+                    // Values are URL-encoded before being put into the path.
+                    url = url.Replace(parametro, Uri.EscapeDataString(value.Value.ToString()));
                 }
                 else
                 {
-                    // Keys and values go into the query string unencoded, and a null value gives
+                    // Keys and values go into the query string URL-encoded, and a null value gives
                     // "key=".
-                    parametrosDepois += string.Format("{0}={1}&", value.Key, value.Value);
+                    parametrosDepois += string.Format("{0}={1}&", Uri.EscapeDataString(value.Key), Uri.EscapeDataString(Convert.ToString(value.Value)));
                 }
             }
 
