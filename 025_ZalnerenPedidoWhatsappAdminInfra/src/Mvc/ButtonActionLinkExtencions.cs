@@ -28,8 +28,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
         /// </summary>
         public static MvcHtmlString HelperActionLink(string textButton, string textToolTip, string url, object routeValues, object htmlAttribute)
         {    
-            // Attribute values use single quotes, so a tooltip or URL containing ' would break the
-            // markup. None of the inputs are encoded.
+            // Attribute values use single quotes, so each input is HTML-encoded before it is
+            // inserted into the markup.
             var format = "<a class='{3} margem' title='{5}'  href='{0}/{1}'><i class='{4}'></i> {2}</a>";
 
             string id = "";
@@ -62,7 +62,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                     Classi = Classi + " " + Convert.ToString(AborberParm.GetValue(htmlAttribute, null));
                 }
             }
-            return new MvcHtmlString(string.Format(format, url, id, textButton, Classa, Classi, textToolTip));
+            return new MvcHtmlString(string.Format(format, HttpUtility.HtmlAttributeEncode(url), HttpUtility.HtmlAttributeEncode(id), HttpUtility.HtmlEncode(textButton), HttpUtility.HtmlAttributeEncode(Classa), HttpUtility.HtmlAttributeEncode(Classi), HttpUtility.HtmlAttributeEncode(textToolTip)));
         }
 
 
