@@ -67,7 +67,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                 {
                     liBuilder2.AddCssClass("active");
                     liBuilder2.SetInnerText(description);
-                    liBuilder2.MergeAttribute("style", "font-weight:bold");
+                    liBuilder2.MergeAttribute("style", string.IsNullOrEmpty(node.Description) ? "font-weight:bold; color: #aaa; " : "font-weight:bold");
                 }
                 else
                 {
