@@ -144,6 +144,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
             var text = string.Format("value: {0}", ExpressionHelper.GetExpressionText(expression));
             htmlAttributes2["data-bind"] = text;
             MvcHtmlString editor;
+            string valorOculto = null;
 
             if (modelType == typeof(bool) || modelType == typeof(bool?))
             {
@@ -241,6 +242,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                         htmlAttributes2["data-prefix"] = "R$ ";
                         // The C format uses the current thread culture; the "R$ " prefix here only
                         // feeds the client-side mask.
+                        valorOculto = string.Format("{0:N2}", Convert.ToDecimal(value));
                         value = string.Format("{0:C2}", Convert.ToDecimal(value));
                     }
                     else
@@ -255,6 +257,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                     {
                         htmlAttributes2["class"] += string.Format(" {0}", "moeda");
                         htmlAttributes2["data-prefix"] = "R$ ";
+                        valorOculto = string.Format("{0:N" + decimalPrecision.Scale.ToString() + "}", Convert.ToDecimal(value));
                         value = string.Format("{0:C" + decimalPrecision.Scale.ToString() + "}", Convert.ToDecimal(value));
                     }
 
@@ -339,7 +342,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
 
             // The hidden field uses the formatted value, e.g. "1.234,50" for a decimal, not the
             // raw model value.
-            var hidden2 = htmlHelper.Hidden(ExpressionHelper.GetExpressionText(expression), value);
+            var hidden2 = htmlHelper.Hidden(ExpressionHelper.GetExpressionText(expression), valorOculto ?? value);
 
             return MvcHtmlString.Create(string.Format(EditorField, widthClass, label.ToHtmlString(),
                 editor.ToHtmlString(), hidden2.ToHtmlString()));
