@@ -219,8 +219,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                     if (ehInteiro)
                     {
                         // An empty value becomes 0 before Convert.ToInt64 runs, because "" would
-                        // throw. A value with a fractional part in its text can also fail that
-                        // conversion.
+                        // throw. The text is parsed as a decimal first, so a fractional part is
+                        // rounded away.
                         if (value == "")
                             value = "0";
 
@@ -228,7 +228,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                         addAttributes["style"] = "text-align:right";
                         addAttributes["inputmode"] = "numeric";
 
-                        value = string.Format("{0}", System.Convert.ToInt64(value));
+                        value = string.Format("{0}", System.Convert.ToInt64(System.Convert.ToDecimal(value)));
                     }
                     else
                     {
@@ -460,7 +460,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
             var memberExpression = expression.HandleUnary<System.Linq.Expressions.MemberExpression>();
             if (memberExpression != null)
             {
-                return memberExpression.Expression.Type.GetMember(memberExpression.Member.Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static
+                var ownerType = memberExpression.Expression != null ? memberExpression.Expression.Type : memberExpression.Member.DeclaringType;
+                return ownerType.GetMember(memberExpression.Member.Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static
                     | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).First();
             }
             var methodCallExpression = expression.HandleUnary<System.Linq.Expressions.MethodCallExpression>();
