@@ -48,7 +48,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
 
             // The id also has Label appended to name the title element, so it must be unique per
             // page.
-            stringBuilder.AppendLine("<div class=\"modal fade\" id=\"" + id + "\" tabindex=\" - 1\" role=\"dialog\" aria-labelledby=\"myModalLabel\" aria-hidden=\"true\">");
+            stringBuilder.AppendLine("<div class=\"modal fade\" id=\"" + id + "\" tabindex=\"-1\" role=\"dialog\" aria-labelledby=\"myModalLabel\" aria-hidden=\"true\">");
             stringBuilder.AppendLine("   <div class=\"modal-dialog\">");
             stringBuilder.AppendLine("       <div class=\"modal-content\">");
             stringBuilder.AppendLine("           <div class=\"modal-header\">");
