@@ -22,9 +22,10 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
             this.groupName = groupName;
             this.width = width;
             this.id = id;
+            var idAttribute = string.IsNullOrEmpty(id) ? "" : $" id='{id}'";
 
             this.viewContext.Writer.Write($@"
-            <div class='{width.ToSpanString()}'>
+            <div class='{width.ToSpanString()}'{idAttribute}>
                 <div class='box {colorBorder}'>
                     <div class='box-header with-border'>
                         <h3 class='box-title'>{groupName}</h3>
