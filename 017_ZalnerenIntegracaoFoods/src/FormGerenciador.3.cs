@@ -31,6 +31,11 @@ namespace Zalneren.Integracao.Foods
         private void mniGridPedidoAtualizarFormaPagto_Click(object sender, EventArgs e)
         {
             int handle = getHandlePosicionadoNoGrid();
+            if (handle == 0)
+            {
+                ControlMessage.ShowMessage("Não foi selecionado nenhum pedido.");
+                return;
+            }
 
             WebPedido webPedido = _repositorio.Consultar<WebPedido>(c => c.Handle == handle).ToList().First();
             WebPedidoParcela webPedidoParcela = _repositorio.Consultar<WebPedidoParcela>(c => c.WebPedido.Handle == handle).ToList().First();
@@ -587,7 +592,7 @@ namespace Zalneren.Integracao.Foods
                     }
                     catch (Exception ex)
                     {
-                        transaction.Rollback();
+                        if (!transaction.WasCommitted) transaction.Rollback();
                         // The rethrow ends the loop, so later selected orders are not handled and
                         // the grid refresh below is skipped.
                         throw new Exception(string.Format("{0}. Erro: {1}", "Erro ao atualizar pedidos", ex.Message));
