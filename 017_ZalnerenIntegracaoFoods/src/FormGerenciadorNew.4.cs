@@ -143,7 +143,8 @@ namespace Zalneren.Integracao.Foods
 
                     catch (Exception ex)
                     {
-                        trans.Rollback();
+                        if (trans.IsActive)
+                            trans.Rollback();
                         // The rethrow skips the list refresh below, so the grids are not reloaded
                         // after a failure.
                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
