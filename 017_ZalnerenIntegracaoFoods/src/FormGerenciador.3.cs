@@ -500,7 +500,7 @@ namespace Zalneren.Integracao.Foods
                     bsPedidosAceitos.DataSource = null;
                     bsPedidosAceitos.DataSource = _managerControl.ListaPedidosAceitos;
 
-                    gridViewPedidosAceitos.FocusedRowHandle = linha;
+                    gridViewPedidosAceitos.FocusedRowHandle = gridViewPedidosAceitos.GetRowHandle(linha);
                     gridViewPedidosAceitos.Focus();
                 }
             }
