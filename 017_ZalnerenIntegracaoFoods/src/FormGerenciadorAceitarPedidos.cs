@@ -302,7 +302,7 @@ namespace Zalneren.Integracao.Foods
 
                 MaximizarTela();
 
-                gridViewWebPedido.FocusedRowHandle = row;
+                gridViewWebPedido.FocusedRowHandle = gridViewWebPedido.GetRowHandle(row);
 
                 SelecionarWebPedidoItemGrid();
 
