@@ -576,10 +576,9 @@ namespace Zalneren.Integracao.Foods
         private string getValorRegistroPosicionadoNoGridPedidoItem(string coluna)
         {
             var value = string.Empty;
-            // GetFocusedValue is null when no item is focused. The empty string then tells the
-            // caller to clear the exception list.
-            var model = gridViewPedidoItemWeb.GetFocusedValue();
-            if (model != null)
+            // With no item row focused the empty string tells the caller to clear the exception
+            // list.
+            if (gridViewPedidoItemWeb.IsDataRow(gridViewPedidoItemWeb.FocusedRowHandle))
                 value = gridViewPedidoItemWeb.GetFocusedRowCellValue(coluna).ToString();
             return value;
         }
