@@ -73,10 +73,8 @@ namespace Zalneren.Integracao.Foods
         string getValorRegistroPosicionadoNoGridPedidoItem(string coluna)
         {
             var ret = string.Empty;
-            // GetFocusedValue is null when no row is focused, and an empty string is then returned
-            // instead of reading a cell.
-            var valor = gridViewPedidoItemWeb.GetFocusedValue();
-            if (valor != null)
+            // With no row focused an empty string is returned instead of reading a cell.
+            if (gridViewPedidoItemWeb.IsDataRow(gridViewPedidoItemWeb.FocusedRowHandle))
                 ret = Convert.ToString(gridViewPedidoItemWeb.GetFocusedRowCellValue(coluna));
             return ret;
         }
