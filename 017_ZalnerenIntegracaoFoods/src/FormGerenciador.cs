@@ -406,9 +406,9 @@ namespace Zalneren.Integracao.Foods
                         break;
                 }
                 
-                // One entry per integration, in the same order. GetConfiguracao later calls Criar
-                // and Conectar on each.
-                _listaIntegracaoFactory.Add(integracaoFactory);
+                // One entry per iFood integration, in the same order. GetConfiguracao later calls
+                // Criar and Conectar on each.
+                if (integracaoFactory != null) _listaIntegracaoFactory.Add(integracaoFactory);
 
                 var integracaoEventArgs = new IntegracaoEventArgs(integracaoFactory);
 

@@ -260,6 +260,40 @@ namespace Zalneren.Integracao.Foods.Tests
         }
 
         /// <summary>
+        /// The branch also has an integration of a type the manager does not poll (the WhatsApp
+        /// orders'): the manager still opens, lists the iFood orders and accepts one.
+        /// </summary>
+        [Fact]
+        public void IntegracaoDeOutroTipoNaoImpedeReceberEAceitar()
+        {
+            new EntityManagerBLL().SaveAutoTransaction(new Integracoes { HandleFiliais = GlobalUsuario.FilialPadraoUsuario, TipoIntegracao = "Pedido Whatsapp" });
+            var mensagens = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            using (var form = new FormGerenciadorReceberPedidos())
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        mensagens.Add((string)caixa.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(caixa));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                form.Show();
+                var pedidos = Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsWebPedido");
+                for (var limite = DateTime.Now.AddSeconds(90); DateTime.Now < limite && (pedidos.DataSource as IList<WebPedidoDto>)?.Count != 3; Thread.Sleep(50))
+                    Application.DoEvents();
+                Assert.True(((IList<WebPedidoDto>)pedidos.DataSource)?.Count == 3, string.Join(" | ", mensagens));
+                foreach (var pedido in (IList<WebPedidoDto>)pedidos.DataSource) pedido.Selecionado = pedido.IdentificadorPedidoWeb == "ped-1001" ? "SIM" : "NÃO";
+                Zalneren.Bi.Tests.Tela.Chamar(form, "btnAceitarPedido_Click", form, EventArgs.Empty);
+            }
+            var repo = new EntityManagerBLL();
+            repo.Clear();
+            Assert.Equal(repo.Consultar<GPedidos>(c => c.Handle > 0).Single().Handle, repo.Consultar<WebPedido>(c => c.IfoodId == "ped-1001").Single().GpeHandle);
+        }
+
+        /// <summary>
         /// Faturar (F10) on a polled order: accepted into its order and invoiced through
         /// PedidosUtil.FaturarPedido in the manager's transaction, the order ends as the invoicing
         /// procedure closed it ("Baixado", its closing user and date, its items withdrawn), not
