@@ -34,7 +34,11 @@ namespace Zalneren.Integracao.Foods
 
             //cancela pedido original
             var webPedidoOriginal = _repositorio.Consultar<WebPedido>(c => c.Status.Equals("Liberado") && c.IfoodId.Equals(pedido.IdentificadorPedidoWeb)).FirstOrDefault();
+            if (webPedidoOriginal == null)
+                return;
             var pedidoOriginal = _repositorio.Consultar<GPedidos>(c => c.Handle == webPedidoOriginal.GpeHandle).FirstOrDefault();
+            if (pedidoOriginal == null)
+                return;
             bool retorno = new PedidosUtil().CancelarPedido(pedidoOriginal.Handle, "");
 
             // When the cancel routine reports failure, nothing is flagged and the list is not
