@@ -153,9 +153,12 @@ namespace Zalneren.Integracao.Foods
             var webPedidoOriginal = _repositorio
                 .Consultar<WebPedido>(c => c.Status.Equals("Liberado") && c.IfoodId.Equals(pedido.IdentificadorPedidoWeb)).FirstOrDefault();
 
-            // Requires a Liberado record with the same IfoodId. Without one, webPedidoOriginal is
-            // null and this line throws.
+            // Without a Liberado record with the same IfoodId, or its order, nothing is cancelled.
+            if (webPedidoOriginal == null)
+                return;
             var gpedidoOriginal = _repositorio.Consultar<GPedidos>(c => c.Handle == webPedidoOriginal.GpeHandle).FirstOrDefault();
+            if (gpedidoOriginal == null)
+                return;
 
             var pedidosUtil = new PedidosUtil();
 
