@@ -269,6 +269,7 @@ namespace Zalneren.Integracao.Foods
                         // this one is closed. Mono's modal loop leaves this window disabled when a
                         // close of the screen failed before it closed, so it is enabled again here.
                         formFoodsLancamentoPedido.ShowDialog();
+                        formFoodsLancamentoPedido.Dispose();
                         Enabled = true;
                     }
                     catch (Exception ex)
@@ -473,7 +474,11 @@ namespace Zalneren.Integracao.Foods
             f.edtTelefone.Text = webPedido.PesHandleWeb.Telefone;
             f.edtEmail.Text = webPedido.PesHandleWeb.Email;
             DialogResult dialogResult = f.ShowDialog();
-            if (dialogResult == DialogResult.Cancel) return;
+            if (dialogResult == DialogResult.Cancel)
+            {
+                f.Dispose();
+                return;
+            }
 
             using (ITransaction transaction = _repositorio.GetSession().BeginTransaction())
             {
@@ -528,9 +533,11 @@ namespace Zalneren.Integracao.Foods
                 catch (Exception ex)
                 {
                     transaction.Rollback();
+                    f.Dispose();
                     throw new Exception($"{"Erro ao atualizar dados pessoa."}. Erro: {ex.Message}");
                 }
             }
+            f.Dispose();
         }
 
         private void btnTodos_Click(object sender, EventArgs e)
