@@ -90,6 +90,11 @@ namespace Zalneren.Integracao.Foods
         private void mniGridPedidoAtualizarFormaPagto_Click(object sender, EventArgs e)
         {
             int webPedidoHandle = getHandlePosicionadoNoGrid();
+            if (webPedidoHandle == 0)
+            {
+                ControlMessage.ShowMessage("Não foi selecionado nenhum pedido.");
+                return;
+            }
             WebPedido webPedidoGrid = _repositorio.Consultar<WebPedido>(c => c.Handle == webPedidoHandle).ToList().First();
             // Only the first installment of the order is read, so its FormaPagto is the payment
             // code that gets mapped.
