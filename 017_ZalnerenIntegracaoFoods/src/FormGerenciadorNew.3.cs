@@ -82,6 +82,11 @@ namespace Zalneren.Integracao.Foods
         private void mniGridPedidoAtualizarFormaPagto_Click(object sender, EventArgs e)
         {
             var handle = getHandlePosicionadoNoGrid();
+            if (handle == 0)
+            {
+                ControlMessage.ShowMessage("Não foi selecionado nenhum pedido.");
+                return;
+            }
             // A focused order with at least one installment is required, because First throws on
             // an empty result.
             var webPedido = _repositorio.Consultar<WebPedido>(c => c.Handle == handle).ToList().First();
