@@ -565,6 +565,11 @@ namespace Zalneren.Integracao.Foods
         private void simpleButton1_Click(object sender, EventArgs e)
         {           
             int handle = getHandlePosicionadoNoGrid();
+            if (handle == 0)
+            {
+                ControlMessage.ShowMessage("Não foi selecionado nenhum pedido.");
+                return;
+            }
             // First throws if no web order has this handle.
             var WebPedido =_repositorio.Consultar<WebPedido>(c=>c.Handle == handle).ToList().First();
             
