@@ -597,7 +597,10 @@ namespace Zalneren.Integracao.Foods
 
             // Only Cancel aborts. Any other dialog result saves.
             if (result == DialogResult.Cancel)
+            {
+                _formEdicaoPessoa.Dispose();
                 return;
+            }
 
             using (NHibernate.ITransaction transaction = _repositorio.GetSession().BeginTransaction())
             {
@@ -649,9 +652,11 @@ namespace Zalneren.Integracao.Foods
                 catch (Exception ex)
                 {
                     transaction.Rollback();
+                    _formEdicaoPessoa.Dispose();
                     throw new Exception($"{"Erro ao atualizar dados pessoa."}. Erro: {ex.Message}");
                 }
             }
+            _formEdicaoPessoa.Dispose();
         }
     }
 }
