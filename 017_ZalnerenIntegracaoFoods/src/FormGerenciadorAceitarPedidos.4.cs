@@ -268,8 +268,9 @@ namespace Zalneren.Integracao.Foods
             if (handleWebPedido > 0)
             {
 
-                string textoParaCopiar = (string)gridViewWebPedido.GetFocusedRowCellValue("EnderecoCompleto");
-                Clipboard.SetText(textoParaCopiar);
+                string textoParaCopiar = gridViewWebPedido.GetFocusedRowCellValue("EnderecoCompleto") as string;
+                if (!string.IsNullOrEmpty(textoParaCopiar))
+                    Clipboard.SetText(textoParaCopiar);
             }
             else
                 ControlMessage.ShowMessage("Selecione um registro.");
