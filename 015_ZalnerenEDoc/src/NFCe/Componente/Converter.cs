@@ -26,10 +26,9 @@ namespace Zalneren.EDoc.NFCe.Componente
             if (config.ReceitaAmbiente == "HOMOLOGAÇÃO") nfce.DestRazaoSocial = config.DanfceFraseHomologacao;
 
             int indicadorDestinoOperacao = 1; //1=Operação Interna;2=Operação Interestadual;3=Operação com Exterior.
-            // Trim runs before the emptiness test, so a null DestUfSigla throws here instead of
-            // counting as internal. Only "EX" marks a foreign buyer, and a state that differs from
-            // the issuer's marks an interstate sale.
-            if (string.IsNullOrEmpty(nfce.DestUfSigla.Trim())) indicadorDestinoOperacao = 1;
+            // A null or blank DestUfSigla counts as internal. Only "EX" marks a foreign buyer, and
+            // a state that differs from the issuer's marks an interstate sale.
+            if (string.IsNullOrWhiteSpace(nfce.DestUfSigla)) indicadorDestinoOperacao = 1;
             else if (nfce.DestUfSigla == "EX") indicadorDestinoOperacao = 3;
             else if (nfce.EmiUfSigla != nfce.DestUfSigla) indicadorDestinoOperacao = 2;
 
@@ -595,9 +594,9 @@ namespace Zalneren.EDoc.NFCe.Componente
                     obs = obs + nfce.NfeObservacao;
                 }
 
-                // The counter code is put before the other notes. nfceInfComplementares[0] assumes
-                // the list holds at least one entry.
-                if (config._EnviarSenhaBalcaoObservacoes && !string.IsNullOrEmpty(nfceInfComplementares[0].ObsFoods))
+                // The counter code is put before the other notes. It is taken from the first
+                // complementary row, when the list holds one.
+                if (config._EnviarSenhaBalcaoObservacoes && nfceInfComplementares.Count > 0 && !string.IsNullOrEmpty(nfceInfComplementares[0].ObsFoods))
                 {
                     if (!string.IsNullOrEmpty(obs))
                         obs = nfceInfComplementares[0].ObsFoods + config.DanfceDelimitador + obs;
@@ -691,7 +690,7 @@ namespace Zalneren.EDoc.NFCe.Componente
                         DataSetX.IncluirParte("YA");
 
                         //salva informações da tag Ya2
-                        if (nfceParcelaTroco != null && nfceParcelaTroco.NtaHandle == parcela.NtaHandle && nfceParcelaTroco.NFCE_YA02_tPag == parcela.NFCE_YA02_tPag)
+                        if (nfceParcelaTroco != null && object.ReferenceEquals(nfceParcelaTroco, parcela))
                         {
                             DataSetX.SetCampo(string.Format("{0}={1}", "tPag_YA02", nfceParcelaTroco.NFCE_YA02_tPag));
                             DataSetX.SetCampo(string.Format("{0}={1}", "vPag_YA03", FormataDecimalReceita(nfceParcelaTroco.Valor, 2)));
