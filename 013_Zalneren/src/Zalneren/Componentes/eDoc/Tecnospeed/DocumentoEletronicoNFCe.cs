@@ -23,10 +23,9 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
                 nota.DestRazaoSocial = config.DanfceFraseHomologacao;
 
             int idDestino = 1;
-            // An empty UF means domestic (1), "EX" means foreign (3), and a different UF from the
-            // issuer means interstate (2). DestUfSigla must not be null, because Trim is called on
-            // it.
-            if (string.IsNullOrEmpty(nota.DestUfSigla.Trim()))
+            // A null or empty UF means domestic (1), "EX" means foreign (3), and a different UF
+            // from the issuer means interstate (2).
+            if (string.IsNullOrWhiteSpace(nota.DestUfSigla))
                 idDestino = 1;
             else if (nota.DestUfSigla == "EX")
                 idDestino = 3;
