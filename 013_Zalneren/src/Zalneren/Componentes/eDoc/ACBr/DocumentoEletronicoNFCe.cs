@@ -57,10 +57,9 @@ namespace Zalneren.Componentes.eDoc.ACBr
             nota.NfeHoraEmissao = DateTimeUtil.RemoveData(DateTime.Now);
             nota.NfeHoraSaidaEntrada = DateTimeUtil.RemoveData(DateTime.Now);
             DestinoOperacao idDest = DestinoOperacao.OperacaoInterna;
-            // Trim runs before the null check, so a null DestUfSigla throws here instead of being
-            // treated as empty. An empty state keeps the operation internal, "EX" marks a foreign
-            // buyer, and any state other than the issuer's marks it interstate.
-            if (string.IsNullOrEmpty(nota.DestUfSigla.Trim()))
+            // A null or empty state keeps the operation internal, "EX" marks a foreign buyer, and
+            // any state other than the issuer's marks it interstate.
+            if (string.IsNullOrWhiteSpace(nota.DestUfSigla))
                 idDest = DestinoOperacao.OperacaoInterna;
             else if (nota.DestUfSigla == "EX")
                 idDest = DestinoOperacao.OperacaoComExterior;
