@@ -929,7 +929,7 @@ namespace Zalneren.EDoc.NFe
 			string resultLayout = Componente.ConverterLoteParaXML(arquivoRec, !ehTX2 ? LayoutConv.loLayoutRec400 : LayoutConv.loLayoutTX2310, config._VersaoEsquema);
 
 			//Salvar o arquivo convertido
-			string pathXml = arquivoRec.Replace(Path.GetExtension(arquivoRec), ".xml");
+			string pathXml = Path.ChangeExtension(arquivoRec, ".xml");
             File.WriteAllText(pathXml, resultLayout);
             string arquivoSalvo = pathXml;
 
