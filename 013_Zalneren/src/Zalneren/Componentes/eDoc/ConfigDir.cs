@@ -146,7 +146,7 @@ namespace Zalneren.Componentes.eDoc
                 // its folder.
                 string path = string.IsNullOrEmpty(s) ? Assembly.GetExecutingAssembly().CodeBase : s;
                 return Path.GetDirectoryName(
-                    Uri.UnescapeDataString(new UriBuilder(path).Path));
+                    Path.Combine(Uri.UnescapeDataString(new UriBuilder(path).Path), string.IsNullOrEmpty(s) ? "" : "_"));
             }
             return ".";
         }
