@@ -151,7 +151,7 @@ namespace Zalneren.Componentes.eDoc
                 // path, so "%20" becomes a space.
                 string path = string.IsNullOrEmpty(s) ? Assembly.GetExecutingAssembly().CodeBase : s;
                 return Path.GetDirectoryName(
-                    Uri.UnescapeDataString(new UriBuilder(path).Path));
+                    Path.Combine(Uri.UnescapeDataString(new UriBuilder(path).Path), string.IsNullOrEmpty(s) ? "" : "_"));
             }
             else
                 return ".";
