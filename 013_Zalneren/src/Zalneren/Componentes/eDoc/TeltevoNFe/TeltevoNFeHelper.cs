@@ -609,7 +609,7 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
 
         /// <summary>
         /// Codes 40, 41 and 50. When IcmsSuframa is positive, that amount is written as vICMSDeson.
-        /// Otherwise, when the item has a positive IcmsValor, the item's own vICMSDeson is written.
+        /// Otherwise, when the item has a positive vICMSDeson, that value is written.
         /// When neither holds, only origin and code are written. Here, unlike in the other groups,
         /// motDesICMS is written even when it is zero.
         /// </summary>
@@ -624,7 +624,7 @@ namespace Zalneren.Componentes.eDoc.TeltevoNFe {
                 icms.Add(CriarTag(nameof(item.motDesICMS), item,
                     x => x.motDesICMS.ToString(), out posicaoCodigo));
             }
-            else if (item.IcmsValor > decimal.Zero) {
+            else if (item.vICMSDeson > decimal.Zero) {
                 icms.Add(CriarTag(nameof(item.vICMSDeson), item,
                     x => x.vICMSDeson.FormataDecimalReceita(2), out posicaoCodigo));
                 icms.Add(CriarTag(nameof(item.motDesICMS), item,
