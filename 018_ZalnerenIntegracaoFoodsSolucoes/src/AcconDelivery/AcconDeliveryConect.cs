@@ -13,7 +13,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
 {
     /// <summary>
     /// Calls to the Accon Delivery API. Each call builds and disposes its own HttpClient, blocks on
-    /// .Result, never throws, and reports the outcome through RetornoIntegracao.
+    /// the response, never throws, and reports the outcome through RetornoIntegracao.
     /// </summary>
     public static class AcconDeliveryConect
     {
@@ -39,9 +39,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
 
                 var content = new FormUrlEncodedContent(keyValues);
 
-                // Blocking on .Result wraps failures in an AggregateException, so they land in the
-                // general catch, not the HttpRequestException or TaskCanceledException ones.
-                var response = client.PostAsync(myUrlBuilder, content).Result;
+                // GetResult rethrows failures unwrapped, so they land in the HttpRequestException
+                // or TaskCanceledException catch.
+                var response = client.PostAsync(myUrlBuilder, content).GetAwaiter().GetResult();
 
                 switch (response.StatusCode)
                 {
@@ -63,19 +63,19 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                     case HttpStatusCode.Unauthorized:
                         var contentUnAutorized = response.Content.ReadAsStringAsync().Result;
                         var objRetornoUnAutorized = LerMensagem(contentUnAutorized);
-                        adLog.Gravar(myUrlBuilder, "Sucesso", objRetornoUnAutorized != null ? objRetornoUnAutorized.Message : contentUnAutorized, integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", objRetornoUnAutorized != null ? objRetornoUnAutorized.Message : contentUnAutorized, integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
                     case HttpStatusCode.BadRequest:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Sintaxe incorreta para requisição.", integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Sintaxe incorreta para requisição.", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sintaxe incorreta para requisição." };
                     case HttpStatusCode.Forbidden:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Sem permissão de realizar a operação.", integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Sem permissão de realizar a operação.", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sem permissão de realizar a operação." };
                     case HttpStatusCode.InternalServerError:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do Accon Delivery." };
                     case HttpStatusCode.ServiceUnavailable:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção)." };
                     default:
                         // HttpStatusCode has no named member for 429, so ToString gives the digits
@@ -83,11 +83,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                         // so the caller can try again.
                         if (response.StatusCode.ToString() == "429")
                         {
-                            adLog.Gravar(myUrlBuilder, "Sucesso", "Too Many Requests", integracao);
+                            adLog.Gravar(myUrlBuilder, "Erro", "Too Many Requests", integracao);
                             return new RetornoIntegracao { Sucesso = false, Erro = "Too Many Requests" };
                         }
                         // Every other status falls here as a generic service error.
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do Accon Delivery." };
                 }
             }
@@ -135,7 +135,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
 
                 var content = new FormUrlEncodedContent(keyValues);
 
-                var response = client.PostAsync(myUrlBuilder, content).Result;
+                var response = client.PostAsync(myUrlBuilder, content).GetAwaiter().GetResult();
 
                 switch (response.StatusCode)
                 {
@@ -153,27 +153,27 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                     case HttpStatusCode.Unauthorized:
                         var contentUnAutorized = response.Content.ReadAsStringAsync().Result;
                         var objRetornoUnAutorized = LerMensagem(contentUnAutorized);
-                        adLog.Gravar(myUrlBuilder, "Sucesso", objRetornoUnAutorized != null ? objRetornoUnAutorized.Message : contentUnAutorized, integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", objRetornoUnAutorized != null ? objRetornoUnAutorized.Message : contentUnAutorized, integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
                     case HttpStatusCode.BadRequest:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Sintaxe incorreta para requisição.", integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Sintaxe incorreta para requisição.", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sintaxe incorreta para requisição." };
                     case HttpStatusCode.Forbidden:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Sem permissão de realizar a operação.", integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Sem permissão de realizar a operação.", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sem permissão de realizar a operação." };
                     case HttpStatusCode.InternalServerError:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do Accon Delivery." };
                     case HttpStatusCode.ServiceUnavailable:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção)." };
                     default:
                         if (response.StatusCode.ToString() == "429")
                         {
-                            adLog.Gravar(myUrlBuilder, "Sucesso", "Too Many Requests", integracao);
+                            adLog.Gravar(myUrlBuilder, "Erro", "Too Many Requests", integracao);
                             return new RetornoIntegracao { Sucesso = false, Erro = "Too Many Requests" };
                         }
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Um erro aconteceu nos sistemas do Accon Delivery.", integracao);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do Accon Delivery." };
                 }
             }
@@ -223,7 +223,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
 
                 var content = new FormUrlEncodedContent(keyValues);
 
-                var response = client.PostAsync(myUrlBuilder, content).Result;
+                var response = client.PostAsync(myUrlBuilder, content).GetAwaiter().GetResult();
 
                 switch (response.StatusCode)
                 {
@@ -291,7 +291,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                 client.DefaultRequestHeaders.Add("Authorization", string.Format("Bearer {0}", token));
                 client.DefaultRequestHeaders.Add("X-NETWORK-ID", rede);
 
-                var response = client.GetAsync(myUrlBuilder).Result;
+                var response = client.GetAsync(myUrlBuilder).GetAwaiter().GetResult();
 
                 switch (response.StatusCode)
                 {
@@ -319,19 +319,19 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                     case HttpStatusCode.Unauthorized:
                         var contentUnAutorized = response.Content.ReadAsStringAsync().Result;
                         var objRetornoUnAutorized = LerMensagem(contentUnAutorized);
-                        adLog.Gravar(myUrlBuilder, "Sucesso", objRetornoUnAutorized != null ? objRetornoUnAutorized.Message : contentUnAutorized, parametros);
+                        adLog.Gravar(myUrlBuilder, "Erro", objRetornoUnAutorized != null ? objRetornoUnAutorized.Message : contentUnAutorized, parametros);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
                     case HttpStatusCode.BadRequest:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Sintaxe incorreta para requisição.", parametros);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Sintaxe incorreta para requisição.", parametros);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sintaxe incorreta para requisição." };
                     case HttpStatusCode.Forbidden:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Sem permissão de realizar a operação.", parametros);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Sem permissão de realizar a operação.", parametros);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Sem permissão de realizar a operação." };
                     case HttpStatusCode.InternalServerError:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Um erro aconteceu nos sistemas do Accon Delivery.", parametros);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Um erro aconteceu nos sistemas do Accon Delivery.", parametros);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do Accon Delivery." };
                     case HttpStatusCode.ServiceUnavailable:
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", parametros);
+                        adLog.Gravar(myUrlBuilder, "Erro", "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção).", parametros);
                         return new RetornoIntegracao { Sucesso = false, Erro = "O servidor está indisponível (devido a sobrecarga ou fora de serviço para manutenção)." };
                     default:
                         if (response.StatusCode.ToString() == "429")
@@ -339,7 +339,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.AcconDelivery
                             adLog.Gravar(myUrlBuilder, "Sucesso", "Too Many Requests", parametros);
                             return new RetornoIntegracao { Sucesso = true, Mensagem = "", Objeto = null }; ;
                         }
-                        adLog.Gravar(myUrlBuilder, "Sucesso", "Um erro aconteceu nos sistemas do Accon Delivery.", parametros);
+                        adLog.Gravar(myUrlBuilder, "Erro", "Um erro aconteceu nos sistemas do Accon Delivery.", parametros);
                         return new RetornoIntegracao { Sucesso = false, Erro = "Um erro aconteceu nos sistemas do Accon Delivery." };
                 }
             }
