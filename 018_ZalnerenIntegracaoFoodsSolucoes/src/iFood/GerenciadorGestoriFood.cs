@@ -278,6 +278,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var pedido = _repositorio.Consultar<WebPedido>(c => c.IfoodId == handleWebPedido).ToList().First();
 
             RetornoIntegracao retornoIntegracao;
+            int contTentativas = 0;
             do
             {
                 var headers = new List<KeyValuePair<string, string>>
@@ -287,12 +288,15 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 retornoIntegracao = iFoodConect.Confirmation(integracao.Url, headers, pedido.IfoodId, integracao.Handle.ToString());
 
-                if (retornoIntegracao.Unauthorized)
+                if (retornoIntegracao.Unauthorized && ++contTentativas <= 15)
                     tokenAcesso = GetToken();
                 else
                 {
                     if (!retornoIntegracao.Sucesso)
+                    {
                         listaRetorno.Add(retornoIntegracao);
+                        break;
+                    }
                 }
             } while (retornoIntegracao.Unauthorized);
 
@@ -315,6 +319,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var pedido = _repositorio.Consultar<WebPedido>(c => c.GpeHandle == handlePedido).ToList().First();
 
             RetornoIntegracao status;
+            int contTentativas = 0;
             do
             {
                 var headersDispatch = new List<KeyValuePair<string, string>>
@@ -324,7 +329,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 status = iFoodConect.Dispatch(integracao.Url, headersDispatch, pedido.IfoodId, integracao.Handle.ToString());
 
-                if (status.Unauthorized)
+                if (status.Unauthorized && ++contTentativas <= 15)
                     tokenAcesso = GetToken();
                 else
                 {
@@ -351,6 +356,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var pedido = _repositorio.Consultar<WebPedido>(c => c.GpeHandle == handlePedido).ToList().First();
 
             RetornoIntegracao status;
+            int contTentativas = 0;
             do
             {
                 var headersDelivery = new List<KeyValuePair<string, string>>
@@ -360,7 +366,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 status = iFoodConect.Delivery(integracao.Url, headersDelivery, pedido.IfoodId, integracao.Handle.ToString());
 
-                if (status.Unauthorized)
+                if (status.Unauthorized && ++contTentativas <= 15)
                     tokenAcesso = GetToken();
                 else
                 {
@@ -387,6 +393,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var pedido = _repositorio.Consultar<WebPedido>(c => c.GpeHandle == handlePedido).ToList().First();
 
             RetornoIntegracao status;
+            int contTentativas = 0;
             do
             {
                 var headersDelivery = new List<KeyValuePair<string, string>>
@@ -396,7 +403,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 status = iFoodConect.Deliver(integracao.Url, headersDelivery, pedido.IfoodId, integracao.Handle.ToString());
 
-                if (status.Unauthorized)
+                if (status.Unauthorized && ++contTentativas <= 15)
                     tokenAcesso = GetToken();
                 else
                 {
@@ -430,6 +437,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 throw new Exception("Não foi encontrado mapeamento de item para atualização de preço.");
 
             RetornoIntegracao status;
+            int contTentativas = 0;
             do
             {
                 var headersDelivery = new List<KeyValuePair<string, string>>
@@ -453,7 +461,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 status = iFoodConect.Price(integracao.Url, headersDelivery, priceDto, integracao.Handle.ToString());
 
-                if (status.Unauthorized)
+                if (status.Unauthorized && ++contTentativas <= 15)
                     tokenAcesso = GetToken();
                 else
                 {
