@@ -102,7 +102,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
             int handleFilial = this.integracao.HandleFiliais.Handle;
             var filial = _repositorio.Consultar<SigFiliais>(c => c.Handle == Convert.ToInt32(handleFilial)).FirstOrDefault();
-            var foodsConfigFilial = _repositorio.Consultar<FoodsConfigFilial>(c => c.Handle > 0 && c.HandleFiliais.Handle == filial.Handle).First();
+            var foodsConfigFilial = _repositorio.Consultar<FoodsConfigFilial>(c => c.Handle > 0 && c.HandleFiliais.Handle == filial.Handle).FirstOrDefault();
             if (foodsConfigFilial == null)
                 throw new Exception("Não foi encontrado registro de configuração Foods para filial");
 
@@ -369,9 +369,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         totalInseridoPedido++;
                         webPedidoSubItem.Sequencia = totalInseridoPedido;
                         // Surcharge is item quantity times the sum of each uncoded subitem's
-                        // quantity times its total price. For example, 2 × (1×3.00 + 2×1.50) =
-                        // 12.00.
-                        webPedidoSubItem.ValorAcrescimo = pedidoItem.Quantity * webPedidoSubItens2.Sum(s => s.Quantity * s.TotalPrice);
+                        // quantity times its total price, charged only on the container's first
+                        // line. For example, 2 × (1×3.00 + 2×1.50) = 12.00.
+                        webPedidoSubItem.ValorAcrescimo = totalInseridoPedido == primeiroSequencialContainer ? pedidoItem.Quantity * webPedidoSubItens2.Sum(s => s.Quantity * s.TotalPrice) : 0;
                         webPedidoSubItem.Total = webPedidoSubItem.Subtotal + webPedidoSubItem.ValorAcrescimo;
                         // Observations, and further down the extra rows, attach only to the
                         // first item saved for this container.
