@@ -368,10 +368,10 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     {
                         totalInseridoPedido++;
                         webPedidoSubItem.Sequencia = totalInseridoPedido;
-                        // Surcharge is item quantity times the sum of each uncoded subitem's
-                        // quantity times its total price, charged only on the container's first
-                        // line. For example, 2 × (1×3.00 + 2×1.50) = 12.00.
-                        webPedidoSubItem.ValorAcrescimo = totalInseridoPedido == primeiroSequencialContainer ? pedidoItem.Quantity * webPedidoSubItens2.Sum(s => s.Quantity * s.TotalPrice) : 0;
+                        // Surcharge is item quantity times the sum of the uncoded subitems' total
+                        // prices (each already counts its own quantity), charged only on the
+                        // container's first line. For example, 2 × (3.00 + 3.00) = 12.00.
+                        webPedidoSubItem.ValorAcrescimo = totalInseridoPedido == primeiroSequencialContainer ? pedidoItem.Quantity * webPedidoSubItens2.Sum(s => s.TotalPrice) : 0;
                         webPedidoSubItem.Total = webPedidoSubItem.Subtotal + webPedidoSubItem.ValorAcrescimo;
                         // Observations, and further down the extra rows, attach only to the
                         // first item saved for this container.
