@@ -56,7 +56,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         // Objeto holds the order's web number as an int. The cast would throw on
                         // any other type, and the catch would roll back.
                         retorno.Objeto = new { pedido = (int)resultado.Objeto };
-                        retorno.Mensagem = $"{pedidoWeb.Id} - {(int)resultado.Objeto} - {pedidoWeb.TotalPrice} - {pedidoWeb.Customer.Name.ToUpper()}";
+                        retorno.Mensagem = $"{pedidoWeb.Id} - {(int)resultado.Objeto} - {pedidoWeb.TotalPrice} - {pedidoWeb.Customer.Name?.ToUpper()}";
                     }
                     else
                     {
