@@ -353,8 +353,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         webPedidoSubItem.Sequencia = handlePedidoIten;
                         // Surcharge is the sum of the uncoded sub-item totals, scaled by the item
                         // quantity, charged only on the item's first line. Example: Quantity 2 with
-                        // one extra of Quantity 1 and TotalPrice 3 gives 2 * (1 * 3) = 6.
-                        webPedidoSubItem.ValorAcrescimo = handlePedidoIten == sequenciaInicial ? (pedidoItem.Quantity * subItemMapeado.Sum(s => s.Quantity * s.TotalPrice)) : 0;
+                        // one extra of Quantity 1 and TotalPrice 3 gives 2 * 3 = 6.
+                        webPedidoSubItem.ValorAcrescimo = handlePedidoIten == sequenciaInicial ? (pedidoItem.Quantity * subItemMapeado.Sum(s => s.TotalPrice)) : 0;
                         webPedidoSubItem.Total = webPedidoSubItem.Subtotal + webPedidoSubItem.ValorAcrescimo;
 
                         // The observation and exceptions go only to the first line of each
