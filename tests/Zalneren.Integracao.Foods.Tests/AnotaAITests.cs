@@ -90,5 +90,21 @@ namespace Zalneren.Integracao.Foods.Tests
         {
             Assert.Empty(new Gerenciador(integracao).ImportarPedidos());
         }
+
+        [Fact]
+        public void OrderWithoutStreetNumberPaidByCardAndCashIsStoredWithItsChange()
+        {
+            eventos = @"{""success"":true,""info"":{""docs"":[{""_id"":""an-1"",""check"":1}],""count"":1}}";
+
+            var retorno = Assert.Single(new Gerenciador(integracao).ImportarPedidos());
+
+            Assert.True(retorno.Sucesso, retorno.Mensagem);
+            var repo = new EntityManagerBLL();
+            repo.Clear();
+            var webPedido = repo.Consultar<WebPedido>(c => c.OrigemIntegracaoId == "an-1").Single();
+            Assert.Equal(50.0m, webPedido.ValorTroco);
+            Assert.Equal(0, webPedido.PesHandleWeb.Numero);
+            Assert.Equal(0, webPedido.PecHandleWeb.Numero);
+        }
     }
 }

@@ -44,9 +44,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             }
             else
             {
-                // Without letters the number is converted directly; any other non-digit characters
-                // make Convert.ToInt32 throw.
-                webPessoaComplemento.Numero = Convert.ToInt32(pedidoWeb.DeliveryAddress.StreetNumber);
+                // Without letters the number is its digits; with none it is 0.
+                webPessoaComplemento.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
                 webPessoaComplemento.Complemento = pedidoWeb.DeliveryAddress.Complement.Copiar(50);
             }
 
@@ -78,7 +77,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             }
             else
             {
-                webPessoaComplemento.Numero = Convert.ToInt32(pedidoWeb.DeliveryAddress.StreetNumber);
+                webPessoaComplemento.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
                 webPessoaComplemento.Complemento = pedidoWeb.DeliveryAddress.Complement.Copiar(50);
             }
 
