@@ -16,8 +16,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
         protected EntityManagerBLL _repositorio = new EntityManagerBLL();
 
         /// <summary>
-        /// Creates a new customer, marked as new; numeric conversions throw on non-numeric id or
-        /// street number.
+        /// Creates a new customer, marked as new; numeric conversions throw on a non-numeric id,
+        /// and a street number without digits gives 0.
         /// </summary>
         public WebPessoa Converter(OrderDto pedidoWeb, CepDTO cep, SigFiliais filial)
         {
@@ -31,7 +31,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 Email = pedidoWeb.Customer.Email,
                 Logradouro = pedidoWeb.DeliveryAddress.StreetName.Copiar(50),
                 NomeFantasia = pedidoWeb.Customer.Name,
-                Numero = Convert.ToInt32(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros()),
+                Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0,
                 RazaoSocial = pedidoWeb.Customer.Name,
                 Telefone = pedidoWeb.Customer.Phone.RemoverFormatacao(),
                 MunicipioIbge = Convert.ToInt32(cep.IbgeCidade),
@@ -61,7 +61,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             webPessoa.Email = pedidoWeb.Customer.Email;
             webPessoa.Logradouro = pedidoWeb.DeliveryAddress.StreetName.Copiar(50);
             webPessoa.NomeFantasia = pedidoWeb.Customer.Name;
-            webPessoa.Numero = Convert.ToInt32(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros());
+            webPessoa.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
             webPessoa.RazaoSocial = pedidoWeb.Customer.Name;
             webPessoa.Telefone = pedidoWeb.Customer.Phone.RemoverFormatacao();
             webPessoa.MunicipioIbge = Convert.ToInt32(cep.IbgeCidade);
