@@ -14,9 +14,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
     public class WebPessoaComplementoMap
     {
         /// <summary>
-        /// Customer.Id and the digits of the street number must convert to Int32, and StreetNumber
-        /// must hold digits, or Convert throws; the IBGE city code comes from the postal-code
-        /// lookup.
+        /// Customer.Id must convert to Int32, or Convert throws; a street number without digits
+        /// gives 0; the IBGE city code comes from the postal-code lookup.
         /// </summary>
         public WebPessoaComplemento Converter(OrderDto pedidoWeb, WebPessoa webPessoa, CepDTO cep)
         {
@@ -29,7 +28,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 Cep = pedidoWeb.DeliveryAddress.PostalCode.RemoverFormatacao(),
                 Complemento = string.Format("{0} {1}", pedidoWeb.DeliveryAddress.Complement, pedidoWeb.DeliveryAddress.Reference).Copiar(50),
                 Logradouro = pedidoWeb.DeliveryAddress.StreetName.Copiar(50),
-                Numero = Convert.ToInt32(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros()),
+                Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0,
                 MunicipioIbge = Convert.ToInt32(cep.IbgeCidade),
                 Sincronizado = 0,
                 Cpfcnpj = pedidoWeb.Customer.TaxPayerIdentificationNumber,
@@ -56,7 +55,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             webPessoaComplemento.Cep = pedidoWeb.DeliveryAddress.PostalCode.RemoverFormatacao();
             webPessoaComplemento.Complemento = string.Format("{0} {1}", pedidoWeb.DeliveryAddress.Complement, pedidoWeb.DeliveryAddress.Reference).Copiar(50);
             webPessoaComplemento.Logradouro = pedidoWeb.DeliveryAddress.StreetName.Copiar(50);
-            webPessoaComplemento.Numero = Convert.ToInt32(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros());
+            webPessoaComplemento.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
             webPessoaComplemento.MunicipioIbge = Convert.ToInt32(cep.IbgeCidade);
             webPessoaComplemento.Sincronizado = 0;
             webPessoaComplemento.Cpfcnpj = pedidoWeb.Customer.TaxPayerIdentificationNumber;
