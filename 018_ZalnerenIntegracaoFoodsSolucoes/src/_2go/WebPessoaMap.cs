@@ -17,7 +17,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
 
         /// <summary>
         /// Creates a new customer; Contato is cut to 30 characters and Logradouro to 50, and a
-        /// number without digits makes Convert.ToInt32 throw.
+        /// number without digits gives 0.
         /// </summary>
         public WebPessoa Converter(dto.Pedido pedidoWeb, CepDTO cep, SigFiliais filial)
         {
@@ -32,7 +32,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
                 Email = pedidoWeb.EmailCliente,
                 Logradouro = pedidoWeb.Logradouro.Copiar(50),
                 NomeFantasia = pedidoWeb.NomeCliente,
-                Numero = Convert.ToInt32(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros()),
+                Numero = int.TryParse(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros(), out int numero) ? numero : 0,
                 RazaoSocial = pedidoWeb.NomeCliente,
                 Telefone = pedidoWeb.TelefoneCliente,
                 MunicipioIbge = Convert.ToInt32(cep.IbgeCidade),
@@ -60,7 +60,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
             webPessoa.Email = pedidoWeb.EmailCliente;
             webPessoa.Logradouro = pedidoWeb.Logradouro.Copiar(50);
             webPessoa.NomeFantasia = pedidoWeb.NomeCliente;
-            webPessoa.Numero = Convert.ToInt32(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros());
+            webPessoa.Numero = int.TryParse(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros(), out int numero) ? numero : 0;
             webPessoa.RazaoSocial = pedidoWeb.NomeCliente;
             webPessoa.Telefone = pedidoWeb.TelefoneCliente;
             webPessoa.MunicipioIbge = Convert.ToInt32(cep.IbgeCidade);
