@@ -15,7 +15,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
     {
         /// <summary>
         /// Creates a new record; Numero keeps only digits and Complemento only letters, so "12A"
-        /// gives 12 and "A"; Convert.ToInt32 throws when the number has no digits.
+        /// gives 12 and "A"; a number without digits gives 0.
         /// </summary>
         public WebPessoaComplemento Converter(dto.Pedido pedidoWeb, WebPessoa webPessoa, CepDTO cep)
         {
@@ -28,7 +28,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
                 Cep = pedidoWeb.LogradouroCep,
                 Complemento = pedidoWeb.LogradouroNumero.RetornaSomenteLetras(),
                 Logradouro = pedidoWeb.Logradouro.Copiar(50),
-                Numero = Convert.ToInt32(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros()),
+                Numero = int.TryParse(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros(), out int numero) ? numero : 0,
                 MunicipioIbge = Convert.ToInt32(cep.IbgeCidade),
                 Sincronizado = 0,
                 Cpfcnpj = pedidoWeb.CpfCliente,
@@ -53,7 +53,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
             webPessoaComplemento.Cep = pedidoWeb.LogradouroCep;
             webPessoaComplemento.Complemento = pedidoWeb.LogradouroNumero.RetornaSomenteLetras();
             webPessoaComplemento.Logradouro = pedidoWeb.Logradouro.Copiar(50);
-            webPessoaComplemento.Numero = Convert.ToInt32(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros());
+            webPessoaComplemento.Numero = int.TryParse(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros(), out int numero) ? numero : 0;
             webPessoaComplemento.MunicipioIbge = Convert.ToInt32(cep.IbgeCidade);
             webPessoaComplemento.Sincronizado = 0;
             webPessoaComplemento.Cpfcnpj = pedidoWeb.CpfCliente;
