@@ -84,7 +84,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
         }
         private List<RetornoIntegracao> ProcessarListaPedidos(List<Dto.Pedido> listaPedidos)
         {
-            ImportacaoWeb _ImportacaoBLL = new ImportacaoWeb();
+            ImportacaoWeb _ImportacaoBLL = new ImportacaoWeb(integracao);
             List<RetornoIntegracao> retornoIntegracao = new List<RetornoIntegracao>();
             // Id is a string, so this sort is textual: "10" comes before "9".
             foreach (var o in listaPedidos.OrderBy(o => o.Id))

@@ -27,9 +27,11 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
         private readonly WebPedidoItemMap _webPedidoItemMap;
         private readonly WebPedidoItemExcecaoMap _webPedidoItemExcecaoMap;
         private readonly WebPedidoParcelaMap _webPedidoParcelaMap;
+        private readonly ENTITY.Integracoes integracao;
 
-        public ImportacaoWeb()
+        public ImportacaoWeb(ENTITY.Integracoes integracao)
         {
+            this.integracao = integracao;
             _repositorio = new BLL.EntityManagerBLL();
             _webPedidoMap = new WebPedidoMap();
             _webPedidoItemMap = new WebPedidoItemMap();
@@ -75,7 +77,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
 
         private Dto.RetornoClienteDto ImportarPessoa(Dto.Pedido pedidoWeb)
         {
-            var paramentrosIntegracao = _repositorio.Consultar<ENTITY.Integracoes>(c => c.Handle > 0).ToList().FirstOrDefault();
+            var paramentrosIntegracao = integracao;
             if (paramentrosIntegracao == null)
                 throw new Exception("Não foi encontrado parâmentros de integração.");
 
@@ -181,7 +183,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
             // The postal code lookup runs before any save. Its result feeds both the person and
             // complement converters.
             var cepDTO = Util.BuscaCep.Busca(pedidoWeb.LogradouroCep, new BLL.ParametrosBLL().getValorParametro("WEB", "API_CEP"));
-            var paramentrosIntegracao = _repositorio.Consultar<ENTITY.Integracoes>(c => c.Handle > 0).ToList().First();
+            var paramentrosIntegracao = integracao;
             if (paramentrosIntegracao == null)
                 throw new Exception("Não foi encontrado parâmentros de integração.");
 
@@ -215,7 +217,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
             var pesIntegracaoComplementoMap = new WebPessoaComplementoMap();
 
             var cepDTO = Util.BuscaCep.Busca(pedidoWeb.LogradouroCep, new BLL.ParametrosBLL().getValorParametro("WEB", "API_CEP"));
-            var paramentrosIntegracao = _repositorio.Consultar<ENTITY.Integracoes>(c => c.Handle > 0).ToList().First();
+            var paramentrosIntegracao = integracao;
             if (paramentrosIntegracao == null)
                 throw new Exception("Não foi encontrado parâmentros de integração.");
 
@@ -246,7 +248,6 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
 
         private int IncluirPedido(Dto.Pedido pedidoWeb, ENTITY.WebPessoa webPessoa, ENTITY.WebPessoaComplemento webPessoaComplemento)
         {
-            var integracao = _repositorio.Consultar<ENTITY.Integracoes>(c => c.Handle > 0).ToList().First();
             if (integracao == null)
                 throw new Exception("Não foi encontrado parâmentros de integração.");
 
