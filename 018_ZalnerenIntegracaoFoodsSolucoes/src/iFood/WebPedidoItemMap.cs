@@ -20,12 +20,11 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var repositorio = new EntityManagerBLL();
 
             var handleItem = 0;
-            // A non-numeric or missing external code leaves handleItem at 0, and the item keeps a
-            // blank Itens instead of a database lookup.
+            // A non-numeric or missing external code leaves handleItem at 0 and skips the lookup.
             Int32.TryParse(pedidoItemWeb.ExternalCode, out handleItem);
 
-            var item = new Itens();
-            // A code that parses but matches nothing makes item null, so IteHandle is left unset.
+            // Without a lookup, or when the code matches nothing, item stays null and IteHandle is left unset.
+            Itens item = null;
             if (handleItem > 0)
                 item = repositorio.Consultar<Itens>(c => c.Handle == handleItem).FirstOrDefault();
 
@@ -64,7 +63,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var handleItem = 0;
             Int32.TryParse(pedidoItemWeb.ExternalCode, out handleItem);
 
-            var item = new Itens();
+            Itens item = null;
             if (handleItem > 0)
                 item = repositorio.Consultar<Itens>(c => c.Handle == handleItem).FirstOrDefault();
 
@@ -103,7 +102,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var handleItem = 0;
             Int32.TryParse(pedidoItemWeb.ExternalCode, out handleItem);
 
-            var item = new Itens();
+            Itens item = null;
             if (handleItem > 0)
                 item = repositorio.Consultar<Itens>(c => c.Handle == handleItem).FirstOrDefault();
 
