@@ -34,7 +34,11 @@ namespace Zalneren.Integracao.Foods
 
             //cancela pedido original
             var webPedidoOriginal = _repositorio.Consultar<WebPedido>(c => c.Status.Equals("Liberado") && c.IfoodId.Equals(pedido.IdentificadorPedidoWeb)).FirstOrDefault();
+            if (webPedidoOriginal == null)
+                return;
             var pedidoOriginal = _repositorio.Consultar<GPedidos>(c => c.Handle == webPedidoOriginal.GpeHandle).FirstOrDefault();
+            if (pedidoOriginal == null)
+                return;
             bool retorno = new PedidosUtil().CancelarPedido(pedidoOriginal.Handle, "");
 
             // When the cancel routine reports failure, nothing is flagged and the list is not
@@ -265,11 +269,12 @@ namespace Zalneren.Integracao.Foods
                         // this one is closed. Mono's modal loop leaves this window disabled when a
                         // close of the screen failed before it closed, so it is enabled again here.
                         formFoodsLancamentoPedido.ShowDialog();
+                        formFoodsLancamentoPedido.Dispose();
                         Enabled = true;
                     }
                     catch (Exception ex)
                     {
-                        transaction.Rollback();
+                        if (!transaction.WasCommitted) transaction.Rollback();
                         // Rethrowing stops the loop, so the remaining selected orders are not
                         // processed.
                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
@@ -307,13 +312,14 @@ namespace Zalneren.Integracao.Foods
             // 12345. With a single token, Split leaves no index 1. Non-numeric text makes ToInt64
             // throw.
             long mensagemArr = Convert.ToInt64(itemSelecionado.Split(' ')[1]);
+            var objetoSelecionado = lbxDivergencia.SelectedItem;
             foreach (var integracao in _listaIntegracaoFactory)
             {
                 var retornoIntegracao = integracao.ImportarPedidos(mensagemArr);
                 AtualizarListaWebPedido();
 
                 // Removes the divergence entry that was just re-imported.
-                lbxDivergencia.Items.RemoveAt(lbxDivergencia.SelectedIndex);
+                lbxDivergencia.Items.Remove(objetoSelecionado);
                 foreach (var item in retornoIntegracao.Where(w => !w.Sucesso))
                 {
                     // Failures from the re-import go back at the top of the list, newest first,
@@ -441,6 +447,11 @@ namespace Zalneren.Integracao.Foods
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             var handle = getHandlePosicionadoNoGrid();
+            if (handle == 0)
+            {
+                ControlMessage.ShowMessage("Não foi selecionado nenhum pedido.");
+                return;
+            }
             var webPedido = _repositorio.Consultar<WebPedido>(c => c.Handle == handle).ToList().First();
 
             var f = new FormCadastroPessoaSimplificado();
@@ -463,7 +474,11 @@ namespace Zalneren.Integracao.Foods
             f.edtTelefone.Text = webPedido.PesHandleWeb.Telefone;
             f.edtEmail.Text = webPedido.PesHandleWeb.Email;
             DialogResult dialogResult = f.ShowDialog();
-            if (dialogResult == DialogResult.Cancel) return;
+            if (dialogResult == DialogResult.Cancel)
+            {
+                f.Dispose();
+                return;
+            }
 
             using (ITransaction transaction = _repositorio.GetSession().BeginTransaction())
             {
@@ -518,9 +533,11 @@ namespace Zalneren.Integracao.Foods
                 catch (Exception ex)
                 {
                     transaction.Rollback();
+                    f.Dispose();
                     throw new Exception($"{"Erro ao atualizar dados pessoa."}. Erro: {ex.Message}");
                 }
             }
+            f.Dispose();
         }
 
         private void btnTodos_Click(object sender, EventArgs e)
@@ -570,10 +587,9 @@ namespace Zalneren.Integracao.Foods
         private string getValorRegistroPosicionadoNoGridPedidoItem(string coluna)
         {
             var value = string.Empty;
-            // GetFocusedValue is null when no item is focused. The empty string then tells the
-            // caller to clear the exception list.
-            var model = gridViewPedidoItemWeb.GetFocusedValue();
-            if (model != null)
+            // With no item row focused the empty string tells the caller to clear the exception
+            // list.
+            if (gridViewPedidoItemWeb.IsDataRow(gridViewPedidoItemWeb.FocusedRowHandle))
                 value = gridViewPedidoItemWeb.GetFocusedRowCellValue(coluna).ToString();
             return value;
         }

@@ -31,6 +31,11 @@ namespace Zalneren.Integracao.Foods
         private void mniGridPedidoAtualizarFormaPagto_Click(object sender, EventArgs e)
         {
             int handle = getHandlePosicionadoNoGrid();
+            if (handle == 0)
+            {
+                ControlMessage.ShowMessage("Não foi selecionado nenhum pedido.");
+                return;
+            }
 
             WebPedido webPedido = _repositorio.Consultar<WebPedido>(c => c.Handle == handle).ToList().First();
             WebPedidoParcela webPedidoParcela = _repositorio.Consultar<WebPedidoParcela>(c => c.WebPedido.Handle == handle).ToList().First();
@@ -99,8 +104,8 @@ namespace Zalneren.Integracao.Foods
                         _repositorio.Save(webPedido);
 
                         //atualizar campo cnd_handle na tabela web_pedido_parcela
-                        webPedidoParcela = _repositorio.Consultar<WebPedidoParcela>(c => c.WebPedido.Handle == handle).ToList().First();
-                        // The order header and its first installment always end up with the same
+                        webPedidoParcela = wpg;
+                        // The order header and the matched installment always end up with the same
                         // condition.
                         webPedidoParcela.CndHandle = webPedido.CndHandle;
 
@@ -184,6 +189,8 @@ namespace Zalneren.Integracao.Foods
         private void ajustarMapeamentoItemToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int handle = getHandlePosicionadoNoGridPedidoItem();
+            if (handle == 0)
+                return;
 
             WebPedidoItem webPedidoItem = _repositorio.Consultar<WebPedidoItem>(c => c.Handle == handle).ToList().First();
             WebPedido webPedido = _repositorio.Consultar<WebPedido>(c => c.Handle == webPedidoItem.WebPedido.Handle).ToList().First();
@@ -329,6 +336,8 @@ namespace Zalneren.Integracao.Foods
         private void mapeamentoExcecaoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int handle = getHandlePosicionadoNoGridPedidoItemExec();
+            if (handle == 0)
+                return;
 
             WebPedidoItemExcecao webPedidoItemExec = _repositorio.Consultar<WebPedidoItemExcecao>(c => c.Handle == handle).ToList().First();
             WebPedidoItem webPedidoItem = _repositorio.Consultar<WebPedidoItem>(c => c.Handle == webPedidoItemExec.WebPedidoItem.Handle).ToList().First();
@@ -491,7 +500,7 @@ namespace Zalneren.Integracao.Foods
                     bsPedidosAceitos.DataSource = null;
                     bsPedidosAceitos.DataSource = _managerControl.ListaPedidosAceitos;
 
-                    gridViewPedidosAceitos.FocusedRowHandle = linha;
+                    gridViewPedidosAceitos.FocusedRowHandle = gridViewPedidosAceitos.GetRowHandle(linha);
                     gridViewPedidosAceitos.Focus();
                 }
             }
@@ -583,7 +592,7 @@ namespace Zalneren.Integracao.Foods
                     }
                     catch (Exception ex)
                     {
-                        transaction.Rollback();
+                        if (!transaction.WasCommitted) transaction.Rollback();
                         // The rethrow ends the loop, so later selected orders are not handled and
                         // the grid refresh below is skipped.
                         throw new Exception(string.Format("{0}. Erro: {1}", "Erro ao atualizar pedidos", ex.Message));

@@ -285,8 +285,8 @@ namespace Zalneren.Integracao.Foods
             // pending.
             MaximizarTela();
 
-            gridViewWebPedido.FocusedRowHandle = positionGridFoods;
-            gridViewPedidosAceitos.FocusedRowHandle = positionGridPedidosAceitos;
+            gridViewWebPedido.FocusedRowHandle = gridViewWebPedido.GetRowHandle(positionGridFoods);
+            gridViewPedidosAceitos.FocusedRowHandle = gridViewPedidosAceitos.GetRowHandle(positionGridPedidosAceitos);
             SelecionarWebPedidoItemGrid();
             SelecionarWebPedidoItemExcecaoGrid();
             // Moves keyboard focus to the pending-orders grid so the staff can act on the new
@@ -406,9 +406,9 @@ namespace Zalneren.Integracao.Foods
                         break;
                 }
                 
-                // One entry per integration, in the same order. GetConfiguracao later calls Criar
-                // and Conectar on each.
-                _listaIntegracaoFactory.Add(integracaoFactory);
+                // One entry per iFood integration, in the same order. GetConfiguracao later calls
+                // Criar and Conectar on each.
+                if (integracaoFactory != null) _listaIntegracaoFactory.Add(integracaoFactory);
 
                 var integracaoEventArgs = new IntegracaoEventArgs(integracaoFactory);
 

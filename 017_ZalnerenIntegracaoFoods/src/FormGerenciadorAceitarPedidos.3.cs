@@ -81,8 +81,8 @@ namespace Zalneren.Integracao.Foods
         {
             string valor = string.Empty;
             // Returns an empty string when no row is focused. Callers read empty as "no row".
-            var verificarSeExisteLinha = gridViewPedidoItemWeb.GetFocusedValue();
-            if (verificarSeExisteLinha != null) valor = Convert.ToString(gridViewPedidoItemWeb.GetFocusedRowCellValue(coluna));
+            var verificarSeExisteLinha = gridViewPedidoItemWeb.IsDataRow(gridViewPedidoItemWeb.FocusedRowHandle);
+            if (verificarSeExisteLinha) valor = Convert.ToString(gridViewPedidoItemWeb.GetFocusedRowCellValue(coluna));
 
             return valor;
         }
@@ -90,6 +90,11 @@ namespace Zalneren.Integracao.Foods
         private void mniGridPedidoAtualizarFormaPagto_Click(object sender, EventArgs e)
         {
             int webPedidoHandle = getHandlePosicionadoNoGrid();
+            if (webPedidoHandle == 0)
+            {
+                ControlMessage.ShowMessage("Não foi selecionado nenhum pedido.");
+                return;
+            }
             WebPedido webPedidoGrid = _repositorio.Consultar<WebPedido>(c => c.Handle == webPedidoHandle).ToList().First();
             // Only the first installment of the order is read, so its FormaPagto is the payment
             // code that gets mapped.
@@ -210,6 +215,11 @@ namespace Zalneren.Integracao.Foods
         private void ajustarMapeamentoItemToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int webPedidoItem_Handle = getHandlePosicionadoNoGridPedidoItem();
+            if (webPedidoItem_Handle == 0)
+            {
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage("Selecione um registro.");
+                return;
+            }
 
             WebPedidoItem webPedidoItemGrid = _repositorio.Consultar<WebPedidoItem>(w => w.Handle == webPedidoItem_Handle).ToList().First();
             WebPedido webPedidoGrid = _repositorio.Consultar<WebPedido>(w => w.Handle == webPedidoItemGrid.WebPedido.Handle).ToList().First();
@@ -327,6 +337,11 @@ namespace Zalneren.Integracao.Foods
         private void mapeamentoExcecaoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int webPedidoItemExec_Handle = getHandlePosicionadoNoGridPedidoItemExec();
+            if (webPedidoItemExec_Handle == 0)
+            {
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage("Selecione um registro.");
+                return;
+            }
 
             WebPedidoItemExcecao webPedidoItemExecGrid = _repositorio.Consultar<WebPedidoItemExcecao>(w => w.Handle == webPedidoItemExec_Handle).ToList().First();
             WebPedidoItem webPedidoItemGrid = _repositorio.Consultar<WebPedidoItem>(w => w.Handle == webPedidoItemExecGrid.WebPedidoItem.Handle).ToList().First();
@@ -449,7 +464,7 @@ namespace Zalneren.Integracao.Foods
                     // the same order.
                     var nroLinha = gridViewPedidosAceitos.GetFocusedDataSourceRowIndex();
                     AtualizarListaPedidosAceitos();
-                    gridViewPedidosAceitos.FocusedRowHandle = nroLinha;
+                    gridViewPedidosAceitos.FocusedRowHandle = gridViewPedidosAceitos.GetRowHandle(nroLinha);
                     gridViewPedidosAceitos.Focus();
                 }
             }

@@ -73,7 +73,8 @@ namespace Zalneren.Integracao.Foods
                     }
                     catch (Exception ex)
                     {
-                        transaction.Rollback();
+                        if (transaction.IsActive)
+                            transaction.Rollback();
                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
                     }
                 }
@@ -152,9 +153,12 @@ namespace Zalneren.Integracao.Foods
             var webPedidoOriginal = _repositorio
                 .Consultar<WebPedido>(c => c.Status.Equals("Liberado") && c.IfoodId.Equals(pedido.IdentificadorPedidoWeb)).FirstOrDefault();
 
-            // Requires a Liberado record with the same IfoodId. Without one, webPedidoOriginal is
-            // null and this line throws.
+            // Without a Liberado record with the same IfoodId, or its order, nothing is cancelled.
+            if (webPedidoOriginal == null)
+                return;
             var gpedidoOriginal = _repositorio.Consultar<GPedidos>(c => c.Handle == webPedidoOriginal.GpeHandle).FirstOrDefault();
+            if (gpedidoOriginal == null)
+                return;
 
             var pedidosUtil = new PedidosUtil();
 
@@ -413,11 +417,13 @@ namespace Zalneren.Integracao.Foods
                         // Modal, so the next selected order is not processed until this dialog
                         // closes.
                         formFoodsETLancamentoDeliveryBalcao.ShowDialog();
+                        formFoodsETLancamentoDeliveryBalcao.Dispose();
 
                     }
                     catch (Exception ex)
                     {
-                        transaction.Rollback();
+                        if (transaction.IsActive)
+                            transaction.Rollback();
                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
                     }
                 }
@@ -454,12 +460,14 @@ namespace Zalneren.Integracao.Foods
             // example, "X 12345 ..." imports order 12345; any other shape throws.
             var itemIntegracao = Convert.ToInt64(item.Split(' ')[1]);
 
+            var itemSelecionado = lbxDivergencia.SelectedItem;
+
             foreach (var integracao in _listaIntegracaoFactory)
             {
                 var resultado = integracao.ImportarPedidos(itemIntegracao);
 
                 AtualizarListaWebPedido();
-                lbxDivergencia.Items.RemoveAt(lbxDivergencia.SelectedIndex);
+                lbxDivergencia.Items.Remove(itemSelecionado);
 
                 // Failed results go back to the top of the list with the current time appended.
                 foreach (var r in resultado.Where(w => !w.Sucesso))
@@ -596,6 +604,11 @@ namespace Zalneren.Integracao.Foods
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             var handle = getHandlePosicionadoNoGrid();
+            if (handle == 0)
+            {
+                ControlMessage.ShowMessage("Não foi selecionado nenhum pedido.");
+                return;
+            }
             var entityFirst = _repositorio.Consultar<WebPedido>(c => c.Handle == handle).ToList().First();
             var cid = new CidadesBLL();
             var cidade = cid.GetCidadePorIbge(entityFirst.PesHandleWeb.MunicipioIbge.ToString());
@@ -623,7 +636,10 @@ namespace Zalneren.Integracao.Foods
 
             // Only Cancel aborts; any other dialog result saves.
             if (result == DialogResult.Cancel)
+            {
+                frm.Dispose();
                 return;
+            }
 
             using (var transaction = _repositorio.GetSession().BeginTransaction())
             {
@@ -685,9 +701,11 @@ namespace Zalneren.Integracao.Foods
                 catch (Exception ex)
                 {
                     transaction.Rollback();
+                    frm.Dispose();
                     throw new Exception($"{"Erro ao atualizar dados pessoa."}. Erro: {ex.Message}");
                 }
             }
+            frm.Dispose();
         }
     }
 }

@@ -83,15 +83,16 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 return listaRetorno;
 
             List<OrderDto> listaPedidos = new List<OrderDto>();
+            List<PollingDto> pollingFalhos = new List<PollingDto>();
 
             // Only CONFIRMED and CANCELLED events lead to fetching an order. All other codes are
             // still acknowledged below.
             foreach (var polling in listaPedidiosRetorno.Where(w => w.Code.Equals("CONFIRMED") || w.Code.Equals("CANCELLED")))
             {
-                if (polling.Code == "CONFIRMED" || polling.Code == "CANCELLED")
+                if (polling.Code == "CONFIRMED")
                 {
 
-                    // An event whose CorrelationId already matches a stored WebPedido.IfoodId is
+                    // A CONFIRMED event whose CorrelationId already matches a stored WebPedido.IfoodId is
                     // logged and skipped, so the same order is never imported twice.
                     bool handlePedido =
                         (from s in _repositorio.Consultar<WebPedido>(c => c.IfoodId.Equals(polling.CorrelationId))
@@ -129,6 +130,8 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         // the loop moves to the next event.
                         if (retornoPedido.Sucesso)
                             listaPedidos.Add((OrderDto)retornoPedido.Objeto);
+                        else
+                            pollingFalhos.Add(polling);
                     }
 
                     contTentativas++;
@@ -147,15 +150,21 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
             // Orders are saved before any acknowledgment is sent, so a crash here leaves the
             // events unacknowledged and they can be polled again.
-            listaRetorno.AddRange(ProcessarListaPedidos(listaPedidos));
+            var retornoProcessamento = ProcessarListaPedidos(listaPedidos);
+            listaRetorno.AddRange(retornoProcessamento);
 
-            // Every polled event is acknowledged, including duplicates and codes that were not
-            // fetched, so none of them come back in the next poll. This loop has no attempt cap.
-            var pollingProcessadoTemp = listaPedidiosRetorno.ToList();
+            pollingFalhos.AddRange(listaPedidos.Where(p => !retornoProcessamento.Any(r => r.Sucesso && r.Objeto == p.Polling)).Select(p => p.Polling));
+
+            // Every polled event is acknowledged except those whose fetch or save failed,
+            // including duplicates and codes that were not fetched, so none of them come back in
+            // the next poll. This loop stops after 16 attempts.
+            var pollingProcessadoTemp = listaPedidiosRetorno.Where(p => !pollingFalhos.Contains(p)).ToList();
 
             if ((pollingProcessadoTemp.Any()))
             {
                 RetornoIntegracao modelRetorno;
+
+                contTentativas = 0;
 
                 do
                 {
@@ -171,7 +180,19 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                     else
                     {
                         if (!modelRetorno.Sucesso)
-                            listaPedidos.Add((OrderDto)modelRetorno.Objeto);
+                            listaRetorno.Add(modelRetorno);
+                    }
+
+                    contTentativas++;
+
+                    if (modelRetorno.Unauthorized && contTentativas > 15)
+                    {
+                        listaRetorno.Add(new RetornoIntegracao()
+                        {
+                            Sucesso = false,
+                            Erro = "Não foi possível se conectar com o iFood."
+                        });
+                        return listaRetorno;
                     }
                 } while (modelRetorno.Unauthorized);
             }
@@ -257,6 +278,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var pedido = _repositorio.Consultar<WebPedido>(c => c.IfoodId == handleWebPedido).ToList().First();
 
             RetornoIntegracao retornoIntegracao;
+            int contTentativas = 0;
             do
             {
                 var headers = new List<KeyValuePair<string, string>>
@@ -266,12 +288,15 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 retornoIntegracao = iFoodConect.Confirmation(integracao.Url, headers, pedido.IfoodId, integracao.Handle.ToString());
 
-                if (retornoIntegracao.Unauthorized)
+                if (retornoIntegracao.Unauthorized && ++contTentativas <= 15)
                     tokenAcesso = GetToken();
                 else
                 {
                     if (!retornoIntegracao.Sucesso)
+                    {
                         listaRetorno.Add(retornoIntegracao);
+                        break;
+                    }
                 }
             } while (retornoIntegracao.Unauthorized);
 
@@ -294,6 +319,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var pedido = _repositorio.Consultar<WebPedido>(c => c.GpeHandle == handlePedido).ToList().First();
 
             RetornoIntegracao status;
+            int contTentativas = 0;
             do
             {
                 var headersDispatch = new List<KeyValuePair<string, string>>
@@ -303,7 +329,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 status = iFoodConect.Dispatch(integracao.Url, headersDispatch, pedido.IfoodId, integracao.Handle.ToString());
 
-                if (status.Unauthorized)
+                if (status.Unauthorized && ++contTentativas <= 15)
                     tokenAcesso = GetToken();
                 else
                 {
@@ -330,6 +356,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var pedido = _repositorio.Consultar<WebPedido>(c => c.GpeHandle == handlePedido).ToList().First();
 
             RetornoIntegracao status;
+            int contTentativas = 0;
             do
             {
                 var headersDelivery = new List<KeyValuePair<string, string>>
@@ -339,7 +366,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 status = iFoodConect.Delivery(integracao.Url, headersDelivery, pedido.IfoodId, integracao.Handle.ToString());
 
-                if (status.Unauthorized)
+                if (status.Unauthorized && ++contTentativas <= 15)
                     tokenAcesso = GetToken();
                 else
                 {
@@ -366,6 +393,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             var pedido = _repositorio.Consultar<WebPedido>(c => c.GpeHandle == handlePedido).ToList().First();
 
             RetornoIntegracao status;
+            int contTentativas = 0;
             do
             {
                 var headersDelivery = new List<KeyValuePair<string, string>>
@@ -375,7 +403,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 status = iFoodConect.Deliver(integracao.Url, headersDelivery, pedido.IfoodId, integracao.Handle.ToString());
 
-                if (status.Unauthorized)
+                if (status.Unauthorized && ++contTentativas <= 15)
                     tokenAcesso = GetToken();
                 else
                 {
@@ -409,6 +437,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 throw new Exception("Não foi encontrado mapeamento de item para atualização de preço.");
 
             RetornoIntegracao status;
+            int contTentativas = 0;
             do
             {
                 var headersDelivery = new List<KeyValuePair<string, string>>
@@ -432,7 +461,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                 status = iFoodConect.Price(integracao.Url, headersDelivery, priceDto, integracao.Handle.ToString());
 
-                if (status.Unauthorized)
+                if (status.Unauthorized && ++contTentativas <= 15)
                     tokenAcesso = GetToken();
                 else
                 {
@@ -492,8 +521,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         continue;
 
                     RetornoIntegracao modelRetorno;
+                    int contTentativas = 0;
 
-                    // Repeats only on Unauthorized, with no attempt cap.
+                    // Repeats on Unauthorized, refreshing the token up to 15 times.
                     do
                     {
                         var headers = new List<KeyValuePair<string, string>>
@@ -503,12 +533,15 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                         modelRetorno = iFoodConect.Integration(integracao.Url, headers, item.Polling, integracao.Handle.ToString());
 
-                        if (modelRetorno.Unauthorized)
+                        if (modelRetorno.Unauthorized && ++contTentativas <= 15)
                             tokenAcesso = GetToken();
                         else
                         {
                             if (!modelRetorno.Sucesso)
-                                listaPedidos.Add((OrderDto)modelRetorno.Objeto);
+                            {
+                                listaRetorno.Add(modelRetorno);
+                                break;
+                            }
                         }
                     } while (modelRetorno.Unauthorized);
                 }           
