@@ -28,7 +28,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
                 Cep = pedidoWeb.LogradouroCep,
                 Complemento = pedidoWeb.LogradouroNumero.RetornaSomenteLetras(),
                 Logradouro = pedidoWeb.Logradouro.Copiar(50),
-                Numero = int.TryParse(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros(), out int numero) ? numero : 0,
+                Numero = pedidoWeb.LogradouroNumero.RetornaSomenteNumeros().ConverterInt32(),
                 MunicipioIbge = Convert.ToInt32(cep.IbgeCidade),
                 Sincronizado = 0,
                 Cpfcnpj = pedidoWeb.CpfCliente,
@@ -53,7 +53,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
             webPessoaComplemento.Cep = pedidoWeb.LogradouroCep;
             webPessoaComplemento.Complemento = pedidoWeb.LogradouroNumero.RetornaSomenteLetras();
             webPessoaComplemento.Logradouro = pedidoWeb.Logradouro.Copiar(50);
-            webPessoaComplemento.Numero = int.TryParse(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros(), out int numero) ? numero : 0;
+            webPessoaComplemento.Numero = pedidoWeb.LogradouroNumero.RetornaSomenteNumeros().ConverterInt32();
             webPessoaComplemento.MunicipioIbge = Convert.ToInt32(cep.IbgeCidade);
             webPessoaComplemento.Sincronizado = 0;
             webPessoaComplemento.Cpfcnpj = pedidoWeb.CpfCliente;

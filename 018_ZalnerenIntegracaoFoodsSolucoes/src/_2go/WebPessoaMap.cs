@@ -32,7 +32,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
                 Email = pedidoWeb.EmailCliente,
                 Logradouro = pedidoWeb.Logradouro.Copiar(50),
                 NomeFantasia = pedidoWeb.NomeCliente,
-                Numero = int.TryParse(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros(), out int numero) ? numero : 0,
+                Numero = pedidoWeb.LogradouroNumero.RetornaSomenteNumeros().ConverterInt32(),
                 RazaoSocial = pedidoWeb.NomeCliente,
                 Telefone = pedidoWeb.TelefoneCliente,
                 MunicipioIbge = Convert.ToInt32(cep.IbgeCidade),
@@ -60,7 +60,7 @@ namespace Zalneren.Integracao.Foods.Solucoes._2go
             webPessoa.Email = pedidoWeb.EmailCliente;
             webPessoa.Logradouro = pedidoWeb.Logradouro.Copiar(50);
             webPessoa.NomeFantasia = pedidoWeb.NomeCliente;
-            webPessoa.Numero = int.TryParse(pedidoWeb.LogradouroNumero.RetornaSomenteNumeros(), out int numero) ? numero : 0;
+            webPessoa.Numero = pedidoWeb.LogradouroNumero.RetornaSomenteNumeros().ConverterInt32();
             webPessoa.RazaoSocial = pedidoWeb.NomeCliente;
             webPessoa.Telefone = pedidoWeb.TelefoneCliente;
             webPessoa.MunicipioIbge = Convert.ToInt32(cep.IbgeCidade);

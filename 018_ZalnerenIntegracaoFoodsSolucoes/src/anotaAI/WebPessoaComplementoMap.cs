@@ -45,7 +45,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             else
             {
                 // Without letters the number is its digits; with none it is 0.
-                webPessoaComplemento.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
+                webPessoaComplemento.Numero = pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32();
                 webPessoaComplemento.Complemento = pedidoWeb.DeliveryAddress.Complement.Copiar(50);
             }
 
@@ -77,7 +77,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             }
             else
             {
-                webPessoaComplemento.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
+                webPessoaComplemento.Numero = pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32();
                 webPessoaComplemento.Complemento = pedidoWeb.DeliveryAddress.Complement.Copiar(50);
             }
 

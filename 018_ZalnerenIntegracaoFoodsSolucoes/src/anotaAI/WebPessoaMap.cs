@@ -52,7 +52,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             }
             else
             {
-                webPessoa.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
+                webPessoa.Numero = pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32();
                 webPessoa.Complemento = pedidoWeb.DeliveryAddress.Complement.Copiar(50);
             }
 
@@ -85,7 +85,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.anotaAI
             }
             else
             {
-                webPessoa.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
+                webPessoa.Numero = pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32();
                 webPessoa.Complemento = pedidoWeb.DeliveryAddress.Complement.Copiar(50);
             }
 

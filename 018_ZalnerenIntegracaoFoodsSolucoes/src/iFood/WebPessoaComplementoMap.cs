@@ -28,7 +28,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 Cep = pedidoWeb.DeliveryAddress.PostalCode.RemoverFormatacao(),
                 Complemento = string.Format("{0} {1}", pedidoWeb.DeliveryAddress.Complement, pedidoWeb.DeliveryAddress.Reference).Copiar(50),
                 Logradouro = pedidoWeb.DeliveryAddress.StreetName.Copiar(50),
-                Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0,
+                Numero = pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32(),
                 MunicipioIbge = Convert.ToInt32(cep.IbgeCidade),
                 Sincronizado = 0,
                 Cpfcnpj = pedidoWeb.Customer.TaxPayerIdentificationNumber,
@@ -55,7 +55,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             webPessoaComplemento.Cep = pedidoWeb.DeliveryAddress.PostalCode.RemoverFormatacao();
             webPessoaComplemento.Complemento = string.Format("{0} {1}", pedidoWeb.DeliveryAddress.Complement, pedidoWeb.DeliveryAddress.Reference).Copiar(50);
             webPessoaComplemento.Logradouro = pedidoWeb.DeliveryAddress.StreetName.Copiar(50);
-            webPessoaComplemento.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
+            webPessoaComplemento.Numero = pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32();
             webPessoaComplemento.MunicipioIbge = Convert.ToInt32(cep.IbgeCidade);
             webPessoaComplemento.Sincronizado = 0;
             webPessoaComplemento.Cpfcnpj = pedidoWeb.Customer.TaxPayerIdentificationNumber;

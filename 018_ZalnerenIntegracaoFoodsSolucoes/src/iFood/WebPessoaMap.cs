@@ -31,7 +31,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                 Email = pedidoWeb.Customer.Email,
                 Logradouro = pedidoWeb.DeliveryAddress.StreetName.Copiar(50),
                 NomeFantasia = pedidoWeb.Customer.Name,
-                Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0,
+                Numero = pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32(),
                 RazaoSocial = pedidoWeb.Customer.Name,
                 Telefone = pedidoWeb.Customer.Phone.RemoverFormatacao(),
                 MunicipioIbge = Convert.ToInt32(cep.IbgeCidade),
@@ -61,7 +61,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
             webPessoa.Email = pedidoWeb.Customer.Email;
             webPessoa.Logradouro = pedidoWeb.DeliveryAddress.StreetName.Copiar(50);
             webPessoa.NomeFantasia = pedidoWeb.Customer.Name;
-            webPessoa.Numero = int.TryParse(pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
+            webPessoa.Numero = pedidoWeb.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32();
             webPessoa.RazaoSocial = pedidoWeb.Customer.Name;
             webPessoa.Telefone = pedidoWeb.Customer.Phone.RemoverFormatacao();
             webPessoa.MunicipioIbge = Convert.ToInt32(cep.IbgeCidade);

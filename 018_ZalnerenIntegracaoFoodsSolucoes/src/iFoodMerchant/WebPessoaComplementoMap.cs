@@ -28,7 +28,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 Cep = pedidoWeb.Delivery.DeliveryAddress.PostalCode.RemoverFormatacao(),
                 Complemento = $"{pedidoWeb.Delivery.DeliveryAddress.Complement} {pedidoWeb.Delivery.DeliveryAddress.Reference}".Copiar(50),
                 Logradouro = pedidoWeb.Delivery.DeliveryAddress.StreetName.Copiar(50),
-                Numero = int.TryParse(pedidoWeb.Delivery.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0,
+                Numero = pedidoWeb.Delivery.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32(),
                 MunicipioIbge = Convert.ToInt32(cep.IbgeCidade),
                 Sincronizado = 0,
                 Cpfcnpj = pedidoWeb.Customer.DocumentNumber,
@@ -54,7 +54,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
             webPessoaComplemento.Cep = pedidoWeb.Delivery.DeliveryAddress.PostalCode.RemoverFormatacao();
             webPessoaComplemento.Complemento = $"{pedidoWeb.Delivery.DeliveryAddress.Complement} {pedidoWeb.Delivery.DeliveryAddress.Reference}".Copiar(50);
             webPessoaComplemento.Logradouro = pedidoWeb.Delivery.DeliveryAddress.StreetName.Copiar(50);
-            webPessoaComplemento.Numero = int.TryParse(pedidoWeb.Delivery.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
+            webPessoaComplemento.Numero = pedidoWeb.Delivery.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32();
             webPessoaComplemento.MunicipioIbge = Convert.ToInt32(cep.IbgeCidade);
             // Reset to 0 so the changed record is synchronised again.
             webPessoaComplemento.Sincronizado = 0;

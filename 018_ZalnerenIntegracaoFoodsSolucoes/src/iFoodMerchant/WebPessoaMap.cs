@@ -34,7 +34,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                 Email = "",
                 Logradouro = pedidoWeb.Delivery.DeliveryAddress.StreetName.Copiar(50),
                 NomeFantasia = pedidoWeb.Customer.Name,
-                Numero = int.TryParse(pedidoWeb.Delivery.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0,
+                Numero = pedidoWeb.Delivery.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32(),
                 RazaoSocial = pedidoWeb.Customer.Name,
                 Telefone = pedidoWeb.Customer.Phone.Complete,
                 MunicipioIbge = Convert.ToInt32(cep.IbgeCidade),
@@ -64,7 +64,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
             webPessoa.Email = "";
             webPessoa.Logradouro = pedidoWeb.Delivery.DeliveryAddress.StreetName.Copiar(50);
             webPessoa.NomeFantasia = pedidoWeb.Customer.Name;
-            webPessoa.Numero = int.TryParse(pedidoWeb.Delivery.DeliveryAddress.StreetNumber.RetornaSomenteNumeros(), out int numero) ? numero : 0;
+            webPessoa.Numero = pedidoWeb.Delivery.DeliveryAddress.StreetNumber.RetornaSomenteNumeros().ConverterInt32();
             webPessoa.RazaoSocial = pedidoWeb.Customer.Name;
             webPessoa.Telefone = pedidoWeb.Customer.Phone.Complete;
             webPessoa.MunicipioIbge = Convert.ToInt32(cep.IbgeCidade);
