@@ -274,7 +274,7 @@ namespace Zalneren.Integracao.Foods
                     }
                     catch (Exception ex)
                     {
-                        if (!transaction.WasCommitted) transaction.Rollback();
+                        if (transaction.IsActive) transaction.Rollback();
                         // Rethrowing stops the loop, so the remaining selected orders are not
                         // processed.
                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");

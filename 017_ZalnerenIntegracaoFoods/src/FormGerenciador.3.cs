@@ -592,7 +592,7 @@ namespace Zalneren.Integracao.Foods
                     }
                     catch (Exception ex)
                     {
-                        if (!transaction.WasCommitted) transaction.Rollback();
+                        if (transaction.IsActive) transaction.Rollback();
                         // The rethrow ends the loop, so later selected orders are not handled and
                         // the grid refresh below is skipped.
                         throw new Exception(string.Format("{0}. Erro: {1}", "Erro ao atualizar pedidos", ex.Message));

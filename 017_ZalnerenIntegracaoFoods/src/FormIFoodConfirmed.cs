@@ -172,7 +172,7 @@ namespace Zalneren.Integracao.Foods
                                     }
                                     catch (Exception ex)
                                     {
-                                        if (!transaction.WasCommitted) transaction.Rollback();
+                                        if (transaction.IsActive) transaction.Rollback();
                                         // Rethrowing stops the remaining orders and integrations
                                         // of this cycle. The outer catch shows the message and the
                                         // finally block restarts the countdown.
@@ -299,7 +299,7 @@ namespace Zalneren.Integracao.Foods
                                     }
                                     catch (Exception ex)
                                     {
-                                        if (!transaction.WasCommitted) transaction.Rollback();
+                                        if (transaction.IsActive) transaction.Rollback();
                                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
                                     }
                                 }
@@ -378,7 +378,7 @@ namespace Zalneren.Integracao.Foods
                                     }
                                     catch (Exception ex)
                                     {
-                                        if (!transaction.WasCommitted) transaction.Rollback();
+                                        if (transaction.IsActive) transaction.Rollback();
                                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
                                     }
                                 }
@@ -467,7 +467,7 @@ namespace Zalneren.Integracao.Foods
                                     }
                                     catch (Exception ex)
                                     {
-                                        if (!transaction.WasCommitted) transaction.Rollback();
+                                        if (transaction.IsActive) transaction.Rollback();
                                         throw new Exception($"{"Erro ao atualizar pedidos"}. Erro: {ex.Message}");
                                     }
                                 }
