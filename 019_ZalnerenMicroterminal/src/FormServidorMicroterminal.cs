@@ -169,16 +169,7 @@ namespace Zalneren.Microterminal
         private void limparCamposProdutos()
         {
             for (int i = 0; i <= 255; i++)
-            {
-                for (int j = 0; j <= 255; j++)
-                {
-                    PedidoGertec[i].ListaProdutos[j].ExcecaoHandle = "";
-                    PedidoGertec[i].ListaProdutos[j].ExcecaoDescricao = "";
-                    PedidoGertec[i].ListaProdutos[j].ExcecaoListaHandle = "";
-                    PedidoGertec[i].ListaProdutos[j].ExcecaoListaDescricao = "";
-                    PedidoGertec[i].ListaProdutos[j].Observacao = "";
-                }
-            }
+                limparCamposProdutosTerminal(i);
         }
 
         private void limparCamposProdutosTerminal(int idPedido)
