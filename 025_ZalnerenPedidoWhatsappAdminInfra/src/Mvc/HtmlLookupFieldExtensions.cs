@@ -187,7 +187,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                 : htmlHelper.LabelFor(expression, labelField, attributes);
             int? htmlId = 0;
             // The key comes from a "Handle" property on the model value, if one exists.
-            var properyHandle = modelMetadata.Model.GetType().GetProperties().Where(w => w.Name == "Handle").FirstOrDefault();
+            var properyHandle = modelMetadata.Model?.GetType().GetProperties().Where(w => w.Name == "Handle").FirstOrDefault();
             if (properyHandle != null)
             {
                 htmlId = Convert.ToInt32(properyHandle.GetValue(modelMetadata.Model, null));
@@ -226,7 +226,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
             var text = htmlHelper.TextBox(foreignKeyAttribute.Name, value, attributesField);
 
             var filtroSB = new StringBuilder();
-            foreach (var item in modelMetadata.Model.GetType().GetProperties().Where(w => w.GetCustomAttributes(typeof(EhLookup), false).Any()))
+            foreach (var item in (modelMetadata.Model?.GetType() ?? modelMetadata.ModelType).GetProperties().Where(w => w.GetCustomAttributes(typeof(EhLookup), false).Any()))
             {
                 if (item.PropertyType.Name == "String")
                 {
@@ -264,7 +264,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
             fieldsSB.Append("{name: \"Value\", type: \"text\", title: \"\", css: \"hidden\"}, ");
             fieldsSB.Append("{name: \"Display\", type: \"text\", title: \"\", css: \"hidden\"}, ");
 
-            foreach (var item in modelMetadata.Model.GetType().GetProperties().Where(w => w.GetCustomAttributes(typeof(EhLookup), false).Any()))
+            foreach (var item in (modelMetadata.Model?.GetType() ?? modelMetadata.ModelType).GetProperties().Where(w => w.GetCustomAttributes(typeof(EhLookup), false).Any()))
             {
                 var attributeDescricao = item.GetCustomAttributes(typeof(DescriptionAttribute), false).FirstOrDefault() as DescriptionAttribute;
                 // Without a DescriptionAttribute, the column title falls back to the property's
@@ -343,7 +343,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
             var label = string.IsNullOrEmpty(labelField) ? htmlHelper.LabelFor(expression, attributes)
                 : htmlHelper.LabelFor(expression, labelField, attributes);
             int? htmlId = 0;
-            var properyHandle = modelMetadata.Model.GetType().GetProperties().Where(w => w.Name == "Handle").FirstOrDefault();
+            var properyHandle = modelMetadata.Model?.GetType().GetProperties().Where(w => w.Name == "Handle").FirstOrDefault();
             if (properyHandle != null)
             {
                 htmlId = Convert.ToInt32(properyHandle.GetValue(modelMetadata.Model, null));
@@ -371,7 +371,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
             var text = htmlHelper.TextBox(foreignKeyAttribute.Name, value, attributesField);
 
             var filtroSB = new StringBuilder();
-            foreach (var item in modelMetadata.Model.GetType().GetProperties().Where(w => w.GetCustomAttributes(typeof(EhLookup), false).Any()))
+            foreach (var item in (modelMetadata.Model?.GetType() ?? modelMetadata.ModelType).GetProperties().Where(w => w.GetCustomAttributes(typeof(EhLookup), false).Any()))
             {
                 if (item.PropertyType.Name == "String")
                 {
@@ -396,7 +396,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
             fieldsSB.Append("{name: \"Value\", type: \"text\", title: \"\", css: \"hidden\"}, ");
             fieldsSB.Append("{name: \"Display\", type: \"text\", title: \"\", css: \"hidden\"}, ");
 
-            foreach (var item in modelMetadata.Model.GetType().GetProperties().Where(w => w.GetCustomAttributes(typeof(EhLookup), false).Any()))
+            foreach (var item in (modelMetadata.Model?.GetType() ?? modelMetadata.ModelType).GetProperties().Where(w => w.GetCustomAttributes(typeof(EhLookup), false).Any()))
             {
                 var attributeDescricao = item.GetCustomAttributes(typeof(DescriptionAttribute), false).FirstOrDefault() as DescriptionAttribute;
                 var descricao = attributeDescricao != null ? attributeDescricao.Description : item.PropertyType.Name;
