@@ -57,7 +57,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                 // Empty error messages are skipped so no blank line is shown.
                 foreach (var errors in modelstate.Errors.Where(w => w.ErrorMessage.Length > 0))
                 {
-                    var msg = errors.ErrorMessage.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("'", "\\'");
+                    var msg = HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(errors.ErrorMessage));
                     if (modelstages.Length > 0)
                         modelstages.Append("<br>" + msg);
                     else
