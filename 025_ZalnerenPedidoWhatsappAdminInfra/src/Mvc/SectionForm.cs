@@ -206,9 +206,6 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
 
             stringBuilder.AppendLine("               " + linkhref);
 
-            // Consulta never opened a form, yet this end tag is still written.
-            stringBuilder.AppendLine("       </form>");
-
             stringBuilder.AppendLine("           </div>");
             stringBuilder.AppendLine("   </div>");
             stringBuilder.AppendLine("   <!-- /.box -->");
@@ -260,8 +257,6 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
             stringBuilder.AppendLine("               " + linkhref);
 
             stringBuilder.AppendLine("           </div>");
-            // The form end tag is written even though Generic opened no form.
-            stringBuilder.AppendLine("       </form>");
             stringBuilder.AppendLine("   </div>");
             stringBuilder.AppendLine("   <!-- /.box -->");
             stringBuilder.AppendLine("</div>");
