@@ -17,7 +17,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                     messagetype = "alert-success";
                     break;
                 case ShowMessageType.Warning:
-                    messagetype = "alert-danger";
+                    messagetype = "alert-warning";
                     break;
                 case ShowMessageType.Error:
                     messagetype = "alert-danger";
