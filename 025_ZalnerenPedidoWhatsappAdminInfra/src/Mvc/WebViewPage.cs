@@ -57,7 +57,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                 this.WriteLiteral("</script>");
             }
 
-            if (File.Exists(_comumFile))
+            if (File.Exists(_comumFile) && _comumFilePath != javascriptFileName)
             {
                 this.WriteLiteral("<script type=\"text/javascript\"> ");
                 this.WriteLiteral(File.ReadAllText(_comumFile));
