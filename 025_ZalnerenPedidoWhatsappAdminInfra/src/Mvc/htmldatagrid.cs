@@ -113,8 +113,9 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc {
 
         /// <summary>
         /// When urlJson is non-empty, the button calls that JavaScript function and url is ignored.
-        /// When it is empty, the button links to /{controller}/{url}/{handle}. A non-empty param is
-        /// appended after the handle as "?param".
+        /// When it is empty, the button links to /{controller}/{url}/{handle}, and a non-empty param
+        /// is appended after the handle as "?param". For a function, a non-empty param is passed
+        /// as a second, string argument after the handle.
         /// </summary>
         public IHtmlDataGrid<TViewModel, TModel> AddAction(string nome, string url, string urlJson, string icone, string param)
         {
@@ -305,10 +306,10 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc {
                     {
                         if (!string.IsNullOrEmpty(a.UrlJson))
                         {
-                            ParamString = handle.ToString() + (!string.IsNullOrEmpty(a.Param) ? "?" + a.Param : "");
-                            // The handle, plus "?param" when present, is pasted raw into the
-                            // onClick call. For example, handle 7 with param "x=1" produces
-                            // fn(7?x=1), so the script only parses when Param is empty.
+                            ParamString = handle.ToString() + (!string.IsNullOrEmpty(a.Param) ? ", '" + HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(a.Param)) + "'" : "");
+                            // The handle, plus the param as a string argument when present, is
+                            // placed in the onClick call. For example, handle 7 with param "x=1"
+                            // produces fn(7, 'x=1').
                             sb.AppendFormat("<a onClick=\"{0}(" + ParamString + ")\" class=\"btn btn-sm btn-info margem\" data-toggle=\"tooltip\" data-placement=\"top\" title=\"{1}\"><i class=\"{2}\"></i></a>",
                                 a.UrlJson,
                                 a.Name,
@@ -361,7 +362,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc {
                         sb.AppendLine("<li>");
                         if (!string.IsNullOrEmpty(a.UrlJson))
                         {
-                            ParamString = handle.ToString() + (!string.IsNullOrEmpty(a.Param) ? "?" + a.Param : "");
+                            ParamString = handle.ToString() + (!string.IsNullOrEmpty(a.Param) ? ", '" + HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(a.Param)) + "'" : "");
                             sb.AppendFormat("<a onClick=\"{0}(" + ParamString + ")\" class=\"btn btn-transparent btn-sm\" data-toggle=\"tooltip\" data-placement=\"top\" title=\"{1}\"><i class=\"{2}\"></i>{1}</a>",
                                 a.UrlJson,
                                 a.Name,
