@@ -25,9 +25,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Model
         [NotMapped]
         public virtual string Lookup
         {
-            // Adds the item handle and the price as numbers, e.g. item 15 at 2.50 gives "17.50",
-            // so two rows can show the same lookup text.
-            get { return string.Format("{0}", ((decimal)ItemHandle + Preco)); }
+            // Shows the item handle and the price side by side, e.g. item 15 at 2.50 gives "15 - 2.50".
+            get { return string.Format("{0} - {1}", ItemHandle, Preco); }
         }
 
         public override string ToString()
