@@ -138,7 +138,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
 
 			// Reached when validation or the update fails; the form is shown again with the posted
 			// values and any error message.
-			GerarBreadcrumb(rota, origem, null, "Novo Registro");
+			GerarBreadcrumb(rota, origem, null, "Alterar Registro");
 			return View(viewModel);
 		}
 
