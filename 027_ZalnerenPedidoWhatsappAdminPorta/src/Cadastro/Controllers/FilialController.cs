@@ -135,7 +135,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
             // again after a failed validation or update.
             viewModel.ListaGrupoFilial = businessLayerGrupoFilial.Lookup(l => l.Handle > 0);
 
-            GerarBreadcrumb(rota, origem, null, "Novo Registro");
+            GerarBreadcrumb(rota, origem, viewModel.Entidade, "Alterar Registro");
 
             return View(viewModel);
         }
