@@ -168,6 +168,19 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
             }
         }
 
+        /// <summary>A price formula of branch 1.</summary>
+        public long UsarFormula(string descricao)
+        {
+            string conexao = System.Configuration.ConfigurationManager.ConnectionStrings["WebApiConectionString"].ConnectionString;
+            using (var contexto = new Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto.DataContext(conexao))
+            {
+                var formula = new Formula { Descricao = descricao, HandleFilial = 1 };
+                contexto.Set<Formula>().Add(formula);
+                contexto.SaveChanges();
+                return formula.Handle;
+            }
+        }
+
         /// <summary>The item's Composicao and NaoPermiteDesconto as stored ("" for NULL).</summary>
         public string MarcacoesDoItem(long handle)
         {

@@ -129,6 +129,26 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
         }
 
         [Fact]
+        public void Formula_alterada_abre_os_seus_detalhes()
+        {
+            portal.UsarBanco("maria", "123");
+            long formula = portal.UsarFormula("VAREJO");
+            var cookie = portal.CookieDeAcesso("ana", "Administrador");
+            var formulario = portal.Requisitar("GET", "/Cadastro/Formula/Edit/" + formula, cookie, null);
+            var token = Regex.Match(formulario.Corpo, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            var cookieToken = Regex.Match(formulario.Cabecalhos["Set-Cookie"], "(__RequestVerificationToken[^=]*=[^;]+)").Groups[1].Value;
+
+            var salvo = portal.Requisitar("POST", "/Cadastro/Formula/Edit/" + formula, cookie + "; " + cookieToken,
+                "__RequestVerificationToken=" + HttpUtility.UrlEncode(token) + "&Entidade.Handle=" + formula + "&Entidade.Descricao=ATACADO&Entidade.Icms=0&Entidade.HandleFilial=1&Entidade.Plataforma=Nenhuma");
+            Assert.True(salvo.Status == 302, salvo.Corpo);
+
+            var detalhes = portal.Requisitar("GET", salvo.Cabecalhos["Location"], cookie, null);
+            Assert.True(detalhes.Status == 200, detalhes.Corpo);
+            // The breadcrumb's node for the formula links to these details.
+            Assert.Contains("href=\"/Cadastro/Formula/Details/" + formula + "\" title=\"" + formula + "|ATACADO\"", detalhes.Corpo);
+        }
+
+        [Fact]
         public void Pedido_finalizado_nao_abre_para_edicao_nem_exclusao()
         {
             portal.UsarPedidos(new long[] { 9 }, new[] { Zalneren.PedidoWhatsapp.Admin.Model.Enum.SituacaoEnum.Finalizado });

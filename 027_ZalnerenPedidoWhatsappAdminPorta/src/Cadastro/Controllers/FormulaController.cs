@@ -74,17 +74,17 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                 var grupoFilial = businessLayerGrupoFilial.Consultar(c => c.Handle == filial.HandleGrupoFilial).FirstOrDefault();
 
                 this.Breadcrumb.AddNode("Grupo Filial", "Cadastro_Default", "Index", "GrupoFilial");
-                this.Breadcrumb.AddNode(grupoFilial.ToString(), "Cadastro_Default", "Details", "GrupoFilial", new { handle = grupoFilial.Handle });
+                this.Breadcrumb.AddNode(grupoFilial.ToString(), "Cadastro_Default", "Details", "GrupoFilial", new { id = grupoFilial.Handle });
 
                 this.Breadcrumb.AddNode("Filial", "Cadastro_Filho", "Index", "Filial", new { rota = RotaCadastroEnum.Vendas, origem = grupoFilial.Handle });
-                this.Breadcrumb.AddNode(filial.ToString(), "Cadastro_Filho", "Details", "Filial", new { rota = RotaCadastroEnum.Vendas, origem = grupoFilial.Handle, handle = filial.Handle });
+                this.Breadcrumb.AddNode(filial.ToString(), "Cadastro_Filho", "Details", "Filial", new { rota = RotaCadastroEnum.Vendas, origem = grupoFilial.Handle, id = filial.Handle });
 
                 this.Breadcrumb.AddNode(ViewBag.Title, "Cadastro_Filho", "Index", "Formula", new { rota = rota, origem = origem });
 
                 if (entidade != null)
                 {
                     this.Breadcrumb.AddNode(entidade.ToString(), "Cadastro_Filho", "Details", "Formula",
-                        new { rota = rota, origem = origem, handle = entidade.Handle });
+                        new { rota = rota, origem = origem, id = entidade.Handle });
                 }
             }
             else if (rota == RotaCadastroEnum.Compras)
@@ -94,14 +94,14 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                 var filial = businessLayerFilial.Consultar(c => c.Handle == origem).FirstOrDefault();
 
                 this.Breadcrumb.AddNode("Filial", "Cadastro_Default", "Index", "Filial");
-                this.Breadcrumb.AddNode(filial.ToString(), "Cadastro_Default", "Details", "Filial", new { handle = filial.Handle });
+                this.Breadcrumb.AddNode(filial.ToString(), "Cadastro_Default", "Details", "Filial", new { id = filial.Handle });
 
-                this.Breadcrumb.AddNode(ViewBag.Title, "Cadastro_Filho", "Index", "Tabela", new { rota = rota, origem = origem });
+                this.Breadcrumb.AddNode(ViewBag.Title, "Cadastro_Filho", "Index", "Formula", new { rota = rota, origem = origem });
 
                 if (entidade != null)
                 {
                     this.Breadcrumb.AddNode(entidade.ToString(), "Cadastro_Filho", "Details", "Formula",
-                        new { rota = rota, origem = origem, handle = entidade.Handle });
+                        new { rota = rota, origem = origem, id = entidade.Handle });
                 }
             }
             else
@@ -113,7 +113,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                 if (entidade != null)
                 {
                     this.Breadcrumb.AddNode(entidade.ToString(), "Cadastro_Default", "Details", "Formula",
-                        new { handle = entidade.Handle });
+                        new { id = entidade.Handle });
                 }
             }
 
@@ -200,7 +200,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                 if (result.IsValid)
                 {
                     return RedirectToAction("Details",
-                                            new { rota = rota, origem = origem, handle = viewModel.Entidade.Handle });
+                                            new { rota = rota, origem = origem, id = viewModel.Entidade.Handle });
                 }
                 else
                 {
@@ -210,7 +210,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
             }
             // No entity is passed here, so the trail on a redisplayed form stops at the list node
             // plus this label.
-            GerarBreadcrumb(rota, origem, ultimoNivel: "Novo Registro");
+            GerarBreadcrumb(rota, origem, ultimoNivel: "Alterar Registro");
 
             return View(viewModel);
         }
