@@ -149,6 +149,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
         public ActionResult Edit(RotaCadastroEnum? rota, int? origem, int id)
         {
             var entidade = businessLayer.Consultar(c => c.Handle == id).FirstOrDefault();
+            if (entidade == null) return HttpNotFound();
 
             // A positive HandleTrade means the order is already linked in the customer's system,
             // so the user is warned before editing.
@@ -176,6 +177,12 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                // The order is reloaded and only HandleTrade is copied, so no other posted field
                // can overwrite stored values.
                var entidade = businessLayer.Consultar(c => c.Handle == viewModel.Entidade.Handle).FirstOrDefault();
+                if (entidade == null)
+                {
+                    ModelState.AddModelError("", "Pedido não encontrado.");
+                    GerarBreadcrumb(rota, origem, null, "Alterando Registro");
+                    return View(viewModel);
+                }
 
                 entidade.HandleTrade = viewModel.Entidade.HandleTrade;
 
