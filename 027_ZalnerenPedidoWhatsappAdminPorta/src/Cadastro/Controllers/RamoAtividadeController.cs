@@ -98,6 +98,11 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
                 Resultado = exibirAlerta ? consulta.Take(250).ToList() : consulta.ToList()
             };
 
+            if (exibirAlerta)
+            {
+                this.ShowMessage(MessageType.Warning, "A consulta retornou 250 registros ou mais. Apenas os 250 primeiros estão sendo exibidos.");
+            }
+
             GerarBreadcrumb(rota, origem);
             return View(viewModel);
         }
