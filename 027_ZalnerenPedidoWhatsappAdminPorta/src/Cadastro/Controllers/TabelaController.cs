@@ -121,6 +121,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
         public ActionResult Edit(RotaCadastroEnum? rota, int? origem, int id)
         {
             var entidade = businessLayer.Consultar(c => c.Handle == id).FirstOrDefault();
+            if (entidade == null)
+                return HttpNotFound();
             var viewModel = new EditViewModel
             {
                 Entidade = entidade,
@@ -163,6 +165,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
             // Details shares Edit's lookup and branch-scoped formula list, and it also hands rota
             // and origem to the view so its links can keep the path.
             var entidade = businessLayer.Consultar(c => c.Handle == id).FirstOrDefault();
+            if (entidade == null)
+                return HttpNotFound();
             var viewModel = new DetailsViewModel
             {
                 Entidade = entidade,
