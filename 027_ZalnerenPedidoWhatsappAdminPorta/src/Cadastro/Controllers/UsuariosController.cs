@@ -127,7 +127,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
 				}
 			}
 
-			GerarBreadcrumb(rota, origem, null, "Novo Registro");
+			GerarBreadcrumb(rota, origem, viewModel.Entidade, "Alterar Registro");
 
 			return View(viewModel);
 		}
