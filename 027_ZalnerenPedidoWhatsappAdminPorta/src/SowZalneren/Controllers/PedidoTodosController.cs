@@ -101,7 +101,9 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [HttpGet]
         public ActionResult Details(RotaCadastroEnum? rota, int? origem, int id)
         {
-            var entidade = businessLayer.Consultar(c => c.Handle == id).FirstOrDefault();
+            var entidade = businessLayer.Consultar(c => c.Handle == id && c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial).FirstOrDefault();
+            if (entidade == null)
+                return HttpNotFound();
             var viewModel = new DetailViewModel()
             {
                 Entidade = entidade,
