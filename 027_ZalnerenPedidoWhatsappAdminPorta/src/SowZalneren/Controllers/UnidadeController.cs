@@ -27,8 +27,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             this.businessLayer = businessLayer;
             this.businessLayerGrupoFilial = businessLayerGrupoFilial;
             this.businessLayerFilial = businessLayerFilial;
-            ViewBag.Title = "Condições";
-            ViewBag.Description = "Cadastro das condições de pagamento.";
+            ViewBag.Title = "Unidades";
+            ViewBag.Description = "Cadastro das unidades.";
         }
 
 
