@@ -74,7 +74,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.SowZalneren.Controllers
 
             // Picks one colour per request, so the chart colour can change on every reload.
             Random random = new Random();
-            string cor = cores[random.Next(0, 14)];
+            string cor = cores[random.Next(0, cores.Count)];
 
             var viewModel = new PortalViewModel();
 
