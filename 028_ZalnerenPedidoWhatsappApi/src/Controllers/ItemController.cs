@@ -98,6 +98,10 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
 
             RetornoApi retorno = new RetornoApi(true);
             Item item = this.repositorio.Consultar(c => c.Handle == parametros.Handle).FirstOrDefault();
+            if (item == null)
+            {
+                return new RetornoApi(false, "Parâmetros inválidos.");
+            }
 
             List<GrupoExcecao> listaExcecoes = new List<GrupoExcecao>();
             listaExcecoes.AddRange(this.repositoryGrupo2Excecao.Consultar(c => c.Plataforma == parametros.Plataforma && c.HandleGrupo2 == item.HandleGrupo2 && c.HandleItem == null).Select(s => s.GrupoExcecao).Distinct());
@@ -136,6 +140,10 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
             Grupo2 grupo2 = this.repositoryGrupo2.Consultar(c => c.Handle == parametros.HandleGrupo2).FirstOrDefault();
             Grupo3 grupo3 = this.repositoryGrupo3.Consultar(c => c.Handle == parametros.HandleGrupo3).FirstOrDefault();
             Item item = this.repositorio.Consultar(c => c.HandleGrupo2 == parametros.HandleGrupo2 && c.HandleGrupo3 == parametros.HandleGrupo3).OrderBy(o => o.PrecoValor).ToList().FirstOrDefault();
+            if (item == null || grupo2 == null || grupo3 == null)
+            {
+                return new RetornoApi(false, "Parâmetros inválidos.");
+            }
             item.Descricao = grupo2.Nome + " " + grupo3.Nome;
 
             List<GrupoExcecao> listaExcecoes = new List<GrupoExcecao>();
