@@ -262,7 +262,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
             Dto.Pedido dto = new Dto.Pedido()
             {
                 Handle = pedido.Handle,
-                HandleCondicao = condicao.HandleTrade.Value,
+                HandleCondicao = condicao?.HandleTrade ?? 0,
                 Data = pedido.Data.Value,
                 CliFone = pedido.CliFone,
                 CliEmail = pedido.CliEmail,
@@ -371,7 +371,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
                 Dto.Pedido dto = new Dto.Pedido()
                 {
                     Handle = pedido.Handle,
-                    HandleCondicao = condicao.HandleTrade.Value,
+                    HandleCondicao = condicao?.HandleTrade ?? 0,
                     Data = pedido.Data.Value,
                     CliFone = pedido.CliFone,
                     CliEmail = pedido.CliEmail,
@@ -468,11 +468,12 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
             {
                 Condicao condicao = repositorioCondicao.Consultar(c => c.Handle == pedido.HandleCondicao).FirstOrDefault();
                 Pessoas pessoa = repositorioPessoas.Consultar(c => c.Handle == pedido.HandlePessoa).FirstOrDefault();
+                if (pessoa == null) continue;
 
                 Dto.Pedido dto = new Dto.Pedido()
                 {
                     Handle = pedido.Handle,
-                    HandleCondicao = condicao.HandleTrade ?? 0,
+                    HandleCondicao = condicao?.HandleTrade ?? 0,
                     Data = pedido.Data.Value,
                     CliFone = pessoa.Telefone,
                     CliEmail = pessoa.Email,
@@ -670,6 +671,8 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
         [HttpPost]
         public Pessoas SetPessoFilial(Filial filial)
         {
+            var handleFilial = filial.Handle;
+            filial = repositoryFilial.Consultar(c => c.Handle == handleFilial).FirstOrDefault();
             Pessoas pessoa = new Pessoas();
             pessoa.HandleFilial = filial.Handle;
             pessoa.Plataforma = "POS";
