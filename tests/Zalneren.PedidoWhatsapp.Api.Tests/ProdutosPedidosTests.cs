@@ -65,6 +65,11 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
             var produtos = Postar("api/RalriDex/GetProdutos", new JObject { ["produto"] = "PIZZA", ["skip"] = 0, ["take"] = 10, ["listaItemClassificacao"] = new JArray() });
             Assert.True((bool?)produtos["IsValid"] == true, produtos.ToString());
             Assert.Equal(new[] { "Mini pizza doce", "Pizza Calabresa" }, produtos["Data"]["Produtos"].Select(p => (string)p["Descricao"]));
+
+            // Three products, two a page: the last page holds one.
+            var pagina = Postar("api/RalriDex/GetProdutos", new JObject { ["skip"] = 0, ["take"] = 2, ["listaItemClassificacao"] = new JArray() });
+            Assert.Equal(3, (int)pagina["Data"]["TotalReg"]);
+            Assert.Equal(2, (int)pagina["Data"]["TotalPag"]);
         }
 
         [Fact]

@@ -118,7 +118,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
             {
                 if (parametros.handleRamoAtividade.Value > 0)
                 {                    
-                    if (parametros.handleFilial == 0)
+                    if ((parametros.handleFilial ?? 0) == 0)
                     {
                         listaRepositorio = listaRepositorio.Where(w => w.Filial.HandleRamoAtividade == parametros.handleRamoAtividade);
                     }
@@ -154,7 +154,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
 
             produtoInfo.TotalReg = listaRepositorio.Count();
 
-            produtoInfo.TotalPag = produtoInfo.TotalReg / parametros.take;
+            produtoInfo.TotalPag = (produtoInfo.TotalReg + parametros.take - 1) / parametros.take;
             if (produtoInfo.TotalPag == 0)
             {
                 produtoInfo.TotalPag++;
