@@ -18,14 +18,15 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
         private static object Campo(object objeto, string nome) => objeto.GetType().GetProperty(nome).GetValue(objeto);
 
         private static WhatsController Whats(RepositorioEmMemoria<Item> itens = null, RepositorioEmMemoria<Grupo2Excecao> excecoes = null,
-            RepositorioEmMemoria<PromocaoItem> promocoes = null, RepositorioEmMemoria<Pedido> pedidos = null, RepositorioEmMemoria<CupomDesconto> cupons = null)
+            RepositorioEmMemoria<PromocaoItem> promocoes = null, RepositorioEmMemoria<Pedido> pedidos = null, RepositorioEmMemoria<CupomDesconto> cupons = null,
+            RepositorioEmMemoria<HorarioFuncionamento> horarios = null)
         {
             var filiais = new RepositorioEmMemoria<Filial>(Loja);
             return new WhatsController(filiais, filiais, itens ?? new RepositorioEmMemoria<Item>(), excecoes ?? new RepositorioEmMemoria<Grupo2Excecao>(),
                 new RepositorioEmMemoria<Grupo2>(), new RepositorioEmMemoria<Grupo3>(), new RepositorioEmMemoria<Condicao>(),
                 promocoes ?? new RepositorioEmMemoria<PromocaoItem>(), new RepositorioEmMemoria<Bairro>(), null, null, null,
                 pedidos ?? new RepositorioEmMemoria<Pedido>(), new RepositorioEmMemoria<PedidoItem>(), new RepositorioEmMemoria<PedidoItemExcecao>(),
-                new RepositorioEmMemoria<Franquia>(), new RepositorioEmMemoria<HorarioFuncionamento>(), cupons ?? new RepositorioEmMemoria<CupomDesconto>(),
+                new RepositorioEmMemoria<Franquia>(), horarios ?? new RepositorioEmMemoria<HorarioFuncionamento>(), cupons ?? new RepositorioEmMemoria<CupomDesconto>(),
                 new RepositorioEmMemoria<CupomDescontoItemPessoa>());
         }
 
@@ -78,6 +79,26 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
             var grupos = ((IEnumerable)Campo(retorno.Data, "excecoes")).Cast<GrupoExcecao>().ToList();
             Assert.Equal(new long[] { 2, 1 }, grupos.Select(g => g.Handle));
             Assert.Equal(new[] { "Bacon", "Sem cebola", "Ovo" }, grupos[1].Excecoes.Select(e => e.Excecao));
+        }
+
+        [Fact]
+        public void Horarios_De_Agendamento_Vao_De_Agora_Ate_O_Fechamento()
+        {
+            var horarios = new RepositorioEmMemoria<HorarioFuncionamento>(new HorarioFuncionamento
+            {
+                HandleFilial = 1, DiaSemana = (int)DateTime.Now.DayOfWeek, Abre = new DateTime(1900, 1, 1, 0, 0, 0), Fecha = new DateTime(1900, 1, 1, 23, 59, 59)
+            });
+            var loja = new Filial { Handle = 1, NomeSite = "loja", UtilizaHorarioAgendamento = true, IntervaloAgendamento = 1 };
+            var controller = Whats(horarios: horarios);
+
+            // A slot a minute from now until closing (a single one only in the day's last minute).
+            var limites = controller.GetListaHorarios(DateTime.Now.DayOfWeek, loja);
+            Assert.True(limites.Count > 1, string.Join("; ", limites));
+            Assert.EndsWith("ás 23:59", limites.Last());
+
+            // A store that schedules without an interval set gets no slots.
+            loja.IntervaloAgendamento = null;
+            Assert.Empty(controller.GetListaHorarios(DateTime.Now.DayOfWeek, loja));
         }
 
         [Fact]

@@ -121,6 +121,8 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
                 // The WhatsApp menu: an item at its stored price, a group of options at its lowest item price in the shop's table.
                 var whats = JObject.Parse(Postar(client, "api/Whats/GetBySiteName", "{\"SiteName\":\"pizzaria\"}").Content.ReadAsStringAsync().Result);
                 Assert.Equal(new[] { "Pizzas 28.00", "X-Burger 20.00" }, whats["Data"]["itens"].Select(i => i["descricao"] + " " + ((decimal)i["precoValor"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)).OrderBy(d => d));
+                // Each group at the lowest price of its own items.
+                Assert.Equal(new[] { "Lanches 20.00", "Pizzas 28.00" }, whats["Data"]["lista"].Where(g => (long)g["handle"] > 0).Select(g => g["nome"] + " " + ((decimal)g["price"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
 
                 // The menu site's: each item at its price in the shop's table.
                 var token = (string)JObject.Parse(PedirToken(client, "gerente", "123").Content.ReadAsStringAsync().Result)["access_token"];

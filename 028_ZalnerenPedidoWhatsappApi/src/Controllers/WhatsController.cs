@@ -91,9 +91,9 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
                     nome = s.Nome,
                     possuiComposicao = s.PossuiComposicao,
                     possuiCaracteristicas = s.PossuiCaracteristicaItem ?? false,
-                    price = itens.Min(m => m.PrecoValor),
+                    price = itens.Where(w => w.HandleGrupo2 == s.Handle).Min(m => m.PrecoValor),
                     image = s.Foto,
-                    venda = itens.Min(m => m.VendaValor)
+                    venda = itens.Where(w => w.HandleGrupo2 == s.Handle).Select(m => m.VendaValor).DefaultIfEmpty().Min()
                 }),
                 itens = itens.Select(s => new
                 {
@@ -208,6 +208,11 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
             Item item = repositorioItem.Consultar(c => c.Handle == parametros.Handle)
                     .FirstOrDefault();
 
+            if (item == null)
+            {
+                return new RetornoApi(false, "Item não encontrado.");
+            }
+
             item.PrecoValor = getPrecoDaPromocao(item, parametros.Plataforma);
 
             List<GrupoExcecao> listaRetorno = new List<GrupoExcecao>();
@@ -218,7 +223,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
             foreach (var grupo in repositoryGrupo2Excecao.Consultar(c => (c.Plataforma == "Cardápio" || c.Plataforma == "WhatsApp" ||
                 c.Plataforma == "Cardápio,WhatsApp") && c.HandleGrupo2 == null && c.HandleItem == item.Handle).Select(s => s.GrupoExcecao).Distinct().ToList())
             {
-                var exist = listaRetorno.Where(w => w.Handle == grupo.Handle).Any();
+                var exist = grupo == null || listaRetorno.Where(w => w != null && w.Handle == grupo.Handle).Any();
                 if (!exist && grupo != null)
                 {
                     listaRetorno.Add(grupo);
@@ -296,8 +301,8 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
                                                         AND (
                                                             '{0:MM/dd/yy H:mm:ss}' >= PromoIte.DataInicio
                                                         AND '{0:MM/dd/yy H:mm:ss}' <= PromoIte.DataFim
-                                                        AND '{1:hh:mm:ss}' >= PromoIte.HoraInicio
-                                                        AND '{1:hh:mm:ss}' <= PromoIte.HoraFim
+                                                        AND '{1:HH:mm:ss}' >= PromoIte.HoraInicio
+                                                        AND '{1:HH:mm:ss}' <= PromoIte.HoraFim
                                                         AND (PromoIte.Plataforma = 'WhatsApp' OR PromoIte.Plataforma = 'Cardápio,WhatsApp')
                                                         ANd (   ({2} = 0 AND PromoIte.Domingo = 1)
 	                                                         OR ({2} = 1 AND PromoIte.Segunda = 1)
@@ -316,6 +321,11 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
                                                         ) as v ORDER BY 3";
 
             var data = repositoryFilial.GetContext().Database.SqlQuery<Dto.PromocaoDto>(string.Format(query, dtAtual, horaAtual, diasemana, parametros.HandleGrupo2, parametros.HandleGrupo3)).ToList();
+
+            if (data.Count == 0)
+            {
+                return new RetornoApi(false, "Nenhum item encontrado para este tamanho.");
+            }
 
             long? handle = data[0].Handle;
             var item = repositorioItem.Consultar(c => c.Handle == handle)
@@ -576,6 +586,11 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
 
             Franquia franquia = repositorioFranquia.Consultar(c => c.Link == parametros.SiteName).FirstOrDefault();
 
+            if (franquia == null)
+            {
+                return new RetornoApi(false, "Franquia não foi encontrada em nossa base de dados.");
+            }
+
             List<Filial> lojas = _FilialBo.GetFilialFranquia(franquia.Handle);
        
 
@@ -611,7 +626,12 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
             var horarioAbertura = repositorioHorario.Consultar(c => c.DiaSemana == diasemana && c.HandleFilial == filial.Handle)
                     .FirstOrDefault();
 
-            var agora = DateTime.Now;
+            if (filial.IntervaloAgendamento.GetValueOrDefault() <= 0)
+            {
+                return Limites;
+            }
+
+            var agora = horarioAbertura.Abre.Date.Add(DateTime.Now.TimeOfDay);
             do
             {
                 if (agora.Hour < horarioAbertura.Abre.Hour)
