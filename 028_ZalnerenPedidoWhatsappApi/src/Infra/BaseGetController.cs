@@ -67,17 +67,17 @@ namespace Zalneren.PedidoWhatsapp.Api.Infra
 				}
 
 				//pegar o where digitado na tela
-				var newWhere = string.Format("{0} and {1}", string.IsNullOrEmpty(queryObject.Where) ? "0 = 0" : queryObject.Where, queryWhereClause);
+				var newWhere = string.Format("({0}) and {1}", string.IsNullOrEmpty(queryObject.Where) ? "0 = 0" : queryObject.Where, queryWhereClause);
 
 				Expression<Func<T, bool>> wherePredicate = DynamicExpression.ParseLambda<T, bool>(newWhere);
-				var dadosQuery = DynamicQueryable.Select(repositorio.Consultar(wherePredicate), string.Format("new({0})", columns));
+				var dadosQuery = DynamicQueryable.Select(DynamicQueryable.OrderBy(repositorio.Consultar(wherePredicate), "Handle"), string.Format("new({0})", columns));
 
 				//verificar se foi informado o limit e se a qtd do índice é maior que o limit informado
 				var dados = queryObject.Limit == 0 || DynamicQueryable.Count(dadosQuery) <= queryObject.Limit ? dadosQuery :
 					string.IsNullOrEmpty(queryObject.Order) ? DynamicQueryable.Take(dadosQuery, queryObject.Limit) : DynamicQueryable.Take(DynamicQueryable.OrderBy(dadosQuery, queryObject.Order), queryObject.Limit);
 
 				//aplicar a ordenação
-				dados = DynamicQueryable.OrderBy(dados, !string.IsNullOrEmpty(queryObject.Order) ? queryObject.Order : "Handle");
+				dados = string.IsNullOrEmpty(queryObject.Order) ? dados : DynamicQueryable.OrderBy(dados, queryObject.Order);
 
 				retornoApi.IsValid = true;
 				retornoApi.Data = dados;
