@@ -10,7 +10,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Infra
 
 		public override string GetLocalFileName(HttpContentHeaders headers)
 		{
-			var fileName = Path.GetFileName(headers.ContentDisposition.FileName);
+			var fileName = Path.GetFileName((headers.ContentDisposition.FileName ?? string.Empty).Trim('"'));
 			if (string.IsNullOrEmpty(fileName) || fileName == "." || fileName == "..")
 			{
 				return base.GetLocalFileName(headers);
