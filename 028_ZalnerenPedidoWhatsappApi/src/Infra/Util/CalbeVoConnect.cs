@@ -57,15 +57,15 @@ namespace Zalneren.PedidoWhatsapp.Api.Infra.Util
                 HttpResponseMessage response = acao.Contains("delete") ? PatchAsync(wsPlubisoftManager,
                                                                                     acao,
                                                                                     new StringContent(dataJson, Encoding.UTF8, "application/json"),
-                                                                                    new System.Threading.CancellationToken()).Result
-                                              : wsPlubisoftManager.PostAsync(acao, new StringContent(dataJson, Encoding.UTF8, "application/json")).Result;
+                                                                                    new System.Threading.CancellationToken()).GetAwaiter().GetResult()
+                                              : wsPlubisoftManager.PostAsync(acao, new StringContent(dataJson, Encoding.UTF8, "application/json")).GetAwaiter().GetResult();
 
                 switch (response.StatusCode)
                 {
                     case System.Net.HttpStatusCode.OK:
                         // An empty or "null" body deserializes to null, and that counts as success
                         // with no data.
-                        var retApiPda = JsonConvert.DeserializeObject<RetornoApiCalbeVo>(response.Content.ReadAsStringAsync().Result);
+                        var retApiPda = JsonConvert.DeserializeObject<RetornoApiCalbeVo>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult());
                         if (retApiPda == null)
                         {
                             return new RetornoApiCalbeVo { IsValid = true };
