@@ -27,6 +27,10 @@ namespace Zalneren.PedidoWhatsapp.Api.Negocio
         public Models.Filial GetBySiteName(string nameSite)
         {
             var entity = _repositoryFilial.Consultar(c => c.NomeSite == nameSite).FirstOrDefault();
+            if (entity == null)
+            {
+                return null;
+            }
             // Truncates names longer than 39 characters to 36 plus "...", so the result is always
             // 39 characters long.
             if (entity.NomeSite.Length > 39)
