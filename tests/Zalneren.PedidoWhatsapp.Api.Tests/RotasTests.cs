@@ -91,6 +91,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
         public void Cardapio_Lista_Os_Itens_Com_O_Preco_Da_Tabela_Da_Loja()
         {
             BancoVazio();
+            long xBurger;
             using (var contexto = new ApiDataContext())
             {
                 var tabela = new Tabela { Descricao = "Balcão" };
@@ -114,6 +115,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
                 contexto.IteTabFor.Add(new IteTabFor { HandleFilial = filial.Handle, HandleItem = pequena.Handle, HandleTabela = tabela.Handle, Valor11 = 28m });
                 contexto.Usuario.Add(new Usuario { Login = "gerente", Senha = "202CB962AC59075B964B07152D234B70", Role = "Administrador", Ativo = true });
                 contexto.SaveChanges();
+                xBurger = lanche.Handle;
             }
 
             using (var client = Cliente())
@@ -124,10 +126,23 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
                 // Each group at the lowest price of its own items.
                 Assert.Equal(new[] { "Lanches 20.00", "Pizzas 28.00" }, whats["Data"]["lista"].Where(g => (long)g["handle"] > 0).Select(g => g["nome"] + " " + ((decimal)g["price"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
 
-                // The menu site's: each item at its price in the shop's table.
+                // A promotion of the WhatsApp menu only.
+                using (var contexto = new ApiDataContext())
+                {
+                    contexto.PromocaoItem.Add(new PromocaoItem
+                    {
+                        HandleItem = xBurger, Plataforma = "WhatsApp", ValorPromocional = 15m, DataInicio = DateTime.Today.AddDays(-1), DataFim = DateTime.Today.AddDays(1),
+                        HoraInicio = new DateTime(1900, 1, 1, 0, 0, 0), HoraFim = new DateTime(1900, 1, 1, 23, 59, 59),
+                        Domingo = true, Segunda = true, Terca = true, Quarta = true, Quinta = true, Sexta = true, Sabado = true
+                    });
+                    contexto.SaveChanges();
+                }
+
+                // The menu site's: each item at its price in the shop's table, a group of options at its lowest item price.
                 var token = (string)JObject.Parse(PedirToken(client, "gerente", "123").Content.ReadAsStringAsync().Result)["access_token"];
                 var cardapio = JObject.Parse(Postar(client, "api/Filial/GetBySiteName", "{\"SiteName\":\"pizzaria\",\"Plataforma\":\"Cardápio\"}", token).Content.ReadAsStringAsync().Result);
                 Assert.Equal(18m, (decimal)cardapio["Data"]["Item"].Single(i => (string)i["Descricao"] == "X-Burger")["PrecoValor"]);
+                Assert.Equal(28m, (decimal)cardapio["Data"]["Item"].Single(i => (string)i["Descricao"] == "Pizzas")["PrecoValor"]);
             }
         }
 

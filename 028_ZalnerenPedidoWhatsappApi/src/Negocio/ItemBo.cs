@@ -103,9 +103,10 @@ namespace Zalneren.PedidoWhatsapp.Api.Negocio
                
 
                 // A promotion counts only when date, time of day and weekday flag all match and
-                // its platform is one of the three exact strings; other spellings or orders never
-                // match. With several matches the first one the store returns is used.
-                var promocao = _repositoryPromocaoItem.Consultar(c => c.HandleItem == item.Handle && dataAtual >= c.DataInicio && dataAtual <= c.DataFim && horaAtual >= c.HoraInicio && horaAtual <= c.HoraFim && (c.Plataforma == "Cardápio" || c.Plataforma == "WhatsApp" || c.Plataforma == "Cardápio,WhatsApp") &&
+                // its platform is one of the three exact strings and names the requested
+                // platform; other spellings or orders never match. With several matches the first
+                // one the store returns is used.
+                var promocao = _repositoryPromocaoItem.Consultar(c => c.HandleItem == item.Handle && dataAtual >= c.DataInicio && dataAtual <= c.DataFim && horaAtual >= c.HoraInicio && horaAtual <= c.HoraFim && (c.Plataforma == "Cardápio" || c.Plataforma == "WhatsApp" || c.Plataforma == "Cardápio,WhatsApp") && c.Plataforma.Contains(plataforma) &&
                                                               ((diaSemana == DayOfWeek.Sunday && c.Domingo == true) ||
                                                               (diaSemana == DayOfWeek.Monday && c.Segunda == true) ||
                                                               (diaSemana == DayOfWeek.Tuesday && c.Terca == true) ||
@@ -124,11 +125,10 @@ namespace Zalneren.PedidoWhatsapp.Api.Negocio
                         // list.
                         item.HandleGrupo2 = -1;
                     }
-                    else if(plataforma.Contains("Cardápio"))
+                    else if(item.Handle != 0 && plataforma.Contains("Cardápio"))
                     {
-                        // Values are written into the SQL text; a decimal Preco is formatted with
-                        // the server's culture, so a culture using a comma as decimal separator
-                        // adds an extra argument to the call.
+                        // Values are written into the SQL text; Preco is an int, so no decimal
+                        // separator reaches it.
                         var sql = @"SELECT dbo._CalcPrecoItemCardapio(" + item.Handle + ", " + item.HandleFilial + ", " + filial.HandleTabela + ", " + filial.Preco + ")";
 
                         var itemArray = _repositoryItem.GetContext().Database.SqlQuery<decimal>(sql).ToList();
@@ -158,7 +158,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Negocio
                 var horaAtual = new DateTime(1900, 1, 1, dataHoraAtual.Hour, dataHoraAtual.Minute, dataHoraAtual.Second);
                 var diaSemana = dataHoraAtual.DayOfWeek;
 
-                var promocao = _repositoryPromocaoItem.Consultar(c => c.HandleItem == item.Handle && dataAtual >= c.DataInicio && dataAtual <= c.DataFim && horaAtual >= c.HoraInicio && horaAtual <= c.HoraFim && (c.Plataforma == "Cardápio" || c.Plataforma == "WhatsApp" || c.Plataforma == "Cardápio,WhatsApp") &&
+                var promocao = _repositoryPromocaoItem.Consultar(c => c.HandleItem == item.Handle && dataAtual >= c.DataInicio && dataAtual <= c.DataFim && horaAtual >= c.HoraInicio && horaAtual <= c.HoraFim && (c.Plataforma == "Cardápio" || c.Plataforma == "WhatsApp" || c.Plataforma == "Cardápio,WhatsApp") && c.Plataforma.Contains(plataforma) &&
                                                               ((diaSemana == DayOfWeek.Sunday && c.Domingo == true) ||
                                                               (diaSemana == DayOfWeek.Monday && c.Segunda == true) ||
                                                               (diaSemana == DayOfWeek.Tuesday && c.Terca == true) ||
@@ -253,7 +253,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Negocio
                     // ValorPromocional.
                     item.PrecoValor = promocao.ValorPromocional;
                 }
-                else if (plataforma.Contains("Cardápio"))
+                else if (item.Handle != 0 && plataforma.Contains("Cardápio"))
                 {
                     var sql = @"SELECT dbo._CalcPrecoItemCardapio(" + item.Handle + ", " + item.HandleFilial + ", " + filial.HandleTabela + ", " + filial.Preco + ")";
 
