@@ -38,7 +38,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Negocio
         }
 
         /// <summary>
-        /// Same match as Logar; First throws when nothing matches, and that becomes a null return.
+        /// Same match as Logar; FirstOrDefault returns null when nothing matches.
         /// </summary>
         public Usuario Get(string login, string password)
         {
@@ -47,11 +47,11 @@ namespace Zalneren.PedidoWhatsapp.Api.Negocio
                 var senha = Crypto.Encrypt(password, true);
 
                 var usuarios = _repositoryUsuario.Consultar(w => w.Login.Trim().ToLower().Equals(login.ToLower()) && w.Senha.Equals(senha)).ToList();
-                return usuarios.First();
+                return usuarios.FirstOrDefault();
             }
             catch (Exception e)
             {
-                return null;
+                throw;
             }
            
         }
