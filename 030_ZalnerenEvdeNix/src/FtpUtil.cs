@@ -57,9 +57,9 @@ namespace Zalneren.EvdeNix
                 byte[] byteBuffer = new byte[bufferSize];
                 // Copies in 2048-byte blocks until Read returns 0, which marks the end of the
                 // remote stream.
-                int bytesRead = ftpStream.Read(byteBuffer, 0, bufferSize);
                 try
                 {
+                    int bytesRead = ftpStream.Read(byteBuffer, 0, bufferSize);
                     while (bytesRead > 0)
                     {
                         localFileStream.Write(byteBuffer, 0, bytesRead);
@@ -77,9 +77,12 @@ namespace Zalneren.EvdeNix
 
                     throw;
                 }
-                localFileStream.Close();
-                ftpStream.Close();
-                ftpResponse.Close();
+                finally
+                {
+                    localFileStream.Close();
+                    ftpStream.Close();
+                    ftpResponse.Close();
+                }
                 ftpRequest = null;
             }
             catch (Exception ex)
@@ -112,16 +115,14 @@ namespace Zalneren.EvdeNix
                 ftpRequest.Method = WebRequestMethods.Ftp.UploadFile;
                 // The upload waits only 10000 ms, ten seconds, against two minutes for a download.
                 ftpRequest.Timeout = 10000;
-                ftpStream = ftpRequest.GetRequestStream();
-
-
-                // OpenOrCreate makes a missing local file empty rather than failing, so the upload
-                // then sends zero bytes.
-                FileStream localFileStream = new FileStream(localFile, FileMode.OpenOrCreate);
+                // Open fails when the local file is missing, before the request stream is opened.
+                FileStream localFileStream = new FileStream(localFile, FileMode.Open);
+                ftpStream = null;
                 byte[] byteBuffer = new byte[bufferSize];
-                int bytesSent = localFileStream.Read(byteBuffer, 0, bufferSize);
                 try
                 {
+                    ftpStream = ftpRequest.GetRequestStream();
+                    int bytesSent = localFileStream.Read(byteBuffer, 0, bufferSize);
                     while (bytesSent != 0)
                     {
                         ftpStream.Write(byteBuffer, 0, bytesSent);
@@ -137,8 +138,12 @@ namespace Zalneren.EvdeNix
 
                     throw;
                 }
-                localFileStream.Close();
-                ftpStream.Close();
+                finally
+                {
+                    localFileStream.Close();
+                    if (ftpStream != null)
+                        ftpStream.Close();
+                }
                 // The upload completes when the request stream closes; no response is read here.
                 ftpRequest = null;
             }
@@ -267,7 +272,7 @@ namespace Zalneren.EvdeNix
                 StreamReader ftpReader = new StreamReader(ftpStream);
                 try
                 {
-                    fileInfo = ftpReader.ReadToEnd();
+                    fileInfo = ftpResponse.LastModified.ToString();
                 }
                 catch (Exception ex)
                 {
@@ -385,9 +390,12 @@ namespace Zalneren.EvdeNix
                     throw;
                 }
 
-                ftpReader.Close();
-                ftpStream.Close();
-                ftpResponse.Close();
+                finally
+                {
+                    ftpReader.Close();
+                    ftpStream.Close();
+                    ftpResponse.Close();
+                }
                 ftpRequest = null;
                 try
                 {
@@ -462,9 +470,9 @@ namespace Zalneren.EvdeNix
 
                 try
                 {
-                    // If the listing is empty, directoryRaw stays null, so this Split throws and
-                    // the caller gets the listing error.
-                    return directoryRaw.Split("|".ToCharArray());
+                    // If the listing is empty, directoryRaw stays null and one empty entry is
+                    // returned.
+                    return (directoryRaw ?? "").Split("|".ToCharArray());
                 }
                 catch (Exception ex)
                 {

@@ -170,6 +170,26 @@ namespace Zalneren.EvdeNix.Tests
             }
         }
 
+        [Fact]
+        public void Upload_SemOArquivoLocalFalhaEMantemOArquivoDoServidor()
+        {
+            var raiz = Path.Combine(pasta, "ftp");
+            int porta;
+            using (var servidor = IniciarServidorFtp(raiz, out porta))
+            {
+                var remoto = Path.Combine(raiz, "backup.zip");
+                File.WriteAllBytes(remoto, new byte[100]);
+                var local = Path.Combine(pasta, "backup.zip");
+
+                var erro = Assert.Throws<Exception>(() => new FtpUtil("ftp://127.0.0.1:" + porta, "evdenix", "senha").Upload("backup.zip", local));
+
+                Assert.StartsWith("Ocorreu um erro ao efetuar Upload no FTP.", erro.Message);
+                Thread.Sleep(1000);
+                Assert.Equal(100, new FileInfo(remoto).Length);
+                Assert.False(File.Exists(local));
+            }
+        }
+
         /// <summary>
         /// Debian's python3-pyftpdlib on 127.0.0.1, user "evdenix", password "senha"; disposing
         /// the result stops it.
