@@ -19,6 +19,8 @@ namespace Zalneren.TeltevoDash.TeltevoDashSync
         Thread _monitorTeltevoDash;
         System.Timers.Timer _tempo;
         DateTime? _proximoSync = null;
+        readonly object _lockProximoSync = new object();
+        readonly AutoResetEvent _forcarSync = new AutoResetEvent(false);
         Integracoes integracao;
         bool disposed = false;
         string cnpjLicenca = "";
@@ -53,7 +55,8 @@ namespace Zalneren.TeltevoDash.TeltevoDashSync
                 else
                 {
                     // The parameter is in minutes and is converted to milliseconds here; for
-                    // example, 5 becomes 300000, which Thread.Sleep and the countdown both use.
+                    // example, 5 becomes 300000, which the wait between syncs and the
+                    // countdown both use.
                     tempoSync = tempoSync * 60000;
                     _monitorTeltevoDash = new Thread(ThreadTask); _monitorTeltevoDash.IsBackground = true;
                     _tempo = new System.Timers.Timer { Enabled = true, Interval = 1000 };
@@ -79,13 +82,14 @@ namespace Zalneren.TeltevoDash.TeltevoDashSync
                 // The countdown pauses while sending, so it only measures the sleep between syncs.
                 _tempo.Stop();
                 // Clearing this makes the next tick restart the countdown from the full interval.
-                _proximoSync = null;
+                lock (_lockProximoSync)
+                    _proximoSync = null;
                 Sync();
                 _tempo.Start();
 
                 // The interval runs from the end of one sync to the start of the next, not on a
                 // fixed clock.
-                Thread.Sleep(tempoSync);
+                _forcarSync.WaitOne(tempoSync);
 
             } while (!disposed);
         }
@@ -98,12 +102,15 @@ namespace Zalneren.TeltevoDash.TeltevoDashSync
                 this.Invoke(new ControlStringTempo(atualizaTempo), new object[] { retorno });
             else
             {
-                if (!_proximoSync.HasValue)
-                    _proximoSync = new DateTime(1900, 1, 1, 0, 0, 0).AddMilliseconds(tempoSync);
+                lock (_lockProximoSync)
+                {
+                    if (!_proximoSync.HasValue)
+                        _proximoSync = new DateTime(1900, 1, 1, 0, 0, 0).AddMilliseconds(tempoSync);
 
-                _proximoSync = _proximoSync.Value.AddSeconds(-1);
+                    _proximoSync = _proximoSync.Value.AddSeconds(-1);
 
-                lblSincronizar.Text = string.Format("TeltevoDash-Sync: Sincronizar em {0}", _proximoSync.Value.ToString("HH:mm:ss"));
+                    lblSincronizar.Text = string.Format("TeltevoDash-Sync: Sincronizar em {0}", _proximoSync.Value.ToString("HH:mm:ss"));
+                }
             }
         }
 
@@ -188,11 +195,9 @@ namespace Zalneren.TeltevoDash.TeltevoDashSync
             // nothing.
             if (_monitorTeltevoDash == null)
                 return;
-            // Starting a fresh loop thread runs a sync at once and restarts the interval from
-            // then.
-            _monitorTeltevoDash.Abort();
-            _monitorTeltevoDash = new Thread(ThreadTask); _monitorTeltevoDash.IsBackground = true;
-            _monitorTeltevoDash.Start();
+            // Waking the loop runs a sync at once (or right after the one in progress) and
+            // restarts the interval from then.
+            _forcarSync.Set();
         }
         private void menuItemFechar_Click(object sender, EventArgs e)
         {
