@@ -13,6 +13,8 @@ namespace Zalneren.TeltevoFidelidade.TeltevoFidelidadeSync
         System.Timers.Timer _tempo;
         DateTime? _proximoSync;
         private bool disposed = false;
+        private readonly object _lockProximoSync = new object();
+        private readonly System.Threading.AutoResetEvent _forcarSync = new System.Threading.AutoResetEvent(false);
         string cnpjLicenca = "";
         int tempoSync = 0;
         Integracoes integracao;
@@ -68,14 +70,16 @@ namespace Zalneren.TeltevoFidelidade.TeltevoFidelidadeSync
                 // measures the wait between runs.
                 _tempo.Stop();
                 // Clearing this makes the next tick restart the countdown from the full interval.
-                _proximoSync = null;
+                lock (_lockProximoSync)
+                    _proximoSync = null;
 
                 this.Sync();
                 
-                _tempo.Start();
+                if (!disposed)
+                    _tempo.Start();
                 // The next run starts this long after the previous sync ends, so the period is the
                 // sync time plus the interval.
-                System.Threading.Thread.Sleep(tempoSync);// Tempo em milisegundos para iniciar este processo novamente.
+                _forcarSync.WaitOne(tempoSync);// Tempo em milisegundos para iniciar este processo novamente.
 
             } while (!disposed);
         }
@@ -89,13 +93,24 @@ namespace Zalneren.TeltevoFidelidade.TeltevoFidelidadeSync
                 this.Invoke(new ControlStringTempo(atualizaTempo), new object[] { retorno });
             else
             {
-                if (!_proximoSync.HasValue)
-                    _proximoSync = new DateTime(1900, 1, 1, 0, 0, 0).AddMilliseconds(tempoSync);
+                lock (_lockProximoSync)
+                {
+                    if (!_proximoSync.HasValue)
+                        _proximoSync = new DateTime(1900, 1, 1, 0, 0, 0).AddMilliseconds(tempoSync);
 
-                _proximoSync = _proximoSync.Value.AddSeconds(-1);
+                    _proximoSync = _proximoSync.Value.AddSeconds(-1);
 
-                lblSincronizar.Text = String.Format("TeltevoFidelidade-Sync: Sincronizar em {0}", _proximoSync.Value.ToString("HH:mm:ss"));
+                    lblSincronizar.Text = String.Format("TeltevoFidelidade-Sync: Sincronizar em {0}", _proximoSync.Value.ToString("HH:mm:ss"));
+                }
             }
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            disposed = true;
+            if (_tempo != null)
+                _tempo.Stop();
+            base.OnFormClosed(e);
         }
 
         private void FormTeltevoFidelidadeSync_Resize(object sender, EventArgs e)
@@ -144,12 +159,9 @@ namespace Zalneren.TeltevoFidelidade.TeltevoFidelidadeSync
             if (_monitorTeltevoFidelidade == null)
                 return;
 
-            // The forced run starts a new loop that syncs at once and then waits a full interval
+            // The forced run wakes the loop so it syncs at once and then waits a full interval
             // again.
-            _monitorTeltevoFidelidade.Abort();
-            _monitorTeltevoFidelidade = new System.Threading.Thread(ThreadTask);
-            _monitorTeltevoFidelidade.IsBackground = true;
-            _monitorTeltevoFidelidade.Start();
+            _forcarSync.Set();
         }
 
         private void menuItemFechar_Click(object sender, EventArgs e)
