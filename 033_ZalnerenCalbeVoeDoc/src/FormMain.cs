@@ -31,6 +31,17 @@ namespace Zalneren.CalbeVo.eDoc
         string bakPathPastaImportacao;
         string bakPathPastaRetorno;
         private ImportacaoTx2 importacaoTx2;
+        private readonly object timerLock = new object();
+        private bool monitoramentoAtivo;
+
+        private void reativarTimer()
+        {
+            lock (timerLock)
+            {
+                if (monitoramentoAtivo)
+                    _timer.Enabled = true;
+            }
+        }
 
         public FormMain()
         {
@@ -64,8 +75,10 @@ namespace Zalneren.CalbeVo.eDoc
                           MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 e.Cancel = true;
             else
+            {
                 Log.Info("------- Application Stop --------");
-            _timer.Stop();
+                _timer.Stop();
+            }
         }
 
         public ILog Log
@@ -111,9 +124,10 @@ namespace Zalneren.CalbeVo.eDoc
             _timer.AutoReset = true;
 
             // Monitoring starts by itself only when an import path was saved. It may still skip
-            // every pass if no branch is set.
+            // every pass if no branch or no return folder is set.
             if (!String.IsNullOrEmpty(managereDocConfig.PathPastaImportacao))
             {
+                monitoramentoAtivo = true;
                 _timer.Start();
                 btnIniciarMonitoramento.Enabled = false;
                 btnPararMonitoramento.Enabled = true;
@@ -219,8 +233,8 @@ namespace Zalneren.CalbeVo.eDoc
         /// <summary>
         /// Runs on a thread-pool thread, because the System.Timers.Timer has no
         /// SynchronizingObject, so every UI update below goes through Invoke. The timer is disabled
-        /// while a pass runs so that AutoReset cannot start an overlapping pass. Every normal exit
-        /// path turns it back on.
+        /// while a pass runs so that AutoReset cannot start an overlapping pass. Every exit path
+        /// turns it back on while monitoring has not been stopped.
         /// </summary>
         private void onTimerFired()
         {
@@ -230,9 +244,18 @@ namespace Zalneren.CalbeVo.eDoc
 
                 // With no branch chosen, importacaoTx2 is null. The pass is skipped and polling
                 // continues every 3 s.
-                if (importacaoTx2 == null)
+                ImportacaoTx2 importador = importacaoTx2;
+                if (importador == null)
                 {
-                    _timer.Enabled = true;
+                    reativarTimer();
+                    return;
+                }
+
+                // Without a return folder the pass is skipped too, so no file is imported whose
+                // return could not be written.
+                if (String.IsNullOrEmpty(managereDocConfig.PathPastaRetorno))
+                {
+                    reativarTimer();
                     return;
                 }
 
@@ -241,18 +264,18 @@ namespace Zalneren.CalbeVo.eDoc
                 // again.
                 FileInfo[] listFileInfo = di.GetFiles("*.txt", SearchOption.TopDirectoryOnly);
 
-                List<Arquivo> files = listFileInfo.Select(file => importacaoTx2.PrepararArquivo(file)).ToList();
+                List<Arquivo> files = listFileInfo.Select(file => importador.PrepararArquivo(file)).ToList();
 
                 if (files == null || files.Count == 0)
                 {
-                    _timer.Enabled = true;
+                    reativarTimer();
                     return;
                 }
 
                 _timer.Enabled = false;
                 // Only files whose preparation succeeded are sent. In the valid branch below, only
                 // the returned list is moved, so files that failed preparation stay in the folder.
-                RetornoDto retornoDto = importacaoTx2.Importar(files.Where(w => w.Sucesso == true).ToList());
+                RetornoDto retornoDto = importador.Importar(files.Where(w => w.Sucesso == true).ToList());
 
                 // This cast assumes Importar always puts a List<Arquivo> in Data.
                 List<Arquivo> result = (List<Arquivo>)retornoDto.Data;
@@ -284,9 +307,8 @@ namespace Zalneren.CalbeVo.eDoc
                                 File.WriteAllText(newPath, file.Retorno);
                             }
 
-                            // The else pairs only with EhImpressao. A cancel or e-mail order that
-                            // is not a reprint therefore has the file written above overwritten,
-                            // at the same path, by the lot line.
+                            // The lot line is written only when the order is neither a cancel,
+                            // an e-mail nor a reprint.
                             if (file.EhImpressao)
                             {
                                 mensagem += " Impressão enviada com sucesso!";
@@ -294,7 +316,7 @@ namespace Zalneren.CalbeVo.eDoc
                                 string newPath = Path.Combine(managereDocConfig.PathPastaRetorno, file.File.Name);
                                 File.WriteAllText(newPath, file.Retorno);
                             }
-                            else
+                            else if (!file.EhCancelamento && !file.EhEnvioEmail)
                             {
                                 string newPath = Path.Combine(managereDocConfig.PathPastaRetorno, file.File.Name);
                                 // The lot number is padded to 8 digits. For example, NumLote 42,
@@ -405,37 +427,43 @@ namespace Zalneren.CalbeVo.eDoc
                                 File.Move(file.File.FullName, edtPathPastaImportacao.Text + "/Erro/" + file.File.Name);
                             }
                         }
-                        if (!Directory.Exists(edtPathPastaImportacao.Text + "/Erro"))
-                            Directory.CreateDirectory(edtPathPastaImportacao.Text + "/Erro");
-
-                        if (!File.Exists(edtPathPastaImportacao.Text + "/Erro/" + file.File.Name))
+                        if (!String.IsNullOrEmpty(retornoDto.Message))
                         {
-                            File.Move(file.File.FullName, edtPathPastaImportacao.Text + "/Erro/" + file.File.Name);
-                            string arquivoErro = Path.Combine(managereDocConfig.PathPastaImportacao + "/Erro", file.File.Name.Replace(".txt", "") + "-erro.txt");
+                            if (!Directory.Exists(edtPathPastaImportacao.Text + "/Erro"))
+                                Directory.CreateDirectory(edtPathPastaImportacao.Text + "/Erro");
 
-                            if (!File.Exists(arquivoErro))
-                                File.WriteAllText(arquivoErro, string.Format("{0:00000000},{1}\r\n", file.NumLote, retornoDto.Message));
+                            if (!File.Exists(edtPathPastaImportacao.Text + "/Erro/" + file.File.Name))
+                            {
+                                File.Move(file.File.FullName, edtPathPastaImportacao.Text + "/Erro/" + file.File.Name);
+                                string arquivoErro = Path.Combine(managereDocConfig.PathPastaImportacao + "/Erro", file.File.Name.Replace(".txt", "") + "-erro.txt");
+
+                                if (!File.Exists(arquivoErro))
+                                    File.WriteAllText(arquivoErro, string.Format("{0:00000000},{1}\r\n", file.NumLote, retornoDto.Message));
+                                else
+                                {
+                                    File.Delete(arquivoErro);
+                                    File.WriteAllText(arquivoErro, string.Format("{0:00000000},{1}\r\n", file.NumLote, retornoDto.Message));
+                                }
+                            }
                             else
                             {
-                                File.Delete(arquivoErro);
-                                File.WriteAllText(arquivoErro, string.Format("{0:00000000},{1}\r\n", file.NumLote, retornoDto.Message));
+                                File.Delete(edtPathPastaImportacao.Text + "/Erro/" + file.File.Name);
+                                File.Move(file.File.FullName, edtPathPastaImportacao.Text + "/Erro/" + file.File.Name);
                             }
-                        }
-                        else
-                        {
-                            File.Delete(edtPathPastaImportacao.Text + "/Erro/" + file.File.Name);
-                            File.Move(file.File.FullName, edtPathPastaImportacao.Text + "/Erro/" + file.File.Name);
                         }
                         Invoke(new MethodInvoker(() => txtNotificacao.Text += mensagem));
                     }
                     Thread.Sleep(500);
                 }
-                _timer.Enabled = true;
+                reativarTimer();
             }
             catch (Exception ex)
             {
+                reativarTimer();
+
                 // Exceptions are appended with a timestamp to a single file in the Erro folder of
                 // the saved import path.
+                Directory.CreateDirectory(managereDocConfig.PathPastaImportacao + "/Erro");
                 string arquivoErro = Path.Combine(managereDocConfig.PathPastaImportacao + "/Erro", "_ErroSemTratamento.txt");
 
                 if (!File.Exists(arquivoErro))
@@ -473,7 +501,11 @@ namespace Zalneren.CalbeVo.eDoc
         /// </summary>
         private void btnPararMonitoramento_Click(object sender, EventArgs e)
         {
-            _timer.Stop();
+            lock (timerLock)
+            {
+                monitoramentoAtivo = false;
+                _timer.Stop();
+            }
             btnIniciarMonitoramento.Enabled = true;
             btnPararMonitoramento.Enabled = false;
             importacaoTx2 = null;
@@ -484,7 +516,11 @@ namespace Zalneren.CalbeVo.eDoc
         /// </summary>
         private void btnIniciarMonitoramento_Click(object sender, EventArgs e)
         {
-            _timer.Start();
+            lock (timerLock)
+            {
+                monitoramentoAtivo = true;
+                _timer.Start();
+            }
             btnIniciarMonitoramento.Enabled = false;
             btnPararMonitoramento.Enabled = true;
 
