@@ -164,7 +164,8 @@ namespace Zalneren.CalbeVo.eDoc
 
             // Instanciar e configurar o objeto que vai monitorar o diretório
             fsw = new FileSystemWatcher();
-            fsw.Path = edtPathPastaImportacao.Text;
+            if (Directory.Exists(edtPathPastaImportacao.Text))
+                fsw.Path = edtPathPastaImportacao.Text;
             fsw.Filter = "*.txt";
             // Only Created is subscribed, so the LastWrite and DirectoryName filters raise no
             // handled events.
@@ -173,9 +174,10 @@ namespace Zalneren.CalbeVo.eDoc
             // Nothing is reported until Iniciar is pressed.
             fsw.EnableRaisingEvents = false;
             fsw.Created += this.fsw_Created;
+            fsw.SynchronizingObject = this;
 
-            // Watcher events arrive on a worker thread and fsw_Created writes txtNotificacao
-            // directly; this turns off the check that would otherwise throw there.
+            // Watcher events are marshalled to the UI thread through SynchronizingObject, so
+            // fsw_Created can write txtNotificacao directly.
             CheckForIllegalCrossThreadCalls = false;
         }
 
@@ -189,6 +191,8 @@ namespace Zalneren.CalbeVo.eDoc
             this.managereDocConfig.PathPastaImportacao = pathDir;
             // Kept in step with the config so the Leave handler does not save the same path again.
             this.bakPathPastaImportacao = pathDir;
+            if (fsw != null && Directory.Exists(pathDir))
+                fsw.Path = pathDir;
            
             // Verifique se é uma alteração ou inclusão nova
             if (this.managereDocConfig.Handle == 0)
@@ -302,6 +306,8 @@ namespace Zalneren.CalbeVo.eDoc
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && fsw != null)
+                fsw.Dispose();
             if (disposing && (components != null))
             {
                 components.Dispose();
