@@ -203,10 +203,14 @@ namespace Zalneren.Util.Api
                     ReturnApiDTO retorno = JsonConvert.DeserializeObject<ReturnApiDTO>(response.Content.ReadAsStringAsync().Result);
                     status = retorno.Message;
                 }
+                else
+                {
+                    status = response.StatusCode.ToString();
+                }
             }
 
-            // Success means an empty message: a non-success HTTP status also leaves it empty and
-            // reports true.
+            // Success means an empty message: a non-success HTTP status fills it with the status
+            // code and reports false.
             return new Tuple<bool, string>(string.IsNullOrEmpty(status), status); 
         }
 
@@ -228,6 +232,10 @@ namespace Zalneren.Util.Api
                 {
                     ReturnApiDTO retorno = JsonConvert.DeserializeObject<ReturnApiDTO>(response.Content.ReadAsStringAsync().Result);
                     status = retorno.Message;
+                }
+                else
+                {
+                    status = response.StatusCode.ToString();
                 }
             }
 
@@ -252,6 +260,10 @@ namespace Zalneren.Util.Api
                 {
                     ReturnApiDTO retorno = JsonConvert.DeserializeObject<ReturnApiDTO>(response.Content.ReadAsStringAsync().Result);
                     status = retorno.Message;
+                }
+                else
+                {
+                    status = response.StatusCode.ToString();
                 }
             }
 
