@@ -20,7 +20,7 @@ namespace Zalneren.Util.Api
                 httpClient.BaseAddress = new Uri(url);
                 httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/x-www-form-urlencoded"));
                 FormUrlEncodedContent content = new FormUrlEncodedContent(keyValues);
-                HttpResponseMessage response = httpClient.PostAsync("cadcliente.php", content).Result;
+                HttpResponseMessage response = httpClient.PostAsync("cadcliente.php", content).GetAwaiter().GetResult();
                 switch (response.StatusCode)
                 {
                     case HttpStatusCode.OK:
@@ -33,7 +33,7 @@ namespace Zalneren.Util.Api
                     case HttpStatusCode.NotFound:
                         return new RetornoApiCalbeVo
                         {
-                            IsValid = true,
+                            IsValid = false,
                             Message = "",
                             Data = null
                         };
@@ -122,7 +122,7 @@ namespace Zalneren.Util.Api
                 httpClient.BaseAddress = new Uri(url);
                 httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/x-www-form-urlencoded"));
                 FormUrlEncodedContent content = new FormUrlEncodedContent(keyValues);
-                HttpResponseMessage response = httpClient.PostAsync("logininterno.php", content).Result;
+                HttpResponseMessage response = httpClient.PostAsync("logininterno.php", content).GetAwaiter().GetResult();
                 switch (response.StatusCode)
                 {
                     case HttpStatusCode.OK:
@@ -135,7 +135,7 @@ namespace Zalneren.Util.Api
                     case HttpStatusCode.NotFound:
                         return new RetornoApiCalbeVo
                         {
-                            IsValid = true,
+                            IsValid = false,
                             Message = "",
                             Data = null
                         };
