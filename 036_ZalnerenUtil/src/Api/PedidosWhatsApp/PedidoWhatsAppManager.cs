@@ -179,9 +179,10 @@ namespace Zalneren.Util.Api.PedidosWhatsApp
                 status = status,
             };
             var retorno = calbeVo.Enviar($"pbl/{"pedido"}/SetStatusPedidos", parameters);
-            // The log entry says "Sucesso" whatever Enviar returned, because it is written before
-            // retorno is checked. It records the request parameters, not the response.
-            PedidoWhatsSyncLog.Gravar(tabelaEndpoint, "Sucesso", JsonConvert.SerializeObject(parameters), "Zalneren.PedidoWhats");
+            // The "Sucesso" log entry is written only when Enviar returned a valid result.
+            // It records the request parameters, not the response.
+            if (retorno.IsValid)
+                PedidoWhatsSyncLog.Gravar(tabelaEndpoint, "Sucesso", JsonConvert.SerializeObject(parameters), "Zalneren.PedidoWhats");
 
             return retorno;
 
