@@ -56,7 +56,7 @@ namespace Zalneren.Util.Api.ServiceTEF.AutoTefAditum
                 {
                     IsValid = response.IsSuccessStatusCode,
                     StatusCode = (int)response.StatusCode,
-                    Mensagem = response.RequestMessage.ToString(),
+                    Mensagem = response.IsSuccessStatusCode ? "Sucesso" : "Erro",
                     Conteudo = responseBody
                 };
                 return retorno;
@@ -139,8 +139,8 @@ namespace Zalneren.Util.Api.ServiceTEF.AutoTefAditum
 
         public async override Task<RetornoTEF> DisplayMessageAsync(string message)
         {
-            // message is placed into the query string as passed.
-            return await GetAsync("pinpad/display?message="+ message);
+            // message is escaped before being placed into the query string.
+            return await GetAsync("pinpad/display?message="+ Uri.EscapeDataString(message));
         }
 
         public async override Task<RetornoTEF> RemoveCardAsync()
@@ -228,8 +228,16 @@ namespace Zalneren.Util.Api.ServiceTEF.AutoTefAditum
         public async override Task<RetornoTEF> GetStatusAsync()
         {
             var retorno =  await GetAsync("status");
-            var status = JsonConvert.DeserializeObject<RetornoStatus>(retorno.Conteudo);
-            retorno.Mensagem = status.status;
+            RetornoStatus status = null;
+            try
+            {
+                status = JsonConvert.DeserializeObject<RetornoStatus>(retorno.Conteudo);
+            }
+            catch (JsonException)
+            {
+            }
+            if (status != null)
+                retorno.Mensagem = status.status;
             return retorno;
         }
 
