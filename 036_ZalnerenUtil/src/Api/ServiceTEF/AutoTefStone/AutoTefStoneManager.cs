@@ -197,7 +197,7 @@ namespace Zalneren.Util.Api.ServiceTEF.AutoTefStone
             var data = new
             {
                 acquirerTransactionKey,
-                amount
+                amount = (int)(amount * 100)
             };
 
             var response = await PostAsync("/api/Cancel", data);
@@ -251,8 +251,7 @@ namespace Zalneren.Util.Api.ServiceTEF.AutoTefStone
                 panMask
             };
 
-            // This sends the amount in cents. CancelPaymentAsync sends the same endpoint the raw
-            // decimal amount instead.
+            // This sends the amount in cents, as CancelPaymentAsync does for the same endpoint.
             var response = await PostAsync("/api/Cancel", data);
             return response;
         }
