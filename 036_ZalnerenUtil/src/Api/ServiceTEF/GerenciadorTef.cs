@@ -294,16 +294,9 @@ namespace Zalneren.Util.Api.ServiceTEF
                         scheme = enviaScheme ? schemePix : null
                     };
 
-                    // Keeps asking for authorization until the answer holds a charge or a
-                    // non-empty error list. An answer with no charge and a null or empty error
-                    // list is sent again after one second. No attempt count bounds the loop.
-                    do
-                    {
-                        retornoTratado = await AuthorizeChargeAsync(chargeAuthorizationRequest);
-                        // Pauses one second between authorization attempts. This blocks the
-                        // calling thread rather than yielding with an await.
-                        Thread.Sleep(1000);
-                    } while (retornoTratado.charge == null && (retornoTratado.errors == null || retornoTratado.errors.Count == 0));
+                    // Asks for authorization once. An answer with no charge and a null or empty
+                    // error list is returned as it is, without sending a new authorization.
+                    retornoTratado = await AuthorizeChargeAsync(chargeAuthorizationRequest);
 
                     // Confirmation is sent only when a charge came back, using its NSU. The
                     // confirmation result is not checked.
@@ -372,7 +365,9 @@ namespace Zalneren.Util.Api.ServiceTEF
                     retornoCancelation.success = cancelamento.IsValid;
 
                     // The PDV customer receipt is built locally with today's date. It is built
-                    // whatever the cancel result was.
+                    // only when the cancel succeeded.
+                    if (cancelamento.IsValid == true)
+                    {
                     var impressaoCanc = FormatarViasImpressaoCanc(panMask, DateTime.Now.ToString("dd/MM/yyyy"), acquirerTransactionKey, amount);
                     retornoCancelation.charge = new Charge()
                     {
@@ -381,6 +376,7 @@ namespace Zalneren.Util.Api.ServiceTEF
                     impressaoCanc
                 }
                     };
+                    }
                     return retornoCancelation;
                 }
                 else
@@ -396,16 +392,12 @@ namespace Zalneren.Util.Api.ServiceTEF
             {
 
                   RetornoCancelation retornoCancelation;
-                  // Same polling rule as authorization: cancel by NSU until the answer carries a
-                  // charge or at least one error, waiting one second between tries.
-                  do
-                  {
-                    var respostaCanc = await _tefImplementation.CancelChargeByNsuAsync(acquirerTransactionKey, false);
-                    // The content is read as JSON on every try. Content that does not parse throws
-                    // out of this method, because no catch surrounds this branch.
-                    retornoCancelation = JsonConvert.DeserializeObject<RetornoCancelation>(respostaCanc.Conteudo);
-                    Thread.Sleep(1000);
-                  } while (retornoCancelation.charge == null && (retornoCancelation.errors == null || retornoCancelation.errors.Count == 0));
+                  // Same rule as authorization: cancels by NSU once, and an answer with no charge
+                  // and no error is returned as it is.
+                  var respostaCanc = await _tefImplementation.CancelChargeByNsuAsync(acquirerTransactionKey, false);
+                  // Content that does not parse throws out of this method, because no catch
+                  // surrounds this branch.
+                  retornoCancelation = JsonConvert.DeserializeObject<RetornoCancelation>(respostaCanc.Conteudo);
                   return retornoCancelation;
                 }
             else
