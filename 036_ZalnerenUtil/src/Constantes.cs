@@ -687,11 +687,11 @@ namespace Zalneren.Util
         /// </summary>
         public const String _ConexaoSqlServer                 = ".Net SqlClient Data Provider";
         /// <summary>
-        /// {0} takes the spreadsheet file path through string.Format. Both the Jet and ACE strings
-        /// pass 'Excel 8.0' as the extended property.
+        /// {0} takes the spreadsheet file path through string.Format. The Jet string passes
+        /// 'Excel 8.0' and the ACE string 'Excel 12.0 Xml' as the extended property.
         /// </summary>
         public const String _ConexaoExcel03                   = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties='Excel 8.0'";
-        public const String _ConexaoExcel07                   = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties='Excel 8.0'";
+        public const String _ConexaoExcel07                   = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties='Excel 12.0 Xml'";
         public const String _UrlRastreamentoCorreio           = "http://websro.correios.com.br/sro_bin/txect01$.Inexistente?P_COD_LIS={0}&P_LINGUA=001&P_TIPO=002";
         public const String _SpedFiscal                       = "SPED Fiscal";
         public const String _SpedContribuicoes                = "SPED Contribuições";
