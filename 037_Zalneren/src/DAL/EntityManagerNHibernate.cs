@@ -510,13 +510,14 @@ namespace Zalneren.DAL
             // affected by INSERT, UPDATE or DELETE, and -1 for other statements.
             SqlConnection connection = ((SqlConnection)this.session.Connection);
 
-            var command = connection.CreateCommand();
+            using (var command = connection.CreateCommand())
+            {
+                command.Connection = connection;
+                command.CommandText = sql;
+                command.CommandTimeout = 180;
 
-            command.Connection = connection;
-            command.CommandText = sql;
-            command.CommandTimeout = 180;
-
-            return command.ExecuteNonQuery();
+                return command.ExecuteNonQuery();
+            }
         }
 
         /// <summary>
