@@ -45,7 +45,7 @@ namespace Zalneren.Forms
 
             try
             {
-                var conta = managerBLL.Consultar<FidelidadeContaCorrente>(c => c.HandleNota == handleNota).FirstOrDefault();
+                var conta = managerBLL.Consultar<FidelidadeContaCorrente>(c => c.HandleNota == handleNota && c.Tipo == "E").FirstOrDefault();
                 if (conta == null)
                     throw new Exception(string.Format("Não foi encontrado registro no conta corrente da fidelidade para a nota {0}", handleNota));
 
@@ -66,6 +66,7 @@ namespace Zalneren.Forms
             }
             catch (Exception ex)
             {
+                informacoesLog.Clear();
                 informacoesLog.Add("Status", "Falha");
                 informacoesLog.Add("Nota", handleNota.ToString());
                 informacoesLog.Add("Mensagem", "Não foi possível estornar o crédito.");
@@ -122,6 +123,7 @@ namespace Zalneren.Forms
             }
             catch (Exception ex)
             {
+                informacoesLog.Clear();
                 informacoesLog.Add("Status", "Falha");
                 informacoesLog.Add("Nota", handleNota.ToString());
                 informacoesLog.Add("Mensagem", "Não foi possível gerar o crédito.");
@@ -168,6 +170,7 @@ namespace Zalneren.Forms
             }
             catch (Exception ex)
             {
+                informacoesLog.Clear();
                 informacoesLog.Add("Status", "Falha");
                 informacoesLog.Add("Nota", handleNota.ToString());
                 informacoesLog.Add("Mensagem", "Não foi possível gerar o resgate.");
