@@ -109,9 +109,9 @@ namespace Zalneren.Forms
 
         protected DockPanel GetTopDockPanelCore(DockPanel panel)
         {
-            DockPanel pnl = GetTopDockPanel(panel.ParentPanel);
-            if (pnl.ParentPanel != null)
-                return pnl;
+            DockPanel pnl = panel.ParentPanel;
+            if (pnl != null)
+                return GetTopDockPanelCore(pnl);
             return panel;
         }
         protected DockPanel GetTopDockPanel(DockPanel panel)
@@ -620,7 +620,7 @@ namespace Zalneren.Forms
                 bar.ItemLinks.Add(barn.Item, true);
             }
 
-            if (j > 1)
+            if (navBarGroup.ItemLinks.Count > 0)
             {
                 if (new ParametrosBLL().getValorParametro("SISTEMA", "ATALHOS_AUTO_HIDE").ToUpper() == "SIM")
                     dockPanel1.Visibility = DockVisibility.AutoHide;
@@ -721,11 +721,11 @@ namespace Zalneren.Forms
                     path = path.Replace("*APP_PATH", System.IO.Path.GetDirectoryName(Application.ExecutablePath));
                     path = path.Replace("*PROGRAM_FILES", Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles));
 
-                    bool isExecutable = (path.Contains(@".exe") || path.Contains(@".txt")) && File.Exists(path);
-                    bool isWeb = path.Contains(@"http:") || path.Contains(@"https:");
-
                     if (path.Substring(0, 1) == "\\")
                         path = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + path;
+
+                    bool isExecutable = (path.Contains(@".exe") || path.Contains(@".txt")) && File.Exists(path);
+                    bool isWeb = path.Contains(@"http:") || path.Contains(@"https:");
 
                     if (isExecutable)
                     {
