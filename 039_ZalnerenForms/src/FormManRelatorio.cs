@@ -56,6 +56,8 @@ namespace Zalneren.Forms
             // the binding.
             edtTipoDado_Parametro.DataBindings.Add("EditValue", bsRelatorioparametro, "Htipodado.Handle", true, DataSourceUpdateMode.Never);
             edtEditor_Parametro.DataBindings.Add("EditValue", bsRelatorioparametro, "Heditor.Handle", true, DataSourceUpdateMode.Never);
+            edtTipoDado_Parametro.Validated += (s, ev) => (bsRelatorioparametro.DataSource as Entity.Relatorioparametro).Htipodado = (Entity.Tipodado)edtTipoDado_Parametro.Properties.GetDataSourceRowByKeyValue(edtTipoDado_Parametro.EditValue);
+            edtEditor_Parametro.Validated += (s, ev) => (bsRelatorioparametro.DataSource as Entity.Relatorioparametro).Heditor = (Entity.Editor)edtEditor_Parametro.Properties.GetDataSourceRowByKeyValue(edtEditor_Parametro.EditValue);
             edtOrdem.DataBindings.Add("EditValue", bsRelatorioparametro, "Ordem");
             edtAgrupador_Parametro.DataBindings.Add("EditValue", bsRelatorioparametro, "Agrupador");
 
@@ -187,10 +189,10 @@ namespace Zalneren.Forms
             {
                 // Desfaz transação 
                 em.RollBackTransaction();
+                throw;
             }
 
-            // Reached only after a rollback. The exception is swallowed and the caller only sees
-            // false.
+            // Not reached: the exception is rethrown after the rollback.
             return false;
         }
 
@@ -323,12 +325,13 @@ namespace Zalneren.Forms
                 var designPanel = designForm.DesignPanel;
                 DevExpress.XtraReports.UI.XtraReport report = new DevExpress.XtraReports.UI.XtraReport();
                 // A layout is loaded only when stored bytes exist. Otherwise the designer opens a
-                // blank report with no data source and no parameters added.
+                // blank report.
                 if (relatorio.Arquivo != null && relatorio.Arquivo.Length > 0)
                 {
                     MemoryStream stream = new MemoryStream();
                     stream = new MemoryStream(relatorio.Arquivo);
                     report.LoadLayout(stream);
+                }
 
                     report.DataSource = dataSource;
 
@@ -351,7 +354,6 @@ namespace Zalneren.Forms
                             report.Parameters.Add(param);
                         }
                     }
-                }
 
                 var saveCommandHandler = new SaveCommandHandler(designPanel);
                 designPanel.AddCommandHandler(saveCommandHandler);
@@ -372,6 +374,8 @@ namespace Zalneren.Forms
                 finally
                 {
                     designPanel.CloseReport();
+                    report.Dispose();
+                    designForm.Dispose();
                 }
             }
             finally

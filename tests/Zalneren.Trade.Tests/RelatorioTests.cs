@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -9,6 +10,7 @@ using Xunit;
 using Zalneren.BLL;
 using Zalneren.Entity;
 using Zalneren.Forms;
+using Zalneren.Trade.Setup;
 using Tela = Zalneren.Bi.Tests.Tela;
 
 namespace Zalneren.Trade.Tests
@@ -56,6 +58,53 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal(new[] { "codigo\tnome", "9101\tCliente Relatorio A", "9102\tCliente Relatorio B" },
                     valores.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
                 Assert.Equal(layout, relatorio.Arquivo);
+            }
+        }
+
+        /// <summary>
+        /// A new report: the parameter takes the data type picked in its lookup, and the editor,
+        /// with no stored layout yet, still shows the query's rows.
+        /// </summary>
+        [Fact]
+        public void RelatorioNovoLevaOTipoDoParametroEMostraAsLinhasNoEditor()
+        {
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new Pessoas { Codigo = 8801, Nome = "Cliente Relatorio Novo", Tipo = "F", Ativo = true });
+            // The data types 1 (integer) and 3 (date), as the setup writes them with the searches.
+            TradeBanco.CriarPesquisas(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pesquisas.xml"));
+            var inteiro = new Tipodado { Handle = 1 };
+
+            using (var form = new FormManRelatorio())
+            {
+                var relatorio = Tela.Campo<Relatorio>(form, "relatorio");
+                relatorio.Instrucaosql = "select CODIGO, NOME from PESSOAS where CODIGO = 8801 + @minimo";
+                var parametro = Tela.Campo<Relatorioparametro>(form, "relatorioparametro");
+                parametro.Descricao = "Mínimo";
+                parametro.Parametro = "@minimo";
+                Tela.Campo<BindingSource>(form, "bsRelatorioparametro").ResetBindings(true);
+                var tipo = Tela.Campo<DevExpress.XtraEditors.LookUpEdit>(form, "edtTipoDado_Parametro");
+                tipo.EditValue = inteiro.Handle;
+                Tela.Chamar(tipo, "OnValidated", EventArgs.Empty);
+                Tela.Chamar(form, "btnAdicionar_Click", form, EventArgs.Empty);
+
+                Assert.Equal(inteiro.Handle, Tela.Campo<IList<Relatorioparametro>>(form, "relatorioparametros").Single().Htipodado.Handle);
+
+                string valores = null;
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var designer = Application.OpenForms.OfType<XRDesignFormEx>().FirstOrDefault();
+                        if (designer == null) return;
+                        valores = designer.DesignPanel.Controls["Valores"]?.Text;
+                        designer.Close();
+                    };
+                    timer.Start();
+                    Tela.Chamar(form, "btnEditor_Click", form, EventArgs.Empty);
+                }
+
+                Assert.Equal(new[] { "codigo\tnome", "8801\tCliente Relatorio Novo" },
+                    valores.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
             }
         }
 
