@@ -68,10 +68,11 @@ namespace Zalneren.Forms
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.bsRelatorio = new System.Windows.Forms.BindingSource();
-            this.bsRelatorioparametro = new System.Windows.Forms.BindingSource();
-            this.dxValidationProviderParametro = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider();
+            this.bsRelatorio = new System.Windows.Forms.BindingSource(this.components);
+            this.bsRelatorioparametro = new System.Windows.Forms.BindingSource(this.components);
+            this.dxValidationProviderParametro = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
             this.edtTela = new DevExpress.XtraEditors.LookUpEdit();
             this.edtTipoInstruçãoSQL = new DevExpress.XtraEditors.LookUpEdit();
             this.edtDescricao = new DevExpress.XtraEditors.TextEdit();
@@ -82,7 +83,7 @@ namespace Zalneren.Forms
             this.edtEditor_Parametro = new DevExpress.XtraEditors.LookUpEdit();
             this.edtTipoDado_Parametro = new DevExpress.XtraEditors.LookUpEdit();
             this.edtDescricao_Parametro = new DevExpress.XtraEditors.TextEdit();
-            this.bsRelatorioparametros = new System.Windows.Forms.BindingSource();
+            this.bsRelatorioparametros = new System.Windows.Forms.BindingSource(this.components);
             this.tbcPrincipal = new DevExpress.XtraTab.XtraTabControl();
             this.tbpRelatorio = new DevExpress.XtraTab.XtraTabPage();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
