@@ -45,6 +45,7 @@ namespace Zalneren.Forms.Forms.CaixasTerminal
                     // returning false.
                     if (formCaixaTerminal.ShowDialog() == DialogResult.OK)
                         podeAtualizar = true;
+                    formCaixaTerminal.Dispose();
                 }
             }
             catch (Exception ex)
@@ -70,6 +71,7 @@ namespace Zalneren.Forms.Forms.CaixasTerminal
 
                 if (formCaixaTerminal.ShowDialog() == DialogResult.OK)
                     podeAtualizar = true;
+                formCaixaTerminal.Dispose();
             }
             return podeAtualizar;
         }
