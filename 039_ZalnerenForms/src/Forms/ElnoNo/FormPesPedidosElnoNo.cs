@@ -214,8 +214,8 @@ namespace Zalneren.Forms.Forms.ElnoNo {
 
             for(int i = 0; i < gvPedidosMaxMM.DataRowCount; i++) {
                 object oSelecionado = gvPedidosMaxMM.GetRowCellValue(i, column);
-                // Only a cell holding false is skipped here.
-                if(oSelecionado != null && Convert.ToBoolean(oSelecionado) == false)
+                // A cell holding null or false is skipped here.
+                if(oSelecionado == null || Convert.ToBoolean(oSelecionado) == false)
                     continue;
                 var oItemId = gvPedidosMaxMM.GetRowCellValue(i, columnItemID);
                 // Maps each grid row back to the fetched item by Id; if no item matches,
