@@ -475,7 +475,8 @@ namespace Zalneren.Forms.Forms
                 }
                 catch (Exception ex)
                 {
-                    transaction.Rollback(); 
+                    if (transaction.IsActive)
+                        transaction.Rollback(); 
                     throw ex; 
                 }
             }
@@ -546,7 +547,7 @@ namespace Zalneren.Forms.Forms
                         DataSaida = DateTimeUtil.GetDataAtual(),
                         HoraEmissao = DateTimeUtil.GetHoraAtual(),
                         CodFiscal = "",
-                        Total = itemRetorno.Sum(s => s.RemessaIndustrializacaoMatPrima.Total), 
+                        Total = itemRetorno.Sum(s => s.Quantidade * s.ValorUnitario), 
                         DescontoValor = 0,
                         AcrescimoValor = 0,
                         ValorOutros = 0,
@@ -642,7 +643,8 @@ namespace Zalneren.Forms.Forms
                 }
                 catch (Exception ex)
                 {
-                    transaction.Rollback();
+                    if (transaction.IsActive)
+                        transaction.Rollback();
                     throw ex; 
                 }
             }
@@ -713,7 +715,7 @@ namespace Zalneren.Forms.Forms
                         DataSaida = DateTimeUtil.GetDataAtual(),
                         HoraEmissao = DateTimeUtil.GetHoraAtual(),
                         CodFiscal = "",
-                        Total = itemRetorno.Sum(s => s.RemessaIndustrializacaoMatPrima.Total),
+                        Total = itemRetorno.Sum(s => s.Quantidade * s.ValorUnitario),
                         DescontoValor = 0,
                         AcrescimoValor = 0,
                         ValorOutros = 0,
@@ -827,7 +829,8 @@ namespace Zalneren.Forms.Forms
                 }
                 catch (Exception ex)
                 {
-                    transaction.Rollback();
+                    if (transaction.IsActive)
+                        transaction.Rollback();
                     throw ex; 
                 }
             }
