@@ -23,8 +23,11 @@ namespace Zalneren.Trade.Tests
     /// table is closed: its order and the order's NFC-e note are made by the product database's
     /// procedures, the note is authorised as an NFC-e with its items' taxes and the table is free again.
     /// </summary>
-    public class FoodsMesaTests : IClassFixture<BackupDocumentosTests.Banco>
+    public class FoodsMesaTests
     {
+        /// <summary>Each test on a new schema.</summary>
+        public FoodsMesaTests() { new BackupDocumentosTests.Banco(); }
+
         /// <summary>
         /// The user "garcom" on branch 9401 with its Foods settings (the table order type at the menu's price
         /// table, its NFC-e note type, the consumer and the waiter), the cash condition, table 7 free and
@@ -169,6 +172,88 @@ namespace Zalneren.Trade.Tests
             // Each item with its taxes from the branch's tax rule; the NFC-e sent is authorised.
             Assert.Equal(new[] { ("000", "5102", 3.24m), ("000", "5102", 2.16m) }, em.Consultar<ItensNota>(i => i.NtaHandle.Handle == nota.Handle).OrderBy(i => i.Seq).ToList().Select(i => (i.IteTrib, i.TribCfop, i.IcmsValor)));
             Assert.True(em.Load<Notas>(nota.Handle).NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
+        }
+
+        /// <summary>
+        /// Table 7 with a saved order and table 8 free, on the table screen: Agrupar, table 8 and a stray "x" typed in the
+        /// list and saved are refused with a message; the list corrected to table 8, saved and confirmed: table 8 is
+        /// grouped under table 7, which lists it.
+        /// </summary>
+        [Fact]
+        public void MesaAgrupadaDepoisDeUmaListaComTextoRecusada()
+        {
+            var em = new EntityManagerBLL();
+            var (filial, tipoMesa, consumidor, _, mesa) = Cardapio(em);
+            var mesaNova = new FoodsMesas { Codigo = "8", Status = "LIVRE", Ativo = true, Agrupamento = "" };
+            em.InsertAutoTransaction(mesaNova);
+            var pedido = new GPedidos { FilHandle = filial, PesHandle = consumidor, TpedHandle = tipoMesa, Data = DateTime.Today, FSituacao = "Pendente", FoodsMesaHandle = mesa.Handle, TotalItens = 18m, Total = 18m };
+            em.InsertAutoTransaction(pedido);
+            var item = em.Consultar<Itens>(i => i.Codigo == "101").Single();
+            em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, FilHandle = filial.Handle, TpedHandle = tipoMesa.Handle, IteHandle = item, ItemDescricao = item.Descricao,
+                ItemQuant = 1m, QtdContratada = 1m, FSaldo = 1m, ItemValor = 18m, ItemSubtotal = 18m, ItemTotal = 18m });
+            em.ExecuteNonQuery($"update FOODS_MESAS set STATUS = 'OCUPADA', GPEHANDLE = {pedido.Handle}, AGRUPAMENTO = '' where HANDLE = {mesa.Handle}");
+            em.Clear();
+
+            var mensagens = new List<string>();
+            Exception erro = null;
+            using (var timer = new Timer { Interval = 200 })
+            using (var vendedores = new FormFoodsVendedor { modeloTela = 1 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.OfType<FormFoodsLancamentoCartaoMesa>().Where(f => f.Visible && f.Tag == null).ToList())
+                    {
+                        tela.Tag = "aberta";
+                        tela.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                Tela.Campo<Control>(tela, "lkpCartaoMesa").Text = "7";
+                                Tela.Chamar(tela, "lkpCartaoMesa_Validated", tela, EventArgs.Empty);
+                                Tela.Chamar(tela, "btnAgrupar_Click", tela, EventArgs.Empty);
+                            }
+                            catch (Exception ex) { erro = erro ?? ex; }
+                            tela.Close();
+                        }));
+                    }
+                    foreach (var agrupar in Application.OpenForms.OfType<FormFoodsAgruparCartaoMesa>().Where(f => f.Visible && f.Tag == null).ToList())
+                    {
+                        agrupar.Tag = "aberta";
+                        agrupar.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                // The list typed and left (which moves it into the numbers box), saved; then that box corrected.
+                                Tela.Campo<Control>(agrupar, "edtListaHandleAgrupamento").Text = mesaNova.Handle + ",x";
+                                Tela.Chamar(agrupar, "edtListaHandleAgrupamento_Leave", agrupar, EventArgs.Empty);
+                                Tela.Chamar(agrupar, "btnSalvar_Click", agrupar, EventArgs.Empty);
+                                Assert.True(agrupar.Visible, string.Join(" | ", mensagens));
+                                Assert.Contains(mensagens, m => m.Contains("Algum registro inválido foi informado na lista de agrupamento"));
+                                Tela.Campo<Control>(agrupar, "edtNumero").Text = mesaNova.Handle.ToString();
+                                Tela.Chamar(agrupar, "btnSalvar_Click", agrupar, EventArgs.Empty);
+                            }
+                            catch (Exception ex) { erro = erro ?? ex; agrupar.DialogResult = DialogResult.Cancel; }
+                        }));
+                    }
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Tag == null && !(f is FormFoodsLancamentoCartaoMesa) && !(f is FormFoodsAgruparCartaoMesa)).ToList())
+                    {
+                        caixa.Tag = "lida";
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                };
+                System.Threading.ThreadExceptionEventHandler falha = (o, a) => erro = erro ?? a.Exception;
+                Application.ThreadException += falha;
+                timer.Start();
+                vendedores.Show();
+                Application.DoEvents();
+                Application.ThreadException -= falha;
+            }
+            if (erro != null)
+                throw new Exception(string.Join(" | ", mensagens), erro);
+            em.Clear();
+            Assert.Equal(("AGRUPADA_VAZIA", "AGRUPADA_PRINCIPAL", mesaNova.Handle.ToString()),
+                (em.Load<FoodsMesas>(mesaNova.Handle).Status, em.Load<FoodsMesas>(mesa.Handle).Status, em.Load<FoodsMesas>(mesa.Handle).Agrupamento));
         }
 
         /// <summary>

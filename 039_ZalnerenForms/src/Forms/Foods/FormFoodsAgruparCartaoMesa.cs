@@ -73,7 +73,9 @@ namespace Zalneren.Forms.Forms.Foods
             string cpLabel = lblCartaoMesaPrincipal.Text.Remove(lblCartaoMesaPrincipal.Text.Length - 1).Trim();
             // This holds the numbers grouped when the dialog opened. It is taken from the
             // principal's stored list, not from the screen.
-            string[] agrupamentosOriginais = (_modeloLancamento == "Cartão" ? _cartaoPrincipal.Agrupamento : _mesaPrincipal.Agrupamento).Split(',');
+            string[] agrupamentosOriginais = ((_modeloLancamento == "Cartão"
+                ? (_cartaoPrincipal != null ? _cartaoPrincipal.Agrupamento : null)
+                : (_mesaPrincipal != null ? _mesaPrincipal.Agrupamento : null)) ?? string.Empty).Split(',');
             // Empty entries are kept on purpose so that stray commas can be reported later. For
             // example, "12,15," splits into "12", "15" and "".
             string[] agrupamentosInformados = edtListaHandleAgrupamento.Text.Split(',');
@@ -139,6 +141,14 @@ namespace Zalneren.Forms.Forms.Foods
                 if (aInformado == lkpCartaoMesaPrincipal.Text)
                 {
                     ControlMessage.ShowMessage(cpLabel + " não deve existir na lista de Agrupamento.");
+                    if (edtListaHandleAgrupamento.CanFocus) edtListaHandleAgrupamento.Focus();
+                    return false;
+                }
+
+                int handleInformado;
+                if (!int.TryParse(aInformado, out handleInformado))
+                {
+                    ControlMessage.ShowMessage("Algum registro inválido foi informado na lista de agrupamento: " + aInformado + ".");
                     if (edtListaHandleAgrupamento.CanFocus) edtListaHandleAgrupamento.Focus();
                     return false;
                 }
@@ -277,10 +287,11 @@ namespace Zalneren.Forms.Forms.Foods
 
                 frm._display = "Codigo";
                 frm._value = "Handle";
-                // The current text is passed in so that its entries can come preselected. On OK,
-                // the box is replaced with the picker's selection rather than merged; merging into
-                // edtNumero happens on Leave.
-                frm._value_Selecionados = edtListaHandleAgrupamento.Text;
+                // The accumulated numbers and the current text are passed in so that their entries
+                // can come preselected. On OK, the box is replaced with the picker's selection rather
+                // than merged; merging into edtNumero happens on Leave.
+                frm._value_Selecionados = string.Join(",", new[] { edtNumero.Text, edtListaHandleAgrupamento.Text }
+                    .Where(s => !string.IsNullOrWhiteSpace(s)).ToArray());
 
                 frm.ShowDialog();
 
