@@ -70,6 +70,7 @@ namespace Zalneren.Forms.Forms.Foods
                             if (formMessage.ShowDialog() == DialogResult.No)
                             {
                                 Log.Info("Cartão possui consumo e usuário optou por não carregar o cartão.");
+                                formMessage.Dispose();
                                 // When the user declines, the lookup is cleared and the card is
                                 // not assigned to _foodsCartoes.
                                 lkpCartaoMesa.EditValue = "";
@@ -85,6 +86,7 @@ namespace Zalneren.Forms.Forms.Foods
                             if (formMessage.ShowDialog() == DialogResult.No)
                             {
                                 Log.Info("Cartão possui NÃO consumo e usuário optou por não carregar o cartão.");
+                                formMessage.Dispose();
                                 lkpCartaoMesa.EditValue = "";
                                 lkpCartaoMesa.Focus();
                                 return;
