@@ -597,26 +597,33 @@ namespace Zalneren.Forms.Forms.Foods
                                     ControlMessage.CloseMessageWait();
                                 }
 
-                                // CFe / SAFEWEB
-                                var enviarCFe = (nota.ModeloDocto == 59 && nota.NfOrigem == "P") ? _paramEnvioNFCe : "0";
-                                if (enviarCFe == "1" || (enviarCFe == "2" && ControlMessage.ShowMessageConfirmation($"Foi gerada a nota {_listaHandleNotas[0].HANDLE_NOTAS.ToString()}\n\nDeseja enviar o CF-e desta nota ?")))
+                            }
+                            catch (Exception e)
+                            {
+                                ControlMessage.ShowMessageInformation(e.TratarException().Message);
+                            }
+                        }
+
+                        // CFe / SAFEWEB
+                        var enviarCFe = (nota.ModeloDocto == 59 && nota.NfOrigem == "P") ? _paramEnvioNFCe : "0";
+                        if (enviarCFe == "1" || (enviarCFe == "2" && ControlMessage.ShowMessageConfirmation($"Foi gerada a nota {_listaHandleNotas[0].HANDLE_NOTAS.ToString()}\n\nDeseja enviar o CF-e desta nota ?")))
+                        {
+                            try
+                            {
+                                Log.Info($"Enviando CF-e [{_listaHandleNotas[0].HANDLE_NOTAS}], aguarde...");
+                                ControlMessage.ShowMessageWait("Enviando CF-e, aguarde...");
+
+                                CFeBll _cfeBll = new CFeBll();
+
+                                RetornoSat _retorno = _cfeBll.GerarVenda(nota);
+
+                                ControlMessage.CloseMessageWait();
+
+                                if (!_retorno.IsValid)
                                 {
-                                    Log.Info($"Enviando CF-e [{_listaHandleNotas[0].HANDLE_NOTAS}], aguarde...");
-                                    ControlMessage.ShowMessageWait("Enviando CF-e, aguarde...");
-
-                                    CFeBll _cfeBll = new CFeBll();
-
-                                    RetornoSat _retorno = _cfeBll.GerarVenda(nota);
-
-                                    ControlMessage.CloseMessageWait();
-
-                                    if (!_retorno.IsValid)
-                                    {
-                                        Log.Info(_retorno.Message ?? "");
-                                        ControlMessage.ShowMessage(string.Format("{0}", _retorno.Message));
-                                    }
+                                    Log.Info(_retorno.Message ?? "");
+                                    ControlMessage.ShowMessage(string.Format("{0}", _retorno.Message));
                                 }
-
                             }
                             catch (Exception e)
                             {
