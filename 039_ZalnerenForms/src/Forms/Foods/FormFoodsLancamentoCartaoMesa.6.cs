@@ -514,7 +514,7 @@ namespace Zalneren.Forms.Forms.Foods
 						formCadastroPessoaSimplificado.edtTelCelular.Text,
 						formCadastroPessoaSimplificado.edtTelefone.Text,
 						formCadastroPessoaSimplificado.edtEmail.Text,
-						new DateTime?(formCadastroPessoaSimplificado.edtDataNascimento.DateTime));
+						formCadastroPessoaSimplificado.edtDataNascimento.DateTime == DateTime.MinValue ? (DateTime?)null : new DateTime?(formCadastroPessoaSimplificado.edtDataNascimento.DateTime));
 				}
 				// This is reached after Yes and OK alike, so the label always shows the person now
 				// in _infoPessoa.
@@ -522,6 +522,7 @@ namespace Zalneren.Forms.Forms.Foods
 				sucesso = true;
 			}
 
+			formCadastroPessoaSimplificado.Dispose();
 			Log.Debug("executarTelaCadastroPessoa FIM");
 			return sucesso;
 		}
