@@ -137,7 +137,7 @@ namespace Zalneren.Forms.Forms.Foods
 
 
                     edtItemValor.EditValue = _valorUnitarioItem;
-                    edtItemTotal.EditValue = edtItemQuantidade.Value * itemSubstituto.VendaValor;
+                    edtItemTotal.EditValue = edtItemQuantidade.Value * _valorUnitarioItem;
                 }
             }
         }
