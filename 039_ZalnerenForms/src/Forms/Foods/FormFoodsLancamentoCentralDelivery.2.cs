@@ -161,9 +161,9 @@ namespace Zalneren.Forms.Forms.Foods
             _valorOutros = 0;
             _valorFrete = 0;
             _valorDesconto = 0;
-            // This requires a branch. A user with no default branch gets a NullReferenceException
-            // here.
-            docEletronicoBll = new DocEletronicoBll(55, _filial.Handle, GlobalUsuario.Usuario.Login);
+            // This requires a branch, so it is created only when the user has a default branch.
+            if (_filial != null)
+                docEletronicoBll = new DocEletronicoBll(55, _filial.Handle, GlobalUsuario.Usuario.Login);
         }
 
         #region Cliente
@@ -490,10 +490,11 @@ namespace Zalneren.Forms.Forms.Foods
                                         // For VALOR barcodes the number is a total price scaled by
                                         // the value decimals, and the quantity is derived from it.
                                         // With 2 decimals, 001500 is 15.00, and at 10.00 a unit
-                                        // the quantity is 1.500. The division throws when the
-                                        // table price is 0.
+                                        // the quantity is 1.500. A table price of 0 keeps the
+                                        // quantity at 1.
                                         valorTotalItem = valorComposicao / (decimal)GlobalConfig.getDivisor(GlobalConfig.getQtdCasasValor());
-                                        qtde = Math.Round(valorTotalItem / _valorUnitarioItem, GlobalConfig.getQtdCasasQuantidade());
+                                        if (_valorUnitarioItem != 0)
+                                            qtde = Math.Round(valorTotalItem / _valorUnitarioItem, GlobalConfig.getQtdCasasQuantidade());
                                     }
                                 }
                             }
@@ -617,7 +618,7 @@ namespace Zalneren.Forms.Forms.Foods
                         btnItemAdicionar.Focus();
 
                     // Weighed items start scale monitoring only when a scale device is configured.
-                    if (_item.ComposicaoBarra.ToLower() == "balança")
+                    if (_item.ComposicaoBarra != null && _item.ComposicaoBarra.ToLower() == "balança")
                     {
                         if (_balancaEquipamento != null)
                             iniciarMonitoramentoBalanca();
