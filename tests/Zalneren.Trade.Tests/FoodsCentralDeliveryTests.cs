@@ -64,6 +64,20 @@ namespace Zalneren.Trade.Tests
             var em = new EntityManagerBLL();
             var cliente = Central(em);
 
+            Abrir(Lancar, "A tela não salvou o pedido.");
+            em.Clear();
+            var pedido = em.Consultar<GPedidos>(p => p.PesHandle.Handle == cliente.Handle).Single();
+            Assert.Equal((9401, 18m), (pedido.FilHandle.Handle, pedido.Total));
+            Assert.Equal(new[] { ("X-BURGER", 1m, 18m) },
+                em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().Select(i => (i.ItemDescricao, i.ItemQuant, i.ItemTotal)));
+        }
+
+        /// <summary>
+        /// Opens the seller screen, which shows Central Delivery, and runs the steps of lancar on it one a timer tick,
+        /// with the payment screen paid by Insert and F3 and messages closed; returns the messages shown.
+        /// </summary>
+        internal static List<string> Abrir(Func<FormFoodsLancamentoCentralDelivery, IntPtr, Queue<Func<bool>>> lancar, string seDemorar)
+        {
             var mensagens = new List<string>();
             Exception erro = null;
             IntPtr x = XOpenDisplay(IntPtr.Zero);
@@ -81,10 +95,10 @@ namespace Zalneren.Trade.Tests
                     {
                         tela.Tag = "lançada";
                         lancada = tela;
-                        passos = Lancar(tela, x);
+                        passos = lancar(tela, x);
                     }
                     if (DateTime.Now > limite && erro == null)
-                        erro = new TimeoutException("A tela não salvou o pedido.");
+                        erro = new TimeoutException(seDemorar);
                     if (lancada != null && lancada.Visible && !andando && (passos.Count > 0 || erro != null))
                     {
                         andando = true;
@@ -133,12 +147,16 @@ namespace Zalneren.Trade.Tests
             XCloseDisplay(x);
             if (erro != null)
                 throw new Exception(string.Join(" | ", mensagens), erro);
-            em.Clear();
-            var pedido = em.Consultar<GPedidos>(p => p.PesHandle.Handle == cliente.Handle).Single();
-            Assert.Equal((9401, 18m), (pedido.FilHandle.Handle, pedido.Total));
-            Assert.Equal(new[] { ("X-BURGER", 1m, 18m) },
-                em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).ToList().Select(i => (i.ItemDescricao, i.ItemQuant, i.ItemTotal)));
+            return mensagens;
         }
+
+        internal static Func<bool> Teclar(Control tela, IntPtr x, uint[] teclas) => () =>
+        {
+            XSetInputFocus(x, tela.Handle, 2, IntPtr.Zero);
+            foreach (uint tecla in teclas) Tecla(x, tecla);
+            XFlush(x);
+            return true;
+        };
 
         /// <summary>
         /// The keys a user types: the phone and Return, which finds the customer and her branch and moves to the
@@ -149,13 +167,7 @@ namespace Zalneren.Trade.Tests
             var passos = new Queue<Func<bool>>();
             var lkpClienteTelefone = Tela.Campo<Control>(tela, "lkpClienteTelefone");
             var lkpItem = Tela.Campo<Control>(tela, "lkpItem");
-            Func<uint[], Func<bool>> teclar = teclas => () =>
-            {
-                XSetInputFocus(x, tela.Handle, 2, IntPtr.Zero);
-                foreach (uint tecla in teclas) Tecla(x, tecla);
-                XFlush(x);
-                return true;
-            };
+            Func<uint[], Func<bool>> teclar = teclas => Teclar(tela, x, teclas);
             passos.Enqueue(() => { lkpClienteTelefone.Focus(); return true; });
             passos.Enqueue(teclar("1133334444".Select(c => (uint)c).Concat(new uint[] { 0xff0d }).ToArray()));
             passos.Enqueue(() => lkpItem.ContainsFocus);
@@ -171,6 +183,44 @@ namespace Zalneren.Trade.Tests
             passos.Enqueue(() => Tela.Campo<Control>(tela, "lblTotalPedido").Text == "18,00");
             passos.Enqueue(teclar(new uint[] { 0xffc0 })); // F3
             return passos;
+        }
+    }
+
+    /// <summary>
+    /// Central Delivery's per-region freight (FoodsCentralDeliveryTests.Central) for a customer outside the regions,
+    /// in a class of its own, since the branch's set-up goes into the database once.
+    /// </summary>
+    public class FoodsCentralDeliveryRegiaoTests : IClassFixture<BackupDocumentosTests.Banco>
+    {
+        /// <summary>
+        /// With per-region freight, a customer whose neighbourhood has no region, typed by her phone: the screen
+        /// says that no region was found and shows the customer, instead of failing on the missing region.
+        /// </summary>
+        [Fact]
+        public void ClienteDeBairroSemRegiaoAvisadoPelaTela()
+        {
+            var em = new EntityManagerBLL();
+            FoodsCentralDeliveryTests.Central(em);
+            var cidade = em.Load<Cidades>(9301);
+            var bairro = new Bairros { Nome = "Vila", CidHandle = cidade };
+            em.InsertAutoTransaction(bairro);
+            var cliente = new Pessoas { Nome = "CLIENTE SEM REGIAO", Ativo = true };
+            em.InsertAutoTransaction(cliente);
+            var endereco = new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Endereco = "Rua V", Numero = 5, Bairro = "Vila", BaiHandle = bairro, CidHandle = cidade };
+            em.InsertAutoTransaction(endereco);
+            em.InsertAutoTransaction(new PessoasFone { PesHandle = cliente, PecHandle = endereco, Numero = "(11) 5555-6666", NumeroSemMascara = "1155556666", Tipo = "Telefone" });
+            em.Clear();
+
+            var mensagens = FoodsCentralDeliveryTests.Abrir((tela, x) =>
+            {
+                var passos = new Queue<Func<bool>>();
+                passos.Enqueue(() => { Tela.Campo<Control>(tela, "lkpClienteTelefone").Focus(); return true; });
+                passos.Enqueue(FoodsCentralDeliveryTests.Teclar(tela, x, "1155556666".Select(c => (uint)c).Concat(new uint[] { 0xff0d }).ToArray()));
+                passos.Enqueue(() => Tela.Campo<Control>(tela, "lblClienteNome").Text == "CLIENTE SEM REGIAO");
+                passos.Enqueue(() => { tela.Close(); return true; });
+                return passos;
+            }, "A tela não mostrou o cliente.");
+            Assert.Contains(mensagens, m => m.Contains("Não foi encontrada região no endereço do cliente"));
         }
     }
 }

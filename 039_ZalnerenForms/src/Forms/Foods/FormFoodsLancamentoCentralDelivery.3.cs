@@ -171,6 +171,8 @@ namespace Zalneren.Forms.Forms.Foods
                     else
                         lkpClienteTelefone.Focus();
                 }
+
+                _cupom = null;
             }
         }
 
@@ -718,7 +720,7 @@ namespace Zalneren.Forms.Forms.Foods
             //Validação do Endereço da Pessoa
             if (_modeloLancamento == "Delivery" && _paramHabilitarFrete && _indicadorPresenca == (int)IndicadorPresencaEnum.Delivery)
             {
-                if (new PessoasBLL().getCadastroBairroObrigatorio()) //Valida se existe endereço e se o cadastro de bairro é obrigatorio, conforme configuração
+                if (endereco != null && new PessoasBLL().getCadastroBairroObrigatorio()) //Valida se existe endereço e se o cadastro de bairro é obrigatorio, conforme configuração
                 {
                     bool bairroEncontrado = endereco != null && endereco.BaiHandle != null;
 
@@ -736,15 +738,17 @@ namespace Zalneren.Forms.Forms.Foods
                             atualizarValorFrete(endereco.BaiHandle.Valor);
                         else if (ControlMessage.ShowMessageConfirmation("O bairro (" + endereco.Bairro + ") não possui valor de frete definido.\n\nDeseja alterar o cadastro deste bairro ?"))
                         {
-                            FormManBairros form = new FormManBairros();
-                            form.KeyValue = endereco.BaiHandle.Handle;
-                            form.Operation = OperationForm.Update;
-                            if (form.ShowDialog() == DialogResult.OK)
+                            using (FormManBairros form = new FormManBairros())
                             {
-                                atualizarValorFrete((decimal)form.edtValor.EditValue);
-                                // The new value is also written to the in-memory neighbourhood so
-                                // later lookups in this session see it.
-                                endereco.BaiHandle.Valor = (decimal)form.edtValor.EditValue;
+                                form.KeyValue = endereco.BaiHandle.Handle;
+                                form.Operation = OperationForm.Update;
+                                if (form.ShowDialog() == DialogResult.OK)
+                                {
+                                    atualizarValorFrete((decimal)form.edtValor.EditValue);
+                                    // The new value is also written to the in-memory neighbourhood so
+                                    // later lookups in this session see it.
+                                    endereco.BaiHandle.Valor = (decimal)form.edtValor.EditValue;
+                                }
                             }
                         }
 
@@ -761,10 +765,12 @@ namespace Zalneren.Forms.Forms.Foods
                     {
                         if (ControlMessage.ShowMessageConfirmation("O bairro (" + endereco.Bairro + ") não foi encontrado na cidade (" + endereco.CidHandle.Nome + ").\nO nome do bairro do cliente deve ser exatamente igual ao do cadastro de bairros.\n\nDeseja abrir o cadastro de bairros da cidade ?"))
                         {
-                            FormPesBairros formBairros = new FormPesBairros();
-                            formBairros.isLookup = false;
-                            formBairros._cidades = endereco.CidHandle;
-                            formBairros.ShowDialog();
+                            using (FormPesBairros formBairros = new FormPesBairros())
+                            {
+                                formBairros.isLookup = false;
+                                formBairros._cidades = endereco.CidHandle;
+                                formBairros.ShowDialog();
+                            }
                         }
                     }
                 }
@@ -792,13 +798,13 @@ namespace Zalneren.Forms.Forms.Foods
                 // With per-region freight the branch comes from the neighbourhood's region; a
                 // missing neighbourhood or region only shows a message and keeps the previous
                 // nearest branch.
-                if (endereco.BaiHandle == null)
+                if (endereco == null || endereco.BaiHandle == null)
                 {
                     ControlMessage.ShowMessage("Cliente informado não possui bairro no cadastro de endereço!");
                 }
                 else
                 {
-                    var lstRegioesCidade = managerBll.Consultar<RegioesCidade>(c => c.Handle == endereco.BaiHandle.RegHandle.Handle).FirstOrDefault();
+                    var lstRegioesCidade = endereco.BaiHandle.RegHandle == null ? null : managerBll.Consultar<RegioesCidade>(c => c.Handle == endereco.BaiHandle.RegHandle.Handle).FirstOrDefault();
 
                     if (lstRegioesCidade != null)
                     {
