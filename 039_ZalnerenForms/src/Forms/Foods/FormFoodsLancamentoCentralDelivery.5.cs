@@ -263,34 +263,44 @@ namespace Zalneren.Forms.Forms.Foods
                                     // when Enviar throws.
                                     ControlMessage.CloseMessageWait();
                                 }
-
-                                /*Verifica se e uma CF-e*/
-                                sugerirEnvioCFe = (nota.ModeloDocto == 59 && nota.NfOrigem == "P")
-                                                      ? _paramEnvioNFCe
-                                                      : "0";
-
-                                if (sugerirEnvioCFe == "1" ||
-                                    (sugerirEnvioCFe == "2" &&
-                                     ControlMessage.ShowMessageConfirmation(
-                                         string.Format("Foi gerada a nota {0}\n\nDeseja enviar o CF-e desta nota ?",
-                                                       _listaHandleNotas[0].HANDLE_NOTAS.ToString()))))
-                                {
-                                    // The wait message is closed right after GerarVenda returns.
-                                    // An exception thrown from GerarVenda goes to the outer catch
-                                    // instead.
-                                    ControlMessage.ShowMessageWait("Enviando CF-e, aguarde...");
-
-                                    var bll = new CFeBll();
-                                    RetornoSat retornoSat = bll.GerarVenda(nota); //Enviando a venda para o SAT.
-                                    ControlMessage.CloseMessageWait();
-
-                                    if (!retornoSat.IsValid)
-                                        ControlMessage.ShowMessage(string.Format("{0}", retornoSat.Message));
-                                }
                             }
                             catch (Exception ex)
                             {
                                 ControlMessage.ShowMessageInformation(Funcoes.TratarException(ex).Message);
+                            }
+                        }
+
+                        /*Verifica se e uma CF-e*/
+                        sugerirEnvioCFe = (nota.ModeloDocto == 59 && nota.NfOrigem == "P")
+                                              ? _paramEnvioNFCe
+                                              : "0";
+
+                        if (sugerirEnvioCFe == "1" ||
+                            (sugerirEnvioCFe == "2" &&
+                             ControlMessage.ShowMessageConfirmation(
+                                 string.Format("Foi gerada a nota {0}\n\nDeseja enviar o CF-e desta nota ?",
+                                               _listaHandleNotas[0].HANDLE_NOTAS.ToString()))))
+                        {
+                            // The wait message is closed right after GerarVenda returns, and
+                            // again in the finally block so it never stays open when GerarVenda
+                            // throws.
+                            ControlMessage.ShowMessageWait("Enviando CF-e, aguarde...");
+                            try
+                            {
+                                var bll = new CFeBll();
+                                RetornoSat retornoSat = bll.GerarVenda(nota); //Enviando a venda para o SAT.
+                                ControlMessage.CloseMessageWait();
+
+                                if (!retornoSat.IsValid)
+                                    ControlMessage.ShowMessage(string.Format("{0}", retornoSat.Message));
+                            }
+                            catch (Exception ex)
+                            {
+                                ControlMessage.ShowMessageInformation(Funcoes.TratarException(ex).Message);
+                            }
+                            finally
+                            {
+                                ControlMessage.CloseMessageWait();
                             }
                         }
                     }
@@ -327,11 +337,10 @@ namespace Zalneren.Forms.Forms.Foods
                 _observacao = _pedido.Observacao;
 
                 // When the order has no presence indicator, the value falls back to the note
-                // type's indicator. That fallback dereferences _tipoNota, which is null when
-                // TnoHandle is 0.
+                // type's indicator, or to 0 when _tipoNota is null because TnoHandle is 0.
                 _indicadorPresenca = (_pedido.IndicadorPresenca.HasValue)
                                          ? _pedido.IndicadorPresenca.Value
-                                         : _tipoNota.IndicadorPresenca;
+                                         : ((_tipoNota != null) ? _tipoNota.IndicadorPresenca : (Int16)0);
 
                 _transportadora = _pedido.TraHandle > 0
                                       ? new EntityManagerNHibernate().Load<Transportadoras>(
@@ -383,16 +392,10 @@ namespace Zalneren.Forms.Forms.Foods
         /// <summary>
         /// Replaces the current temporary order with a copy built from the selected suspended
         /// orders. If the user declines a delivery/counter switch, the method returns before
-        /// anything is built. By then, however, the previous temporary order has already been
-        /// discarded.
+        /// anything is built, the previous temporary order is kept and false is returned.
         /// </summary>
-        private void carregarPedidoSuspenso(IList<GPedidos> pedidos, bool ehLancamentoUltimoPedido = false)
+        private bool carregarPedidoSuspenso(IList<GPedidos> pedidos, bool ehLancamentoUltimoPedido = false)
         {
-            // This releases the lock on the orders that were being edited before the new ones are
-            // loaded.
-            excluirTempPedido();
-            chkRetirarNoBalcao.Checked = false;
-
             var lancarEmBalcaoAPedidoDelivery = false;
             var lancarEmDeliveryAPedidoBalcao = false;
             // Only pedidos[0] decides the order type, and all later header data comes from it as
@@ -406,7 +409,7 @@ namespace Zalneren.Forms.Forms.Foods
                     if (ControlMessage.ShowMessageConfirmation("Este pedido é do Delivery, deseja trocar para Balcão ?"))
                         lancarEmBalcaoAPedidoDelivery = true;
                     else
-                        return;
+                        return false;
                 }
             }
             else
@@ -422,10 +425,15 @@ namespace Zalneren.Forms.Forms.Foods
                         if (ControlMessage.ShowMessageConfirmation("Este pedido é do Balcão, deseja trocar para Delivery ?"))
                             lancarEmDeliveryAPedidoBalcao = true;
                         else
-                            return;
+                            return false;
                     }
                 }
             }
+
+            // This releases the lock on the orders that were being edited before the new ones are
+            // loaded.
+            excluirTempPedido();
+            chkRetirarNoBalcao.Checked = false;
 
             TempPedidos newPedido = new PedidoBLL().gerarTempPedidoDoPedido(pedidos, GlobalUsuario.Usuario.Login, DateTimeUtil.GetDataHoraAtual(), ehLancamentoUltimoPedido);
             if (newPedido != null)
@@ -453,8 +461,9 @@ namespace Zalneren.Forms.Forms.Foods
                             gerarSenhaBalcao();
                         _tipoPedido = _foodsConfigFilial.HandleTipoPedidoBalcao;
                         _tipoNota = _foodsConfigFilial.HandleTipoNotaBalcao;
-                        _frete =
-                            FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                        if (_tipoNota != null)
+                            _frete =
+                                FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                         _indicadorPresenca = (_tipoNota != null) ? _tipoNota.IndicadorPresenca : (Int16)0;
                         // When the note type is not a delivery type, freight and delivery-person
                         // fields are cleared.
@@ -469,7 +478,8 @@ namespace Zalneren.Forms.Forms.Foods
                     {
                         _tipoPedido = _foodsConfigFilial.HandleTipoPedidoDelivery;
                         _tipoNota = _foodsConfigFilial.HandleTipoNotaDelivery;
-                        _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                        if (_tipoNota != null)
+                            _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                         _indicadorPresenca = (_tipoNota != null) ? _tipoNota.IndicadorPresenca : (Int16)0;
 
                         // The neighbourhood freight value is used when freight is enabled and that
@@ -552,6 +562,7 @@ namespace Zalneren.Forms.Forms.Foods
                     btnPedidos.Enabled = false;
                 }
             }
+            return true;
         }
 
         private void carregarHistoricoPedidosPessoa(Pessoas pessoa)
@@ -664,10 +675,9 @@ namespace Zalneren.Forms.Forms.Foods
                 form._modeloPedido = _modeloLancamento;
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    carregarPedidoSuspenso(form._pedidosSelecionados);
                     // A selection confirmed with the invoice button goes straight on to invoicing
                     // the loaded order.
-                    if (form._saiuPeloBotaoFaturar)
+                    if (carregarPedidoSuspenso(form._pedidosSelecionados) && form._saiuPeloBotaoFaturar)
                         btnFaturarPedido_Click(null, null);
                     else
                         lkpItem.Focus();
