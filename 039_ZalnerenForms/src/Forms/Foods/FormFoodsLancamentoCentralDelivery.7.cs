@@ -608,11 +608,13 @@ namespace Zalneren.Forms.Forms.Foods
 
                 if (form.ShowDialog() == DialogResult.Cancel)
                 {
+                    form.Dispose();
                     this.grdvwItens.Focus();
                 }
                 else
                 {
                     agendamentoPedido = form.GetInfoAgendamentoPedido;
+                    form.Dispose();
                     // The order type is switched to scheduling before the payment step runs.
                     _tipoPedido = _foodsConfigFilial.HandleTipoPedidoAgendamento;
 
