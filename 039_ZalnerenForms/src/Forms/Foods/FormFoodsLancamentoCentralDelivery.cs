@@ -262,7 +262,7 @@ namespace Zalneren.Forms.Forms.Foods
             _timerBalanca = new System.Timers.Timer();
             _timerBalanca.Interval = 1000;
             _timerBalanca.Elapsed += OnTimedEvent;
-            _timerBalanca.AutoReset = true;
+            _timerBalanca.AutoReset = false;
             _timerBalanca.Enabled = true;
             _contatorTentativaPesoBalanca = 1;
             _balanca.AbrirPorta();
@@ -278,8 +278,8 @@ namespace Zalneren.Forms.Forms.Foods
 
         /// <summary>
         /// Runs on a thread-pool thread because System.Timers.Timer is used, so every control
-        /// access below goes through setValor or clickSimpleButton, which marshal onto the UI
-        /// thread with Invoke.
+        /// access below goes through setValor, clickSimpleButton or Invoke, which marshal onto
+        /// the UI thread.
         /// </summary>
         private void OnTimedEvent(Object source, System.Timers.ElapsedEventArgs e)
         {
@@ -290,12 +290,15 @@ namespace Zalneren.Forms.Forms.Foods
             {
                 pararMonitoramentoBalanca();
 
-                // The confirmation is shown from the timer thread while the timer is already
+                // The confirmation is shown on the UI thread while the timer is already
                 // disabled, so no further ticks arrive while the question is open.
-                if (Zalneren.Forms.Controls.ControlMessage.ShowMessageConfirmation("Fim do processo de monitoramento da balança.\nDeseja continuar a monitorar o peso ?"))
+                Invoke((MethodInvoker)delegate
                 {
-                    iniciarMonitoramentoBalanca();
-                }
+                    if (Zalneren.Forms.Controls.ControlMessage.ShowMessageConfirmation("Fim do processo de monitoramento da balança.\nDeseja continuar a monitorar o peso ?"))
+                    {
+                        iniciarMonitoramentoBalanca();
+                    }
+                });
             }
             else
             {
@@ -313,9 +316,9 @@ namespace Zalneren.Forms.Forms.Foods
                     // throws.
                     setValor(edtItemQuantidade, Convert.ToDecimal(!string.IsNullOrEmpty(peso) ? peso : "0"));
 
-                    // Reads both editors back after setValor has run on the UI thread; the total
+                    // Reads both editors back on the UI thread after setValor has run; the total
                     // is rounded to two decimals, for example 1.235 kg at 19.90 gives 24.58.
-                    decimal valorTotal = Decimal.Round((decimal)((BaseEdit)edtItemQuantidade).EditValue * (decimal)((BaseEdit)edtItemValor).EditValue, 2);
+                    decimal valorTotal = (decimal)Invoke(new Func<decimal>(() => Decimal.Round(edtItemQuantidade.Value * edtItemValor.Value, 2)));
                     setValor(edtItemTotal, valorTotal);
 
                     // Adding the item goes through the same button click the operator would use,
@@ -329,6 +332,7 @@ namespace Zalneren.Forms.Forms.Foods
                     setValor(edtItemQuantidade, 0);
                     setValor(edtItemTotal, 0);
                     _contatorTentativaPesoBalanca++;
+                    _timerBalanca.Enabled = true;
                 }
             }
         }
