@@ -587,7 +587,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.edtItemValor.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.edtItemValor.Properties.EditFormat.FormatString = "N04";
             this.edtItemValor.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.edtItemValor.Properties.Mask.EditMask = "N03";
+            this.edtItemValor.Properties.Mask.EditMask = "N04";
             this.edtItemValor.Size = new System.Drawing.Size(93, 26);
             this.edtItemValor.StyleController = this.styleController;
             this.edtItemValor.TabIndex = 3;
