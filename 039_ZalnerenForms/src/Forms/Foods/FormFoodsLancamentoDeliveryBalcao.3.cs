@@ -249,6 +249,9 @@ namespace Zalneren.Forms.Forms.Foods
                     if (salvarPedido(true, false))
                     {
                         int handlePedido = salvarGerarPedido(false, false);
+
+                        if (handlePedido <= 0) return;
+
                         gerarNotaTef(handlePedido);
 
                         using (FormUtilTefPagamento oFormUtilTefPagamento = new FormUtilTefPagamento())
