@@ -55,7 +55,7 @@ namespace Zalneren.Forms.Forms.Foods
             // change.
             if ((_modeloLancamento == "Delivery") && _paramHabilitarFrete && (_indicadorPresenca == (short)IndicadorPresenca.Delivery))
             {
-                if (new PessoasBLL().getCadastroBairroObrigatorio())
+                if ((endereco != null) && new PessoasBLL().getCadastroBairroObrigatorio())
                 {
                     // When the address has no neighbourhood link yet, it tries to match one by
                     // name before giving up.
