@@ -90,7 +90,8 @@ namespace Zalneren.Forms.Forms.Foods
                             gerarSenhaBalcao();
                         _tipoPedido = _foodsConfigFilial.HandleTipoPedidoBalcao;
                         _tipoNota = _foodsConfigFilial.HandleTipoNotaBalcao;
-                        _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                        if (_tipoNota != null)
+                            _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                         _indicadorPresenca = _tipoNota?.IndicadorPresenca ?? 0;
 
                         // When the counter invoice type's presence indicator is anything other
@@ -107,7 +108,8 @@ namespace Zalneren.Forms.Forms.Foods
                     {
                         _tipoPedido = _foodsConfigFilial.HandleTipoPedidoDelivery;
                         _tipoNota = _foodsConfigFilial.HandleTipoNotaDelivery;
-                        _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                        if (_tipoNota != null)
+                            _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                         _indicadorPresenca = _tipoNota?.IndicadorPresenca ?? 0;
 
                         // Fee priority: the neighbourhood fee when freight is enabled and that fee
@@ -430,11 +432,11 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void salvarPedidoItemAposAlteracoes(TempPedidosItem itemPedido, TempPedidosItem itemPedidoAlteracoes)
         {
-            // The item reference is copied before the comparison, so the description-update branch
-            // compares the item with itself.
-            itemPedido.IteHandle = itemPedidoAlteracoes.IteHandle;
+            // The description is updated only when the product changes, which is checked before
+            // the item reference is copied.
             if (itemPedido.IteHandle.Handle != itemPedidoAlteracoes.IteHandle.Handle)
                 itemPedido.ItemDescricao = itemPedidoAlteracoes.IteHandle.Descricao;
+            itemPedido.IteHandle = itemPedidoAlteracoes.IteHandle;
             itemPedido.ItemQuant = itemPedidoAlteracoes.ItemQuant;
             itemPedido.ItemValor = itemPedidoAlteracoes.ItemValor;
             itemPedido.ItemDesconto = itemPedidoAlteracoes.ItemDesconto;
@@ -578,9 +580,9 @@ namespace Zalneren.Forms.Forms.Foods
                         dataNascimento
                         );
 
-                    // This dereferences pessoa, which stays null when no customer handle was
-                    // resolved.
-                    if (_paramUtilizarVendedorPessoa && pessoa.VenHandle != null)
+                    // pessoa stays null when no customer handle was resolved, so it is checked
+                    // first.
+                    if (_paramUtilizarVendedorPessoa && pessoa != null && pessoa.VenHandle != null)
                     {
                         _vendedor = pessoa.VenHandle;
                         _vendedorItem = _vendedor;
@@ -611,6 +613,7 @@ namespace Zalneren.Forms.Forms.Foods
                 }
                 #endregion
             }
+            formCadastroPessoaSimplificado.Dispose();
             return retornoExecucao;
         }
 
