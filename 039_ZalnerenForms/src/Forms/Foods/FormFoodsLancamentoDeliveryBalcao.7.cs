@@ -357,7 +357,7 @@ namespace Zalneren.Forms.Forms.Foods
                     if (_senhaBalcao == 0) gerarSenhaBalcao();
                     _tipoPedido = _foodsConfigFilial.HandleTipoPedidoBalcao;
                     _tipoNota = _foodsConfigFilial.HandleTipoNotaBalcao;
-                    _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                    if (_tipoNota != null) _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                     _indicadorPresenca = _tipoNota != null ? _tipoNota.IndicadorPresenca : (short)0;
                 }
             }
@@ -367,10 +367,10 @@ namespace Zalneren.Forms.Forms.Foods
                 {
                     _tipoPedido = _foodsConfigFilial.HandleTipoPedidoDelivery;
                     _tipoNota = _foodsConfigFilial.HandleTipoNotaDelivery;
-                    _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                    if (_tipoNota != null) _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                     _indicadorPresenca = _tipoNota != null ? _tipoNota.IndicadorPresenca : (short)0;
                 }
-                _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                if (_tipoNota != null) _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                 _indicadorPresenca = _tipoNota != null ? _tipoNota.IndicadorPresenca : (short)0;
 
                 // Freight starts from the neighbourhood value when freight is enabled and the
@@ -409,8 +409,10 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void bbiListagemPedidosGeral_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Pesquisa.FormPesFoodsPedidos form = new Pesquisa.FormPesFoodsPedidos();
-            form.ShowDialog();
+            using (Pesquisa.FormPesFoodsPedidos form = new Pesquisa.FormPesFoodsPedidos())
+            {
+                form.ShowDialog();
+            }
         }
 
         private void grdItens_DoubleClick(object sender, EventArgs e)
