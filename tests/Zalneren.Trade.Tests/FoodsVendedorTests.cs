@@ -213,6 +213,54 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "REFRIGERANTE" }, linhas);
         }
 
+        /// <summary>
+        /// On the counter screen with the built-in simulated scale (GERAL/UTILIZA_LEITURA_PESO_BALANCA = FAKE) and the scale
+        /// module (UTILIZA_MODULO_BALANCA = SIM): a scale item typed with Return is weighed by the screen's timer, and a weight
+        /// above the item's limit swaps it for its linked item, one unit at that item's table price, total included.
+        /// </summary>
+        [Fact]
+        public void PesoAcimaDoLimiteTrocaOItemPeloPrecoDaTabela()
+        {
+            string passo = "balcão", arquivo = null;
+            List<TempPedidosItem> linhas = null;
+            try
+            {
+                var mensagens = NaTelaMaior(em =>
+                {
+                    em.ExecuteNonQuery("insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9407, 'GERAL', 'UTILIZA_LEITURA_PESO_BALANCA', 'FAKE'), (9408, 'GERAL', 'UTILIZA_MODULO_BALANCA', 'SIM')");
+                    var equipamento = new BalancaEquipamento { Descricao = "SIMULADA", Porta = "COM1", Velocidade = 9600, Bitsdedados = 8, Bitsdeparada = 1, CapacidadeLeitura = 3000, Paridade = "" };
+                    em.InsertAutoTransaction(equipamento);
+                    var refrigerante = em.Consultar<Itens>(i => i.Codigo == "102").Single();
+                    refrigerante.VendaValor = 5m;
+                    em.UpdateAutoTransaction(refrigerante, refrigerante.Handle);
+                    var lanche = em.Consultar<Itens>(i => i.Codigo == "101").Single();
+                    lanche.ComposicaoBarra = "Balança";
+                    lanche.PesoLimite = 0.1m;
+                    lanche.IteHandle = refrigerante;
+                    em.UpdateAutoTransaction(lanche, lanche.Handle);
+                    // The terminal's scale settings, which the screen reads beside its own.
+                    arquivo = Zalneren.Forms.GlobalUsuario.PathConfig + "FormConfigBalancaTerminal.xml";
+                    System.IO.File.WriteAllText(arquivo, "<Root><Configuracoes><HandleEquipamento>" + equipamento.Handle + "</HandleEquipamento><AcaoSalvar>Manual</AcaoSalvar></Configuracoes></Root>");
+                }, (balcao, janela, x) =>
+                {
+                    // A round of readings without weight asks whether to go on: yes.
+                    if (janela != null) { janela.DialogResult = DialogResult.Yes; return false; }
+                    if (passo == "balcão")
+                    {
+                        passo = "balança";
+                        Tela.Campo<Control>(balcao, "lkpItem").Focus();
+                        foreach (char c in "101") Tecla(x, c);
+                        Tecla(x, 0xff0d);
+                    }
+                    linhas = Tela.Campo<IList<TempPedidosItem>>(balcao, "_pedidoItem")?.ToList();
+                    return linhas?.Count > 0;
+                });
+                Assert.True(linhas?.Count > 0, "O item pesado não entrou. " + string.Join(" | ", mensagens));
+            }
+            finally { if (arquivo != null) System.IO.File.Delete(arquivo); }
+            Assert.Equal(new[] { ("REFRIGERANTE", 1m, 6m, 6m) }, linhas.Select(i => (i.ItemDescricao, i.ItemQuant, i.ItemValor, i.ItemTotal)));
+        }
+
         /// <summary>A click through the X server on a grid's first row, in a column's cell.</summary>
         static void ClicarNaCelula(IntPtr x, FormFoodsLancamentoDeliveryBalcao balcao, string grid, string coluna)
         {

@@ -228,11 +228,13 @@ namespace Zalneren.Forms.Forms.Foods
             FormFoodsAgendamentoPedido form = new FormFoodsAgendamentoPedido(agendamentoPedido);
             if (form.ShowDialog() == DialogResult.Cancel)
             {
+                form.Dispose();
                 grdvwItens.Focus();
                 return;
             }
 
             agendamentoPedido = form.GetInfoAgendamentoPedido;
+            form.Dispose();
 
             // The order type is switched to the scheduling type before payment runs, so the saved
             // order uses that type.
@@ -364,10 +366,10 @@ namespace Zalneren.Forms.Forms.Foods
                     if (_valorUnitarioItem == 0)
                         _valorUnitarioItem = new ItensBLL().getCalcPrecoItem(_item.Handle, _preco, _filial.Handle, _tipoPedido.Modelo.Handle, 0, _tipoPedido.TabHandle.Handle,
                                       _item.Gr1Handle.Tipo != "Combo" ? GlobalConfig.Config._ParamUtilizaPromocaoVenda : false
-                                    , _modeloLancamento == "Mesa" ? "Mesa" : "Cartão");
+                                    , _modeloLancamento == "Balcão" ? "Balcão" : "Delivery");
                     
                     edtItemValor.EditValue = _valorUnitarioItem;
-                    edtItemTotal.EditValue = edtItemQuantidade.Value * item.VendaValor;
+                    edtItemTotal.EditValue = edtItemQuantidade.Value * _valorUnitarioItem;
                 }
             }
 
