@@ -410,18 +410,18 @@ namespace Zalneren.Forms.Forms.Foods
         /// </summary>
         private void iniciarMonitoramentoBalanca()
         {
-            edtItemQuantidade.EditValue = 0;
-            lkpItem.Enabled = false;
-            btnSalvarPedido.Enabled = false;
-            btnFaturarPedido.Enabled = false;
-            pnlBotoesOperacoes.Enabled = false;
+            setValor(edtItemQuantidade, decimal.Zero);
+            setEnableItem(lkpItem, false);
+            setEnableSimpleButton(btnSalvarPedido, false);
+            setEnableSimpleButton(btnFaturarPedido, false);
+            setEnablePanel(pnlBotoesOperacoes, false);
 
-            // A new timer is created on every start, with a one-second interval and automatic
-            // repeat. The attempt counter is reset to 1 before the port is opened.
+            // A new timer is created on every start, with a one-second interval. Each tick that
+            // gets no weight starts it again. The attempt counter is reset to 1 before the port is opened.
             _timerBalanca = new System.Timers.Timer();
             _timerBalanca.Interval = 1000;
             _timerBalanca.Elapsed += new System.Timers.ElapsedEventHandler(OnTimedEvent);
-            _timerBalanca.AutoReset = true;
+            _timerBalanca.AutoReset = false;
             _timerBalanca.Enabled = true;
             _contatorTentativaPesoBalanca = 1;
             _balanca.AbrirPorta();
@@ -493,6 +493,7 @@ namespace Zalneren.Forms.Forms.Foods
                     setValor(edtItemQuantidade, decimal.Zero);
                     setValor(edtItemTotal, decimal.Zero);
                     _contatorTentativaPesoBalanca++;
+                    _timerBalanca.Start();
                 }
             }
         }
