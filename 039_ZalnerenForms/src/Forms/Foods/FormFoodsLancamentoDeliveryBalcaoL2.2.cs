@@ -208,7 +208,7 @@ namespace Zalneren.Forms.Forms.Foods
                 if (lkpClienteNome.Text.RemoverNaoNumericos().Length == 11)
                     lkpClienteNome.Text = Zalneren.Component.Infra.Util.Validacao.FormatarCPF(lkpClienteNome.Text);
                 Pessoas pessoas = new LookupPessoa().LookupPessoasFrenteLojaPorCodigoNomeDocumento<Pessoas>(lkpClienteNome, "Codigo_Nome", "");
-                if (pessoas != null || string.IsNullOrEmpty(lkpClienteNome.Text))
+                if (pessoas != null && !string.IsNullOrEmpty(lkpClienteNome.Text))
                 {
                     executarLookupPessoa(pessoas, null);
                     lkpClienteNome.Text = pessoas.Codigo_Nome;
@@ -277,10 +277,9 @@ namespace Zalneren.Forms.Forms.Foods
                                         // Example: with 2 places, "01590" gives 15.90, and at a
                                         // unit price of 10.60 that is 1.5 units.
                                         totalAux = (valorDigitos / GlobalConfig.getDivisor(GlobalConfig.getQtdCasasValor()));
-                                        // This divides by the unit price, so a zero price here
-                                        // throws DivideByZeroException before the zero-price check
-                                        // further down is reached.
-                                        qtd = decimal.Round(totalAux / _valorUnitarioItem, GlobalConfig.getQtdCasasQuantidade());
+                                        // This divides by the unit price. A zero price leaves the
+                                        // quantity at zero, which becomes one unit further down.
+                                        qtd = _valorUnitarioItem != 0 ? decimal.Round(totalAux / _valorUnitarioItem, GlobalConfig.getQtdCasasQuantidade()) : 0;
                                     }
                                 }
                             }
@@ -393,6 +392,7 @@ namespace Zalneren.Forms.Forms.Foods
                         _preco = "1";
                     // The unit price is recalculated each time, so a value typed by hand in the
                     // price editor is overwritten when the quantity is validated.
+                    _valorUnitarioItem = 0;
                     if (PedidoBLL.getUtilizarPrecoPorPessoa(_tipoPedido))
                         _valorUnitarioItem = new ItensBLL().getPrecoItemPorPessoa(_enderecoPessoa.PesHandle, _item);
                     if (_valorUnitarioItem == 0)
