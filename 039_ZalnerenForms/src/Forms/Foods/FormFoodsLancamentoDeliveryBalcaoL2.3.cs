@@ -283,7 +283,7 @@ namespace Zalneren.Forms.Forms.Foods {
                 bool success = (endereco != null && endereco.BaiHandle != null);
                 // With no neighbourhood linked, the user is offered a way to link one. Only a
                 // successful link continues to the fee.
-                if (!success)
+                if (!success && endereco != null)
                     success = PessoasUtil.VincularBairroNoEnderecoPessoa(endereco);
                 if (success) {
                     // The fee is reset first so the check below can tell whether any fee was set
@@ -292,12 +292,13 @@ namespace Zalneren.Forms.Forms.Foods {
                     if (endereco.BaiHandle.Valor > 0)
                         atualizarValorFrete(endereco.BaiHandle.Valor);
                     else if (ControlMessage.ShowMessageConfirmation("O bairro (" + endereco.Bairro + ") não possui valor de frete definido.\n\nDeseja alterar o cadastro deste bairro ?")) {
-                        FormManBairros form = new FormManBairros();
-                        form.KeyValue = endereco.BaiHandle.Handle;
-                        form.Operation = OperationForm.Update;
-                        if (form.ShowDialog() == DialogResult.OK) {
-                            atualizarValorFrete((decimal)form.edtValor.EditValue);
-                            endereco.BaiHandle.Valor = (decimal)form.edtValor.EditValue;
+                        using (FormManBairros form = new FormManBairros()) {
+                            form.KeyValue = endereco.BaiHandle.Handle;
+                            form.Operation = OperationForm.Update;
+                            if (form.ShowDialog() == DialogResult.OK) {
+                                atualizarValorFrete((decimal)form.edtValor.EditValue);
+                                endereco.BaiHandle.Valor = (decimal)form.edtValor.EditValue;
+                            }
                         }
                     }
                     // If no positive fee came from the neighbourhood, the default delivery fee is
@@ -310,11 +311,12 @@ namespace Zalneren.Forms.Forms.Foods {
                 else {
                     // The neighbourhood must match the registered name exactly. Otherwise the user
                     // can open the city's neighbourhood list.
-                    if (ControlMessage.ShowMessageConfirmation("O bairro (" + endereco.Bairro + ") não foi encontrado na cidade (" + endereco.CidHandle.Nome + ").\nO nome do bairro do cliente deve ser exatamente igual ao do cadastro de bairros.\n\nDeseja abrir o cadastro de bairros da cidade ?")) {
-                        FormPesBairros form = new FormPesBairros();
-                        form.isLookup = false;
-                        form._cidades = endereco.CidHandle;
-                        form.ShowDialog();
+                    if (endereco != null && ControlMessage.ShowMessageConfirmation("O bairro (" + endereco.Bairro + ") não foi encontrado na cidade (" + endereco.CidHandle.Nome + ").\nO nome do bairro do cliente deve ser exatamente igual ao do cadastro de bairros.\n\nDeseja abrir o cadastro de bairros da cidade ?")) {
+                        using (FormPesBairros form = new FormPesBairros()) {
+                            form.isLookup = false;
+                            form._cidades = endereco.CidHandle;
+                            form.ShowDialog();
+                        }
                     }
                 }
                 if (lkpClienteTelefone.CanFocus)
