@@ -30,15 +30,15 @@ namespace Zalneren.Forms.Forms.Foods
         {
             PedidoBLL.atualizarSequenciaTempPedidosItem(_pedidoItem);
 
-            int position = (handleItemPosicionar > 0 ? grdvwItens.LocateByValue("Handle", handleItemPosicionar) : 0);
-
             bsPedidoItem.DataSource = null;
             bsPedidoItem.DataSource = _pedidoItem;
 
             grdItens.DataSource = null;
             grdItens.DataSource = bsPedidoItem;
 
-            if (position > 0)
+            int position = (handleItemPosicionar > 0 ? grdvwItens.LocateByValue("Handle", handleItemPosicionar) : 0);
+
+            if (handleItemPosicionar > 0 && position >= 0)
                 grdvwItens.FocusedRowHandle = position;
         }
 
@@ -388,6 +388,7 @@ namespace Zalneren.Forms.Forms.Foods
                 entityManagerNHibernate.RollBackTransaction();
                 ControlMessage.ShowMessageError(ex.Message);
             }
+            catch (Exception) { entityManagerNHibernate.RollBackTransaction(); throw; }
 
             if (_listaHandleNotas != null)
             {
@@ -611,9 +612,7 @@ namespace Zalneren.Forms.Forms.Foods
 
                         _tipoPedido = _foodsConfigFilial.HandleTipoPedidoBalcao;
                         _tipoNota = _foodsConfigFilial.HandleTipoNotaBalcao;
-                        // _tipoNota is dereferenced before its null check on the next line, so a
-                        // missing note type throws here.
-                        _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                        if (_tipoNota != null) _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                         _indicadorPresenca = _tipoNota != null ? _tipoNota.IndicadorPresenca : (short)0;
 
                         // Indicator 4 means delivery. Any other value clears the freight and the
@@ -629,7 +628,7 @@ namespace Zalneren.Forms.Forms.Foods
                     {
                         _tipoPedido = _foodsConfigFilial.HandleTipoPedidoDelivery;
                         _tipoNota = _foodsConfigFilial.HandleTipoNotaDelivery;
-                        _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                        if (_tipoNota != null) _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                         _indicadorPresenca = _tipoNota != null ? _tipoNota.IndicadorPresenca : (short)0;
 
                         // Freight is the neighbourhood value when freight is enabled and that
