@@ -22,7 +22,7 @@ namespace Zalneren.Forms.Forms.Foods
             // Balances are queried only for a real customer when the parameter is on; the default
             // consumer, a null person or a disabled parameter all fall to the else branch, which
             // shows zeros in black.
-            if (_paramExibirInformacoesFinanceirasCliente && pessoa != null && pessoa.Handle != _consumidorPadrao.Handle)
+            if (_paramExibirInformacoesFinanceirasCliente && pessoa != null && (_consumidorPadrao == null || pessoa.Handle != _consumidorPadrao.Handle))
             {
                 //Saldo Credito em Conta
                 decimal saldoCC = PessoasBLL.getSaldoCcPessoa(pessoa.Handle);
@@ -306,6 +306,7 @@ namespace Zalneren.Forms.Forms.Foods
                 finalizarPedido = true;
             }
 
+            f.Dispose();
             return finalizarPedido;
         }
 
