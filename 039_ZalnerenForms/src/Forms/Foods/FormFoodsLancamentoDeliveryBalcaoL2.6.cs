@@ -118,17 +118,17 @@ namespace Zalneren.Forms.Forms.Foods {
                     if (_senhaBalcao == 0) gerarSenhaBalcao();
                     _tipoPedido = _foodsConfigFilial.HandleTipoPedidoBalcao;
                     _tipoNota = _foodsConfigFilial.HandleTipoNotaBalcao;
-                    _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                    if (_tipoNota != null) _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                     _indicadorPresenca = _tipoNota != null ? _tipoNota.IndicadorPresenca : (short)0;
                 }
             } else {
                 if (_paramTransformarDeliveryEmBalcao) {
                     _tipoPedido = _foodsConfigFilial.HandleTipoPedidoDelivery;
                     _tipoNota = _foodsConfigFilial.HandleTipoNotaDelivery;
-                    _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                    if (_tipoNota != null) _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                     _indicadorPresenca = _tipoNota != null ? _tipoNota.IndicadorPresenca : (short)0;
                 }
-                _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                if (_tipoNota != null) _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                 _indicadorPresenca = _tipoNota != null ? _tipoNota.IndicadorPresenca : (short)0;
                 // The neighbourhood freight is used when freight is enabled and that value is
                 // above 0; otherwise the default applies, which is already 0 when freight is
@@ -307,7 +307,7 @@ namespace Zalneren.Forms.Forms.Foods {
                     frmCancelamento._tempPedidosItem = itemPedido;
                     frmCancelamento.Text = "Exclusão Produto";
                     if (frmCancelamento.ShowDialog() == DialogResult.OK) {
-                        string login = (retorno.Data as Usuario).Login;
+                        string login = (retorno.Data as Usuario)?.Login ?? GlobalUsuario.Usuario.Login;
                         new FoodsBLL().excluirTempPedidosItem(itemPedido, GlobalUsuario.Usuario.Login, frmCancelamento.lkpMotivo.Text, login);
                         // A confirmed item was removed, so leaving the screen must save the order.
                         _forcarSalvarAoSair = true;
