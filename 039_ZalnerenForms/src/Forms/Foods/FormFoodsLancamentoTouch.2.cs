@@ -141,9 +141,10 @@ namespace Zalneren.Forms.Forms.Foods
             _valorUnitarioItem = 0;
             _observacao = string.Empty;
 
-            // Dereferences _filial with no null check, so a user with no default branch fails here
-            // once the form reaches this point.
-            docEletronicoBll = new DocEletronicoBll(55, _filial.Handle, GlobalUsuario.Usuario.Login);
+            // Skipped when the user has no default branch, leaving validarPedido to stop the order
+            // with a message.
+            if (_filial != null)
+                docEletronicoBll = new DocEletronicoBll(55, _filial.Handle, GlobalUsuario.Usuario.Login);
 
         }
 
@@ -281,8 +282,8 @@ namespace Zalneren.Forms.Forms.Foods
             {
                 form.modoTouch = true;
                 // Passing 0 opens the statement without a customer filter when the current
-                // customer is the default consumer. This throws if _consumidorPadrao is null.
-                form._handlePessoa = _handlePessoa != _consumidorPadrao.Handle ? _handlePessoa : 0;
+                // customer is the default consumer. With no default consumer, the current customer is passed.
+                form._handlePessoa = _consumidorPadrao == null || _handlePessoa != _consumidorPadrao.Handle ? _handlePessoa : 0;
                 form.Source = this;
                 form.ShowDialog();
             }
