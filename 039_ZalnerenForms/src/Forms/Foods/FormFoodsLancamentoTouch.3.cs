@@ -82,9 +82,6 @@ namespace Zalneren.Forms.Forms.Foods
 			//Atualiza a sequencia dos itens que está na grid
 			PedidoBLL.atualizarSequenciaTempPedidosItem(_pedidoItem);
 
-			// The row is located before the rebind, while the grid still holds the old binding.
-			// Handle 0 means no row should be positioned.
-			int focusedRowHandle = handleItemPosicionar > 0 ? layoutViewPedidoItem.LocateByValue("Handle", handleItemPosicionar) : 0;
 
 			// Setting the data source to null before reassigning it forces the binding to refresh,
 			// even though the same list instance is passed again.
@@ -94,7 +91,11 @@ namespace Zalneren.Forms.Forms.Foods
 			grdPedidoItem.DataSource = null;
 			grdPedidoItem.DataSource = bsPedidoItem;
 
-			if (focusedRowHandle > 0)
+			// The row is located after the rebind, so the grid already holds the current list.
+			// Handle 0 means no row should be positioned.
+			int focusedRowHandle = handleItemPosicionar > 0 ? layoutViewPedidoItem.LocateByValue("Handle", handleItemPosicionar) : -1;
+
+			if (focusedRowHandle >= 0)
 				layoutViewPedidoItem.FocusedRowHandle = focusedRowHandle;
 		}
 
@@ -503,7 +504,11 @@ namespace Zalneren.Forms.Forms.Foods
 							break;
 						}
 						else
+						{
+							//Desfaz a transação com o banco de dados.
+							entityManagerNHibernate.RollBackTransaction();
 							Thread.Sleep(2000);
+						}
 					}
 					else
 					{
@@ -572,7 +577,7 @@ namespace Zalneren.Forms.Forms.Foods
 								}
 								else
 								{
-									if (paramNfce.IntervaloAvisoOffline > 0 && paramNfce.UltimoAvisoOffline != null && paramNfce.UltimoAvisoOffline < DateTime.Now)
+									if (paramNfce.IntervaloAvisoOffline > 0 && paramNfce.UltimoAvisoOffline != null && paramNfce.UltimoAvisoOffline < DateTime.Now && (retorno.isValid || paramNfce.ReceitaModo == "OFFLINE"))
 									{
 										//Atualiza o tempo de aviso
 										paramNfce.UltimoAvisoOffline = DateTime.Now.AddMinutes(paramNfce.IntervaloAvisoOffline);
@@ -700,27 +705,35 @@ namespace Zalneren.Forms.Forms.Foods
 									}
 								}
 
-								// Model 59 with origin "P" uses the same "1"/"2" rule to decide on
-								// the CF-e send.
-								resultCFeSat = nota.ModeloDocto == 59 && nota.NfOrigem == "P"
-								? _paramEnvioNFCe
-								: "0";
-
-								if (resultCFeSat == "1" || (resultCFeSat == "2" && ControlMessage.ShowMessageConfirmation(string.Format("Foi gerada a nota {0}\n\nDeseja enviar o CF-e desta nota ?", _listaHandleNotas[0].HANDLE_NOTAS.ToString()))))
-								{
-									ControlMessage.ShowMessageWait("Enviando CF-e, aguarde...");
-									var sat = new CFeBll();
-									var result = sat.GerarVenda(nota);
-									ControlMessage.CloseMessageWait();
-
-									if (!result.IsValid)
-										ControlMessage.ShowMessage(string.Format("{0}", result.Message));
-								}
 							}
 							catch (Exception ex)
 							{
 								ControlMessage.ShowMessageInformation(Funcoes.TratarException(ex, 999).Message);
 							}
+						}
+
+						// Model 59 with origin "P" uses the same "1"/"2" rule to decide on
+						// the CF-e send.
+						try
+						{
+							resultCFeSat = nota.ModeloDocto == 59 && nota.NfOrigem == "P"
+							? _paramEnvioNFCe
+							: "0";
+
+							if (resultCFeSat == "1" || (resultCFeSat == "2" && ControlMessage.ShowMessageConfirmation(string.Format("Foi gerada a nota {0}\n\nDeseja enviar o CF-e desta nota ?", _listaHandleNotas[0].HANDLE_NOTAS.ToString()))))
+							{
+								ControlMessage.ShowMessageWait("Enviando CF-e, aguarde...");
+								var sat = new CFeBll();
+								var result = sat.GerarVenda(nota);
+								ControlMessage.CloseMessageWait();
+
+								if (!result.IsValid)
+									ControlMessage.ShowMessage(string.Format("{0}", result.Message));
+							}
+						}
+						catch (Exception ex)
+						{
+							ControlMessage.ShowMessageInformation(Funcoes.TratarException(ex, 999).Message);
 						}
 					}
 
