@@ -46,7 +46,7 @@ namespace Zalneren.Forms.Forms.Foods
                 // When the temp order carries no presence indicator the value comes from its note
                 // type, which is only loaded when TnoHandle is above zero; otherwise _tipoNota is
                 // null at this point.
-                _indicadorPresenca = _pedido.IndicadorPresenca.HasValue ? _pedido.IndicadorPresenca.Value : _tipoNota.IndicadorPresenca;
+                _indicadorPresenca = _pedido.IndicadorPresenca.HasValue ? _pedido.IndicadorPresenca.Value : (_tipoNota != null ? _tipoNota.IndicadorPresenca : (short)0);
                 _transportadora = _pedido.TraHandle > 0 ? new EntityManagerNHibernate().Load<Transportadoras>(_pedido.TraHandle) : null;
                 _valorAcrescimo = _pedido.ValorAcrescimo;
                 _valorOutros = _pedido.ValorOutros;
@@ -136,10 +136,9 @@ namespace Zalneren.Forms.Forms.Foods
 
                         _tipoPedido = _foodsConfigFilial.HandleTipoPedidoBalcao;
                         _tipoNota = _foodsConfigFilial.HandleTipoNotaBalcao;
-                        // _tipoNota is dereferenced here before the null test on the next line, so
-                        // a missing counter note type in the branch configuration throws at this
-                        // point.
-                        _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
+                        // When the branch configuration has no counter note type, the freight
+                        // loaded from the order is kept.
+                        _frete = _tipoNota != null ? FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete) : _frete;
                         _indicadorPresenca = _tipoNota != null ? _tipoNota.IndicadorPresenca : (short)0;
 
                         // Freight is cleared for every presence indicator except 4, which keeps
@@ -449,13 +448,14 @@ namespace Zalneren.Forms.Forms.Foods
                                         frm.edtTelCelular.Text, 
                                         frm.edtTelefone.Text, 
                                         frm.edtEmail.Text,
-                                        _paramHabilitarFrete && _enderecoPessoa.BaiHandle != null && _enderecoPessoa.BaiHandle.Valor > 0 ? _enderecoPessoa.BaiHandle.Valor : _paramValorFretePadrao,
+                                        _paramHabilitarFrete && _enderecoPessoa != null && _enderecoPessoa.BaiHandle != null && _enderecoPessoa.BaiHandle.Valor > 0 ? _enderecoPessoa.BaiHandle.Valor : _paramValorFretePadrao,
                                         frm.edtDataNascimento.DateTime);
                 }
                 // Any result other than Cancel counts as success, including results that neither
                 // reload nor update the person.
                 retorno = true;
             }
+            frm.Dispose();
             return retorno;
         }
 
