@@ -625,7 +625,7 @@ namespace Zalneren.Forms.Forms.Foods
 
                 // Items without a price are allowed only when their group permits it. The message
                 // names the price table used.
-                if (!_item.Gr2Handle.PermiteItemSemValor && valorUnitario <= decimal.Zero)
+                if (!(_item.Gr2Handle != null && _item.Gr2Handle.PermiteItemSemValor) && valorUnitario <= decimal.Zero)
                 {
                     ControlMessage.ShowMessage(ResourceMessage.ItemSemPreco + "\nTabela = " + _tipoPedido.TabHandle.Handle_Descricao);
                     grdItensGrupo2.Focus();
