@@ -73,7 +73,8 @@ namespace Zalneren.Forms.Forms.Foods
                 LayoutViewCard card = GetCard(layoutViewGrupos2, e.RowHandle);
                 Rectangle rect = card.Bounds;
 
-                e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(100, 202, 219, 42)), rect);
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(100, 202, 219, 42)))
+                    e.Graphics.FillRectangle(brush, rect);
             }
         }
 
@@ -89,7 +90,8 @@ namespace Zalneren.Forms.Forms.Foods
                 LayoutViewCard card = GetCard(layoutViewItensGrupo2, e.RowHandle);
                 Rectangle rect = card.Bounds;
 
-                e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(100, 202, 219, 42)), rect);
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(100, 202, 219, 42)))
+                    e.Graphics.FillRectangle(brush, rect);
             }
         }
 
@@ -112,7 +114,8 @@ namespace Zalneren.Forms.Forms.Foods
                 // The focused card is tinted red if the item is cancelled, green otherwise.
                 // Unfocused cancelled cards get the same red tint below, so cancellation stays
                 // visible without focus.
-                e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(50, cancelado ? Color.Red : Color.MediumSpringGreen)), rect);
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(50, cancelado ? Color.Red : Color.MediumSpringGreen)))
+                    e.Graphics.FillRectangle(brush, rect);
 
             }
             else
@@ -122,7 +125,8 @@ namespace Zalneren.Forms.Forms.Foods
                     LayoutViewCard card = GetCard(layoutViewPedidoItem, e.RowHandle);
                     Rectangle rect = card.Bounds;
 
-                    e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(50, Color.Red)), rect);
+                    using (SolidBrush brush = new SolidBrush(Color.FromArgb(50, Color.Red)))
+                        e.Graphics.FillRectangle(brush, rect);
 
                 }
             }
@@ -373,7 +377,8 @@ namespace Zalneren.Forms.Forms.Foods
                                         // derived from it by dividing by the unit price, so a
                                         // total of 10.00 at 4.00 each gives 2.5.
                                         vlrTotalDigitada = auxVlrConvertido / GlobalConfig.getDivisor(GlobalConfig.getQtdCasasValor());
-                                        qtdDigitada = Decimal.Round(vlrTotalDigitada / _valorUnitarioItem, GlobalConfig.getQtdCasasQuantidade());
+                                        if (_valorUnitarioItem != 0)
+                                            qtdDigitada = Decimal.Round(vlrTotalDigitada / _valorUnitarioItem, GlobalConfig.getQtdCasasQuantidade());
                                     }
                                 }
                             }
