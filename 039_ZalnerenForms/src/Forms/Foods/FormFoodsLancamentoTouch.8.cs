@@ -45,6 +45,7 @@ namespace Zalneren.Forms.Forms.Foods
                 {
                     // Cases that only show a message leave valor at zero.
                     var valor = new decimal(0);
+                    var recusado = false;
                     switch (cupom.TipoCupom)
                     {
                         case "1":
@@ -80,10 +81,12 @@ namespace Zalneren.Forms.Forms.Foods
                             else
                             {
                                 ControlMessage.ShowMessageExclamation("Cupom disponível somente para a primeira compra do cliente");
+                                recusado = true;
                             }
                             break;
                         case "3":
                             ControlMessage.ShowMessageExclamation("Cupom para frete utilize-o no Delivery");
+                            recusado = true;
                             break;
                         case "4":
                         case "6":
@@ -107,11 +110,12 @@ namespace Zalneren.Forms.Forms.Foods
                                 else if (cupom.Classificacao == "2")
                                     valor = (cupom.Valor / 100) * (decimal)edtTotalProdutos.EditValue;
                             }
+                            recusado = itemPessoa == null || pedidoCupom != null;
                             break;
                         default:
                             break;
                     }
-                    if (cupom.HandleCondicao != null)
+                    if (!recusado && cupom.HandleCondicao != null)
                     {
                         var condicao = managerBll.Consultar<Condicoes>(c => c.Handle == cupom.HandleCondicao.Handle).FirstOrDefault();
 
@@ -163,12 +167,13 @@ namespace Zalneren.Forms.Forms.Foods
                         // The coupon is remembered only when it has a payment condition.
                         _cupom = cupom;
                     }
-                    else
+                    else if (!recusado)
                     {
                         ControlMessage.ShowMessageExclamation("Condição para o Cupom " + cupom.Codigo + " não encontrada, verifique no cadastro do Cupom!");
                     }
 
-                    ControlMessage.ShowMessageExclamation("Cupom Aplicado com sucesso!");
+                    if (edtCupom.ReadOnly)
+                        ControlMessage.ShowMessageExclamation("Cupom Aplicado com sucesso!");
                 }
                 else if (cupom == null)
                     ControlMessage.ShowMessageError("Cupom não encontrado verifique!");
