@@ -319,15 +319,15 @@ namespace Zalneren.Forms.Forms.Foods
 
             // The quantity is cleared and item lookup is locked until a weight arrives or the
             // operator gives up. This keeps an item from being entered with a stale quantity.
-            edtItemQuantidade.EditValue = 0;
-            lkpItem.Enabled = false;
+            setValor(edtItemQuantidade, 0);
+            setEnableItem(lkpItem, false);
             _timerBalanca = new Timer();
-            // The interval is 10 ms with AutoReset on, so read attempts follow each other almost
-            // at once. Any waiting comes from LerPeso and the extra wait time given to the
-            // factory.
+            // The interval is 10 ms with AutoReset off; each failed read re-enables the timer, so
+            // read attempts follow each other almost at once without overlapping. Any waiting
+            // comes from LerPeso and the extra wait time given to the factory.
             _timerBalanca.Interval = 10;
             _timerBalanca.Elapsed += OnTimedEvent;
-            _timerBalanca.AutoReset = true;
+            _timerBalanca.AutoReset = false;
             _timerBalanca.Enabled = true;
             // The counter starts at 1, so ticks 1, 2 and 3 read the scale and the fourth tick ends
             // the round. With a 10 ms interval, a round of three failed reads gives up quickly
@@ -408,6 +408,7 @@ namespace Zalneren.Forms.Forms.Foods
                     setValor(edtItemQuantidade, 0);
 
                     _contatorTentativaPesoBalanca++;
+                    _timerBalanca.Enabled = true;
                 }
             }
         }
@@ -533,11 +534,9 @@ namespace Zalneren.Forms.Forms.Foods
             if (nodoAcaoSalvarCapturar != null && nodoAcaoSalvarCapturar.Count > 0)
             {
                 var xmlElement2 = nodoAcaoSalvarCapturar.Item(0) as XmlElement;
-                // An empty AcaoSalvar also returns early, before the scale object is built.
-                if (string.IsNullOrEmpty(xmlElement2?.InnerText))
-                    return;
-
-                _acaoSalvar = xmlElement2.InnerText;
+                // An empty AcaoSalvar keeps the default save action.
+                if (!string.IsNullOrEmpty(xmlElement2?.InnerText))
+                    _acaoSalvar = xmlElement2.InnerText;
             }
 
             if (_balancaEquipamento != null)
