@@ -204,9 +204,11 @@ namespace Zalneren.Forms.Forms.Foods
                     if (!string.IsNullOrEmpty(_numeroTexto))
                         _numero = Convert.ToInt32(_numeroTexto);
                     // This is stored on the field, not a local, so the control number stays in
-                    // effect for every later reload until another filter file sets it.
+                    // effect for every later reload until another filter file sets or clears it.
                     if (!string.IsNullOrEmpty(_controle))
                         this._controle = Convert.ToInt32(_controle);
+                    else
+                        this._controle = null;
 
                     // Only the exact text "True" turns this on, which is how bool.ToString writes
                     // true. "true" or "1" count as false.
@@ -250,9 +252,9 @@ namespace Zalneren.Forms.Forms.Foods
                     foreach (var item in integracaoPedidos)
                     {
 
-                        // Integration order types equal to the first type are left out of the
-                        // list.
-                        if (item.TipoPedido != null && item.TipoPedido.Handle != t)
+                        // Integration order types equal to the first type, or already in the
+                        // list, are left out of the list.
+                        if (item.TipoPedido != null && item.TipoPedido.Handle != t && !_listTiposPedido.Any(x => x.Handle == item.TipoPedido.Handle))
                         {
                             _listTiposPedido.Add(item.TipoPedido);
                         }
@@ -541,6 +543,7 @@ namespace Zalneren.Forms.Forms.Foods
             // OK.
             this._saiuPeloBotaoFaturar = true;
             btnLancamento_Click(sender, e);
+            if (this.DialogResult != DialogResult.OK) this._saiuPeloBotaoFaturar = false;
         }
         #endregion Métodos
 
@@ -555,7 +558,7 @@ namespace Zalneren.Forms.Forms.Foods
 
                 if (bsPedidos != null && bsPedidos.Count > 0)
                 {
-                    var frm = new FormRotPedeMesaCartao();
+                    using (var frm = new FormRotPedeMesaCartao())
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         bool result = migrarParaMesaCartao.Executar(frm.GetNumero, (int)(bsPedidos.Current as GPedidos).Handle);
@@ -590,7 +593,7 @@ namespace Zalneren.Forms.Forms.Foods
 
                 if (bsPedidos != null && bsPedidos.Count > 0)
                 {
-                    var frm = new FormRotPedeMesaCartao();
+                    using (var frm = new FormRotPedeMesaCartao())
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         bool result = migrarParaMesaCartao.Executar(frm.GetNumero, (int)(bsPedidos.Current as GPedidos).Handle);
