@@ -17,6 +17,7 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             this.pnlOperacoes = new System.Windows.Forms.Panel();
@@ -39,7 +40,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.lblLegendaCartaoOcupado = new DevExpress.XtraEditors.LabelControl();
             this.pbxLegendaCartaoOcupado = new System.Windows.Forms.PictureBox();
             this.lblLegenda = new DevExpress.XtraEditors.LabelControl();
-            this.cmsOpcoesCartao = new System.Windows.Forms.ContextMenuStrip();
+            this.cmsOpcoesCartao = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mniCartaoLiberar = new System.Windows.Forms.ToolStripMenuItem();
             this.mniCartaoSolicitarConta = new System.Windows.Forms.ToolStripMenuItem();
             this.mniCartaoDesfazerSolicitarConta = new System.Windows.Forms.ToolStripMenuItem();
@@ -48,7 +49,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.mniCartaoCancelarPedido = new System.Windows.Forms.ToolStripMenuItem();
             this.mniCartaoIncluirProduto = new System.Windows.Forms.ToolStripMenuItem();
             this.mniCartaoObservacao = new System.Windows.Forms.ToolStripMenuItem();
-            this.cmsGridItens = new System.Windows.Forms.ContextMenuStrip();
+            this.cmsGridItens = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mniGridItensSalvarLayout = new System.Windows.Forms.ToolStripMenuItem();
             this.mniGridItensRestaurarLayout = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -57,7 +58,7 @@ namespace Zalneren.Forms.Forms.Foods
             this.mniGridItensExibirRodape = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.mniGridItensReimprimir = new System.Windows.Forms.ToolStripMenuItem();
-            this.bsItensPed = new System.Windows.Forms.BindingSource();
+            this.bsItensPed = new System.Windows.Forms.BindingSource(this.components);
             this.tbcPainel = new DevExpress.XtraTab.XtraTabControl();
             this.tabCartoes = new DevExpress.XtraTab.XtraTabPage();
             this.tabItens = new DevExpress.XtraTab.XtraTabPage();
