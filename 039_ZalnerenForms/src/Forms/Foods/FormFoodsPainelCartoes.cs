@@ -63,7 +63,7 @@ namespace Zalneren.Forms.Forms.Foods
             {
                 // _myTimer is static and the handler is added in every constructor, so each new
                 // instance adds another Tick subscription to the same timer. FormClosing stops the
-                // timer but does not remove the handlers.
+                // timer and removes this instance's handler.
                 _myTimer.Tick += new EventHandler(TimerEventProcessor);
                 _myTimer.Start();
             }
@@ -131,6 +131,7 @@ namespace Zalneren.Forms.Forms.Foods
         private void FormFoodsPainelCartoes_FormClosing(object sender, FormClosingEventArgs e)
         {
             _myTimer.Stop();
+            _myTimer.Tick -= new EventHandler(TimerEventProcessor);
         }
 
         #endregion
@@ -875,16 +876,17 @@ namespace Zalneren.Forms.Forms.Foods
             }
             try
             {
-                var frm = new FormFoodsVendedor() { modeloTela = 2 };
-
-                if (agrupado != null && agrupado.HandleCartaoPrincipal != null)
+                using (var frm = new FormFoodsVendedor() { modeloTela = 2 })
                 {
-                    frm._handleCartao = agrupado.HandleCartaoPrincipal.Handle;
-                }
-                else
-                    frm._handleCartao = cartao != null ? cartao.Handle : 0;
+                    if (agrupado != null && agrupado.HandleCartaoPrincipal != null)
+                    {
+                        frm._handleCartao = agrupado.HandleCartaoPrincipal.Handle;
+                    }
+                    else
+                        frm._handleCartao = cartao != null ? cartao.Handle : 0;
 
-                frm.ShowDialog();
+                    frm.ShowDialog();
+                }
             }
             finally
             {
