@@ -172,11 +172,15 @@ namespace Zalneren.Forms.Forms.Foods
                 listaPainelCartao.Add(registro);
             }
 
-            // The card list is rebound on each reload, then focus goes back to the code box so the
-            // next code can be typed straight away.
+            // The card list is rebound on each reload. Unless the code box or the search box already
+            // has focus, focus then goes back to the code box so the next code can be typed
+            // straight away.
             bsListaCartoes.DataSource = listaPainelCartao;
-            lkpCartao.SelectAll();
-            lkpCartao.Focus();
+            if (!lkpCartao.ContainsFocus && !textEdit1.ContainsFocus)
+            {
+                lkpCartao.SelectAll();
+                lkpCartao.Focus();
+            }
         }
 
         /// <summary>
@@ -256,15 +260,17 @@ namespace Zalneren.Forms.Forms.Foods
 
             try
             {
-                FormFoodsVendedor form = new FormFoodsVendedor();
-                form.modeloTela = 2;
-                if (cartaoAgrupado != null && cartaoAgrupado.HandleCartaoPrincipal != null)
+                using (FormFoodsVendedor form = new FormFoodsVendedor())
                 {
-                    form._handleCartao = cartaoAgrupado.HandleCartaoPrincipal.Handle;
+                    form.modeloTela = 2;
+                    if (cartaoAgrupado != null && cartaoAgrupado.HandleCartaoPrincipal != null)
+                    {
+                        form._handleCartao = cartaoAgrupado.HandleCartaoPrincipal.Handle;
+                    }
+                    else
+                        form._handleCartao = cartao != null ? cartao.Handle : 0;
+                    form.ShowDialog();
                 }
-                else
-                    form._handleCartao = cartao != null ? cartao.Handle : 0;
-                form.ShowDialog();
             }
             finally
             {
@@ -515,7 +521,7 @@ namespace Zalneren.Forms.Forms.Foods
         {
             // Each menu action reloads the card from the database by handle, so it works on
             // current state rather than the possibly stale tile.
-            int handleCartao = (int)this.lvListaCartoes.GetFocusedRowCellValue("handle");
+            int handleCartao = Convert.ToInt32(this.lvListaCartoes.GetFocusedRowCellValue("handle"));
             FoodsCartoes cartao = new FoodsBLL().getCartaoPorHandle(handleCartao);
             if (cartao == null)
                 return;
@@ -551,7 +557,7 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void mniCartaoSolicitarConta_Click(object sender, EventArgs e)
         {
-            int handleCartao = (int)this.lvListaCartoes.GetFocusedRowCellValue("handle");
+            int handleCartao = Convert.ToInt32(this.lvListaCartoes.GetFocusedRowCellValue("handle"));
             FoodsCartoes cartao = new FoodsBLL().getCartaoPorHandle(handleCartao);
             if (cartao == null)
                 return;
@@ -593,7 +599,7 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void mniCartaoDesfazerSolicitarConta_Click(object sender, EventArgs e)
         {
-            int handleCartao = (int)this.lvListaCartoes.GetFocusedRowCellValue("handle");
+            int handleCartao = Convert.ToInt32(this.lvListaCartoes.GetFocusedRowCellValue("handle"));
             FoodsCartoes cartao = new FoodsBLL().getCartaoPorHandle(handleCartao);
             if (cartao == null)
                 return;
@@ -614,7 +620,7 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void mniCartaoExtratoPedido_Click(object sender, EventArgs e)
         {
-            int handleCartao = (int)this.lvListaCartoes.GetFocusedRowCellValue("handle");
+            int handleCartao = Convert.ToInt32(this.lvListaCartoes.GetFocusedRowCellValue("handle"));
             FoodsCartoes cartao = new FoodsBLL().getCartaoPorHandle(handleCartao);
             if (cartao == null)
                 return;
@@ -625,7 +631,7 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void mniCartaoExcluirPedido_Click(object sender, EventArgs e)
         {
-            int handleCartao = (int)this.lvListaCartoes.GetFocusedRowCellValue("handle");
+            int handleCartao = Convert.ToInt32(this.lvListaCartoes.GetFocusedRowCellValue("handle"));
             FoodsCartoes cartao = new FoodsBLL().getCartaoPorHandle(handleCartao);
             if (cartao == null)
                 return;
@@ -666,7 +672,7 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void mniCartaoCancelarPedido_Click(object sender, EventArgs e)
         {
-            int handleCartao = (int)this.lvListaCartoes.GetFocusedRowCellValue("handle");
+            int handleCartao = Convert.ToInt32(this.lvListaCartoes.GetFocusedRowCellValue("handle"));
             FoodsCartoes cartao = new FoodsBLL().getCartaoPorHandle(handleCartao);
             if (cartao == null)
                 return;
@@ -690,7 +696,7 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void mniCartaoIncluirProduto_Click(object sender, EventArgs e)
         {
-            int handleCartao = (int)this.lvListaCartoes.GetFocusedRowCellValue("handle");
+            int handleCartao = Convert.ToInt32(this.lvListaCartoes.GetFocusedRowCellValue("handle"));
             FoodsCartoes cartao = new FoodsBLL().getCartaoPorHandle(handleCartao);
             if (cartao == null)
                 return;
@@ -699,7 +705,7 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void mniCartaoObservacao_Click(object sender, EventArgs e)
         {
-            int handleCartao = (int)this.lvListaCartoes.GetFocusedRowCellValue("handle");
+            int handleCartao = Convert.ToInt32(this.lvListaCartoes.GetFocusedRowCellValue("handle"));
             FoodsCartoes cartao = new FoodsBLL().getCartaoPorHandle(handleCartao);
             if (cartao == null)
                 return;
@@ -736,18 +742,20 @@ namespace Zalneren.Forms.Forms.Foods
                 pesquisa = cartoesPorCpf.TransformarLista(',');
                 if (cartoesPorCpf.Count > 0)
                 {
-                    FormMessageValidacao form = new FormMessageValidacao();
-                    form.CorMensagem = CorMensagemValidacaoCartaoEnum.Aviso;
-                    form.Mensagem = $"Foram encontrados os seguintes cartões com a consulta realizada: " + pesquisa + "!";
-                    // Both answers end with the codes as the filter. The No path also clears the
-                    // search box.
-                    if (form.ShowDialog() == DialogResult.No)
+                    using (FormMessageValidacao form = new FormMessageValidacao())
                     {
-                        this.textEdit1.Text = "";
-                        this.lvListaCartoes.FindFilterText = pesquisa;
-                        this.lvListaCartoes.FocusedRowHandle = 0;
-                        lkpCartao.Focus();
-                        return;
+                        form.CorMensagem = CorMensagemValidacaoCartaoEnum.Aviso;
+                        form.Mensagem = $"Foram encontrados os seguintes cartões com a consulta realizada: " + pesquisa + "!";
+                        // Both answers end with the codes as the filter. The No path also clears the
+                        // search box.
+                        if (form.ShowDialog() == DialogResult.No)
+                        {
+                            this.textEdit1.Text = "";
+                            this.lvListaCartoes.FindFilterText = pesquisa;
+                            this.lvListaCartoes.FocusedRowHandle = 0;
+                            lkpCartao.Focus();
+                            return;
+                        }
                     }
 
                 }
