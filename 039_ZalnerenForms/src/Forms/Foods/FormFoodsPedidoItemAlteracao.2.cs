@@ -113,6 +113,7 @@ namespace Zalneren.Forms.Forms.Foods
                         _ExcecoesTotal = 0;
                     }
 
+                    edtItemValor.EditValue = 0;
                     if (PedidoBLL.getUtilizarPrecoPorPessoa(_tipoPedido))
                     {
                         if (_enderecoPessoa != null && _enderecoPessoa.PesHandle != null)
@@ -179,7 +180,7 @@ namespace Zalneren.Forms.Forms.Foods
             // Price and total are recalculated only for products with ComposicaoBarra "NÃO" and
             // only when the quantity differs from qtdBackup. Otherwise only the totals are
             // refreshed.
-            if ((_item.ComposicaoBarra == "NÃO") &&
+            if ((_item != null) && (_item.ComposicaoBarra == "NÃO") &&
                 (qtdBackup != qtd))
             {
                 bool usaPrecoSegundoNivelPrecoQtdFracionada =
@@ -290,13 +291,13 @@ namespace Zalneren.Forms.Forms.Foods
         private void edtItemDesconto_Leave(object sender, EventArgs e)
         {
             // Totals are recalculated only when the discount differs from the stored backup value.
-            if ((decimal)edtItemDesconto.EditValue != this._bkpDesconto)
+            if (Convert.ToDecimal(edtItemDesconto.EditValue) != this._bkpDesconto)
                 atualizarTotais(2);
         }
 
         private void edtItemDescPorc_Leave(object sender, EventArgs e)
         {
-            if ((decimal)edtItemDescPorc.EditValue != this._bkpDescontoPerc)
+            if (Convert.ToDecimal(edtItemDescPorc.EditValue) != this._bkpDescontoPerc)
                 atualizarTotais(1);
         }
 
@@ -536,9 +537,9 @@ namespace Zalneren.Forms.Forms.Foods
                 }
                 var qtdSelecionada = _listaExcecoes.Where(w => w.GrupoExcecao != null && w.GrupoExcecao.Handle == excecao.GrupoExcecao.Handle && w._ExcecaoSelecionada).Count();
                 // A group with SelecaoMaxima of zero has no limit. Otherwise the count includes
-                // this row, so with a maximum of 2 the third selection gives 3 and is undone. Any
-                // nonzero count outside SelecaoMinima to SelecaoMaxima is also rejected.
-                if (excecao.GrupoExcecao.SelecaoMaxima > 0 && (qtdSelecionada > 0 && ((qtdSelecionada < excecao.GrupoExcecao.SelecaoMinima) || (qtdSelecionada > excecao.GrupoExcecao.SelecaoMaxima))))
+                // this row, so with a maximum of 2 the third selection gives 3 and is undone. A
+                // count below SelecaoMinima is not rejected here, so the minimum can be reached.
+                if (excecao.GrupoExcecao.SelecaoMaxima > 0 && (qtdSelecionada > 0 && (qtdSelecionada > excecao.GrupoExcecao.SelecaoMaxima)))
                 {
                     MessageBox.Show($"Você não pode mais selecionar uma exceção para esse grupo [{excecao.GrupoExcecao.Descricao}]", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     excecao._QuantidadeInformada = 0;
