@@ -320,7 +320,8 @@ namespace Zalneren.Forms.Forms.Foods
                         if (!GlobalUsuario.ExigirLoginGerente().IsValid) return;
                 }
 
-                chkReImprimirItem.Checked = !_tempPedidosItem.Impresso;
+                if (_tempPedidosItem.GipHandleAux <= 0)
+                    chkReImprimirItem.Checked = !_tempPedidosItem.Impresso;
                 _tempPedidosItem.Reimpressao = false;
 
                 atualizarCamposClasse();
@@ -427,14 +428,16 @@ namespace Zalneren.Forms.Forms.Foods
                 }
                 else
                 {
-                    // _grupo2 is set only when the form is shown, so this compares against the
-                    // group the form opened with. The exception list itself is not reloaded here.
+                    // _grupo2 holds the group of the last product applied. When the group changes,
+                    // the exception list is reloaded for the new group.
                     if (_grupo2.Handle != _item.Gr2Handle.Handle)
                     {
                         edtValorAcrescimo.EditValue = 0;
                         _ExcecoesListaHandle = "";
                         _ExcecoesListaDescricao = "";
                         _ExcecoesTotal = 0;
+                        _grupo2 = _item.Gr2Handle;
+                        preencherListaExcecoes();
                     }
                     // The price depends on the item's price tier, the order's branch, model,
                     // payment condition (0 when none) and price table. Promotions are never
