@@ -832,7 +832,6 @@ namespace Zalneren.Forms.Forms.Foods
                             return;
                     }
                 }
-                chkReImprimirItem.Checked = !_tempPedidosItem.Impresso;
                 _tempPedidosItem.Reimpressao = false;
                 salvarItensPedido();
 
