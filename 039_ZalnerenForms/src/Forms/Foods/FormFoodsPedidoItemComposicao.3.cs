@@ -720,7 +720,7 @@ namespace Zalneren.Forms.Forms.Foods
 
         private bool possuiAlgumaCompExcecaoMarcada(Grupos2Excecoes excecao)
         {
-            return (excecao._ExcComposicao01 == true || excecao._ExcComposicao02 == true || excecao._ExcComposicao03 == true || excecao._ExcComposicao04 == true);
+            return (excecao._ExcComposicao01 == true || excecao._ExcComposicao02 == true || excecao._ExcComposicao03 == true || excecao._ExcComposicao04 == true || excecao._ExcComposicao05 == true || excecao._ExcComposicao06 == true);
         }
         #endregion
     }
