@@ -335,19 +335,18 @@ namespace Zalneren.Forms.Forms.Foods
                 }
                 if (_listaComposicaoAtual.Count > 2 && _listaComposicaoAtual[2] != null)
                 {
-                    // Slots 4 to 6 show DescricaoParaComposicao while slots 1 to 3 use
-                    // DescricaoParaComposicaoCombo.
-                    lkpItemComposicao4.Text = _listaComposicaoAtual[2].IteHandle.DescricaoParaComposicao;
+                    // Slots 4 to 6 show DescricaoParaComposicaoCombo, as slots 1 to 3 do.
+                    lkpItemComposicao4.Text = _listaComposicaoAtual[2].IteHandle.DescricaoParaComposicaoCombo;
                     lkpItemComposicao4.CancelPopup();
                 }
                 if (_listaComposicaoAtual.Count > 3 && _listaComposicaoAtual[3] != null)
                 {
-                    lkpItemComposicao5.Text = _listaComposicaoAtual[3].IteHandle.DescricaoParaComposicao;
+                    lkpItemComposicao5.Text = _listaComposicaoAtual[3].IteHandle.DescricaoParaComposicaoCombo;
                     lkpItemComposicao5.CancelPopup();
                 }
                 if (_listaComposicaoAtual.Count > 4 && _listaComposicaoAtual[4] != null)
                 {
-                    lkpItemComposicao6.Text = _listaComposicaoAtual[4].IteHandle.DescricaoParaComposicao;
+                    lkpItemComposicao6.Text = _listaComposicaoAtual[4].IteHandle.DescricaoParaComposicaoCombo;
                     lkpItemComposicao6.CancelPopup();
                 }
 
@@ -446,30 +445,35 @@ namespace Zalneren.Forms.Forms.Foods
             {
                 bsItemComposicao2.DataSource = _itemComposicao2;
                 lkpItemComposicao2.DataBindings.Add("EditValue", bsItemComposicao2, "IteHandle", true, DataSourceUpdateMode.Never);
+                PreencherItensComboBoxEdit(lkpItemComposicao2, _listaItensAtivosPorGrupos2e3);
             }
             //Composição 03
             if (lkpItemComposicao3.TabStop)
             {
                 bsItemComposicao3.DataSource = _itemComposicao3;
                 lkpItemComposicao3.DataBindings.Add("EditValue", bsItemComposicao3, "IteHandle", true, DataSourceUpdateMode.Never);
+                PreencherItensComboBoxEdit(lkpItemComposicao3, _listaItensAtivosPorGrupos2e3);
             }
             //Composição 04
             if (lkpItemComposicao4.TabStop)
             {
                 bsItemComposicao4.DataSource = _itemComposicao4;
                 lkpItemComposicao4.DataBindings.Add("EditValue", bsItemComposicao4, "IteHandle", true, DataSourceUpdateMode.Never);
+                PreencherItensComboBoxEdit(lkpItemComposicao4, _listaItensAtivosPorGrupos2e3);
             }
             //Composição 05
             if (lkpItemComposicao5.TabStop)
             {
                 bsItemComposicao5.DataSource = _itemComposicao5;
                 lkpItemComposicao5.DataBindings.Add("EditValue", bsItemComposicao5, "IteHandle", true, DataSourceUpdateMode.Never);
+                PreencherItensComboBoxEdit(lkpItemComposicao5, _listaItensAtivosPorGrupos2e3);
             }
             //Composição 06
             if (lkpItemComposicao6.TabStop)
             {
                 bsItemComposicao6.DataSource = _itemComposicao6;
                 lkpItemComposicao6.DataBindings.Add("EditValue", bsItemComposicao6, "IteHandle", true, DataSourceUpdateMode.Never);
+                PreencherItensComboBoxEdit(lkpItemComposicao6, _listaItensAtivosPorGrupos2e3);
             }
 
             //preencher grid de exceções
