@@ -129,10 +129,12 @@ namespace Zalneren.Forms.Forms.Foods
                         !string.IsNullOrEmpty(telaCadastroPessoaSimplificado.edtNumero.Text) ? Convert.ToInt32(telaCadastroPessoaSimplificado.edtNumero.Text) : 0, telaCadastroPessoaSimplificado.edtComplemento.Text,
                         telaCadastroPessoaSimplificado.lkpBairro.Text, telaCadastroPessoaSimplificado.edtCep.Text, cidadeUf[0].Trim(), cidadeUf.Count() > 1 ? cidadeUf[1].Replace(" ", "") : "", telaCadastroPessoaSimplificado.edtTelCelular.Text, 
                         telaCadastroPessoaSimplificado.edtTelefone.Text, telaCadastroPessoaSimplificado.edtEmail.Text, 
-                        (_paramHabilitarFrete && pessoaComplemento.BaiHandle != null && pessoaComplemento.BaiHandle.Valor > 0 && !_deliveryRetirar ? 
+                        (_paramHabilitarFrete && pessoaComplemento != null && pessoaComplemento.BaiHandle != null && pessoaComplemento.BaiHandle.Valor > 0 && !_deliveryRetirar ? 
                         pessoaComplemento.BaiHandle.Valor : (_valorFrete > 0 ? _valorFrete : (_deliveryRetirar ? 0 : _paramValorFretePadrao))));
                 }
             }
+
+            telaCadastroPessoaSimplificado.Dispose();
 
             // Com o foco o calculo da proximas abas é efetuado.
             grdPagamentos.Focus();
@@ -769,8 +771,8 @@ namespace Zalneren.Forms.Forms.Foods
                         Condicoes condicao = managerBll.Consultar<Condicoes>(c => c.Handle == Convert.ToInt32(parCondicaoPadrao)).FirstOrDefault();
                         if (condicao != null)
                         {
-                            // Only payment rows that already use the configured condition receive
-                            // the open amount. If no row uses it, nothing is added before the
+                            // Only the first payment row that already uses the configured condition
+                            // receives the open amount. If no row uses it, nothing is added before the
                             // save.
                             List<InformacoesPagamento> listPagGeral = _listPagamentos.Where(w => w.HandleCondicaoPagamento == condicao.Handle).ToList();
                             foreach (InformacoesPagamento pgtoItem in listPagGeral)
@@ -784,6 +786,7 @@ namespace Zalneren.Forms.Forms.Foods
                                 pgtoItem.Fidelidade = false;
                                 // Adds the open amount, with the same sign rule as AtribuirSaldo.
                                 pgtoItem.ValorPagamento += (decimal)edtValorTroco.EditValue * -1;
+                                break;
                             }
 
                             atualizarGridPagamentos();
