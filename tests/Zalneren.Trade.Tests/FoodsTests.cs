@@ -153,6 +153,33 @@ namespace Zalneren.Trade.Tests
             }
         }
 
+        /// <summary>
+        /// A blocked customer typed in the customer box and left: the screen says so, clears the box and keeps the
+        /// order's customer instead of taking the blocked one's data.
+        /// </summary>
+        [Fact]
+        public void ClienteBloqueadoAvisadoENaoEntraNoPagamento()
+        {
+            var em = new EntityManagerBLL();
+            Condicao(em, "DINHEIRO", "01", 0);
+            em.ExecuteNonQuery("insert into Pais (HANDLE, NOME, IBGE) select 9301, 'Brasil', '1058' where not exists (select 1 from Pais where HANDLE = 9301);" +
+                "insert into UF (Handle, Sigla, Nome, IBGE, PAI_HANDLE) select 9301, 'SP', 'São Paulo', '35', 9301 where not exists (select 1 from UF where Handle = 9301);" +
+                "insert into CIDADES (HANDLE, NOME, UF_HANDLE, IBGE) select 9301, 'São Paulo', 9301, '3550308' where not exists (select 1 from CIDADES where HANDLE = 9301)");
+            var bloqueado = new Pessoas { Nome = "CLIENTE BLOQUEADO", Ativo = true, Bloqueado = true };
+            em.InsertAutoTransaction(bloqueado);
+            em.InsertAutoTransaction(new PessoasComplemento { PesHandle = bloqueado, Cobranca = 1, Endereco = "Rua B", Numero = 20, Bairro = "Vila", CidHandle = em.Load<Cidades>(9301) });
+            using (var tela = Tela(em, out _))
+            {
+                tela._infoPessoa = new Zalneren.EDoc.Entity.InformacoesPessoa { Nome = "Cliente Balcão" };
+                var lkpCliente = Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.ComboBoxEdit>(tela, "lkpCliente");
+                lkpCliente.Text = "CLIENTE BLOQUEADO";
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "lkpCliente_Leave", tela, EventArgs.Empty);
+                Application.DoEvents();
+                Assert.Contains(mensagens, m => m.Contains("Pessoa bloqueada."));
+                Assert.Equal(("", "Cliente Balcão"), (lkpCliente.Text, tela._infoPessoa.Nome));
+            }
+        }
+
         [Fact]
         public void PagamentoDivididoGeraAsParcelasDeCadaCondicaoEOTrocoFicaNoDinheiro()
         {

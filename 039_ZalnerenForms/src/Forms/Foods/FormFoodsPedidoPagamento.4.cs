@@ -489,17 +489,19 @@ namespace Zalneren.Forms.Forms.Foods
                     lkpCliente.Text = pessoa.Codigo_Nome_Documento;
                     if (pessoa.Bloqueado)
                     {
-                        // A blocked or inactive person clears the text but still goes on to fill
-                        // the customer data below.
+                        // A blocked or inactive person clears the text and stops before the
+                        // customer data below is filled.
                         ControlMessage.ShowMessage(ResourceMessage.PessoaBloqueada);
                         if (lkpCliente.CanFocus) lkpCliente.Focus();
                         lkpCliente.Text = "";
+                        return;
                     }
                     if (!pessoa.Ativo)
                     {
                         ControlMessage.ShowMessage(ResourceMessage.PessoaInativa);
                         if (lkpCliente.CanFocus) lkpCliente.Focus();
                         lkpCliente.Text = "";
+                        return;
                     }
 
                     PessoasComplemento endCobranca = new PessoasBLL().getEnderecoCobranca(pessoa);
