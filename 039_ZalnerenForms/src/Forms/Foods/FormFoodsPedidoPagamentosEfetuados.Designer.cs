@@ -126,7 +126,7 @@ namespace Zalneren.Forms.Forms.Foods
             // grdPagtosItens
             // 
             this.grdPagtosItens.ContextMenuStrip = this.cmsGridPagtosItens;
-            this.grdPagtosItens.DataSource = this.bsPedidoPagto;
+            this.grdPagtosItens.DataSource = this.bsPedidoPagtoItem;
             this.grdPagtosItens.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdPagtosItens.EmbeddedNavigator.Buttons.Append.Enabled = false;
             this.grdPagtosItens.EmbeddedNavigator.Buttons.Append.Visible = false;
