@@ -293,10 +293,9 @@ namespace Zalneren.Forms.Forms.Foods
                     else if (pagtoSelcionado.TipoOperacao == "Crédito")
                         new FoodsBLL().ImprimirComprovantePagtoCredito_MesaCartao(pagtoSelcionado.GpeHandle.GpeHandle.Value, (int)pagtoSelcionado.Sequencia, this._modeloPedido, GlobalUsuario.getImpressoraExtratoUsuario(), false);
                 }
-                else
+                else if (pagtoSelcionado == null)
                 {
-                    // Reached both when no row is selected and when the print confirmation is
-                    // declined.
+                    // Reached only when no row is selected.
                     ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
                 }
 
