@@ -357,24 +357,24 @@ namespace Zalneren.Forms.Forms.Foods
                                 // all components together add up to exactly vQuantProc.
                                 var vDifQuantTransf = (vQuantProc - (vQuantPrcDep + (vQuantCmp * listCmp.Count)));
                                 vQuantPrcDep += vDifQuantTransf;
-                                vTotalPrcDep = Math.Round((vQuantPrcDep * itemPedido._FoodsItemTotal), 2);
-                                vTotalCmp = Math.Round((vQuantCmp * itemPedido._FoodsItemTotal), 2);
+                                vTotalPrcDep = Math.Round((vQuantPrcDep * (itemPedido._FoodsItemTotal / itemPedido._FoodsItemQuant)), 2);
+                                vTotalCmp = Math.Round((vQuantCmp * (itemPedido._FoodsItemTotal / itemPedido._FoodsItemQuant)), 2);
                                 // Same remainder rule for value: whatever the rounded component
                                 // values leave over is added to the item, so the sum equals
                                 // vTotalProc.
                                 var vDifVlTransf = (vTotalProc - (vTotalPrcDep + (vTotalCmp * listCmp.Count)));
                                 vTotalPrcDep += vDifVlTransf;
 
-                                vTransfDescontoPai = Math.Round((vQuantPrcDep * itemPedido._FoodsItemDesconto), 2);
-                                vTransfDescontoCmp = Math.Round((vQuantCmp * itemPedido._FoodsItemDesconto), 2);
+                                vTransfDescontoPai = Math.Round((vQuantPrcDep * (itemPedido._FoodsItemDesconto / itemPedido._FoodsItemQuant)), 2);
+                                vTransfDescontoCmp = Math.Round((vQuantCmp * (itemPedido._FoodsItemDesconto / itemPedido._FoodsItemQuant)), 2);
                                 // The discount and surcharge shares are balanced against the
                                 // per-unit amounts from above, again putting the remainder on the
                                 // item.
                                 var vDifVlTransfDesc = vTransfDescontoPrcDep - (vTransfDescontoPai + (vTransfDescontoCmp * listCmp.Count));
                                 vTransfDescontoPai += vDifVlTransfDesc;
 
-                                vTransfAcrescimoPai = Math.Round((vQuantPrcDep * itemPedido._FoodsItemAcrescimo), 2);
-                                vTransfAcrescimoCmp = Math.Round((vQuantCmp * itemPedido._FoodsItemAcrescimo), 2);
+                                vTransfAcrescimoPai = Math.Round((vQuantPrcDep * (itemPedido._FoodsItemAcrescimo / itemPedido._FoodsItemQuant)), 2);
+                                vTransfAcrescimoCmp = Math.Round((vQuantCmp * (itemPedido._FoodsItemAcrescimo / itemPedido._FoodsItemQuant)), 2);
                                 var vDifVlTransfAcres = vTransfAcrescimoPrcDep - (vTransfAcrescimoPai + (vTransfAcrescimoCmp * listCmp.Count));
                                 vTransfAcrescimoPai += vDifVlTransfAcres;
                             }
