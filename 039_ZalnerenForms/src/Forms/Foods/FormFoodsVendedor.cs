@@ -266,6 +266,7 @@ namespace Zalneren.Forms.Forms.Foods
                         frmLancDeliveryBalcao.Source = this;
 
                         UtilizarBaixoConsumo =  frmLancDeliveryBalcao.ShowDialog() == DialogResult.OK && _foodsConfigFilial.ManterTelaLancamentoAberta;
+                        frmLancDeliveryBalcao.Dispose();
                     }
                 }
                 else
@@ -407,6 +408,8 @@ namespace Zalneren.Forms.Forms.Foods
                     }
                     else
                         isTelaModoBaixoConsumo = frmLancamentoCartaoMesa.ShowDialog() == DialogResult.OK && _foodsConfigFilial.ManterTelaLancamentoAberta;
+
+                    frmLancamentoCartaoMesa.Dispose();
                 }
             }
         }
