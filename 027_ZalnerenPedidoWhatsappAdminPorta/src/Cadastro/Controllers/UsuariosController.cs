@@ -24,7 +24,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.Cadastro.Controllers
 			this.businessLayer = businessLayer;
 			this.businessLayerGrupoFilial = businessLayerGrupoFilial;
 			this.businessLayerFilial = businessLayerFilial;
-			ViewBag.Title = "Unidade";
+			ViewBag.Title = "Usuários";
 		}
 
 		public void GerarBreadcrumb(RotaCadastroEnum? rota, int? origem, Usuario entidade = null, string ultimoNivel = null)
