@@ -75,6 +75,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
             RetornoApi ret = new RetornoApi(true);
 
             Filial filial = _FilialBo.GetBySiteName(parametros.SiteName);
+            if (filial == null) return new RetornoApi(false, "Empresa não foi encontrada em nossa base de dados.");
 
             List<Grupo2> lista = _Grupo2Bo.GetAll(filial.Handle, "WhatsApp");
 
@@ -120,6 +121,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
             RetornoApi ret = new RetornoApi(true);
 
             Filial filial = _FilialBo.GetBySiteName(parametros.SiteName);
+            if (filial == null) return new RetornoApi(false, "Empresa não foi encontrada em nossa base de dados.");
 
             List<Grupo2> lista = _Grupo2Bo.GetByHandle(parametros.HandleGrupo2);
 
@@ -161,6 +163,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
 
             int diasemana = GetDayOfWeek(DateTime.Now.DayOfWeek);
             Filial filial = _FilialBo.GetBySiteName(parametros.SiteName);
+            if (filial == null) return new RetornoApi(false, "Empresa não foi encontrada em nossa base de dados.");
             var horarioAbertura = repositorioHorario.Consultar(c => c.DiaSemana == diasemana && c.HandleFilial == filial.Handle)
                     .FirstOrDefault();
 
