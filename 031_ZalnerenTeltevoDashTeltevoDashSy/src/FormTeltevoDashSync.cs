@@ -85,7 +85,8 @@ namespace Zalneren.TeltevoDash.TeltevoDashSync
                 lock (_lockProximoSync)
                     _proximoSync = null;
                 Sync();
-                _tempo.Start();
+                if (!disposed)
+                    _tempo.Start();
 
                 // The interval runs from the end of one sync to the start of the next, not on a
                 // fixed clock.
@@ -112,6 +113,14 @@ namespace Zalneren.TeltevoDash.TeltevoDashSync
                     lblSincronizar.Text = string.Format("TeltevoDash-Sync: Sincronizar em {0}", _proximoSync.Value.ToString("HH:mm:ss"));
                 }
             }
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            disposed = true;
+            if (_tempo != null)
+                _tempo.Stop();
+            base.OnFormClosed(e);
         }
 
         private void FormTeltevoDashSync_Resize(object sender, EventArgs e)
