@@ -19,8 +19,10 @@ namespace Zalneren.Trade.Tests
     /// the menu's prices, a line's card opens its change window, whose F3 keeps the quantity typed there, the
     /// payment page's cash tile takes the amount and F3 saves the order.
     /// </summary>
-    public class FoodsTouchTests : IClassFixture<BackupDocumentosTests.Banco>
+    public class FoodsTouchTests
     {
+        public FoodsTouchTests() { new BackupDocumentosTests.Banco(); }
+
         /// <summary>
         /// The table test's menu (FoodsMesaTests.Cardapio) with the branch's counter order and note types, its
         /// group shown on the launch screens, the save asking for the payment and the PDV settings that the screen's
@@ -117,6 +119,55 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(30m, pedido.Total);
             Assert.Equal(new[] { ("REFRIGERANTE", 2m, 12m), ("X-BURGER", 1m, 18m) },
                 em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.ItemDescricao, i.ItemQuant, i.ItemTotal)));
+        }
+
+        /// <summary>
+        /// The touch screen's change window on a line whose group has an exception group of at least 2 and at most 3
+        /// picks: the first and second picks (its + button) are kept, and F3 saves the two exceptions once each.
+        /// </summary>
+        [Fact]
+        public void ExcecoesDeGrupoComMinimoDoisMarcadasNaAlteracaoESalvas()
+        {
+            var em = new EntityManagerBLL();
+            var (filial, tipoMesa, consumidor, _, _) = FoodsMesaTests.Cardapio(em);
+            var subgrupo = em.Consultar<Grupos2>(g => g.Nome == "LANCHES").Single();
+            var molhos = new GrupoExcecao { Descricao = "MOLHOS", OrdemApresentacao = "1", Grupos2 = subgrupo, SelecaoMinima = 2, SelecaoMaxima = 3 };
+            em.InsertAutoTransaction(molhos);
+            foreach (var (nome, ordem) in new[] { ("KETCHUP", "1"), ("MOSTARDA", "2") })
+                em.InsertAutoTransaction(new Grupos2Excecoes { Excecao = nome, Ordem = ordem, Gr2Handle = subgrupo, GrupoExcecao = molhos, Ativa = true });
+            var pedido = new TempPedidos { FilHandle = filial, TPedHandle = tipoMesa, PesHandle = consumidor };
+            em.InsertAutoTransaction(pedido);
+            var burger = em.Consultar<Itens>(i => i.Codigo == "101").Single();
+            var linha = new TempPedidosItem { GpeHandle = pedido, IteHandle = burger, ItemDescricao = "X-BURGER", ItemPreco = "1", ItemQuant = 1, ItemValor = 18m, ItemTotal = 18m };
+            em.InsertAutoTransaction(linha);
+            em.Clear();
+
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 200 })
+            using (var tela = new FormFoodsPedidoItemAlteracaoTouch { _foodsConfig = em.Consultar<FoodsConfig>(c => c.Handle > 0).Single(), _tempPedidosItem = em.Load<TempPedidosItem>(linha.Handle) })
+            {
+                // A refused pick's message box is read and closed.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f != tela).ToList())
+                    {
+                        mensagens.Add(caixa.Text + " " + string.Join(" ", caixa.Controls.Cast<Control>().Select(c => c.Text)));
+                        caixa.Close();
+                    }
+                };
+                timer.Start();
+                tela.Show();
+                Application.DoEvents();
+                foreach (var excecao in Tela.Campo<List<Grupos2Excecoes>>(tela, "_listaExcecoes").ToList())
+                    Tela.Chamar(tela, "executarOperacaoFormaPgto", excecao, "AdicionarQuantidade");
+                Assert.Equal(new[] { true, true }, Tela.Campo<List<Grupos2Excecoes>>(tela, "_listaExcecoes").Select(x => x._ExcecaoSelecionada));
+                tela.btnSalvar.PerformClick();
+                Assert.Equal(DialogResult.OK, tela.DialogResult);
+            }
+            Assert.Empty(mensagens);
+            em.Clear();
+            Assert.Equal(new[] { "KETCHUP", "MOSTARDA" }, em.Consultar<TempPedidosItemExcecao>(x => x.GipHandle.Handle == linha.Handle).ToList()
+                .Select(x => x.ExcHandle.Excecao).OrderBy(x => x));
         }
 
         /// <summary>

@@ -1304,7 +1304,7 @@ namespace Zalneren.Forms.Forms.Foods
                 //Se existir outras exceções do mesmo grupo já marcadas e estiver selecionado 
                 //Esse item pelo usuario, verificar se não extrapola os limites do grupo
                 int qtdExcecoesSelecionadasMesmoGrupo = _listaExcecoes.Where(w => w.GrupoExcecao != null && w.GrupoExcecao.Handle == excecao.GrupoExcecao.Handle && w._ExcecaoSelecionada).Count();
-                if (excecao.GrupoExcecao.SelecaoMaxima > 0 && qtdExcecoesSelecionadasMesmoGrupo > 0 && (qtdExcecoesSelecionadasMesmoGrupo < excecao.GrupoExcecao.SelecaoMinima || qtdExcecoesSelecionadasMesmoGrupo > excecao.GrupoExcecao.SelecaoMaxima))
+                if (excecao.GrupoExcecao.SelecaoMaxima > 0 && qtdExcecoesSelecionadasMesmoGrupo > excecao.GrupoExcecao.SelecaoMaxima)
                 {
                     MessageBox.Show(string.Format("Você não pode mais selecionar uma exceção para esse grupo [{0}]", excecao.GrupoExcecao.Descricao), "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     excecao._QuantidadeInformada = 0;
