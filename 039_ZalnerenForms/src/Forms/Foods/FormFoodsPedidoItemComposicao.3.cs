@@ -637,10 +637,10 @@ namespace Zalneren.Forms.Forms.Foods
 
                 int countSelecionados = _listaExcecoes.Where(w => w.GrupoExcecao != null && w.GrupoExcecao.Handle == excecao.GrupoExcecao.Handle && w._ExcecaoSelecionada == true).Count();
 
-                // The limits apply only when SelecaoMaxima is above 0 and something is selected.
-                // With minimum 1 and maximum 2, a third pick gives count 3 and is reverted. A
-                // count under the minimum is reverted the same way.
-                if (excecao.GrupoExcecao.SelecaoMaxima > 0 && countSelecionados > 0 && (!(countSelecionados >= excecao.GrupoExcecao.SelecaoMinima && countSelecionados <= excecao.GrupoExcecao.SelecaoMaxima)))
+                // The maximum applies only when SelecaoMaxima is above 0.
+                // With maximum 2, a third pick gives count 3 and is reverted. A count under the
+                // minimum is not reverted here, so the minimum can be reached.
+                if (excecao.GrupoExcecao.SelecaoMaxima > 0 && countSelecionados > excecao.GrupoExcecao.SelecaoMaxima)
                 {
                     MessageBox.Show(string.Format("Você não pode mais selecionar uma exceção para esse grupo [{0}]", excecao.GrupoExcecao.Descricao), "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     excecao._QuantidadeInformada = 0;
