@@ -153,8 +153,8 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void bbiListagemPedidosGeral_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FormPesFoodsPedidos frm = new FormPesFoodsPedidos();
-            frm.ShowDialog();
+            using (FormPesFoodsPedidos frm = new FormPesFoodsPedidos())
+                frm.ShowDialog();
         }
 
         #endregion
