@@ -215,6 +215,7 @@ namespace Zalneren.Forms.Forms.Foods
                                                     }
                                                 };
                                             DialogResult result = formTela.ShowDialog();
+                                            formTela.Dispose();
 
                                             if (result == DialogResult.OK)
                                                 docEletronicoBll.Imprimir(handleNota);
