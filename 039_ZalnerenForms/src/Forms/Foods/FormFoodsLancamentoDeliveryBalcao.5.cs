@@ -466,33 +466,43 @@ namespace Zalneren.Forms.Forms.Foods
                                     ControlMessage.CloseMessageWait();
                                 }
 
-                                // This runs after the NFC-e attempt and reuses envio; it only
-                                // applies to model 59 invoices with origin "P", so a single
-                                // invoice never takes both paths.
-                                envio = (nota.ModeloDocto == 59 && nota.NfOrigem == "P") ? _paramEnvioNFCe : "0";
-
-                                if (envio == "1" || (envio == "2" && ControlMessage.ShowMessageConfirmation(String.Format("Foi gerada a nota {0}\n\nDeseja enviar o CF-e desta nota ?",
-                                    _listaHandleNotas[0].HANDLE_NOTAS.ToString()))))
-                                {
-                                    ControlMessage.ShowMessageWait("Enviando CF-e, aguarde...");
-
-                                    CFeBll dfe = new CFeBll();
-
-                                    var retornoSat = dfe.GerarVenda(nota);
-
-                                    ControlMessage.CloseMessageWait();
-
-                                    if (!retornoSat.IsValid)
-                                    {
-                                        ControlMessage.ShowMessage(String.Format(
-                                            "{0}", retornoSat.Message));
-                                    }
-                                }
-
                             }
                             catch (Exception ex)
                             {
                                 ControlMessage.ShowMessageInformation(Funcoes.TratarException(ex, 999).Message);
+                            }
+                        }
+
+                        // This runs after the NFC-e attempt and reuses envio; it only
+                        // applies to model 59 invoices with origin "P", so a single
+                        // invoice never takes both paths.
+                        envio = (nota.ModeloDocto == 59 && nota.NfOrigem == "P") ? _paramEnvioNFCe : "0";
+
+                        if (envio == "1" || (envio == "2" && ControlMessage.ShowMessageConfirmation(String.Format("Foi gerada a nota {0}\n\nDeseja enviar o CF-e desta nota ?",
+                            _listaHandleNotas[0].HANDLE_NOTAS.ToString()))))
+                        {
+                            ControlMessage.ShowMessageWait("Enviando CF-e, aguarde...");
+                            try
+                            {
+                                CFeBll dfe = new CFeBll();
+
+                                var retornoSat = dfe.GerarVenda(nota);
+
+                                ControlMessage.CloseMessageWait();
+
+                                if (!retornoSat.IsValid)
+                                {
+                                    ControlMessage.ShowMessage(String.Format(
+                                        "{0}", retornoSat.Message));
+                                }
+                            }
+                            catch (Exception ex)
+                            {
+                                ControlMessage.ShowMessageInformation(Funcoes.TratarException(ex, 999).Message);
+                            }
+                            finally
+                            {
+                                ControlMessage.CloseMessageWait();
                             }
                         }
                     }
