@@ -454,8 +454,9 @@ namespace Zalneren.Forms.Forms.Foods
                 }
 
                 // Reset before atualizarCamposClasse, which derives Impresso and Reimpressao from
-                // this box.
-                chkReImprimirItem.Checked = !_tempPedidosItem.Impresso;
+                // this box; a saved item keeps the user's reprint choice.
+                if (_tempPedidosItem.GipHandleAux <= 0)
+                    chkReImprimirItem.Checked = !_tempPedidosItem.Impresso;
                 _tempPedidosItem.Reimpressao = false;
                 atualizarCamposClasse();
                 
