@@ -381,8 +381,7 @@ namespace Zalneren.Forms.Forms.Foods
                     lkpClienteNome.Text = Validacao.FormatarData(lkpClienteNome.Text);
 
                 var pes = new LookupPessoa().LookupPessoasFrenteLojaPorCodigoNomeDocumento<Pessoas>(lkpClienteNome, "Codigo_Nome", "");
-                // When the text is empty, pes may be null here and the next lines dereference it.
-                if (pes != null || string.IsNullOrEmpty(lkpClienteNome.Text))
+                if (pes != null && !string.IsNullOrEmpty(lkpClienteNome.Text))
                 {
                     executarLookupPessoa(pes, null);
                     lkpClienteNome.Text = pes.Codigo_Nome;
