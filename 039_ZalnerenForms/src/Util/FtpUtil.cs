@@ -68,10 +68,10 @@ namespace Zalneren.Forms.Util
                 // Chunks of at most bufferSize bytes are copied until Read returns 0, which
                 // happens only at end of stream. A 5000-byte file takes reads of 2048, 2048 and
                 // 904 bytes, then one of 0.
-                int bytesRead = ftpStream.Read(byteBuffer, 0, bufferSize);
                 /* Download the File by Writing the Buffered Data Until the Transfer is Complete */
                 try
                 {
+                    int bytesRead = ftpStream.Read(byteBuffer, 0, bufferSize);
                     while (bytesRead > 0)
                     {
                         localFileStream.Write(byteBuffer, 0, bytesRead);
@@ -85,9 +85,12 @@ namespace Zalneren.Forms.Util
                     else throw;
                 }
                 /* Resource Cleanup */
-                localFileStream.Close();
-                ftpStream.Close();
-                ftpResponse.Close();
+                finally
+                {
+                    localFileStream.Close();
+                    ftpStream.Close();
+                    ftpResponse.Close();
+                }
                 ftpRequest = null;
             }
             catch (Exception ex) {
@@ -120,16 +123,17 @@ namespace Zalneren.Forms.Util
                 ftpRequest.Method = WebRequestMethods.Ftp.UploadFile;
                 // Ten seconds here, against the two minutes set for Download.
                 ftpRequest.Timeout = 10000;
-                /* Establish Return Communication with the FTP Server */
-                ftpStream = ftpRequest.GetRequestStream();
-                /* Open a File Stream to Read the File for Upload */
-                FileStream localFileStream = new FileStream(localFile, FileMode.OpenOrCreate);
+                /* Open a File Stream to Read the File for Upload; Open fails when the local file is missing, before the request stream is opened */
+                FileStream localFileStream = new FileStream(localFile, FileMode.Open);
+                ftpStream = null;
                 /* Buffer for the Uploaded Data */
                 byte[] byteBuffer = new byte[bufferSize];
-                int bytesSent = localFileStream.Read(byteBuffer, 0, bufferSize);
                 /* Upload the File by Sending the Buffered Data Until the Transfer is Complete */
                 try
                 {
+                    /* Establish Return Communication with the FTP Server */
+                    ftpStream = ftpRequest.GetRequestStream();
+                    int bytesSent = localFileStream.Read(byteBuffer, 0, bufferSize);
                     while (bytesSent != 0)
                     {
                         ftpStream.Write(byteBuffer, 0, bytesSent);
@@ -141,8 +145,12 @@ namespace Zalneren.Forms.Util
                     else throw;
                 }
                 /* Resource Cleanup */
-                localFileStream.Close();
-                ftpStream.Close();
+                finally
+                {
+                    localFileStream.Close();
+                    if (ftpStream != null)
+                        ftpStream.Close();
+                }
                 ftpRequest = null;
             }
             catch (Exception ex) {
@@ -268,7 +276,7 @@ namespace Zalneren.Forms.Util
                 /* Read the Full Response Stream */
                 try
                 {
-                    fileInfo = ftpReader.ReadToEnd();
+                    fileInfo = ftpResponse.LastModified.ToString();
                 }
                 catch (Exception ex) {
                     if (ex.InnerException != null) throw ex.InnerException;
@@ -283,8 +291,8 @@ namespace Zalneren.Forms.Util
                 return fileInfo;
             }
             catch (Exception ex) {
-                // Errors are shown in a dialog and "" is returned. On success the text is whatever
-                // the response stream carried, unparsed.
+                // Errors are shown in a dialog and "" is returned. On success the text is the
+                // response's last-modified time.
                 ControlMessage.ShowMessageError("Ocorreu um erro ao verificar a data de criação do arquivo no FTP.\nArquivo = " + fileName + "\nErro = " + ex.Message);
             }
             /* Return an Empty string if an Exception Occurs */
