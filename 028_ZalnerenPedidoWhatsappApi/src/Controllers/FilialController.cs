@@ -302,6 +302,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
             var retorno = new RetornoApi(true);
 
             var filial = _FilialBo.GetBySiteName(parametros.SiteName);
+            if (filial == null) return new RetornoApi(false, "Empresa não foi encontrada em nossa base de dados.");
             var allGrupo = _Grupo2Bo.GetAll(filial.Handle, parametros.Plataforma);
             var allItem = _ItemBo.GetAll(filial.Handle, parametros.Plataforma);
             var allPizza = _ItemBo.GetPizzaAll(filial.Handle, parametros.Plataforma);
