@@ -913,7 +913,7 @@ namespace Zalneren.Forms.Util
                     }
                     else
                     {
-                        if (config.IntervaloAvisoOffline > 0 && config.UltimoAvisoOffline < DateTime.Now)
+                        if (config.IntervaloAvisoOffline > 0 && config.UltimoAvisoOffline < DateTime.Now && (retorno.isValid || config.ReceitaModo == "OFFLINE"))
                         {
                             config.UltimoAvisoOffline = DateTime.Now.AddMinutes(config.IntervaloAvisoOffline);
 
