@@ -64,7 +64,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
                         new EntityManagerBLL().UpdateAutoTransaction(_configFilial, _configFilial.Handle);
                         _atualizarDocEletronico = true;
                     }
-                    else if ((_configFilial.IntervaloAvisoOffline > 0 && _configFilial.UltimoAvisoOffline < DateTime.Now))
+                    else if ((_configFilial.IntervaloAvisoOffline > 0 && _configFilial.UltimoAvisoOffline < DateTime.Now && (resultStatusServico.IsValid || _configFilial.ReceitaModo == "OFFLINE")))
                     {
                         _configFilial.UltimoAvisoOffline = DateTime.Now.AddMinutes(_configFilial.IntervaloAvisoOffline);
                         new EntityManagerBLL().Clear();
