@@ -361,7 +361,7 @@ namespace Zalneren.Forms.Forms.Foods
 
                                     regularizarModoNormal = true;
                                 }
-                                else if (_configNfce.IntervaloAvisoOffline > 0 && _configNfce.UltimoAvisoOffline < DateTime.Now)
+                                else if (_configNfce.IntervaloAvisoOffline > 0 && _configNfce.UltimoAvisoOffline < DateTime.Now && (_retornoReceita.isValid || _configNfce.ReceitaModo == "OFFLINE"))
                                 {
                                     _configNfce.UltimoAvisoOffline = DateTime.Now.AddMinutes(_configNfce.IntervaloAvisoOffline);
 
