@@ -172,7 +172,7 @@ namespace Zalneren.Forms.Forms.Foods
                                     new EntityManagerBLL().Clear();
                                     new EntityManagerBLL().UpdateAutoTransaction(config, config.Handle);
                                 }
-                                else if (config.IntervaloAvisoOffline > 0 && config.UltimoAvisoOffline < DateTime.Now)
+                                else if (config.IntervaloAvisoOffline > 0 && config.UltimoAvisoOffline < DateTime.Now && (retorno.isValid || config.ReceitaModo == "OFFLINE"))
                                 {
                                     config.UltimoAvisoOffline = DateTime.Now.AddMinutes(config.IntervaloAvisoOffline);
                                     new EntityManagerBLL().Clear();
