@@ -449,7 +449,7 @@ namespace Zalneren.Forms.Forms.Foods
                                         frm.edtTelefone.Text, 
                                         frm.edtEmail.Text,
                                         _paramHabilitarFrete && _enderecoPessoa != null && _enderecoPessoa.BaiHandle != null && _enderecoPessoa.BaiHandle.Valor > 0 ? _enderecoPessoa.BaiHandle.Valor : _paramValorFretePadrao,
-                                        frm.edtDataNascimento.DateTime);
+                                        frm.edtDataNascimento.DateTime == DateTime.MinValue ? (DateTime?)null : frm.edtDataNascimento.DateTime);
                 }
                 // Any result other than Cancel counts as success, including results that neither
                 // reload nor update the person.
