@@ -309,7 +309,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
                         form.edtIERg.Text, form.lkpLogradouro.Text, form.edtEndereco.Text, !string.IsNullOrEmpty(form.edtNumero.Text) ? Convert.ToInt32(form.edtNumero.Text) : 0, form.edtComplemento.Text, form.lkpBairro.Text, form.edtCep.Text,
                         _aux[0].Trim(), _aux.Count() > 1 ? _aux[1].Replace(" ", "") : "", form.edtTelCelular.Text, form.edtTelefone.Text, form.edtEmail.Text,
                         this._paramHabilitarFrete && this._enderecoPessoa != null && this._enderecoPessoa.BaiHandle != null && this._enderecoPessoa.BaiHandle.Valor > 0 ? this._enderecoPessoa.BaiHandle.Valor : this._paramValorFretePadrao,
-                        form.edtDataNascimento.DateTime
+                        form.edtDataNascimento.DateTime == DateTime.MinValue ? (DateTime?)null : form.edtDataNascimento.DateTime
                     );
                 }
                 _resultado = true;
