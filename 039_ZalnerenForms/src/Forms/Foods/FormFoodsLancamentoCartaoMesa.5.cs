@@ -510,7 +510,7 @@ namespace Zalneren.Forms.Forms.Foods
                                 }
                                 else
                                 {
-                                    if (configNfce.IntervaloAvisoOffline > 0 && configNfce.UltimoAvisoOffline < DateTime.Now)
+                                    if (configNfce.IntervaloAvisoOffline > 0 && configNfce.UltimoAvisoOffline < DateTime.Now && (retornoApi.isValid || configNfce.ReceitaModo == "OFFLINE"))
                                     {
                                         configNfce.UltimoAvisoOffline = DateTime.Now.AddMinutes(configNfce.IntervaloAvisoOffline);
                                         new EntityManagerBLL().Clear();
