@@ -153,8 +153,8 @@ namespace Zalneren.Forms.Forms.Foods
 
         private void bbiListagemPedidosGeral_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FormPesFoodsPedidos frm = new FormPesFoodsPedidos();
-            frm.ShowDialog();
+            using (FormPesFoodsPedidos frm = new FormPesFoodsPedidos())
+                frm.ShowDialog();
         }
 
         #endregion
@@ -608,11 +608,13 @@ namespace Zalneren.Forms.Forms.Foods
 
                 if (form.ShowDialog() == DialogResult.Cancel)
                 {
+                    form.Dispose();
                     this.grdvwItens.Focus();
                 }
                 else
                 {
                     agendamentoPedido = form.GetInfoAgendamentoPedido;
+                    form.Dispose();
                     // The order type is switched to scheduling before the payment step runs.
                     _tipoPedido = _foodsConfigFilial.HandleTipoPedidoAgendamento;
 
