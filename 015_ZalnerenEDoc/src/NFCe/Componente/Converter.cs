@@ -653,7 +653,6 @@ namespace Zalneren.EDoc.NFCe.Componente
                 else
                 {
                     //Parcelas (Pagamentos) - só permite lançar parcela em dinheiro
-                    v_NFCe_Parcela nfceParcelaTroco = null;
                     if (nfce.ValorTroco > 0)
                     {
                         var dinheiro = nfceParcelas.Where(x => x.NFCE_YA02_tPag == "01");
@@ -665,7 +664,6 @@ namespace Zalneren.EDoc.NFCe.Componente
                         {
                             var parcelaTroco = dinheiro.First();
                             parcelaTroco.Valor = parcelaTroco.Valor - nfce.ValorTroco;
-                            nfceParcelaTroco = parcelaTroco;
                         }
                         else
                         {
@@ -677,7 +675,6 @@ namespace Zalneren.EDoc.NFCe.Componente
                             {
                                 var parcelaTroco = parcelasUltrapassaTroco.OrderByDescending(x => x.Valor).First();
                                 parcelaTroco.Valor = parcelaTroco.Valor - nfce.ValorTroco;
-                                nfceParcelaTroco = parcelaTroco;
                             }
                             else
                                 throw new Exception("Nenhuma das parcelas informadas são maiores que o valor do troco da nota");
@@ -690,16 +687,8 @@ namespace Zalneren.EDoc.NFCe.Componente
                         DataSetX.IncluirParte("YA");
 
                         //salva informações da tag Ya2
-                        if (nfceParcelaTroco != null && object.ReferenceEquals(nfceParcelaTroco, parcela))
-                        {
-                            DataSetX.SetCampo(string.Format("{0}={1}", "tPag_YA02", nfceParcelaTroco.NFCE_YA02_tPag));
-                            DataSetX.SetCampo(string.Format("{0}={1}", "vPag_YA03", FormataDecimalReceita(nfceParcelaTroco.Valor, 2)));
-                        }
-                        else
-                        {
-                            DataSetX.SetCampo(string.Format("{0}={1}", "tPag_YA02", parcela.NFCE_YA02_tPag));
-                            DataSetX.SetCampo(string.Format("{0}={1}", "vPag_YA03", FormataDecimalReceita(parcela.Valor, 2)));
-                        }
+                        DataSetX.SetCampo(string.Format("{0}={1}", "tPag_YA02", parcela.NFCE_YA02_tPag));
+                        DataSetX.SetCampo(string.Format("{0}={1}", "vPag_YA03", FormataDecimalReceita(parcela.Valor, 2)));
                         DataSetX.SetCampo(string.Format("{0}={1}", "tpIntegra_YA04a", "2"));
                         DataSetX.SalvarParte("YA");
                     }
