@@ -392,21 +392,13 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
                         var subItemMapeado = pedidoItem.SubItems.Where(w => w.ExternalCode == null).ToList();
 
                         var subItemsComposicaoRepeat = new List<SubItemDto>();
-                        var quantidadesOriginais = subItemsComposicao.Select(s => s.Quantity).ToList();
                         // Expands each component into one entry per unit so a quantity of 2 yields
-                        // two composition lines. The same SubItemDto instance is added repeatedly
-                        // and its Quantity is set to 1 while the lines are built, then restored
-                        // before GravarOrderDto stores it.
+                        // two composition lines. The same SubItemDto instance is added repeatedly;
+                        // the lines built from it set their own quantity and values below.
                         foreach (var item in subItemsComposicao)
                         {
-                            // The quantity is read before the loop because the loop sets
-                            // item.Quantity to 1. Without this copy only one entry would be added.
-                            var qtd = item.Quantity;
-                            for (int i = 0; i < qtd; i++)
-                            {
-                                item.Quantity = 1;
+                            for (int i = 0; i < item.Quantity; i++)
                                 subItemsComposicaoRepeat.Add(item);
-                            }
                         }
 
                         var qtdComposicaoPedido = 0;
@@ -510,9 +502,6 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFood
 
                             qtdComposicaoPedido += 1;
                         }
-
-                        for (int i = 0; i < subItemsComposicao.Count; i++)
-                            subItemsComposicao[i].Quantity = quantidadesOriginais[i];
                     }
                     else
                     {
