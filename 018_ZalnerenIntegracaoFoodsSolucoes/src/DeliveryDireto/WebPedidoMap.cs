@@ -46,7 +46,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
             // moment.
             if (pedidoWeb.DataAgendamento != null)
             {
-                webPedido.Data = DateTimeUtil.RemoveHoras((pedidoWeb.DataAgendamento ?? pedidoWeb.DataPedido).ToLocalTime());
+                webPedido.Data = DateTimeUtil.RemoveHoras(pedidoWeb.DataAgendamento.Value.ToLocalTime());
                 webPedido.DataFaturamento = (pedidoWeb.DataAgendamento ?? pedidoWeb.DataPedido).ToLocalTime();
             }
 
