@@ -209,22 +209,19 @@ namespace Zalneren.Microterminal
         }
 
         /// <summary>
-        /// Stops the server only when it was started, judged by the caption.
+        /// Closes the form; closing stops the server when it was started.
         /// </summary>
         private void btnSair_Click(object sender, EventArgs e)
         {
-            //Finaliza se tiver sido iniciado
-            if (btnServidor.Text == "Finalizar Servidor")
-            {
-                pmtger.mt_finishserver();
-                btnServidor.Text = "Iniciar Servidor";
-            }
-
             Close();
         }
 
+        /// <summary>
+        /// Stops the server only when it was started, judged by the caption.
+        /// </summary>
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
+            //Finaliza se tiver sido iniciado
             if (btnServidor.Text == "Finalizar Servidor")
             {
                 pmtger.mt_finishserver();
