@@ -191,9 +191,6 @@ namespace Zalneren.Forms
                 em.RollBackTransaction();
                 throw;
             }
-
-            // Not reached: the exception is rethrown after the rollback.
-            return false;
         }
 
         #endregion
