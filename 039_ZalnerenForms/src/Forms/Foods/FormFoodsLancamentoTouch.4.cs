@@ -138,7 +138,7 @@ namespace Zalneren.Forms.Forms.Foods
                         _tipoNota = _foodsConfigFilial.HandleTipoNotaBalcao;
                         // When the branch configuration has no counter note type, the freight
                         // loaded from the order is kept.
-                        _frete = _tipoNota != null ? FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete) : _frete;
+                        if (_tipoNota != null) _frete = FaturamentoBLL.getConverterFreteNotaParaFretePedido(_tipoNota.TransfFrete);
                         _indicadorPresenca = _tipoNota != null ? _tipoNota.IndicadorPresenca : (short)0;
 
                         // Freight is cleared for every presence indicator except 4, which keeps

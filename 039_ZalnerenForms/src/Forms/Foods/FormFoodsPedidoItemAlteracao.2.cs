@@ -539,7 +539,7 @@ namespace Zalneren.Forms.Forms.Foods
                 // A group with SelecaoMaxima of zero has no limit. Otherwise the count includes
                 // this row, so with a maximum of 2 the third selection gives 3 and is undone. A
                 // count below SelecaoMinima is not rejected here, so the minimum can be reached.
-                if (excecao.GrupoExcecao.SelecaoMaxima > 0 && (qtdSelecionada > 0 && (qtdSelecionada > excecao.GrupoExcecao.SelecaoMaxima)))
+                if (excecao.GrupoExcecao.SelecaoMaxima > 0 && qtdSelecionada > excecao.GrupoExcecao.SelecaoMaxima)
                 {
                     MessageBox.Show($"Você não pode mais selecionar uma exceção para esse grupo [{excecao.GrupoExcecao.Descricao}]", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     excecao._QuantidadeInformada = 0;
