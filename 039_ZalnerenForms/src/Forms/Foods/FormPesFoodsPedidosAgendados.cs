@@ -70,12 +70,13 @@ namespace Zalneren.Forms.Forms.Foods
         {
             try
             {
-                var form = new FormFoodsLancamentoDeliveryBalcao()
+                using (var form = new FormFoodsLancamentoDeliveryBalcao()
                 {
                     _modeloLancamento = "Delivery"
-                };
-
-                if (form.ShowDialog() == DialogResult.OK) return true;
+                })
+                {
+                    if (form.ShowDialog() == DialogResult.OK) return true;
+                }
             }
             catch (Exception ex)
             {
@@ -102,13 +103,15 @@ namespace Zalneren.Forms.Forms.Foods
 
                 if(listaPedidos.Any())
                 {
-                    var formUpdateAgenda = new FormFoodsAgendamentoPedido(AgendamentoPedido);
-                    if (formUpdateAgenda.ShowDialog() == DialogResult.Cancel) return false;
+                    using (var formUpdateAgenda = new FormFoodsAgendamentoPedido(AgendamentoPedido))
+                    {
+                        if (formUpdateAgenda.ShowDialog() == DialogResult.Cancel) return false;
 
-                    // Drops the entities loaded above before saving the instance returned by the
-                    // dialog under the same handle.
-                    managerBll.Clear();
-                    AgendamentoPedido = formUpdateAgenda.GetInfoAgendamentoPedido;
+                        // Drops the entities loaded above before saving the instance returned by the
+                        // dialog under the same handle.
+                        managerBll.Clear();
+                        AgendamentoPedido = formUpdateAgenda.GetInfoAgendamentoPedido;
+                    }
                     managerBll.UpdateAutoTransaction(AgendamentoPedido, AgendamentoPedido.Handle);                  
                     return true;
                 }
@@ -116,13 +119,14 @@ namespace Zalneren.Forms.Forms.Foods
                 {
                     var pedido = managerBll.Consultar<GPedidos>(c => c.Handle == (int)row["handle"]).ToList();
 
-                    var form = new FormFoodsLancamentoDeliveryBalcao()
+                    using (var form = new FormFoodsLancamentoDeliveryBalcao()
                     {
                         _modeloLancamento = "Delivery",
                         ListaPedidoIntegracao = pedido
-                    };
-
-                    if (form.ShowDialog() == DialogResult.OK) return true;
+                    })
+                    {
+                        if (form.ShowDialog() == DialogResult.OK) return true;
+                    }
                 }
             }
             catch (Exception ex)
