@@ -377,11 +377,14 @@ namespace Zalneren.Forms.Forms.Foods.Framework
                                 // flags unchanged.
                                 nota = new Nota();
                                 nota = (Nota)Ferramenta.CopiaPropriedades(getDadosNFe(handleNota)[0], nota);
+                                nota.FilialCnpjCpf = notaTrade.FilHandle.CgcCpf;
+                                nota.Arquivo = nfe.Arquivo;
 
                                 var frm = new FormMessageImprimirVisualizar();
                                 frm.edtMensagem.Text = String.Format("Nota {0} -> NFC-e autorizada com sucesso.\n\r\n\rClique no botão com a opção desejada.", nota.Handle);
                                 frm.Source = source;
                                 var result = frm.ShowDialog();
+                                frm.Dispose();
                                 if (result == DialogResult.OK)
                                 {
                                     var danfce = documentoEletronico.Imprimir(nota);
