@@ -213,7 +213,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
                 _frete = _pedido.Frete;
                 // Presence indicator falls back to the note type's value when the order has none
                 // stored.
-                _indicadorPresenca = _pedido.IndicadorPresenca != null ? _pedido.IndicadorPresenca.Value : _tipoNota.IndicadorPresenca;
+                _indicadorPresenca = _pedido.IndicadorPresenca != null ? _pedido.IndicadorPresenca.Value : _tipoNota != null ? _tipoNota.IndicadorPresenca : _indicadorPresenca;
 
                 _transportadora = _pedido.TraHandle > 0 ? new EntityManagerNHibernate().Load<Transportadoras>(_pedido.TraHandle) : null;
 
