@@ -212,6 +212,38 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "Venda", "1" }, NFeEnvioTests.Valores(xml, "ide", "natOp").Concat(NFeEnvioTests.Valores(xml, "ide", "indFinal")));
         }
 
+        /// <summary>The item typed by code with its quantity, then Tab through the discount fields, which saves it.</summary>
+        private static void Digitar(FormFrenteLojaLancamento tela, string codigo, decimal quantidade)
+        {
+            Tela.Campo<Control>(tela, "lkpItem").Focus();
+            Application.DoEvents();
+            Tela.Campo<Control>(tela, "lkpItem").Text = codigo;
+            Tela.Campo<Control>(tela, "edtIteQuantidade").Focus();
+            Application.DoEvents();
+            Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtIteQuantidade").EditValue = quantidade;
+            foreach (var campo in new[] { "edtItePercDesconto", "edtIteVlrDesconto", "lkpItem" })
+            {
+                Tela.Campo<Control>(tela, campo).Focus();
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>With Troca on, the item typed is a return: its quantity shows as returned, as typed.</summary>
+        [Fact]
+        public void TrocaMostraAQuantidadeDevolvida()
+        {
+            Configurar();
+            decimal devolvida = 0, total = 0;
+            AbrirVenda(tela =>
+            {
+                Tela.Chamar(tela, "btnTroca_Click", tela, EventArgs.Empty);
+                Digitar(tela, "201", 2m);
+                devolvida = (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotQtdItensDev").EditValue;
+                total = (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotDevolucao").EditValue;
+            });
+            Assert.Equal((2m, -25m), (devolvida, total));
+        }
+
         /// <summary>
         /// F4 opens the quick customer form on the sale's consumer; a new customer's name, CPF and
         /// address saved there (F3) become the sale's customer.

@@ -46,11 +46,11 @@ namespace Zalneren.Forms.Forms.FrenteLoja
             edtTotQtdItens.EditValue = (_pedidoItem != null)
                 ? _pedidoItem.Where(p => p.ItemTotal > decimal.Zero).Sum(p => p.ItemQuant)
                 : decimal.Zero;
-            // Return quantities come from rows with negative totals and are flipped to show as
-            // positive, e.g. a sum of -3 is displayed as 3.
+            // Return quantities come from rows with negative totals; they are stored positive and
+            // are shown as they are, e.g. a sum of 3 is displayed as 3.
             edtTotQtdItensDev.EditValue = ((_pedidoItem != null)
                                            ? _pedidoItem.Where(p => p.ItemTotal < decimal.Zero).Sum(p => p.ItemQuant)
-                                           : decimal.Zero) * decimal.MinusOne;
+                                           : decimal.Zero);
             edtTotDescItens.EditValue = (_pedidoItem != null) ? _pedidoItem.Sum(p => p.ItemDesconto) : decimal.Zero;
             // 1 means the percentage was edited and the amount follows: 10% on 250.00 gives 25.00.
             // 2 means the amount was edited and the percentage follows: 25.00 on 250.00 gives
@@ -234,7 +234,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
             {
                 // Unless the setting allows it, the unit price may not go below the item's last
                 // cost.
-                if(!_paramPermiteVlrMenorUltimoCusto && (decimal)edtIteVlrUnitario.EditValue < _item.CustoValor)
+                if(_item != null && !_paramPermiteVlrMenorUltimoCusto && (decimal)edtIteVlrUnitario.EditValue < _item.CustoValor)
                 {
                     ControlMessage.ShowMessage(
                         "O Valor informado não pode ser menor que o do Último Custo.\nÚltimo Custo = " +  _item.CustoValor.ToString("N2"));
@@ -247,7 +247,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
                     // The expected combo total comes from the loaded unit value, not the edited
                     // field, so any change to price or discount on a combo is refused.
                     decimal vlrTotal = decimal.Round(((decimal)edtIteQuantidade.EditValue * _valorUnitarioItem), 2);
-                    if (_item.Gr1Handle.Tipo == "Combo" && vlrTotal != (decimal)edtIteVlrTotal.EditValue)
+                    if (_item != null && _item.Gr1Handle.Tipo == "Combo" && vlrTotal != (decimal)edtIteVlrTotal.EditValue)
                     {
                         ControlMessage.ShowMessage(
                        "Não será permitido alterar o total do produto tipo Combo.\nTotal calculado = " + vlrTotal.ToString("N2"));
