@@ -205,6 +205,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
                 {
                     manager.RollBackTransaction();
                     ControlMessage.ShowMessageError(exception.Message);
+                    throw;
                 }
             }
 
@@ -225,6 +226,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
             {
                 manager.RollBackTransaction();
                 ControlMessage.ShowMessageError(exception.Message);
+                throw;
             }
 
             if (handleNotasGeradas.Count > 0)
