@@ -79,9 +79,10 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(grupo);
             var subgrupo = new Grupos2 { Nome = "MERCEARIA" };
             em.InsertAutoTransaction(subgrupo);
-            foreach (var (codigo, nome, preco) in new[] { ("201", "ARROZ", 12.5m), ("202", "FEIJÃO", 20.5m) })
+            // 203 has no scale composition set.
+            foreach (var (codigo, nome, preco, composicao) in new[] { ("201", "ARROZ", 12.5m, "NÃO"), ("202", "FEIJÃO", 20.5m, "NÃO"), ("203", "SAL", 3m, (string)null) })
             {
-                var item = new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, Gr2Handle = subgrupo, ClasFiscal = "10063021", ComposicaoBarra = "NÃO" };
+                var item = new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, Gr2Handle = subgrupo, ClasFiscal = "10063021", ComposicaoBarra = composicao };
                 em.InsertAutoTransaction(item);
                 em.InsertAutoTransaction(new Itetabfor { IteHandle = item, TabHandle = tabela, Valor11 = preco });
             }
@@ -226,6 +227,20 @@ namespace Zalneren.Trade.Tests
                 Tela.Campo<Control>(tela, campo).Focus();
                 Application.DoEvents();
             }
+        }
+
+        /// <summary>An item with no scale composition set is taken into the sale like any other.</summary>
+        [Fact]
+        public void ItemSemComposicaoDeBarraEntraNaVenda()
+        {
+            Configurar();
+            decimal quantidade = 0;
+            var mensagens = AbrirVenda(tela =>
+            {
+                Digitar(tela, "203", 3m);
+                quantidade = (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotQtdItens").EditValue;
+            });
+            Assert.True(quantidade == 3m, string.Join(" | ", mensagens));
         }
 
         /// <summary>With Troca on, the item typed is a return: its quantity shows as returned, as typed.</summary>

@@ -215,8 +215,8 @@ namespace Zalneren.Forms.Forms.FrenteLoja
                     edtIteVlrTotal.Focus();
 
                 // ComposicaoBarra is compared case-insensitively here, unlike the checks above. A
-                // null value would throw at this point.
-                if (_item.ComposicaoBarra.ToLower() == "balança" && _balancaEquipamento != null)
+                // null value counts as no match.
+                if ((_item.ComposicaoBarra ?? string.Empty).ToLower() == "balança" && _balancaEquipamento != null)
                     iniciarMonitoramentoBalanca();
             }
 
@@ -281,7 +281,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
             decimal vDiferenca = (decimal)edtTotPedido.EditValue - ((vTotal - (decimal)edtTotVlrDesconto.EditValue) + ((decimal)edtTotVlrAcrescimo.EditValue));
             if (vDiferenca > 0)
             {
-                if (ControlMessage.ShowMessageConfirmation("O Total Receber está maior que o Valor calculado.\nValor calculado = " + (vTotal - vDiferenca).ToString("N2") + "\nValor diferença = " + vDiferenca.ToString("N2") + "\n\nDeseja aplicar esta diferença como Acréscimo ?"))
+                if (ControlMessage.ShowMessageConfirmation("O Total Receber está maior que o Valor calculado.\nValor calculado = " + ((decimal)edtTotPedido.EditValue - vDiferenca).ToString("N2") + "\nValor diferença = " + vDiferenca.ToString("N2") + "\n\nDeseja aplicar esta diferença como Acréscimo ?"))
                 {
                     // With confirmation, the excess is added to the existing surcharge. Declining
                     // sends focus back to the total field.
