@@ -243,11 +243,11 @@ namespace Zalneren.Forms.Forms.FrenteLoja
 
                 foreach (var item in retorno)
                 {
-                    // Quantities in held orders are passed alongside each item's total. Note that
-                    // the filter compares the unit description with the item description.
+                    // Quantities in held orders are passed alongside each item's total, matched by
+                    // item handle and item description.
                     decimal quantItemSuspenso = (_pedidoItemSuspenso != null && _pedidoItemSuspenso.Count > 0) ?
                                                 _pedidoItemSuspenso.Where(p => p.IteHandle.Handle == item.ItemHandle &&
-                                                                               p.UnmHandle.Descricao == item.ItemDescricao).Select(p => p.ItemQuant).Sum()
+                                                                               p.IteHandle.Descricao == item.ItemDescricao).Select(p => p.ItemQuant).Sum()
                                                 : 0;
 
                     // The first item that fails validation stops the check and sends the user back
