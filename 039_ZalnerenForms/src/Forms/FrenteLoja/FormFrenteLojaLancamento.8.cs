@@ -163,18 +163,19 @@ namespace Zalneren.Forms.Forms.FrenteLoja
                             // generated again.
                             var parc = _pedidoParc.Where(w => w.CndHandle.Handle == condicao.Handle);
                             //gerando o pedidoParc
-                            if (condicao != null && parc.Count() == 0)
+                            if (condicao != null && parc.Count() == 0 && val > 0)
                             {
                                 DateTime hoje = Zalneren.Component.Infra.Util.DateTimeUtil.RemoveHoras(DateTime.Now);
-                                // Installments use cupom.Valor, not val, starting today with the
+                                // Installments use the computed val, starting today with the
                                 // time removed.
-                                _listpGeraParcelas = p_Gera_ParcelasBLL.getParcelas(condicao.Handle, cupom.Valor, hoje, string.Empty, 0);
+                                _listpGeraParcelas = p_Gera_ParcelasBLL.getParcelas(condicao.Handle, val, hoje, string.Empty, 0);
                                 edtCupom.ReadOnly = true;
                                 // The confirm handler is invoked directly with null sender and
                                 // args.
                                 btnConfirmarValorPagamento_Click(null, null);
                             }
-                            _cupom = cupom;
+                            if (val > 0)
+                                _cupom = cupom;
                         }
                         else
                         {
@@ -182,7 +183,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
                         }
 
                         // The success message appears only while the order has no coupon set.
-                        if (_pedido.HandleCupom == null)
+                        if (_pedido.HandleCupom == null && val > 0)
                         {
                             ControlMessage.ShowMessageExclamation("Cupom Aplicado com sucesso!");
                         }
