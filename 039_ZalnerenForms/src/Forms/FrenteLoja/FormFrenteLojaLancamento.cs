@@ -90,6 +90,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
         private BalancaFactory _balancaFactory;
         private System.Timers.Timer _timerBalanca;
         private int _contatorTentativaPesoBalanca;
+        private readonly object _travaLeituraBalanca = new object();
 
         private BalancaEquipamento _balancaEquipamento;
 
@@ -341,7 +342,10 @@ namespace Zalneren.Forms.Forms.FrenteLoja
         /// </summary>
         private void iniciarMonitoramentoBalanca()
         {
-            edtIteQuantidade.EditValue = 0;
+            setValor(edtIteQuantidade, decimal.Zero);
+
+            if (_timerBalanca != null)
+                _timerBalanca.Dispose();
 
             _timerBalanca = new System.Timers.Timer();
             _timerBalanca.Interval = 1000;
@@ -372,58 +376,68 @@ namespace Zalneren.Forms.Forms.FrenteLoja
         /// </summary>
         private void OnTimedEvent(Object source, ElapsedEventArgs e)
         {
+            // A tick that arrives while another is still running is skipped.
+            if (!Monitor.TryEnter(_travaLeituraBalanca))
+                return;
 
-            // verificar se o contador passou a capacidade, para parar o timer.
-            if (_contatorTentativaPesoBalanca > 3)
+            try
             {
-                // After three empty reads the timer and port are stopped before asking, so no
-                // further ticks fire while the confirmation dialog is open; answering yes restarts
-                // with the counter back at 1.
-                pararMonitoramentoBalanca();
-
-                if (ControlMessage.ShowMessageConfirmation("Fim do processo de monitoramento da balança.\nDeseja continuar a monitorar o peso ?"))
-                    iniciarMonitoramentoBalanca();
-            }
-            else
-            {
-                // Each tick makes one read attempt; with a 1000 ms interval and the counter
-                // starting at 1, a failing scale is polled three times, about three seconds,
-                // before the prompt appears.
-                var leitura = _balanca.LerPeso();
-
-                // A reading counts as a weight only when it has more than four characters; shorter
-                // or null replies are treated as no weight and count as a failed attempt.
-                if (leitura != null && leitura.Length > 4)
+                // verificar se o contador passou a capacidade, para parar o timer.
+                if (_contatorTentativaPesoBalanca > 3)
                 {
-                    // Monitoring stops before the item is saved so a later tick cannot overwrite
-                    // the quantity or click save a second time for the same weighing.
+                    // After three empty reads the timer and port are stopped before asking, so no
+                    // further ticks fire while the confirmation dialog is open; answering yes restarts
+                    // with the counter back at 1.
                     pararMonitoramentoBalanca();
 
-                    // Convert.ToDecimal uses the current culture, so the scale text must match the
-                    // machine's decimal separator or the conversion throws on this timer thread.
-                    setValor(edtIteQuantidade, Convert.ToDecimal(string.IsNullOrEmpty(leitura) ? "0" : leitura));
-
-                    // Total is quantity times unit price rounded to two places, e.g. 0.735 kg at
-                    // 12.90 gives 9.4815, stored as 9.48.
-                    decimal result = Math.Round((decimal)edtIteQuantidade.EditValue * (decimal)edtIteVlrUnitario.EditValue, 2);
-
-                    setValor(edtIteVlrTotal, result);
-
-                    // Saving the weighed item is done by clicking the same button the user would
-                    // press, so the normal save path and its checks run.
-                    clickSimpleButton(btnSalvarItemBalanca);
+                    if (ControlMessage.ShowMessageConfirmation("Fim do processo de monitoramento da balança.\nDeseja continuar a monitorar o peso ?"))
+                        iniciarMonitoramentoBalanca();
                 }
                 else
                 {
-                    // A failed read clears quantity and total so a stale weight from an earlier
-                    // item cannot be saved.
-                    setValor(edtIteQuantidade, decimal.Zero);
+                    // Each tick makes one read attempt; with a 1000 ms interval and the counter
+                    // starting at 1, a failing scale is polled three times, about three seconds,
+                    // before the prompt appears.
+                    var leitura = _balanca.LerPeso();
 
-                    setValor(edtIteVlrTotal, decimal.Zero);
+                    // A reading counts as a weight only when it has more than four characters; shorter
+                    // or null replies are treated as no weight and count as a failed attempt.
+                    if (leitura != null && leitura.Length > 4)
+                    {
+                        // Monitoring stops before the item is saved so a later tick cannot overwrite
+                        // the quantity or click save a second time for the same weighing.
+                        pararMonitoramentoBalanca();
 
-                    _contatorTentativaPesoBalanca++;
+                        // Convert.ToDecimal uses the current culture, so the scale text must match the
+                        // machine's decimal separator or the conversion throws on this timer thread.
+                        setValor(edtIteQuantidade, Convert.ToDecimal(string.IsNullOrEmpty(leitura) ? "0" : leitura));
+
+                        // Total is quantity times unit price rounded to two places, e.g. 0.735 kg at
+                        // 12.90 gives 9.4815, stored as 9.48.
+                        decimal result = Math.Round((decimal)edtIteQuantidade.EditValue * (decimal)edtIteVlrUnitario.EditValue, 2);
+
+                        setValor(edtIteVlrTotal, result);
+
+                        // Saving the weighed item is done by clicking the same button the user would
+                        // press, so the normal save path and its checks run.
+                        clickSimpleButton(btnSalvarItemBalanca);
+                    }
+                    else
+                    {
+                        // A failed read clears quantity and total so a stale weight from an earlier
+                        // item cannot be saved.
+                        setValor(edtIteQuantidade, decimal.Zero);
+
+                        setValor(edtIteVlrTotal, decimal.Zero);
+
+                        _contatorTentativaPesoBalanca++;
+                    }
+
                 }
-
+            }
+            finally
+            {
+                Monitor.Exit(_travaLeituraBalanca);
             }
         }
 
