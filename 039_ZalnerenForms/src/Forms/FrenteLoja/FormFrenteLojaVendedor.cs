@@ -156,6 +156,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
                 form._pdvConfigFilial = _pdvConfigFilial;
                 form._vendedor = vendedor;
                 continuar = form.ShowDialog() == DialogResult.OK && _pdvConfigFilial.ManterTelaLancamentoAberta;
+                form.Dispose();
             }
         }
 
