@@ -757,14 +757,18 @@ namespace Zalneren.Forms.Forms.Manutencao
                         // After OK the item list is reloaded from the database instead of trusting
                         // the dialog's object, so totals are computed from what was actually
                         // saved.
+                        var handlesAnteriores = _preVendaItens != null ? _preVendaItens.Select(p => p.Handle).ToList() : null;
                         _preVendaItens = new AssinaturasBLL().ListItensPreVenda(bsPreVenda.DataSource as AssinaturasPreVenda);
+                        var itemNovo = (op == OperationForm.Insert && _preVendaItens != null)
+                            ? _preVendaItens.FirstOrDefault(p => handlesAnteriores == null || !handlesAnteriores.Contains(p.Handle))
+                            : null;
                         if (_preVendaItens != null)
                             bsPreVendaItens.DataSource = _preVendaItens;
                         AtualizarTotais();
                         AtualizarGridItens();
                         // Focus is restored by matching the item's Handle rather than by row
                         // position, because the reload can reorder rows.
-                        grid_setPosicionarRegistroNoGrid(grdvwItens, 0, "Handle", preVendaItens.Handle);
+                        grid_setPosicionarRegistroNoGrid(grdvwItens, 0, "Handle", itemNovo != null ? itemNovo.Handle : preVendaItens.Handle);
                     }
                 }
             }
