@@ -152,10 +152,11 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             if (_itm == null)
             {
+                _Item = new Itens();
                 this.edtIteDescricao.EditValue = "";
-                this.edtQuantidade.EditValue = 0;
-                this.edtValor.EditValue = 0;
-                this.edtDesconto.EditValue = 0;
+                this.edtQuantidade.EditValue = 0m;
+                this.edtValor.EditValue = 0m;
+                this.edtDesconto.EditValue = 0m;
             }
             else
                 if(_itm.Handle != _Item.Handle)
