@@ -196,7 +196,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 _biVisao = (bsBIVisao.DataSource as Entity.BiVisao),
                 _biVisaoParametro = param,
-                KeyValue = param.Handle > 0 ? param.Handle : (KeyValue = null),
+                KeyValue = param.Handle > 0 ? param.Handle : (object)null,
                 Operation = op
             })
             {
