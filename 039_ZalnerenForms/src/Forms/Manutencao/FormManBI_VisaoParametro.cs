@@ -111,7 +111,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 (bsVisaoParametro.DataSource as Zalneren.Entity.BiVisaoParametro).Tipo = 3;
 
             if (!string.IsNullOrEmpty(edtSeq.Text))
-                (bsVisaoParametro.DataSource as Zalneren.Entity.BiVisaoParametro).Sequencia = Convert.ToInt32(edtSeq.Text);
+                (bsVisaoParametro.DataSource as Zalneren.Entity.BiVisaoParametro).Sequencia = Convert.ToInt32(edtSeq.Value);
 
 
             if (!string.IsNullOrEmpty(edtObs.Text))
@@ -152,7 +152,10 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (tipo > 0)
             {
                 foreach (var item in this.Controls.OfType<Control>().Where((item) => (item.Name == "edtValorPadrao")))
+                {
                     this.Controls.Remove(item);
+                    item.Dispose();
+                }
 
                 switch (tipo)
                 {
@@ -182,7 +185,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                             Width = 131,
                             TabStop = true,
                             TabIndex = 5,
-                            EditValue = valor,
+                            EditValue = isDate ? (object)valueDate : null,
                             Enabled = _biVisaoParametro.RegistroSistema == true ? false : true,
                             StyleController = styleController
                         };
