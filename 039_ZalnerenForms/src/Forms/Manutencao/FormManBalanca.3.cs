@@ -31,9 +31,8 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void AtualizarTotais()
         {
-            // The discount weight is forced to zero before the change check, so any discount typed
-            // by the user is discarded on every recalculation and PesoLiquido always equals
-            // PesoTotal.
+            // The discount weight is forced to zero before the change check: its editor is hidden
+            // and out of the tab order, so PesoLiquido always equals PesoTotal.
             edtPesoDesconto.EditValue = 0;
             // The density factor stays 0 unless the chosen density ("Seco" or "Molhado") has a
             // positive configured factor; a zero factor makes the volume and the value per m3 come
@@ -509,7 +508,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                             balanca = new BLL.BalancaBLL().GetUltimoPesoInicial((bsVeiculo.DataSource as Veiculos));
                             if (balanca != null)
                             {
-                                (bsBalanca.DataSource as Balanca).PesoInicial = balanca.PesoLeituraInicial;
+                                (bsBalanca.DataSource as Balanca).PesoInicial = balanca.PesoInicial;
                                 edtPesoInicial.EditValue = balanca.PesoInicial;
                             }
                             else
