@@ -1,8 +1,10 @@
+using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
 using Zalneren.BLL;
 using Zalneren.Entity;
+using Zalneren.Forms;
 using Zalneren.Forms.Forms.Manutencao;
 using Tela = Zalneren.Bi.Tests.Tela;
 using static Zalneren.Trade.Tests.InclusaoChequeTests;
@@ -53,6 +55,27 @@ namespace Zalneren.Trade.Tests
                 Focar(tela, "lkpMotorista").Text = "602";
                 Focar(tela, "lkpTipoNota");
                 Assert.Equal(motorista.Handle, ((Balanca)Tela.Campo<BindingSource>(tela, "bsBalanca").DataSource).HandleMotorista.Handle);
+            }
+        }
+
+        /// <summary>A stored weighing with no customer opens on its record, and the screen stays open.</summary>
+        [Fact]
+        public void PesagemSemClienteAbreNoSeuRegistro()
+        {
+            var em = new EntityManagerBLL();
+            var veiculo = new Veiculos { Placa = "GHI-9012", Descricao = "TRUCK", Ativo = true };
+            em.InsertAutoTransaction(veiculo);
+            var item = new Itens { Descricao = "AREIA MEDIA" };
+            em.InsertAutoTransaction(item);
+            var pesagem = new Balanca { HandleVeiculos = veiculo, HandleItem = item, Data = DateTime.Today, PesoInicial = 15000m };
+            em.InsertAutoTransaction(pesagem);
+
+            using (var tela = new FormManBalanca { KeyValue = pesagem.Handle, Operation = OperationForm.Update })
+            {
+                RotinasTests.Abrir(tela);
+                // A failed load cancels the screen (FormMan's Load), which then closes.
+                Assert.Equal(DialogResult.None, tela.DialogResult);
+                Assert.Equal(15000m, Tela.Campo<SpinEdit>(tela, "edtPesoInicial").EditValue);
             }
         }
     }

@@ -278,8 +278,8 @@ namespace Zalneren.Forms.Forms.Manutencao {
             grdParcelas.DataSource = _listaParcelas;
 
             // The loaded values are copied into fields so they stay available after the user edits
-            // the bound controls. Obra, invoice type and carrier become 0 when unset.
-            this._HandleCliente = (this.bsBalanca.DataSource as Balanca).HandleCliente.Handle;
+            // the bound controls. Client, Obra, invoice type and carrier become 0 when unset.
+            this._HandleCliente = (this.bsBalanca.DataSource as Balanca).HandleCliente != null ? (this.bsBalanca.DataSource as Balanca).HandleCliente.Handle : 0;
             this._HandleItem = (this.bsBalanca.DataSource as Balanca).HandleItem.Handle;
             this._HandleObra = (this.bsBalanca.DataSource as Balanca).HandleObra != null ? (this.bsBalanca.DataSource as Balanca).HandleObra.Handle : 0;
             this._HandleVeiculo = (this.bsBalanca.DataSource as Balanca).HandleVeiculos.Handle;
