@@ -174,6 +174,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             }
 
             int index = this.listText.IndexFromPoint(e.X, e.Y);
+            if (index == ListBox.NoMatches) return;
             string text = this.listText.Items[index].ToString();
             // The tag text is dragged as plain text, and the DragDrop handler on edtMensagem
             // appends it to the end of the message.
