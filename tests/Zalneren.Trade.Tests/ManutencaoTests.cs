@@ -423,6 +423,36 @@ namespace Zalneren.Trade.Tests
             Assert.Contains("150", resumo);
         }
 
+        /// <summary>A person's current-account entry made for a note, altered and confirmed, keeps its note.</summary>
+        [Fact]
+        public void ContaCorrenteAlteradaMantemASuaNota()
+        {
+            var em = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Loja centro" };
+            em.InsertAutoTransaction(filial);
+            var pessoa = new Pessoas { Nome = "JOANA LIMA", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(pessoa);
+            var dinheiro = new FormaPagto { Descricao = "DINHEIRO" };
+            em.InsertAutoTransaction(dinheiro);
+            var conta = new CcPessoa { PesHandle = pessoa, FilHandle = filial, Data = DateTime.Today, EntSai = "S", Valor = 30m, FpgtoHandle = dinheiro, NtaHandle = 4242, Origem = "Direto", OpbHandle = 1007 };
+            em.InsertAutoTransaction(conta);
+            var config = Zalneren.Forms.Util.GlobalConfig.Config;
+            var usuario = GlobalUsuario.Usuario;
+            Zalneren.Forms.Util.GlobalConfig.Config = new Config { Empresa = "Conta", FilHandle = filial };
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            try
+            {
+                using (var tela = Abrir<FormManCCPessoa>(conta.Handle))
+                {
+                    Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtValor").EditValue = 45m;
+                    Assert.Empty(Confirmar(tela));
+                }
+            }
+            finally { Zalneren.Forms.Util.GlobalConfig.Config = config; GlobalUsuario.Usuario = usuario; }
+            var relida = Reler<CcPessoa>(conta.Handle);
+            Assert.Equal((45m, (int?)4242), (relida.Valor, relida.NtaHandle));
+        }
+
         /// <summary>
         /// The opening hours screen, as the menu opens it, edits the user's default branch: an
         /// opening hour and the menu's price table typed by its handle are saved on it.

@@ -138,7 +138,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (Convert.ToInt32(lkpNotas.EditValue) > 0)
                     (bsCCPessoa.DataSource as CcPessoa).NtaHandle = Convert.ToInt32(lkpNotas.EditValue);
-                else
+                else if (lkpNotas.Visible)
                     (bsCCPessoa.DataSource as CcPessoa).NtaHandle = null;
 
                 new EntityManagerBLL().UpdateAutoTransaction(bsCCPessoa.DataSource, (bsCCPessoa.DataSource as CcPessoa).Handle);
@@ -209,6 +209,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // match a current row.
                 lkpFormaPagamento.SetDataSource<FormaPagto>(new EntityManagerBLL().List<FormaPagto>(), "Descricao", "Handle");
                 object value = !frmPes.donotlookup ? frmPes.GetValueSelectedByFieldName("descricao") : null;
+                frmPes.Dispose();
                 lkpFormaPagamento.Text = value != null ? value.ToString() : "";
                 lkpFormaPagamento.Focus();
             }
@@ -278,6 +279,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 frmPes.ShowDialog();
                 lkpNotas.SetDataSource<Notas>(new EntityManagerBLL().List<Notas>(), "Handle", "Handle");
                 object value = !frmPes.donotlookup ? frmPes.GetValueSelectedByFieldName("Handle") : null;
+                frmPes.Dispose();
                 lkpNotas.Text = value != null ? value.ToString() : "";
                 lkpNotas.Focus();
             }
