@@ -149,6 +149,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             //Tipo Campo
             if (campo.SelectedIndex == 0)
             {
+                edtNome.Visible = false;
                 lkpNome.Visible = true;
                 lblMascara.Visible = true;
                 edtMascara.Visible = true;
