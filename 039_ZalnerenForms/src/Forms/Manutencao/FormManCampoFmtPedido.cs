@@ -61,10 +61,21 @@ namespace Zalneren.Forms.Forms.Manutencao
             // The position check is skipped while line or column is empty.
             if (!String.IsNullOrEmpty(edtLinha.Text) && !String.IsNullOrEmpty(edtColuna.Text) && bsCamposFmtPedido.Count > 0)
             {
-                // Convert.ToByte throws on values above 255. The current Handle, which is 0 for a
+                // Values above 255 do not fit in a byte and are rejected. The current Handle, which is 0 for a
                 // new record, is passed along with the position. A true result means the position
                 // is taken.
-                Boolean validaLC = new FormatoPedidoBLL().ValidaLinhaColuna(formatopedido, Convert.ToByte(edtLinha.Text), Convert.ToByte(edtColuna.Text), (bsCamposFmtPedido.DataSource as CamposFmtpedido).Handle);
+                Byte linha, coluna;
+                if (!Byte.TryParse(edtLinha.Text, out linha) || !Byte.TryParse(edtColuna.Text, out coluna))
+                {
+                    ControlMessage.ShowMessage("Linha e coluna devem estar entre 0 e 255.");
+
+                    if (edtLinha.CanFocus)
+                        edtLinha.Focus();
+
+                    return false;
+                }
+
+                Boolean validaLC = new FormatoPedidoBLL().ValidaLinhaColuna(formatopedido, linha, coluna, (bsCamposFmtPedido.DataSource as CamposFmtpedido).Handle);
 
                 if (validaLC)
                 {
