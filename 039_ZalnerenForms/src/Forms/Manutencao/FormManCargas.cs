@@ -64,6 +64,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if ((bsCargas.DataSource as Cargas).Handle == 0)
             {
+                bool numeroGerado = (bsCargas.DataSource as Cargas).Numero == 0;
                 try
                 {
                     (bsCargas.DataSource as Cargas).Handle = new HandleBLL().GeraHandle("Cargas", 1);
@@ -76,8 +77,9 @@ namespace Zalneren.Forms.Forms.Manutencao
                 catch (Exception)
                 {
                     (bsCargas.DataSource as Cargas).Handle = 0;
-                    (bsCargas.DataSource as Cargas).Numero = 0;
-                    // Handle and Numero were cleared above so a retried save is again treated as
+                    if (numeroGerado)
+                        (bsCargas.DataSource as Cargas).Numero = 0;
+                    // Handle and a generated Numero were cleared above so a retried save is again treated as
                     // an insert and gets a fresh key.
                     throw;
                 }
