@@ -180,6 +180,8 @@ namespace Zalneren.Forms.Forms.Manutencao {
         var retorno = !pesCest.donotlookup ?
           pesCest.GetValueSelectedByFieldName("cest") : null;
 
+        pesCest.Dispose();
+
         if (retorno != null)
           lkpCest.Text = retorno.ToString();
 
