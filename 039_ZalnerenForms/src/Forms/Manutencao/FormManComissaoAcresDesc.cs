@@ -102,7 +102,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             using (FormManComissaoAcresDescFaixa f = new FormManComissaoAcresDescFaixa
             {
                 comissaoAcrDesc = this.bsComissaoAcresDesc.DataSource as ComissaoAcrDesc,
-                KeyValue = _comissao.Handle <= 0 ? KeyValue = null : (object)_comissao.Handle,
+                KeyValue = _comissao.Handle <= 0 ? null : (object)_comissao.Handle,
                 Operation = op
             })
             {
@@ -125,7 +125,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     this.AtualizarGrid();
 
-                    this.grid_setPosicionarRegistroNoGrid(grdvwFaixas, 0, "Handle", _comissao.Handle);
+                    this.grid_setPosicionarRegistroNoGrid(grdvwFaixas, 0, "Handle", (f.bsFaixa.DataSource as ComissaoAcrDescFaixa).Handle);
                 }
             }
 
