@@ -137,7 +137,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             FormManComissaoGrupo1 _form = new FormManComissaoGrupo1()
             {
                 comissaoTabGrupo1 = bsComissaoTabGrupo1.DataSource as ComissaoTabGrupo1,
-                KeyValue = comissoaGrupo1.Handle > 0 ? comissoaGrupo1.Handle : KeyValue = null,
+                KeyValue = comissoaGrupo1.Handle > 0 ? comissoaGrupo1.Handle : (object)null,
                 Operation = op
             };
 
@@ -158,8 +158,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                     }
 
                     AtualizarGrid();
-                    // Focuses the row whose Handle matches the record passed to the group form.
-                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", comissoaGrupo1.Handle);
+                    // Focuses the row whose Handle matches the record saved by the group form.
+                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", (_form.bsComissaoGrupo1.DataSource as ComissaoGrupo1).Handle);
                 }
             }
             finally
