@@ -104,9 +104,21 @@ namespace Zalneren.Forms.Forms.Manutencao
             DialogResult _retGravacao = DialogResult.None;
 
             // A child row needs a persisted parent, so a new table is saved first to get its
-            // handle. This call goes straight to Save, not through ValidateBeforeSave.
+            // handle. Required fields and the description are checked before this save.
             if ((bsComissaoTabGrupo2.DataSource as ComissaoTabGrupo2).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return _retGravacao;
+
+                if (new ComissaoBLL().ValidaInclusaoComissaoTabGrupo2(bsComissaoTabGrupo2.DataSource as ComissaoTabGrupo2, (bsComissaoTabGrupo2.DataSource as ComissaoTabGrupo2).Handle))
+                {
+                    ControlMessage.ShowMessage("Já existe registro cadastrado com essa descrição, por favor informe outra ");
+                    if (edtDescricao.CanFocus)
+                        edtDescricao.Focus();
+                    return _retGravacao;
+                }
                 Save();
+            }
 
             ComissaoGrupo2 _comissao_grupo;
 
@@ -145,7 +157,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     }
 
                     AtualizarGrid();
-                    this.grid_setPosicionarRegistroNoGrid(this.grdvwComissaoGrupo, 0, "Handle", _comissao_grupo.Handle);
+                    this.grid_setPosicionarRegistroNoGrid(this.grdvwComissaoGrupo, 0, "Handle", (form.bsComissaoGrupo2.DataSource as ComissaoGrupo2).Handle);
                 }
             }
 
