@@ -133,7 +133,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             var manut = new FormManComissaoGrupo3()
             {
                 comissaoTabGrupo3 = bsComissaoTabGrupo3.DataSource as ComissaoTabGrupo3,
-                KeyValue = grupo.Handle <= 0 ? KeyValue = null : (object)grupo.Handle,
+                KeyValue = grupo.Handle <= 0 ? null : (object)grupo.Handle,
                 Operation = op
 
             };
@@ -161,7 +161,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     // Atualizando o grid
                     AtualizarGrid();
-                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", grupo.Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", (manut.bsComissaoGrupo3.DataSource as ComissaoGrupo3).Handle);
                 }
             }
             finally
