@@ -93,9 +93,20 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             DialogResult result = DialogResult.None;
             // A new table is saved before a group rate is opened, so the group form gets a header
-            // with a real Handle. This call goes straight to Save, without ValidateBeforeSave.
+            // with a real Handle. Required fields and the description are checked before this save.
             if ((bsComissaoTabGrupo4.DataSource as ComissaoTabGrupo4).Handle == 0 )
+            {
+                if (!dxValidationProvider.Validate())
+                    return result;
+                if (new ComissaoBLL().ValidaInclusaoComissaoTabGrupo4((bsComissaoTabGrupo4.DataSource as ComissaoTabGrupo4), (bsComissaoTabGrupo4.DataSource as ComissaoTabGrupo4).Handle))
+                {
+                    ControlMessage.ShowMessage("Já existe registro cadastrado com essa descrição, por favor informe outra ");
+                    if (edtDescricao.CanFocus)
+                        edtDescricao.Focus();
+                    return result;
+                }
                 Save();
+            }
             ComissaoGrupo4 comissao;
             if (op == OperationForm.Insert)
                 comissao = new ComissaoGrupo4();
@@ -127,7 +138,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     }
 
                     AtualizarGrid();
-                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", comissao.Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", (frm.bsComissaoGrupo4.DataSource as ComissaoGrupo4).Handle);
                 }
             }
             finally
