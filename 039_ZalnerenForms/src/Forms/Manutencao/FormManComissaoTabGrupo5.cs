@@ -130,7 +130,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     AtualizarGrid();
 
-                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", comissaoGrupo5.Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", (frmManComissaoGrupo.bsComissaoGrupo5.DataSource as ComissaoGrupo5).Handle);
                 }
             }
             finally
