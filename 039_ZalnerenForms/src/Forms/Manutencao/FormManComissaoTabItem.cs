@@ -42,8 +42,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         protected override bool ValidateBeforeSave()
         {
-            // Only an empty list blocks saving; a null list passes.
-            if (_listcomissaoItem != null && !_listcomissaoItem.Any())
+            // An empty or missing list blocks saving.
+            if (_listcomissaoItem == null || !_listcomissaoItem.Any())
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 Item.");
                 return false;
@@ -102,7 +102,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             FormManComissaoItem manutComissao = new FormManComissaoItem()
             {
                 comissaotabItem = this.bsComissaoTabItem.DataSource as ComissaoTabItem,
-                KeyValue = comissaoItem.Handle <= 0 ? KeyValue = null : (object)comissaoItem.Handle,
+                KeyValue = comissaoItem.Handle <= 0 ? null : (object)comissaoItem.Handle,
                 Operation = op
             };
 
@@ -126,7 +126,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                         _listcomissaoItem[index] = (manutComissao.bsComissaoItem.DataSource as ComissaoItem);
                     }
                     AtualizarGridItens();
-                    grid_setPosicionarRegistroNoGrid(grdvwComissaoItem, 0, "Handle", comissaoItem.Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwComissaoItem, 0, "Handle", (manutComissao.bsComissaoItem.DataSource as ComissaoItem).Handle);
                 }
 
 
