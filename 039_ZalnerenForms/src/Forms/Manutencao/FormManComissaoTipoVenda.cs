@@ -128,6 +128,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // The search dialog only fills the text. Focusing the editor lets its Leave
                 // handler resolve the text into CtitHandle.
                 object obj = _list.donotlookup ? null : _list.GetValueSelectedByFieldName("handle");
+                _list.Dispose();
                 if (obj != null) lkpComissaoTabItem.Text = obj.ToString();
                 lkpComissaoTabItem.Focus();
             }
