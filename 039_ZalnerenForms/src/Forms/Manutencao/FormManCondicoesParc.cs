@@ -168,13 +168,15 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
-                FormPesTipoDocumento fpesq = new FormPesTipoDocumento();
-                fpesq.ShowDialog();
-                lkpTipoDocto.SetDataSource(new EntityManagerBLL().List<TipoDocumento>(), "Descricao", "Handle");
+                using (FormPesTipoDocumento fpesq = new FormPesTipoDocumento())
+                {
+                    fpesq.ShowDialog();
+                    lkpTipoDocto.SetDataSource(new EntityManagerBLL().List<TipoDocumento>(), "Descricao", "Handle");
 
-                // When donotlookup is set, the lookup text is cleared.
-                object texto = fpesq.donotlookup ? null : fpesq.GetValueSelectedByFieldName("descricao");
-                lkpTipoDocto.Text = (texto != null) ? texto.ToString() : "";
+                    // When donotlookup is set, the lookup text is cleared.
+                    object texto = fpesq.donotlookup ? null : fpesq.GetValueSelectedByFieldName("descricao");
+                    lkpTipoDocto.Text = (texto != null) ? texto.ToString() : "";
+                }
 
                 // Focus returns here so that leaving the lookup later raises Validated, which
                 // copies the choice into TpdocHandle.
