@@ -378,6 +378,32 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// The payable surcharge history shows the payable one; leaving its field keeps it and does
+        /// not take the receivable one in its place.
+        /// </summary>
+        [Fact]
+        public void HistoricoDeAcrescimoAPagarMostraOSeuEOMantem()
+        {
+            var em = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Matriz" };
+            em.InsertAutoTransaction(filial);
+            var receber = new Historicos { NcdHistorico = 21, CdescHistorico = "ACRESCIMO RECEBIDO", Lativo = true };
+            var pagar = new Historicos { NcdHistorico = 22, CdescHistorico = "ACRESCIMO PAGO", Lativo = true };
+            em.InsertAutoTransaction(receber);
+            em.InsertAutoTransaction(pagar);
+            var config = new Config { Empresa = "Configurada", FilHandle = filial, HisHandleAcrR = receber.Handle, HisHandleAcrP = pagar.Handle };
+            em.InsertAutoTransaction(config);
+            Zalneren.Forms.Util.GlobalConfig.Config = config;
+
+            using (var tela = Abrir<FormManConfig>(config.Handle))
+            {
+                Tela.Chamar(tela, "lkpPreHistPagAcr_Leave", tela, EventArgs.Empty);
+                Assert.Equal("ACRESCIMO PAGO", Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtPreHistPagAcrDesc").Text);
+                Assert.Equal(pagar.Handle, ((Config)Tela.Campo<BindingSource>(tela, "bsConfig").DataSource).HisHandleAcrP);
+            }
+        }
+
+        /// <summary>
         /// The cash terminal opened on an open till previews its summary, the closing report bound
         /// to the till's figures, through the layout shipped beside the program.
         /// </summary>

@@ -314,7 +314,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             lkpPreHistPagMulta.DataBindings.Add("EditValue", bsConfig, "HisHandleMulP", true, DataSourceUpdateMode.Never);
             edtPreHistPagMultaDesc.DataBindings.Add("EditValue", bsHistPagMulta, "CdescHistorico", true, DataSourceUpdateMode.Never);
 
-            lkpPreHistPagAcr.DataBindings.Add("EditValue", bsConfig, "HisHandleAcrR", true, DataSourceUpdateMode.Never);
+            lkpPreHistPagAcr.DataBindings.Add("EditValue", bsConfig, "HisHandleAcrP", true, DataSourceUpdateMode.Never);
             edtPreHistPagAcrDesc.DataBindings.Add("EditValue", bsHistPagAcr, "CdescHistorico", true, DataSourceUpdateMode.Never);
 
             lkpPreHistPagDesconto.DataBindings.Add("EditValue", bsConfig, "HisHandleDescP", true, DataSourceUpdateMode.Never);
