@@ -314,9 +314,10 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             if (e.Button.Kind == ButtonPredefines.Delete)
             {
-                // On delete, only the lookup and RpTipodocumento are cleared here.
+                // On delete, the lookup, RpTipodocumento and the description are cleared here.
                 lkpTipoDocumento.EditValue = null;
                 (bsConfig.DataSource as Entity.Config).RpTipodocumento = null;
+                edtFinTipoDocumentoDesc.EditValue = null;
             }
         }
 
@@ -328,6 +329,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 pescidades.ShowDialog();
 
                 object cidadeHandle = !pescidades.donotlookup ? pescidades.GetValueSelectedByFieldName("handle") : null;
+                pescidades.Dispose();
                 // Unlike the other pickers, the text is set even when nothing was chosen. Closing
                 // the search with no selection empties the field, and the Leave handler then
                 // stores 0.
