@@ -179,7 +179,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             var result = new Zalneren.Forms.Util.LookupHistoricos().LookupHistoricoCodigoDescricao<Historicos>(lkpHistorico, "Historico_Descricao");
 
             (bsConfigCaixaTerminal.DataSource as ConfigCaixaTerminal).HisHandle = result;
-            lkpHistorico.Text = result != null ? result.Handle_Descricao : "";
+            lkpHistorico.Text = result != null ? result.Historico_Descricao : "";
         }
 
         private void lkpHistorico_ButtonClick(object sender, ButtonPressedEventArgs e)
@@ -232,6 +232,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // description picked there.
                 lkpFormaPagamento.SetDataSource(new EntityManagerBLL().List<FormaPagto>(), "Descricao", "Handle");
                 var value = pesquisa.donotlookup ? null : pesquisa.GetValueSelectedByFieldName("descricao");
+                pesquisa.Dispose();
                 // Unlike the other search buttons, this one clears the text when nothing is
                 // selected.
                 lkpFormaPagamento.Text = value != null ? value.ToString() : "";
