@@ -83,7 +83,11 @@ namespace Zalneren.Forms.Forms.Manutencao
             // A new contract is saved first, so the clause dialog always receives a contract that
             // has a Handle.
             if ((bsContratosLGPD.DataSource as LGPD_Contratos).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return result;
                 Save();
+            }
 
             LGPD_Clausulas clausulas;
             if (op == OperationForm.Insert)
@@ -118,7 +122,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     }
 
                     AtualizarGrid();
-                    grid_setPosicionarRegistroNoGrid(grdvwClausulas, 0, "Handle", clausulas.Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwClausulas, 0, "Handle", (formManualClausulas.bsClausulas.DataSource as LGPD_Clausulas).Handle);
                 }
             }
             finally
