@@ -97,10 +97,14 @@ namespace Zalneren.Forms.Forms.Manutencao
             else if (rdgTipo.SelectedIndex == 2)
                 (bsCotacao.DataSource as Cotacoes).TipoCotacao = "Lista";
 
-            // Only index 0 writes a status. Any other selection leaves CotacaoStatus as it was
+            // Indexes 0 to 2 write a status. No selection leaves CotacaoStatus as it was
             // loaded.
             if (cbbStatus.SelectedIndex == 0)
                 (bsCotacao.DataSource as Cotacoes).CotacaoStatus = "Aberta";
+            else if (cbbStatus.SelectedIndex == 1)
+                (bsCotacao.DataSource as Cotacoes).CotacaoStatus = "Cancelada";
+            else if (cbbStatus.SelectedIndex == 2)
+                (bsCotacao.DataSource as Cotacoes).CotacaoStatus = "Finalizada";
 
             // Handle 0 marks a record that has never been inserted.
             if ((bsCotacao.DataSource as Cotacoes).Handle == 0)
@@ -170,7 +174,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// <summary>
         /// Checks run in screen order and stop at the first empty field, show its message and focus
         /// it when possible. Only suppliers 01 and 02 are required, and 03 to 06 may stay empty.
-        /// The checks read each editor's Text, not the entity.
+        /// The checks read each editor's Text, and for the branch also the entity.
         /// </summary>
         protected override bool ValidateBeforeSave()
         {
@@ -209,7 +213,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     lkpFornecedor02.Focus();
                 return false;
             }
-            if (string.IsNullOrEmpty(lkpFilial.Text))
+            if (string.IsNullOrEmpty(lkpFilial.Text) || (bsCotacao.DataSource as Cotacoes).FilHandle == null)
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Filial"));
                 if (lkpFilial.CanFocus)
@@ -308,6 +312,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (handle != null)
                     lkpFornecedor01.Text = handle.ToString();
+                f.Dispose();
 
                 lkpFornecedor01.Focus();
             }
@@ -353,6 +358,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (handle != null)
                     lkpFornecedor02.Text = handle.ToString();
+                f.Dispose();
 
                 lkpFornecedor02.Focus();
             }
@@ -397,6 +403,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (handle != null)
                     lkpFornecedor03.Text = handle.ToString();
+                f.Dispose();
 
                 lkpFornecedor03.Focus();
             }
@@ -441,6 +448,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (handle != null)
                     lkpFornecedor04.Text = handle.ToString();
+                f.Dispose();
 
                 lkpFornecedor04.Focus();
             }
@@ -486,6 +494,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (handle != null)
                     lkpFornecedor05.Text = handle.ToString();
+                f.Dispose();
 
                 lkpFornecedor05.Focus();
             }
@@ -529,6 +538,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (handle != null)
                     lkpFornecedor06.Text = handle.ToString();
+                f.Dispose();
 
                 lkpFornecedor06.Focus();
             }
@@ -573,6 +583,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (handle != null)
                     lkpCliente.Text = handle.ToString();
+                f.Dispose();
 
                 lkpCliente.Focus();
             }
