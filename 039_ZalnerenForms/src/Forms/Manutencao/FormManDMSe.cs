@@ -221,11 +221,12 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     if (form.ShowDialog() == DialogResult.OK)
                     {
-                        // The list is reloaded before repositioning, so Current is read from the
-                        // refreshed source.
+                        // The edited row's Handle is read before the list is reloaded, so the
+                        // grid repositions to that row in the refreshed source.
+                        var handleEditado = (bsDMSeRegistros.Current as DMSeRegistros).Handle;
                         AtualizarListaItens();
                         grid_setPosicionarRegistroNoGrid(grdvwRegistros, 0, "Handle",
-                            (bsDMSeRegistros.Current as DMSeRegistros).Handle);
+                            handleEditado);
                     }
                 }
         }
