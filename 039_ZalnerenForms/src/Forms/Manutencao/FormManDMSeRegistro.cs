@@ -206,6 +206,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 object valor = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("cid_codigo");
                 if (valor != null)
                     this.lkpEndCodMunicipio.Text = valor.ToString();
+                frm.Dispose();
 
                 this.lkpEndCodMunicipio.Focus();
             }
@@ -242,6 +243,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 object valor = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("cid_codigo");
                 if (valor != null)
                     this.lkpServCodMunicipio.Text = valor.ToString();
+                frm.Dispose();
 
                 this.lkpServCodMunicipio.Focus();
             }
@@ -261,6 +263,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 object valor = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("cid_codigo");
                 if (valor != null)
                     this.lkpServMunicipioIncid.Text = valor.ToString();
+                frm.Dispose();
 
                 this.lkpServMunicipioIncid.Focus();
             }
@@ -268,6 +271,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
                 this.lkpServMunicipioIncid.EditValue = null;
+                (bsDMSeRegistros.DataSource as DMSeRegistros).ServicoMunicipioIncidencia = null;
             }
         }
 
