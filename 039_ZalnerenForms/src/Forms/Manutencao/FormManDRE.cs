@@ -259,7 +259,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 FormManDREFilho fman = new FormManDREFilho
                 {
                     DrePai = (bsDRE.DataSource as DrePai),
-                    KeyValue = fPostage.Handle > 0 ? fPostage.Handle : (KeyValue = null),
+                    KeyValue = fPostage.Handle > 0 ? (object)fPostage.Handle : null,
                     Operation = op
                 };
 
@@ -342,7 +342,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void btnAlterarCarga_Click(object sender, EventArgs e)
         {
-            if (_drefilho.Count > 0 && grdvwDreFilho.GetFocusedRow() != null)
+            if (_drefilho != null && _drefilho.Count > 0 && grdvwDreFilho.GetFocusedRow() != null)
                 ExecutarManutencaoDreFilho(OperationForm.Update);
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
@@ -353,7 +353,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void btnExcluirDre_Click(object sender, EventArgs e)
         {
-            if (_drefilho.Count > 0 && bsDreFilho.Current != null)
+            if (_drefilho != null && _drefilho.Count > 0 && bsDreFilho.Current != null)
             {
                 if (ControlMessage.ShowMessageConfirmation(ResourceMessage.ConfirmaExclusaoRegistro))
                 {
@@ -391,7 +391,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 IList<DreFormula> listdreformula = new DreBLL().ListDreFormula((bsDreFilho.Current as DreFilho));
 
-                if (listdreformula != null)
+                if (listdreformula != null && listdreformula.Count > 0)
                 {
                     SetDreFormula(listdreformula);
                 }
@@ -493,6 +493,11 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void btnIncluirDreFormula_Click(object sender, EventArgs e)
         {
+            if (grdvwDreFilho.GetFocusedRowCellValue("Handle") == null || grdvwPlano.GetFocusedRowCellValue("Handle") == null)
+            {
+                ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
+                return;
+            }
             int dreFilho = (int)grdvwDreFilho.GetFocusedRowCellValue("Handle");
             DreFilho dreFilhoEntidade = new EntityManagerBLL().Load<DreFilho>(dreFilho);
             int plano = (int)grdvwPlano.GetFocusedRowCellValue("Handle");
@@ -751,15 +756,16 @@ namespace Zalneren.Forms.Forms.Manutencao
         }
 
         /// <summary>
-        /// Persists immediately. Empty text is ignored, and other text is parsed as an int handle.
+        /// Persists immediately. Empty or non-numeric text is ignored, and other text is parsed as an int handle.
         /// </summary>
         private void repositoryItemValorPrincipal_EditValueChanged(object sender, EventArgs e)
         {
             int handle = (int)grdvwDreFormula.GetFocusedRowCellValue("handle");
             DreFormula dreformula = new EntityManagerBLL().Load<DreFormula>(handle);
-            if (dreformula != null && !string.IsNullOrEmpty(((TextEdit)sender).Text))
+            int valorPrincipal;
+            if (dreformula != null && !string.IsNullOrEmpty(((TextEdit)sender).Text) && int.TryParse(((TextEdit)sender).Text, out valorPrincipal))
             {
-                    new DreBLL().SetValorPrincipal(dreformula, Convert.ToInt32(((TextEdit)sender).Text));
+                    new DreBLL().SetValorPrincipal(dreformula, valorPrincipal);
             }
         }
 
@@ -767,9 +773,10 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             int handle = (int)grdvwDreFormula.GetFocusedRowCellValue("handle");
             DreFormula dreformula = new EntityManagerBLL().Load<DreFormula>(handle);
-            if (dreformula != null && !string.IsNullOrEmpty(((TextEdit)sender).Text))
+            int valorParcial;
+            if (dreformula != null && !string.IsNullOrEmpty(((TextEdit)sender).Text) && int.TryParse(((TextEdit)sender).Text, out valorParcial))
             {
-                new DreBLL().SetValorParcial(dreformula, Convert.ToInt32(((TextEdit)sender).Text));
+                new DreBLL().SetValorParcial(dreformula, valorParcial);
             }
         }
 
@@ -777,9 +784,10 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             int handle = (int)grdvwDreFormula.GetFocusedRowCellValue("handle");
             DreFormula dreformula = new EntityManagerBLL().Load<DreFormula>(handle);
-            if (dreformula != null && !string.IsNullOrEmpty(((TextEdit)sender).Text))
+            int dreFilho;
+            if (dreformula != null && !string.IsNullOrEmpty(((TextEdit)sender).Text) && int.TryParse(((TextEdit)sender).Text, out dreFilho))
             {
-                new DreBLL().SetDreFilho(dreformula, Convert.ToInt32(((TextEdit)sender).Text));
+                new DreBLL().SetDreFilho(dreformula, dreFilho);
             }
         }
 
