@@ -155,6 +155,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 this.lkpMarca.SetDataSource<Marcas>(new EntityManagerBLL().ListOrderBy<Marcas>("Descricao"), "Descricao", "Handle");
 
                 object value = (!frm.donotlookup) ? frm.GetValueSelectedByFieldName("descricao") : null;
+                frm.Dispose();
 
                 this.lkpMarca.Text = (value != null ? value.ToString() : "");
                 // Returning focus means the next time the editor loses focus, Validated runs and
