@@ -421,7 +421,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // and then the total is recomputed.
                     if (Itens != this._Item)
                     {
-                        this.edtQuantidade.EditValue = 1;
+                        this.edtQuantidade.EditValue = 1m;
                         (bsEquipamentoServico.DataSource as EquipamentoServicos).Qtd = (decimal)this.edtQuantidade.EditValue;
                         this.edtValorUnitario.EditValue = Itens.VendaValor;
                         (bsEquipamentoServico.DataSource as EquipamentoServicos).VlrUnit = Itens.VendaValor;
@@ -517,6 +517,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     frm.ShowDialog();
 
                     object codigo = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("handle_conta");
+                    frm.Dispose();
 
                     if (codigo != null)
                     {
