@@ -43,8 +43,8 @@ namespace Zalneren.Forms.Forms.Manutencao
             edtBairro.DataBindings.Add("EditValue", bsEscritorioContabil, "Bairro");
             edtCep.DataBindings.Add("EditValue", bsEscritorioContabil, "Cep");
             // Display-only binding: the box shows the city's Cidade_Uf_Ibge but never writes back.
-            // Only lkpCidade_Leave assigns CidHandle, so other changes to the box reach the entity
-            // only after that handler runs.
+            // Only lkpCidade_Leave and the CEP lookup assign CidHandle, so other changes to the box
+            // reach the entity only after the Leave handler runs.
             lkpCidade.DataBindings.Add("EditValue", bsEscritorioContabil, "CidHandle.Cidade_Uf_Ibge", true, DataSourceUpdateMode.Never);
             edtTelefone1.DataBindings.Add("EditValue", bsEscritorioContabil, "Telefone1");
             edtTelefone2.DataBindings.Add("EditValue", bsEscritorioContabil, "Telefone2");
@@ -253,7 +253,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                                 edtTelefone1.Text = dadosCnpj.Telefone;
                         }
 
-                        var strCidadeUF = dadosCnpj.Cidade + " | " + dadosCnpj.UF;
+                        var strCidadeUF = string.IsNullOrEmpty(dadosCnpj.Cidade) && string.IsNullOrEmpty(dadosCnpj.UF) ? "" : dadosCnpj.Cidade + " | " + dadosCnpj.UF;
 
                         if (!string.IsNullOrEmpty(strCidadeUF))
                         {
@@ -282,6 +282,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     }
                 }
             }
+            form.Dispose();
         }
 
         private void btnLocalizarEndereco_Click(object sender, EventArgs e)
@@ -306,10 +307,13 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     _cidadeEndereco = cidadeBLL.GetCidadePorIbge(cepDto.IbgeCidade);
 
-                    // An unknown IBGE code leaves the previous city in place. This only changes
-                    // the box, not CidHandle.
+                    // An unknown IBGE code leaves the previous city in place. A found city is set
+                    // on both the box and CidHandle.
                     if (_cidadeEndereco != null)
+                    {
                         lkpCidade.EditValue = _cidadeEndereco.Cidade_Uf_Ibge;
+                        (bsEscritorioContabil.DataSource as EscritorioContabil).CidHandle = _cidadeEndereco;
+                    }
 
                     atualizarCamposClasse();
                 }
