@@ -100,17 +100,19 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
-                var FormPesFiliais = new Forms.Pesquisa.FormPesFiliais();
-                FormPesFiliais.ShowDialog();
+                using (var FormPesFiliais = new Forms.Pesquisa.FormPesFiliais())
+                {
+                    FormPesFiliais.ShowDialog();
 
-                // The list is reloaded after the dialog closes so the chosen name is matched
-                // against the current branch list.
-                lkpFilial.SetDataSource(new EntityManagerBLL().List<SigFiliais>(), "Nome", "Handle");
+                    // The list is reloaded after the dialog closes so the chosen name is matched
+                    // against the current branch list.
+                    lkpFilial.SetDataSource(new EntityManagerBLL().List<SigFiliais>(), "Nome", "Handle");
 
-                var str_nome = !(FormPesFiliais.donotlookup) ? FormPesFiliais.GetValueSelectedByFieldName("nome") : null;
+                    var str_nome = !(FormPesFiliais.donotlookup) ? FormPesFiliais.GetValueSelectedByFieldName("nome") : null;
 
-                if (!(str_nome is null))
-                    lkpFilial.Text = str_nome.ToString();
+                    if (!(str_nome is null))
+                        lkpFilial.Text = str_nome.ToString();
+                }
 
                 lkpFilial.Focus();
             }
