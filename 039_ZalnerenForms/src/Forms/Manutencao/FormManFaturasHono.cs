@@ -233,7 +233,6 @@ namespace Zalneren.Forms.Forms.Manutencao
                 catch (Exception ex)
                 {
                     managerBll.RollBackTransaction();
-                    (bsFaturasHono.DataSource as FaturasHono).Handle = 0;
                     throw ex;
                 }
             }
@@ -818,7 +817,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     if (cidade != null)
                     {
                         EdtFiadorCidade.EditValue = cidade.Cidade_Uf_Ibge;
-                        EdtFiadorUF.EditValue = cidade.UfHandle.Sigla_Uf;
+                        EdtFiadorUF.EditValue = cidade.UfHandle.Sigla;
 
                         (bsFaturasHono.DataSource as FaturasHono).FiadorCidade = cidade.Cidade_Uf_Ibge;
                         (bsFaturasHono.DataSource as FaturasHono).FiadorUf = cidade.UfHandle.Sigla;
