@@ -77,6 +77,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             managerBll.Clear();
             (bsFaturasHonoPessoas.DataSource as FaturasHonoPessoas).FathHandle = _faturasHono;
+            bool novoRegistro = (bsFaturasHonoPessoas.DataSource as FaturasHonoPessoas).Handle == 0;
 
             try
             {
@@ -122,7 +123,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // Undoes the BeginTransaction call so nothing from this attempt is kept.
                 managerBll.RollBackTransaction();
 
-                (bsFaturasHonoPessoas.DataSource as FaturasHonoPessoas).Handle = 0;
+                if (novoRegistro)
+                    (bsFaturasHonoPessoas.DataSource as FaturasHonoPessoas).Handle = 0;
                 throw ex;
             }
 
