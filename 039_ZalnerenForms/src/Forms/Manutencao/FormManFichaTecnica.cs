@@ -122,7 +122,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 Itens itens = new LookupItem().LookupItemPorCodigoNome<Itens>(lkpProdutoAcabado, "Codigo_Descricao", "Produto");
 
                 (bsFichaTecnica.DataSource as FichaTecnica).IteHandlePa = itens;
-                lkpItem.Text = itens != null ? itens.Codigo_Descricao : "";
+                lkpProdutoAcabado.Text = itens != null ? itens.Codigo_Descricao : "";
             }
         }
 
