@@ -160,7 +160,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 				Complemento = (bsSigFiliais.DataSource as SigFiliais).Complemento,
 				Bairro = (bsSigFiliais.DataSource as SigFiliais).Bairro,
 				Cep = (bsSigFiliais.DataSource as SigFiliais).Cep,
-				Cidade = (bsSigFiliais.DataSource as SigFiliais).CidHandle.Nome,
+				Cidade = cidades != null ? cidades.Nome : "",
 				Estado = (bsSigFiliais.DataSource as SigFiliais).Estado,
 				Nome = (bsSigFiliais.DataSource as SigFiliais).Nome,
 				Razao = (bsSigFiliais.DataSource as SigFiliais).Razao,
@@ -266,7 +266,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 					edtCgcCpf.Focus();
 				}
 				else
-					doc = Validacao.FormatarCNPJ(doc);
+					edtCgcCpf.Text = Validacao.FormatarCNPJ(doc);
 			}
 
 		}
@@ -414,6 +414,16 @@ namespace Zalneren.Forms.Forms.Manutencao
 		{
 			if (edtInscRg.EditValue != null)
 			{
+				if ((bsSigFiliais.DataSource as SigFiliais).CidHandle == null || (bsSigFiliais.DataSource as SigFiliais).CidHandle.UfHandle == null)
+				{
+					ControlMessage.ShowMessage("Informe a Cidade da Filial para validar a Inscrição Estadual");
+					if (tabSigFiliais.SelectedTabPage != tabFilial)
+						tabSigFiliais.SelectedTabPage = tabFilial;
+					if (lkpCidade.CanFocus)
+						lkpCidade.Focus();
+					return false;
+				}
+
 				if (((bsSigFiliais.DataSource as SigFiliais).CidHandle.UfHandle.Sigla != "EX") && (edtInscRg.EditValue.ToString().ToUpper() != "ISENTO"))
 				{
 					if (Validacao.CallConsisteInscricaoEstadual(Validacao.RemoverMascara((bsSigFiliais.Current as SigFiliais).InscRg), (bsSigFiliais.Current as SigFiliais).CidHandle.UfHandle.Sigla) == 1)
@@ -463,13 +473,15 @@ namespace Zalneren.Forms.Forms.Manutencao
 		{
 			if (e.Button.Kind == ButtonPredefines.Plus)
 			{
-				var ofd = new OpenFileDialog();
-				ofd.Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png";
-				var result = ofd.ShowDialog();
-
-				if (result != DialogResult.Cancel)
+				using (var ofd = new OpenFileDialog())
 				{
-					edtPathLogo.Text = ofd.FileName;
+					ofd.Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png";
+					var result = ofd.ShowDialog();
+
+					if (result != DialogResult.Cancel)
+					{
+						edtPathLogo.Text = ofd.FileName;
+					}
 				}
 			}
 
