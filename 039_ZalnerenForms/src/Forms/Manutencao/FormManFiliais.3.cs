@@ -35,11 +35,11 @@ namespace Zalneren.Forms.Forms.Manutencao
 					int resY = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height;
 
 					// Centres on the primary screen: a 1920x1080 screen with an 800x600 form gives
-					// 560 and 240. This runs even when a saved position replaces it below.
-					int top = (resX - this.Width) / 2;
-					int left = (resY - this.Height) / 2;
+					// a left of 560 and a top of 240. This runs even when a saved position replaces it below.
+					int top = (resY - this.Height) / 2;
+					int left = (resX - this.Width) / 2;
 
-					this.Location = new System.Drawing.Point(top, left);
+					this.Location = new System.Drawing.Point(left, top);
 
 
 					// A stored position is used only within (0, screen size]. Zero, negative or
