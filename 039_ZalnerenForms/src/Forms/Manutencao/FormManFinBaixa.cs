@@ -227,7 +227,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         protected override bool ValidateBeforeSave()
         {
-            if (Convert.ToDecimal(edtVlrBaixa.EditValue) == 0) 
+            if (Convert.ToDecimal(edtVlrBaixa.EditValue) <= 0) 
             {
                 ControlMessage.ShowMessage("O valor do documento deve ser maior que 0 (zero) ");
 
