@@ -139,7 +139,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                         // Expects display text shaped like "code|name". The part after the first
                         // '|' is passed on as the bank name.
                         string [] arb = this.lkpBanco.Text.Split(char.Parse("|"));
-                        banco = arb[1];
+                        banco = arb.Length > 1 ? arb[1] : "";
                     }
                     else
                     {
@@ -157,7 +157,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     this.lkpHistorico.Text = historico.Historico_Descricao;
                     // With edtData showing dd/MM/yyyy, Substring(3) drops the day and leaves
                     // MM/yyyy.
-                    this.edtHisComplemento.Text = ControlComplementoHistorico.ComplementarHistorico(historico.CdescHistorico, pessoa, "", "", "", "", "", "", "", "", this.edtData.Text.Substring(3), banco, "", "");
+                    this.edtHisComplemento.Text = ControlComplementoHistorico.ComplementarHistorico(historico.CdescHistorico, pessoa, "", "", "", "", "", "", "", "", this.edtData.Text.Length > 3 ? this.edtData.Text.Substring(3) : "", banco, "", "");
 
                     // Recorded only after the complement is rebuilt, so the next Leave compares
                     // against this selection.
@@ -246,7 +246,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         protected override bool ValidateBeforeSave()
         {
-            if (!string.IsNullOrEmpty(this.lkpBanco.Text) && (this.bsRecpagLote.DataSource as RecpagLote).BanHandle.Inativo)
+            if (!string.IsNullOrEmpty(this.lkpBanco.Text) && (this.bsRecpagLote.DataSource as RecpagLote).BanHandle != null && (this.bsRecpagLote.DataSource as RecpagLote).BanHandle.Inativo)
             {
                 ControlMessage.ShowMessage(ResourceMessage.BancoInativo);
                 if (this.lkpBanco.CanFocus) this.lkpBanco.Focus();
