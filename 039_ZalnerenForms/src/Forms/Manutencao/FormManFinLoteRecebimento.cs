@@ -61,6 +61,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 try
                 {
+                    (bsRecpagLote.DataSource as RecpagLote).Data = edtData.Text == "" ? (DateTime?)null : DateTimeUtil.RemoveHoras(edtData.DateTime);
                     (bsRecpagLote.DataSource as RecpagLote).Handle = new HandleBLL().GeraHandle("RECPAG_LOTE", 1);
                     new EntityManagerBLL().InsertAutoTransaction(bsRecpagLote.DataSource as RecpagLote);
                 }
@@ -137,7 +138,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                             // The bank text is split on '|', following the Handle_Nome form, and
                             // the part after the first '|' is used.
                             string[] array = lkpBancoRecebimento.Text.Split('|');
-                            banco = array[1];
+                            banco = array.Length > 1 ? array[1] : "";
                         }
                         else
                             banco = "";
@@ -146,7 +147,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                         // Substring(3) drops the first three characters of the date text. With a
                         // dd/MM/yyyy display this yields MM/yyyy.
                         edtHistoricoComplemento.Text = ControlComplementoHistorico.ComplementarHistorico(
-                            entity.CdescHistorico, edtPessoaRecebimento.Text, "", "", "", "", "", "", "", "", edtData.Text.Substring(3), banco, "", "");
+                            entity.CdescHistorico, edtPessoaRecebimento.Text, "", "", "", "", "", "", "", "", edtData.Text.Length >= 3 ? edtData.Text.Substring(3) : "", banco, "", "");
 
                         handleHistorico = entity.Handle;
                     }
@@ -171,9 +172,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         protected override bool ValidateBeforeSave()
         {
-            // This relies on BanHandle having been set by the Leave lookup whenever bank text is
-            // present.
-            if (!string.IsNullOrEmpty(lkpBancoRecebimento.Text) && (bsRecpagLote.DataSource as RecpagLote).BanHandle.Inativo)
+            // Only a bank set by the Leave lookup is checked; text that matched no bank leaves
+            // BanHandle null.
+            if (!string.IsNullOrEmpty(lkpBancoRecebimento.Text) && (bsRecpagLote.DataSource as RecpagLote).BanHandle != null && (bsRecpagLote.DataSource as RecpagLote).BanHandle.Inativo)
             {
                 ControlMessage.ShowMessage(ResourceMessage.BancoInativo);
                 if (this.lkpBancoRecebimento.CanFocus)
