@@ -287,7 +287,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // The check reads the BanHandle already assigned by lkpBanco_Leave, not the combo
             // text. Text that never matched a bank leaves the previous BanHandle in place.
-            if (!string.IsNullOrEmpty(lkpBanco.Text) && (bsRecpag.DataSource as Recpag).BanHandle.Inativo)
+            if (!string.IsNullOrEmpty(lkpBanco.Text) && (bsRecpag.DataSource as Recpag).BanHandle != null && (bsRecpag.DataSource as Recpag).BanHandle.Inativo)
             {
                 Zalneren.Forms.Controls.ControlMessage.ShowMessage(Properties.ResourceMessage.BancoInativo);
                 if (lkpBanco.CanFocus)
