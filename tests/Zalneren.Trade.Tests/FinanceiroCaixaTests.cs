@@ -487,6 +487,53 @@ namespace Zalneren.Trade.Tests
     }
 
     /// <summary>
+    /// The include screen's movement dialog with an apportionment criterion of two validity periods, the first one past: the
+    /// criterion typed and left splits the value over the cost centres of the period that covers today.
+    /// </summary>
+    public class RateioPorCriterioTests : IClassFixture<BancoPesquisaFixture>
+    {
+        public RateioPorCriterioTests() { PessoaDaPesquisaTests.Entrar(); }
+
+        [Fact]
+        public void CriterioRateiaPelaVigenciaDeHoje()
+        {
+            var em = new EntityManagerBLL();
+            var hoje = DateTime.Today;
+            var criterio = new LgCritrat { NcdCriterio = 7, Codigo = "7", Descricao = "LOJAS" };
+            var passada = new LgCrtvig { CrtHandle = criterio, DdtIni = hoje.AddYears(-2), DdtFim = hoje.AddYears(-1) };
+            var atual = new LgCrtvig { CrtHandle = criterio, DdtIni = hoje.AddYears(-1).AddDays(1), DdtFim = hoje.AddYears(1) };
+            var antiga = new LgCentcust { NCdCCusto = 30, CDsCCusto = "LOJA ANTIGA" };
+            var nova = new LgCentcust { NCdCCusto = 40, CDsCCusto = "LOJA NOVA" };
+            foreach (object registro in new object[] { criterio, passada, atual, antiga, nova, new Operacoes { Codigo = 1 },
+                new LgCrtcentcust { VigHandle = passada, CtoHandle = antiga, Npeso = 1 }, new LgCrtcentcust { VigHandle = atual, CtoHandle = nova, Npeso = 1 } })
+                em.InsertAutoTransaction(registro);
+            var temp = new TempFinanceiro { Handle = new HandleBLL().GeraHandle("TempFINANCEIRO", 1), Origem = "Financeiro", Conta = "Receber", FilHandle = GlobalConfig.Config.FilHandle,
+                Total = 100m, Data = hoje, DataEmissao = hoje, DataLanc = hoje };
+            em.InsertAutoTransaction(temp);
+
+            using (var timer = new Timer { Interval = 200 })
+            using (var tela = new FormManFinTempMovimentos { _tempFin = temp, _saldoDocumento = 100m, Operation = OperationForm.Insert })
+            {
+                // The question whether to calculate the apportionments is answered yes.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var janela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible).ToList())
+                        janela.DialogResult = DialogResult.Yes;
+                };
+                timer.Start();
+                tela.Show();
+                Application.DoEvents();
+                InclusaoChequeTests.Focar(tela, "lkpCriterio").Text = "7";
+                InclusaoChequeTests.Focar(tela, "edtValor");
+                var movimento = (TempFinanceiroMovto)Tela.Campo<BindingSource>(tela, "bsTempMovto").DataSource;
+                em.Clear();
+                Assert.Equal(new[] { ("LOJA NOVA", 100m) }, em.Consultar<TempFinanceiroMovtoRateio>(r => r.MovHandle.Handle == movimento.Handle).ToList()
+                    .Select(r => (r.LgCcHandle.CDsCCusto, r.Valor)));
+            }
+        }
+    }
+
+    /// <summary>
     /// The simplified finance screens (parameter SISTEMA / UTILIZA_TELA_SIMPLIFICADA_FINANCEIRO): a financial account typed
     /// in Conta Fin and left sets the movement's account and its mirror accounting account; a saved document opened by
     /// the finance search's Alterar shows its movement, and a Valor changed on it is saved.

@@ -230,6 +230,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 fpesPlanoCtas.handlePlano = GlobalConfig.Config.PlnHandleFin;
                 fpesPlanoCtas.ShowDialog();
                 var codigoCtaFin = fpesPlanoCtas.donotlookup ? null : fpesPlanoCtas.GetValueSelectedByFieldName("nreduzido");
+                fpesPlanoCtas.Dispose();
                 this.lkpCtaFinanceira.Text = codigoCtaFin != null ? codigoCtaFin.ToString() : "";
                 this.lkpCtaFinanceira.Focus();
             }
@@ -248,6 +249,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 fpesPlanoCtas.handlePlano = GlobalConfig.Config.PlnHandle;
                 fpesPlanoCtas.ShowDialog();
                 var codigoConta = fpesPlanoCtas.donotlookup ? null : fpesPlanoCtas.GetValueSelectedByFieldName("nreduzido");
+                fpesPlanoCtas.Dispose();
                 this.lkpCtaContabil.Text = codigoConta != null ? codigoConta.ToString() : "";
                 this.lkpCtaContabil.Focus();
             }
@@ -616,6 +618,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 (bsTempMovto.DataSource as TempFinanceiroMovto).Operacao = new FinanceiroBLL().getOperacaoPorCodigo(1);
 
                 new EntityManagerBLL().InsertAutoTransaction(bsTempMovto.DataSource as TempFinanceiroMovto);
+                _tempMovto = bsTempMovto.DataSource as TempFinanceiroMovto;
             }
             catch (Exception)
             {
@@ -714,7 +717,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     this.lkpCriterio.Properties.ReadOnly = false;
                     this.lkpCriterio.TabStop = true;
 
-                    LgCrtvig vigenciaCorrente = lstVigencias.FirstOrDefault();
+                    LgCrtvig vigenciaCorrente = lstVigencias.FirstOrDefault(v => v.DdtIni <= hoje && v.DdtFim >= hoje);
                     List<LgCrtcentcust> lstCentrosCus = managerBll.Consultar<LgCrtcentcust>(c => c.VigHandle == vigenciaCorrente).ToList();
 
                     if (lstCentrosCus.Any())
