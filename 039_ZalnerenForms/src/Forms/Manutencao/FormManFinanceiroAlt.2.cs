@@ -86,7 +86,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.edtHisComplemento.Text = ControlComplementoHistorico.ComplementarHistorico(
                     historico.CdescHistorico, (pp != null ? pp.Nome : ""), nomePessoa,
                     this.edtNotaNumero.Text, "", cdescDocto, this.edtChequeNr.Text,
-                    this.edtDocumento.Text, "", "", this.edtData.Text.Substring(3), cdescPessoa, "", "");
+                    this.edtDocumento.Text, "", "", (this.edtData.Text.Length > 3 ? this.edtData.Text.Substring(3) : ""), cdescPessoa, "", "");
 
             (this.bsRecPag.DataSource as Recpag).HisComplemento = this.edtHisComplemento.Text;
 
@@ -240,7 +240,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             }
 
             // Rows that are not saved yet (Handle <= 0) open with a null key.
-            using (FormManFinTempMovimentos _form = new FormManFinTempMovimentos { _tempFin = _tempFin, KeyValue = _tfm.Handle <= 0 ? (KeyValue = null) : (object)_tfm.Handle, _saldoDocumento = vlrDoc, Operation = op })
+            using (FormManFinTempMovimentos _form = new FormManFinTempMovimentos { _tempFin = _tempFin, KeyValue = _tfm.Handle <= 0 ? null : (object)_tfm.Handle, _saldoDocumento = vlrDoc, Operation = op })
             {
                 try
                 {
@@ -583,6 +583,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             var formRotSacadorAvalista = new FormRotSacadorAvalista();
             formRotSacadorAvalista.ShowDialog();
             var retorno = formRotSacadorAvalista.RetornarDados();
+            formRotSacadorAvalista.Dispose();
             // A null first element means the search was closed without a choice. Element 0 is the
             // number and element 1 is the name.
             if (retorno[0] != null)
