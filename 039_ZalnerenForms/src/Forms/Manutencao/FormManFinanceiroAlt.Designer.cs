@@ -297,6 +297,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     var value = FormPesquisa.donotlookup == false
                         ? FormPesquisa.GetValueSelectedByFieldName("handle_conta")
                         : null;
+                    FormPesquisa.Dispose();
                     if (value != null)
                     {
                         lkpPesConta.EditValue = value;
@@ -426,7 +427,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
                 lkpHistorico.EditValue = null;
-                (bsRecPag.DataSource as Tiponota).HisHandle = null;
+                (bsRecPag.DataSource as Recpag).HisHandle = null;
             }
         }
 
@@ -492,7 +493,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     (bsRecPag.DataSource as Recpag).PesHandle = Pessoa;
                     lkpPessoa.Text = Pessoa.Codigo_Nome_Documento;
 
-                    var PesCta = new PessoasBLL().getContaDaPessoaPorTipo(Pessoa, "CLIENTE");
+                    var PesCta = new PessoasBLL().getContaDaPessoaPorTipo(Pessoa, rdgConta.Text == "Receber" ? "CLIENTE" : "FORNECEDOR");
                     if (PesCta != null && PesCta.LgPctaHandle != null)
                     {
                         (bsRecPag.DataSource as Recpag).LgPctaHandlePessoa = PesCta.LgPctaHandle;
