@@ -536,7 +536,7 @@ namespace Zalneren.Trade.Tests
     /// <summary>
     /// The simplified finance screens (parameter SISTEMA / UTILIZA_TELA_SIMPLIFICADA_FINANCEIRO): a financial account typed
     /// in Conta Fin and left sets the movement's account and its mirror accounting account; a saved document opened by
-    /// the finance search's Alterar shows its movement, and a Valor changed on it is saved.
+    /// the finance search's Alterar shows its movement, and a Valor and a Documento changed on it are saved.
     /// </summary>
     public class FinanceiroSimplificadoTests : IClassFixture<BancoPesquisaFixture>
     {
@@ -607,6 +607,7 @@ namespace Zalneren.Trade.Tests
                             alteracao.BeginInvoke(new Action(() =>
                             {
                                 mostrado = (Tela.Campo<BindingSource>(alteracao, "bsTempMovtos").Count, Tela.Campo<Control>(alteracao, "lkpContaFin").Text);
+                                InclusaoChequeTests.Focar(alteracao, "edtDocumento").Text = "NF 89";
                                 InclusaoChequeTests.Focar(alteracao, "edtValor").Text = "95";
                                 InclusaoChequeTests.Focar(alteracao, "edtHisComplemento");
                                 typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(alteracao, new object[] { alteracao, EventArgs.Empty });
@@ -624,7 +625,8 @@ namespace Zalneren.Trade.Tests
             }
             Assert.Equal((1, "402 | SERVICOS"), mostrado);
             em.Clear();
-            Assert.Equal((95m, 95m), (em.Load<Recpag>(documento.Handle).Valor, new FinanceiroBLL().ListMovimentosPorFinanceiro(documento).Single().Valor));
+            var alterado = em.Load<Recpag>(documento.Handle);
+            Assert.Equal((95m, 95m, "NF 89"), (alterado.Valor, new FinanceiroBLL().ListMovimentosPorFinanceiro(documento).Single().Valor, alterado.Documento));
         }
     }
 }

@@ -318,9 +318,11 @@ namespace Zalneren.Forms.Forms.Manutencao
             _recpagOriginal.AUsu = GlobalUsuario.Usuario.Login;
             _recpagOriginal.AData = DateTimeUtil.GetDataAtual();
             _recpagOriginal.AHora = DateTimeUtil.GetHoraAtual();
-            // The discount is read from its editor only here. The other fields reach
-            // _recpagOriginal as each control is left.
+            // The discount, document number and history complement are read from their editors
+            // here. The other fields reach _recpagOriginal as each control is left.
             _recpagOriginal.ValorDesc = Convert.ToDecimal(edtValorDesc.EditValue);
+            _recpagOriginal.Documento = edtDocumento.Text;
+            _recpagOriginal.HisComplemento = edtHisComplemento.Text;
             new EntityManagerBLL().Clear();
             new EntityManagerBLL().UpdateAutoTransaction(_recpagOriginal, _recpagOriginal.Handle);
             saveRPCheque();
@@ -380,6 +382,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 frmPesq.ShowDialog();
                 object valor = frmPesq.donotlookup ? null : frmPesq.GetValueSelectedByFieldName("nreduzido");
+                frmPesq.Dispose();
 
                 // Unlike the other searches, cancelling here clears the field.
                 lkpContaFin.Text = valor != null ? valor.ToString() : "";
@@ -749,7 +752,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // Expects a "code|name" text. Only the second '|'-separated part goes into the
                     // complement: "001|Bank" gives "Bank".
                     string[] retBanco = lkpBanco.Text.Split('|');
-                    banco = retBanco[1];
+                    banco = retBanco.Length > 1 ? retBanco[1] : "";
                 }
                 else
                     banco = "";
@@ -757,9 +760,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                 if (!string.IsNullOrEmpty(lkpPessoa.Text))
                 {
                     string[] retPesNome = lkpPessoa.Text.Split('|');
-                    // The part before the first '|' must be a numeric person code; Convert.ToInt32
-                    // throws on anything else.
-                    pessoa = PessoasBLL.GetPessoaPorCodigo(Convert.ToInt32(retPesNome[0]));
+                    // The part before the first '|' must be a numeric person code; anything else
+                    // leaves the person empty.
+                    int codigoPessoa;
+                    pessoa = int.TryParse(retPesNome[0], out codigoPessoa) ? PessoasBLL.GetPessoaPorCodigo(codigoPessoa) : null;
                 }
                 else
                     pessoa = null;
@@ -768,7 +772,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 {
                     string[] retTipoDoc = lkpTipoDoc.Text.Split('|');
                     // Takes the second '|'-separated part of the document type text.
-                    portador = retTipoDoc[1];
+                    portador = retTipoDoc.Length > 1 ? retTipoDoc[1] : "";
                 }
                 else
                     portador = "";
@@ -786,7 +790,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     edtDocumento.Text,
                     "",
                     "",
-                    edtData.Text.Substring(3),
+                    edtData.Text.Length >= 3 ? edtData.Text.Substring(3) : "",
                     banco,
                     "",
                     "");
