@@ -554,6 +554,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     FormPesLgPessoasPlanoCtas form = new FormPesLgPessoasPlanoCtas() { HandlePessoa = handlePessoa.ToString(), Vendedor = false };
                     form.ShowDialog();
                     object descricao = !form.donotlookup ? form.GetValueSelectedByFieldName("handle_conta") : null;
+                    form.Dispose();
                     if (descricao != null)
                     {
                         this.lkpPesConta.Text = descricao.ToString();
