@@ -84,7 +84,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     if (pessoa.CndHandle != null)
                     {
                         (bsTempFin.DataSource as TempFinanceiro).CndHandle = pessoa.CndHandle;
-                        lkpCondicao.EditValue = pessoa.CndHandle;
+                        lkpCondicao.EditValue = pessoa.CndHandle.Handle;
                         lkpCondicao.Text = pessoa.CndHandle.Handle_Descricao;
                         // Calling the condition's Leave handler regenerates the instalments for
                         // the person's default condition; CancelPopup then closes any dropdown
