@@ -336,6 +336,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             form.ShowDialog();
 
             var dados = form.RetornarDados();
+            form.Dispose();
             // dados[0] holds the document and dados[1] the name. The bound record keeps the
             // unformatted values, and the fields show them as returned.
             if (dados[0] != null)
