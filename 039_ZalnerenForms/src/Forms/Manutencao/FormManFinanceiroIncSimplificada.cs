@@ -189,6 +189,14 @@ namespace Zalneren.Forms.Forms.Manutencao
 				return false;
 			}
 
+			if (!(bsTempMovtos.DataSource is TempFinanceiroMovto) || (bsTempMovtos.DataSource as TempFinanceiroMovto).LgPctaHandleFin == null)
+			{
+				ControlMessage.ShowMessage(String.Format(ResourceMessage.CampoObrigatorio, "Conta"));
+                if (lkpContaFin.CanFocus)
+                    lkpContaFin.Focus();
+				return false;
+			}
+
 			if (string.IsNullOrEmpty(lkpBanco.Text))
 			{
 				ControlMessage.ShowMessage(String.Format(ResourceMessage.CampoObrigatorio, "Banco"));
@@ -346,6 +354,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             int qtd = Convert.ToInt32(edtQtdParcelas.Text);
 
+            if (_listaVencimento == null || _listaVencimento.Count < qtd)
+                edtQtdParcelas_Leave(this, EventArgs.Empty);
+
             // The header row must exist before any installment points at it through FinHandle.
             if (((TempFinanceiro)bsTempFin.DataSource).Handle == 0)
                 setIncluirTempFin();
@@ -483,6 +494,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             // Reset so that choosing the same history on the next entry rebuilds the complement.
             _handleHistorico = 0;
+            _handleContaFin = 0;
+            _listaVencimento = null;
             // With the movement source null, the next lkpContaFin_Leave creates a fresh movement.
             bsTempMovtos.DataSource = null;
             bsTempParcelas.DataSource = null;
@@ -874,7 +887,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     if (pessoa.CndHandle != null)
                     {
                         (bsTempFin.DataSource as TempFinanceiro).CndHandle = pessoa.CndHandle;
-                        lkpCondicao.EditValue = pessoa.CndHandle;
+                        lkpCondicao.EditValue = pessoa.CndHandle.Handle;
                         lkpCondicao.Text = pessoa.CndHandle.Handle_Descricao;
                         // Calling the Leave handler keeps _handleCondicao in step with the
                         // condition taken from the person.
@@ -959,7 +972,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                                                                                              edtDocumento.Text, // finDocumento
                                                                                              "", // rpfLote
                                                                                              "",
-                                                                                             edtData.Text.Substring(3), // mes e ano
+                                                                                             edtData.Text.Length >= 3 ? edtData.Text.Substring(3) : "", // mes e ano
                                                                                              banco, "","");
 
                 (bsTempFin.DataSource as TempFinanceiro).HisComplemento = edtHisComplemento.Text;
@@ -1038,16 +1051,22 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void edtTotal_Leave(object sender, EventArgs e)
         {
-            if ((decimal)edtTotal.EditValue != _bkpValor)
+            if (edtTotal.Value != _bkpValor)
             {
-                _bkpValor = (decimal)edtTotal.EditValue;
-                (bsTempFin.DataSource as TempFinanceiro).Total = (decimal)edtTotal.EditValue;
+                _bkpValor = edtTotal.Value;
+                (bsTempFin.DataSource as TempFinanceiro).Total = edtTotal.Value;
             }
         }
 
         private void edtData_Leave(object sender, EventArgs e)
         {
             DateTime dataAtual = DateTimeUtil.RemoveHoras(edtData.DateTime);
+            if (dataAtual != _bkpData)
+            {
+                _bkpData = dataAtual;
+                if (_listaVencimento != null)
+                    edtQtdParcelas_Leave(sender, e);
+            }
         }
 
         /// <summary>
