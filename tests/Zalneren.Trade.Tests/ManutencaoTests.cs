@@ -314,6 +314,8 @@ namespace Zalneren.Trade.Tests
                 Assert.Contains(Confirmar(tela), m => m.Contains("Já existe um limite de fluxo de caixa"));
                 competencia.EditValue = "2026";
                 Assert.Contains(Confirmar(tela), m => m.Contains("MM/yyyy"));
+                competencia.EditValue = "13/2026";
+                Assert.Contains(Confirmar(tela), m => m.Contains("MM/yyyy"));
                 Assert.NotEqual(DialogResult.OK, tela.DialogResult);
             }
             Assert.Equal(new DateTime(2026, 2, 28), Reler<FluxoCaixaLimite>(fevereiro.Handle).DataFinal);

@@ -80,11 +80,17 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             // Prefixing "01/" turns MM/yyyy into the first of that month, read day-first by the
             // current culture's date parser.
-            this.dataIni = Convert.ToDateTime("01/" + this.edtCompetencia.Text);
+            DateTime dataCompetencia;
+            if (!DateTime.TryParse("01/" + this.edtCompetencia.Text, out dataCompetencia))
+            {
+                ControlMessage.ShowMessage("A competência deve ser informada no seguinte formato MM/yyyy.");
+                return false;
+            }
+            this.dataIni = dataCompetencia;
             this.dataFim = DateTimeUtil.GetUltimaDataReferencia(this.edtCompetencia.Text);
 
             // A true result means that limit already covers this month, so the save is stopped.
-            if(new FiliaisBLL().ValidaInclusaoFluxoCaixaLimite(this.bsFluxoCaixaLimite.DataSource as FluxoCaixaLimite, filial, this.dataIni, this.dataFim, (this.bsFluxoCaixaLimite.DataSource as FluxoCaixaLimite).Handle))
+            if(new FiliaisBLL().ValidaInclusaoFluxoCaixaLimite(this.bsFluxoCaixaLimite.DataSource as FluxoCaixaLimite, filial ?? (this.bsFluxoCaixaLimite.DataSource as FluxoCaixaLimite).FilHandle, this.dataIni, this.dataFim, (this.bsFluxoCaixaLimite.DataSource as FluxoCaixaLimite).Handle))
             {
                 ControlMessage.ShowMessage(ResourceMessage.ValidaInclusaoFluxoCaixaLimite);
                 return false;
@@ -100,7 +106,8 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.dataIni = Convert.ToDateTime("01/" + this.edtCompetencia.Text);
             this.dataFim = DateTimeUtil.GetUltimaDataReferencia(this.edtCompetencia.Text);
 
-            (this.bsFluxoCaixaLimite.DataSource as FluxoCaixaLimite).FilHandle = filial;
+            if (filial != null)
+                (this.bsFluxoCaixaLimite.DataSource as FluxoCaixaLimite).FilHandle = filial;
             (this.bsFluxoCaixaLimite.DataSource as FluxoCaixaLimite).DataInicial = this.dataIni ;
             (this.bsFluxoCaixaLimite.DataSource as FluxoCaixaLimite).DataFinal = this.dataFim;
 
