@@ -63,8 +63,6 @@ namespace Zalneren.Forms.Forms.Manutencao
             edtAno.DataBindings.Add("EditValue", bsFmtCheque, "DigiAno");
             edtCidade.DataBindings.Add("EditValue", bsFmtCheque, "Cidade");
             edtVias.DataBindings.Add("EditValue", bsFmtCheque, "QtdVias");
-            edtObs.DataBindings.Add("EditValue", bsFmtCheque, "CObs");
-            edtObs2.DataBindings.Add("EditValue", bsFmtCheque, "CObs2");
             edtTexto1.DataBindings.Add("EditValue", bsFmtCheque, "Texto1");
             edtTexto2.DataBindings.Add("EditValue", bsFmtCheque, "Texto2");
             edtTexto3.DataBindings.Add("EditValue", bsFmtCheque, "Texto3");
