@@ -6,6 +6,7 @@ using Zalneren.Forms.Controls;
 using Zalneren.Forms.Properties;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Zalneren.Forms.Forms.Manutencao
@@ -87,6 +88,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // line.
                     _camposFmtNota = this.grdvwCamposFormato.GetFocusedRow() as CamposFmtnota;
                 }
+                var _camposAnteriores = _camposFmtnota;
                 FormManCampoFmtNota formCampoFmtNota = new FormManCampoFmtNota { formatonota = bsFmtNota.DataSource as Fmtnota, KeyValue = _camposFmtNota.Handle, Operation = op };
                 try
                 {
@@ -101,6 +103,13 @@ namespace Zalneren.Forms.Forms.Manutencao
                         bsCamposFmtNota.DataSource = _camposFmtnota;
                         grdCamposFormato.DataSource = null;
                         grdCamposFormato.DataSource = bsCamposFmtNota;
+                        if (op == OperationForm.Insert && _camposFmtnota != null)
+                        {
+                            // The new field is the one whose handle was not in the list before the dialog.
+                            var _novoCampo = _camposFmtnota.FirstOrDefault(c => _camposAnteriores == null || !_camposAnteriores.Any(a => a.Handle == c.Handle));
+                            if (_novoCampo != null)
+                                _camposFmtNota = _novoCampo;
+                        }
                         grid_setPosicionarRegistroNoGrid(grdvwCamposFormato, 0, "Handle", _camposFmtNota.Handle);
                     }
                 }
