@@ -204,7 +204,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 {
                     // A row without a database key (Handle 0 or less) opens the child form with a
                     // null key.
-                    form.KeyValue = foodsConfigFilial.Handle <= 0 ? (this.KeyValue = null) : (object)foodsConfigFilial.Handle;
+                    form.KeyValue = foodsConfigFilial.Handle <= 0 ? null : (object)foodsConfigFilial.Handle;
                     form.Operation = op;
 
                     try
@@ -368,7 +368,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void btnConfigurarEmail_Click(object sender, EventArgs e)
         {
-            FormFoodsConfigArquivoMensagemEmail frmFoodsConfigArquivoMensagemEmail = new FormFoodsConfigArquivoMensagemEmail();
+            using (FormFoodsConfigArquivoMensagemEmail frmFoodsConfigArquivoMensagemEmail = new FormFoodsConfigArquivoMensagemEmail())
+            {
             frmFoodsConfigArquivoMensagemEmail._foodsConfig = bsFoodsConfig.DataSource as FoodsConfig;
             // The three e-mail message files are copied back into the bound config only when the
             // dialog returns OK.
@@ -378,6 +379,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 (bsFoodsConfig.DataSource as FoodsConfig).ArquivoMensagemEmailReservaConfirmada = frmFoodsConfigArquivoMensagemEmail._foodsConfig.ArquivoMensagemEmailReservaConfirmada;
                 (bsFoodsConfig.DataSource as FoodsConfig).ArquivoMensagemEmailAgradecimento = frmFoodsConfigArquivoMensagemEmail._foodsConfig.ArquivoMensagemEmailAgradecimento;
                 ControlMessage.ShowMessageInformation("Mensagens de e-mail salvas com sucesso.");
+            }
             }
         }
 
