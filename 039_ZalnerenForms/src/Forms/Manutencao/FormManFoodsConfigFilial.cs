@@ -144,6 +144,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     (bsFoodsConfigFilial.DataSource as FoodsConfigFilial).HandleTipoPedidoBalcao = null;
                     lkpTipoPedidoBalcao.EditValue = null;
+
+                    (bsFoodsConfigFilial.DataSource as FoodsConfigFilial).HandleTipoPedidoAgendamento = null;
+                    lkpTipoPedidoAgendamento.EditValue = null;
                 }
             }
         }
