@@ -115,8 +115,8 @@ namespace Zalneren.Forms.Forms.Manutencao
         private bool _ConfirmarReserva = false;
         /// <summary>
         /// Set by ValidateBeforeSave and read by Save, so validation must run before Save for the
-        /// same-day confirmation to happen. It is reset to false on every validation that has
-        /// tables, and whenever the date is not today.
+        /// same-day confirmation to happen. It is reset to false at the start of every
+        /// validation.
         /// </summary>
         private bool _ForcarConfirmacaoReserva = false;
         
@@ -126,6 +126,8 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// <returns>Retorna true ou false.</returns>
         protected override bool ValidateBeforeSave()
         {
+            _ForcarConfirmacaoReserva = false;
+
             // An empty date skips this check so the NotEmpty rule reports it instead. Today's date
             // passes, because only dates strictly before GetDataAtual are refused.
             if (!String.IsNullOrEmpty(edtData.Text) && (edtData.DateTime < Zalneren.Component.Infra.Util.DateTimeUtil.GetDataAtual()))
@@ -138,7 +140,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             // In confirmation mode a reservation without tables can never be saved.
             if (_ConfirmarReserva)
             {
-                if (String.IsNullOrEmpty(edtListaHandleMesa.Text))
+                if (!String.IsNullOrEmpty(edtListaHandleMesa.Text))
                 {
                     if (edtData.DateTime != Zalneren.Component.Infra.Util.DateTimeUtil.GetDataAtual())
                     {
@@ -149,6 +151,9 @@ namespace Zalneren.Forms.Forms.Manutencao
                         }
                     }               
 
+                }
+                else
+                {
                     ControlMessage.ShowMessage(String.Format(ResourceMessage.CampoObrigatorio, "Mesas"));
                     if (edtListaHandleMesa.CanFocus) edtListaHandleMesa.Focus();
                     return false;
@@ -175,8 +180,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                 String[] mesas = edtListaHandleMesa.Text.Split(',');
                 foreach (String id in mesas)
                 {
-                    // An empty entry comes from a doubled, leading or trailing comma.
-                    if (String.IsNullOrEmpty(id))
+                    // An empty entry comes from a doubled, leading or trailing comma. A non-numeric
+                    // entry can be typed by hand.
+                    int handleMesa;
+                    if (String.IsNullOrEmpty(id) || !Int32.TryParse(id, out handleMesa))
                     {
                         ControlMessage.ShowMessage("Alguma mesa inválida foi informada na lista de reserva.\nVerifique sem tem vírgulas sobrando no campo.");
                         if (edtListaHandleMesa.CanFocus) edtListaHandleMesa.Focus();
@@ -186,7 +193,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     BLL.FoodsBLL foodsbll = new BLL.FoodsBLL();
                     // Each handle is looked up separately, so the first missing, inactive or busy
                     // table stops the save and is named in the message.
-                    Entity.FoodsMesas mesa = foodsbll.getMesaPorHandle(Convert.ToInt32(id));                    
+                    Entity.FoodsMesas mesa = foodsbll.getMesaPorHandle(handleMesa);
                     if (mesa == null)
                     {
                         ControlMessage.ShowMessage("Operação não permitida porque a mesa " + id + " não foi encontrada.");
