@@ -111,6 +111,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     if (foodsstatus != null) 
                         foodsstatus.CaminhoModImpressao = _openFileDialog.FileName;
                 }
+                _openFileDialog.Dispose();
             }
 
             if (e.Button.Kind == ButtonPredefines.Delete)
