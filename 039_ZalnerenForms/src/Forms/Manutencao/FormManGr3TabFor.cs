@@ -99,10 +99,13 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == ButtonPredefines.Plus)
             {
-                FormPesFormulas frm = new FormPesFormulas();
-                frm.ShowDialog();
-                object value = !frm.donotlookup ? frm.GetValueSelectedByFieldName("handle") : null;
-                lkpFormula.Text = value != null ? value.ToString() : "";
+                using (FormPesFormulas frm = new FormPesFormulas())
+                {
+                    frm.ShowDialog();
+                    object value = !frm.donotlookup ? frm.GetValueSelectedByFieldName("handle") : null;
+                    if (value != null)
+                        lkpFormula.Text = value.ToString();
+                }
                 lkpFormula.Focus();
             }
         }
