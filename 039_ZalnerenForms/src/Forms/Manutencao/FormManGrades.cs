@@ -114,7 +114,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 var formObj = new FormManTamanhos
                 {
                     grades = (bsGrades.DataSource as Grades),
-                    KeyValue = manutencao.Handle > 0 ? (object)manutencao.Handle : (this.KeyValue = null),
+                    KeyValue = manutencao.Handle > 0 ? (object)manutencao.Handle : null,
                     Operation = op
                 };
                 
