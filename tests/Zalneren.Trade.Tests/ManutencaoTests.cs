@@ -321,6 +321,27 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new DateTime(2026, 2, 28), Reler<FluxoCaixaLimite>(fevereiro.Handle).DataFinal);
         }
 
+        /// <summary>Another history's code, typed in a history and left (its warning closed), is refused again by Confirmar.</summary>
+        [Fact]
+        public void HistoricoComCodigoRepetidoNaoSalva()
+        {
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new Historicos { NcdHistorico = 77, CdescHistorico = "PAGAMENTO", Lativo = true });
+            var recebimento = new Historicos { NcdHistorico = 78, CdescHistorico = "RECEBIMENTO", Lativo = true };
+            em.InsertAutoTransaction(recebimento);
+            using (var tela = Abrir<FormManHistoricos>(recebimento.Handle))
+            using (var timer = new Timer { Interval = 200 })
+            {
+                Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtCodigo").EditValue = 77;
+                timer.Tick += (s, e) => Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f != tela)?.Close();
+                timer.Start();
+                typeof(FormManHistoricos).GetMethod("edtCodigo_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+                timer.Stop();
+                Assert.Contains(Confirmar(tela), m => m.Contains("Já existe Histórico cadastrado com este Código"));
+            }
+            Assert.Equal(78, Reler<Historicos>(recebimento.Handle).NcdHistorico);
+        }
+
         [Fact]
         public void RemessaParaIndustrializacaoSemItensNaoSalva()
         {

@@ -196,10 +196,10 @@ namespace Zalneren.Forms.Forms.Manutencao
             int codigo;
             if(int.TryParse(edtCodigo.Text, out codigo) && codigo!=this.bkpCodigo)
             {
-                this.ValidarCodigo();
-                // bkpCodigo holds the last code that was loaded or checked, so ValidarCodigo
+                // bkpCodigo holds the last code that was loaded or checked as free, so ValidarCodigo
                 // queries again only when the code differs from it.
-                this.bkpCodigo = codigo;
+                if (this.ValidarCodigo())
+                    this.bkpCodigo = codigo;
             }
         }
 
