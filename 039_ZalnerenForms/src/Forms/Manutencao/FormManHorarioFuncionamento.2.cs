@@ -118,7 +118,8 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.pnlBuscaCodigo.Visible = false;
             this.pnlBuscaTexto.Visible = false;
 
-            pathArquivoLogotipo = Consultas.ImagemPadraoFeedcode.Tables[0].Rows[0]["IMAGE_FILE"].ToString();
+            if (Consultas.ImagemPadraoFeedcode.Tables[0].Rows.Count > 0)
+                pathArquivoLogotipo = Consultas.ImagemPadraoFeedcode.Tables[0].Rows[0]["IMAGE_FILE"].ToString();
 
             #region Apelidos
 
@@ -664,14 +665,12 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (Convert.ToInt32(dt.Rows[0]["TIPO_RATEIO_PIZZA_WHATS"]) != -1)
                 cbbConfigPrecoPizza.EditValue = Convert.ToInt32(dt.Rows[0]["TIPO_RATEIO_PIZZA_WHATS"]) == 0 ? "Proporcional" : "Maior Valor";
 
-            cbbTipoAtendimento.EditValue = Convert.ToInt32(dt.Rows[0]["TIPO_ATENDIMENTO_WHATS"]) == 0 ? "Somente Delivery" : Convert.ToInt32(dt.Rows[0]["TIPO_ATENDIMENTO_WHATS"]) == 1 ? "Somente Balcão" : "Ambos";
-
             if (Convert.ToInt32(dt.Rows[0]["TIPO_ATENDIMENTO_WHATS"]) != -1)
                 cbbTipoAtendimento.EditValue = Convert.ToInt32(dt.Rows[0]["TIPO_ATENDIMENTO_WHATS"]) == 0 ? "Somente Delivery" : Convert.ToInt32(dt.Rows[0]["TIPO_ATENDIMENTO_WHATS"]) == 1 ? "Somente Balcão" : "Ambos";
 
             // This overwrites the end date. CarregaDadosIniciais only fills in a default when this
             // leaves it empty.
-            edtDataFinal.EditValue = DateTime.Parse(dt.Rows[0]["DT_FIM"].ToString()); ;
+            edtDataFinal.EditValue = dt.Rows[0]["DT_FIM"].ToString() == string.Empty ? null : (object)DateTime.Parse(dt.Rows[0]["DT_FIM"].ToString());
 
             edtTextoPedidoAceito.Text = dt.Rows[0]["TITULO_PEDIDO_ACEITO"].ToString();
 
@@ -745,9 +744,9 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (Convert.ToInt32(dt.Rows[0]["LAYOUT_TELA_SOW_ZALNEREN"]) != -1)
                 cbbLayoutTelaItensSowZalneren.EditValue = ((LayoutTelaSowZalneren)Convert.ToInt32(dt.Rows[0]["LAYOUT_TELA_SOW_ZALNEREN"])).ToString();
 
-            ckdQuantidadeInteira.Checked = !(dt.Rows[0]["PERMITE_QUANTIDADE_DECIMAL_SOW_ZALNEREN"].ToString() == "0");
-            ckdPermiteDigitacaoPreco.Checked = !(dt.Rows[0]["PERMITE_DIGITAR_PRECO_SOW_ZALNEREN"].ToString() == "0");
-            ckdPermiteDescontoSowZalneren.Checked = !(dt.Rows[0]["PERMITE_DESCONTO_SOW_ZALNEREN"].ToString() == "0");
+            ckdQuantidadeInteira.Checked = dt.Rows[0]["PERMITE_QUANTIDADE_DECIMAL_SOW_ZALNEREN"].ToString() == "0";
+            ckdPermiteDigitacaoPreco.Checked = dt.Rows[0]["PERMITE_DIGITAR_PRECO_SOW_ZALNEREN"].ToString() == "0";
+            ckdPermiteDescontoSowZalneren.Checked = dt.Rows[0]["PERMITE_DESCONTO_SOW_ZALNEREN"].ToString() == "0";
 
             #endregion
 
@@ -789,7 +788,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             }
             finally
             {
-                xtabControl.SelectedTabPage = tabPedidoWhats;
+                xtraTabControl1.SelectedTabPage = tabPedidoWhats;
             }
         }
 
@@ -860,25 +859,30 @@ namespace Zalneren.Forms.Forms.Manutencao
                 _modelo.VendedorMensagem = _modelo.VendedorMensagem == null ? _lstVendedorMensagem : _modelo.VendedorMensagem;
 
                 // The focused grid row is matched to a model row by CHAVE as text.
-                // GetFocusedDataRow needs the grid to be bound to a DataTable.
-                if (Encontrar(_modelo.VendedorMensagem.FirstOrDefault(x => Convert.ToString(x.CHAVE) == gridViewMensagem.GetFocusedDataRow()["CHAVE"].ToString()), _lstVendedorMensagem))
+                // The focused cell value is read from whatever source the grid is bound to.
+                if (Encontrar(_modelo.VendedorMensagem.FirstOrDefault(x => Convert.ToString(x.CHAVE) == Convert.ToString(gridViewMensagem.GetFocusedRowCellValue("CHAVE"))), _lstVendedorMensagem))
                 {
                     return;
                 }
+
+                var itemFocado = _modelo.VendedorMensagem.FirstOrDefault(x => Convert.ToString(x.CHAVE) == Convert.ToString(gridViewMensagem.GetFocusedRowCellValue("CHAVE")));
 
                 // A null CHAVE takes the list count. For example, three rows with one null key
                 // give that row 3.
                 _modelo.VendedorMensagem.ForEach(x => { x.CHAVE = x.CHAVE ?? _modelo.VendedorMensagem.Count; });
 
-                // Every row in the list receives the current editor values, not only the focused
-                // row. CHAVE is normalised to int and copied into COD_NFE.
+                // Only the focused row receives the current editor texts. On every row CHAVE is
+                // normalised to int and copied into COD_NFE.
                 for (int i = 0; i < _modelo.VendedorMensagem.Count; i++)
                 {
-                    _modelo.VendedorMensagem[i].NOM_VENDEDOR = edtsNomeVendedor.Text;
+                    if (_modelo.VendedorMensagem[i] == itemFocado)
+                    {
+                        _modelo.VendedorMensagem[i].NOM_VENDEDOR = edtsNomeVendedor.Text;
+                        _modelo.VendedorMensagem[i].NOM_RELATORIO = edtsPedidos.Text;
+                        _modelo.VendedorMensagem[i].MSG_PARA = edtsWhatsApp.Text;
+                        _modelo.VendedorMensagem[i].MENSAGEM = edtsMensagem.Text;
+                    }
                     _modelo.VendedorMensagem[i].DataFim = DateTime.Parse(edtDataFinal.EditValue.ToString());
-                    _modelo.VendedorMensagem[i].NOM_RELATORIO = edtsPedidos.Text;
-                    _modelo.VendedorMensagem[i].MSG_PARA = edtsWhatsApp.Text;
-                    _modelo.VendedorMensagem[i].MENSAGEM = edtsMensagem.Text;
                     _modelo.VendedorMensagem[i].CHAVE = Convert.ToInt32(_modelo.VendedorMensagem[i].CHAVE);
                     _modelo.VendedorMensagem[i].COD_NFE = Convert.ToInt32(_modelo.VendedorMensagem[i].CHAVE);
 
@@ -933,7 +937,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                         if (edtDataFinal.EditValue == null || edtDataFinal.EditValue.ToString() == string.Empty)
                         {
                             edtDataFinal.Focus();
-                            xtraTabControl1.SelectedTabPage = tabDocumentos;
+                            xtabControl.SelectedTabPage = tabDocumentos;
+                            this.Cursor = Cursors.Default;
                             return false;
                         }
                         else
@@ -973,6 +978,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                 {
 
                     MessageBox.Show(erro.Message);
+                    this.Cursor = Cursors.Default;
+                    return false;
                 }
             }
 
