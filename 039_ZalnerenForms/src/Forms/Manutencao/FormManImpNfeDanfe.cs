@@ -122,10 +122,10 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (edtChave.Properties.ReadOnly)
                 return;
 
-            // Only the length is checked here, so the state and period spans must be digits or
-            // Convert.ToInt32 throws. Offsets: 0–1 state, 2–5 period (for example "2403" becomes
+            // The length is checked and the state and period spans must be digits before
+            // Convert.ToInt32 is called. Offsets: 0–1 state, 2–5 period (for example "2403" becomes
             // 2403), 6–19 issuer CNPJ, 20–21 model, 22–24 series, 25–33 number.
-            if (!string.IsNullOrEmpty(edtChave.Text) && edtChave.Text.Length == 44)
+            if (!string.IsNullOrEmpty(edtChave.Text) && edtChave.Text.Length == 44 && edtChave.Text.Substring(0, 6).All(char.IsDigit))
             {
                 (bsImpNfeDanfe.DataSource as ImpnfeDanfe).CodigoUf = Convert.ToInt32(edtChave.Text.Substring(0, 2));
                 (bsImpNfeDanfe.DataSource as ImpnfeDanfe).AnoMes = Convert.ToInt32(edtChave.Text.Substring(2, 4));
@@ -135,7 +135,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 (bsImpNfeDanfe.DataSource as ImpnfeDanfe).Numero = edtChave.Text.Substring(25, 9);
                
                 // The person is looked up by the formatted CNPJ. When nobody matches, NomeEmitente
-                // keeps its previous value.
+                // is cleared.
                 string strCnpjEmitente = Validacao.FormatarCNPJ((bsImpNfeDanfe.DataSource as ImpnfeDanfe).CnpjEmitente);
 
                 PessoasBLL pessoasBLL = new PessoasBLL();
@@ -143,6 +143,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if(pessoaEmitente != null)
                     (bsImpNfeDanfe.DataSource as ImpnfeDanfe).NomeEmitente = pessoaEmitente.Nome;
+                else
+                    (bsImpNfeDanfe.DataSource as ImpnfeDanfe).NomeEmitente = null;
                                     
                 edtCnpjEmitente.Text = (bsImpNfeDanfe.DataSource as ImpnfeDanfe).CnpjEmitente;
                 edtSerie.Text = (bsImpNfeDanfe.DataSource as ImpnfeDanfe).Serie;
