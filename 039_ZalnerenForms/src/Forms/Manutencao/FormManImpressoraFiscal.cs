@@ -121,7 +121,8 @@ namespace Zalneren.Forms.Forms.Manutencao
         private void lkpCfopSTrib_Validated(object sender, EventArgs e)
         {
             var codfiscal = new Zalneren.Forms.Util.LookupCfop().LookupCodFiscalCfopDesc<CodFiscal>(lkpCfopSTrib, "Cfop_Descricao");
-            // When the typed text matches no CFOP, the entity keeps its previous Handlecfopsubst.
+            // When typed text matches no CFOP, the entity keeps its previous Handlecfopsubst; an
+            // emptied box clears it.
             if (codfiscal != null)
             {
                 lkpCfopSTrib.Text = codfiscal.Cfop_Descricao;
@@ -129,6 +130,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                 CodFiscal codFiscalComHandle = new BLL.CfopBLL().getDadosCfopPorHandle(codfiscal.Handle);
                 impressora.Handlecfopsubst = codfiscal;
             }
+            else if (string.IsNullOrEmpty(lkpCfopSTrib.Text))
+                (bsImpressora.DataSource as ImpressoraFiscal).Handlecfopsubst = null;
         }
 
         /// <summary>
