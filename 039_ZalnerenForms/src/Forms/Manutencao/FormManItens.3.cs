@@ -63,12 +63,14 @@ namespace Zalneren.Forms.Forms.Manutencao {
                 // the insert audit fields, while any other value takes the update branch with the
                 // change audit fields.
                 if ((bsItens.DataSource as Itens).Handle == 0) {
+                    bool itemInserido = false;
                     try {
                         (bsItens.DataSource as Itens).Handle = new HandleBLL().GeraHandle("Itens", 1);
                         (bsItens.DataSource as Itens).IUsu = GlobalUsuario.Usuario.Login;
                         (bsItens.DataSource as Itens).IData = Zalneren.Component.Infra.Util.DateTimeUtil.GetDataAtual();
                         (bsItens.DataSource as Itens).IHora = Zalneren.Component.Infra.Util.DateTimeUtil.GetHoraAtual();
                         (new EntityManagerBLL()).InsertAutoTransaction(bsItens.DataSource as Itens);
+                        itemInserido = true;
 
                         //-- INCLUIR O ITEM TAMBÉM NO ITENS BARRA SE A OPÇÃO PARA '' ESTIVER HABILITADA
                         if (new ParametrosBLL().getValorParametro("ITENS", "ITENS_COM_VARIOS_CODIGOS_BARRA").ToUpper() == "SIM") {
@@ -87,9 +89,10 @@ namespace Zalneren.Forms.Forms.Manutencao {
                         // update.
                         salvarItensBarraPdv = true;
                     } catch (Exception ex) {
-                        (bsItens.DataSource as Itens).Handle = 0;
-                        // Handle is reset to 0 before rethrowing so that the next Save takes the
-                        // insert path again instead of updating a record that was never stored.
+                        if (!itemInserido) (bsItens.DataSource as Itens).Handle = 0;
+                        // When the item itself was not stored, Handle is reset to 0 before
+                        // rethrowing so that the next Save takes the insert path again instead of
+                        // updating a record that was never stored.
                         // Note that "throw ex" restarts the stack trace at this line.
                         throw ex;
                     }
@@ -360,26 +363,28 @@ private void lkpGrupos6_ButtonClick(object sender, DevExpress.XtraEditors.Contro
 
 private void lkpFornecedor_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
     if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) {
-        FormPesPessoas frm = new FormPesPessoas();
+        using (FormPesPessoas frm = new FormPesPessoas()) {
         frm.chkInativos.Visible = false;
         frm.tipoPessoa = "FORNECEDOR";
         frm.ShowDialog();
         // The supplier is matched by name, and the text is set only when a row was picked.
         object valor = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("nome");
         if (valor != null) lkpFornecedor.Text = valor.ToString();
+        }
         lkpFornecedor.Focus();
     }
 }
 
 private void lkpUnidades_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
     if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) {
-        FormPesUnidades frm = new FormPesUnidades();
+        using (FormPesUnidades frm = new FormPesUnidades()) {
         frm.ShowDialog();
         //PEGAR AS UNIDADES DE MEDIDA E JOGAR NO LOOKUPEDIT
         lkpUnidades.SetDataSource(new EntityManagerBLL().List<Zalneren.Entity.Unidades>(), "Descricao", "Handle");
         object valor = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("descricao");
         // Unlike the group lookups, an empty choice clears the unit text here.
         lkpUnidades.Text = valor != null ? valor.ToString() : "";
+        }
         lkpUnidades.Focus();
     }
     if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
