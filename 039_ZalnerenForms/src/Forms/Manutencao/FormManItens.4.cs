@@ -245,13 +245,15 @@ namespace Zalneren.Forms.Forms.Manutencao
             if ((bsItens.DataSource as Itens).Handle <= 0)
                 return;
 
-            FormManItePreco formManItePreco = new FormManItePreco();
-            formManItePreco.itens = (Itens)bsItens.DataSource;
-            formManItePreco.Operation = OperationForm.Insert;
-            formManItePreco.ShowDialog();
-            // The list is reloaded only when the dialog ends with OK.
-            if (formManItePreco.DialogResult != DialogResult.OK)
-                return;
+            using (FormManItePreco formManItePreco = new FormManItePreco())
+            {
+                formManItePreco.itens = (Itens)bsItens.DataSource;
+                formManItePreco.Operation = OperationForm.Insert;
+                formManItePreco.ShowDialog();
+                // The list is reloaded only when the dialog ends with OK.
+                if (formManItePreco.DialogResult != DialogResult.OK)
+                    return;
+            }
             bsItetabfor.DataSource = new ItensBLL().ListItetabforPorIten(bsItens.Current as Itens);
         }
 
@@ -264,11 +266,13 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (bsItetabfor.Current == null)
                 return;
-            FormManItePreco formManItePreco = new FormManItePreco();
-            formManItePreco.itens = (Itens)bsItens.DataSource;
-            formManItePreco.KeyValue = (bsItetabfor.Current as Itetabfor).Handle;
-            formManItePreco.Operation = op;
-            formManItePreco.ShowDialog();
+            using (FormManItePreco formManItePreco = new FormManItePreco())
+            {
+                formManItePreco.itens = (Itens)bsItens.DataSource;
+                formManItePreco.KeyValue = (bsItetabfor.Current as Itetabfor).Handle;
+                formManItePreco.Operation = op;
+                formManItePreco.ShowDialog();
+            }
             // Unlike the insert path, the list is reloaded whatever the dialog result was.
             bsItetabfor.DataSource = new ItensBLL().ListItetabforPorIten(bsItens.Current as Itens);
         }
@@ -425,7 +429,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     }
                     else if (((Itens)bsItens.DataSource).BalancaValorEntregaMolhado == Decimal.Zero)
                     {
-                        ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, (object)"Valor Molhado (Molhado)"));
+                        ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, (object)"Valor Entrega (Molhado)"));
                         xtraTabControl1.SelectedTabPage = TabBalanca;
                         if (edtValorEntregaMolhado.CanFocus)
                             edtValorEntregaMolhado.Focus();
