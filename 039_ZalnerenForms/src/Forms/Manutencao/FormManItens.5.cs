@@ -151,11 +151,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 		private void btnIncluirItemEstoque_Click(object sender, EventArgs e)
 		{
 			// Stock entries need a persisted item, so an unsaved item with Handle 0 is saved
-			// first. If that save fails, the Handle stays 0 and the else branch tries to save once
-			// more.
-			if ((bsItens.DataSource as Itens).Handle == 0)
-				Save();
-
+			// first, once.
 			if ((bsItens.DataSource as Itens).Handle > 0)
 			{
 				FormManEstoque itensEstoque = new FormManEstoque();
@@ -166,6 +162,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 				// The stock grid is reloaded only when the stock dialog closed with OK.
 				if (itensEstoque.DialogResult == DialogResult.OK)
 					bsEstoque.DataSource = new ItensBLL().ListEstoqueItem(bsItens.Current as Itens);
+				itensEstoque.Dispose();
 			}
 			else
 			{
@@ -173,10 +170,12 @@ namespace Zalneren.Forms.Forms.Manutencao
 				{
 					FormManEstoque itensEstoque = new FormManEstoque();
 					itensEstoque.itens = (Itens)bsItens.DataSource;
+					itensEstoque.Operation = OperationForm.Insert;
 					itensEstoque.ShowDialog();
 
 					if (itensEstoque.DialogResult == DialogResult.OK)
 						bsEstoque.DataSource = new ItensBLL().ListEstoqueItem(bsItens.Current as Itens);
+					itensEstoque.Dispose();
 				}
 			}
 		}
@@ -193,6 +192,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 				// The grid is reloaded whatever result the dialog returned, so edits made in it
 				// are always shown.
 				bsEstoque.DataSource = new ItensBLL().ListEstoqueItem(bsItens.Current as Itens);
+				itensEstoque.Dispose();
 			}
 		}
 
@@ -383,6 +383,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 				// keeping it.
 				object codigo = !formPes.donotlookup ? formPes.GetValueSelectedByFieldName("codigo") : null;
 				lkpItemListaServico.Text = codigo != null ? codigo.ToString() : "";
+				formPes.Dispose();
 				lkpItemListaServico.Focus();
 			}
 		}
