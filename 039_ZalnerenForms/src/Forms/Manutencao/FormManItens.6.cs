@@ -546,12 +546,13 @@ namespace Zalneren.Forms.Forms.Manutencao
             }
             else
             {
-                // The WhatsApp value field is not switched back to editable here, so it stays
-                // read-only once a combo group or a restricted user has locked it.
+                // The WhatsApp value field is switched back to editable here along with the other
+                // value fields.
                 edtPrecoValor.Properties.ReadOnly = false; edtPrecoValor.TabStop = true;
                 edtCustoValor.Properties.ReadOnly = false; edtCustoValor.TabStop = true;
                 edtVendaValor.Properties.ReadOnly = false; edtVendaValor.TabStop = true;
                 edtMargem.Properties.ReadOnly = false; edtMargem.TabStop = true;
+                edtValorWhatsApp.Properties.ReadOnly = false; edtValorWhatsApp.TabStop = true;
             }
         }
 
