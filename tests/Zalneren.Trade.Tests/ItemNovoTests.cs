@@ -135,5 +135,44 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal(tabelas[1].Handle, (Tela.Campo<BindingSource>(tela, "bsItetabfor").Current as Itetabfor).TabHandle.Handle);
             }
         }
+
+        /// <summary>
+        /// The Markup dialog left with Fechar keeps the item's cost and price; left with Salvar, its
+        /// computed cost, price and margin go to the item.
+        /// </summary>
+        [Fact]
+        public void MarkupFechadoMantemOsPrecosESalvoAplica()
+        {
+            var em = new EntityManagerBLL();
+            var grupo = new Grupos1 { Nome = "LIMPEZA", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var item = new Itens { Codigo = "2003", Descricao = "SABAO", Gr1Handle = grupo, CustoValor = 5m, VendaValor = 9m };
+            em.InsertAutoTransaction(item);
+            em.Clear();
+            using (var tela = new FormManItens { _tipoItem = "Produto", KeyValue = item.Handle, Operation = Zalneren.Forms.OperationForm.Update })
+            using (var timer = new Timer { Interval = 200 })
+            {
+                tela.Show();
+                Application.DoEvents();
+                var botao = "btnFechar_Click";
+                timer.Tick += (s, e) =>
+                {
+                    var markup = Application.OpenForms.OfType<Zalneren.Forms.Forms.Rotina.FormRotMarkupItem>().SingleOrDefault(f => f.Tag == null);
+                    if (markup == null) return;
+                    markup.Tag = "visto";
+                    Tela.Campo<BaseEdit>(markup, "edtPrecoUnitario").EditValue = 10m;
+                    Tela.Campo<BaseEdit>(markup, "edtMargem").EditValue = 30m;
+                    Tela.Chamar(markup, "calculoPrecoCusto");
+                    Tela.Chamar(markup, botao, markup, EventArgs.Empty);
+                };
+                timer.Start();
+                var itens = (Itens)Tela.Campo<BindingSource>(tela, "bsItens").DataSource;
+                RotinasTests.Clicar(tela, "btnMarkup_Click");
+                Assert.Equal((5m, 9m), (itens.CustoValor, itens.VendaValor));
+                botao = "btnSalvar_Click";
+                RotinasTests.Clicar(tela, "btnMarkup_Click");
+                Assert.Equal((10m, 13m, 30m), (itens.CustoValor, itens.VendaValor, itens.Margem));
+            }
+        }
     }
 }

@@ -58,24 +58,26 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
-                OpenFileDialog Janela = new OpenFileDialog();
-                Janela.Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png";
-                var resultado = Janela.ShowDialog();
-                // Any result other than Cancel is taken as a chosen file.
-                if (resultado != DialogResult.Cancel)
+                using (OpenFileDialog Janela = new OpenFileDialog())
                 {
-                    var tamanho = Imagem.GetLength(Janela.FileName);
-                    // 2097152 bytes is 2 × 1024 × 1024, the 2 MB cap. The message divides by 1024
-                    // to show KB, so a 3,145,728-byte file is reported as 3,072kb.
-                    if (tamanho > 2097152)
+                    Janela.Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png";
+                    var resultado = Janela.ShowDialog();
+                    // Any result other than Cancel is taken as a chosen file.
+                    if (resultado != DialogResult.Cancel)
                     {
-                        ControlMessage.ShowMessage(String.Format("O tamanho do arquivo é superior a 2.048kb (2mb)\nTamanho do arquivo informado: {0:N0}kb", tamanho / 1024));
-                        return;
+                        var tamanho = Imagem.GetLength(Janela.FileName);
+                        // 2097152 bytes is 2 × 1024 × 1024, the 2 MB cap. The message divides by 1024
+                        // to show KB, so a 3,145,728-byte file is reported as 3,072kb.
+                        if (tamanho > 2097152)
+                        {
+                            ControlMessage.ShowMessage(String.Format("O tamanho do arquivo é superior a 2.048kb (2mb)\nTamanho do arquivo informado: {0:N0}kb", tamanho / 1024));
+                            return;
+                        }
+                        // The entity stores the file path, not the image bytes.
+                        pcbImagem.ImageLocation = Janela.FileName;
+                        edtCaminhoImagem.Text = Janela.FileName;
+                        (bsItens.DataSource as Itens).Foto = Janela.FileName;
                     }
-                    // The entity stores the file path, not the image bytes.
-                    pcbImagem.ImageLocation = Janela.FileName;
-                    edtCaminhoImagem.Text = Janela.FileName;
-                    (bsItens.DataSource as Itens).Foto = Janela.FileName;
                 }
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
@@ -133,9 +135,6 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // The item needs a Handle before a barcode can be attached, because FormManItensBarra
             // receives it as HandleItem. An unsaved item (Handle 0) is saved first.
-            if ((bsItens.DataSource as Itens).Handle == 0)
-                Save();
-
             if ((bsItens.DataSource as Itens).Handle > 0)
             {
                 var Form = new FormManItensBarra();
@@ -144,7 +143,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 Form.ShowDialog();
 
                 if (Form.DialogResult == DialogResult.OK)
-                    bsEstoque.DataSource = new ItensBLL().ListEstoqueItem((bsItens.Current as Itens));
+                    bsItensBarra.DataSource = new ItensBLL().ListItensBarra((bsItens.Current as Itens));
             }
             else
             {
@@ -152,10 +151,11 @@ namespace Zalneren.Forms.Forms.Manutencao
                 {
                     var Form = new FormManItensBarra();
                     Form.HandleItem = ((Itens)bsItens.DataSource).Handle;
+                    Form.Operation = OperationForm.Insert;
                     Form.ShowDialog();
 
                     if (Form.DialogResult == DialogResult.OK)
-                        bsEstoque.DataSource = new ItensBLL().ListEstoqueItem((bsItens.Current as Itens));
+                        bsItensBarra.DataSource = new ItensBLL().ListItensBarra((bsItens.Current as Itens));
                 }
   
             }
@@ -208,8 +208,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                 form._tipoTela = "Manutenção";
                 form._itens = bsItens.DataSource as Itens;
                 form.ShowDialog();
-                // The markup values are read and applied to the editors and the entity whichever
-                // way the dialog was closed.
+                // The markup values are read and applied to the editors and the entity only when
+                // the dialog was closed with Salvar (OK).
+                if (form.DialogResult != DialogResult.OK)
+                    return;
                 var markup = form.GetValorVariaveis();
                 edtCustoValor.EditValue = markup.CustoValor;
                 edtVendaValor.EditValue = markup.VendaValor;
@@ -293,6 +295,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 lkpItemPeso.Text = "";
                 (bsItens.DataSource as Itens).IteHandle = null;
                 (bsItens.DataSource as Itens).PesoLimite = 0;
+                _bkpHandleItem = 0;
             }
         }
 

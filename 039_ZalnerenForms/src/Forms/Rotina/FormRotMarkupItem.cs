@@ -368,8 +368,8 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void btnSalvar_Click(object sender, EventArgs e)
         {
-            // Only "Pesquisa" writes to the item. "Manutenção" just closes and leaves the figures
-            // for GetValorVariaveis.
+            // Only "Pesquisa" writes to the item. "Manutenção" just closes with OK and leaves the
+            // figures for GetValorVariaveis.
             if (_tipoTela == "Pesquisa")
             {
                 // Saving needs package price, quantity and unit price all nonzero.
@@ -446,6 +446,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else if (_tipoTela == "Manutenção")
             {
                 ControlMessage.ShowMessage("Alteração efetuada com sucesso!");
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
         }
