@@ -69,6 +69,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             // HandleItem is still null here, so the record starts with item 0; Save copies
             // HandleItem again before persisting.
             setValoresPadroes();
+            lkpUnidades.SetDataSource<Unidades>(new EntityManagerBLL().List<Unidades>(), "Descricao", "Handle");
         }
 
         #endregion
@@ -193,6 +194,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // When pesquisa.donotlookup is set, the unit text is cleared instead of taking the
                 // selected row.
                 object value = !pesquisa.donotlookup ? pesquisa.GetValueSelectedByFieldName("Descricao") : null;
+                pesquisa.Dispose();
                 lkpUnidades.Text = value != null ? value.ToString() : "";
                 lkpUnidades.Focus();
             }
