@@ -53,7 +53,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     lkpItem.Text = item.Codigo_Descricao;
                     CotacoesItens iten = (CotacoesItens)bsCotacaoItens.DataSource;
                     iten.IteHandle = item;
-                    edtDescricao.Text = item.Descricao;
+                    edtDescricao.Text = item.Descricao.RetornarSubstring(50);
                     iten.IteDescricao = item.Descricao.RetornarSubstring(50);
                     edtComplemento.EditValue = !string.IsNullOrEmpty(item.Complemento) ? item.Complemento : string.Empty;
                     iten.IteComplemento = !string.IsNullOrEmpty(item.Complemento) ? item.Complemento : string.Empty;
