@@ -309,12 +309,14 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 // The search is limited to suppliers, and the inactive filter is hidden so it
                 // cannot be switched on.
-                FormPesPessoas formPesPessoas = new FormPesPessoas();
-                formPesPessoas.chkInativos.Visible = false;
-                formPesPessoas.tipoPessoa = "FORNECEDOR";
-                formPesPessoas.ShowDialog();
-                var value = !formPesPessoas.donotlookup ? formPesPessoas.GetValueSelectedByFieldName("nome") : null;
-                if (value != null) lkpFornecedor.Text = value.ToString();
+                using (FormPesPessoas formPesPessoas = new FormPesPessoas())
+                {
+                    formPesPessoas.chkInativos.Visible = false;
+                    formPesPessoas.tipoPessoa = "FORNECEDOR";
+                    formPesPessoas.ShowDialog();
+                    var value = !formPesPessoas.donotlookup ? formPesPessoas.GetValueSelectedByFieldName("nome") : null;
+                    if (value != null) lkpFornecedor.Text = value.ToString();
+                }
                 lkpFornecedor.Focus();
             }
         }
@@ -323,15 +325,17 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
-                FormPesUnidades formPesUnidades = new FormPesUnidades();
-                formPesUnidades.ShowDialog();
-                // The unit list is reloaded after the dialog because a unit may have been created
-                // there. It must be reloaded before the text is set, or the new unit would not be
-                // found.
-                lkpUnidades.SetDataSource(new EntityManagerBLL().List<Unidades>(), "Descricao", "Handle");
-                var value = !formPesUnidades.donotlookup ? formPesUnidades.GetValueSelectedByFieldName("descricao") : null;
-                // Unlike the other lookups, the text is cleared when no unit was chosen.
-                lkpUnidades.Text = value != null ? value.ToString() : "";
+                using (FormPesUnidades formPesUnidades = new FormPesUnidades())
+                {
+                    formPesUnidades.ShowDialog();
+                    // The unit list is reloaded after the dialog because a unit may have been created
+                    // there. It must be reloaded before the text is set, or the new unit would not be
+                    // found.
+                    lkpUnidades.SetDataSource(new EntityManagerBLL().List<Unidades>(), "Descricao", "Handle");
+                    var value = !formPesUnidades.donotlookup ? formPesUnidades.GetValueSelectedByFieldName("descricao") : null;
+                    // Unlike the other lookups, the text is cleared when no unit was chosen.
+                    lkpUnidades.Text = value != null ? value.ToString() : "";
+                }
                 lkpUnidades.Focus();
             }
 
@@ -566,13 +570,15 @@ namespace Zalneren.Forms.Forms.Manutencao
             if ((bsItens.DataSource as Itens).Handle == 0) Save();
             if ((bsItens.DataSource as Itens).Handle > 0)
             {
-                FormManItePreco formManItePreco = new FormManItePreco();
-                formManItePreco.itens = (Itens)bsItens.DataSource;
-                formManItePreco.Operation = OperationForm.Insert;
-                formManItePreco.ShowDialog();
-                // The grid is reloaded only when the insert dialog was confirmed.
-                if (formManItePreco.DialogResult == DialogResult.OK)
-                    bsItetabfor.DataSource = new ItensBLL().ListItetabforPorIten((bsItens.Current as Itens));
+                using (FormManItePreco formManItePreco = new FormManItePreco())
+                {
+                    formManItePreco.itens = (Itens)bsItens.DataSource;
+                    formManItePreco.Operation = OperationForm.Insert;
+                    formManItePreco.ShowDialog();
+                    // The grid is reloaded only when the insert dialog was confirmed.
+                    if (formManItePreco.DialogResult == DialogResult.OK)
+                        bsItetabfor.DataSource = new ItensBLL().ListItetabforPorIten((bsItens.Current as Itens));
+                }
 
             }
         }
@@ -586,11 +592,13 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (bsItetabfor.Current != null)
             {
-                FormManItePreco formManItePreco = new FormManItePreco();
-                formManItePreco.itens = (Itens)bsItens.DataSource;
-                formManItePreco.KeyValue = (bsItetabfor.Current as Itetabfor).Handle;
-                formManItePreco.Operation = op;
-                formManItePreco.ShowDialog();
+                using (FormManItePreco formManItePreco = new FormManItePreco())
+                {
+                    formManItePreco.itens = (Itens)bsItens.DataSource;
+                    formManItePreco.KeyValue = (bsItetabfor.Current as Itetabfor).Handle;
+                    formManItePreco.Operation = op;
+                    formManItePreco.ShowDialog();
+                }
                 // Reloaded whatever the dialog result is, so the grid always matches the stored
                 // rows.
                 bsItetabfor.DataSource = new ItensBLL().ListItetabforPorIten((bsItens.Current as Itens));
