@@ -66,6 +66,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // When donotlookup is set, the search was closed without a choice, and the field
                 // keeps its current text.
                 object codigoCest = FormPesCodigoCest.donotlookup ? null : FormPesCodigoCest.GetValueSelectedByFieldName("cest");
+                FormPesCodigoCest.Dispose();
                 if (codigoCest != null)
                     lkpCodigoCest.Text = codigoCest.ToString();
 
@@ -296,6 +297,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 (bsItens.DataSource as Itens).IteHandle = null;
                 (bsItens.DataSource as Itens).PesoLimite = 0m;
+                _bkpHandleItem = 0;
             }
         }
 
