@@ -266,9 +266,6 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void btnIncluirItemEstoque_Click(object sender, EventArgs e)
         {
-            if ((bsItens.DataSource as Itens).Handle == 0)
-                Save();
-
             if ((bsItens.DataSource as Itens).Handle > 0)
             {
                 FormManEstoque form = new FormManEstoque();
@@ -285,6 +282,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 {
                     FormManEstoque form = new FormManEstoque();
                     form.itens = (Itens)bsItens.DataSource;
+                    form.Operation = OperationForm.Insert;
                     form.ShowDialog();
 
                     if (form.DialogResult == DialogResult.OK)
@@ -336,9 +334,9 @@ namespace Zalneren.Forms.Forms.Manutencao
             byte[] data = null;
             System.IO.FileInfo fInfo = new System.IO.FileInfo(sPath);
             long numBytes = fInfo.Length;
-            System.IO.FileStream fStream = new System.IO.FileStream(sPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-            System.IO.BinaryReader br = new System.IO.BinaryReader(fStream);
-            data = br.ReadBytes((int)numBytes);
+            using (System.IO.FileStream fStream = new System.IO.FileStream(sPath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+            using (System.IO.BinaryReader br = new System.IO.BinaryReader(fStream))
+                data = br.ReadBytes((int)numBytes);
             return data;
         }
 
