@@ -117,6 +117,7 @@ namespace Zalneren.Forms.Forms.Manutencao {
             } else if (string.IsNullOrEmpty(_Plano.CMascCCustos)) {
                 ControlMessage.ShowMessageError("O Plano não possui máscara para Centro de Custos.");
                 DialogResult = DialogResult.Cancel;
+                return;
             }
 
             edtPlano.Text = _Plano.CDsPlano;
