@@ -535,5 +535,28 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new TimeSpan(23, 0, 0), salva.HorarioFechamentoSeg.TimeOfDay);
             Assert.Equal(tabela.Handle, salva.TabelaCardapio.Handle);
         }
+
+        /// <summary>
+        /// A code another rateio criterion has, typed on a new one and left (the screen warns), is
+        /// refused again by Confirmar: no second criterion with that code is stored.
+        /// </summary>
+        [Fact]
+        public void CriterioDeRateioComCodigoJaUsadoRecusadoAoConfirmar()
+        {
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new LgCritrat { NcdCriterio = 71, CdsCriterio = "AREA", DdtCad = DateTime.Today });
+            GlobalUsuario.Usuario = new Usuario { Login = "contador" };
+            using (var tela = new FormManLgCritRat { Operation = OperationForm.Insert })
+            {
+                tela.Show();
+                Application.DoEvents();
+                Tela.Campo<Control>(tela, "edtCodigo").Text = "71";
+                Tela.Campo<Control>(tela, "edtDescricao").Text = "AREA CONSTRUIDA";
+                Assert.Single(RotinasTests.Clicar(tela, "edtCodigo_Leave"));
+                Assert.Single(Confirmar(tela));
+            }
+            em.Clear();
+            Assert.Single(em.Consultar<LgCritrat>(c => c.NcdCriterio == 71));
+        }
     }
 }

@@ -84,12 +84,12 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void edtCodigo_Leave(object sender, EventArgs e)
         {
-            if (Convert.ToInt32(edtCodigo.Text) != bkpCodigo)
+            if (!string.IsNullOrWhiteSpace(edtCodigo.Text) && Convert.ToInt32(edtCodigo.Text) != bkpCodigo)
             {
-                ValidarCodigo();
-                // The checked code is kept so leaving again without a change does not repeat the
-                // lookup or message.
-                bkpCodigo = Convert.ToInt32(edtCodigo.Text);
+                // A code that passes the check is kept so leaving again without a change does not
+                // repeat the lookup or message.
+                if (ValidarCodigo())
+                    bkpCodigo = Convert.ToInt32(edtCodigo.Text);
             }
         }
 
