@@ -260,7 +260,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // Passing the current handle (0 for a new account) stops the edited record from
             // clashing with its own classification.
-            if (new LgPlanosBLL().getExisteContaPorClassificacao(_Plano, edtCClassificacao.Text, (bsLgPlanoctas.DataSource as LgPlanoctas).Handle))
+            if (new LgPlanosBLL().getExisteContaPorClassificacao(_Plano, (bsLgPlanoctas.DataSource as LgPlanoctas).CClassificacao, (bsLgPlanoctas.DataSource as LgPlanoctas).Handle))
             {
                 ControlMessage.ShowMessage("Classificação já existente neste Plano.\nDeve ser cadastrada uma classificação única para cada Conta dentro do Plano.");
                 return true;
