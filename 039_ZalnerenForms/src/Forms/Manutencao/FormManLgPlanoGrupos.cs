@@ -4,6 +4,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using Zalneren.BLL;
 using Zalneren.Component.Infra.Util;
 using Zalneren.Entity;
+using Zalneren.Forms.Controls;
 using Zalneren.Forms.Util;
 using System;
 using System.ComponentModel;
@@ -60,6 +61,12 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         protected override bool Save()
         {
+            if (((LgPlanogrupos)bsLgPlanoGrupos.DataSource).PlnHandle == null)
+            {
+                ControlMessage.ShowMessage(Properties.ResourceMessage.PlanoNaoIdentificado);
+                lkpPlanoContabil.Focus();
+                return false;
+            }
             // Efetua a conversão do índex combo ao seu valor de classe
             setClasse(cbbClasse);
             // Efetua a conversão do índex combo ao seu valor de natureza
