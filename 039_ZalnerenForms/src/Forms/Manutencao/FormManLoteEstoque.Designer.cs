@@ -27,6 +27,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.lblItem = new DevExpress.XtraEditors.LabelControl();
             this.edtItem = new DevExpress.XtraEditors.TextEdit();
             this.lblLote = new DevExpress.XtraEditors.LabelControl();
@@ -42,7 +43,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.edtValidade = new DevExpress.XtraEditors.DateEdit();
             this.chkImprime = new DevExpress.XtraEditors.CheckEdit();
             this.chkMostraLote = new DevExpress.XtraEditors.CheckEdit();
-            this.bsLoteEstoque = new System.Windows.Forms.BindingSource();
+            this.bsLoteEstoque = new System.Windows.Forms.BindingSource(this.components);
             this.lblSituacao = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.dxValidationProvider)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControlLinhaBottom)).BeginInit();
