@@ -37,14 +37,10 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             loteInventario = new EntityManagerBLL().LoadAbortarRegistroNaoExiste<LoteInventario>((Int32)value);
             bsLoteInventario.DataSource = loteInventario;
-            // Items are bound only when the list is not null. Otherwise the grid keeps its
-            // previous source.
-            _itensInventario = new InventarioBLL().ListItensInventario(loteInventario);
-
-            if (_itensInventario != null)
-            {
-                bsInventarioItens.DataSource = _itensInventario;
-            }
+            // A null listing is replaced by an empty list, so the grid is always bound to the
+            // loaded lot's items.
+            _itensInventario = new InventarioBLL().ListItensInventario(loteInventario) ?? new List<Inventario>();
+            bsInventarioItens.DataSource = _itensInventario;
 
             // Any other stored value leaves the radio group at its current selection, "Último
             // Custo" by default.
@@ -291,7 +287,10 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                         if (op == OperationForm.Insert)
                         {
-                            this._itensInventario.Add((Inventario)frmItensInventario.bsInventarioItens.DataSource);
+                            // The dialog saved its own record; the blank placeholder is replaced
+                            // by it, so the new row is the one re-selected below.
+                            inventario = (Inventario)frmItensInventario.bsInventarioItens.DataSource;
+                            this._itensInventario.Add(inventario);
                         }
                         else
                         { 
@@ -473,7 +472,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                         // ellipsis has no '|' and parses whole. Any other text before the '|'
                         // makes Convert.ToInt32 throw.
                         InventarioBLL.SetDadosInventario(((LoteInventario)bsLoteInventario.DataSource).Handle, Convert.ToInt32(SFilInicial[0]), Convert.ToInt32(SFilFinal[0]), Convert.ToInt32(SGrupoInicial[0]), Convert.ToInt32(SGrupoFinal[0]), edtData.DateTime, SConsiderar, GlobalUsuario.Usuario.Login);
-                        _itensInventario = new InventarioBLL().ListItensInventario((LoteInventario)bsLoteInventario.DataSource);
+                        _itensInventario = new InventarioBLL().ListItensInventario((LoteInventario)bsLoteInventario.DataSource) ?? new List<Inventario>();
 
                         if (_itensInventario != null && _itensInventario.Any())
                             AtualizarGridInventario();
