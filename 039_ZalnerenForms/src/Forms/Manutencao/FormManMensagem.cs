@@ -79,6 +79,10 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void AtualizaDataExibicao()
         {
+            if (edtDataExibicao.EditValue == null || edtDataExibicao.EditValue == DBNull.Value ||
+                edtHoraExibicao.EditValue == null || edtHoraExibicao.EditValue == DBNull.Value)
+                return;
+
             DateTime data = new DateTime(edtDataExibicao.DateTime.Year,
                                          edtDataExibicao.DateTime.Month,
                                          edtDataExibicao.DateTime.Day,
