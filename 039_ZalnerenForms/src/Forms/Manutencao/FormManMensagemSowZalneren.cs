@@ -56,6 +56,11 @@ namespace Zalneren.Forms.Forms.Manutencao
                         // handles, e.g. "3,7", which gives two messages with the same text, end
                         // date and platform.
                         List<int> list = edtVendedores.Text.TransformarListInt(',');
+                        if (list == null || list.Count == 0)
+                        {
+                            ControlMessage.ShowMessage("Selecione ao menos um vendedor.");
+                            return false;
+                        }
                         foreach (int hleVendedores in list)
                         {
                             Vendedores vendedores = managerBll.Consultar<Vendedores>(c => c.Handle == hleVendedores).FirstOrDefault();
