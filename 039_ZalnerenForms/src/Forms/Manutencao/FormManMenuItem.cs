@@ -118,17 +118,18 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == ButtonPredefines.Glyph)
             {
-                var fOpn = new OpenFileDialog
+                using (var fOpn = new OpenFileDialog
                 {
                     Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png"
-                };
-
-                var drOpn = fOpn.ShowDialog();
-                if (drOpn != System.Windows.Forms.DialogResult.Cancel) {
-                    // Only the file name is kept, without its directory.
-                    var path = Path.GetFileName(fOpn.FileName);
-                    this.edtCaminhoImagem.Text = path;
-                    (this.bsMenuItem.DataSource as Menuitem).Image = path;
+                })
+                {
+                    var drOpn = fOpn.ShowDialog();
+                    if (drOpn != System.Windows.Forms.DialogResult.Cancel) {
+                        // Only the file name is kept, without its directory.
+                        var path = Path.GetFileName(fOpn.FileName);
+                        this.edtCaminhoImagem.Text = path;
+                        (this.bsMenuItem.DataSource as Menuitem).Image = path;
+                    }
                 }
             }
             if (e.Button.Kind == ButtonPredefines.Delete)
