@@ -84,6 +84,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.bsMotorista.DataSource = new Pessoas();
             this.edtCodigo.DataBindings.Add("EditValue", this.bsMotorista, "Codigo");
             this.edtNome.DataBindings.Add("EditValue", this.bsMotorista, "Nome");
+            this.edtApelido.DataBindings.Add("EditValue", this.bsMotorista, "Apelido");
             this.edtCnpjCpf.DataBindings.Add("EditValue", this.bsMotorista, "CgcCpf");
             chkAtivo.DataBindings.Add("Checked", bsMotorista, "Ativo");
             this.edtObservacao.DataBindings.Add("Text", this.bsMotorista, "Observacao");
