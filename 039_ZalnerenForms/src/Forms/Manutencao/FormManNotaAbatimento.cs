@@ -469,6 +469,8 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
                 lkpCtaFinMov.EditValue = null;
+
+                (bsNotaAbatimento.DataSource as NotaAbatimento).LgPctaHandleFin = null;
             }
         }
 
@@ -541,6 +543,8 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
                 lkpHistorico.EditValue = null;
+
+                (bsNotaAbatimento.DataSource as NotaAbatimento).HisHandle = null;
             }
         }
 
