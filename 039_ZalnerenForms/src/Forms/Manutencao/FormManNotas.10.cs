@@ -4,7 +4,7 @@ namespace Zalneren.Forms.Forms.Manutencao
     {
         private void lkpEntrega_Leave(object sender, System.EventArgs e)
         {
-            if (lkpRetirada.Enabled && !lkpRetirada.Properties.ReadOnly)
+            if (lkpEntrega.Enabled && !lkpEntrega.Properties.ReadOnly)
             {
                 Entity.Pessoas pessoa = new Entity.Pessoas();
                 // The address lookup needs the customer currently resolved from lkpPessoa, so the
