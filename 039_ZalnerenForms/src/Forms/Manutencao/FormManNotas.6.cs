@@ -165,7 +165,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void setListaParcelas()
         {
-            if (lkpCondicao.Text != string.Empty && edtTotalNota.EditValue != null && DateTimeUtil.RemoveHoras(edtDtEmissao.DateTime) != null)
+            if (lkpCondicao.Text != string.Empty && edtTotalNota.EditValue != null && edtDtEmissao.EditValue != null)
             {
                 // The condition text holds the condition handle before the first '|'.
                 string[] entrada = lkpCondicao.Text.Split('|');
