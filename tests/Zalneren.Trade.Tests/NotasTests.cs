@@ -631,6 +631,26 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(pagina.Concat(ultima), System.IO.File.ReadAllLines(arquivo));
         }
 
+        /// <summary>
+        /// With F6's items grouped, an order's lines imported into the note and not yet saved are
+        /// linked to the order, so their quantity is locked; a line the user then includes is not
+        /// linked, and its quantity stays editable.
+        /// </summary>
+        [Fact]
+        public void ItemIncluidoDepoisDoPedidoImportadoTemQuantidadeEditavel()
+        {
+            Tela.Garantir();
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            Zalneren.Forms.Util.GlobalConfig.setAtualizarGlobalConfig(new Config { ArredondaQtd = 0.001m, ArredondaVlr = 0.01m });
+            using (var tela = new FormManNotas { _modeloTelaNota = "55" })
+            {
+                var importado = new ItensNota();
+                Tela.Campo<IList<NotaPedido>>(tela, "_notaPedido").Add(new NotaPedido { InoHandle = importado });
+                Assert.False((bool)Tela.Chamar(tela, "PermitirEditarQuantidadeItemNota", importado));
+                Assert.True((bool)Tela.Chamar(tela, "PermitirEditarQuantidadeItemNota", new ItensNota()));
+            }
+        }
+
         /// <summary>The note's header: each lookup typed by its code and left, then the price number chosen from its list.</summary>
         private static void PreencherCabecalho(FormManNotas tela, params (string campo, string texto)[] campos)
         {

@@ -472,15 +472,15 @@ namespace Zalneren.Forms.Forms.Manutencao
                                 if (Convert.ToBoolean(tiponota.Condicao) && tiponota.CndHandle != null)
                                 {
                                     // Order installments overwrite the generated ones index by
-                                    // index. This assumes _listpGeraParcelas has at least as many
-                                    // entries as the order's installments. Values are copied only
+                                    // index. Order installments beyond the entries in
+                                    // _listpGeraParcelas are not copied. Values are copied only
                                     // when the order total, the selected items total and the
                                     // invoice items total all match; otherwise only due dates and
                                     // payment details are copied, and the generated amounts are
                                     // kept.
                                     if (geraNovasParcelasPed == false && parcelas != null)
                                     {
-                                        for (int i = 0; i < parcelas.Count; i++)
+                                        for (int i = 0; i < parcelas.Count && i < _listpGeraParcelas.Count; i++)
                                         {
                                             if (pedido.TotalItens == sumItensTotal && sumItensTotal == (bsNotas.DataSource as Notas).ItensTotal)
                                                 _listpGeraParcelas[i].Valor_da_Parcela = parcelas[i].Valor;
@@ -520,7 +520,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 for (int i = 0; i < _notaPedido.Count; i++)
                 {
-                    if (_notaPedido[i].InoHandle == itemNota || _notaPedido[i].InoHandle.Handle == itemNota.Handle)
+                    if (_notaPedido[i].InoHandle == itemNota || (itemNota.Handle > 0 && _notaPedido[i].InoHandle.Handle == itemNota.Handle))
                         return false;
                 }
             }
