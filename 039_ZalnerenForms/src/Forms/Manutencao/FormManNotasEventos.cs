@@ -617,13 +617,15 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
-                FormPesCidades index = new FormPesCidades();
-                index.ShowDialog();
-                // A handle is written into the text only when the user picked a row. The Validated
-                // handler then turns it into a city.
-                object objValue = index.donotlookup == false ? index.GetValueSelectedByFieldName("Handle") : null;
-                if (objValue != null)
-                    lkpMunicipioCredor.Text = objValue.ToString();
+                using (FormPesCidades index = new FormPesCidades())
+                {
+                    index.ShowDialog();
+                    // A handle is written into the text only when the user picked a row. The Validated
+                    // handler then turns it into a city.
+                    object objValue = index.donotlookup == false ? index.GetValueSelectedByFieldName("Handle") : null;
+                    if (objValue != null)
+                        lkpMunicipioCredor.Text = objValue.ToString();
+                }
                 lkpMunicipioCredor.Focus();
             }
 
@@ -663,11 +665,13 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void ExecutarButtonClickLookupCidade(DevExpress.XtraEditors.ComboBoxEdit lookup)
         {
-            FormPesCidades index = new FormPesCidades();
-            index.ShowDialog();
-            object objValue = index.donotlookup == false ? index.GetValueSelectedByFieldName("Handle") : null;
-            if (objValue != null)
-                lookup.Text = objValue.ToString();
+            using (FormPesCidades index = new FormPesCidades())
+            {
+                index.ShowDialog();
+                object objValue = index.donotlookup == false ? index.GetValueSelectedByFieldName("Handle") : null;
+                if (objValue != null)
+                    lookup.Text = objValue.ToString();
+            }
             lookup.Focus();
         }
 
