@@ -24,6 +24,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             AtualizarCamposClasse();
             DateTime data = BLL.FuncoesBLL.getDataHoraAtualBanco();
+            bool novoItem = itemNota.Handle == 0;
+            bool itemInserido = false;
             try
             {
                 // A zero Handle marks a line never stored: it gets a fresh handle and insert
@@ -40,6 +42,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // by an earlier load cannot clash with the insert or update.
                     new EntityManagerBLL().Clear();
                     new EntityManagerBLL().InsertAutoTransaction(itemNota);
+                    itemInserido = true;
 
                     // A packaging record is only created for a new line that has prescription text
                     // and an item with both a washable flag and a material type set above zero.
@@ -124,9 +127,10 @@ namespace Zalneren.Forms.Forms.Manutencao
             }
             catch (Exception ex)
             {
-                // Resetting the Handle after any failure makes the next Save try an insert again
-                // instead of an update of a row that may not exist.
-                itemNota.Handle = 0;
+                // Resetting the Handle when a new line's insert failed makes the next Save try an
+                // insert again instead of an update of a row that may not exist.
+                if (novoItem && !itemInserido)
+                    itemNota.Handle = 0;
                 throw ex;
             }
 
@@ -427,7 +431,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 edtTotal.EditValue = 0;
             }
             else
-                if (item.Handle != _Item.Handle || (item.ItemBarra != null && item.ItemBarra.Handle != _ItemBarra.Handle))
+                if (item.Handle != _Item.Handle || (item.ItemBarra != null && (_ItemBarra == null || item.ItemBarra.Handle != _ItemBarra.Handle)))
                 {
                     _Item = item;
                     _ItemBarra = item.ItemBarra;
