@@ -65,10 +65,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                     this.edtIcmsAliq.EditValue = (!atualizarCamposEditaveis && this.edtIcmsAliq.TabStop) ? edtIcmsAliq.EditValue : listaImpostos[0].ICMS_ALIQUOTA;
                     this.edtIcmsBase.EditValue = (!atualizarCamposEditaveis && this.edtIcmsBase.TabStop) ? edtIcmsBase.EditValue : listaImpostos[0].ICMS_BASE;
                     this.edtIcmsValor.EditValue = (!atualizarCamposEditaveis && this.edtIcmsValor.TabStop) ? edtIcmsValor.EditValue : listaImpostos[0].ICMS_IMPOSTO;
-                    // The CST test is inverted compared to the other fields: with no full refresh,
-                    // the CST keeps its value only when the editor is not a tab stop. A "S"
+                    // The CST follows the same test as the other fields: with no full refresh,
+                    // the CST keeps its value only when the editor is a tab stop. A "S"
                     // company type shows the CSOSN code in place of the CST.
-                    this.edtIcmsCst.EditValue = (!atualizarCamposEditaveis && !this.edtIcmsCst.TabStop) ? edtIcmsCst.EditValue : (nota.FilHandle.TipoEmpresa == "S") ? listaImpostos[0].ICMS_CSOSN : listaImpostos[0].ICMS_CST;
+                    this.edtIcmsCst.EditValue = (!atualizarCamposEditaveis && this.edtIcmsCst.TabStop) ? edtIcmsCst.EditValue : (nota.FilHandle.TipoEmpresa == "S") ? listaImpostos[0].ICMS_CSOSN : listaImpostos[0].ICMS_CST;
                     this.edtIcmsBaseSubst.EditValue = (!atualizarCamposEditaveis && this.edtIcmsBaseSubst.TabStop) ? edtIcmsBaseSubst.EditValue : listaImpostos[0].ICMS_SUBST_BASE;
                     this.edtSubstIcmsAliq.EditValue = (!atualizarCamposEditaveis && this.edtSubstIcmsAliq.TabStop) ? edtSubstIcmsAliq.EditValue : listaImpostos[0].ICMS_SUBST_ALIQ;
 
@@ -136,9 +136,9 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 else
                 {
-                    // No message is shown when the document model is 0. TnoHandle is not
-                    // null-checked here, while it is checked everywhere above.
-                    if (nota.TnoHandle.ModeloDocto  > 0)
+                    // No message is shown when the document model is 0. TnoHandle is
+                    // null-checked here, as it is everywhere above.
+                    if (nota.TnoHandle != null && nota.TnoHandle.ModeloDocto  > 0)
                         ControlMessage.ShowMessage("Não foi encontrada tabela de tributação para calcular os impostos.\n\nVerifique o cadastro de Tributação/Fórmulas ou pelo atalho (Ctrl+F7)");
                 }
             }
