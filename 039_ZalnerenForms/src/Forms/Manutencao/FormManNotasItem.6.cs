@@ -440,6 +440,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // stock view.
                 frm.modeloTela = new ParametrosBLL().getValorParametro("ITENS", "VISUALIZAR_ESTOQUE_POR_GRUPO").ToUpper() == "SIM" ? 1 : 0;
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else
             {
