@@ -346,9 +346,9 @@ namespace Zalneren.Forms.Forms.Manutencao
                         new EntityManagerBLL().DeleteAutoTransaction(emb);
                     }
 
-                    // The entry is removed by Handle from itemNota.Embalagens, and the grid row is
-                    // removed separately.
-                    itemNota.Embalagens.Remove(itemNota.Embalagens.Where(w => w.Handle == emb.Handle).FirstOrDefault());
+                    // The entry is removed from itemNota.Embalagens (the same instance when present,
+                    // otherwise by Handle), and the grid row is removed separately.
+                    itemNota.Embalagens.Remove(itemNota.Embalagens.Contains(emb) ? emb : itemNota.Embalagens.Where(w => w.Handle == emb.Handle).FirstOrDefault());
                     this.bsItensEmbalagem.RemoveCurrent();
 
                     GetEmbalagens();
