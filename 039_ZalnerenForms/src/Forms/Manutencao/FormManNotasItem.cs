@@ -365,7 +365,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             // When the note type uses cost centers, the cost center editor must have text. An
             // empty string fails this check.
-            if (nota.TnoHandle.UtilizaCc == 1 && lkpCentroCusto.Text == "")
+            if (nota.TnoHandle != null && nota.TnoHandle.UtilizaCc == 1 && lkpCentroCusto.Text == "")
             {
                 ControlMessage.ShowMessage("Para o Tipo de Nota informado na Nota é necessário um Centro de Custo!");
                 pgcPrincipal.SelectedTabPage = tabContasObserv;
