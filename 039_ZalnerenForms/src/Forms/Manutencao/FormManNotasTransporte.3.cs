@@ -287,11 +287,6 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (!ConfigParcelasFinanceiro())
                 return false;
 
-            // A note that already exists has its financial movements removed here.
-            // GerarMovimentacao creates them again at the end of the save.
-            if ((bsNotas.DataSource as Notas).Handle > 0)
-                FinanceiroBLL.Excluir_Movimentacao_Nota((bsNotas.DataSource as Notas).Handle);
-
             //Antes de gravar a Nota e setar para Não Editável pega a Classe do Item da Nota
             AtualizarCamposClasse_ItemNota();
             //Alimentando Campos não editáveis (Calculado e SQL)
@@ -340,6 +335,11 @@ namespace Zalneren.Forms.Forms.Manutencao
                     return false;
                 }
             }
+
+            // A note that already exists has its financial movements removed here.
+            // GerarMovimentacao creates them again at the end of the save.
+            if ((bsNotas.DataSource as Notas).Handle > 0)
+                FinanceiroBLL.Excluir_Movimentacao_Nota((bsNotas.DataSource as Notas).Handle);
 
             if ((bsNotas.DataSource as Notas).TnoHandle.HisComplemento != "")
             {
