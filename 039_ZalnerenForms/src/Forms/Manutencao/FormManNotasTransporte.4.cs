@@ -60,11 +60,10 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 this.lkpTipoNota.Focus();
             }
-            else
+            else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 // The search button is refused until a branch is filled, because invoice types
-                // depend on it. Any button other than Plus also ends up here and shows this
-                // message.
+                // depend on it. Other buttons are not handled here.
                 ControlMessage.ShowMessage(String.Format(ResourceMessage.CampoObrigatorio, "Filial"));
 
                 if (this.lkpFilial.CanFocus)
@@ -97,6 +96,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // donotlookup marks a search dialog that was closed without a selection. In
                     // that case the result counts as null and the account is cleared below.
                     object i = frm.donotlookup != true ? frm.GetValueSelectedByFieldName("handle_conta") : null;
+                    frm.Dispose();
 
                     if (i != null)
                     {
