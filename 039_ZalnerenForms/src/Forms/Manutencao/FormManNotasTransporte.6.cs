@@ -69,10 +69,12 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void ExecutarButtonClickLookupCidade(ComboBoxEdit lookup)
         {
-            var formPesCidades = new FormPesCidades();
-            formPesCidades.ShowDialog();
-            var handle = !formPesCidades.donotlookup ? formPesCidades.GetValueSelectedByFieldName("Handle") : null;
-            if (handle != null) lookup.Text = handle.ToString();
+            using (var formPesCidades = new FormPesCidades())
+            {
+                formPesCidades.ShowDialog();
+                var handle = !formPesCidades.donotlookup ? formPesCidades.GetValueSelectedByFieldName("Handle") : null;
+                if (handle != null) lookup.Text = handle.ToString();
+            }
             lookup.Focus();
         }
 
@@ -394,19 +396,19 @@ namespace Zalneren.Forms.Forms.Manutencao
                 _itemNota.FilHandle = (bsNotas.DataSource as Notas).FilHandle.Handle;
                 _itemNota.TnoHandle = (bsNotas.DataSource as Notas).TnoHandle;
                 _itemNota.IteHandle = item;
-                // Assumes the price combo and the note's table are set; either one being null
-                // throws here.
+                // Assumes the price combo is set; a null value throws here. A missing table is
+                // stored as 0.
                 _itemNota.Preco = cbbPreco.EditValue.ToString();
                 _itemNota.Abatimento = 0;
                 _itemNota.Irrf = 0;
                 _itemNota.Validade = null;
-                _itemNota.TabHandle = (bsNotas.DataSource as Notas).TabHandle.Handle;
+                _itemNota.TabHandle = (bsNotas.DataSource as Notas).TabHandle != null ? (bsNotas.DataSource as Notas).TabHandle.Handle : 0;
                 _itemNota.IteDescricao = edtItemDescricao.Text;
                 _itemNota.IteComplemento = item.Complemento;
                 _itemNota.IteCf = item.ClasFiscal;
-                // The editor values are unboxed as decimal, so they must hold decimals. The int 0
-                // and 1 set in lkpItemServico_Validated would throw an InvalidCastException.
-                _itemNota.Quantidade = (decimal)edtItemQuantidade.EditValue;
+                // The quantity is converted, since lkpItemServico_Validated sets it to the int 1.
+                // The other editor values are unboxed as decimal, so they must hold decimals.
+                _itemNota.Quantidade = Convert.ToDecimal(edtItemQuantidade.EditValue);
                 _itemNota.IteUnid = item.UniHandle != null ? item.UniHandle.Sigla : "";
                 _itemNota.Valor = (decimal)edtItemValor.EditValue;
 
@@ -550,9 +552,13 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             var cod = lookup.Text.Split('|');
             var handle = 0;
-            // A first segment that is not numeric makes Convert.ToInt32 throw; an unknown reduced
-            // code makes the call return something without a Handle to read.
-            if (cod[0] != "") handle = new LgPlanosBLL().getContaPorReduzido(plano, Convert.ToInt32(cod[0])).Handle;
+            // A first segment that is not numeric, or an unknown reduced code, gives 0.
+            int reduzido;
+            if (cod[0] != "" && int.TryParse(cod[0], out reduzido))
+            {
+                var conta = new LgPlanosBLL().getContaPorReduzido(plano, reduzido);
+                if (conta != null) handle = conta.Handle;
+            }
             return handle;
         }
         
