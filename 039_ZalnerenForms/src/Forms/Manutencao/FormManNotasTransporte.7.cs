@@ -47,7 +47,7 @@ namespace Zalneren.Forms.Forms.Manutencao {
                 // Optional references (tax application, start and end cities, item, person,
                 // current item) are sent as 0 when null. The casts to object make these null tests
                 // compare references. DataEmissao.Value throws if the issue date is empty, and
-                // edtItemValor.EditValue must already hold a decimal or the unboxing cast fails.
+                // an edtItemValor.EditValue that holds no decimal is sent as 0.
                 listaImpostos = TributacaoBLL.getCalculoImpostos(
                        ((Notas)bsNotas.DataSource).TnoHandle.Modelo.Handle,
                        (object)((Notas)bsNotas.DataSource).TnoHandle.TribAplicHandle != null  ? ((Notas)bsNotas.DataSource).TnoHandle.TribAplicHandle.Handle : 0,
@@ -56,7 +56,7 @@ namespace Zalneren.Forms.Forms.Manutencao {
                        (object)((NotaTransporte)bsTransp.DataSource).CidHandleFim != null ? ((NotaTransporte)bsTransp.DataSource).CidHandleFim.UfHandle.Handle : 0,
                        (object)_itemNota != null && _itemNota.IteHandle != null ? _itemNota.IteHandle.Handle : 0,
                        (object)((Notas)bsNotas.DataSource).PesHandle != null ? ((Notas)bsNotas.DataSource).PesHandle.Handle : 0,
-                       ((Decimal)(object)edtItemValor.EditValue),
+                       (edtItemValor.EditValue is Decimal ? (Decimal)edtItemValor.EditValue : 0),
                        0,
                        0,
                        0,
@@ -81,10 +81,9 @@ namespace Zalneren.Forms.Forms.Manutencao {
                     edtIcmsAliq.EditValue = !atualizarCamposEditaveis && edtIcmsAliq.TabStop ? edtIcmsAliq.EditValue : listaImpostos[0].ICMS_ALIQUOTA;
                     edtIcmsBase.EditValue = !atualizarCamposEditaveis && edtIcmsBase.TabStop ? edtIcmsBase.EditValue : listaImpostos[0].ICMS_BASE;
                     edtIcmsValor.EditValue = !atualizarCamposEditaveis && edtIcmsValor.TabStop ? edtIcmsValor.EditValue : listaImpostos[0].ICMS_IMPOSTO;
-                    // The CST test is inverted compared with the other fields: when not forcing, a
-                    // CST field with TabStop off keeps its value, and one with TabStop on is
-                    // overwritten. For a "S" company type the CSOSN is written instead of the CST.
-                    edtIcmsCst.EditValue = !atualizarCamposEditaveis && !edtIcmsCst.TabStop ? edtIcmsCst.EditValue : (((Notas)bsNotas.DataSource).FilHandle.TipoEmpresa == "S" ? listaImpostos[0].ICMS_CSOSN : listaImpostos[0].ICMS_CST);
+                    // As with the other fields, when not forcing, a CST field with TabStop on
+                    // keeps its value. For a "S" company type the CSOSN is written instead of the CST.
+                    edtIcmsCst.EditValue = !atualizarCamposEditaveis && edtIcmsCst.TabStop ? edtIcmsCst.EditValue : (((Notas)bsNotas.DataSource).FilHandle.TipoEmpresa == "S" ? listaImpostos[0].ICMS_CSOSN : listaImpostos[0].ICMS_CST);
                     edtIcmsBaseSubst.EditValue = !atualizarCamposEditaveis && edtIcmsBaseSubst.TabStop ? edtIcmsBaseSubst.EditValue : listaImpostos[0].ICMS_SUBST_BASE;
                     edtIcmsSubstAliq.EditValue = !atualizarCamposEditaveis && edtIcmsSubstAliq.TabStop ? edtIcmsSubstAliq.EditValue : listaImpostos[0].ICMS_SUBST_ALIQ;
                     edtIcmsRetido.EditValue = !atualizarCamposEditaveis && edtIcmsRetido.TabStop ? edtIcmsRetido.EditValue : listaImpostos[0].ICMS_RETIDO;
