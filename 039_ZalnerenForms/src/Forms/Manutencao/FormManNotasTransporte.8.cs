@@ -202,13 +202,13 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (lkpToma.Text == "Remetente")
             {
                 setPessoaRemetente(pesNota);
-                if ((bsTransp.DataSource as NotaTransporte).PesHandleDestinatario != null && (bsTransp.DataSource as NotaTransporte).PesHandleDestinatario.Handle == pesNota.Handle)
+                if (pesNota != null && (bsTransp.DataSource as NotaTransporte).PesHandleDestinatario != null && (bsTransp.DataSource as NotaTransporte).PesHandleDestinatario.Handle == pesNota.Handle)
                     setPessoaDestinatario(null);
             }
             else if (lkpToma.Text == "Destinatário")
             {
                 setPessoaDestinatario(pesNota);
-                if ((bsTransp.DataSource as NotaTransporte).PesHandleRemetente != null && (bsTransp.DataSource as NotaTransporte).PesHandleRemetente.Handle == pesNota.Handle)
+                if (pesNota != null && (bsTransp.DataSource as NotaTransporte).PesHandleRemetente != null && (bsTransp.DataSource as NotaTransporte).PesHandleRemetente.Handle == pesNota.Handle)
                     setPessoaRemetente(null);
             }
             else
