@@ -3,6 +3,7 @@ using Zalneren.BLL;
 using Zalneren.Entity;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using System.Windows.Forms;
 
@@ -196,7 +197,13 @@ namespace Zalneren.Forms.Forms.Manutencao
                     {
                         // The sub-window saves on its own, so the list is reloaded from the
                         // database instead of being patched in memory.
+                        var anterioresPapel = _notaTransporteDocAntPapel;
                         _notaTransporteDocAntPapel = new NotasBLL().listNotaTransporteDocAntPapel((bsNotasTransporteDocAnt.DataSource as NotaTransporteDocAnt));
+
+                        if (op.Equals(OperationForm.Insert) && _notaTransporteDocAntPapel != null)
+                            foreach (var item in _notaTransporteDocAntPapel)
+                                if (anterioresPapel == null || !anterioresPapel.Any(a => a.Handle == item.Handle))
+                                    notaTransporteDocAntPapel = item;
 
                         AtualizarGridDocAntPapel();
 
@@ -257,7 +264,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void btnAlterarDocAntPapel_Click(object sender, EventArgs e)
         {
-            if (_notaTransporteDocAntPapel.Count > 0 && grdvwDocAntPapel.GetFocusedRow() != null)
+            if (_notaTransporteDocAntPapel != null && _notaTransporteDocAntPapel.Count > 0 && grdvwDocAntPapel.GetFocusedRow() != null)
                 ExecutarManutencaoTransporteDocAntPapel(OperationForm.Update);
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
@@ -265,7 +272,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void btnExcluirDocAntPapel_Click(object sender, EventArgs e)
         {
-            if (_notaTransporteDocAntPapel.Count > 0 && bsNotaTransporteAntPapel.Current != null)
+            if (_notaTransporteDocAntPapel != null && _notaTransporteDocAntPapel.Count > 0 && bsNotaTransporteAntPapel.Current != null)
             {
                 if (ControlMessage.ShowMessageConfirmation(ResourceMessage.ConfirmaExclusaoRegistro))
                 {
@@ -343,7 +350,13 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     if (result == DialogResult.OK)
                     {
+                        var anterioresCte = _notaTransporteDocAntCte;
                         _notaTransporteDocAntCte = new NotasBLL().listNotaTransporteDocAntCte((bsNotasTransporteDocAnt.DataSource as NotaTransporteDocAnt));
+
+                        if (op.Equals(OperationForm.Insert) && _notaTransporteDocAntCte != null)
+                            foreach (var item in _notaTransporteDocAntCte)
+                                if (anterioresCte == null || !anterioresCte.Any(a => a.Handle == item.Handle))
+                                    notaTransporteDocAntCte = item;
 
                         AtualizarGridDocAntEletronico();
 
@@ -466,7 +479,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // In View mode the child window is opened in View as well. Otherwise it opens for
             // update.
-            if (_notaTransporteDocAntPapel.Count > 0 && grdvwDocAntPapel.GetFocusedRow() != null)
+            if (_notaTransporteDocAntPapel != null && _notaTransporteDocAntPapel.Count > 0 && grdvwDocAntPapel.GetFocusedRow() != null)
                 ExecutarManutencaoTransporteDocAntPapel((OperationForm)(Operation.Equals(OperationForm.View)
                                                                         ? Operation
                                                                         : OperationForm.Update));
