@@ -77,6 +77,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                 edtVeicDescricao.EditValue = null;
                 edtVeicMarca.EditValue = null;
                 edtVeicAno.EditValue = null;
+                edtVeicNumeroFrota.EditValue = null;
+                ((Os)bsOs.DataSource).NumeroFrotaVeiculo = null;
                 //___ Motorista
                 edtMotorista.EditValue = null;
 
@@ -284,20 +286,11 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         /// <summary>
         /// Saves the order. For an order that already exists, its stored instalments are deleted
-        /// and rewritten from the current list before anything else. A failure in either step
+        /// and rewritten from the current list once the instalments are validated. A failure in either step
         /// aborts the save with false, and nothing below runs.
         /// </summary>
         protected override bool Save()
         {
-            if (bsOs.DataSource is Os && ((Os)bsOs.DataSource).Handle > 0)
-            {
-                if (!OsBLL.DeletarParcelasOS((Os)bsOs.DataSource))
-                    return false;
-
-                if (!OsBLL.SalvarParcelasOS((Os)bsOs.DataSource, _listpGeraParcelas))
-                    return false;
-            }
-
             // A non-empty instalment list is validated before the order fields are touched. On
             // failure the user is sent to the instalments tab, and the order object is left
             // unchanged.
@@ -309,6 +302,15 @@ namespace Zalneren.Forms.Forms.Manutencao
                     pgcOrdemServico.SelectedTabPage = tbsParcelas;
                     return false;
                 }
+            }
+
+            if (bsOs.DataSource is Os && ((Os)bsOs.DataSource).Handle > 0)
+            {
+                if (!OsBLL.DeletarParcelasOS((Os)bsOs.DataSource))
+                    return false;
+
+                if (!OsBLL.SalvarParcelasOS((Os)bsOs.DataSource, _listpGeraParcelas))
+                    return false;
             }
 
             ((Os)bsOs.DataSource).ValorDesconto = edtDesconto.EditValue != null ? ((decimal)edtDesconto.EditValue) : ((Os)bsOs.DataSource).ValorDesconto;
@@ -392,13 +394,19 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         /// <summary>
         /// Validation is switched off while the service is inserted and switched back on
-        /// afterwards.
+        /// afterwards, even when the insert throws.
         /// </summary>
         private void btnIncluirServico_Click(object sender, EventArgs e)
         {
             _Validar = false;
-            InserirItem("Serviço");
-            _Validar = true;
+            try
+            {
+                InserirItem("Serviço");
+            }
+            finally
+            {
+                _Validar = true;
+            }
         }
         /// <summary>
         /// Opens the item editor for the selected row of the given type, then reloads that type's
@@ -412,6 +420,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 if (registroFoiSelecionado(bsOsServicos, grdvwServico))
                 {
+                    var handleItemServico = ((OsItens)bsOsServicos.Current).Handle;
                     using (FormManOsItensServicos manOsItensServico = new FormManOsItensServicos())
                     {
                         manOsItensServico._ordemServico = (bsOs.DataSource as Os);
@@ -423,7 +432,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     bsOsServicos.DataSource = OsBLL.ListItensdaOS((Os)bsOs.Current, Tipo);
                     // After the reload, the grid is repositioned by handle, because row positions
                     // may have changed.
-                    grid_setPosicionarRegistroNoGrid(grdvwServico, 0, "Handle", ((OsItens)bsOsServicos.Current).Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwServico, 0, "Handle", handleItemServico);
                 }
             }
             else
@@ -432,6 +441,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 {
                     if (registroFoiSelecionado(bsOsProdutos, grdvwProduto))
                     {
+                        var handleItemProduto = ((OsItens)bsOsProdutos.Current).Handle;
                         using (FormManOsItensProdutos manOsItensProduto = new FormManOsItensProdutos())
                         {
                             manOsItensProduto._OrdemServico = (bsOs.DataSource as Os);
@@ -441,7 +451,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                             manOsItensProduto.ShowDialog();
                         }
                         bsOsProdutos.DataSource = OsBLL.ListItensdaOS((Os)bsOs.Current, Tipo);
-                        grid_setPosicionarRegistroNoGrid(grdvwProduto, 0, "Handle", ((OsItens)bsOsProdutos.Current).Handle);
+                        grid_setPosicionarRegistroNoGrid(grdvwProduto, 0, "Handle", handleItemProduto);
                     }
                 }
             }
