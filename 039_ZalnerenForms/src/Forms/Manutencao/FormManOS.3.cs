@@ -266,11 +266,17 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void btnIncluirProduto_Click(object sender, EventArgs e)
         {
-            // _Validar is false only while InserirItem runs. An exception from InserirItem is
-            // rethrown and skips the reset on the next line.
+            // _Validar is false only while InserirItem runs, and is reset even when InserirItem
+            // throws.
             _Validar = false;
-            InserirItem("Produto");
-            _Validar = true;
+            try
+            {
+                InserirItem("Produto");
+            }
+            finally
+            {
+                _Validar = true;
+            }
         }
 
         /// <summary>
@@ -407,7 +413,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// </summary>
         private void setarLista(string Tipo, Condicoes Condicao, decimal Valor)
         {
-            if (_listpGeraParcelas != null && _listpGeraParcelas.Count > 0)
+            if (Condicao != null && _listpGeraParcelas != null && _listpGeraParcelas.Count > 0)
             {
                 IList<p_Gera_Parcelas> _ListapGeraParcelas = p_Gera_ParcelasBLL.getParcelas(Condicao.Handle, Valor, edtData.DateTime, Tipo, 0);
                 if (_ListapGeraParcelas != null && _ListapGeraParcelas.Count > 0)
