@@ -836,7 +836,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             // gridColumn21
             // 
             this.gridColumn21.Caption = "Data/Hora";
-            this.gridColumn21.DisplayFormat.FormatString = "{dd/mm/yyyy HH:mm:ss}";
+            this.gridColumn21.DisplayFormat.FormatString = "{dd/MM/yyyy HH:mm:ss}";
             this.gridColumn21.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumn21.FieldName = "Data";
             this.gridColumn21.Name = "gridColumn21";
