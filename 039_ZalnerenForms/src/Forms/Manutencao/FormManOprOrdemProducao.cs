@@ -399,6 +399,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                         lkpProdutoAcabado.Text = _entity.Codigo_Descricao;
                         OprOrdemProducao ordem = (OprOrdemProducao)bsOrdemProducao.DataSource;
                         ordem.PaIteHandle = _entity;
+                        _HandleItem = _entity.Handle;
                     }
                 }
             }
