@@ -644,6 +644,11 @@ namespace Zalneren.Forms.Forms.Manutencao
                     ControlMessage.ShowMessage("Lote de Estoque não encontrado.");
                     this.edtCodigoBarras.Focus();
                 }
+                else if ((this.bsOrdemFracionamento.DataSource as OrdemFracionamento).FilHandle == null)
+                {
+                    ControlMessage.ShowMessage("A Filial deve ser informada.");
+                    this.lkpFilial.Focus();
+                }
                 else
                     CarregarInformacoesLote(loteEstoque);
             }
