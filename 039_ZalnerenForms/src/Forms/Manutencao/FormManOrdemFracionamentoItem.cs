@@ -331,13 +331,13 @@ namespace Zalneren.Forms.Forms.Manutencao
             (bsOrdemFracionamentoItem.DataSource as OrdemFracionamentoItem).IteHandle = null;
 
             (bsOrdemFracionamentoItem.DataSource as OrdemFracionamentoItem).QuantidadePadrao = 0;
-            edtQuantidadePadrao.EditValue = 0;
+            edtQuantidadePadrao.EditValue = 0m;
             (bsOrdemFracionamentoItem.DataSource as OrdemFracionamentoItem).QuantidadeInformada = 0;
-            edtQuantidadeInformada.EditValue = 0;
+            edtQuantidadeInformada.EditValue = 0m;
             (bsOrdemFracionamentoItem.DataSource as OrdemFracionamentoItem).Valor = 0;
-            edtValor.EditValue = 0;
+            edtValor.EditValue = 0m;
             (bsOrdemFracionamentoItem.DataSource as OrdemFracionamentoItem).Total = 0;
-            edtTotal.EditValue = 0;
+            edtTotal.EditValue = 0m;
         }
 
         private void atualizarTotal()
