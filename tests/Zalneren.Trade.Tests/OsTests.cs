@@ -196,5 +196,60 @@ namespace Zalneren.Trade.Tests
             Application.ThreadException -= erro;
             Assert.Equal(new object[] { "601", "602", "61 | JOSÉ" }, linhas);
         }
+
+        /// <summary>
+        /// A part added to an OS on its products screen while the OS discount cap (DESCONTO_OS) is
+        /// left empty, as a new database has it: the line is saved with its price.
+        /// </summary>
+        [Fact]
+        public void PecaIncluidaNaOsSemLimiteDeDescontoESalva()
+        {
+            PessoaDaPesquisaTests.Entrar();
+            var em = new EntityManagerBLL();
+            var cliente = new Pessoas { Codigo = 70, Nome = "CLIENTE DA VELA", Tipo = "F", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(cliente);
+            var os = new Os { HandleFiliais = GlobalConfig.Config.FilHandle, HandlePessoas = cliente, HandleOsStatus = em.Load<OsStatus>(1), Data = DateTime.Today, Hora = DateTime.Now };
+            em.InsertAutoTransaction(os);
+            var grupo = new Grupos1 { Nome = "PEÇAS", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var vela = new Itens { Codigo = "701", Descricao = "VELA", Gr1Handle = grupo, VendaValor = 30m };
+            em.InsertAutoTransaction(vela);
+            var oficina = new LgCentcust { CDsCCusto = "OFICINA", NCdCCusto = 1, LAtivo = true };
+            em.InsertAutoTransaction(oficina);
+            em.InsertAutoTransaction(new EnquadramentoItens { IteHandleI = vela, LgCcHandle = oficina });
+            em.Clear();
+            Assert.Equal("", new ParametrosBLL().getValorParametro("OS", "DESCONTO_OS"));
+
+            var mensagens = new List<string>();
+            using (var tela = new Zalneren.Forms.Forms.Manutencao.FormManOsItensProdutos { _OrdemServico = new OsBLL().LoadOs(os.Handle), _Tipo = "Produto", _Preco = "1",
+                _filHandle = GlobalConfig.Config.FilHandle.Handle.ToString(), Operation = Zalneren.Forms.OperationForm.Insert })
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The screen's messages are read and closed.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f.Modal && f != tela).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(c => c.GetValue(caixa))
+                            .Select(v => v is DevExpress.XtraEditors.MemoEdit m ? m.Text : v as string).Where(t => !string.IsNullOrEmpty(t))));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                tela.Show();
+                Application.DoEvents();
+                Tela.Campo<Control>(tela, "lkpItem").Text = "701";
+                Tela.Chamar(tela, "lkpItem_Validated", tela, EventArgs.Empty);
+                var quantidade = Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtQuantidade");
+                quantidade.EditValue = 2m;
+                quantidade.DataBindings[0].WriteValue();
+                Tela.Chamar(tela, "edtQtde_Leave", tela, EventArgs.Empty);
+                typeof(Zalneren.Forms.FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+            }
+            em.Clear();
+            var linha = em.Consultar<OsItens>(i => i.HandleOs.Handle == os.Handle).ToList();
+            Assert.True(linha.Count == 1, string.Join(" | ", mensagens));
+            Assert.Equal(("VELA", 2m, 30m, 60m), (linha[0].DescricaoItem, linha[0].Quantidade, linha[0].ValorUnitario, linha[0].ValorTotal));
+        }
     }
 }

@@ -43,6 +43,10 @@ namespace Zalneren.Forms.Forms.Manutencao
         /// Set when the user picks a different item.
         /// </summary>
         private bool _mudouItemNaAlteracao = false;
+        /// <summary>
+        /// True while LoadKey applies the stored price table.
+        /// </summary>
+        private bool _carregandoPreco = false;
         private IList<f_ValidarLimiteDesconto> _situacao = new List<f_ValidarLimiteDesconto>();
         private IList<fOS_ValidarLimiteDescontoItens> _statusItem = new List<fOS_ValidarLimiteDescontoItens>();
         private IList<EnquadramentoItens> contasItem;
@@ -146,7 +150,9 @@ namespace Zalneren.Forms.Forms.Manutencao
             bsOsItensProdutos.DataSource = _osItens;
             bsDadosProdutos.DataSource = new ItensBLL().DadosParaOS2(_osItens.HandleItem);
             // Lines saved without a price table open with table "1".
+            _carregandoPreco = true;
             cbbPreco.EditValue = _osItens.PrecoItem != null ? _osItens.PrecoItem : "1";
+            _carregandoPreco = false;
             edtValorCalculado.EditValue = _osItens.ValorCalculado;
             edtValorDesconto.EditValue = _osItens.ValorDesconto;
             edtValorUnitario.EditValue = _osItens.ValorUnitario;
@@ -280,6 +286,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // The percentage is derived first; totals are then rebuilt from that percentage.
                 SetaPercentualDesconto();
                 AtualizaPreco(true);
+                if (Convert.ToDecimal(edtPercentDesconto.EditValue) > 0 && Convert.ToDecimal(edtPercentDesconto.EditValue) <= 100)
+                    ValidarDescontoItens(Convert.ToDecimal(edtPercentDesconto.EditValue));
             }
         }
 
@@ -315,8 +323,9 @@ namespace Zalneren.Forms.Forms.Manutencao
                             }
                             else
                             {
-                                // On refusal the percentage is left as typed and focus returns to
-                                // it.
+                                // On refusal the percentage is cleared and focus returns to it.
+                                edtPercentDesconto.EditValue = 0m;
+                                AtualizaPreco(true);
                                 if(edtPercentDesconto.CanFocus)
                                     edtPercentDesconto.Focus();
                             }
@@ -327,6 +336,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                         {
                             ControlMessage.ShowMessage("Desconto acima da faixa permitida. Por favor verifique");                            
 
+                            edtPercentDesconto.EditValue = 0m;
+                            AtualizaPreco(true);
                             if (edtPercentDesconto.CanFocus)
                                 edtPercentDesconto.Focus();
 
@@ -491,7 +502,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 if (!_alteracao)
                     _osItens = null;
 
-                if (item != null && (_osItens == null || (_osItens.HandleItem.Handle != item.Handle)))
+                if (item != null && (_osItens == null || (_alteracao && !_carregandoPreco) || (_osItens.HandleItem.Handle != item.Handle)))
                 {
                     _osItens = (OsItens)bsOsItensProdutos.DataSource;
                     Itens dadosItem = OsBLL.DadosParaOS(item.Handle);
@@ -682,7 +693,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     vlDescontoPermPer = (decimal)edtValorUnitario.EditValue > 0 ? 100 - decimal.Round(((decimal)edtValorUnitario.EditValue * 100) / _valorItem) : 0;
 
                 //Verifica o percentual de desconto dado no item e com o valor permitido para ele, caso o valor dado seja maior que o Parametro -- não permite salvar
-                if (vlDescontoPermPer > Convert.ToDecimal(_paramDescontoOS))
+                if (!string.IsNullOrEmpty(_paramDescontoOS) && vlDescontoPermPer > Convert.ToDecimal(_paramDescontoOS))
                 {
                     ControlMessage.ShowMessage("Valor não permitido.");
                     if (edtValorUnitario.CanFocus)
@@ -691,7 +702,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     return false;
                 }
                 //calcula o valor real com desconto permitido
-                vlDescontoPerm = (decimal)(1 - (Convert.ToDouble(_paramDescontoOS) / 100));
+                vlDescontoPerm = !string.IsNullOrEmpty(_paramDescontoOS) ? (decimal)(1 - (Convert.ToDouble(_paramDescontoOS) / 100)) : 0;
                 // Floor for the line total: reference price × quantity × (1 − DESCONTO_OS/100).
                 // With a reference price of 50, quantity 2 and a parameter of 10, the floor is 90,
                 // so a total of 85 is rejected. When _valorItem is 0 the floor is 0.
