@@ -120,7 +120,7 @@ lkpMecanico.Enabled = false;
 // In view mode, or when _Tipo is null, mechanic and supplier stay disabled.
 if (_Tipo != null && Operation != OperationForm.View)
 {
-lkpMecanico.Enabled = (_Tipo == "Serviço");
+lkpMecanico.Enabled = (_Tipo == "Serviço") && !chkServicoExterno.Checked;
 chkServicoExterno.Enabled = (_Tipo == "Serviço");
 lkpFornecedor.Enabled = chkServicoExterno.Checked;
 }
@@ -516,8 +516,8 @@ if (edtQtde.CanFocus) edtQtde.Focus();
 return false;
 }
 
-// The percent cap comes from the DESCONTO_OS parameter.
-if (edtDescontoPercentual.Value > Convert.ToDecimal(_paramDescontoOS))
+// The percent cap comes from the DESCONTO_OS parameter; an empty parameter sets no cap.
+if (!string.IsNullOrEmpty(_paramDescontoOS) && edtDescontoPercentual.Value > Convert.ToDecimal(_paramDescontoOS))
 {
 ControlMessage.ShowMessage(ResourceMessage.DescontoBloqueio);
 if (edtDescontoPercentual.CanFocus) edtDescontoPercentual.Focus();
