@@ -66,6 +66,11 @@ namespace Zalneren.Forms.Forms.Manutencao {
             } // if
 
             // Parcelas
+            if (!(lkpTipoDocumento.EditValue is int)) {
+                Zalneren.Forms.Controls.ControlMessage.ShowMessage("O Tipo de Documento deve ser informado");
+                return false;
+            } // if
+
             if ((int)lkpTipoDocumento.EditValue != _parcela.Tipo_de_Documento_Parcela) {
                 _parcela.Tipo_de_Documento_Parcela = (int)lkpTipoDocumento.EditValue;
             } // if
@@ -78,7 +83,7 @@ namespace Zalneren.Forms.Forms.Manutencao {
             if (edtDataVencimento.DateTime != _parcela.Vencimento_da_Parcela)
                 _parcela.Vencimento_da_Parcela = Zalneren.Component.Infra.Util.DateTimeUtil.RemoveHoras(edtDataVencimento.DateTime);
 
-            if (!string.IsNullOrEmpty(edtObs.Text))
+            if (edtObs.Text != (_parcela.Observacao ?? string.Empty))
                 _parcela.Observacao = edtObs.Text;
 
             if (_parcela.Handle_Condicao > 0 && _parcela.CndHandle == null)
