@@ -111,6 +111,14 @@ namespace Zalneren.Forms.Forms.Manutencao
                     edtValorParcela.Focus();
                 return false;
             }
+            int banco;
+            if (edtChBanco.EditValue != null && edtChBanco.EditValue.ToString() != "" && !int.TryParse(edtChBanco.EditValue.ToString(), out banco))
+            {
+                ControlMessage.ShowMessage("O Banco deve conter apenas números.");
+                if (edtChBanco.CanFocus)
+                    edtChBanco.Focus();
+                return false;
+            }
             #endregion
 
             #region Preenchendo os campos
@@ -130,8 +138,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (edtDataVencimento.DateTime != _parcela.Vencimento_da_Parcela)
                 _parcela.Vencimento_da_Parcela = DateTimeUtil.RemoveHoras(edtDataVencimento.DateTime);
 
-            // A null or empty bank is stored as 0. Text that is not a whole number makes
-            // Convert.ToInt32 throw.
+            // A null or empty bank is stored as 0.
             _parcela.ChBanco = edtChBanco.EditValue != null && edtChBanco.EditValue.ToString() != "" ? Convert.ToInt32(edtChBanco.EditValue) : 0;
             _parcela.ChAgencia = edtChAgencia.Text;
             _parcela.ChConta = edtChConta.Text;
