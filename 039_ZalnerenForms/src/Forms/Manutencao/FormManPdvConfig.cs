@@ -321,7 +321,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 using (FormManPdvConfigFilial _frm = new FormManPdvConfigFilial())
                 {
                     // An existing row opens by its handle. A new row opens with no key.
-                    _frm.KeyValue = (_configFilial.Handle > 0 ? (object)_configFilial.Handle : (KeyValue = null));
+                    _frm.KeyValue = (_configFilial.Handle > 0 ? (object)_configFilial.Handle : null);
                     try
                     {
                         _frm.Operation = op;
