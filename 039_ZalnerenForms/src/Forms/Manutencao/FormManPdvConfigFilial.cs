@@ -158,8 +158,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 // The note and order types are cleared only when the resolved branch differs from
                 // _HandleFilial, because their lookups are filtered by branch. Leaving the field
-                // again on the same branch keeps them. An unresolved text (null) leaves the
-                // entity's branch untouched. The price table, seller and customer are never
+                // again on the same branch keeps them. An unresolved text (null) clears the
+                // entity's branch and the editor text. The price table, seller and customer are never
                 // cleared here.
                 if (itemEntity != null && itemEntity.Handle != this._HandleFilial)
                 {
@@ -196,6 +196,12 @@ namespace Zalneren.Forms.Forms.Manutencao
                     //Limpa o Tipo de Pedido de Consignação se a filial mudou 
                     (bsPdvConfigFilial.DataSource as PdvConfigFilial).HandleTipoPedidoConsignacao = null;
                     lkpTipoPedidoConsignacao.EditValue = null;
+                }
+                else if (itemEntity == null)
+                {
+                    (bsPdvConfigFilial.DataSource as PdvConfigFilial).HandleFiliais = null;
+                    lkpFilial.Text = "";
+                    _HandleFilial = 0;
                 }
             }
         }
