@@ -278,7 +278,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                         AtualizarGridCondicoes();
 
-                        grid_setPosicionarRegistroNoGrid(grdvwCondicoes, 0, "Handle", pdvFormaPagamento.Handle);
+                        grid_setPosicionarRegistroNoGrid(grdvwCondicoes, 0, "Handle", (form.bsPdvFormaPagamento.DataSource as PdvFormaPagamento).Handle);
 
                     }
                 }
