@@ -255,7 +255,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 }
                 else
                 {
-                    edtDescontoPorc.EditValue = 0;
+                    edtDescontoPorc.EditValue = 0m;
                     (bsPedido.DataSource as GPedidos).DescontoPorc = 0;
                 }
 
