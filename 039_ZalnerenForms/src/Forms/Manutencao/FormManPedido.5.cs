@@ -437,6 +437,7 @@ namespace Zalneren.Forms.Forms.Manutencao {
             if (_itensPedido != null && _itensPedido.Count > 0) {
                 if (ControlMessage.ShowMessageConfirmation(Zalneren.Forms.Properties.ResourceMessage.ConfirmaAtualizarPrecoPedido)) {
                     GPedidos ped = (GPedidos)bsPedido.DataSource;
+                    bool atualizado = false;
 
                     try {
                         if (ped != null) {
@@ -447,10 +448,12 @@ namespace Zalneren.Forms.Forms.Manutencao {
                             new LogGeralBLL().setLogGeral("G_PEDIDOS", ped.Handle, "UPDATE", "O usuário confirmou a atualização do preço dos itens do pedido.", GlobalUsuario.Usuario.Login);
                             AtualizarTotais(false);
                             AtualizarGridItens();
+                            atualizado = true;
                         }
                     }
                     finally {
-                        ControlMessage.ShowMessageInformation("O preços foram atualizados.");
+                        if (atualizado)
+                            ControlMessage.ShowMessageInformation("O preços foram atualizados.");
                     }
                 }
             }
