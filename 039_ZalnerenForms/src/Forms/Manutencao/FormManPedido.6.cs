@@ -137,15 +137,16 @@ namespace Zalneren.Forms.Forms.Manutencao
                 if (_pendencias.Count > 0)
                 {
 
+                    _temMotivo = false;
                     foreach (var item in _pendencias)
                     {
-                        // This is overwritten on every pass, so after the loop it reflects only
-                        // the last pendency. _bkpMotivoBloqueio, by contrast, keeps the last
-                        // reason that qualified.
-                        _temMotivo = !string.IsNullOrEmpty(item.MotivoBloqueio) && item.Financeiro == "A";
-
-                        if (_temMotivo)
+                        // This is set once any pendency qualifies and stays set after the loop.
+                        // _bkpMotivoBloqueio keeps the last reason that qualified.
+                        if (!string.IsNullOrEmpty(item.MotivoBloqueio) && item.Financeiro == "A")
+                        {
+                            _temMotivo = true;
                             _bkpMotivoBloqueio = item.MotivoBloqueio;
+                        }
                     }
 
                     // The report file is written only when a message may be shown. The user is
