@@ -194,9 +194,11 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // units gives 126.00. A missing package quantity makes the price zero.
                     edtItemValor.EditValue = ((_precoItem + (_precoItem * (_ItemBarra.PercAcrescDesc ?? 0) / 100)));
                     edtItemValor.EditValue = (decimal)edtItemValor.EditValue * (_ItemBarra.QtdEmbalagem ?? 0);
-                    // The package unit and quantity are appended to the description on each call,
-                    // so calling this again repeats the suffix.
-                    edtItemDescricao.EditValue = (Convert.ToString(edtItemDescricao.EditValue).Trim() + string.Format(" | {0}: {1}", _ItemBarra.Unidade.Descricao, _ItemBarra.QtdEmbalagem));
+                    // The package unit and quantity are appended to the description once; a
+                    // description that already ends with them is kept as it is.
+                    string _sufixoEmbalagem = string.Format(" | {0}: {1}", _ItemBarra.Unidade.Descricao, _ItemBarra.QtdEmbalagem);
+                    if (!Convert.ToString(edtItemDescricao.EditValue).Trim().EndsWith(_sufixoEmbalagem.TrimEnd()))
+                        edtItemDescricao.EditValue = (Convert.ToString(edtItemDescricao.EditValue).Trim() + _sufixoEmbalagem);
                 }
                 else
                     edtItemValor.EditValue = _precoItem;
@@ -449,13 +451,15 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 string[] _codigoItem = lkpItem.Text.Split('|');
 
-                var frmrotconsultaitem = new FormRotConsultaItem();
-                frmrotconsultaitem._codigoItem = _codigoItem[0];
-                // Screen mode 1 shows stock grouped, as selected by the items parameter.
-                frmrotconsultaitem.modeloTela = new ParametrosBLL().getValorParametro(
-                    ParametrosBLL.Tabela.ITENS.ToString(),
-                    ParametrosBLL.Parametro.VISUALIZAR_ESTOQUE_POR_GRUPO.ToString()).ToUpper() == "SIM" ? 1 : 0;
-                frmrotconsultaitem.ShowDialog();
+                using (var frmrotconsultaitem = new FormRotConsultaItem())
+                {
+                    frmrotconsultaitem._codigoItem = _codigoItem[0];
+                    // Screen mode 1 shows stock grouped, as selected by the items parameter.
+                    frmrotconsultaitem.modeloTela = new ParametrosBLL().getValorParametro(
+                        ParametrosBLL.Tabela.ITENS.ToString(),
+                        ParametrosBLL.Parametro.VISUALIZAR_ESTOQUE_POR_GRUPO.ToString()).ToUpper() == "SIM" ? 1 : 0;
+                    frmrotconsultaitem.ShowDialog();
+                }
             }
             else
             {
