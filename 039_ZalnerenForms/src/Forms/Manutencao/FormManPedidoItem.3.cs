@@ -270,7 +270,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     edtIpiAliq.EditValue = !atualizarCamposEditaveis && edtIpiAliq.TabStop == false || atualizarCamposEditaveis ? listaImpostos[0].IPI_ALIQUOTA : edtIpiAliq.EditValue;
                     edtItemValorIpi.EditValue = !atualizarCamposEditaveis && edtItemValorIpi.TabStop == false || atualizarCamposEditaveis ? listaImpostos[0].IPI_IMPOSTO : edtItemValorIpi.EditValue;
                 }
-                else if (pedido.TpedHandle.Modelo.Handle > 0) 
+                else if (pedido.TpedHandle != null && pedido.TpedHandle.Modelo.Handle > 0) 
                     ControlMessage.ShowMessage("Não foi encontrada tabela de tributação para calcular os impostos." +
                         "\n\nVerifique o cadastro de Tributação/Fórmulas ou pelo atalho (Ctrl+F7)");
             }
