@@ -33,6 +33,18 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // "handle|text". "12|Sem cebola" gives "12"; "Cebola" gives "cebola" for
                     // case-insensitive matching.
                     string search = lkpExcecao.Text.Split('|')[0].ToLower();
+                    // An empty field searches nothing: it only drops an exception chosen
+                    // before, restoring the item's complement and price.
+                    if (string.IsNullOrEmpty(search))
+                    {
+                        if (itemGrupos2Excecoes != null)
+                        {
+                            itemGrupos2Excecoes = null;
+                            edtItemComplemento.EditValue = _Item.Complemento;
+                            setAtualizarTotais(2);
+                        }
+                        return;
+                    }
                     List<Grupos2Excecoes> excecao = null;
                     // A failed parse leaves handle at 0, so text that is not a positive number is
                     // searched as part of the description instead.
@@ -106,6 +118,11 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
+                if (_Item == null)
+                {
+                    ControlMessage.ShowMessageInformation("Antes de informar uma exceção deve ser informado um Item.");
+                    return;
+                }
                 using (FormPesGrupos2Excecoes frm = new FormPesGrupos2Excecoes())
                 {
                     frm._itens = _Item;
