@@ -394,7 +394,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                 {
                     for (int i = 0; i < lkpItem.Properties.Items.Count; i++)
                     {
-                        if (((Itens)((Nucleo.Forms.Util.ItemLookUpValue)lkpItem.Properties.Items[i]).Item).ItemBarra.Handle == item.ItemBarra.Handle)
+                        Itens itemLista = (Itens)((Nucleo.Forms.Util.ItemLookUpValue)lkpItem.Properties.Items[i]).Item;
+                        if (itemLista.ItemBarra != null && itemLista.ItemBarra.Handle == item.ItemBarra.Handle)
                             lkpItem.SelectedIndex = i;
                     }
                 }
