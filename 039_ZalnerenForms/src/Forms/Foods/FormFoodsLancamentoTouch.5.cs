@@ -297,7 +297,7 @@ namespace Zalneren.Forms.Forms.Foods
 
             // Items whose bar composition is "balança" are weighed when a scale is configured. All
             // others are added with quantity 1.
-            if ((bsItensGrupo2.Current as Entity.Itens).ComposicaoBarra.ToLower() == "balança" && _balancaEquipamento != null)
+            if (((bsItensGrupo2.Current as Entity.Itens).ComposicaoBarra ?? string.Empty).ToLower() == "balança" && _balancaEquipamento != null)
                 this.iniciarMonitoramentoBalanca();
             else
                 gravarInclusaoItem_CardClick(1);
