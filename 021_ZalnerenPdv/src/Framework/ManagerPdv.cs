@@ -159,7 +159,7 @@ namespace Zalneren.Pdv.Framework
 				// Weight is read only for barcode composition "balança", when a scale device is
 				// configured, and when the lookup's Property flag is false; the flag is converted
 				// with Convert.ToBoolean, so a null Property counts as false.
-				if (_pdvDto.ProdutoDto.ComposicaoBarra.ToLower() == "balança"
+				if ((_pdvDto.ProdutoDto.ComposicaoBarra ?? string.Empty).ToLower() == "balança"
 					&& _balancaEquipamento != null
 					&& !Convert.ToBoolean(retornoMetdoPdv.Property))
 				{
