@@ -67,9 +67,9 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool ValidateBeforeSave()
         {
 
-            // Only an empty list blocks the save; a null list, which LoadKey keeps when the
-            // business layer returns null, skips this check.
-            if (_listcomissaoGrupo != null && !_listcomissaoGrupo.Any())
+            // An empty list blocks the save, and so does a null one, which LoadKey keeps when the
+            // business layer finds no group.
+            if (_listcomissaoGrupo == null || !_listcomissaoGrupo.Any())
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 tabela de comissão do grupo.");
                 return false;
