@@ -47,8 +47,8 @@ namespace Zalneren.Forms.Forms.Manutencao
         // Ações antes de gravar no banco de dados
         protected override bool ValidateBeforeSave()
         {
-            // Only a loaded empty list blocks the save; a null list passes.
-            if (_listcomissaoGrupo != null && !_listcomissaoGrupo.Any())
+            // An empty or missing list blocks the save.
+            if (_listcomissaoGrupo == null || !_listcomissaoGrupo.Any())
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 tabela de comissão do grupo.");
                 return false;
