@@ -58,7 +58,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool ValidateBeforeSave()
         {
             // Verificando se os grupos foram informados. ao menos um..
-            if (_listcomissaoGrupo != null && _listcomissaoGrupo.Any() == false)
+            if (_listcomissaoGrupo == null || _listcomissaoGrupo.Any() == false)
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 tabela de comissão do grupo.");
                 return false;
