@@ -38,7 +38,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool ValidateBeforeSave()
         {
             // An empty list blocks saving, since a table needs at least one group rate.
-            if ((_listcomissaoGrupo != null && !_listcomissaoGrupo.Any()) )
+            if ((_listcomissaoGrupo == null || !_listcomissaoGrupo.Any()) )
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 tabela de comissão do grupo.");
                 return false;
