@@ -40,8 +40,8 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool ValidateBeforeSave()
         {
 
-            // Only a list that exists and is empty blocks the save; a null list passes this check.
-            if ((_listcomissaoGrupo5 != null) && (!_listcomissaoGrupo5.Any()))
+            // An empty or missing list blocks the save.
+            if ((_listcomissaoGrupo5 == null) || (!_listcomissaoGrupo5.Any()))
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 tabela de comissão do grupo.");
                 return false;
