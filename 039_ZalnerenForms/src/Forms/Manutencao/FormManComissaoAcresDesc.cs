@@ -44,8 +44,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         protected override bool ValidateBeforeSave()
         {
-            // A null list skips this check; only an empty list blocks the save.
-            if (this._listfaixa != null && !this._listfaixa.Any())
+            // An empty or missing list blocks the save.
+            if (this._listfaixa == null || !this._listfaixa.Any())
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 faixa.");
                 return false;
