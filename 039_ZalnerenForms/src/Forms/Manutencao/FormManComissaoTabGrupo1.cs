@@ -127,8 +127,21 @@ namespace Zalneren.Forms.Forms.Manutencao
             DialogResult result = DialogResult.None;
 
             // A new table is saved first so it has a Handle before the group form opens, since
-            // that form receives this table as its parent.
-            if ((bsComissaoTabGrupo1.DataSource as ComissaoTabGrupo1).Handle == 0) Save();
+            // that form receives this table as its parent. Required fields and the description are
+            // checked before this save.
+            if ((bsComissaoTabGrupo1.DataSource as ComissaoTabGrupo1).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return result;
+                if (new ComissaoBLL().ValidaInclusaoComissaoTabGrupo1(bsComissaoTabGrupo1.DataSource as ComissaoTabGrupo1, (bsComissaoTabGrupo1.DataSource as ComissaoTabGrupo1).Handle))
+                {
+                    ControlMessage.ShowMessage("Já existe registro cadastrado com essa descrição, por favor informe outra ");
+                    if (edtDescricao.CanFocus)
+                        edtDescricao.Focus();
+                    return result;
+                }
+                Save();
+            }
 
             ComissaoGrupo1 comissoaGrupo1;
             if (op == OperationForm.Insert) comissoaGrupo1 = new ComissaoGrupo1();
