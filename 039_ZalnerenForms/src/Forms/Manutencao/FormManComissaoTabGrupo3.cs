@@ -117,10 +117,21 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 
             // Saves the table first when it has no Handle yet, so the group dialog receives a
-            // parent that already exists. The result of Save is ignored here, and
-            // ValidateBeforeSave is not run on this path.
+            // parent that already exists. The result of Save is ignored here; required fields and
+            // the description are checked before it.
             if ((bsComissaoTabGrupo3.DataSource as ComissaoTabGrupo3).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return result;
+                if (new ComissaoBLL().ValidaInclusaoComissaoTabGrupo3(bsComissaoTabGrupo3.DataSource as ComissaoTabGrupo3, (bsComissaoTabGrupo3.DataSource as ComissaoTabGrupo3).Handle))
+                {
+                    ControlMessage.ShowMessage("Já existe registro cadastrado com essa descrição, por favor informe outra ");
+                    if (edtDescricao.CanFocus)
+                        edtDescricao.Focus();
+                    return result;
+                }
                 Save();
+            }
 
 
             ComissaoGrupo3 grupo;
