@@ -92,9 +92,20 @@ namespace Zalneren.Forms.Forms.Manutencao
         DialogResult ChamarManutencaoComissaoGrupo(OperationForm op = OperationForm.None)
         {
             // A new header is saved before the child form opens, so it already has a Handle to
-            // hang the group row on. This call does not go through ValidateBeforeSave.
+            // hang the group row on. Required fields and the description are checked before it.
             if ((bsComissaoTabGrupo5.DataSource as ComissaoTabGrupo5).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return DialogResult.None;
+                if (new ComissaoBLL().ValidaInclusaoComissaoTabGrupo5(bsComissaoTabGrupo5.DataSource as ComissaoTabGrupo5, (bsComissaoTabGrupo5.DataSource as ComissaoTabGrupo5).Handle))
+                {
+                    ControlMessage.ShowMessage("Já existe registro cadastrado com essa descrição, por favor informe outra ");
+                    if (edtDescricao.CanFocus)
+                        edtDescricao.Focus();
+                    return DialogResult.None;
+                }
                 Save();
+            }
 
             ComissaoGrupo5 comissaoGrupo5;
 
