@@ -88,9 +88,13 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             // A new table is saved first so it has a handle before its item form opens. Opening an
             // item therefore stores the table in the database even if the user later closes this
-            // form.
+            // form. Its required fields are checked first.
             if ((bsComissaoTabItem.DataSource as ComissaoTabItem).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return result;
                 Save();
+            }
 
             ComissaoItem comissaoItem;
 
