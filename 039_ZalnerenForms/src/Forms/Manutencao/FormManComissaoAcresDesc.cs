@@ -88,9 +88,13 @@ namespace Zalneren.Forms.Forms.Manutencao
             DialogResult dialog = DialogResult.None;
 
             // Bands are saved against a table key, so a new table is inserted here before the band
-            // form opens, without running ValidateBeforeSave.
+            // form opens, once its required fields are filled.
             if ((this.bsComissaoAcresDesc.DataSource as ComissaoAcrDesc).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return dialog;
                 Save();
+            }
             
             ComissaoAcrDescFaixa _comissao;
 
