@@ -87,11 +87,16 @@ namespace Zalneren.Forms.Forms.Manutencao
             // If row or column is empty, no position check runs and validation passes.
             if(!string.IsNullOrEmpty(edtLinha.Text) && !string.IsNullOrEmpty(edtColuna.Text) && bsCampoFmtNota.Count > 0)
             {
-                // Row and column go through Convert.ToByte, so each must be 0 to 255 or the
-                // conversion throws. The field's own Handle is sent with the position, and it is 0
-                // for a field not yet saved.
-                if (new NotasBLL().ValidaLinhaColuna(this.formatonota, Convert.ToByte(edtLinha.Text),
-                                     Convert.ToByte(edtColuna.Text), ((CamposFmtnota)(this.bsCampoFmtNota.DataSource)).Handle))
+                // Row and column must each be 0 to 255, the range of a byte. The field's own Handle
+                // is sent with the position, and it is 0 for a field not yet saved.
+                Byte linha, coluna;
+                if (!Byte.TryParse(edtLinha.Text, out linha) || !Byte.TryParse(edtColuna.Text, out coluna))
+                {
+                    ControlMessage.ShowMessage("Linha e coluna devem estar entre 0 e 255.");
+                    if (edtLinha.CanFocus) edtLinha.Focus();
+                    return false;
+                }
+                if (new NotasBLL().ValidaLinhaColuna(this.formatonota, linha, coluna, ((CamposFmtnota)(this.bsCampoFmtNota.DataSource)).Handle))
                 {
                     ControlMessage.ShowMessage("Já existe campo cadastrado para esta linha e coluna, por favor informe outra linha e coluna.");
                     if (edtLinha.CanFocus) edtLinha.Focus();
