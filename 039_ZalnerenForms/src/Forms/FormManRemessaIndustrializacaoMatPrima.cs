@@ -202,7 +202,7 @@ namespace Zalneren.Forms.Forms
 
             // Handle 0 or below opens the dialog with no key; otherwise it loads that note by
             // handle.
-            FormManRemessaIndustrializacaoNotaBaixada formMan = new FormManRemessaIndustrializacaoNotaBaixada() { remessaIndustrializacaoMatPrima = bsRemessaIndustrializacaoMatPrima.DataSource as RemessaIndustrializacaoMatPrima, KeyValue = remessaIndustrializacaoNotaBaixada.Handle <= 0 ? (KeyValue = null) : (Object)remessaIndustrializacaoNotaBaixada.Handle, MatPrima = lkpProduto.Text, Operation = op };
+            FormManRemessaIndustrializacaoNotaBaixada formMan = new FormManRemessaIndustrializacaoNotaBaixada() { remessaIndustrializacaoMatPrima = bsRemessaIndustrializacaoMatPrima.DataSource as RemessaIndustrializacaoMatPrima, KeyValue = remessaIndustrializacaoNotaBaixada.Handle <= 0 ? null : (Object)remessaIndustrializacaoNotaBaixada.Handle, MatPrima = lkpProduto.Text, Operation = op };
 
             using (formMan)
             {
