@@ -221,7 +221,7 @@ namespace Zalneren.Forms.Forms
                     }
 
                     this.AtualizarGridNotaBaixada();
-                    this.grid_setPosicionarRegistroNoGrid(grdvwRemessaIndustrializacaoNotaBaixada, 0, "Handle", remessaIndustrializacaoNotaBaixada.Handle);
+                    this.grid_setPosicionarRegistroNoGrid(grdvwRemessaIndustrializacaoNotaBaixada, 0, "Handle", (formMan.bsRemessaIndustrializacaoNotaBaixada.DataSource as RemessaIndustrializacaoNotaBaixada).Handle);
                 }
             }
 
