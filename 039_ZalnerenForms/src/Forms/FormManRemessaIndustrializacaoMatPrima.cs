@@ -193,8 +193,12 @@ namespace Zalneren.Forms.Forms
             DialogResult result = DialogResult.None;
 
             // Save's result is ignored here; an insert failure surfaces as the exception Save
-            // rethrows.
-            if ((bsRemessaIndustrializacaoMatPrima.DataSource as RemessaIndustrializacaoMatPrima).Handle == 0) this.Save();
+            // rethrows. The required fields are checked before it.
+            if ((bsRemessaIndustrializacaoMatPrima.DataSource as RemessaIndustrializacaoMatPrima).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate()) return result;
+                this.Save();
+            }
 
             RemessaIndustrializacaoNotaBaixada remessaIndustrializacaoNotaBaixada;
             if (op == OperationForm.Insert) remessaIndustrializacaoNotaBaixada = new RemessaIndustrializacaoNotaBaixada();
