@@ -162,11 +162,12 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (formManPessoasComplemento.ShowDialog() == DialogResult.OK)
                 {
+                    var handleEditado = (bsEnderecos.Current as PessoasComplemento).Handle;
                     bsEnderecos.DataSource = new PessoasBLL().ListEnderecosDaPessoa(bsPessoas.Current as Pessoas);
                     setAtualizarDadosCobrancaTela();
-                    // Reloading replaces the data source and moves Current, so the row is found
-                    // again by Handle.
-                    grid_setPosicionarRegistroNoGrid(gridViewEnderecos, 0, "Handle", (bsEnderecos.Current as PessoasComplemento).Handle);
+                    // Reloading replaces the data source and moves Current, so the edited row is
+                    // found again by the Handle read before it.
+                    grid_setPosicionarRegistroNoGrid(gridViewEnderecos, 0, "Handle", handleEditado);
                     CarregarGridTelefoneContato();
                 }
             }
@@ -186,12 +187,13 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (formManPessoasFone.ShowDialog() == DialogResult.OK)
                 {
+                    var handleEditado = (bsTelefones.Current as PessoasFone).Handle;
                     bsTelefones.DataSource = new PessoasBLL().ListTelefonesDoEndereco(bsEnderecos.Current as PessoasComplemento);
                     // The billing summary is refreshed only when the edited phone's address is the
                     // billing one.
                     if ((bsEnderecos.Current is PessoasComplemento) && ((bsEnderecos.Current as PessoasComplemento).Cobranca == 1))
                         setAtualizarDadosCobrancaTela();
-                    grid_setPosicionarRegistroNoGrid(gridViewTelefones, 0, "Handle", (bsTelefones.Current as PessoasFone).Handle);
+                    grid_setPosicionarRegistroNoGrid(gridViewTelefones, 0, "Handle", handleEditado);
                 }
             }
         }
@@ -208,10 +210,11 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (formManPessoasContato.ShowDialog() == DialogResult.OK)
                 {
+                    var handleEditado = (bsContatos.Current as PessoasContato).Handle;
                     bsContatos.DataSource = new PessoasBLL().ListContatosDoEndereco(bsEnderecos.Current as PessoasComplemento);
                     if ((bsEnderecos.Current is PessoasComplemento) && ((bsEnderecos.Current as PessoasComplemento).Cobranca == 1))
                         setAtualizarDadosCobrancaTela();
-                    grid_setPosicionarRegistroNoGrid(gridViewContatos, 0, "Handle", (bsContatos.Current as PessoasContato).Handle);
+                    grid_setPosicionarRegistroNoGrid(gridViewContatos, 0, "Handle", handleEditado);
                 }
             }
         }
@@ -227,8 +230,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (formManPessoasEspecialidade.ShowDialog() == DialogResult.OK)
                 {
+                    var handleEditado = (bsEspecialidades.Current as PessoasEspecialidades).Handle;
                     bsEspecialidades.DataSource = new PessoasBLL().ListEspecialidadesDaPessoa(bsPessoas.Current as Pessoas);
-                    grid_setPosicionarRegistroNoGrid(gridViewEspecialidades, 0, "Handle", (bsEspecialidades.Current as PessoasEspecialidades).Handle);
+                    grid_setPosicionarRegistroNoGrid(gridViewEspecialidades, 0, "Handle", handleEditado);
                 }
             }
         }
