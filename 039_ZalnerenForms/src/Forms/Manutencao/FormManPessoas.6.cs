@@ -142,10 +142,11 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (form.ShowDialog() == DialogResult.OK)
                 {
+                    var handleEditado = (bsPessoasSpc.Current as PessoasSpc).Handle;
                     bsPessoasSpc.DataSource = new PessoasBLL().ListConsultaSpcDaPessoa(bsPessoas.Current as Pessoas);
-                    // After reloading, the grid is positioned on the Handle of the record that is
-                    // current in the new list, which is the first row of the reloaded data.
-                    this.grid_setPosicionarRegistroNoGrid(grdvPessoasSpc, 0, "Handle", (bsPessoasSpc.Current as PessoasSpc).Handle);
+                    // After reloading, the grid is positioned on the Handle of the edited record,
+                    // read before the reload moved Current to the first row.
+                    this.grid_setPosicionarRegistroNoGrid(grdvPessoasSpc, 0, "Handle", handleEditado);
                 }
             }
         }
@@ -292,8 +293,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (form.ShowDialog() == DialogResult.OK)
                 {
+                    var handleEditado = (bsCacambaPrecoPessoa.Current as CacambaPrecoPessoa).Handle;
                     bsCacambaPrecoPessoa.DataSource = new PessoasBLL().ListCacambaPessoa(bsPessoas.Current as Pessoas);
-                    this.grid_setPosicionarRegistroNoGrid(gridViewPrecoCacamba, 0, "Handle", (bsCacambaPrecoPessoa.Current as CacambaPrecoPessoa).Handle);
+                    this.grid_setPosicionarRegistroNoGrid(gridViewPrecoCacamba, 0, "Handle", handleEditado);
                 }
             }
         }
@@ -345,8 +347,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (form.ShowDialog() == DialogResult.OK)
                 {
+                    var handleEditado = (bsPessoaVigencia.Current as PessoasVigencia).Handle;
                     bsPessoaVigencia.DataSource = new PessoasBLL().ListPessoaVigencia(bsPessoas.Current as Pessoas);
-                    this.grid_setPosicionarRegistroNoGrid(gridViewPessoaVigencia, 0, "Handle", (bsPessoaVigencia.Current as PessoasVigencia).Handle);
+                    this.grid_setPosicionarRegistroNoGrid(gridViewPessoaVigencia, 0, "Handle", handleEditado);
                 }
             }
         }
@@ -426,8 +429,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (form.ShowDialog() == DialogResult.OK)
                 {
+                    var handleEditado = (bsPessoasObs.Current as PessoasObs).Handle;
                     bsPessoasObs.DataSource = new PessoasBLL().ListPessoaObservacao(bsPessoas.Current as Pessoas);
-                    this.grid_setPosicionarRegistroNoGrid(grdvwPessoasObs, 0, "Handle", (bsPessoasObs.Current as PessoasObs).Handle);
+                    this.grid_setPosicionarRegistroNoGrid(grdvwPessoasObs, 0, "Handle", handleEditado);
                 }
             }            
         }
