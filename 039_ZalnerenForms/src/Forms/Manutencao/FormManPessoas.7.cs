@@ -87,8 +87,9 @@ namespace Zalneren.Forms.Forms.Manutencao
                 formabatimentos.Operation = OperationForm.Update;
                 if (formabatimentos.ShowDialog() == DialogResult.OK)
                 {
+                    var handleEditado = (bsAbatimentos.Current as PessoasAbatimentos).Handle;
                     bsAbatimentos.DataSource = new PessoasBLL().ListAbatimentosDaPessoa(bsPessoas.Current as Pessoas);
-                    grid_setPosicionarRegistroNoGrid(grdvwAbatimentos, 0, "Handle", (bsAbatimentos.Current as PessoasAbatimentos).Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwAbatimentos, 0, "Handle", handleEditado);
                 }
             }
         }
@@ -268,8 +269,9 @@ namespace Zalneren.Forms.Forms.Manutencao
                 FormPessoasOtica.Operation = op;
                 if (FormPessoasOtica.ShowDialog() == DialogResult.OK)
                 {
+                    var handleEditado = (bsPessoasOtica.Current as PessoasOtica).Handle;
                     bsPessoasOtica.DataSource = new PessoasBLL().ListPessoasOtica(bsPessoas.Current as Pessoas);
-                    grid_setPosicionarRegistroNoGrid(gridViewPessoaOtica, 0, "Handle", (bsPessoasOtica.Current as PessoasOtica).Handle);
+                    grid_setPosicionarRegistroNoGrid(gridViewPessoaOtica, 0, "Handle", handleEditado);
                 }
             }
         }
