@@ -275,7 +275,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                         // in memory, so changes made by the line dialog show up.
                         _drefilho = new DreBLL().ListDreFilho((bsDRE.DataSource as DrePai));
                         AtualizarGridDreFilho();
-                        grid_setPosicionarRegistroNoGrid(grdvwDreFilho, 0, "Handle", fPostage.Handle);
+                        grid_setPosicionarRegistroNoGrid(grdvwDreFilho, 0, "Handle", fman.KeyValue);
                     }
                 }
                 finally

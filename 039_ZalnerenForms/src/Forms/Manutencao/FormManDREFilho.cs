@@ -254,6 +254,11 @@ namespace Zalneren.Forms.Forms.Manutencao
             return true;
         }
 
+        protected override object AfterPersist()
+        {
+            return (this.bsDREFilho.DataSource as DreFilho).Handle;
+        }
+
         /// <summary>
         /// Set by whoever opens this screen, before Save runs.
         /// </summary>
