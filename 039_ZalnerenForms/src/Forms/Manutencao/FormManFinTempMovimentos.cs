@@ -564,7 +564,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // directly.
                     this._tempRateios = new FinanceiroBLL().ListTempMovimentosRateioPorMovimento(bsTempMovto.DataSource as TempFinanceiroMovto);
                     this.AtualizarGridTempRateios();
-                    grid_setPosicionarRegistroNoGrid(grdvwTempRateios, 0, "Handle", registro.Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwTempRateios, 0, "Handle", fmanTempRateios.KeyValue);
                 }
             }
             finally

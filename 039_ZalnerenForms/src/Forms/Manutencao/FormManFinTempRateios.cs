@@ -104,6 +104,11 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             return true;
         }
+
+        protected override object AfterPersist()
+        {
+            return (bsTempRateio.DataSource as TempFinanceiroMovtoRateio).Handle;
+        }
         #endregion
         #region [ Validação ]
 
