@@ -333,7 +333,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 // Substring(3) drops the day part of the date text. With a dd/MM/yyyy display, the
                 // day and its slash go and MM/yyyy remains.
-                edtHisComplemento.Text = ControlComplementoHistorico.ComplementarHistorico(entity.CdescHistorico, NCommerceiro, "", "", "", TipoDocto, edtChNumero.Text, edtDocumento.Text, "", "", edtData.Text.Substring(3), Banco, "", "");
+                edtHisComplemento.Text = ControlComplementoHistorico.ComplementarHistorico(entity.CdescHistorico, NCommerceiro, "", "", "", TipoDocto, edtChNumero.Text, edtDocumento.Text, "", "", edtData.Text.Length > 3 ? edtData.Text.Substring(3) : "", Banco, "", "");
                 (bsTesouraria.DataSource as MovBanco).HisComplemento = edtHisComplemento.Text;
             }
 
