@@ -821,7 +821,7 @@ namespace Zalneren.Forms.Forms.Rotina
                                                                                             "",
                                                                                             "",
                                                                                             "",
-                                                                                            edtData.Text.Substring(3),
+                                                                                            edtData.Text.Length > 3 ? edtData.Text.Substring(3) : "",
                                                                                             _banco != null ? _banco.Nome : "", "", "");
 
                 if (!hist.CdescHistorico.Contains("*CHEQUE") && string.IsNullOrEmpty(edtChequeSufixo.Text))
