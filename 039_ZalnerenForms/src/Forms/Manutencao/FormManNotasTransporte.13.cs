@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using Zalneren.BLL;
@@ -220,7 +221,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                     resultado = form.DialogResult;
                     if (resultado == DialogResult.OK)
                     {
+                        var anteriores = _notaTransporteCarga;
                         _notaTransporteCarga = new NotasBLL().ListNotaTransporteCarga(bsTransp.DataSource as NotaTransporte);
+                        if (op == OperationForm.Insert && _notaTransporteCarga != null)
+                            registro = _notaTransporteCarga.FirstOrDefault(r => anteriores == null || !anteriores.Any(a => a.Handle == r.Handle)) ?? registro;
                         AtualizarGridCargas();
                         grid_setPosicionarRegistroNoGrid(grdvwCarga, 0, "Handle", registro.Handle);
                     }
@@ -270,7 +274,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                     resultado = form.DialogResult;
                     if (resultado == DialogResult.OK)
                     {
+                        var anteriores = _notaTransporteComponente;
                         _notaTransporteComponente = new NotasBLL().ListNotaTransporteComponente(bsTransp.DataSource as NotaTransporte);
+                        if (op == OperationForm.Insert && _notaTransporteComponente != null)
+                            registro = _notaTransporteComponente.FirstOrDefault(r => anteriores == null || !anteriores.Any(a => a.Handle == r.Handle)) ?? registro;
                         AtualizarGridComponentes();
                         AtualizarSomaComponentes();
                         grid_setPosicionarRegistroNoGrid(grdvwComponente, 0, "Handle", registro.Handle);
@@ -332,7 +339,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                     resultado = form.DialogResult;
                     if (resultado == DialogResult.OK)
                     {
+                        var anteriores = _notaTransporteDocNf;
                         _notaTransporteDocNf = new NotasBLL().ListNotaTransporteDocNF(bsTransp.DataSource as NotaTransporte);
+                        if (op == OperationForm.Insert && _notaTransporteDocNf != null)
+                            registro = _notaTransporteDocNf.FirstOrDefault(r => anteriores == null || !anteriores.Any(a => a.Handle == r.Handle)) ?? registro;
                         AtualizarGridDocNF();
                         grid_setPosicionarRegistroNoGrid(grdvwDocNF, 0, "Handle", registro.Handle);
                     }
@@ -378,7 +388,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                     resultado = form.DialogResult;
                     if (resultado == DialogResult.OK)
                     {
+                        var anteriores = _notaTransporteDocNfe;
                         _notaTransporteDocNfe = new NotasBLL().ListNotaTransporteDocNFe(bsTransp.DataSource as NotaTransporte);
+                        if (op == OperationForm.Insert && _notaTransporteDocNfe != null)
+                            registro = _notaTransporteDocNfe.FirstOrDefault(r => anteriores == null || !anteriores.Any(a => a.Handle == r.Handle)) ?? registro;
                         AtualizarGridDocNFe();
                         grid_setPosicionarRegistroNoGrid(grdvwDocNFe, 0, "Handle", registro.Handle);
                     }
@@ -424,7 +437,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                     resultado = form.DialogResult;
                     if (resultado == DialogResult.OK)
                     {
+                        var anteriores = _notaTransporteDocOutros;
                         _notaTransporteDocOutros = new NotasBLL().ListNotaTransporteDocOutros(bsTransp.DataSource as NotaTransporte);
+                        if (op == OperationForm.Insert && _notaTransporteDocOutros != null)
+                            registro = _notaTransporteDocOutros.FirstOrDefault(r => anteriores == null || !anteriores.Any(a => a.Handle == r.Handle)) ?? registro;
                         AtualizarGridDocOutros();
                         grid_setPosicionarRegistroNoGrid(grdvwDocOutros, 0, "Handle", registro.Handle);
                     }
