@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -369,8 +370,11 @@ namespace Zalneren.Forms.Forms.Manutencao {
 
                         // After OK the list is reloaded from the database, not taken from the
                         // dialog. The grid then refocuses the row by handle; on insert the local
-                        // object is a separate new instance, so its Handle may still be 0.
+                        // object is a separate new instance, so the row the reload adds is taken.
+                        var anteriores = _notaTransporteSeguro;
                         _notaTransporteSeguro = new NotasBLL().ListNotaTransporteSeguro((bsTransp.DataSource as NotaTransporte));
+                        if (op == OperationForm.Insert && _notaTransporteSeguro != null)
+                            nTransporteSeguro = _notaTransporteSeguro.FirstOrDefault(r => anteriores == null || !anteriores.Any(a => a.Handle == r.Handle)) ?? nTransporteSeguro;
 
                         AtualizarGridSeguro();
 
@@ -475,7 +479,10 @@ namespace Zalneren.Forms.Forms.Manutencao {
 
                         // The driver list is reloaded from the database after OK, then the grid
                         // refocuses the edited driver by handle.
+                        var anteriores = _notaTransporteMotorista;
                         _notaTransporteMotorista = new NotasBLL().ListNotaTransporteMotorista((bsTransp.DataSource as NotaTransporte));
+                        if (op == OperationForm.Insert && _notaTransporteMotorista != null)
+                            nTransporteMotorista = _notaTransporteMotorista.FirstOrDefault(r => anteriores == null || !anteriores.Any(a => a.Handle == r.Handle)) ?? nTransporteMotorista;
 
                         AtualizarGridMotorista();
 
