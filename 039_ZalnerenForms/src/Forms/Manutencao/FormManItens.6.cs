@@ -228,7 +228,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 using (FormManPessoasProdutos form = new FormManPessoasProdutos
                 {
                     item = (bsItens.DataSource as Itens),
-                    KeyValue = (pessoasProdutos.Handle > 0 ? pessoasProdutos.Handle : (KeyValue = null)),
+                    KeyValue = (pessoasProdutos.Handle > 0 ? (object)pessoasProdutos.Handle : null),
                     Operation = op
                 })
                 {
