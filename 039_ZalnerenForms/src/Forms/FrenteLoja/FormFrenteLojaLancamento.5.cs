@@ -128,7 +128,7 @@ namespace Zalneren.Forms.Forms.FrenteLoja
                     {
                         // No break here, so when several rows match, the last one becomes the
                         // selected row.
-                        if (((Itens)((ItemLookUpValue)lkpItem.Properties.Items[i]).Item).ItemBarra.Handle == _itemBarra.Handle)
+                        if (((Itens)((ItemLookUpValue)lkpItem.Properties.Items[i]).Item).ItemBarra?.Handle == _itemBarra.Handle)
                             lkpItem.SelectedIndex = i;
                     }
                 }
