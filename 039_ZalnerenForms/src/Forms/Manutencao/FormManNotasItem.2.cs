@@ -387,7 +387,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // selected.
                     for (int j = 0; j < lkpItem.Properties.Items.Count; j++)
                     {
-                        if (((Itens)((ItemLookUpValue)lkpItem.Properties.Items[j]).Item).ItemBarra.Handle == item.ItemBarra.Handle)
+                        if (((Itens)((ItemLookUpValue)lkpItem.Properties.Items[j]).Item).ItemBarra?.Handle == item.ItemBarra.Handle)
                             lkpItem.SelectedIndex = j;
                     }
                 }
