@@ -385,7 +385,7 @@ namespace Zalneren.Forms.Forms.Foods
                     if (_item.ItemBarra != null && _item.ItemBarra.Handle > 0)
                     {
                         for (int i = 0; i < this.lkpItem.Properties.Items.Count; i++)
-                            if (((Itens)((Nucleo.Forms.Util.ItemLookUpValue)this.lkpItem.Properties.Items[i]).Item).ItemBarra.Handle == _itemBarra.Handle)
+                            if (((Itens)((Nucleo.Forms.Util.ItemLookUpValue)this.lkpItem.Properties.Items[i]).Item).ItemBarra?.Handle == _itemBarra.Handle)
                                 this.lkpItem.SelectedIndex = i;
                     }
                     else
