@@ -520,7 +520,7 @@ namespace Zalneren.Forms.Forms.Foods
                         // The loop has no break, so the last matching row wins the selection.
                         for (int i = 0; i < lkpItem.Properties.Items.Count; i++)
                         {
-                            if (((Itens)((ItemLookUpValue)lkpItem.Properties.Items[i]).Item).ItemBarra.Handle == _itemBarra.Handle)
+                            if (((Itens)((ItemLookUpValue)lkpItem.Properties.Items[i]).Item).ItemBarra?.Handle == _itemBarra.Handle)
                                 lkpItem.SelectedIndex = i;
                         }
                     }
