@@ -496,7 +496,7 @@ namespace Zalneren.Forms.Forms.Foods
                     {
                         for (int i = 0; i < lkpItem.Properties.Items.Count; i++)
                         {
-                            if (((Itens)((ItemLookUpValue)lkpItem.Properties.Items[i]).Item).ItemBarra.Handle == _itemBarra.Handle)
+                            if (((Itens)((ItemLookUpValue)lkpItem.Properties.Items[i]).Item).ItemBarra?.Handle == _itemBarra.Handle)
                                 lkpItem.SelectedIndex = i;
                         }
                     }
