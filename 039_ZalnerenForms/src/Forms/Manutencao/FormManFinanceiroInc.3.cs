@@ -195,7 +195,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 // Substring(3) drops the first three characters of the date text; with a
                 // dd/MM/yyyy text such as "15/03/2024" this leaves "03/2024", the month and year.
-                edtHisComplemento.Text = ControlComplementoHistorico.ComplementarHistorico(historico.CdescHistorico, (pessoa != null ? pessoa.Nome : ""), apelidoFantasia, edtNotaNumero.Text, "", tipoDoc, edtChNumero.Text, this.edtDocumento.Text, "", "", edtData.Text.Substring(3), banco, "", "");
+                edtHisComplemento.Text = ControlComplementoHistorico.ComplementarHistorico(historico.CdescHistorico, (pessoa != null ? pessoa.Nome : ""), apelidoFantasia, edtNotaNumero.Text, "", tipoDoc, edtChNumero.Text, this.edtDocumento.Text, "", "", (edtData.Text.Length > 3 ? edtData.Text.Substring(3) : ""), banco, "", "");
                 (bsTempFin.DataSource as TempFinanceiro).HisComplemento = edtHisComplemento.Text;
 
                 if (_tempMovtos != null && _tempMovtos.Count > 0)
