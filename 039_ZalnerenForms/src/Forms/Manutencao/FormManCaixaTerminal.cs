@@ -43,8 +43,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             bsCaixaTerminal.DataSource = caixaTerminal;
 
-            // The end date comes from the database clock. Date drops the time, so the range ends
-            // at today's midnight.
+            // The end date comes from the database clock. Date drops the time; the balance
+            // functions count the last day given whole, so today's movements are included.
             DateTime dateInitial = FuncoesBLL.getDataHoraAtualBanco();
 
             _terminalBll.GerarResumoFechamentoCaixa(caixaTerminal.Handle, GlobalUsuario.Usuario.Login, true);
