@@ -79,9 +79,10 @@ namespace Zalneren.Trade.Tests
             em.InsertAutoTransaction(grupo);
             var subgrupo = new Grupos2 { Nome = "MERCEARIA" };
             em.InsertAutoTransaction(subgrupo);
-            foreach (var (codigo, nome, preco) in new[] { ("201", "ARROZ", 12.5m), ("202", "FEIJÃO", 20.5m) })
+            // 203 has no scale composition set.
+            foreach (var (codigo, nome, preco, composicao) in new[] { ("201", "ARROZ", 12.5m, "NÃO"), ("202", "FEIJÃO", 20.5m, "NÃO"), ("203", "SAL", 3m, (string)null) })
             {
-                var item = new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, Gr2Handle = subgrupo, ClasFiscal = "10063021", ComposicaoBarra = "NÃO" };
+                var item = new Itens { Codigo = codigo, Descricao = nome, Gr1Handle = grupo, Gr2Handle = subgrupo, ClasFiscal = "10063021", ComposicaoBarra = composicao };
                 em.InsertAutoTransaction(item);
                 em.InsertAutoTransaction(new Itetabfor { IteHandle = item, TabHandle = tabela, Valor11 = preco });
             }
@@ -210,6 +211,52 @@ namespace Zalneren.Trade.Tests
             Assert.True(nota.NfeStatus == "AUTORIZADA", string.Join(" | ", mensagens));
             var xml = NFeEnvioTests.XmlAutorizado(nota.Handle);
             Assert.Equal(new[] { "Venda", "1" }, NFeEnvioTests.Valores(xml, "ide", "natOp").Concat(NFeEnvioTests.Valores(xml, "ide", "indFinal")));
+        }
+
+        /// <summary>The item typed by code with its quantity, then Tab through the discount fields, which saves it.</summary>
+        private static void Digitar(FormFrenteLojaLancamento tela, string codigo, decimal quantidade)
+        {
+            Tela.Campo<Control>(tela, "lkpItem").Focus();
+            Application.DoEvents();
+            Tela.Campo<Control>(tela, "lkpItem").Text = codigo;
+            Tela.Campo<Control>(tela, "edtIteQuantidade").Focus();
+            Application.DoEvents();
+            Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtIteQuantidade").EditValue = quantidade;
+            foreach (var campo in new[] { "edtItePercDesconto", "edtIteVlrDesconto", "lkpItem" })
+            {
+                Tela.Campo<Control>(tela, campo).Focus();
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>An item with no scale composition set is taken into the sale like any other.</summary>
+        [Fact]
+        public void ItemSemComposicaoDeBarraEntraNaVenda()
+        {
+            Configurar();
+            decimal quantidade = 0;
+            var mensagens = AbrirVenda(tela =>
+            {
+                Digitar(tela, "203", 3m);
+                quantidade = (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotQtdItens").EditValue;
+            });
+            Assert.True(quantidade == 3m, string.Join(" | ", mensagens));
+        }
+
+        /// <summary>With Troca on, the item typed is a return: its quantity shows as returned, as typed.</summary>
+        [Fact]
+        public void TrocaMostraAQuantidadeDevolvida()
+        {
+            Configurar();
+            decimal devolvida = 0, total = 0;
+            AbrirVenda(tela =>
+            {
+                Tela.Chamar(tela, "btnTroca_Click", tela, EventArgs.Empty);
+                Digitar(tela, "201", 2m);
+                devolvida = (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotQtdItensDev").EditValue;
+                total = (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotDevolucao").EditValue;
+            });
+            Assert.Equal((2m, -25m), (devolvida, total));
         }
 
         /// <summary>

@@ -314,9 +314,32 @@ namespace Zalneren.Trade.Tests
                 Assert.Contains(Confirmar(tela), m => m.Contains("Já existe um limite de fluxo de caixa"));
                 competencia.EditValue = "2026";
                 Assert.Contains(Confirmar(tela), m => m.Contains("MM/yyyy"));
+                competencia.EditValue = "13/2026";
+                Assert.Contains(Confirmar(tela), m => m.Contains("MM/yyyy"));
                 Assert.NotEqual(DialogResult.OK, tela.DialogResult);
             }
             Assert.Equal(new DateTime(2026, 2, 28), Reler<FluxoCaixaLimite>(fevereiro.Handle).DataFinal);
+        }
+
+        /// <summary>Another history's code, typed in a history and left (its warning closed), is refused again by Confirmar.</summary>
+        [Fact]
+        public void HistoricoComCodigoRepetidoNaoSalva()
+        {
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new Historicos { NcdHistorico = 77, CdescHistorico = "PAGAMENTO", Lativo = true });
+            var recebimento = new Historicos { NcdHistorico = 78, CdescHistorico = "RECEBIMENTO", Lativo = true };
+            em.InsertAutoTransaction(recebimento);
+            using (var tela = Abrir<FormManHistoricos>(recebimento.Handle))
+            using (var timer = new Timer { Interval = 200 })
+            {
+                Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtCodigo").EditValue = 77;
+                timer.Tick += (s, e) => Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f != tela)?.Close();
+                timer.Start();
+                typeof(FormManHistoricos).GetMethod("edtCodigo_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+                timer.Stop();
+                Assert.Contains(Confirmar(tela), m => m.Contains("Já existe Histórico cadastrado com este Código"));
+            }
+            Assert.Equal(78, Reler<Historicos>(recebimento.Handle).NcdHistorico);
         }
 
         [Fact]
@@ -378,6 +401,32 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// The payable surcharge history shows the payable one; leaving its field keeps it and does
+        /// not take the receivable one in its place.
+        /// </summary>
+        [Fact]
+        public void HistoricoDeAcrescimoAPagarMostraOSeuEOMantem()
+        {
+            var em = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Matriz" };
+            em.InsertAutoTransaction(filial);
+            var receber = new Historicos { NcdHistorico = 21, CdescHistorico = "ACRESCIMO RECEBIDO", Lativo = true };
+            var pagar = new Historicos { NcdHistorico = 22, CdescHistorico = "ACRESCIMO PAGO", Lativo = true };
+            em.InsertAutoTransaction(receber);
+            em.InsertAutoTransaction(pagar);
+            var config = new Config { Empresa = "Configurada", FilHandle = filial, HisHandleAcrR = receber.Handle, HisHandleAcrP = pagar.Handle };
+            em.InsertAutoTransaction(config);
+            Zalneren.Forms.Util.GlobalConfig.Config = config;
+
+            using (var tela = Abrir<FormManConfig>(config.Handle))
+            {
+                Tela.Chamar(tela, "lkpPreHistPagAcr_Leave", tela, EventArgs.Empty);
+                Assert.Equal("ACRESCIMO PAGO", Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtPreHistPagAcrDesc").Text);
+                Assert.Equal(pagar.Handle, ((Config)Tela.Campo<BindingSource>(tela, "bsConfig").DataSource).HisHandleAcrP);
+            }
+        }
+
+        /// <summary>
         /// The cash terminal opened on an open till previews its summary, the closing report bound
         /// to the till's figures, through the layout shipped beside the program.
         /// </summary>
@@ -423,6 +472,36 @@ namespace Zalneren.Trade.Tests
             Assert.Contains("150", resumo);
         }
 
+        /// <summary>A person's current-account entry made for a note, altered and confirmed, keeps its note.</summary>
+        [Fact]
+        public void ContaCorrenteAlteradaMantemASuaNota()
+        {
+            var em = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Loja centro" };
+            em.InsertAutoTransaction(filial);
+            var pessoa = new Pessoas { Nome = "JOANA LIMA", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(pessoa);
+            var dinheiro = new FormaPagto { Descricao = "DINHEIRO" };
+            em.InsertAutoTransaction(dinheiro);
+            var conta = new CcPessoa { PesHandle = pessoa, FilHandle = filial, Data = DateTime.Today, EntSai = "S", Valor = 30m, FpgtoHandle = dinheiro, NtaHandle = 4242, Origem = "Direto", OpbHandle = 1007 };
+            em.InsertAutoTransaction(conta);
+            var config = Zalneren.Forms.Util.GlobalConfig.Config;
+            var usuario = GlobalUsuario.Usuario;
+            Zalneren.Forms.Util.GlobalConfig.Config = new Config { Empresa = "Conta", FilHandle = filial };
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            try
+            {
+                using (var tela = Abrir<FormManCCPessoa>(conta.Handle))
+                {
+                    Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtValor").EditValue = 45m;
+                    Assert.Empty(Confirmar(tela));
+                }
+            }
+            finally { Zalneren.Forms.Util.GlobalConfig.Config = config; GlobalUsuario.Usuario = usuario; }
+            var relida = Reler<CcPessoa>(conta.Handle);
+            Assert.Equal((45m, (int?)4242), (relida.Valor, relida.NtaHandle));
+        }
+
         /// <summary>
         /// The opening hours screen, as the menu opens it, edits the user's default branch: an
         /// opening hour and the menu's price table typed by its handle are saved on it.
@@ -455,6 +534,29 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new TimeSpan(17, 30, 0), salva.HorarioAberturaSeg.TimeOfDay);
             Assert.Equal(new TimeSpan(23, 0, 0), salva.HorarioFechamentoSeg.TimeOfDay);
             Assert.Equal(tabela.Handle, salva.TabelaCardapio.Handle);
+        }
+
+        /// <summary>
+        /// A code another rateio criterion has, typed on a new one and left (the screen warns), is
+        /// refused again by Confirmar: no second criterion with that code is stored.
+        /// </summary>
+        [Fact]
+        public void CriterioDeRateioComCodigoJaUsadoRecusadoAoConfirmar()
+        {
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new LgCritrat { NcdCriterio = 71, CdsCriterio = "AREA", DdtCad = DateTime.Today });
+            GlobalUsuario.Usuario = new Usuario { Login = "contador" };
+            using (var tela = new FormManLgCritRat { Operation = OperationForm.Insert })
+            {
+                tela.Show();
+                Application.DoEvents();
+                Tela.Campo<Control>(tela, "edtCodigo").Text = "71";
+                Tela.Campo<Control>(tela, "edtDescricao").Text = "AREA CONSTRUIDA";
+                Assert.Single(RotinasTests.Clicar(tela, "edtCodigo_Leave"));
+                Assert.Single(Confirmar(tela));
+            }
+            em.Clear();
+            Assert.Single(em.Consultar<LgCritrat>(c => c.NcdCriterio == 71));
         }
     }
 }

@@ -193,8 +193,12 @@ namespace Zalneren.Forms.Forms
             DialogResult result = DialogResult.None;
 
             // Save's result is ignored here; an insert failure surfaces as the exception Save
-            // rethrows.
-            if ((bsRemessaIndustrializacaoMatPrima.DataSource as RemessaIndustrializacaoMatPrima).Handle == 0) this.Save();
+            // rethrows. The required fields are checked before it.
+            if ((bsRemessaIndustrializacaoMatPrima.DataSource as RemessaIndustrializacaoMatPrima).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate()) return result;
+                this.Save();
+            }
 
             RemessaIndustrializacaoNotaBaixada remessaIndustrializacaoNotaBaixada;
             if (op == OperationForm.Insert) remessaIndustrializacaoNotaBaixada = new RemessaIndustrializacaoNotaBaixada();
@@ -202,7 +206,7 @@ namespace Zalneren.Forms.Forms
 
             // Handle 0 or below opens the dialog with no key; otherwise it loads that note by
             // handle.
-            FormManRemessaIndustrializacaoNotaBaixada formMan = new FormManRemessaIndustrializacaoNotaBaixada() { remessaIndustrializacaoMatPrima = bsRemessaIndustrializacaoMatPrima.DataSource as RemessaIndustrializacaoMatPrima, KeyValue = remessaIndustrializacaoNotaBaixada.Handle <= 0 ? (KeyValue = null) : (Object)remessaIndustrializacaoNotaBaixada.Handle, MatPrima = lkpProduto.Text, Operation = op };
+            FormManRemessaIndustrializacaoNotaBaixada formMan = new FormManRemessaIndustrializacaoNotaBaixada() { remessaIndustrializacaoMatPrima = bsRemessaIndustrializacaoMatPrima.DataSource as RemessaIndustrializacaoMatPrima, KeyValue = remessaIndustrializacaoNotaBaixada.Handle <= 0 ? null : (Object)remessaIndustrializacaoNotaBaixada.Handle, MatPrima = lkpProduto.Text, Operation = op };
 
             using (formMan)
             {
@@ -221,7 +225,7 @@ namespace Zalneren.Forms.Forms
                     }
 
                     this.AtualizarGridNotaBaixada();
-                    this.grid_setPosicionarRegistroNoGrid(grdvwRemessaIndustrializacaoNotaBaixada, 0, "Handle", remessaIndustrializacaoNotaBaixada.Handle);
+                    this.grid_setPosicionarRegistroNoGrid(grdvwRemessaIndustrializacaoNotaBaixada, 0, "Handle", (formMan.bsRemessaIndustrializacaoNotaBaixada.DataSource as RemessaIndustrializacaoNotaBaixada).Handle);
                 }
             }
 

@@ -44,8 +44,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         protected override bool ValidateBeforeSave()
         {
-            // A null list skips this check; only an empty list blocks the save.
-            if (this._listfaixa != null && !this._listfaixa.Any())
+            // An empty or missing list blocks the save.
+            if (this._listfaixa == null || !this._listfaixa.Any())
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 faixa.");
                 return false;
@@ -88,9 +88,13 @@ namespace Zalneren.Forms.Forms.Manutencao
             DialogResult dialog = DialogResult.None;
 
             // Bands are saved against a table key, so a new table is inserted here before the band
-            // form opens, without running ValidateBeforeSave.
+            // form opens, once its required fields are filled.
             if ((this.bsComissaoAcresDesc.DataSource as ComissaoAcrDesc).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return dialog;
                 Save();
+            }
             
             ComissaoAcrDescFaixa _comissao;
 
@@ -102,7 +106,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             using (FormManComissaoAcresDescFaixa f = new FormManComissaoAcresDescFaixa
             {
                 comissaoAcrDesc = this.bsComissaoAcresDesc.DataSource as ComissaoAcrDesc,
-                KeyValue = _comissao.Handle <= 0 ? KeyValue = null : (object)_comissao.Handle,
+                KeyValue = _comissao.Handle <= 0 ? null : (object)_comissao.Handle,
                 Operation = op
             })
             {
@@ -125,7 +129,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     this.AtualizarGrid();
 
-                    this.grid_setPosicionarRegistroNoGrid(grdvwFaixas, 0, "Handle", _comissao.Handle);
+                    this.grid_setPosicionarRegistroNoGrid(grdvwFaixas, 0, "Handle", (f.bsFaixa.DataSource as ComissaoAcrDescFaixa).Handle);
                 }
             }
 

@@ -67,9 +67,9 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool ValidateBeforeSave()
         {
 
-            // Only an empty list blocks the save; a null list, which LoadKey keeps when the
-            // business layer returns null, skips this check.
-            if (_listcomissaoGrupo != null && !_listcomissaoGrupo.Any())
+            // An empty list blocks the save, and so does a null one, which LoadKey keeps when the
+            // business layer finds no group.
+            if (_listcomissaoGrupo == null || !_listcomissaoGrupo.Any())
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 tabela de comissão do grupo.");
                 return false;
@@ -127,8 +127,21 @@ namespace Zalneren.Forms.Forms.Manutencao
             DialogResult result = DialogResult.None;
 
             // A new table is saved first so it has a Handle before the group form opens, since
-            // that form receives this table as its parent.
-            if ((bsComissaoTabGrupo1.DataSource as ComissaoTabGrupo1).Handle == 0) Save();
+            // that form receives this table as its parent. Required fields and the description are
+            // checked before this save.
+            if ((bsComissaoTabGrupo1.DataSource as ComissaoTabGrupo1).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return result;
+                if (new ComissaoBLL().ValidaInclusaoComissaoTabGrupo1(bsComissaoTabGrupo1.DataSource as ComissaoTabGrupo1, (bsComissaoTabGrupo1.DataSource as ComissaoTabGrupo1).Handle))
+                {
+                    ControlMessage.ShowMessage("Já existe registro cadastrado com essa descrição, por favor informe outra ");
+                    if (edtDescricao.CanFocus)
+                        edtDescricao.Focus();
+                    return result;
+                }
+                Save();
+            }
 
             ComissaoGrupo1 comissoaGrupo1;
             if (op == OperationForm.Insert) comissoaGrupo1 = new ComissaoGrupo1();
@@ -137,7 +150,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             FormManComissaoGrupo1 _form = new FormManComissaoGrupo1()
             {
                 comissaoTabGrupo1 = bsComissaoTabGrupo1.DataSource as ComissaoTabGrupo1,
-                KeyValue = comissoaGrupo1.Handle > 0 ? comissoaGrupo1.Handle : KeyValue = null,
+                KeyValue = comissoaGrupo1.Handle > 0 ? comissoaGrupo1.Handle : (object)null,
                 Operation = op
             };
 
@@ -158,8 +171,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                     }
 
                     AtualizarGrid();
-                    // Focuses the row whose Handle matches the record passed to the group form.
-                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", comissoaGrupo1.Handle);
+                    // Focuses the row whose Handle matches the record saved by the group form.
+                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", (_form.bsComissaoGrupo1.DataSource as ComissaoGrupo1).Handle);
                 }
             }
             finally

@@ -58,7 +58,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool ValidateBeforeSave()
         {
             // Verificando se os grupos foram informados. ao menos um..
-            if (_listcomissaoGrupo != null && _listcomissaoGrupo.Any() == false)
+            if (_listcomissaoGrupo == null || _listcomissaoGrupo.Any() == false)
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 tabela de comissão do grupo.");
                 return false;
@@ -117,10 +117,21 @@ namespace Zalneren.Forms.Forms.Manutencao
 
 
             // Saves the table first when it has no Handle yet, so the group dialog receives a
-            // parent that already exists. The result of Save is ignored here, and
-            // ValidateBeforeSave is not run on this path.
+            // parent that already exists. The result of Save is ignored here; required fields and
+            // the description are checked before it.
             if ((bsComissaoTabGrupo3.DataSource as ComissaoTabGrupo3).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return result;
+                if (new ComissaoBLL().ValidaInclusaoComissaoTabGrupo3(bsComissaoTabGrupo3.DataSource as ComissaoTabGrupo3, (bsComissaoTabGrupo3.DataSource as ComissaoTabGrupo3).Handle))
+                {
+                    ControlMessage.ShowMessage("Já existe registro cadastrado com essa descrição, por favor informe outra ");
+                    if (edtDescricao.CanFocus)
+                        edtDescricao.Focus();
+                    return result;
+                }
                 Save();
+            }
 
 
             ComissaoGrupo3 grupo;
@@ -133,7 +144,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             var manut = new FormManComissaoGrupo3()
             {
                 comissaoTabGrupo3 = bsComissaoTabGrupo3.DataSource as ComissaoTabGrupo3,
-                KeyValue = grupo.Handle <= 0 ? KeyValue = null : (object)grupo.Handle,
+                KeyValue = grupo.Handle <= 0 ? null : (object)grupo.Handle,
                 Operation = op
 
             };
@@ -161,7 +172,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     // Atualizando o grid
                     AtualizarGrid();
-                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", grupo.Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", (manut.bsComissaoGrupo3.DataSource as ComissaoGrupo3).Handle);
                 }
             }
             finally

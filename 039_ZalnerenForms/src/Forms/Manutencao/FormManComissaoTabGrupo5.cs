@@ -40,8 +40,8 @@ namespace Zalneren.Forms.Forms.Manutencao
         protected override bool ValidateBeforeSave()
         {
 
-            // Only a list that exists and is empty blocks the save; a null list passes this check.
-            if ((_listcomissaoGrupo5 != null) && (!_listcomissaoGrupo5.Any()))
+            // An empty or missing list blocks the save.
+            if ((_listcomissaoGrupo5 == null) || (!_listcomissaoGrupo5.Any()))
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 tabela de comissão do grupo.");
                 return false;
@@ -92,9 +92,20 @@ namespace Zalneren.Forms.Forms.Manutencao
         DialogResult ChamarManutencaoComissaoGrupo(OperationForm op = OperationForm.None)
         {
             // A new header is saved before the child form opens, so it already has a Handle to
-            // hang the group row on. This call does not go through ValidateBeforeSave.
+            // hang the group row on. Required fields and the description are checked before it.
             if ((bsComissaoTabGrupo5.DataSource as ComissaoTabGrupo5).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return DialogResult.None;
+                if (new ComissaoBLL().ValidaInclusaoComissaoTabGrupo5(bsComissaoTabGrupo5.DataSource as ComissaoTabGrupo5, (bsComissaoTabGrupo5.DataSource as ComissaoTabGrupo5).Handle))
+                {
+                    ControlMessage.ShowMessage("Já existe registro cadastrado com essa descrição, por favor informe outra ");
+                    if (edtDescricao.CanFocus)
+                        edtDescricao.Focus();
+                    return DialogResult.None;
+                }
                 Save();
+            }
 
             ComissaoGrupo5 comissaoGrupo5;
 
@@ -130,7 +141,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     AtualizarGrid();
 
-                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", comissaoGrupo5.Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwComissaoGrupo, 0, "Handle", (frmManComissaoGrupo.bsComissaoGrupo5.DataSource as ComissaoGrupo5).Handle);
                 }
             }
             finally

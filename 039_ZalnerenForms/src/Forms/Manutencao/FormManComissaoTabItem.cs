@@ -42,8 +42,8 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         protected override bool ValidateBeforeSave()
         {
-            // Only an empty list blocks saving; a null list passes.
-            if (_listcomissaoItem != null && !_listcomissaoItem.Any())
+            // An empty or missing list blocks saving.
+            if (_listcomissaoItem == null || !_listcomissaoItem.Any())
             {
                 ControlMessage.ShowMessage("Deve-se incluir ao menos 1 Item.");
                 return false;
@@ -88,9 +88,13 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             // A new table is saved first so it has a handle before its item form opens. Opening an
             // item therefore stores the table in the database even if the user later closes this
-            // form.
+            // form. Its required fields are checked first.
             if ((bsComissaoTabItem.DataSource as ComissaoTabItem).Handle == 0)
+            {
+                if (!dxValidationProvider.Validate())
+                    return result;
                 Save();
+            }
 
             ComissaoItem comissaoItem;
 
@@ -102,7 +106,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             FormManComissaoItem manutComissao = new FormManComissaoItem()
             {
                 comissaotabItem = this.bsComissaoTabItem.DataSource as ComissaoTabItem,
-                KeyValue = comissaoItem.Handle <= 0 ? KeyValue = null : (object)comissaoItem.Handle,
+                KeyValue = comissaoItem.Handle <= 0 ? null : (object)comissaoItem.Handle,
                 Operation = op
             };
 
@@ -126,7 +130,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                         _listcomissaoItem[index] = (manutComissao.bsComissaoItem.DataSource as ComissaoItem);
                     }
                     AtualizarGridItens();
-                    grid_setPosicionarRegistroNoGrid(grdvwComissaoItem, 0, "Handle", comissaoItem.Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwComissaoItem, 0, "Handle", (manutComissao.bsComissaoItem.DataSource as ComissaoItem).Handle);
                 }
 
 

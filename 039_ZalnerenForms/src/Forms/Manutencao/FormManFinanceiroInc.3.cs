@@ -84,7 +84,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     if (pessoa.CndHandle != null)
                     {
                         (bsTempFin.DataSource as TempFinanceiro).CndHandle = pessoa.CndHandle;
-                        lkpCondicao.EditValue = pessoa.CndHandle;
+                        lkpCondicao.EditValue = pessoa.CndHandle.Handle;
                         lkpCondicao.Text = pessoa.CndHandle.Handle_Descricao;
                         // Calling the condition's Leave handler regenerates the instalments for
                         // the person's default condition; CancelPopup then closes any dropdown
@@ -195,7 +195,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 // Substring(3) drops the first three characters of the date text; with a
                 // dd/MM/yyyy text such as "15/03/2024" this leaves "03/2024", the month and year.
-                edtHisComplemento.Text = ControlComplementoHistorico.ComplementarHistorico(historico.CdescHistorico, (pessoa != null ? pessoa.Nome : ""), apelidoFantasia, edtNotaNumero.Text, "", tipoDoc, edtChNumero.Text, this.edtDocumento.Text, "", "", edtData.Text.Substring(3), banco, "", "");
+                edtHisComplemento.Text = ControlComplementoHistorico.ComplementarHistorico(historico.CdescHistorico, (pessoa != null ? pessoa.Nome : ""), apelidoFantasia, edtNotaNumero.Text, "", tipoDoc, edtChNumero.Text, this.edtDocumento.Text, "", "", (edtData.Text.Length > 3 ? edtData.Text.Substring(3) : ""), banco, "", "");
                 (bsTempFin.DataSource as TempFinanceiro).HisComplemento = edtHisComplemento.Text;
 
                 if (_tempMovtos != null && _tempMovtos.Count > 0)
