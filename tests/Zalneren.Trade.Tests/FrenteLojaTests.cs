@@ -174,20 +174,7 @@ namespace Zalneren.Trade.Tests
             var mensagens = AbrirVenda(tela =>
             {
                 foreach (var (codigo, quantidade) in new[] { ("201", 2m), ("202", 1m) })
-                {
-                    Tela.Campo<Control>(tela, "lkpItem").Focus();
-                    Application.DoEvents();
-                    Tela.Campo<Control>(tela, "lkpItem").Text = codigo;
-                    Tela.Campo<Control>(tela, "edtIteQuantidade").Focus();
-                    Application.DoEvents();
-                    Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtIteQuantidade").EditValue = quantidade;
-                    // Tab through the discount fields; leaving the last one saves the item.
-                    foreach (var campo in new[] { "edtItePercDesconto", "edtIteVlrDesconto", "lkpItem" })
-                    {
-                        Tela.Campo<Control>(tela, campo).Focus();
-                        Application.DoEvents();
-                    }
-                }
+                    Digitar(tela, codigo, quantidade);
                 Assert.Equal(45.5m, (decimal)Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtTotPedido").EditValue);
                 Tela.Chamar(tela, "btnFormaPgto_Click", tela, EventArgs.Empty);
                 var formas = Tela.Campo<BindingSource>(tela, "bsFormaPagto");

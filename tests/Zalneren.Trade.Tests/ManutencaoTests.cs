@@ -330,13 +330,9 @@ namespace Zalneren.Trade.Tests
             var recebimento = new Historicos { NcdHistorico = 78, CdescHistorico = "RECEBIMENTO", Lativo = true };
             em.InsertAutoTransaction(recebimento);
             using (var tela = Abrir<FormManHistoricos>(recebimento.Handle))
-            using (var timer = new Timer { Interval = 200 })
             {
                 Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtCodigo").EditValue = 77;
-                timer.Tick += (s, e) => Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f != tela)?.Close();
-                timer.Start();
-                typeof(FormManHistoricos).GetMethod("edtCodigo_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
-                timer.Stop();
+                RotinasTests.Clicar(tela, "edtCodigo_Leave");
                 Assert.Contains(Confirmar(tela), m => m.Contains("Já existe Histórico cadastrado com este Código"));
             }
             Assert.Equal(78, Reler<Historicos>(recebimento.Handle).NcdHistorico);
