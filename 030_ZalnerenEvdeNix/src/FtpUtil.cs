@@ -268,8 +268,6 @@ namespace Zalneren.EvdeNix
 
                 ftpResponse = (FtpWebResponse)ftpRequest.GetResponse();
 
-                ftpStream = ftpResponse.GetResponseStream();
-                StreamReader ftpReader = new StreamReader(ftpStream);
                 try
                 {
                     fileInfo = ftpResponse.LastModified.ToString();
@@ -283,8 +281,6 @@ namespace Zalneren.EvdeNix
 
                     throw;
                 }
-                ftpReader.Close();
-                ftpStream.Close();
                 ftpResponse.Close();
                 ftpRequest = null;
             }

@@ -267,13 +267,9 @@ namespace Zalneren.Forms.Util
                 ftpRequest.Method = WebRequestMethods.Ftp.GetDateTimestamp;
                 /* Establish Return Communication with the FTP Server */
                 ftpResponse = (FtpWebResponse)ftpRequest.GetResponse();
-                /* Get the FTP Server's Response Stream */
-                ftpStream = ftpResponse.GetResponseStream();
-                /* Read the FTP Server's Response Stream */
-                StreamReader ftpReader = new StreamReader(ftpStream);
                 /* Store the Raw Response */
                 string fileInfo = null;
-                /* Read the Full Response Stream */
+                /* Read the Response's Last-Modified Time */
                 try
                 {
                     fileInfo = ftpResponse.LastModified.ToString();
@@ -283,8 +279,6 @@ namespace Zalneren.Forms.Util
                     else throw;
                 }
                 /* Resource Cleanup */
-                ftpReader.Close();
-                ftpStream.Close();
                 ftpResponse.Close();
                 ftpRequest = null;
                 /* Return File Created Date Time */

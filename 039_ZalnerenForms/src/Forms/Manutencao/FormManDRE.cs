@@ -763,7 +763,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             int handle = (int)grdvwDreFormula.GetFocusedRowCellValue("handle");
             DreFormula dreformula = new EntityManagerBLL().Load<DreFormula>(handle);
             int valorPrincipal;
-            if (dreformula != null && !string.IsNullOrEmpty(((TextEdit)sender).Text) && int.TryParse(((TextEdit)sender).Text, out valorPrincipal))
+            if (dreformula != null && int.TryParse(((TextEdit)sender).Text, out valorPrincipal))
             {
                     new DreBLL().SetValorPrincipal(dreformula, valorPrincipal);
             }
@@ -774,7 +774,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             int handle = (int)grdvwDreFormula.GetFocusedRowCellValue("handle");
             DreFormula dreformula = new EntityManagerBLL().Load<DreFormula>(handle);
             int valorParcial;
-            if (dreformula != null && !string.IsNullOrEmpty(((TextEdit)sender).Text) && int.TryParse(((TextEdit)sender).Text, out valorParcial))
+            if (dreformula != null && int.TryParse(((TextEdit)sender).Text, out valorParcial))
             {
                 new DreBLL().SetValorParcial(dreformula, valorParcial);
             }
@@ -785,7 +785,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             int handle = (int)grdvwDreFormula.GetFocusedRowCellValue("handle");
             DreFormula dreformula = new EntityManagerBLL().Load<DreFormula>(handle);
             int dreFilho;
-            if (dreformula != null && !string.IsNullOrEmpty(((TextEdit)sender).Text) && int.TryParse(((TextEdit)sender).Text, out dreFilho))
+            if (dreformula != null && int.TryParse(((TextEdit)sender).Text, out dreFilho))
             {
                 new DreBLL().SetDreFilho(dreformula, dreFilho);
             }

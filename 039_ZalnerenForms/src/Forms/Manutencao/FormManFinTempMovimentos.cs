@@ -735,7 +735,6 @@ namespace Zalneren.Forms.Forms.Manutencao
                                 if (((TempFinanceiroMovto)this.bsTempMovto.DataSource).Handle == 0)
                                 {
                                     this.setIncluirTempMov();
-                                    _tempMovto = bsTempMovto.DataSource as TempFinanceiroMovto;
                                 }
 
                                 //Exclui Rateios existentes

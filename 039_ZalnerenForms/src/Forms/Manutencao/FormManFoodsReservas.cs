@@ -183,7 +183,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // An empty entry comes from a doubled, leading or trailing comma. A non-numeric
                     // entry can be typed by hand.
                     int handleMesa;
-                    if (String.IsNullOrEmpty(id) || !Int32.TryParse(id, out handleMesa))
+                    if (!Int32.TryParse(id, out handleMesa))
                     {
                         ControlMessage.ShowMessage("Alguma mesa inválida foi informada na lista de reserva.\nVerifique sem tem vírgulas sobrando no campo.");
                         if (edtListaHandleMesa.CanFocus) edtListaHandleMesa.Focus();

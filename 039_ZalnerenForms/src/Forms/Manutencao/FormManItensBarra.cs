@@ -104,9 +104,8 @@ namespace Zalneren.Forms.Forms.Manutencao
             edtPercAcrescDesc.EditValue = (bsItensBarra.DataSource as ItensBarra).PercAcrescDesc ?? 0;
             chkPadrao.Checked = (bsItensBarra.DataSource as ItensBarra).Padrao;
             
-            // The unit list is bound before Text is set, so the description can match an entry in
-            // the list.
-            lkpUnidades.SetDataSource<Unidades>(new EntityManagerBLL().List<Unidades>(), "Descricao", "Handle");
+            // The unit list is bound in the constructor, before Text is set, so the description can
+            // match an entry in the list.
             lkpUnidades.Text = (bsItensBarra.DataSource as ItensBarra).Unidade != null ? (bsItensBarra.DataSource as ItensBarra).Unidade.Descricao : "";
         }
 

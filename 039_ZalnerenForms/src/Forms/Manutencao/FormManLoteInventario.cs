@@ -282,9 +282,6 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     if (result == DialogResult.OK)
                     {
-                        if (this._itensInventario == null)
-                            this._itensInventario = new List<Inventario>();
-
                         if (op == OperationForm.Insert)
                         {
                             // The dialog saved its own record; the blank placeholder is replaced
@@ -474,7 +471,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                         InventarioBLL.SetDadosInventario(((LoteInventario)bsLoteInventario.DataSource).Handle, Convert.ToInt32(SFilInicial[0]), Convert.ToInt32(SFilFinal[0]), Convert.ToInt32(SGrupoInicial[0]), Convert.ToInt32(SGrupoFinal[0]), edtData.DateTime, SConsiderar, GlobalUsuario.Usuario.Login);
                         _itensInventario = new InventarioBLL().ListItensInventario((LoteInventario)bsLoteInventario.DataSource) ?? new List<Inventario>();
 
-                        if (_itensInventario != null && _itensInventario.Any())
+                        if (_itensInventario.Any())
                             AtualizarGridInventario();
 
                     }

@@ -554,7 +554,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             var handle = 0;
             // A first segment that is not numeric, or an unknown reduced code, gives 0.
             int reduzido;
-            if (cod[0] != "" && int.TryParse(cod[0], out reduzido))
+            if (int.TryParse(cod[0], out reduzido))
             {
                 var conta = new LgPlanosBLL().getContaPorReduzido(plano, reduzido);
                 if (conta != null) handle = conta.Handle;
