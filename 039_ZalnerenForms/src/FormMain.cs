@@ -117,7 +117,7 @@ namespace Zalneren.Forms
         protected DockPanel GetTopDockPanel(DockPanel panel)
         {
             DockPanel topPanel = GetTopDockPanelCore(panel);
-            if (GetTopDockPanelCore(panel).Dock == DockingStyle.Float)
+            if (topPanel.Dock == DockingStyle.Float)
                 return topPanel;
             return panel;
         }

@@ -47,7 +47,7 @@ namespace Zalneren.Integracao.Foods.Solucoes.DeliveryDireto
             if (pedidoWeb.DataAgendamento != null)
             {
                 webPedido.Data = DateTimeUtil.RemoveHoras(pedidoWeb.DataAgendamento.Value.ToLocalTime());
-                webPedido.DataFaturamento = (pedidoWeb.DataAgendamento ?? pedidoWeb.DataPedido).ToLocalTime();
+                webPedido.DataFaturamento = pedidoWeb.DataAgendamento.Value.ToLocalTime();
             }
 
             // Overwrites the empty Observacao set above, so every order starts with the

@@ -227,7 +227,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
                 c.Plataforma == "Cardápio,WhatsApp") && c.HandleGrupo2 == null && c.HandleItem == item.Handle).Select(s => s.GrupoExcecao).Distinct().ToList())
             {
                 var exist = grupo == null || listaRetorno.Where(w => w != null && w.Handle == grupo.Handle).Any();
-                if (!exist && grupo != null)
+                if (!exist)
                 {
                     listaRetorno.Add(grupo);
                 }
@@ -625,14 +625,14 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
         {
             List<string> Limites = new List<string>();
 
-            int diasemana = GetDayOfWeek(DateTime.Now.DayOfWeek);
-            var horarioAbertura = repositorioHorario.Consultar(c => c.DiaSemana == diasemana && c.HandleFilial == filial.Handle)
-                    .FirstOrDefault();
-
             if (filial.IntervaloAgendamento.GetValueOrDefault() <= 0)
             {
                 return Limites;
             }
+
+            int diasemana = GetDayOfWeek(DateTime.Now.DayOfWeek);
+            var horarioAbertura = repositorioHorario.Consultar(c => c.DiaSemana == diasemana && c.HandleFilial == filial.Handle)
+                    .FirstOrDefault();
 
             var agora = horarioAbertura.Abre.Date.Add(DateTime.Now.TimeOfDay);
             do

@@ -42,18 +42,10 @@ namespace Zalneren.PedidoWhatsapp.Api.Negocio
         /// </summary>
         public Usuario Get(string login, string password)
         {
-            try
-            {
-                var senha = Crypto.Encrypt(password, true);
+            var senha = Crypto.Encrypt(password, true);
 
-                var usuarios = _repositoryUsuario.Consultar(w => w.Login.Trim().ToLower().Equals(login.ToLower()) && w.Senha.Equals(senha)).ToList();
-                return usuarios.FirstOrDefault();
-            }
-            catch (Exception e)
-            {
-                throw;
-            }
-           
+            var usuarios = _repositoryUsuario.Consultar(w => w.Login.Trim().ToLower().Equals(login.ToLower()) && w.Senha.Equals(senha)).ToList();
+            return usuarios.FirstOrDefault();
         }
 
 

@@ -154,7 +154,7 @@ namespace Zalneren.Forms.Forms.Foods
                 }
 
                 if (_modeloLancamento == "Cartão") {
-                    FoodsCartoes cartaoSec = new FoodsBLL().getCartaoPorHandle(Convert.ToInt32(aInformado));
+                    FoodsCartoes cartaoSec = new FoodsBLL().getCartaoPorHandle(handleInformado);
 
                     if (cartaoSec == null)
                     {
@@ -172,7 +172,7 @@ namespace Zalneren.Forms.Forms.Foods
                     // Verificando se o cartão já está agrupado a outro cartão
                     if (cartaoSec.Status == "AGRUPADO_VAZIO")
                     {
-						FoodsCartoesAgrupados cartaoAgrupado = new FoodsBLL().getCartaoAgrupadoPorHandleCartaoAgrupado(Convert.ToInt32(aInformado));
+						FoodsCartoesAgrupados cartaoAgrupado = new FoodsBLL().getCartaoAgrupadoPorHandleCartaoAgrupado(handleInformado);
 						if(cartaoAgrupado != null && cartaoAgrupado.HandleCartaoPrincipal.Handle != _cartaoPrincipal.Handle)
 						{
 							ControlMessage.ShowMessage("Operação não permitida porque o cartão " + aInformado + " está agrupado ao cartão " + cartaoAgrupado.HandleCartaoPrincipal.Handle + ".");
@@ -188,7 +188,7 @@ namespace Zalneren.Forms.Forms.Foods
                     }
                 }
                 else {
-                    FoodsMesas mesaSec = new FoodsBLL().getMesaPorHandle(Convert.ToInt32(aInformado));
+                    FoodsMesas mesaSec = new FoodsBLL().getMesaPorHandle(handleInformado);
 
                     if (mesaSec == null)
                     {
@@ -206,7 +206,7 @@ namespace Zalneren.Forms.Forms.Foods
                     // Verificando se a mesa já está agrupada a outra mesa
                     if (mesaSec.Status == "AGRUPADA_VAZIA")
                     {
-						FoodsMesasAgrupadas mesaAgrupada = new FoodsBLL().getMesaAgrupadaPorHandleMesaAgrupada(Convert.ToInt32(aInformado));
+						FoodsMesasAgrupadas mesaAgrupada = new FoodsBLL().getMesaAgrupadaPorHandleMesaAgrupada(handleInformado);
 						if(mesaAgrupada != null && mesaAgrupada.HandleMesaPrincipal.Handle != _mesaPrincipal.Handle)
 						{
 							ControlMessage.ShowMessage("Operação não permitida porque a mesa " + aInformado + " está agrupada a mesa " + mesaAgrupada.HandleMesaPrincipal.Handle + ".");

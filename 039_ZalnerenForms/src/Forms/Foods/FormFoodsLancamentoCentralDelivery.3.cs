@@ -722,7 +722,7 @@ namespace Zalneren.Forms.Forms.Foods
             {
                 if (endereco != null && new PessoasBLL().getCadastroBairroObrigatorio()) //Valida se existe endereço e se o cadastro de bairro é obrigatorio, conforme configuração
                 {
-                    bool bairroEncontrado = endereco != null && endereco.BaiHandle != null;
+                    bool bairroEncontrado = endereco.BaiHandle != null;
 
                     //Se não for localizado o bairro, tenta localizar o bairro novamente utilizando outro método (caso tenha cliente com bairro igual só que nomes diferentes => Maria Ermelinda VS Ermelinda)
                     if (!bairroEncontrado)

@@ -59,7 +59,7 @@ namespace Zalneren.Forms.Forms.Foods
                 {
                     // When the address has no neighbourhood link yet, it tries to match one by
                     // name before giving up.
-                    bool bairroPessoaEnderecoVinculado = ((endereco != null) && (endereco.BaiHandle != null));
+                    bool bairroPessoaEnderecoVinculado = (endereco.BaiHandle != null);
 
                     if (!bairroPessoaEnderecoVinculado)
                         bairroPessoaEnderecoVinculado = PessoasUtil.VincularBairroNoEnderecoPessoa(endereco);
