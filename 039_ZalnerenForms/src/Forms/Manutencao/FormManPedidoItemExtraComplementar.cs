@@ -177,9 +177,9 @@ namespace Zalneren.Forms.Forms.Manutencao
                 {
                     edtItemDescricao.EditValue = "";
                     edtItemComplemento.EditValue = "";
-                    edtItemValor.EditValue = 0;
-                    edtIteCustoValor.EditValue = 0;
-                    edtItemTotal.EditValue = 0;
+                    edtItemValor.EditValue = 0m;
+                    edtIteCustoValor.EditValue = 0m;
+                    edtItemTotal.EditValue = 0m;
                 }
                 else if (item.Handle != _Item.Handle)//se for diferente do que estava no lookup, faz o calculo
                 {
