@@ -557,6 +557,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 frmVisEstoque.modeloTela = new ParametrosBLL().getValorParametro("ITENS", "VISUALIZAR_ESTOQUE_POR_GRUPO").ToUpper() == "SIM" ? 1 : 0;
                 frmVisEstoque.ShowDialog();
+                frmVisEstoque.Dispose();
             }
             else
             {
@@ -638,7 +639,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.edtItemComplemento.EditValue = itemPedido.ItemComplemento;
             this.edtItemSubTotal.EditValue = itemPedido.ItemSubtotal;
             this.edtItemQuant.EditValue = itemPedido.ItemQuant;
-            this.edtIteUnidade.EditValue = (itemPedido.IteHandle != null ? itemPedido.IteHandle.UniHandle.Sigla : "");
+            this.edtIteUnidade.EditValue = (itemPedido.IteHandle != null && itemPedido.IteHandle.UniHandle != null ? itemPedido.IteHandle.UniHandle.Sigla : "");
             this.edtItemDesconto.EditValue = itemPedido.ItemDesconto;
             this.edtItemDescPorc.EditValue = itemPedido.ItemDescPorc;
             this.edtValorAcrescimo.EditValue = itemPedido.ValorAcrescimo;
