@@ -257,11 +257,13 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
-                FormPesTransportadora form = new FormPesTransportadora();
-                form.ShowDialog();
-                Object handle = !form.donotlookup ? form.GetValueSelectedByFieldName("handle") : null;
-                if (handle != null)
-                    this.lkpTransportadora.Text = handle.ToString();
+                using (FormPesTransportadora form = new FormPesTransportadora())
+                {
+                    form.ShowDialog();
+                    Object handle = !form.donotlookup ? form.GetValueSelectedByFieldName("handle") : null;
+                    if (handle != null)
+                        this.lkpTransportadora.Text = handle.ToString();
+                }
                 this.lkpTransportadora.Focus();
             }
 
@@ -494,10 +496,12 @@ namespace Zalneren.Forms.Forms.Manutencao
             // Current is null when the grid has no rows.
             if (this.bsPedidos.Current != null)
             {
-                FormManPedido form = new FormManPedido();
-                form.KeyValue = (this.bsPedidos.Current as GPedidos).Handle;
-                form.Operation = op;
-                form.ShowDialog();
+                using (FormManPedido form = new FormManPedido())
+                {
+                    form.KeyValue = (this.bsPedidos.Current as GPedidos).Handle;
+                    form.Operation = op;
+                    form.ShowDialog();
+                }
             }
         }
 
