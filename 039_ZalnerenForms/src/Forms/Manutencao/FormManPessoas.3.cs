@@ -75,11 +75,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                     bool Ativo = (bsPessoas.DataSource as Pessoas).Ativo;
                     // The portal receives the address as one space-separated line. Both lookup
                     // texts are expected as "name | extra"; a city text without a '|' makes
-                    // Split(...)[1] throw, and a non-numeric number field makes Convert.ToInt32
-                    // throw.
+                    // Split(...)[1] throw. The number field is sent as typed.
                     String Endereco = string.Format("{0} {1} {2} {3} {4} {5} {6} {7}", lkpLogradouro.Text.Split('|')[0].Trim(),
                                                                                        edtEndereco.Text,
-                                                                                       (String.IsNullOrEmpty(edtNumero.Text)) ? (int?)null : Convert.ToInt32(edtNumero.Text),
+                                                                                       (String.IsNullOrEmpty(edtNumero.Text)) ? null : edtNumero.Text.Trim(),
                                                                                        edtComplemento.Text,
                                                                                        lkpBairro.Text,
                                                                                        lkpCidade.Text.Split('|')[0].Trim(),
