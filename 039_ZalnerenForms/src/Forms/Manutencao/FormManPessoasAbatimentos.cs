@@ -91,6 +91,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // The selection is applied through Text, using the description, not through
                 // EditValue. When donotlookup is set, the text is cleared.
                 object obj = !form.donotlookup ? form.GetValueSelectedByFieldName("descricao") : null; //--177308
+                form.Dispose();
                 lkpAbatimento.Text = obj != null ? obj.ToString() : ""; //--177308
                 lkpAbatimento.Focus();
             }
