@@ -135,10 +135,12 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 if (!string.IsNullOrEmpty(lkpPessoa.Text))
                 {
-                    // The text is read as "code | name"; a first part that is not an integer makes
-                    // Convert.ToInt32 throw.
+                    // The text is read as "code | name"; a first part that is not an integer leaves
+                    // the handle empty.
                     PesCod = lkpPessoa.Text.Split('|');
-                    PesHandle = new PessoasBLL().GetHandlePessoaPorCodigo(Convert.ToInt32(PesCod[0].Trim()));
+                    int codigo;
+                    if (int.TryParse(PesCod[0].Trim(), out codigo))
+                        PesHandle = new PessoasBLL().GetHandlePessoaPorCodigo(codigo);
                 }
                 using (FormPesPessoaComplemento frmpesco = new FormPesPessoaComplemento())
                 {
