@@ -73,6 +73,16 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpCtaFin_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
+            // Clearing has to reset the entity as well, because the editor's binding never updates
+            // it.
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
+            {
+                lkpCtaFin.EditValue = null;
+                (bsPessoasLgPctaFin.DataSource as PessoasLgPctaFin).LgPctaHandle = null;
+                lkpCtaFin.Focus();
+                return;
+            }
+
             using (FormPesLgPlanoContas frm = new FormPesLgPlanoContas())
             {
                 frm.handlePlano = GlobalConfig.Config.PlnHandleFin;
@@ -84,14 +94,6 @@ namespace Zalneren.Forms.Forms.Manutencao
             }
 
             lkpCtaFin.Focus();
-
-            // Clearing has to reset the entity as well, because the editor's binding never updates
-            // it.
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
-            {
-                lkpCtaFin.EditValue = null;
-                (bsPessoasLgPctaFin.DataSource as PessoasLgPctaFin).LgPctaHandle = null;
-            }
         }
 
         private void lkpCtaFin_Leave(object sender, EventArgs e)
