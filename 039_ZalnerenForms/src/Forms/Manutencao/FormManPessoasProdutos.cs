@@ -102,15 +102,17 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
-                Forms.Pesquisa.FormPesPessoas query = new Forms.Pesquisa.FormPesPessoas();
-                query.chkInativos.Visible = false;
-                query.tipoPessoa = "FORNECEDOR";
-                query.ShowDialog();
-                // donotlookup means the search closed without a pick, and the text is left as it
-                // was.
-                object value = (!query.donotlookup) ? query.GetValueSelectedByFieldName("codigo") : null;
-                if (value != null)
-                    lkpPessoa.Text = value.ToString();
+                using (Forms.Pesquisa.FormPesPessoas query = new Forms.Pesquisa.FormPesPessoas())
+                {
+                    query.chkInativos.Visible = false;
+                    query.tipoPessoa = "FORNECEDOR";
+                    query.ShowDialog();
+                    // donotlookup means the search closed without a pick, and the text is left as it
+                    // was.
+                    object value = (!query.donotlookup) ? query.GetValueSelectedByFieldName("codigo") : null;
+                    if (value != null)
+                        lkpPessoa.Text = value.ToString();
+                }
                 // Focus goes back so that leaving the combo runs the lookup that turns the picked
                 // code into the entity.
                 lkpPessoa.Focus();
