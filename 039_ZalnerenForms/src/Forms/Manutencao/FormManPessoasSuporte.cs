@@ -277,7 +277,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             new EntityManagerBLL().SaveAutoTransaction(bsPessoasSuporte.DataSource);
             // The grid hides the append and remove buttons, so this list only contains rows loaded
             // in LoadKey. Each row is updated by its own Handle.
-            foreach (var item in (bsPessoaParametros.DataSource as IEnumerable<PessoasParametrosTrade>))
+            foreach (var item in (bsPessoaParametros.DataSource as IEnumerable<PessoasParametrosTrade>) ?? Enumerable.Empty<PessoasParametrosTrade>())
             {
                 managerBll.UpdateAutoTransaction(item, item.Handle);
             }
