@@ -165,7 +165,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                             _itensPreOrcamento[index] = formManPreOrcamentoItens.bsPreOrcamentoItens.DataSource as PreOrcamentoItens;
                         }
                         AtualizarGridItens();
-                        grid_setPosicionarRegistroNoGrid(grdvwItensOrcamento, 0, "Handle", preOrcamentoItem.Handle);
+                        grid_setPosicionarRegistroNoGrid(grdvwItensOrcamento, 0, "Handle", (formManPreOrcamentoItens.bsPreOrcamentoItens.DataSource as PreOrcamentoItens).Handle);
                     }
                 }
             }
