@@ -61,7 +61,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (itensOrcamento != null)
             {
                 this.bsPreOrcamentoItens.DataSource = itensOrcamento;
-                this.edtIteUnidade.EditValue = itensOrcamento.IteHandle != null ? itensOrcamento.IteHandle.UniHandle.Sigla : "";
+                this.edtIteUnidade.EditValue = itensOrcamento.IteHandle != null && itensOrcamento.IteHandle.UniHandle != null ? itensOrcamento.IteHandle.UniHandle.Sigla : "";
                 // Remembering the loaded product stops the first Leave from replacing the saved
                 // complement.
                 _Item = itensOrcamento.IteHandle;
