@@ -289,10 +289,11 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpPedido_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            // The order text must hold an int. Non-numeric text makes Convert.ToInt32 throw before
-            // any dialog opens.
-            if (!string.IsNullOrEmpty(lkpPedido.Text))
-                _handlePedido = Convert.ToInt32(lkpPedido.Text);
+            // An order text that holds an int becomes the order the search opens with; other text
+            // leaves the handle as it was.
+            int pedidoDigitado;
+            if (int.TryParse(lkpPedido.Text, out pedidoDigitado))
+                _handlePedido = pedidoDigitado;
 
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
@@ -357,6 +358,12 @@ namespace Zalneren.Forms.Forms.Manutencao
                 lkpPedido.EditValue = null;
                 // Clearing the order also clears the handle that the next search would open with.
                 _handlePedido = 0;
+                lkpFilial.Properties.ReadOnly = false;
+                lkpPessoa.Properties.ReadOnly = false;
+                lkpItem.Properties.ReadOnly = false;
+                lkpFilial.TabStop = true;
+                lkpPessoa.TabStop = true;
+                lkpItem.TabStop = true;
             }
         }
 
