@@ -325,7 +325,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // Derives the percentage from the two prices: original 20 and promotional 15
                     // give 100 - (15 * 100 / 20) = 25. The entity is written directly as well as
                     // through the binding.
-                    edtPercentualDescontoFixo.EditValue = 100 - ((Convert.ToDecimal(edtValorPromocional.EditValue) * 100) / Convert.ToDecimal(edtValorOriginal.EditValue));
+                    if (Convert.ToDecimal(edtValorOriginal.EditValue) != 0)
+                        edtPercentualDescontoFixo.EditValue = 100 - ((Convert.ToDecimal(edtValorPromocional.EditValue) * 100) / Convert.ToDecimal(edtValorOriginal.EditValue));
                     (bsPromocoesItens.DataSource as PromocoesItens).PercentualDescontoFixo = Convert.ToDecimal(edtPercentualDescontoFixo.EditValue);
                 }
                 else
