@@ -49,9 +49,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         protected override bool Save()
         {
-            // Only exactly 0 and values above 100 are rejected here. Returning false keeps the
+            // Values of 0 or less and values above 100 are rejected here. Returning false keeps the
             // window open with focus on the percentage.
-            if (this.edtPercentualComissao.Value == 0 || this.edtPercentualComissao.Value > 100)
+            if (this.edtPercentualComissao.Value <= 0 || this.edtPercentualComissao.Value > 100)
             {
                 ControlMessage.ShowMessage("O percentual de comissão deve ser superior a 0% e inferior ou igual a 100%");
                 this.edtPercentualComissao.Focus();
