@@ -41,9 +41,8 @@ namespace Zalneren.Forms.Forms.Manutencao
       this.lkpGrupos2.DataBindings.Add("EditValue", this.bsReferencia, "Gr2Handle.Handle_Nome", true,DataSourceUpdateMode.Never);
       this.lkpGrupos6.DataBindings.Add("EditValue", this.bsReferencia, "Gr6Handle.Handle_Nome", true,DataSourceUpdateMode.Never);
       this.lkpLinhasMateriais.DataBindings.Add("EditValue", this.bsReferencia, "LinmHandle.Handle_Descricao", true,DataSourceUpdateMode.Never);
-      // This one keeps the default update mode, so text edited in the unit box is also pushed into
-      // the bound nested property.
-      this.lkpUnidades.DataBindings.Add("EditValue", this.bsReferencia, "UniHandle.Handle_Sigla");
+      // The unit box works the same way and only displays the related entity's text.
+      this.lkpUnidades.DataBindings.Add("EditValue", this.bsReferencia, "UniHandle.Handle_Sigla", true,DataSourceUpdateMode.Never);
       // Each value editor has a maximum of 999999999 and a two-decimal mask (N02), so 12.5 is
       // shown as 12.50.
       this.edtPrecoValor.DataBindings.Add("EditValue", this.bsReferencia, "PrecoValor");
