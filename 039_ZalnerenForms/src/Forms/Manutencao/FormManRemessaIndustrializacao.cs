@@ -266,7 +266,8 @@ namespace Zalneren.Forms.Forms.Manutencao
             // The item dialog receives this header, so a header not yet stored is saved before the
             // dialog opens.
             if ((bsRemessaIndustrializacao.DataSource as RemessaIndustrializacao).Handle == 0)
-                Save();
+                if (!Save())
+                    return result;
 
             RemessaIndustrializacaoProduto manage;
 
@@ -298,7 +299,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                     AtualizarGridProduto();                    
 
-                    grid_setPosicionarRegistroNoGrid(grdvwRemessaIndustrializacaoProduto, 0, "Handle", manage.Handle);
+                    grid_setPosicionarRegistroNoGrid(grdvwRemessaIndustrializacaoProduto, 0, "Handle", (frm.bsRemessaIndustrializacaoProduto.DataSource as RemessaIndustrializacaoProduto).Handle);
                 }
             }
             return result;
@@ -401,8 +402,11 @@ namespace Zalneren.Forms.Forms.Manutencao
                     {
                         // The new items reference the header, so a header with Handle 0 is saved
                         // first to give it a key.
-                        if ((bsRemessaIndustrializacao.DataSource as RemessaIndustrializacao).Handle == 0)
-                            Save();
+                        if ((bsRemessaIndustrializacao.DataSource as RemessaIndustrializacao).Handle == 0 && !Save())
+                        {
+                            AtualizarGridProduto();
+                            return;
+                        }
 
                         // Each invoice item becomes one raw-material item, stored at once.
                         // Quantity, unit value and total are copied from the invoice, not
