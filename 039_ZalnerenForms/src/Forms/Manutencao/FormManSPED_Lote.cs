@@ -332,7 +332,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 return false;
             }
             // TipoEscrit 1 requires the previous bookkeeping number.
-            if ((short)lkpTipoEscrit.EditValue == 1 && String.IsNullOrEmpty(edtNumRecAnterior.Text))
+            if (Convert.ToString(lkpTipoEscrit.EditValue) == "1" && String.IsNullOrEmpty(edtNumRecAnterior.Text))
             {
                 ControlMessage.ShowMessage(ResourceMessage.NumeroRegistroAnterior);
                 if (edtNumRecAnterior.CanFocus) edtNumRecAnterior.Focus();
@@ -371,7 +371,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 return false;
             }
             // Incidence codes "1" and "3" require a credit appropriation as well.
-            if ((lkpCodIncTrib.EditValue.ToString() == "1" || lkpCodIncTrib.EditValue.ToString() == "3") && lkpIndAproCred.EditValue.ToString() == "")
+            if ((Convert.ToString(lkpCodIncTrib.EditValue) == "1" || Convert.ToString(lkpCodIncTrib.EditValue) == "3") && Convert.ToString(lkpIndAproCred.EditValue) == "")
             {
                 ControlMessage.ShowMessage(ResourceMessage.ApropriacaoCredito);
                 if (lkpIndAproCred.CanFocus) lkpIndAproCred.Focus();
@@ -411,7 +411,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 (bsSPEDLote.DataSource as SpedLote).FilHandle = GlobalConfig.Config.FilHandle;
             }
             (bsSPEDLote.DataSource as SpedLote).CodVer = "003";
-            (bsSPEDLote.DataSource as SpedLote).TipoEfd = "Sped Contribuições";
+            (bsSPEDLote.DataSource as SpedLote).TipoEfd = "SPED Contribuições";
         }
 
         /// <summary>
@@ -518,11 +518,13 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
-                FormPesLgPlanoContas frm = new FormPesLgPlanoContas();
-                frm.handlePlano = GlobalConfig.Config.PlnHandle;
-                frm.ShowDialog();
-                var valor = frm.donotlookup != true ? frm.GetValueSelectedByFieldName("nreduzido") : null;
-                lkpLgPctaHandleIni.Text = valor != null ? valor.ToString() : "";
+                using (FormPesLgPlanoContas frm = new FormPesLgPlanoContas())
+                {
+                    frm.handlePlano = GlobalConfig.Config.PlnHandle;
+                    frm.ShowDialog();
+                    var valor = frm.donotlookup != true ? frm.GetValueSelectedByFieldName("nreduzido") : null;
+                    lkpLgPctaHandleIni.Text = valor != null ? valor.ToString() : "";
+                }
                 lkpLgPctaHandleIni.Focus();
             }
 
@@ -534,11 +536,13 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
-                FormPesLgPlanoContas frm = new FormPesLgPlanoContas();
-                frm.handlePlano = GlobalConfig.Config.PlnHandle;
-                frm.ShowDialog();
-                var valor = frm.donotlookup != true ? frm.GetValueSelectedByFieldName("nreduzido") : null;
-                lkpLgPctaHandleFim.Text = valor != null ? valor.ToString() : "";
+                using (FormPesLgPlanoContas frm = new FormPesLgPlanoContas())
+                {
+                    frm.handlePlano = GlobalConfig.Config.PlnHandle;
+                    frm.ShowDialog();
+                    var valor = frm.donotlookup != true ? frm.GetValueSelectedByFieldName("nreduzido") : null;
+                    lkpLgPctaHandleFim.Text = valor != null ? valor.ToString() : "";
+                }
                 lkpLgPctaHandleFim.Focus();
             }
 
@@ -668,7 +672,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void lkpLgPctaHandleFim_Leave(object sender, EventArgs e)
         {
-            LgPlanoctas plan = new LookupPlanoCtas().LookupContasReduzidoDescricaoTodasContas<LgPlanoctas>(lkpLgPctaHandleFim, "Reduzido_Descricao", GlobalConfig.Config.PlnHandleFin);
+            LgPlanoctas plan = new LookupPlanoCtas().LookupContasReduzidoDescricaoTodasContas<LgPlanoctas>(lkpLgPctaHandleFim, "Reduzido_Descricao", GlobalConfig.Config.PlnHandle);
             if (plan != null)
             {
                 lkpLgPctaHandleFim.Text = plan.Reduzido_Descricao;
