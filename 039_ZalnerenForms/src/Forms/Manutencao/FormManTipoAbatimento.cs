@@ -253,10 +253,13 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 ((ComboBoxEdit)sender).Focus();
             }
-            // The binding never updates the source, so any change to the entity's account comes
-            // only from the Validated handler.
+            // The binding never updates the source, so clearing the editor also clears the
+            // entity's account here; any other change comes from the Validated handler.
             if (e.Button.Kind == ButtonPredefines.Delete)
+            {
                 ((ComboBoxEdit)sender).EditValue = null;
+                ((TipoAbatimento)bsTipoAbatimento.DataSource).LgPctaHandlePessoa = null;
+            }
         }
 
         private void lkpCtaConabilMov_Validated(object sender, EventArgs e)
@@ -294,7 +297,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                 ((ComboBoxEdit)sender).Focus();
             }
             if (e.Button.Kind == ButtonPredefines.Delete)
+            {
                 ((ComboBoxEdit)sender).EditValue = null;
+                ((TipoAbatimento)bsTipoAbatimento.DataSource).LgPctaHandle = null;
+            }
         }
 
         /// <summary>
@@ -319,7 +325,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                 ((ComboBoxEdit)sender).Focus();
             }
             if (e.Button.Kind == ButtonPredefines.Delete)
+            {
                 ((ComboBoxEdit)sender).EditValue = null;
+                ((TipoAbatimento)bsTipoAbatimento.DataSource).LgPctaHandleFin = null;
+            }
         }
 
         private void lkpCtaFinMov_Validated(object sender, EventArgs e)
@@ -360,7 +369,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                 ((ComboBoxEdit)sender).Focus();
             }
             if (e.Button.Kind == ButtonPredefines.Delete)
+            {
                 ((ComboBoxEdit)sender).EditValue = null;
+                ((TipoAbatimento)bsTipoAbatimento.DataSource).TpdocHandle = null;
+            }
         }
 
         private void lkpTipoDoc_Validated(object sender, EventArgs e)
@@ -415,7 +427,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                 ((ComboBoxEdit)sender).Focus();
             }
             if (e.Button.Kind == ButtonPredefines.Delete)
+            {
                 ((ComboBoxEdit)sender).EditValue = null;
+                ((TipoAbatimento)bsTipoAbatimento.DataSource).HisHandle = null;
+            }
         }
 
         private void lkpImposto_ButtonClick(object sender, ButtonPressedEventArgs e)
