@@ -469,9 +469,12 @@ namespace Zalneren.Forms.Forms.Manutencao
                 lkpSerieScan.Focus();
             }
 
-            // Delete only empties the box here; the scan series on the entity is not cleared.
+            // Delete empties the box and clears the scan series on the entity.
             if (e.Button.Kind == ButtonPredefines.Delete)
+            {
                 lkpSerieScan.EditValue = null;
+                (bsTipoNota.DataSource as Tiponota).SnfHandleScan = null;
+            }
         }
 
 		private void lkpAcCtaFin_Validated(object sender, EventArgs e)
