@@ -237,7 +237,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     object retorno = (pesqLgCentroCustos.donotlookup ? null : pesqLgCentroCustos.GetValueSelectedByFieldName("ncdccusto"));
                     if (retorno != null) lkpCentroCusto.Text = (retorno != null) ? retorno.ToString() : "";
                 }
-                lkpCtaCusto.Focus();
+                lkpCentroCusto.Focus();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
