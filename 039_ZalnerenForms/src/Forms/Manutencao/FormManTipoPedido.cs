@@ -234,7 +234,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void edtCaminhoPedidoFoods_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            openFileDialog1.DefaultExt = String.IsNullOrEmpty(edtCaminhoPedidoFoods.Text) ? System.IO.Path.GetFullPath(@".\") : edtCaminhoPedidoFoods.Text;
+            openFileDialog1.InitialDirectory = String.IsNullOrEmpty(edtCaminhoPedidoFoods.Text) ? System.IO.Path.GetFullPath(@".\") : System.IO.Path.GetDirectoryName(edtCaminhoPedidoFoods.Text);
             DialogResult result = openFileDialog1.ShowDialog();
             if (result == DialogResult.OK)
                 edtCaminhoPedidoFoods.EditValue = openFileDialog1.FileName;
@@ -242,7 +242,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
         private void edtCaminhoExtratoFoods_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            openFileDialog1.DefaultExt = String.IsNullOrEmpty(edtCaminhoExtratoFoods.Text) ? System.IO.Path.GetFullPath(@".\") : edtCaminhoExtratoFoods.Text;
+            openFileDialog1.InitialDirectory = String.IsNullOrEmpty(edtCaminhoExtratoFoods.Text) ? System.IO.Path.GetFullPath(@".\") : System.IO.Path.GetDirectoryName(edtCaminhoExtratoFoods.Text);
             DialogResult result = openFileDialog1.ShowDialog();
             if (result == DialogResult.OK)
                 edtCaminhoExtratoFoods.EditValue = openFileDialog1.FileName;
@@ -312,7 +312,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                
         private void edtPathModeloPedidoFichaFoods_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            openFileDialog1.DefaultExt = String.IsNullOrEmpty(edtPathModeloPedidoFichaFoods.Text) ? System.IO.Path.GetFullPath(@".\") : edtPathModeloPedidoFichaFoods.Text;
+            openFileDialog1.InitialDirectory = String.IsNullOrEmpty(edtPathModeloPedidoFichaFoods.Text) ? System.IO.Path.GetFullPath(@".\") : System.IO.Path.GetDirectoryName(edtPathModeloPedidoFichaFoods.Text);
             DialogResult result = openFileDialog1.ShowDialog();
             if (result == DialogResult.OK)
                 edtPathModeloPedidoFichaFoods.EditValue = openFileDialog1.FileName;
@@ -346,7 +346,8 @@ namespace Zalneren.Forms.Forms.Manutencao
             // days.
             if (edtCarenciaDias.EditValue != null && edtCarenciaDias.EditValue.ToString() != "")
             {
-                ((Tipopedido)bsTipoPedido.DataSource).CarenciaDias = Convert.ToInt32(edtCarenciaDias.Text);
+                int carenciaDias;
+                if (int.TryParse(edtCarenciaDias.Text, out carenciaDias)) ((Tipopedido)bsTipoPedido.DataSource).CarenciaDias = carenciaDias;
             }
             else
             {
