@@ -261,6 +261,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // donotlookup means the search closed without a choice; in that case the editor
                 // keeps its current text.
                 object value = !frm.donotlookup ? frm.GetValueSelectedByFieldName("cid_codigo") : null;
+                frm.Dispose();
 
                 if (value != null)
                     this.lkpIBGE.Text = value.ToString();
@@ -337,6 +338,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // The search returns the city handle. lkpCidade_Leave later turns it into the
                 // "NAME | UF" text.
                 var value = !frm.donotlookup ? frm.GetValueSelectedByFieldName("handle") : null;
+                frm.Dispose();
 
                 if (value != null)
                     lkpCidade.Text = value.ToString();
@@ -438,6 +440,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     }
                 }
             }
+            frm.Dispose();
         }
         #endregion
 
