@@ -47,8 +47,8 @@ namespace Zalneren.Forms.Forms.Manutencao
             Ttributacao trib = e.LoadAbortarRegistroNaoExiste<Ttributacao>((int)value);
             // Stored text is trimmed so a padded "ICMS" still selects item 1; any other value
             // selects Abatimento.
-            rdgServico.SelectedIndex = trib.Servico.Trim() == "ICMS" ? 1 : 0;
             bsTributacao.DataSource = trib;
+            rdgServico.SelectedIndex = (trib.Servico ?? "").Trim() == "ICMS" ? 1 : 0;
         }
 
         protected override bool Save()
