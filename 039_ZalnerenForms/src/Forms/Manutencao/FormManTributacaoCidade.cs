@@ -596,12 +596,14 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == ButtonPredefines.Plus)
             {
-                var frmPesListaServicos = new FormPesListaServicos();
-                frmPesListaServicos.ShowDialog();
+                using (var frmPesListaServicos = new FormPesListaServicos())
+                {
+                    frmPesListaServicos.ShowDialog();
 
-                var retorno = !frmPesListaServicos.donotlookup ? frmPesListaServicos.GetValueSelectedByFieldName("codigo") : null;
+                    var retorno = !frmPesListaServicos.donotlookup ? frmPesListaServicos.GetValueSelectedByFieldName("codigo") : null;
 
-                this.lkpItemListaServico.Text = (retorno != null) ? retorno.ToString() : "";
+                    this.lkpItemListaServico.Text = (retorno != null) ? retorno.ToString() : "";
+                }
 
                 this.lkpItemListaServico.Focus();
             }
@@ -616,12 +618,14 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == ButtonPredefines.Plus)
             {
-                FormPesCidades frmPesCidade = new FormPesCidades();
-                frmPesCidade.ShowDialog();
+                using (FormPesCidades frmPesCidade = new FormPesCidades())
+                {
+                    frmPesCidade.ShowDialog();
 
-                var retorno = !frmPesCidade.donotlookup ? frmPesCidade.GetValueSelectedByFieldName("Handle") : null;
+                    var retorno = !frmPesCidade.donotlookup ? frmPesCidade.GetValueSelectedByFieldName("Handle") : null;
 
-                if (retorno != null) this.lkpCidade.Text = retorno.ToString();
+                    if (retorno != null) this.lkpCidade.Text = retorno.ToString();
+                }
 
                 this.lkpCidade.Focus();
             }
