@@ -348,7 +348,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, editorButtonImageOptions6, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject21, serializableAppearanceObject22, serializableAppearanceObject23, serializableAppearanceObject24, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
             this.edtContribIcmsSubstBase.Properties.DisplayFormat.FormatString = "N04";
             this.edtContribIcmsSubstBase.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.edtContribIcmsSubstBase.Properties.EditFormat.FormatString = "N2";
+            this.edtContribIcmsSubstBase.Properties.EditFormat.FormatString = "N04";
             this.edtContribIcmsSubstBase.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.edtContribIcmsSubstBase.Properties.Mask.EditMask = "N04";
             this.edtContribIcmsSubstBase.Properties.MaxValue = new decimal(new int[] {
