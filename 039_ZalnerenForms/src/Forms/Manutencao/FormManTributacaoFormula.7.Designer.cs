@@ -659,11 +659,11 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.edtNcontribPisAliq.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
             this.edtNcontribPisAliq.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis, "", -1, true, false, false, editorButtonImageOptions6, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject21, serializableAppearanceObject22, serializableAppearanceObject23, serializableAppearanceObject24, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
-            this.edtNcontribPisAliq.Properties.DisplayFormat.FormatString = "N2";
+            this.edtNcontribPisAliq.Properties.DisplayFormat.FormatString = "N04";
             this.edtNcontribPisAliq.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.edtNcontribPisAliq.Properties.EditFormat.FormatString = "N2";
+            this.edtNcontribPisAliq.Properties.EditFormat.FormatString = "N04";
             this.edtNcontribPisAliq.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.edtNcontribPisAliq.Properties.Mask.EditMask = "N02";
+            this.edtNcontribPisAliq.Properties.Mask.EditMask = "N04";
             this.edtNcontribPisAliq.Properties.MaxValue = new decimal(new int[] {
             999999999,
             0,
