@@ -326,11 +326,12 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
-                FormPesClassificacaoFiscal frm = new FormPesClassificacaoFiscal();
-
-                frm.ShowDialog();
-                object valueSelected = !frm.donotlookup ? frm.GetValueSelectedByFieldName("class_fiscal") : null;
-                lkpNcm.Text = valueSelected != null ? valueSelected.ToString() : "";
+                using (FormPesClassificacaoFiscal frm = new FormPesClassificacaoFiscal())
+                {
+                    frm.ShowDialog();
+                    object valueSelected = !frm.donotlookup ? frm.GetValueSelectedByFieldName("class_fiscal") : null;
+                    lkpNcm.Text = valueSelected != null ? valueSelected.ToString() : "";
+                }
                 lkpNcm.Focus();
             }
         }
