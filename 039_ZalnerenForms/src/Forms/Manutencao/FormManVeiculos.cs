@@ -181,6 +181,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 // When the dialog returns nothing, the text is cleared. The entity is updated only
                 // once lkpCor_Validated runs.
                 lkpCor.Text = codigoRetornado != null ? codigoRetornado.ToString() : "";
+                frmPesCor.Dispose();
                 lkpCor.Focus();
             }
             // Clearing EditValue reaches the vehicle only through the Validated handler, because
@@ -199,6 +200,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 object codigoRetornado = null;
                 if (!frmPesCombustiveis.donotlookup) codigoRetornado = frmPesCombustiveis.GetValueSelectedByFieldName("descricao");
                 lkpCombustivel.Text = codigoRetornado != null ? codigoRetornado.ToString() : "";
+                frmPesCombustiveis.Dispose();
                 lkpCombustivel.Focus();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) lkpCombustivel.EditValue = null;
@@ -215,6 +217,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 object codigoRetornado = null;
                 if (!frmPesMarcas.donotlookup) codigoRetornado = frmPesMarcas.GetValueSelectedByFieldName("descricao");
                 lkpMarca.Text = codigoRetornado != null ? codigoRetornado.ToString() : "";
+                frmPesMarcas.Dispose();
                 lkpMarca.Focus();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) lkpMarca.EditValue = null;
