@@ -618,6 +618,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 this.lkpVincPlanoCtb.Text = "";
                 this.edtPlanoContDesc.Text = "";
                 (this.bsLgPlanos.DataSource as LgPlanos).PlanHandle = null;
+                ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)this.lkpHistGrupos.Properties).Buttons[1].Enabled = true;
             }
             else
             {
