@@ -582,11 +582,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             // Needs a focused row with a non-null GPE_HANDLE, or the unboxing cast throws.
             int gpe_handle = (int) gwPedidosImportados.GetFocusedRowCellValue("GPE_HANDLE");
-            FormManPedido frmMan = new FormManPedido();
-            frmMan.KeyValue = Convert.ToInt32(gpe_handle);
-            frmMan.Text = "Pedido";
-            frmMan.Operation = OperationForm.View;
-            frmMan.ShowDialog();
+            using (FormManPedido frmMan = new FormManPedido())
+            {
+                frmMan.KeyValue = Convert.ToInt32(gpe_handle);
+                frmMan.Text = "Pedido";
+                frmMan.Operation = OperationForm.View;
+                frmMan.ShowDialog();
+            }
         }
     }
 }
