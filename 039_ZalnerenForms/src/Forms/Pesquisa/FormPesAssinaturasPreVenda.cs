@@ -157,7 +157,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (GlobalUsuario.Usuario != null && GlobalUsuario.Usuario.PermiteEstornar)
             {
                 int handle = 0;
-                handle = (int)gridViewPes.GetFocusedRowCellValue("handle");
+                object valorHandle = gridViewPes.GetFocusedRowCellValue("handle");
+                if (!(valorHandle is int))
+                    return;
+                handle = (int)valorHandle;
                 AssinaturasPreVenda assinatura = new AssinaturasPreVenda();
                 
                 assinatura = new AssinaturasBLL().LoadAssinaturasPreVenda(handle);
