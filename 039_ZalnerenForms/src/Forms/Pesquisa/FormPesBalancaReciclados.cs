@@ -90,6 +90,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 catch (System.Data.SqlClient.SqlException ex)
                 {
                     em.RollBackTransaction();
+                    _listaHandleNotas = null;
                     ControlMessage.ShowMessageError(ex.Message);
                 }
 
@@ -225,6 +226,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             string xmlPathcurrent = string.Format("{0}FormFiltroPesquisaBalancaReciclados.xml", GlobalUsuario.PathConfig);
 
+            Filter = string.Empty;
+
             if (File.Exists(xmlPathcurrent))
             {
                 XmlDocument _document = new XmlDocument();
@@ -330,6 +333,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 }
             }
 
+            bool possuiFiltro = !string.IsNullOrEmpty(Filter);
+
             // This clause is added in every case, so only tickets with a container handle greater
             // than zero, i.e. recycling loads, are listed.
             if (!string.IsNullOrEmpty(Filter)) Filter += " AND ";
@@ -338,7 +343,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             Filter = string.Format(" {0} COALESCE(Cacamba_Handle,0) > {1}", Filter, "0");
 
             lblStatusFiltro.Visible = true;
-            lblStatusFiltro.Text = !string.IsNullOrEmpty(Filter) ? "Com Filtro" : "Sem Filtro";
+            lblStatusFiltro.Text = possuiFiltro ? "Com Filtro" : "Sem Filtro";
         }
 
         /// <summary>
