@@ -46,7 +46,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void btnMensagens_Click(object sender, EventArgs e)
         {
-            int _bot = (int)((GridView)gridViewPes).GetFocusedRowCellValue("handle");
+            object _valor = ((GridView)gridViewPes).GetFocusedRowCellValue("handle");
+            if (_valor == null)
+            {
+                return;
+            }
+            int _bot = (int)_valor;
 
             using (FormRotBotMensagem form = new FormRotBotMensagem())
             {
