@@ -570,7 +570,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 ControlMessage.ShowMessageInformation(Zalneren.Forms.Properties.ResourceMessage.ProcessoExecutadoComSucesso);
                 // Totals are refreshed only when the deletion succeeded.
-                atualizarSaldoCC();
+                if (_pessoa != null)
+                    atualizarSaldoCC();
             }
         }
         protected override bool ValidarManutencao(OperationForm op)
@@ -599,7 +600,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         }
         public override void AfterLoadData()
         {
-            atualizarSaldoCC();
+            if (_pessoa != null)
+                atualizarSaldoCC();
         }
         /// <summary>
         /// Requires _pessoa to be set, since every figure here is read for its handle.
