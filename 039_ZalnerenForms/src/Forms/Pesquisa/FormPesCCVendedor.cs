@@ -123,12 +123,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // A value of 0 means no row is focused or the nta_handle cell is not an int. That
             // includes an entry with no invoice.
             int nta_handle = getNtaHandlePosicionadoNoGridRecPag();
-            if (nta_handle > 0)
+            if (gridViewPes.GetFocusedDataRow() != null)
             {
-                if (!string.IsNullOrEmpty(nta_handle.ToString()))
+                if (nta_handle > 0)
                     NotasUtil.ConsultarNota(nta_handle.ToString());
 
-                if (string.IsNullOrEmpty(nta_handle.ToString()))
+                if (nta_handle <= 0)
                     ControlMessage.ShowMessage("O documento não possui Nota Fiscal!");
                 
             }
