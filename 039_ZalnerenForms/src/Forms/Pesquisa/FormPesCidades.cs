@@ -40,6 +40,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // The city is read before the delete because the sync below still needs its data
                 // after the row is gone.
                 Zalneren.Entity.Cidades entCid = managerBll.Consultar<Zalneren.Entity.Cidades>(c => c.Handle == (int)value).FirstOrDefault();
+                if (entCid == null)
+                    return;
                 // This only changes the loaded copy that is handed to the sync. The copy is read
                 // before the delete and is not written back.
                 entCid.Plataforma = "Nenhuma";
@@ -67,6 +69,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             System.Windows.Forms.Form frmListagemCidadesIBGE = new Zalneren.Forms.Forms.Pesquisa.FormPesCidadesIBGE();
             frmListagemCidadesIBGE.ShowDialog();
+            frmListagemCidadesIBGE.Dispose();
         }
 
         private void btnBairros_Click(object sender, EventArgs e)
@@ -83,6 +86,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     frmPesBairros.isLookup = false;
                     frmPesBairros._cidades = cidade;
                     frmPesBairros.ShowDialog();
+                    frmPesBairros.Dispose();
                 }
             }
             else
@@ -103,6 +107,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     frmPesRegioesCidade.isLookup = false;
                     frmPesRegioesCidade._cidades = cidade;
                     frmPesRegioesCidade.ShowDialog();
+                    frmPesRegioesCidade.Dispose();
                 }
             }
             else
