@@ -30,20 +30,23 @@ namespace Zalneren.Forms.Forms.Pesquisa
         #region metodos
         protected override void Delete(object value)
         {
+            bool vinculado = false;
             try
             {
                 // The vehicle check runs first so that a fuel linked to a vehicle is never
                 // deleted. The bare throw only jumps to the catch.
-                if (new CombustiveisBLL().CombustivelEmVeiculo((int)value))
+                vinculado = new CombustiveisBLL().CombustivelEmVeiculo((int)value);
+                if (vinculado)
                     throw new Exception();
 
                 new EntityManagerBLL().DeleteAutoTransaction<Combustiveis>((int)value);
             }
             catch (Exception e)
             {
-                // Any failure above, including a value that is not a boxed int or an error from
-                // the delete, gets this vehicle-link message. The cause stays as the inner
-                // exception.
+                // Only a fuel linked to a vehicle gets this vehicle-link message; any other
+                // failure is rethrown as it is.
+                if (!vinculado)
+                    throw;
                 throw new Exception("Não foi possível excluir esse combustível pois ele está vinculado a um veículo. ! ", e);             
             }
         }
