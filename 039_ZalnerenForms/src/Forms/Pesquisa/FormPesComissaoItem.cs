@@ -39,19 +39,20 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             try
             {
-                Forms.Manutencao.FormManComissaoItem form = new Forms.Manutencao.FormManComissaoItem();
-
-                // The parent entry is passed so the new item is created under it.
-                form.comissaotabItem = ComissaoTabItem;
-                form.Operation = OperationForm.Insert;
-
-                if (form.ShowDialog() == DialogResult.OK)
+                using (Forms.Manutencao.FormManComissaoItem form = new Forms.Manutencao.FormManComissaoItem())
                 {
-                    // A null key keeps the previous handleManutencao.
-                    if (form.KeyValue != null)
-                        this.handleManutencao = form.KeyValue;
+                    // The parent entry is passed so the new item is created under it.
+                    form.comissaotabItem = ComissaoTabItem;
+                    form.Operation = OperationForm.Insert;
 
-                    return true;
+                    if (form.ShowDialog() == DialogResult.OK)
+                    {
+                        // A null key keeps the previous handleManutencao.
+                        if (form.KeyValue != null)
+                            this.handleManutencao = form.KeyValue;
+
+                        return true;
+                    }
                 }
             }
             catch (Exception ex)
@@ -68,17 +69,18 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (this.ClassForm != null)
                 {
-                    Forms.Manutencao.FormManComissaoItem form = new Forms.Manutencao.FormManComissaoItem();
+                    using (Forms.Manutencao.FormManComissaoItem form = new Forms.Manutencao.FormManComissaoItem())
+                    {
+                        form.comissaotabItem = ComissaoTabItem;
+                        form.KeyValue = value;
+                        // This is set before the dialog opens, so it changes even if the dialog is
+                        // cancelled.
+                        this.handleManutencao = value;
+                        form.Operation = op;
 
-                    form.comissaotabItem = ComissaoTabItem;
-                    form.KeyValue = value;
-                    // This is set before the dialog opens, so it changes even if the dialog is
-                    // cancelled.
-                    this.handleManutencao = value;
-                    form.Operation = op;
-
-                    if (form.ShowDialog() == DialogResult.OK)
-                        return true;
+                        if (form.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
 
             }
