@@ -52,6 +52,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     formItens.ComissaoTabItem = comissaoTabItem;
                     formItens.isLookup = false;
                     formItens.ShowDialog();
+                    formItens.Dispose();
                 }
 
             }
