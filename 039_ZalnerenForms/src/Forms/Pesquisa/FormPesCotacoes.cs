@@ -107,9 +107,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// </summary>
         protected override bool ValidarManutencao(OperationForm op)
         {
-            int handleCotacao = (int)gridViewPes.GetFocusedRowCellValue("handle");
             if (op == OperationForm.Delete)
             {
+                int handleCotacao = (int)gridViewPes.GetFocusedRowCellValue("handle");
                 if (new CotacoesBLL().getCotacaoGerouPedido(handleCotacao))
                 {
                     ControlMessage.ShowMessage("Esta Cotação gerou algum Pedido de Compra.\nExclusão não será permitida.");
@@ -165,17 +165,17 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     {
                         // Slot numbers 1 to 6 match the Fornecedor01 to Fornecedor06 columns. If
                         // the quote does not load, the recipient stays empty.
-                        if (this.fornecedorSelecionado == 1)
+                        if (this.fornecedorSelecionado == 1 && cotacoes.Fornecedor01 != null)
                             email = cotacoes.Fornecedor01.Email1;
-                        if (this.fornecedorSelecionado == 2)
+                        if (this.fornecedorSelecionado == 2 && cotacoes.Fornecedor02 != null)
                             email = cotacoes.Fornecedor02.Email1;
-                        if (this.fornecedorSelecionado == 3)
+                        if (this.fornecedorSelecionado == 3 && cotacoes.Fornecedor03 != null)
                             email = cotacoes.Fornecedor03.Email1;
-                        if (this.fornecedorSelecionado == 4)
+                        if (this.fornecedorSelecionado == 4 && cotacoes.Fornecedor04 != null)
                             email = cotacoes.Fornecedor04.Email1;
-                        if (this.fornecedorSelecionado == 5)
+                        if (this.fornecedorSelecionado == 5 && cotacoes.Fornecedor05 != null)
                             email = cotacoes.Fornecedor05.Email1;
-                        if (this.fornecedorSelecionado == 6)
+                        if (this.fornecedorSelecionado == 6 && cotacoes.Fornecedor06 != null)
                             email = cotacoes.Fornecedor06.Email1;
                     }
                     formEnviarEmail.EmailDestinatario = email;
