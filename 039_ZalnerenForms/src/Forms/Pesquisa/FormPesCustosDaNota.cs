@@ -59,6 +59,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 lookup.ShowDialog();
                 // When lookup.donotlookup is set, nothing is taken and the typed text stays.
                 object result = (!lookup.donotlookup ? lookup.GetValueSelectedByFieldName("handle") : null);
+                lookup.Dispose();
                 if (result != null)
                     lkpNota.Text = result.ToString();
                 // Returning focus here means the chosen handle is resolved only when lkpNota_Leave
@@ -120,6 +121,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // The grid is reloaded only when the routine returns OK.
             if (form.ShowDialog() == DialogResult.OK)
                 this.CarregarDadosGrid();
+            form.Dispose();
         }
     }
 }
