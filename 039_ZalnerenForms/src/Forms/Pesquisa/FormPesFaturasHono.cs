@@ -212,7 +212,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
 
             lblStatusFiltro.Visible = true;
-            lblStatusFiltro.Text = !string.IsNullOrEmpty(Filter) ? "Com Filtro" : "Sem Filtro";
+            lblStatusFiltro.Text = !string.IsNullOrEmpty(Filter) && Filter != "FHO.HANDLE > 0" ? "Com Filtro" : "Sem Filtro";
         }
 
         private void btnNotas_Click(object sender, EventArgs e)
