@@ -32,6 +32,18 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void LoadData()
         {
+            var anteriores = bsFavoritos.DataSource as List<Favoritos>;
+            bsFavoritos.DataSource = null;
+            if (anteriores != null)
+            {
+                foreach (Favoritos anterior in anteriores)
+                {
+                    var imagemAnterior = anterior.Imagem as IDisposable;
+                    if (imagemAnterior != null)
+                        imagemAnterior.Dispose();
+                }
+            }
+
             Favoritos = managerBll.Consultar<Favoritos>(x => x.HandleUsuario == GlobalUsuario.Usuario.Handle).ToList();
             foreach (Favoritos item in Favoritos)
             {
@@ -127,7 +139,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
                             LoadData();
                         }
                         else
+                        {
+                            LoadData();
                             ControlMessage.ShowMessage(ResourceMessage.NaoFoiPossivelExcluirRegistro);
+                        }
                     }
                     else
                         ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
