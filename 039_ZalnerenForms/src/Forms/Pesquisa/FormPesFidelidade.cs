@@ -63,6 +63,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void btnIntegracaoItem_Click(object sender, EventArgs e)
         {
             var Registro = getValorRegistroPosicionadoNoGrid("handle", gridViewPes);
+            if (string.IsNullOrEmpty(Registro))
+                return;
 
             Fidelidade fidelidade = new BLL.EntityManagerBLL().Load<Fidelidade>(Convert.ToInt32(Registro));
 
@@ -95,6 +97,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void btnIntegracaoExcecao_Click(object sender, EventArgs e)
         {
             var Registro = getValorRegistroPosicionadoNoGrid("handle", gridViewPes);
+            if (string.IsNullOrEmpty(Registro))
+                return;
 
             Integracoes integracao = new BLL.EntityManagerBLL().Load<Integracoes>(Convert.ToInt32(Registro));
 
@@ -124,6 +128,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void btnContaCorrente_Click(object sender, EventArgs e)
         {
             var Registro = getValorRegistroPosicionadoNoGrid("handle", gridViewPes);
+            if (string.IsNullOrEmpty(Registro))
+                return;
 
             Fidelidade fidelidade = new BLL.EntityManagerBLL().Load<Fidelidade>(Convert.ToInt32(Registro));
 
