@@ -70,16 +70,23 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // message and never restores the item.
                 if (GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
                 {
-                    var sync = new SyncFidelidadeItem();
-                    var ret = sync.Executar(item);
+                    try
+                    {
+                        var sync = new SyncFidelidadeItem();
+                        var ret = sync.Executar(item);
 
-                    if (!ret.IsValid)
-                        ControlMessage.ShowMessage(ret.Message);
+                        if (!ret.IsValid)
+                            ControlMessage.ShowMessage(ret.Message);
+                    }
+                    catch (Exception exSync)
+                    {
+                        ControlMessage.ShowMessage(exSync.Message);
+                    }
                 }
             }
             catch (Exception ex)
             {
-                // Every failure, including one thrown by the sync, reaches the caller under this
+                // Every failure before the sync reaches the caller under this
                 // one message.
                 throw new Exception("Não foi possível excluir este item.\n" + 
                     (ex.InnerException != null ? string.Format("{0}\n\n{1}", ex.Message, ex.InnerException.Message) 
