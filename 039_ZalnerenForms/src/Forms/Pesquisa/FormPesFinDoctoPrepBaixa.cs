@@ -211,10 +211,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             DataRow row = gridViewPes.GetFocusedDataRow();
 
-            if (row != null)
+            if (row != null && grdvwBaixas.GetFocusedRow() != null)
             {
                 // The settlements grid uses "Handle" (the hidden column) while the batch grid uses
-                // "handle". The guard above checks the batch row, not the settlement row.
+                // "handle". The guard above checks both the batch row and the settlement row.
                 int handle = (int)grdvwBaixas.GetFocusedRowCellValue("Handle");
    
                 // Carrega objeto
