@@ -775,8 +775,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             int handleRecPag = getHandlePosicionadoNoGridRecPag();
             if (handleRecPag > 0)
             {
-                FormPesFinDoctoPrepBaixa form = new FormPesFinDoctoPrepBaixa();
-                form.ShowDialog();
+                using (FormPesFinDoctoPrepBaixa form = new FormPesFinDoctoPrepBaixa())
+                {
+                    form.ShowDialog();
+                }
                 LoadData(handleRecPag);
             }
             else
