@@ -53,8 +53,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     else
                     {
                         // gerar boletos padrão
-                        FormUtilGerenciadorBoleto formBol = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Recpag, recpag.Handle.ToString());
-                        formBol.ShowDialog();
+                        using (FormUtilGerenciadorBoleto formBol = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Recpag, recpag.Handle.ToString()))
+                        {
+                            formBol.ShowDialog();
+                        }
                     }
                 }
             }
