@@ -157,13 +157,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void barBtnConsultarOS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             int handle = getOsHandlePosicionadoNoGridRecPag();
-            if (handle > 0)
+            if (handle > 0 || gridViewPes.GetFocusedDataRow() != null)
             {
 
-                if (!string.IsNullOrEmpty(handle.ToString()))
+                if (handle > 0)
                     OsUtil.ConsultarOs(handle.ToString());
 
-                if (string.IsNullOrEmpty(handle.ToString()))
+                if (handle <= 0)
                     ControlMessage.ShowMessage("O documento não possui Ordem de Serviço!");
             }
             else
