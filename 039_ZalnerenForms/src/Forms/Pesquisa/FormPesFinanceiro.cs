@@ -390,6 +390,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
                 // Any result other than OK falls through and returns false, so the grid is not
                 // repositioned.
+                using (nextForm)
                 if (nextForm.ShowDialog() == DialogResult.OK)
                 {
                     // handleManutencao changes only when the form returned a key. With OK and a
@@ -440,6 +441,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     // The operation is passed through unchanged. When no operation is given, the
                     // form receives OperationForm.None.
                     nextForm.Operation = op;
+                    using (nextForm)
                     if (nextForm.ShowDialog() == DialogResult.OK)
                         return true;
                 }
