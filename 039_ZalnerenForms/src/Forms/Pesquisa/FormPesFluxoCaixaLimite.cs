@@ -62,16 +62,18 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             try
             {
-                Forms.Manutencao.FormManFluxoCaixaLimite formManFluxoCaixaLimite = new Forms.Manutencao.FormManFluxoCaixaLimite();
-                formManFluxoCaixaLimite.filial = filial;
-                formManFluxoCaixaLimite.Operation = OperationForm.Insert;
-                if (formManFluxoCaixaLimite.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                using (Forms.Manutencao.FormManFluxoCaixaLimite formManFluxoCaixaLimite = new Forms.Manutencao.FormManFluxoCaixaLimite())
                 {
-                    // A null KeyValue leaves handleManutencao as it was.
-                    if (formManFluxoCaixaLimite.KeyValue != null)
-                        handleManutencao = formManFluxoCaixaLimite.KeyValue;
+                    formManFluxoCaixaLimite.filial = filial;
+                    formManFluxoCaixaLimite.Operation = OperationForm.Insert;
+                    if (formManFluxoCaixaLimite.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        // A null KeyValue leaves handleManutencao as it was.
+                        if (formManFluxoCaixaLimite.KeyValue != null)
+                            handleManutencao = formManFluxoCaixaLimite.KeyValue;
 
-                    return true;
+                        return true;
+                    }
                 }
             }
             catch (Exception ex)
@@ -89,15 +91,17 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // Without ClassForm nothing opens and false is returned.
                 if (this.ClassForm != null)
                 {
-                    Forms.Manutencao.FormManFluxoCaixaLimite formManFluxoCaixaLimite = new Forms.Manutencao.FormManFluxoCaixaLimite();
-                    formManFluxoCaixaLimite.filial = filial;
-                    formManFluxoCaixaLimite.KeyValue = value;
-                    // Set before the dialog opens, so the edited row stays the maintenance target
-                    // even when the dialog is cancelled.
-                    handleManutencao = value;
-                    formManFluxoCaixaLimite.Operation = op;
-                    if (formManFluxoCaixaLimite.ShowDialog() == DialogResult.OK)
-                        return true;
+                    using (Forms.Manutencao.FormManFluxoCaixaLimite formManFluxoCaixaLimite = new Forms.Manutencao.FormManFluxoCaixaLimite())
+                    {
+                        formManFluxoCaixaLimite.filial = filial;
+                        formManFluxoCaixaLimite.KeyValue = value;
+                        // Set before the dialog opens, so the edited row stays the maintenance target
+                        // even when the dialog is cancelled.
+                        handleManutencao = value;
+                        formManFluxoCaixaLimite.Operation = op;
+                        if (formManFluxoCaixaLimite.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception ex)
