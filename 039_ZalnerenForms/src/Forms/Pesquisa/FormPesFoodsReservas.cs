@@ -233,19 +233,20 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void btnConfigurarEmail_Click(object sender, EventArgs e)
         {
-            FormFoodsConfigArquivoMensagemEmail form = new FormFoodsConfigArquivoMensagemEmail()
+            using (FormFoodsConfigArquivoMensagemEmail form = new FormFoodsConfigArquivoMensagemEmail()
             {
                 _foodsConfig = this._foodsConfig
-            };
-
-            if (form.ShowDialog() == DialogResult.OK)
+            })
             {
-                // Only the three message-file fields are copied back. The rest of the cached
-                // configuration stays as loaded.
-                this._foodsConfig.ArquivoMensagemEmailReserva = form._foodsConfig.ArquivoMensagemEmailReserva;
-                this._foodsConfig.ArquivoMensagemEmailReservaConfirmada = form._foodsConfig.ArquivoMensagemEmailReservaConfirmada;
-                this._foodsConfig.ArquivoMensagemEmailAgradecimento = form._foodsConfig.ArquivoMensagemEmailAgradecimento;
-                ControlMessage.ShowMessageInformation("Mensagens de e-mails salvas com sucesso.");
+                if (form.ShowDialog() == DialogResult.OK)
+                {
+                    // Only the three message-file fields are copied back. The rest of the cached
+                    // configuration stays as loaded.
+                    this._foodsConfig.ArquivoMensagemEmailReserva = form._foodsConfig.ArquivoMensagemEmailReserva;
+                    this._foodsConfig.ArquivoMensagemEmailReservaConfirmada = form._foodsConfig.ArquivoMensagemEmailReservaConfirmada;
+                    this._foodsConfig.ArquivoMensagemEmailAgradecimento = form._foodsConfig.ArquivoMensagemEmailAgradecimento;
+                    ControlMessage.ShowMessageInformation("Mensagens de e-mails salvas com sucesso.");
+                }
             }
         }
 
@@ -417,6 +418,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             this.gridViewPes.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
             this.gridViewPes.OptionsView.ShowGroupedColumns = true;
             this.gridViewPes.OptionsView.ShowGroupPanel = false;
+            this.gridViewPes.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridViewPes_RowStyle);
             // 
             // panelControlFiltro
             // 
