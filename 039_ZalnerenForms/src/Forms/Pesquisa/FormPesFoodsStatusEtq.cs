@@ -69,19 +69,20 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             try
             {
-                var frm = new Manutencao.FormManFoodsStatusEtq();
-
-                frm.foodsStatus = foodsStatus;
-                frm.Operation = OperationForm.Insert;
-                if (frm.ShowDialog() == DialogResult.OK)
+                using (var frm = new Manutencao.FormManFoodsStatusEtq())
                 {
-                    // The key is copied only when the form returns one. Otherwise handleManutencao
-                    // keeps its earlier value.
-                    if(frm.KeyValue != null)
-                        this.handleManutencao = frm.KeyValue;
+                    frm.foodsStatus = foodsStatus;
+                    frm.Operation = OperationForm.Insert;
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        // The key is copied only when the form returns one. Otherwise handleManutencao
+                        // keeps its earlier value.
+                        if(frm.KeyValue != null)
+                            this.handleManutencao = frm.KeyValue;
 
-                    // True only when the dialog closes with OK. Cancel or an error returns false.
-                    return true;
+                        // True only when the dialog closes with OK. Cancel or an error returns false.
+                        return true;
+                    }
                 }
             }
             catch (Exception exc)
@@ -106,16 +107,18 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 if (ClassForm != null)
                 {
                     dynamic frm;
-                    frm = new Manutencao.FormManFoodsStatusEtq();
-                    frm.foodsStatus = foodsStatus;
-                    frm.KeyValue = value;
-                    // Set before the dialog opens, so it holds the edited key even when the edit
-                    // is cancelled.
-                    this.handleManutencao = value;
-                    frm.Operation = op;
-                    // Any result other than OK falls through to false.
-                    if (frm.ShowDialog() == DialogResult.OK)
-                        return true;
+                    using (frm = new Manutencao.FormManFoodsStatusEtq())
+                    {
+                        frm.foodsStatus = foodsStatus;
+                        frm.KeyValue = value;
+                        // Set before the dialog opens, so it holds the edited key even when the edit
+                        // is cancelled.
+                        this.handleManutencao = value;
+                        frm.Operation = op;
+                        // Any result other than OK falls through to false.
+                        if (frm.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception exc)
