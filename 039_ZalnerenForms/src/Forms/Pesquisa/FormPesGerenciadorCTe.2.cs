@@ -165,10 +165,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
                         // When the filter screen runs and reports execution, LoadData is skipped
                         // to avoid loading the grid twice.
-                        if (pesquisa.AbrirTelaFiltro)
+                        if (pesquisa != null && pesquisa.AbrirTelaFiltro)
                             filterExec = ExecutarFiltro();
 
-                        if (!filterExec)
+                        if (!filterExec && pesquisa != null)
                             LoadData();
 
                         LoadDataInutilizacoes(_filial.Handle);
