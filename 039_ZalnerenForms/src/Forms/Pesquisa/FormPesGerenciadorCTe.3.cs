@@ -196,20 +196,23 @@ namespace Zalneren.Forms.Forms.Pesquisa
             btnCCeConfirmar.Enabled = lkpFilial.Text != "";
             btnCCeCancelar.Enabled = lkpFilial.Text != "";
 
-            // This runs last, so every layout refresh also resets the contingency fields from the
+            // This runs last, so every layout refresh also updates the contingency fields from the
             // current mode.
             AtualizarLayoutCamposContingencia();
         }
 
         private void AtualizarLayoutCamposContingencia()
         {
-            // In any mode other than "NORMAL" (case-insensitive), the contingency date is set to
-            // now and the justification is cleared. This happens on every call, so a refresh
-            // overwrites values the user has typed but not applied.
+            // In any mode other than "NORMAL" (case-insensitive), an empty contingency date is set
+            // to now and the justification is cleared. A date already present is kept together
+            // with its justification, so a refresh does not overwrite them.
             if (cbbReceitaModo.Text.ToUpper() != "NORMAL")
             {
-                edtContingenciaData.DateTime = DateTime.Now;
-                edtContingenciaJustificativa.Text = "";
+                if (string.IsNullOrEmpty(edtContingenciaData.Text))
+                {
+                    edtContingenciaData.DateTime = DateTime.Now;
+                    edtContingenciaJustificativa.Text = "";
+                }
                 //
                 edtContingenciaData.Properties.ReadOnly = false;
                 edtContingenciaJustificativa.Properties.ReadOnly = false;
