@@ -127,6 +127,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // Any result other than Cancel takes the chosen file name.
                 if (result != DialogResult.Cancel)
                     edtDactePathArquivoLogotipo.Text = openFileDialog.FileName;
+                openFileDialog.Dispose();
             }
             // The Delete button clears the logo path.
             if (e.Button.Kind == ButtonPredefines.Delete)
@@ -354,6 +355,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
             if (printDialog.ShowDialog() == DialogResult.OK)
                 edtDacteImpressoraPadrao.Text = printDialog.PrinterSettings.PrinterName;
+            printDialog.Dispose();
         }
 
         private void AtualizarStatusServico()
@@ -616,6 +618,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
                 if (result != DialogResult.Cancel)
                     edtBackupDiretorio.Text = folder.SelectedPath;
+                folder.Dispose();
             }
 
             // The Delete button clears the backup folder.
