@@ -137,7 +137,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void btnEditarMensagemEmail_Click(object sender, EventArgs e)
         {
-            this.ValidarArquivoMensagemEmail(edtEmailArquivoMensagem, "Arquivo Mensagem");
+            // A missing file opens empty and Confirmar creates it; with no name it could not be saved.
+            if (!this.ValidarArquivoMensagemEmail(edtEmailArquivoMensagem, "Arquivo Mensagem") && string.IsNullOrWhiteSpace(edtEmailArquivoMensagem.Text)) return;
             using (FormNFeConfigMensagemEmail form = new FormNFeConfigMensagemEmail())
             {
                 // The editor receives the field text as it stands, without trimming.
@@ -150,7 +151,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void btnEditarMensagemEmailCancelamento_Click(object sender, EventArgs e)
         {
-            this.ValidarArquivoMensagemEmail(edtEmailArquivoMensagemCancelamento, "Arquivo Mensagem Cancelamento");
+            if (!this.ValidarArquivoMensagemEmail(edtEmailArquivoMensagemCancelamento, "Arquivo Mensagem Cancelamento") && string.IsNullOrWhiteSpace(edtEmailArquivoMensagemCancelamento.Text)) return;
             using (FormNFeConfigMensagemEmail form = new FormNFeConfigMensagemEmail())
             {
                 form._PathArquivo = edtEmailArquivoMensagemCancelamento.Text;
@@ -493,10 +494,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
             string vHandleNota = getValorRegistroPosicionadoNoGrid("handle");
             if (!string.IsNullOrEmpty(vHandleNota))
             {
-                FormPesFinanceiro form = new FormPesFinanceiro();
-                form._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(vHandleNota));
-                form.isLookup = false;
-                form.ShowDialog();
+                using (FormPesFinanceiro form = new FormPesFinanceiro())
+                {
+                    form._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(vHandleNota));
+                    form.isLookup = false;
+                    form.ShowDialog();
+                }
             }
             else
             {
@@ -529,8 +532,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     }
                     else
                     {
-                        FormUtilGerenciadorBoleto form = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, vNota.Handle.ToString());
-                        form.ShowDialog();
+                        using (FormUtilGerenciadorBoleto form = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, vNota.Handle.ToString()))
+                        {
+                            form.ShowDialog();
+                        }
                     }
                 }
             }
