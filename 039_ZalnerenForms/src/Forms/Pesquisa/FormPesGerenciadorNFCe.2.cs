@@ -63,8 +63,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             if (!string.IsNullOrEmpty(chave))
             {
-                // pesquisa stays null when the key is not found; lkpFilial_Leave later reads
-                // pesquisa.AbrirTelaFiltro without checking it.
+                // pesquisa stays null when the key is not found; lkpFilial_Leave checks it before
+                // reading pesquisa.AbrirTelaFiltro.
                 pesquisa = new PesquisaBLL().LoadPesquisa(chave);
 
                 if (pesquisa == null)
@@ -272,9 +272,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
                         bool executouFiltro = false;
                         // When the search is set to open the filter screen first, LoadData runs
                         // only if that filter did not already load the data.
-                        if (pesquisa.AbrirTelaFiltro)
+                        if (pesquisa != null && pesquisa.AbrirTelaFiltro)
                             executouFiltro = ExecutarFiltro();
-                        if (!executouFiltro)
+                        if (!executouFiltro && pesquisa != null)
                             LoadData();
                         
                         LoadDataInutilizacoes(_filial.Handle);
