@@ -98,16 +98,17 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         /// <summary>
         /// Any mode other than NORMAL (compared case-insensitively) counts as contingency. Entering
-        /// it overwrites the date with the current time and the justification with the default
-        /// offline text. This happens every time the method runs, so values typed by the user are
-        /// replaced on each call.
+        /// it fills an empty date with the current time and an empty justification with the default
+        /// offline text. Values already loaded or typed by the user are kept.
         /// </summary>
         private void AtualizarLayoutCamposContingencia()
         {
             if (cbbReceitaModo.Text.ToUpper() != "NORMAL")
             {
-                edtContingenciaData.DateTime = DateTime.Now;
-                edtContingenciaJustificativa.Text = new NFCeBLL().getJustificativaPadraoOffline();
+                if (string.IsNullOrEmpty(edtContingenciaData.Text))
+                    edtContingenciaData.DateTime = DateTime.Now;
+                if (string.IsNullOrEmpty(edtContingenciaJustificativa.Text))
+                    edtContingenciaJustificativa.Text = new NFCeBLL().getJustificativaPadraoOffline();
 
                 edtContingenciaData.Properties.ReadOnly = false;
                 edtContingenciaJustificativa.Properties.ReadOnly = false;
@@ -321,6 +322,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                                 ent.RollBackTransaction();
                         }
                     }
+                    else
+                        ent.RollBackTransaction();
                 }
                 catch (Exception)
                 {
