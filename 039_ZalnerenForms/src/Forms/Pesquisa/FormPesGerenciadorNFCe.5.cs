@@ -219,7 +219,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                                 // change the mode first.
                                 return;
                             }
-                            else
+                            else if (exibirMensagem)
                             {
                                 _configNFCe.UltimoAvisoOffline = DateTime.Now.AddMinutes(_configNFCe.IntervaloAvisoOffline);
                                 new EntityManagerBLL().Clear();
@@ -587,9 +587,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void btnEditarMensagemEmail_Click(object sender, EventArgs e)
         {
-            // The return value is not checked, so the editor opens even when the file is missing
-            // or blank.
-            ValidarArquivoMensagemEmail(edtEmailArquivoMensagem, "Arquivo Mensagem");
+            // A missing file opens empty and Confirmar creates it; with no name it could not be saved.
+            if (!ValidarArquivoMensagemEmail(edtEmailArquivoMensagem, "Arquivo Mensagem") && string.IsNullOrWhiteSpace(edtEmailArquivoMensagem.Text))
+                return;
 
             using (FormNFeConfigMensagemEmail frm = new FormNFeConfigMensagemEmail())
             {
@@ -603,7 +603,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void btnEditarMensagemEmailCancelamento_Click(object sender, EventArgs e)
         {
-            ValidarArquivoMensagemEmail(edtEmailArquivoMensagemCancelamento, "Arquivo Mensagem Cancelamento");
+            if (!ValidarArquivoMensagemEmail(edtEmailArquivoMensagemCancelamento, "Arquivo Mensagem Cancelamento") && string.IsNullOrWhiteSpace(edtEmailArquivoMensagemCancelamento.Text))
+                return;
 
             using (FormNFeConfigMensagemEmail frm = new FormNFeConfigMensagemEmail())
             {
