@@ -233,14 +233,16 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (ClassForm != null)
                 {
-                    FormManNotas form = (FormManNotas)Activator.CreateInstance(ClassForm);
-                    form.Operation = OperationForm.Insert;
-                    form._modeloTelaNota = "70";
-                    if (form.ShowDialog() == DialogResult.OK)
+                    using (FormManNotas form = (FormManNotas)Activator.CreateInstance(ClassForm))
                     {
-                        if (form.KeyValue != null)
-                            handleManutencao = form.KeyValue;
-                        return true;
+                        form.Operation = OperationForm.Insert;
+                        form._modeloTelaNota = "70";
+                        if (form.ShowDialog() == DialogResult.OK)
+                        {
+                            if (form.KeyValue != null)
+                                handleManutencao = form.KeyValue;
+                            return true;
+                        }
                     }
                 }
             }
@@ -262,13 +264,15 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (ClassForm != null && value != null)
                 {
-                    FormManNotas form = (FormManNotas)Activator.CreateInstance(ClassForm);
-                    form.KeyValue = value;
-                    form._modeloTelaNota = "70";
-                    handleManutencao = value;
-                    form.Operation = op;
-                    if (form.ShowDialog() == DialogResult.OK)
-                        return true;
+                    using (FormManNotas form = (FormManNotas)Activator.CreateInstance(ClassForm))
+                    {
+                        form.KeyValue = value;
+                        form._modeloTelaNota = "70";
+                        handleManutencao = value;
+                        form.Operation = op;
+                        if (form.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception ex)
@@ -384,7 +388,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // "0" is treated like an empty value, meaning no batch was chosen. Service order
                 // and salesperson below follow the same rule.
                 if (!String.IsNullOrEmpty(loteHandle) && loteHandle != "0")
-                    Filter = String.Format("{0} AND NTA.HANDLE IN (SELECT NTAL.HANDLE FROM NOTAS_LOTE NTAL WHERE NTAL.HANDLE = NTA.NTAL_HANDLE AND NTAL.PEDL_HANDLE = {1})", Filter, SqlListaNumerica(loteHandle));
+                    Filter = String.Format("{0} AND NTA.NTAL_HANDLE IN (SELECT NTAL.HANDLE FROM NOTAS_LOTE NTAL WHERE NTAL.HANDLE = NTA.NTAL_HANDLE AND NTAL.PEDL_HANDLE = {1})", Filter, SqlListaNumerica(loteHandle));
                 if (!String.IsNullOrEmpty(osHandle) && osHandle != "0")
                     Filter = String.Format("{0} AND NTA.OS_HANDLE = {1}", Filter, SqlListaNumerica(osHandle));
                 if (!String.IsNullOrEmpty(venHandle) && venHandle != "0")
@@ -1296,11 +1300,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             if (e.Button.Kind == ButtonPredefines.Combo)
             {
-                OpenFileDialog firstBitmapFile = new OpenFileDialog();
-                firstBitmapFile.Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png";
-                DialogResult dr = firstBitmapFile.ShowDialog();
-                if (!(dr == System.Windows.Forms.DialogResult.Cancel))
-                    edtCaminhoLogo.Text = firstBitmapFile.FileName;
+                using (OpenFileDialog firstBitmapFile = new OpenFileDialog())
+                {
+                    firstBitmapFile.Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png";
+                    DialogResult dr = firstBitmapFile.ShowDialog();
+                    if (!(dr == System.Windows.Forms.DialogResult.Cancel))
+                        edtCaminhoLogo.Text = firstBitmapFile.FileName;
+                }
             }
             // The Delete button, bound to the Delete key in the designer, clears the path.
             if (e.Button.Kind == ButtonPredefines.Delete)
@@ -1336,13 +1342,15 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     return;
                 }
 
-                FormRotMudarTipoNota form = new FormRotMudarTipoNota();
-                form._Nota = n;
-                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                using (FormRotMudarTipoNota form = new FormRotMudarTipoNota())
                 {
-                    new NotasBLL().MudarTipoNotaNaNota(n.Handle, form._HandleTipoNota, false, GlobalUsuario.Usuario.Login);
-                    LoadData(n.Handle);
-                    ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                    form._Nota = n;
+                    if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        new NotasBLL().MudarTipoNotaNaNota(n.Handle, form._HandleTipoNota, false, GlobalUsuario.Usuario.Login);
+                        LoadData(n.Handle);
+                        ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                    }
                 }
             }
             else
@@ -1402,10 +1410,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
             string handle = getValorRegistroPosicionadoNoGrid("handle");
             if (!String.IsNullOrEmpty(handle))
             {
-                FormPesFinanceiro form = new FormPesFinanceiro();
-                form._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(handle));
-                form.isLookup = false;
-                form.ShowDialog();
+                using (FormPesFinanceiro form = new FormPesFinanceiro())
+                {
+                    form._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(handle));
+                    form.isLookup = false;
+                    form.ShowDialog();
+                }
             }
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
@@ -1434,8 +1444,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     }
                     else
                     {
-                        FormUtilGerenciadorBoleto form = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, n.Handle.ToString());
-                        form.ShowDialog();
+                        using (FormUtilGerenciadorBoleto form = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, n.Handle.ToString()))
+                            form.ShowDialog();
                     }
                 }
             }
@@ -1537,7 +1547,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// </summary>
         private void lkpBotTarefa_Leave(object sender, EventArgs e)
         {
-            if (lkpBotTarefa.EditValue == null) return;
+            if (lkpBotTarefa.EditValue == null || _configNFSe == null) return;
 
             _configNFSe.HandleBotTarefa = (int)lkpBotTarefa.EditValue;
 
