@@ -366,10 +366,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
                         // When the filter screen is configured and reports it ran, it has already
                         // loaded the grid, so LoadData is skipped.
-                        if (pesquisa.AbrirTelaFiltro)
+                        if (pesquisa != null && pesquisa.AbrirTelaFiltro)
                             existeFiltroTela = ExecutarFiltro();
 
-                        if (!existeFiltroTela)
+                        if (!existeFiltroTela && pesquisa != null)
                             LoadData();
 
                         LoadDataInutilizacoes(_filial.Handle);
