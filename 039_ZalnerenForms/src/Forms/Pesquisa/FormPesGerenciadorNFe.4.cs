@@ -130,6 +130,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 var colEnviar = this.gridViewNotasNFe.Columns.ColumnByFieldName("aux_proc");
                 var colHandle = this.gridViewNotasNFe.Columns.ColumnByFieldName("handle");
                 var handle = "";
+                var handlesEnviados = new List<int>();
                 bool extouReceberEmFusoErrado = false;
 
                 _logExecucao.Clear();
@@ -154,6 +155,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
                                 if (response.IsValid)
                                 {
+                                    handlesEnviados.Add(Convert.ToInt32(handle));
                                     if (Constantes._cStatNFeAutorizada.Contains(response.cstat))
                                         this._logExecucao.Add(handle + " -> NF-e autorizada com sucesso.");
                                     else
@@ -211,7 +213,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     }
 
                     var gerarBoletoNFeAutorizada = new GerarBoletoNFeAutorizada(this.managerBll);
-                    gerarBoletoNFeAutorizada.Gerar(Convert.ToInt32(handle));
+                    foreach (var handleEnviado in handlesEnviados)
+                        gerarBoletoNFeAutorizada.Gerar(handleEnviado);
                 }
             }
             else
@@ -260,6 +263,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                                 entMgrBLL.RollBackTransaction();
                         }
                     }
+                    else
+                        entMgrBLL.RollBackTransaction();
                 }
                 catch (Exception)
                 {
@@ -419,7 +424,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (!String.IsNullOrEmpty(this.cbbCertificadoNome.Text))
             {
                 string[] certificado = cbbCertificadoNome.Text.Split(',');
-                if (certificado[1].Contains("OU=Certificado PJ A1"))
+                if (certificado.Length > 1 && certificado[1].Contains("OU=Certificado PJ A1"))
                 {
                     cbbCertificadoTipo.SelectedIndex = (int)NFeCertificadoTipoEnum.A1;
                     cbbCertificadoModelo.SelectedIndex = (int)NFeCertificadoModeloEnum.Arquivo;
@@ -598,12 +603,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
-                OpenFileDialog open = new OpenFileDialog();
-
-                open.Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png";
-                DialogResult result = open.ShowDialog();
-                if (result != DialogResult.Cancel)
-                    edtDanfePathArquivoLogotipo.Text = open.FileName;
+                using (OpenFileDialog open = new OpenFileDialog())
+                {
+                    open.Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png";
+                    DialogResult result = open.ShowDialog();
+                    if (result != DialogResult.Cancel)
+                        edtDanfePathArquivoLogotipo.Text = open.FileName;
+                }
             }
           
             if (e.Button.Kind == ButtonPredefines.Delete)
@@ -629,8 +635,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                         cobreBem.ExecutarTradeCobranca("BOLETO_POR_NOTA", nota.Handle.ToString(), GlobalUsuario.Usuario.Login);
                     } else
                     {
-                        FormUtilGerenciadorBoleto _frm = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, nota.Handle.ToString());
-                        _frm.ShowDialog();
+                        using (FormUtilGerenciadorBoleto _frm = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, nota.Handle.ToString()))
+                            _frm.ShowDialog();
                     }
 
                 }
