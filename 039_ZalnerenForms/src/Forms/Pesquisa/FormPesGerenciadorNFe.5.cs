@@ -97,8 +97,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         }
 
         /// <summary>
-        /// Validates the correction-letter fields. Unlike the other fields, the correction text is
-        /// optional: when empty it passes, and when filled it must be 15 to 1000 characters.
+        /// Validates the correction-letter fields. Like the other fields, the correction text is
+        /// required, and it must be 15 to 1000 characters.
         /// </summary>
         private bool ValidarCamposCartaCorrecao()
         {
@@ -126,7 +126,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 edtCCeCodOrgao.Focus();
                 return false;
             }
-            if (!string.IsNullOrEmpty(edtCCeTextoCorrecao.Text) && (edtCCeTextoCorrecao.Text.Length < 15 || edtCCeTextoCorrecao.Text.Length > 1000))
+            if (string.IsNullOrEmpty(edtCCeTextoCorrecao.Text) || edtCCeTextoCorrecao.Text.Length < 15 || edtCCeTextoCorrecao.Text.Length > 1000)
             {
                 ControlMessage.ShowMessage("O Texto da Carta de Correção deve ter de 15 a 1000 caracteres.");
                 edtCCeTextoCorrecao.Focus();
