@@ -604,10 +604,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
             if (handleNota > 0)
             {
-                var movimentacoes = new FormRotMovimentacoesNota();
-
-                movimentacoes._handleNota = handleNota;
-                movimentacoes.ShowDialog();
+                using (var movimentacoes = new FormRotMovimentacoesNota())
+                {
+                    movimentacoes._handleNota = handleNota;
+                    movimentacoes.ShowDialog();
+                }
             }
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
@@ -621,11 +622,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
             if (handleNota > 0)
             {
-                var frmPesFinanceiro = new FormPesFinanceiro();
-
-                frmPesFinanceiro._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(handleNota));
-                frmPesFinanceiro.isLookup = false;
-                frmPesFinanceiro.ShowDialog();
+                using (var frmPesFinanceiro = new FormPesFinanceiro())
+                {
+                    frmPesFinanceiro._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(handleNota));
+                    frmPesFinanceiro.isLookup = false;
+                    frmPesFinanceiro.ShowDialog();
+                }
             }
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
@@ -647,15 +649,17 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             if (e.Button.Kind == ButtonPredefines.Plus)
             {
-                var dialog = new FolderBrowserDialog();
-                // The folder browser starts at C: when no directory is set.
-                dialog.SelectedPath = string.IsNullOrEmpty(edtDownloadDiretorio.Text) ? @"C:" : edtDownloadDiretorio.Text;
-                
-                var resultado = dialog.ShowDialog();
+                using (var dialog = new FolderBrowserDialog())
+                {
+                    // The folder browser starts at C: when no directory is set.
+                    dialog.SelectedPath = string.IsNullOrEmpty(edtDownloadDiretorio.Text) ? @"C:" : edtDownloadDiretorio.Text;
 
-                // Any result other than Cancel accepts the chosen path.
-                if (!(resultado == DialogResult.Cancel))
-                    edtDownloadDiretorio.Text = dialog.SelectedPath;
+                    var resultado = dialog.ShowDialog();
+
+                    // Any result other than Cancel accepts the chosen path.
+                    if (!(resultado == DialogResult.Cancel))
+                        edtDownloadDiretorio.Text = dialog.SelectedPath;
+                }
             }
 
             // The Delete button clears the directory.
