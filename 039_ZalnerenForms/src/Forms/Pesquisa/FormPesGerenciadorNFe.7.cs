@@ -280,7 +280,7 @@ namespace Zalneren.Forms.Forms.Pesquisa {
                 ofdGeral.InitialDirectory = arquivo + @"\";
             }
 
-            if (ofdGeral.ShowDialog() == DialogResult.OK) {
+            if (ofdGeral.ShowDialog() == DialogResult.OK && File.Exists(ofdGeral.FileName)) {
                 edtPathCertificadoDigital.Text = ofdGeral.FileName;
                 // The certificate is embedded in the text as Base64, so the stored settings do not
                 // depend on the file staying at this path. Only the memo changes here; nothing is
