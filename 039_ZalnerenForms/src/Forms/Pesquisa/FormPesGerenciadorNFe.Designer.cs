@@ -30,6 +30,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     Forms.Rotina.FormRotComissaoNotaDigitada objForm = new Forms.Rotina.FormRotComissaoNotaDigitada();
                     objForm._nota = entityNota;
                     objForm.ShowDialog();
+                    objForm.Dispose();
                 }
             }
             else
