@@ -203,18 +203,20 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 {
                     // ClassForm must be FormManNotas or derive from it; otherwise the cast throws
                     // and the error box is shown.
-                    Manutencao.FormManNotas manutencao = (Manutencao.FormManNotas)Activator.CreateInstance(this.ClassForm);
-                    manutencao.Operation = OperationForm.Insert;
-                    // Model 59 matches the MODELO_DOCTO clause in BeforeLoadData, so new notes
-                    // fall within this grid.
-                    manutencao._modeloDocto = 59;
-                    manutencao._handleFilialPadrao = this._handleFilial;
-                    if (manutencao.ShowDialog() == DialogResult.OK)
+                    using (Manutencao.FormManNotas manutencao = (Manutencao.FormManNotas)Activator.CreateInstance(this.ClassForm))
                     {
-                        // Storing the new key makes the next LoadData focus the inserted note.
-                        if (manutencao.KeyValue != null)
-                            this.handleManutencao = manutencao.KeyValue;
-                        return true;
+                        manutencao.Operation = OperationForm.Insert;
+                        // Model 59 matches the MODELO_DOCTO clause in BeforeLoadData, so new notes
+                        // fall within this grid.
+                        manutencao._modeloDocto = 59;
+                        manutencao._handleFilialPadrao = this._handleFilial;
+                        if (manutencao.ShowDialog() == DialogResult.OK)
+                        {
+                            // Storing the new key makes the next LoadData focus the inserted note.
+                            if (manutencao.KeyValue != null)
+                                this.handleManutencao = manutencao.KeyValue;
+                            return true;
+                        }
                     }
                 }
             }
@@ -233,17 +235,18 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (ClassForm != null && value != null)
                 {
-                    Manutencao.FormManNotas manutencao = (Manutencao.FormManNotas)Activator.CreateInstance(ClassForm);
+                    using (Manutencao.FormManNotas manutencao = (Manutencao.FormManNotas)Activator.CreateInstance(ClassForm))
+                    {
+                        manutencao._modeloDocto = 59;
+                        manutencao.Operation = op;
+                        manutencao.KeyValue = value;
+                        // Set before the dialog opens, so the next load refocuses this note even when
+                        // the dialog is cancelled.
+                        this.handleManutencao = value;
 
-                    manutencao._modeloDocto = 59;
-                    manutencao.Operation = op;
-                    manutencao.KeyValue = value;
-                    // Set before the dialog opens, so the next load refocuses this note even when
-                    // the dialog is cancelled.
-                    this.handleManutencao = value;
-
-                    if (manutencao.ShowDialog() == DialogResult.OK)
-                        return true;
+                        if (manutencao.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception exc)
@@ -744,6 +747,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             string handle = getValorRegistroPosicionadoNoGrid("handle");
 
+            if (string.IsNullOrEmpty(handle))
+            {
+                ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
+                return;
+            }
+
             Notas nota = new NotasBLL().LoadNota(Convert.ToInt32(handle));
 
             if (nota.CancData != null)
@@ -764,8 +773,15 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
             if (!string.IsNullOrEmpty(handle))
             {
-                RetornoSat retorno = cfeBll.GerarVenda(nota);
-                ControlMessage.CloseMessageWait();
+                RetornoSat retorno;
+                try
+                {
+                    retorno = cfeBll.GerarVenda(nota);
+                }
+                finally
+                {
+                    ControlMessage.CloseMessageWait();
+                }
 
                 if (retorno.IsValid)
                 {
@@ -1315,8 +1331,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
             string handle = getValorRegistroPosicionadoNoGrid("handle");
             if (!string.IsNullOrEmpty(handle))
             {
-                FormRotMovimentacoesNota f = new FormRotMovimentacoesNota { _handleNota = Convert.ToInt32(handle) };
-                f.ShowDialog();
+                using (FormRotMovimentacoesNota f = new FormRotMovimentacoesNota { _handleNota = Convert.ToInt32(handle) })
+                    f.ShowDialog();
             }
             else
             {
@@ -1329,10 +1345,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
             string handle = getValorRegistroPosicionadoNoGrid("handle");
             if (!string.IsNullOrEmpty(handle))
             {
-                FormPesFinanceiro tela = new FormPesFinanceiro();
-                tela._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(handle));
-                tela.isLookup = false;
-                tela.ShowDialog();
+                using (FormPesFinanceiro tela = new FormPesFinanceiro())
+                {
+                    tela._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(handle));
+                    tela.isLookup = false;
+                    tela.ShowDialog();
+                }
             }
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
@@ -1369,8 +1387,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 }
                 else
                 {
-                    Forms.Util.FormUtilGerenciadorBoleto tela = new Forms.Util.FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, nota.Handle.ToString());
-                    tela.ShowDialog();
+                    using (Forms.Util.FormUtilGerenciadorBoleto tela = new Forms.Util.FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, nota.Handle.ToString()))
+                        tela.ShowDialog();
                 }
             }
             else
