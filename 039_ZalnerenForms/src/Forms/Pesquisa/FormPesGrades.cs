@@ -31,8 +31,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // A grid still used by a reference is refused before any delete is attempted.
                 if (bllGrades.GradeEmReferencia((int)value))
                 {
-                    // Thrown only to reach the catch below.
-                    throw new Exception();
+                    // Reported to the caller with a message about the linked reference.
+                    throw new Exception("Não foi possível excluir essa Grade pois ela está vinculada a uma Referência ! ");
                 }
 
                 EntityManagerBLL bllEntityManager = new EntityManagerBLL();
@@ -40,9 +40,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
             catch
             {
-                // Any failure here, including one from the delete itself, reaches the caller with
-                // this same message about a linked reference.
-                throw new Exception("Não foi possível excluir essa Grade pois ela está vinculada a uma Referência ! ");
+                // Any failure here, including one from the delete itself, reaches the caller
+                // with its own message.
+                throw;
             }
         }
 
