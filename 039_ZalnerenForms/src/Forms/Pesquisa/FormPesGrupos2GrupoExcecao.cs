@@ -62,13 +62,14 @@ namespace Zalneren.Forms.Forms.Pesquisa
 		{
 			try
 			{
-				var frm = new FormManItensGrupoExcecao { grupos2 = grupos2, Operation = OperationForm.Insert };
-
-				if (frm.ShowDialog() == DialogResult.OK)
+				using (var frm = new FormManItensGrupoExcecao { grupos2 = grupos2, Operation = OperationForm.Insert })
 				{
-					if (frm.KeyValue != null)
-						handleManutencao = frm.KeyValue;
-					return true;
+					if (frm.ShowDialog() == DialogResult.OK)
+					{
+						if (frm.KeyValue != null)
+							handleManutencao = frm.KeyValue;
+						return true;
+					}
 				}
 			}
 			catch (Exception ex)
@@ -86,15 +87,16 @@ namespace Zalneren.Forms.Forms.Pesquisa
 			{
 				if (ClassForm != null)
 				{
-					var frm = new FormManItensGrupoExcecao { grupos2 = grupos2, KeyValue = value };
-
-					// This is set before the dialog opens, so it keeps the value even when the
-					// dialog is cancelled.
-					handleManutencao = value;
-					frm.Operation = op;
-					if (frm.ShowDialog() == DialogResult.OK)
+					using (var frm = new FormManItensGrupoExcecao { grupos2 = grupos2, KeyValue = value })
 					{
-						return true;
+						// This is set before the dialog opens, so it keeps the value even when the
+						// dialog is cancelled.
+						handleManutencao = value;
+						frm.Operation = op;
+						if (frm.ShowDialog() == DialogResult.OK)
+						{
+							return true;
+						}
 					}
 				}
 			}
