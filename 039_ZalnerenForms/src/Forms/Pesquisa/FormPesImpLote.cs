@@ -180,7 +180,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
 
             lblStatusFiltro.Visible = true;
-            lblStatusFiltro.Text = !String.IsNullOrEmpty(Filter) ? "Com Filtro" : "Sem Filtro";
+            lblStatusFiltro.Text = !String.IsNullOrEmpty(Filter) && Filter != " LOT.HANDLE >= 0" ? "Com Filtro" : "Sem Filtro";
         }
 
         #endregion
@@ -244,6 +244,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 form._lote = impLote;
 
                 form.ShowDialog();
+                form.Dispose();
                 // The entries dialog can change entries, so the batch totals are refreshed after
                 // it closes.
                 new ImpLoteBLL().atualizarImpLote(handle, GlobalUsuario.Usuario.Login);
@@ -330,8 +331,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                             // Runs even when a deletion throws, so the wait message never stays
                             // open.
                             ControlMessage.CloseMessageWait();
-                            ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
                         }
+                        ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
                     }
                 }
             }
