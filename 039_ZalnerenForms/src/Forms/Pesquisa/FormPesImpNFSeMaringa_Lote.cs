@@ -156,11 +156,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 ImpNFSeMaringaLote loteNf = new ImpNFSeMaringaLote();
                 loteNf = new ImpNFSeMaringaBLL().LoadLoteNFSe(num);
-                new FormPesImpNFSeMaringa_Nota()
+                using (FormPesImpNFSeMaringa_Nota formNota = new FormPesImpNFSeMaringa_Nota())
                 {
-                    isLookup = false,
-                    _lote = loteNf
-                }.ShowDialog();
+                    formNota.isLookup = false;
+                    formNota._lote = loteNf;
+                    formNota.ShowDialog();
+                }
             }
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
