@@ -545,6 +545,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
                         NotasDestinadasData = s.NotasDestinadasData
                     }).ToList();
                     
+                    if (NSUs.Count == 0)
+                    {
+                        ControlMessage.ShowMessage("Não foram encontradas as configurações de NF-e.\nFilial = " + form._filial.Handle.ToString());
+                        return;
+                    }
+
                     switch (NSUs[0].NotasDestinadasCstat)
                     {
                         case 137: //Ultima consulta executada sem registros
@@ -622,6 +628,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                                     _logExecucao.Add(result.msg);
                                     executarNovamente = false;
                                 }
+                                else
+                                    executarNovamente = false;
 
                                 ControlMessage.CloseMessageWait();
                                 this.ExibirLogExecucao("ConsultaDFe");
