@@ -49,6 +49,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // it lists every period.
                 form._indice = indice;
                 form.ShowDialog();
+                form.Dispose();
 
             }
             else
