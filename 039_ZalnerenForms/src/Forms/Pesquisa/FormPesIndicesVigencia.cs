@@ -51,19 +51,21 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             try
             {
-                var form = new FormManIndicesVigencia();
-                // The new period is created against the index this screen is filtered by.
-                form._indice = this._indice;
-                form.Operation = OperationForm.Insert;
-
-                if (form.ShowDialog() == DialogResult.OK)
+                using (var form = new FormManIndicesVigencia())
                 {
-                    // Only a non-null key replaces handleManutencao, so an earlier value survives
-                    // a dialog that set none.
-                    if (form.KeyValue != null)
-                        handleManutencao = form.KeyValue;
+                    // The new period is created against the index this screen is filtered by.
+                    form._indice = this._indice;
+                    form.Operation = OperationForm.Insert;
 
-                    return true;
+                    if (form.ShowDialog() == DialogResult.OK)
+                    {
+                        // Only a non-null key replaces handleManutencao, so an earlier value survives
+                        // a dialog that set none.
+                        if (form.KeyValue != null)
+                            handleManutencao = form.KeyValue;
+
+                        return true;
+                    }
                 }
             }
             catch (Exception isp)
