@@ -50,14 +50,15 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void btnIntegracaoItem_Click(object sender, EventArgs e)
         {
             string valor = getValorRegistroPosicionadoNoGrid("handle", gridViewPes);
+            if (string.IsNullOrEmpty(valor))
+                return;
 
             var integracao = new EntityManagerBLL().Load<Integracoes>(Convert.ToInt32(valor));
             ChamarPesquisaIntegracoesItens(integracao);
         }
 
         /// <summary>
-        /// Returns an empty string when no data row is focused. Callers pass this to
-        /// Convert.ToInt32, which throws on an empty string.
+        /// Returns an empty string when no data row is focused; the buttons then do nothing.
         /// </summary>
         private string getValorRegistroPosicionadoNoGrid(string coluna, GridView grid)
         {
@@ -84,6 +85,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void btnIntegracaoExcecao_Click(object sender, EventArgs e)
         {
             string valor = getValorRegistroPosicionadoNoGrid("handle", gridViewPes);
+            if (string.IsNullOrEmpty(valor))
+                return;
 
             var integracao = new EntityManagerBLL().Load<Integracoes>(Convert.ToInt32(valor));
             ChamarPesquisaIntegracoesExcecoes(integracao);
@@ -102,6 +105,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void btnCondicao_Click(object sender, EventArgs e)
         {
             string valor = getValorRegistroPosicionadoNoGrid("handle", gridViewPes);
+            if (string.IsNullOrEmpty(valor))
+                return;
 
             var integracao = new EntityManagerBLL().Load<Integracoes>(Convert.ToInt32(valor));
             ChamarPesquisaIntegracoesCondicoes(integracao);
