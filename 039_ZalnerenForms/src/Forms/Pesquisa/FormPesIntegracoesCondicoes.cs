@@ -48,16 +48,18 @@ namespace Zalneren.Forms.Forms.Pesquisa
 		{
 			try
 			{
-				FormManIntegracoesCondicoes form = new FormManIntegracoesCondicoes();
-                form._integracao = _integracao;
-				form.Operation = OperationForm.Insert;
-                if (form.ShowDialog() == DialogResult.OK)
-                {
-                    if (form.KeyValue != null)
-                        handleManutencao = form.KeyValue;
+				using (FormManIntegracoesCondicoes form = new FormManIntegracoesCondicoes())
+				{
+	                form._integracao = _integracao;
+					form.Operation = OperationForm.Insert;
+	                if (form.ShowDialog() == DialogResult.OK)
+	                {
+	                    if (form.KeyValue != null)
+	                        handleManutencao = form.KeyValue;
 
-                    return true;
-                }
+	                    return true;
+	                }
+				}
                 
 			}
 			catch (Exception e)
@@ -76,15 +78,17 @@ namespace Zalneren.Forms.Forms.Pesquisa
 			{
 				if (ClassForm != null)
 				{
-					FormManIntegracoesCondicoes form = new FormManIntegracoesCondicoes();
-                    form._integracao = _integracao;
-					form.KeyValue = value;
-                    // Set before the dialog opens, so it keeps this key even when the user
-                    // cancels.
-                    handleManutencao = value;
-					form.Operation = op;
-					if (form.ShowDialog() == DialogResult.OK)
-						return true;
+					using (FormManIntegracoesCondicoes form = new FormManIntegracoesCondicoes())
+					{
+	                    form._integracao = _integracao;
+						form.KeyValue = value;
+	                    // Set before the dialog opens, so it keeps this key even when the user
+	                    // cancels.
+	                    handleManutencao = value;
+						form.Operation = op;
+						if (form.ShowDialog() == DialogResult.OK)
+							return true;
+					}
 				}
 			}
 			catch (Exception e)
