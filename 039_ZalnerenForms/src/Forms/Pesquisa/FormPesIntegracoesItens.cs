@@ -175,8 +175,16 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void btnGerarPlanilha_Click(object sender, EventArgs e)
         {
             ControlMessage.ShowMessageWait("Gerando planilha iFood. Aguarde.");
-            _integracoesBLL.GerarPlanilhaiFood(_integracao);
-            ControlMessage.CloseMessageWait();
+            try
+            {
+                _integracoesBLL.GerarPlanilhaiFood(_integracao);
+                ControlMessage.CloseMessageWait();
+            }
+            catch (Exception ex)
+            {
+                ControlMessage.CloseMessageWait();
+                ControlMessage.ShowMessageError(ex.InnerException != null ? string.Format("{0}\n\n{1}", ex.Message, ex.InnerException.Message) : string.Format("{0}\n", ex.Message));
+            }
         }
     }
 }
