@@ -184,6 +184,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             lkpItem.Text = _item != null ? _item.Codigo_Descricao : "";
             atualizarCamposTotaisItem();
+            if (_item == null) _combo = null;
             if (_item != null)
             {
                 // Selecting an item with no combo creates and saves one at once, even if the user
