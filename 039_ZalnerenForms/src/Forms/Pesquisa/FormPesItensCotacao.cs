@@ -46,18 +46,20 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             try
             {
-                Manutencao.FormManItensCotacao formMan = new Manutencao.FormManItensCotacao();
-                // Links the new item to the quotation shown here.
-                formMan.cotacoes = cotacao;
-                formMan.Operation = OperationForm.Insert;
-
-                if (formMan.ShowDialog() == DialogResult.OK)
+                using (Manutencao.FormManItensCotacao formMan = new Manutencao.FormManItensCotacao())
                 {
-                    // A null key leaves the previous handleManutencao in place.
-                    if (formMan.KeyValue != null)
-                        this.handleManutencao = formMan.KeyValue;
+                    // Links the new item to the quotation shown here.
+                    formMan.cotacoes = cotacao;
+                    formMan.Operation = OperationForm.Insert;
 
-                    return true;
+                    if (formMan.ShowDialog() == DialogResult.OK)
+                    {
+                        // A null key leaves the previous handleManutencao in place.
+                        if (formMan.KeyValue != null)
+                            this.handleManutencao = formMan.KeyValue;
+
+                        return true;
+                    }
                 }
             }
             catch (Exception ex)
