@@ -74,17 +74,19 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             try
             {
-                Manutencao.FormManLgCritVig form = new Manutencao.FormManLgCritVig();
-                form.criterio = criterio;                                
-                form.Operation = OperationForm.Insert;
-
-                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                using (Manutencao.FormManLgCritVig form = new Manutencao.FormManLgCritVig())
                 {
-                    //Pega a chave do registro que foi gravado
-                    if (form.KeyValue != null)
-                        handleManutencao = form.KeyValue;
+                    form.criterio = criterio;                                
+                    form.Operation = OperationForm.Insert;
 
-                    return true;
+                    if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        //Pega a chave do registro que foi gravado
+                        if (form.KeyValue != null)
+                            handleManutencao = form.KeyValue;
+
+                        return true;
+                    }
                 }
             }
             catch (Exception ex)
