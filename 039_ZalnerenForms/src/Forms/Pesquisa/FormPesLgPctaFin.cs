@@ -47,17 +47,19 @@ namespace Zalneren.Forms.Forms.Pesquisa
             try
             {
                
-                var frm = new FormManPessoasLgPlanosCtasFin();
-                // The new link is created for the person this screen is filtered to.
-                frm._HandlePessoa = HandlePessoa;
-                frm.Operation = OperationForm.Insert;
-                if (frm.ShowDialog() == DialogResult.OK)
+                using (var frm = new FormManPessoasLgPlanosCtasFin())
                 {
-                    // A null KeyValue leaves handleManutencao as it was.
-                    if (frm.KeyValue != null)
-                        handleManutencao = frm.KeyValue;
+                    // The new link is created for the person this screen is filtered to.
+                    frm._HandlePessoa = HandlePessoa;
+                    frm.Operation = OperationForm.Insert;
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        // A null KeyValue leaves handleManutencao as it was.
+                        if (frm.KeyValue != null)
+                            handleManutencao = frm.KeyValue;
 
-                    return true;
+                        return true;
+                    }
                 }
             }
             catch (Exception exc)
