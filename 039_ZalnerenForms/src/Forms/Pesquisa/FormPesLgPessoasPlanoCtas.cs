@@ -55,15 +55,17 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             try
             {
-                var frm = new FormManPessoasLgPlanosCtas();
-                frm.HandlePessoa = !Vendedor ? HandlePessoa : "";
-                frm.Operation = OperationForm.Insert;
-                if (frm.ShowDialog() == DialogResult.OK)
+                using (var frm = new FormManPessoasLgPlanosCtas())
                 {
-                    if (frm.KeyValue != null)
-                        handleManutencao = frm.KeyValue;
+                    frm.HandlePessoa = !Vendedor ? HandlePessoa : "";
+                    frm.Operation = OperationForm.Insert;
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        if (frm.KeyValue != null)
+                            handleManutencao = frm.KeyValue;
 
-                    return true;
+                        return true;
+                    }
                 }
             }
             catch (Exception exc)
@@ -83,16 +85,17 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (ClassForm != null)
                 {
-                    var frm = new FormManPessoasLgPlanosCtas();
-
-                    frm.HandlePessoa = !Vendedor  ? HandlePessoa : "";
-                    frm.KeyValue = value;
-                    // handleManutencao is set before the dialog opens, so it holds value even when
-                    // the user cancels.
-                    handleManutencao = value;
-                    frm.Operation = op;
-                    if (frm.ShowDialog() == DialogResult.OK)
-                        return true;
+                    using (var frm = new FormManPessoasLgPlanosCtas())
+                    {
+                        frm.HandlePessoa = !Vendedor  ? HandlePessoa : "";
+                        frm.KeyValue = value;
+                        // handleManutencao is set before the dialog opens, so it holds value even when
+                        // the user cancels.
+                        handleManutencao = value;
+                        frm.Operation = op;
+                        if (frm.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception exc)
