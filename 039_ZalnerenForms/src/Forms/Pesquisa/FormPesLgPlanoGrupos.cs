@@ -115,7 +115,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
             // The mirror is refreshed only once the delete has succeeded, since any failure above
             // rethrows first, and only for charts whose type is "CONTÁBIL".
-            if (plano.CTipoPlano == "CONTÁBIL")
+            if (plano != null && plano.CTipoPlano == "CONTÁBIL")
                 LgPlanosUtil.setAtualizarPlanoEspelho(plano.Handle, 0);
         }
 
