@@ -84,9 +84,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
             int handle = (gridViewPes.RowCount > 0) ? (int)gridViewPes.GetFocusedRowCellValue("handle") : 0;
             if (handle > 0)
             {
-                FormPesLgPlanoContas frm = new FormPesLgPlanoContas();
-                frm.handlePlano = handle;
-                frm.ShowDialog();
+                using (FormPesLgPlanoContas frm = new FormPesLgPlanoContas())
+                {
+                    frm.handlePlano = handle;
+                    frm.ShowDialog();
+                }
             }
             else
             {
@@ -104,9 +106,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // type is refused.
                 if (plano.CTipoPlano == "CONTÁBIL")
                 {
-                    FormPesLgCentroCustos frm = new FormPesLgCentroCustos();
-                    frm.handlePlano = handle;
-                    frm.ShowDialog();
+                    using (FormPesLgCentroCustos frm = new FormPesLgCentroCustos())
+                    {
+                        frm.handlePlano = handle;
+                        frm.ShowDialog();
+                    }
                 } else
                     ControlMessage.ShowMessage("Centro de Custos estão disponíveis somente em planos contábeis.");
             }
