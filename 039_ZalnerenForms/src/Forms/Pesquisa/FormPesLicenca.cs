@@ -164,7 +164,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
         }
 
-        private void gridViewPes_RowStyle(object sender, RowStyleEventArgs e)
+        private void gridViewPes_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             GridView View = sender as GridView;
             // DevExpress uses negative row handles for group and other non-data rows, so only real
@@ -172,23 +172,23 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (e.RowHandle >= 0)
             {
                 GridColumn column = gridColumnLiberado;
-                if (column != null)
+                if (column != null && e.Column == column)
                 {
                     string liberado = View.GetRowCellDisplayText(e.RowHandle, column);
                     // The match is case-sensitive and exact: only the display text "SIM" turns
                     // green.
-                    column.AppearanceCell.ForeColor = liberado == "SIM" ? Color.Green : Color.Red;
+                    e.Appearance.ForeColor = liberado == "SIM" ? Color.Green : Color.Red;
                 }
 
                 GridColumn vencimento = gridColumnVencimento;
                 GridColumn previsao = gridColumnPrevisao;
-                if (vencimento != null && previsao != null)
+                if (vencimento != null && previsao != null && e.Column == previsao)
                 {
                     string dataVencimento = View.GetRowCellDisplayText(e.RowHandle, vencimento);
                     string dataPrevisao = View.GetRowCellDisplayText(e.RowHandle, previsao);
                     // The two dates are compared by their display text. Two values count as equal
                     // only when they format identically.
-                    previsao.AppearanceCell.ForeColor = dataVencimento != dataPrevisao ? Color.Magenta : Control.DefaultForeColor;
+                    e.Appearance.ForeColor = dataVencimento != dataPrevisao ? Color.Magenta : Control.DefaultForeColor;
                 }
             }
 
@@ -230,15 +230,16 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void btnFinanceiros_Click(object sender, EventArgs e)
         {
-            // The unboxing cast needs pes_handle to hold an int. A zero or missing handle counts
-            // as no selection.
-            int handlePes = gridViewPes.RowCount > 0 ? (int)gridViewPes.GetFocusedRowCellValue("pes_handle") : 0;
+            // A zero, missing or non-int pes_handle, as on a group row, counts as no selection.
+            int handlePes = gridViewPes.RowCount > 0 ? (gridViewPes.GetFocusedRowCellValue("pes_handle") as int? ?? 0) : 0;
             if (handlePes > 0)
             {
-                FormPesFinanceiro Form = new FormPesFinanceiro();
-                Form._origemFinanceiro = new Tuple<string, int>("Pessoa", handlePes);
-                Form.isLookup = false;
-                Form.ShowDialog();
+                using (FormPesFinanceiro Form = new FormPesFinanceiro())
+                {
+                    Form._origemFinanceiro = new Tuple<string, int>("Pessoa", handlePes);
+                    Form.isLookup = false;
+                    Form.ShowDialog();
+                }
             }
             else ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
         }
@@ -382,20 +383,22 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void btnContratos_Click(object sender, EventArgs e)
         {
-            int handlePes = gridViewPes.RowCount > 0 ? (int)gridViewPes.GetFocusedRowCellValue("pes_handle") : 0;
+            int handlePes = gridViewPes.RowCount > 0 ? (gridViewPes.GetFocusedRowCellValue("pes_handle") as int? ?? 0) : 0;
             if (handlePes > 0)
             {
-                FormPesFaturasHono Form = new FormPesFaturasHono();
-                Form._origem = new Tuple<string, int>("Pessoa", handlePes);
-                Form.isLookup = false;
-                Form.ShowDialog();
+                using (FormPesFaturasHono Form = new FormPesFaturasHono())
+                {
+                    Form._origem = new Tuple<string, int>("Pessoa", handlePes);
+                    Form.isLookup = false;
+                    Form.ShowDialog();
+                }
             }
             else ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
         }
 
         private void btnInfoSuporte_Click(object sender, EventArgs e)
         {
-            int handlePes = gridViewPes.RowCount > 0 ? (int)gridViewPes.GetFocusedRowCellValue("pes_handle") : 0;
+            int handlePes = gridViewPes.RowCount > 0 ? (gridViewPes.GetFocusedRowCellValue("pes_handle") as int? ?? 0) : 0;
             if (handlePes > 0)
             {
                 EntityManagerBLL _EntityManagerBLL = new EntityManagerBLL();
@@ -623,7 +626,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             this.gridViewPes.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
             this.gridViewPes.OptionsView.ShowGroupedColumns = true;
             this.gridViewPes.OptionsView.ShowGroupPanel = false;
-            this.gridViewPes.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridViewPes_RowStyle);
+            this.gridViewPes.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gridViewPes_RowCellStyle);
             // 
             // panelControlFiltro
             // 
