@@ -115,7 +115,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
 
             lblStatusFiltro.Visible = true;
-            lblStatusFiltro.Text = string.IsNullOrEmpty(this.Filter) ? "Sem Filtro" : "Com Filtro";
+            lblStatusFiltro.Text = string.IsNullOrEmpty(this.Filter) || this.Filter == "LOT.HANDLE > 0 " ? "Sem Filtro" : "Com Filtro";
         }
 
         private void btnDocumentos_Click(object sender, EventArgs e)
@@ -154,7 +154,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
             // Any status other than "P" counts as already sent, so regenerating needs a second
             // confirmation.
-            if ((string)gridViewPes.GetFocusedRowCellValue("situacao") != "P")
+            if (gridViewPes.GetFocusedDataRow() != null && (string)gridViewPes.GetFocusedRowCellValue("situacao") != "P")
             {                
                 if (!ControlMessage.ShowMessageConfirmation("Lote de remessa já foi enviado. Deseja gerar novamente o arquivo de remessa?"))
                     return;
