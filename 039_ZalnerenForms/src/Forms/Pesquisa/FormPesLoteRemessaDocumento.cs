@@ -55,7 +55,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 }
 
                 // The query filters only by batch, so documents just cancelled to "C" stay in the
-                // list and still count toward the batch total and quantity.
+                // list; only the others count toward the batch total and quantity.
                 var lis = new EntityManagerBLL().Consultar<LoteRp>(c => c.LotHandle.Handle == loteRemessa.LotHandle.Handle).ToList();
                 // The batch is removed only once no document row of any status is left in it, e.g.
                 // after deleting its last "P" document.
@@ -66,8 +66,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 else
                 {
                     Lotes o = new EntityManagerBLL().Consultar<Lotes>(c => c.Handle == loteRemessa.LotHandle.Handle).FirstOrDefault();
-                    o.Valor = lis.Sum(s => s.RPHandle.Valor);
-                    o.Quantidade = lis.Count();
+                    o.Valor = lis.Where(s => s.Situacao != "C").Sum(s => s.RPHandle.Valor);
+                    o.Quantidade = lis.Count(s => s.Situacao != "C");
                     new EntityManagerBLL().SaveAutoTransaction(o);
                 }
             }
@@ -137,8 +137,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                         else
                         {
                             Lotes o = new EntityManagerBLL().Consultar<Lotes>(c => c.Handle == loteRemessa.LotHandle.Handle).FirstOrDefault();
-                            o.Valor = lis.Sum(s => s.RPHandle.Valor);
-                            o.Quantidade = lis.Count();
+                            o.Valor = lis.Where(s => s.Situacao != "C").Sum(s => s.RPHandle.Valor);
+                            o.Quantidade = lis.Count(s => s.Situacao != "C");
                             new EntityManagerBLL().SaveAutoTransaction(o);
                         }
                     }
