@@ -75,16 +75,18 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             try
             {
-                FormManNotas form = new FormManNotas();
-                form._modeloTelaNota = modeloTela.ToString();
-                form.Text = textoTela;
-                form.Operation = OperationForm.Insert;
-                if (form.ShowDialog() == DialogResult.OK)
+                using (FormManNotas form = new FormManNotas())
                 {
-                    // The new key is kept only when the edit form set one.
-                    if (form.KeyValue != null)
-                        handleManutencao = form.KeyValue;
-                    return true;
+                    form._modeloTelaNota = modeloTela.ToString();
+                    form.Text = textoTela;
+                    form.Operation = OperationForm.Insert;
+                    if (form.ShowDialog() == DialogResult.OK)
+                    {
+                        // The new key is kept only when the edit form set one.
+                        if (form.KeyValue != null)
+                            handleManutencao = form.KeyValue;
+                        return true;
+                    }
                 }
             }
             catch (Exception ex)
@@ -105,25 +107,29 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 if (notaDto.ModeloDocto == 57 && notaDto.NfOrigem == "P")
                 {
                     ClassForm = typeof(FormManNotasTransporte);
-                    FormManNotasTransporte form = (FormManNotasTransporte)Activator.CreateInstance(ClassForm);
-                    form.KeyValue = value;
-                    form.Text = textoTela;
-                    handleManutencao = value;
-                    form.Operation = op;
-                    if (form.ShowDialog() == DialogResult.OK)
-                        return true;
+                    using (FormManNotasTransporte form = (FormManNotasTransporte)Activator.CreateInstance(ClassForm))
+                    {
+                        form.KeyValue = value;
+                        form.Text = textoTela;
+                        handleManutencao = value;
+                        form.Operation = op;
+                        if (form.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
                 else
                 {
                     ClassForm = typeof(FormManNotas);
-                    FormManNotas form = (FormManNotas)Activator.CreateInstance(ClassForm);
-                    form.KeyValue = value;
-                    form._modeloTelaNota = modeloTela.ToString();
-                    form.Text = textoTela;
-                    handleManutencao = value;
-                    form.Operation = op;
-                    if (form.ShowDialog() == DialogResult.OK)
-                        return true;
+                    using (FormManNotas form = (FormManNotas)Activator.CreateInstance(ClassForm))
+                    {
+                        form.KeyValue = value;
+                        form._modeloTelaNota = modeloTela.ToString();
+                        form.Text = textoTela;
+                        handleManutencao = value;
+                        form.Operation = op;
+                        if (form.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception ex)
@@ -295,7 +301,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                         Filter = string.Format("{0} AND NTA.PESSOA_NOME LIKE '{1}'", Filter, EscaparAspas(pessoaNome));
                     // A value of "0" for lote, ordem de serviço or vendedor means no selection.
                     if (!string.IsNullOrEmpty(lote) && lote != "0")
-                        Filter = string.Format("{0} AND NTA.HANDLE IN (SELECT NTAL.HANDLE FROM NOTAS_LOTE NTAL WHERE NTAL.HANDLE = NTA.NTAL_HANDLE AND NTAL.PEDL_HANDLE = {1})", Filter, SomenteHandles(lote));
+                        Filter = string.Format("{0} AND NTA.NTAL_HANDLE IN (SELECT NTAL.HANDLE FROM NOTAS_LOTE NTAL WHERE NTAL.HANDLE = NTA.NTAL_HANDLE AND NTAL.PEDL_HANDLE = {1})", Filter, SomenteHandles(lote));
                     if (!string.IsNullOrEmpty(ordemServico) && ordemServico != "0")
                         Filter = string.Format("{0} AND NTA.OS_HANDLE = {1}", Filter, SomenteHandles(ordemServico));
                     if (!string.IsNullOrEmpty(vendedor) && vendedor != "0")
@@ -665,17 +671,19 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void bbiGerarNotaDevolucao_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FormRotGerarNotaDevolucao form = new FormRotGerarNotaDevolucao();
-            form.Text = "Gerar Nota de Devolução";
-            // Screen model 52 opens the return with model "1" and text "Compra"; any other screen
-            // uses "51" and "Venda".
-            form._ModeloTelaNota = modeloTela.ToString() == "52" ? "1" : "51";
-            form._TextoTelaNota = modeloTela.ToString() == "52" ? "Compra" : "Venda";
-            form._ModeloTipoNota = modeloTela.ToString();
-            if (form.ShowDialog() == DialogResult.OK)
+            using (FormRotGerarNotaDevolucao form = new FormRotGerarNotaDevolucao())
             {
-                IList<p_Gerar_Nota_OrigemNota> retorno = NotasBLL.GerarNotaOrigemNota(form._HandleNota, form._HandleTipoNota, form._ObservacaoNota, GlobalUsuario.Usuario.Login);
-                editarNota(retorno[0].HANDLE_NOTA);
+                form.Text = "Gerar Nota de Devolução";
+                // Screen model 52 opens the return with model "1" and text "Compra"; any other screen
+                // uses "51" and "Venda".
+                form._ModeloTelaNota = modeloTela.ToString() == "52" ? "1" : "51";
+                form._TextoTelaNota = modeloTela.ToString() == "52" ? "Compra" : "Venda";
+                form._ModeloTipoNota = modeloTela.ToString();
+                if (form.ShowDialog() == DialogResult.OK)
+                {
+                    IList<p_Gerar_Nota_OrigemNota> retorno = NotasBLL.GerarNotaOrigemNota(form._HandleNota, form._HandleTipoNota, form._ObservacaoNota, GlobalUsuario.Usuario.Login);
+                    editarNota(retorno[0].HANDLE_NOTA);
+                }
             }
         }
 
@@ -763,9 +771,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     ControlMessage.ShowMessage(ResourceMessage.NotaEstaCancelada);
                 else
                 {
-                    FormRotComissaoNotaDigitada form = new FormRotComissaoNotaDigitada();
-                    form._nota = nota;
-                    form.ShowDialog();
+                    using (FormRotComissaoNotaDigitada form = new FormRotComissaoNotaDigitada())
+                    {
+                        form._nota = nota;
+                        form.ShowDialog();
+                    }
                 }
             }
             else
@@ -787,23 +797,25 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     // Example: handle 1234 gives "P00001234.IMP", resolved against the current
                     // directory.
                     string arquivoImpressao = System.IO.Path.GetFullPath("P" + nota.Handle.ToString().PadLeft(8, '0') + ".IMP");
-                    FormRotImpressaoNotaFormato form = new FormRotImpressaoNotaFormato();
-                    if (nota.TnoHandle.DestinoImpressao != null)
+                    using (FormRotImpressaoNotaFormato form = new FormRotImpressaoNotaFormato())
                     {
-                        form.lkpImpressora.Text = nota.TnoHandle.DestinoImpressao.Caminho;
-                        form.lkpImpressora.Tag = nota.TnoHandle.DestinoImpressao.Handle;
-                    }
-                    if (nota.TnoHandle.Formato != null)
-                    {
-                        form.lkpFormato.Text = nota.TnoHandle.Formato.Handle_Descricao;
-                        form.lkpFormato.Tag = nota.TnoHandle.Formato.Handle;
-                    }
-                    if (form.ShowDialog() == DialogResult.OK)
-                    {
-                        // The generated file is copied to the printer path chosen in the form,
-                        // overwriting it. lkpFormato.Tag must hold an int handle.
-                        if (new NotasBLL().ExecutarImpressaoNotaFormato(nota.Handle, (int)form.lkpFormato.Tag, arquivoImpressao))
-                            System.IO.File.Copy(arquivoImpressao, form.lkpImpressora.Text, true);
+                        if (nota.TnoHandle.DestinoImpressao != null)
+                        {
+                            form.lkpImpressora.Text = nota.TnoHandle.DestinoImpressao.Caminho;
+                            form.lkpImpressora.Tag = nota.TnoHandle.DestinoImpressao.Handle;
+                        }
+                        if (nota.TnoHandle.Formato != null)
+                        {
+                            form.lkpFormato.Text = nota.TnoHandle.Formato.Handle_Descricao;
+                            form.lkpFormato.Tag = nota.TnoHandle.Formato.Handle;
+                        }
+                        if (form.ShowDialog() == DialogResult.OK)
+                        {
+                            // The generated file is copied to the printer path chosen in the form,
+                            // overwriting it. lkpFormato.Tag must hold an int handle.
+                            if (new NotasBLL().ExecutarImpressaoNotaFormato(nota.Handle, (int)form.lkpFormato.Tag, arquivoImpressao))
+                                System.IO.File.Copy(arquivoImpressao, form.lkpImpressora.Text, true);
+                        }
                     }
                 }
             }
@@ -817,9 +829,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (handle > 0)
             {
                 Notas nota = new NotasBLL().LoadNota(handle);
-                FormPesCustosDaNota form = new FormPesCustosDaNota();
-                form._nota = nota;
-                form.ShowDialog();
+                using (FormPesCustosDaNota form = new FormPesCustosDaNota())
+                {
+                    form._nota = nota;
+                    form.ShowDialog();
+                }
             }
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
@@ -831,9 +845,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (handle > 0)
             {
                 Notas nota = new NotasBLL().LoadNota(handle);
-                FormRotNotaRastrearEntrega form = new FormRotNotaRastrearEntrega();
-                form._nota = nota;
-                form.ShowDialog();
+                using (FormRotNotaRastrearEntrega form = new FormRotNotaRastrearEntrega())
+                {
+                    form._nota = nota;
+                    form.ShowDialog();
+                }
             }
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
@@ -844,10 +860,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
             int handle = gridViewPes.RowCount > 0 ? (int)gridViewPes.GetFocusedRowCellValue("handle") : 0;
             if (handle > 0)
             {
-                FormPesFinanceiro form = new FormPesFinanceiro();
-                form._origemFinanceiro = new Tuple<string, int>("Nota", handle);
-                form.isLookup = false;
-                form.ShowDialog();
+                using (FormPesFinanceiro form = new FormPesFinanceiro())
+                {
+                    form._origemFinanceiro = new Tuple<string, int>("Nota", handle);
+                    form.isLookup = false;
+                    form.ShowDialog();
+                }
             }
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
@@ -867,32 +885,34 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 }
                 else
                 {
-                    FormRotMudarTipoNota form = new FormRotMudarTipoNota();
-                    form._Nota = nota;
-                    form.VariasNotas = gridViewPes.OptionsSelection.MultiSelect;
-                    if (form.ShowDialog() == DialogResult.OK)
+                    using (FormRotMudarTipoNota form = new FormRotMudarTipoNota())
                     {
-                        // In single mode only the focused note changes. In multi mode only the
-                        // selected rows change, and the focused note loaded above changes only if
-                        // it is selected.
-                        if (!gridViewPes.OptionsSelection.MultiSelect)
+                        form._Nota = nota;
+                        form.VariasNotas = gridViewPes.OptionsSelection.MultiSelect;
+                        if (form.ShowDialog() == DialogResult.OK)
                         {
-                            new NotasBLL().MudarTipoNotaNaNota(nota.Handle, form._HandleTipoNota, false, GlobalUsuario.Usuario.Login);
-                        }
-                        else
-                        {
-                            int[] linhasSelecionadas = gridViewPes.GetSelectedRows();
-                            for (int i = 0; i < linhasSelecionadas.Length; i++)
+                            // In single mode only the focused note changes. In multi mode only the
+                            // selected rows change, and the focused note loaded above changes only if
+                            // it is selected.
+                            if (!gridViewPes.OptionsSelection.MultiSelect)
                             {
-                                int handleNota = Convert.ToInt32(gridViewPes.GetRowCellValue(linhasSelecionadas[i], "handle"));
-                                new NotasBLL().MudarTipoNotaNaNota(handleNota, form._HandleTipoNota, false, GlobalUsuario.Usuario.Login);
+                                new NotasBLL().MudarTipoNotaNaNota(nota.Handle, form._HandleTipoNota, false, GlobalUsuario.Usuario.Login);
                             }
-                            // Turns multi-select back off through its toggle, which also resets
-                            // the buttons.
-                            bbiSelecionarVariasNotas_ItemClick(sender, e);
+                            else
+                            {
+                                int[] linhasSelecionadas = gridViewPes.GetSelectedRows();
+                                for (int i = 0; i < linhasSelecionadas.Length; i++)
+                                {
+                                    int handleNota = Convert.ToInt32(gridViewPes.GetRowCellValue(linhasSelecionadas[i], "handle"));
+                                    new NotasBLL().MudarTipoNotaNaNota(handleNota, form._HandleTipoNota, false, GlobalUsuario.Usuario.Login);
+                                }
+                                // Turns multi-select back off through its toggle, which also resets
+                                // the buttons.
+                                bbiSelecionarVariasNotas_ItemClick(sender, e);
+                            }
+                            LoadData(nota.Handle);
+                            ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
                         }
-                        LoadData(nota.Handle);
-                        ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
                     }
                 }
             }
@@ -976,11 +996,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
             int handle = gridViewPes.RowCount > 0 ? (int)gridViewPes.GetFocusedRowCellValue("handle") : 0;
             if (handle > 0)
             {
-                FormAjustesFiscaisNota form = new FormAjustesFiscaisNota(handle);
-                if (form.ShowDialog() == DialogResult.OK)
+                using (FormAjustesFiscaisNota form = new FormAjustesFiscaisNota(handle))
                 {
-                    LoadData(handle);
-                    ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                    if (form.ShowDialog() == DialogResult.OK)
+                    {
+                        LoadData(handle);
+                        ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                    }
                 }
             }
             else
@@ -1036,8 +1058,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     }
                     else
                     {
-                        FormUtilGerenciadorBoleto form = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, nota.Handle.ToString());
-                        form.ShowDialog();
+                        using (FormUtilGerenciadorBoleto form = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, nota.Handle.ToString()))
+                        {
+                            form.ShowDialog();
+                        }
                     }
                 }
             }
@@ -1095,6 +1119,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
             bbiImpressaoGrafica.Enabled = !variasNotas;
             bbiImpressaoEtiquetas.Enabled = !variasNotas;
             bbi_Usuario.Enabled = !variasNotas;
+            if (!variasNotas)
+                AtualizarLayout();
         }
 
         private void btnSelecionarTodos_Click(object sender, EventArgs e)
