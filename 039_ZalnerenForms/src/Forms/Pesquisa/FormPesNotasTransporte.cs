@@ -353,8 +353,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     }
                     else
                     {
-                        FormUtilGerenciadorBoleto form = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, nota.Handle.ToString());
-                        form.ShowDialog(); // Exibe form de boletos para a nota posicionada
+                        using (FormUtilGerenciadorBoleto form = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, nota.Handle.ToString()))
+                            form.ShowDialog(); // Exibe form de boletos para a nota posicionada
                     }
                 }
             }
@@ -368,17 +368,19 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 // Inserting always uses FormManNotas, whatever the model, and modeloTela is passed
                 // as text.
-                var form = new FormManNotas();
-                form._modeloTelaNota = modeloTela.ToString();
-                form.Text = textoTela;
-                form.Operation = OperationForm.Insert;
-              
-                if (form.ShowDialog() == DialogResult.OK)
+                using (var form = new FormManNotas())
                 {
-                    // handleManutencao is kept unchanged when the editor returns no key.
-                    if (form.KeyValue != null)
-                        handleManutencao = form.KeyValue;
-                    return true;
+                    form._modeloTelaNota = modeloTela.ToString();
+                    form.Text = textoTela;
+                    form.Operation = OperationForm.Insert;
+              
+                    if (form.ShowDialog() == DialogResult.OK)
+                    {
+                        // handleManutencao is kept unchanged when the editor returns no key.
+                        if (form.KeyValue != null)
+                            handleManutencao = form.KeyValue;
+                        return true;
+                    }
                 }
             }
             catch (Exception ex)
@@ -401,27 +403,31 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     // ClassForm is reassigned on every call, so it keeps the type of the last
                     // editor opened, not the one set in the constructor.
                     ClassForm = typeof(Zalneren.Forms.Forms.Manutencao.FormManNotasTransporte);
-                    FormManNotasTransporte form = (FormManNotasTransporte)Activator.CreateInstance(ClassForm);
-                    form.KeyValue = value;
-                    form.Text = textoTela;
-                    // handleManutencao is set before the dialog opens, so it holds this handle
-                    // even if the user cancels.
-                    handleManutencao = value;
-                    form.Operation = op;
-                    if (form.ShowDialog() == DialogResult.OK)
-                        return true;
+                    using (FormManNotasTransporte form = (FormManNotasTransporte)Activator.CreateInstance(ClassForm))
+                    {
+                        form.KeyValue = value;
+                        form.Text = textoTela;
+                        // handleManutencao is set before the dialog opens, so it holds this handle
+                        // even if the user cancels.
+                        handleManutencao = value;
+                        form.Operation = op;
+                        if (form.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
                 else
                 {
                     ClassForm = typeof(Zalneren.Forms.Forms.Manutencao.FormManNotas);
-                    FormManNotas form = (FormManNotas)Activator.CreateInstance(ClassForm);
-                    form.KeyValue = value;
-                    form._modeloTelaNota = modeloTela.ToString();
-                    form.Text = textoTela;
-                    handleManutencao = value;
-                    form.Operation = op;
-                    if (form.ShowDialog() == DialogResult.OK)
-                        return true;
+                    using (FormManNotas form = (FormManNotas)Activator.CreateInstance(ClassForm))
+                    {
+                        form.KeyValue = value;
+                        form._modeloTelaNota = modeloTela.ToString();
+                        form.Text = textoTela;
+                        handleManutencao = value;
+                        form.Operation = op;
+                        if (form.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception ex)
