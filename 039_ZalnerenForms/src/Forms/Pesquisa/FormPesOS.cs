@@ -146,10 +146,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 string pHandleNota = string.Empty;
                 Int32 pHandleOS = 0;
 
-                pHandleOS = (int)((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewPes).GetFocusedRowCellValue("handle");
+                pHandleOS = gridViewPes.RowCount > 0 ? (int)((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewPes).GetFocusedRowCellValue("handle") : 0;
                
                 Os entityOs = new Os();
-                entityOs = new OsBLL().LoadOs(pHandleOS);
+                entityOs = pHandleOS > 0 ? new OsBLL().LoadOs(pHandleOS) : null;
 
                 DataRow row = gridViewPes.GetFocusedDataRow();
 
@@ -407,7 +407,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         public override void BeforeLoadData()
         {
             // The saved filter is read from FormFiltroPesquisaOS.xml in the user's config folder.
-            // When the file is absent, Filter is not reset and keeps its earlier value.
+            // When the file is absent, Filter starts empty.
+            Filter = string.Empty;
             string filterExterno = string.Format("{0}FormFiltroPesquisaOS.xml", GlobalUsuario.PathConfig);
             if (System.IO.File.Exists(filterExterno))
             {
@@ -529,9 +530,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// <param name="e"></param>
         private void btnConcluirOS_Click(object sender, EventArgs e)
         {
-            int pHandleOS = (int)((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewPes).GetFocusedRowCellValue("handle");
+            int pHandleOS = gridViewPes.RowCount > 0 ? (int)((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewPes).GetFocusedRowCellValue("handle") : 0;
             Os entityOs = new Os();
-            entityOs = new OsBLL().LoadOs(pHandleOS);
+            entityOs = pHandleOS > 0 ? new OsBLL().LoadOs(pHandleOS) : null;
             
             DataRow row = gridViewPes.GetFocusedDataRow();
             if (row != null)
@@ -578,7 +579,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 }
                 catch (Exception ex)
                 {
-                    throw ex.InnerException;
+                    throw ex.InnerException ?? ex;
                 }
             }
             else
@@ -609,7 +610,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 }
                 catch (Exception ex)
                 {
-                    throw ex.InnerException;
+                    throw ex.InnerException ?? ex;
                 }
             }
             else
@@ -623,9 +624,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// <param name="e"></param>
         private void btnDuplicar_Click(object sender, EventArgs e)
         {
-            int pHandleOS = (int)((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewPes).GetFocusedRowCellValue("handle");
+            int pHandleOS = gridViewPes.RowCount > 0 ? (int)((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewPes).GetFocusedRowCellValue("handle") : 0;
             Os entityOs = new Os();
-            entityOs = new OsBLL().LoadOs(pHandleOS);
+            entityOs = pHandleOS > 0 ? new OsBLL().LoadOs(pHandleOS) : null;
 
             int pHandleOSNova = 0;
 
@@ -672,9 +673,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// <param name="e"></param>
         private void btnAlterarStatus_Click(object sender, EventArgs e)
         {
-            int pHandleOS = (int)((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewPes).GetFocusedRowCellValue("handle");
+            int pHandleOS = gridViewPes.RowCount > 0 ? (int)((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewPes).GetFocusedRowCellValue("handle") : 0;
             Os entityOs = new Os();
-            entityOs = new OsBLL().LoadOs(pHandleOS);
+            entityOs = pHandleOS > 0 ? new OsBLL().LoadOs(pHandleOS) : null;
             DataRow row = gridViewPes.GetFocusedDataRow();
 
             if (row != null)
@@ -717,7 +718,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             catch (Exception ex)
             {
 
-                throw ex.InnerException;
+                throw ex.InnerException ?? ex;
             }
         }
 
@@ -898,6 +899,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     {
                         var formGerenciador = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.OrdemServico, entityOs.Handle.ToString());
                         formGerenciador.ShowDialog();
+                        formGerenciador.Dispose();
                     }
                 }
             }
@@ -936,6 +938,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 {
                     ConfigNfse configurations = getConfigNFSe(entityNota.FilHandle);
 
+                    if (configurations == null)
+                        return;
                     new NFSeUtil().EnviarNFSe(entityNota.Handle, configurations);
                     LoadData(pHandleOs);
                     new NFSeUtil().ExibirInformacoes(entityNota);
@@ -957,6 +961,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 {
                     ConfigNfse configurations = getConfigNFSe(entityNota.FilHandle);
 
+                    if (configurations == null)
+                        return;
                     new NFSeUtil().Visualizar(entityNota.Handle, configurations);
                 }
             }
@@ -976,6 +982,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 {
                     ConfigNfse configurations = getConfigNFSe(entityNota.FilHandle);
 
+                    if (configurations == null)
+                        return;
                     new NFSeUtil().EnviarEmailDestinatario(entityNota.Handle, configurations, entityNota.PesHandle.Email1);
                 }
             }
@@ -1066,7 +1074,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (e.FocusedRowHandle >= 0 && view.Columns["corstatusos"] != null)
             {
                 //cor linha
-                string colorFonte = System.Convert.ToString(view.GetRowCellDisplayText(e.FocusedRowHandle, view.Columns["corfontestatusos"]));
+                string colorFonte = System.Convert.ToString(view.GetRowCellDisplayText(e.FocusedRowHandle, view.Columns["corstatusos"]));
                 if (!string.IsNullOrEmpty(colorFonte))
                 {
                     string[] rgbArray = colorFonte.Split(';');
@@ -1080,7 +1088,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 }
 
                 //cor fonte
-                string colorCodigoFonte = System.Convert.ToString(view.GetRowCellDisplayText(e.FocusedRowHandle, view.Columns["corstatusos"]));
+                string colorCodigoFonte = System.Convert.ToString(view.GetRowCellDisplayText(e.FocusedRowHandle, view.Columns["corfontestatusos"]));
                 if (!string.IsNullOrEmpty(colorCodigoFonte))
                 {
                     string[] rgbArray = colorCodigoFonte.Split(';');
@@ -1183,6 +1191,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 formBuscaFinanceiro._origemFinanceiro = new Tuple<string, int>("Os", pHandleOS);
                 formBuscaFinanceiro.isLookup = false;
                 formBuscaFinanceiro.ShowDialog();
+                formBuscaFinanceiro.Dispose();
             }
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
@@ -1219,6 +1228,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     {
                         var formGerenciador = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.OrdemServico, entityOs.Handle.ToString());
                         formGerenciador.ShowDialog();
+                        formGerenciador.Dispose();
                     }
                 }
             }
