@@ -114,10 +114,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
             int handle = gridViewPes.RowCount > 0 ? (int)gridViewPes.GetFocusedRowCellValue("handle") : 0;
             if (handle > 0)
             {
-                FormRotCadastroOrcamentoContas frm = new FormRotCadastroOrcamentoContas();
-                // The handle is set before ShowDialog so the dialog opens on this budget.
-                frm._HandleOrcamento = handle;
-                frm.ShowDialog();
+                using (FormRotCadastroOrcamentoContas frm = new FormRotCadastroOrcamentoContas())
+                {
+                    // The handle is set before ShowDialog so the dialog opens on this budget.
+                    frm._HandleOrcamento = handle;
+                    frm.ShowDialog();
+                }
             }
             else ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
         }
