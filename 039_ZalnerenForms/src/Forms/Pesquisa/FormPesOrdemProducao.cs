@@ -359,8 +359,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                                 manager.BeginTransaction();
                                 // Invoicing runs inside the manager's transaction. On SqlException
                                 // it is rolled back and list stays null, so the label and refresh
-                                // steps below are skipped. Other exception types are not caught
-                                // here.
+                                // steps below are skipped. Other exception types are rolled back
+                                // and rethrown.
                                 list = OrdemProducaoBLL.GerarFaturamentoOrdemProducao(handle, GlobalUsuario.Usuario.Login);
                                 manager.CommitTransaction();
                             }
@@ -368,6 +368,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
                             {
                                 manager.RollBackTransaction();
                                 ControlMessage.ShowMessageError(ex.Message);
+                            }
+                            catch
+                            {
+                                manager.RollBackTransaction();
+                                throw;
                             }
                         }
                         finally
@@ -483,6 +488,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
                             {
                                 manager.RollBackTransaction();
                                 ControlMessage.ShowMessageError(exc.Message);
+                            }
+                            catch
+                            {
+                                manager.RollBackTransaction();
+                                throw;
                             }
                         }
                         else
