@@ -40,6 +40,7 @@ namespace Zalneren.Forms.Forms.Pesquisa {
                     parametrosFilial.isLookup = false;
                     parametrosFilial._Parametro = parametro;
                     parametrosFilial.ShowDialog();
+                    parametrosFilial.Dispose();
                 }
                 else ControlMessage.ShowMessage("Este Parâmetro não é por Filial.");
             }
