@@ -42,18 +42,20 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             try
             {
-                Forms.Manutencao.FormManParametrosFilial formDet = new Forms.Manutencao.FormManParametrosFilial();
-                // The entry form receives the same setting, so the new branch value belongs to the
-                // listed one.
-                formDet._Parametro = this._Parametro;
-                formDet.Operation = OperationForm.Insert;
-                if (formDet.ShowDialog() == DialogResult.OK)
+                using (Forms.Manutencao.FormManParametrosFilial formDet = new Forms.Manutencao.FormManParametrosFilial())
                 {
-                    // handleManutencao keeps its earlier value when the form returns no key, yet
-                    // OK still reports success.
-                    if (formDet.KeyValue != null)
-                        handleManutencao = formDet.KeyValue;
-                    return true;
+                    // The entry form receives the same setting, so the new branch value belongs to the
+                    // listed one.
+                    formDet._Parametro = this._Parametro;
+                    formDet.Operation = OperationForm.Insert;
+                    if (formDet.ShowDialog() == DialogResult.OK)
+                    {
+                        // handleManutencao keeps its earlier value when the form returns no key, yet
+                        // OK still reports success.
+                        if (formDet.KeyValue != null)
+                            handleManutencao = formDet.KeyValue;
+                        return true;
+                    }
                 }
             }
             catch (Exception ex)
