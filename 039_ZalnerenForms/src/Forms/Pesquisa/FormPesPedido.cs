@@ -198,7 +198,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 if (_handleLote > 0)
                 {
                     fileNameFiltro = string.Format("{0}{1}_PedidoLote.xml", GlobalUsuario.PathConfig, nomeArqFiltro);
-                    gridViewPes.OptionsSelection.MultiSelect = !gridViewPes.OptionsSelection.MultiSelect;
+                    gridViewPes.OptionsSelection.MultiSelect = true;
                     // Lot mode starts the filter from the lot's orders and shows the select-all
                     // and clear buttons. _carregarFiltro is left as it is, so the XML is read only
                     // if GetFiltro or an earlier non-lot load has set it.
@@ -220,8 +220,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // PedOcultos is "True".
                 string filtroOcultos = "0";
 
-                // Filter is reassigned here, not appended to, so the model clause replaces
-                // whatever the branch above built and becomes the first condition.
+                // The model clause is appended to whatever the branch above built.
                 if (modeloTela > 0)
                 {
                     // This flag later chooses between the purchase and sale proposal report.
@@ -231,9 +230,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     // list such as "101,102,103,106,149" becomes an IN clause and a single value
                     // such as "151" becomes an equality.
                     if (_filtroModeloPedido.IndexOf(',') > 0)
-                        Filter = string.Format(" GPE.MODELO in ({0})", _filtroModeloPedido);
+                        Filter = string.Format(" {0} AND GPE.MODELO in ({1})", Filter, _filtroModeloPedido);
                     else
-                        Filter = string.Format(" GPE.MODELO = {0}", _filtroModeloPedido);
+                        Filter = string.Format(" {0} AND GPE.MODELO = {1}", Filter, _filtroModeloPedido);
                 }
 
                 // Every node is optional. A missing node yields an empty string and adds no
@@ -1302,7 +1301,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (handle > 0)
             {
                 //pegando handle do pedido 
-                int handlepedido = (int)gridViewPes.GetFocusedRowCellValue("gpe_handle_origem");
+                int handlepedido = gridViewPes.GetFocusedRowCellValue("gpe_handle_origem") as int? ?? handle;
 
                 //Chama a nota se oculta 
                 using (FormRotOcultarPedido frmRotOcultarPedido = new FormRotOcultarPedido())
