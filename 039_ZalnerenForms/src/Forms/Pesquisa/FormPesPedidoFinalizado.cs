@@ -30,9 +30,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
             // Implantado para não aparecer pedidos que nao são do modelo informado
             if (!string.IsNullOrEmpty(Filter)) this.Filter += " AND ";
-            // The order model is restricted only when modeloTela is 0.
-            if (modeloTela == 0)
-                this.Filter = string.Format(" {0} GPE.MODELO = ({1})", this.Filter, 0);
+            // The order model is restricted only when modeloTela is not 0.
+            if (modeloTela != 0)
+                this.Filter = string.Format(" {0} GPE.MODELO = ({1})", this.Filter, modeloTela);
         }
         private void btnAlterarModelo_Click(object sender, EventArgs e)
         {
