@@ -55,7 +55,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 // Callers see the exception wrapped inside the delete failure, not the wrapper
                 // itself.
-                throw exception.InnerException;
+                if (exception.InnerException != null)
+                    throw exception.InnerException;
+                throw;
             }
         }
 
@@ -63,7 +65,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             if (ControlMessage.ShowMessageConfirmation(ResourceMessage.ConfirmaFaturamentoRegistro))
             {
-                int handlePedLote = (int)gridViewPes.GetFocusedRowCellValue("handle");
+                object focusedHandle = gridViewPes.GetFocusedRowCellValue("handle");
+                if (focusedHandle == null) { return; }
+                int handlePedLote = (int)focusedHandle;
 
                 PedidosLote pedidoLote = new PedidosLote();
                 pedidoLote = new EntityManagerNHibernate().Load<PedidosLote>(handlePedLote);
@@ -118,6 +122,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                             // are stored without the time part.
                             try
                             {
+                                TnoHandle = 0;
+                                TraHandle = 0;
                                 //caso nao tenha no lote pegar do pedido
                                 if (pedidoLote.TnoHandle != null && pedidoLote.TnoHandle.Handle > 0)
                                     TnoHandle = pedidoLote.TnoHandle.Handle;
