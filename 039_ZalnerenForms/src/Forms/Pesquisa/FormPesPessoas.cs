@@ -396,10 +396,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 Zalneren.Entity.Pessoas pessoa = new EntityManagerBLL().Load<Zalneren.Entity.Pessoas>(r);
                 if (pessoa != null)
                 {
-                    FormPesItensDaPessoa _form = new FormPesItensDaPessoa();
-                    _form.isLookup = false;
-                    _form._pessoa = pessoa;
-                    _form.ShowDialog();
+                    using (FormPesItensDaPessoa _form = new FormPesItensDaPessoa())
+                    {
+                        _form.isLookup = false;
+                        _form._pessoa = pessoa;
+                        _form.ShowDialog();
+                    }
                 }
             }
             else
@@ -449,6 +451,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     else
                     {
                         _form.ShowDialog();
+                        _form.Dispose();
                     }
                 }
             }
