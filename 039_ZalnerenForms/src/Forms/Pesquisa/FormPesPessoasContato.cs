@@ -36,18 +36,19 @@ namespace Zalneren.Forms.Forms.Pesquisa {
     /// </summary>
     protected override bool Insert() {
       try {
-        FormManPessoasContato fm = new FormManPessoasContato();
-        fm.pessoa = pesHandle;
-        fm.pessoaComplemento = pecHandle;
-        fm.Operation = OperationForm.Insert;
+        using (FormManPessoasContato fm = new FormManPessoasContato()) {
+          fm.pessoa = pesHandle;
+          fm.pessoaComplemento = pecHandle;
+          fm.Operation = OperationForm.Insert;
 
-        if (fm.ShowDialog() == DialogResult.OK) {
-          // handleManutencao changes only when the dialog returned a key. Otherwise the previous
-          // value is kept.
-          if (fm.KeyValue != null)
-            handleManutencao = fm.KeyValue;
+          if (fm.ShowDialog() == DialogResult.OK) {
+            // handleManutencao changes only when the dialog returned a key. Otherwise the previous
+            // value is kept.
+            if (fm.KeyValue != null)
+              handleManutencao = fm.KeyValue;
 
-          return true;
+            return true;
+          }
         }
 
       } catch (Exception e) {
@@ -62,16 +63,17 @@ namespace Zalneren.Forms.Forms.Pesquisa {
     protected override bool Update(object value, OperationForm op = OperationForm.None) {
       try {
         if (this.ClassForm != null) {
-          FormManPessoasContato fm = new FormManPessoasContato();
-          fm.pessoa = pesHandle;
-          fm.pessoaComplemento = pecHandle;
-          fm.KeyValue = value;
-          // handleManutencao is set before the dialog opens, so it holds this key even if the user
-          // cancels.
-          handleManutencao = value;
-          fm.Operation = op;
-          if (fm.ShowDialog() == DialogResult.OK)
-            return true;
+          using (FormManPessoasContato fm = new FormManPessoasContato()) {
+            fm.pessoa = pesHandle;
+            fm.pessoaComplemento = pecHandle;
+            fm.KeyValue = value;
+            // handleManutencao is set before the dialog opens, so it holds this key even if the user
+            // cancels.
+            handleManutencao = value;
+            fm.Operation = op;
+            if (fm.ShowDialog() == DialogResult.OK)
+              return true;
+          }
         }
 
       } catch (Exception e) {
