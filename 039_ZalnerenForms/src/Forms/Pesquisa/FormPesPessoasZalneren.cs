@@ -396,47 +396,48 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 ControlMessage.ShowMessage(Zalneren.Forms.Properties.ResourceMessage.SelecioneUmRegistro);
         }
 
-        private void gridViewPes_RowStyle(object sender, RowStyleEventArgs e)
+        private void gridViewPes_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             GridView gridView = sender as GridView;
             // Negative row handles are not data rows, so there is no status to read.
             if (e.RowHandle < 0)
                 return;
             GridColumn statusColumn = this.gridColumnStatusCliente;
-            if (statusColumn == null)
+            // Only the status cell of each row is coloured.
+            if (statusColumn == null || e.Column != statusColumn)
                 return;
             string rowCellDisplayText = gridView.GetRowCellDisplayText(e.RowHandle, statusColumn);
             // Matches the displayed text exactly, accents included. Any other status falls back to
             // the form's default colours.
             if (rowCellDisplayText == "Comercial")
             {
-                statusColumn.AppearanceCell.ForeColor = Color.White;
-                statusColumn.AppearanceCell.BackColor = Color.Blue;
+                e.Appearance.ForeColor = Color.White;
+                e.Appearance.BackColor = Color.Blue;
             }
             else if (rowCellDisplayText == "Implantando")
             {
-                statusColumn.AppearanceCell.ForeColor = Color.Black;
-                statusColumn.AppearanceCell.BackColor = Color.Yellow;
+                e.Appearance.ForeColor = Color.Black;
+                e.Appearance.BackColor = Color.Yellow;
             }
             else if (rowCellDisplayText == "Produção")
             {
-                statusColumn.AppearanceCell.ForeColor = Color.White;
-                statusColumn.AppearanceCell.BackColor = Color.Green;
+                e.Appearance.ForeColor = Color.White;
+                e.Appearance.BackColor = Color.Green;
             }
             else if (rowCellDisplayText == "Homologação")
             {
-                statusColumn.AppearanceCell.ForeColor = Color.Black;
-                statusColumn.AppearanceCell.BackColor = Color.LightGreen;
+                e.Appearance.ForeColor = Color.Black;
+                e.Appearance.BackColor = Color.LightGreen;
             }
             else if (rowCellDisplayText == "Bloqueado")
             {
-                statusColumn.AppearanceCell.ForeColor = Color.White;
-                statusColumn.AppearanceCell.BackColor = Color.Red;
+                e.Appearance.ForeColor = Color.White;
+                e.Appearance.BackColor = Color.Red;
             }
             else
             {
-                statusColumn.AppearanceCell.ForeColor = DefaultForeColor;
-                statusColumn.AppearanceCell.BackColor = DefaultBackColor;
+                e.Appearance.ForeColor = DefaultForeColor;
+                e.Appearance.BackColor = DefaultBackColor;
             }
         }
 
@@ -503,9 +504,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     if (!string.IsNullOrEmpty(telefoneComercial))
                         telefones = telefoneComercial.RemoverNaoNumericos("");
                     if (!string.IsNullOrEmpty(telefoneResidencial))
-                        telefones = string.IsNullOrEmpty(telefones) ? telefoneResidencial.RemoverNaoNumericos("") : "@@" + telefoneResidencial.RemoverNaoNumericos("");
+                        telefones += string.IsNullOrEmpty(telefones) ? telefoneResidencial.RemoverNaoNumericos("") : "@@" + telefoneResidencial.RemoverNaoNumericos("");
                     if (!string.IsNullOrEmpty(telefoneCelular))
-                        telefones = string.IsNullOrEmpty(telefones) ? telefoneCelular.RemoverNaoNumericos("") : "@@" + telefoneCelular.RemoverNaoNumericos("");
+                        telefones += string.IsNullOrEmpty(telefones) ? telefoneCelular.RemoverNaoNumericos("") : "@@" + telefoneCelular.RemoverNaoNumericos("");
                     // Each service key is the MD5 of the prefix, the handle and the key. For the
                     // user call, the e-mail is inserted between handle and key. Handle 57 hashes
                     // "pbs57" followed by the key.
@@ -526,7 +527,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                           new KeyValuePair<string, string>("fc_contato", gridViewPes.GetRowCellValue(index, gridViewPes.Columns.ColumnByFieldName("contato")).ToString().RemoverAcentos()),
                           new KeyValuePair<string, string>("fc_obs", ""),
                           new KeyValuePair<string, string>("fc_razaosocial", gridViewPes.GetRowCellValue(index, gridViewPes.Columns.ColumnByFieldName("nome")).ToString().RemoverAcentos()),
-                          new KeyValuePair<string, string>("fc_telefone", telefones.RemoverNaoNumericos("")),
+                          new KeyValuePair<string, string>("fc_telefone", telefones),
                           new KeyValuePair<string, string>("codigooriginal", codigo),
                           new KeyValuePair<string, string>("servicekey", servicekey)
                         };
@@ -765,7 +766,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             this.gridViewPes.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
             this.gridViewPes.OptionsView.ShowGroupedColumns = true;
             this.gridViewPes.OptionsView.ShowGroupPanel = false;
-            this.gridViewPes.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridViewPes_RowStyle);
+            this.gridViewPes.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gridViewPes_RowCellStyle);
             // 
             // panelControlFiltro
             // 
