@@ -47,7 +47,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
 		{
 			// Needs a focused row, and the handle field must hold an Int32 for the unboxing to
 			// succeed.
-			Int32 id = (Int32)this.gridViewPes.GetFocusedRowCellValue("handle");
+			Object value = this.gridViewPes.GetFocusedRowCellValue("handle");
+			if (value == null)
+				return;
+			Int32 id = (Int32)value;
 
 			SistemasExternos exec = new SistemasExternos();
 
