@@ -142,7 +142,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     isLookup = false
                 };
 
-                formLookUpNotas.ShowDialog();
+                using (formLookUpNotas) formLookUpNotas.ShowDialog();
             }
             else
             {
@@ -185,7 +185,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     isLookup = false
                 };
 
-                formLookUpNotas.ShowDialog();
+                using (formLookUpNotas) formLookUpNotas.ShowDialog();
             }
             else
             {
@@ -223,7 +223,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     isLookup = false
                 };
 
-                formLookUpNotas.ShowDialog();
+                using (formLookUpNotas) formLookUpNotas.ShowDialog();
             }
             else
             {
