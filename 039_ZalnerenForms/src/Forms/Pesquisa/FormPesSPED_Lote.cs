@@ -96,6 +96,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (spedLote > 0)
             {
                 SpedLote splote = new SpedBLL().LoadSpedLote(spedLote);
+                if (splote == null)
+                    return;
 
                 ControlMessage.ShowMessageWait("Gerando arquivo " + splote.TipoEfd + ", aguarde...");
                 try
