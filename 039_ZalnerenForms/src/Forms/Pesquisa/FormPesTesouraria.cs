@@ -697,12 +697,14 @@ namespace Zalneren.Forms.Forms.Pesquisa
             Int32 handle = this.gridViewPes.RowCount > 0 ? (Int32)this.gridViewPes.GetFocusedRowCellValue("handle") : 0;
             if (handle > 0)
             {
-                FormPesFinanceiro form = new FormPesFinanceiro();
-                // The origin name and handle are passed to the financial search screen to set its
-                // filter.
-                form._origemFinanceiro = new Tuple<String, Int32>("Tesouraria", handle);  //Ajuste dos Parâmetros Filtro Tela (Financeiro)
-                form.isLookup = false;
-                form.ShowDialog();
+                using (FormPesFinanceiro form = new FormPesFinanceiro())
+                {
+                    // The origin name and handle are passed to the financial search screen to set its
+                    // filter.
+                    form._origemFinanceiro = new Tuple<String, Int32>("Tesouraria", handle);  //Ajuste dos Parâmetros Filtro Tela (Financeiro)
+                    form.isLookup = false;
+                    form.ShowDialog();
+                }
             }
             else
                 ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
