@@ -44,17 +44,19 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 {
                     // The cast to FormManTipoAbatimento below throws if ClassForm names another
                     // form type; the catch shows that as an error and returns false.
-                    FormMan form = (FormMan)Activator.CreateInstance(ClassForm);
-                    form.Operation = OperationForm.Insert;
-                    ((FormManTipoAbatimento)form).ehAcrescimo = true;
-                    if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    using (FormMan form = (FormMan)Activator.CreateInstance(ClassForm))
                     {
-                        // A null key keeps the previous handleManutencao but still reports
-                        // success.
-                        if (form.KeyValue != null)
-                            handleManutencao = form.KeyValue;
+                        form.Operation = OperationForm.Insert;
+                        ((FormManTipoAbatimento)form).ehAcrescimo = true;
+                        if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                        {
+                            // A null key keeps the previous handleManutencao but still reports
+                            // success.
+                            if (form.KeyValue != null)
+                                handleManutencao = form.KeyValue;
 
-                        return true;
+                            return true;
+                        }
                     }
                 }
             }
@@ -73,16 +75,18 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (ClassForm != null && value != null)
                 {
-                    FormMan form = (FormMan)Activator.CreateInstance(ClassForm);
-                    form.KeyValue = value;
+                    using (FormMan form = (FormMan)Activator.CreateInstance(ClassForm))
+                    {
+                        form.KeyValue = value;
 
-                    // This is set before the dialog opens, so it keeps this value even when the
-                    // user cancels.
-                    handleManutencao = value;
-                    form.Operation = op;
-                    ((FormManTipoAbatimento)form).ehAcrescimo = true;
-                    if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                        return true;
+                        // This is set before the dialog opens, so it keeps this value even when the
+                        // user cancels.
+                        handleManutencao = value;
+                        form.Operation = op;
+                        ((FormManTipoAbatimento)form).ehAcrescimo = true;
+                        if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception e)
