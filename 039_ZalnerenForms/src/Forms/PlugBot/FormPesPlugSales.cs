@@ -444,6 +444,7 @@ namespace Zalneren.Forms.Forms.PlugBot
                                 };
 
                                 var retornoVinculo = vinculo.Executar(webPedidoDto);
+                                if (!retornoVinculo.IsValid) throw new Exception(retornoVinculo.Message);
 
                             }
                         }
@@ -479,19 +480,21 @@ namespace Zalneren.Forms.Forms.PlugBot
             }
             if (!ControlMessage.ShowMessageConfirmation("Deseja rejeitar os pedidos selecionados?")) return;
             
+            using (var frmCan = new FormRotCancelamentoPlugSales())
+            {
+                if (frmCan.ShowDialog() == DialogResult.OK)
+                {
+                    motivoCancelamento = frmCan._Motivocanc;
+                }
+                else return;
+            }
+
             // Rejection and its web links share one transaction, as in acceptance.
             using (TransactionScope escopoTransacao = new TransactionScope())
             {
                 try
                 {
                     var registrosSelecionados = getRegistrosSelecionados();
-                    using (var frmCan = new FormRotCancelamentoPlugSales())
-                    {
-                        if (frmCan.ShowDialog() == DialogResult.OK)
-                        {
-                            motivoCancelamento = frmCan._Motivocanc;
-                        }
-                    }
                     managerPedido.Rejeitar(registrosSelecionados, motivoCancelamento, GlobalUsuario.Usuario.Login);
 
                     foreach (var pedido in registrosSelecionados)
@@ -816,6 +819,7 @@ namespace Zalneren.Forms.Forms.PlugBot
                     else
                     {
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
             }
