@@ -155,6 +155,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 // its text.
                 var valorPesquisa = !frm.donotlookup ? frm.GetValueSelectedByFieldName("codigo") : null;
                 if (valorPesquisa != null) lkpPessoa.Text = valorPesquisa.ToString();
+                frm.Dispose();
                 // Puts focus back on the combo so that leaving it fires the Leave lookup on the
                 // chosen code.
                 lkpPessoa.Focus();
@@ -181,6 +182,10 @@ namespace Zalneren.Forms.Forms.Rotina
                     edtTelefonePessoa.Text = pesFone == null ? "": pesFone.NumeroSemMascara;
                     edtEmailPessoa.Text = pes.Email1;
                     _pessoas = pes;
+                }
+                else
+                {
+                    _pessoas = null;
                 }
             }
         }
