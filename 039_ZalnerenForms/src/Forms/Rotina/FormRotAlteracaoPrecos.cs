@@ -344,6 +344,14 @@ namespace Zalneren.Forms.Forms.Rotina
                     if (!string.IsNullOrEmpty(lkpGrupos5Ini.Text)) iniHandleGr5 = lkpGrupos5Ini.Text.Split('|');
                     if (!string.IsNullOrEmpty(lkpGrupos5Fin.Text)) finHandleGr5 = lkpGrupos5Fin.Text.Split('|');
 
+                    if (!CodigoValido(iniCodigoFor) || !CodigoValido(finCodigoFor) || !CodigoValido(iniHandleGr1) || !CodigoValido(finHandleGr1) ||
+                        !CodigoValido(iniHandleGr2) || !CodigoValido(finHandleGr2) || !CodigoValido(iniHandleGr3) || !CodigoValido(finHandleGr3) ||
+                        !CodigoValido(iniHandleGr4) || !CodigoValido(finHandleGr4) || !CodigoValido(iniHandleGr5) || !CodigoValido(finHandleGr5))
+                    {
+                        ControlMessage.ShowMessage("Fornecedor ou grupo informado não é válido.");
+                        return;
+                    }
+
                     ControlMessage.ShowMessageWait(ResourceMessage.AguardeProcessamento);
 
                     try
@@ -725,6 +733,11 @@ namespace Zalneren.Forms.Forms.Rotina
             }
         }
         #endregion
+        private static bool CodigoValido(string[] partes)
+        {
+            int valor;
+            return partes[0] == null || int.TryParse(partes[0], out valor);
+        }
         private void btnFechar_Click(object sender, EventArgs e)
         {
             Close();
