@@ -92,7 +92,9 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private bool ValidarCampos()
         {
-            if (String.IsNullOrEmpty(lkpGrupoGerencial.Text))
+            lkpGrupoGerencial_Leave(lkpGrupoGerencial, EventArgs.Empty);
+
+            if (String.IsNullOrEmpty(lkpGrupoGerencial.Text) || _grupoGerencial == null)
             {
                 ControlMessage.ShowMessage(String.Format(ResourceMessage.CampoObrigatorio, "Grupo Gerencial"));
                 if (lkpGrupoGerencial.CanFocus)
