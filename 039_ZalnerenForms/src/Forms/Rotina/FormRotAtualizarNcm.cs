@@ -49,8 +49,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 _ncm = ncm?.ClassFiscal ?? "";
                 if (ncm != null)
                 {
-                    // Only a non-empty related code replaces the stored one.
-                    if(!string.IsNullOrEmpty(ncm.CodigoCest))
+                    // The related code always follows the selected new code.
                     _cest = ncm.CodigoCest;
                 }
                 else
@@ -62,12 +61,12 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void btnConfirmar_Click(object sender, EventArgs e)
         {
-            if (lkpNcmNovo.Text != "" && lkpNcmAtual.Text != "" && _itens != null)
+            if (lkpNcmNovo.Text != "" && lkpNcmAtual.Text != "" && _itens != null && !string.IsNullOrEmpty(_ncm))
             {
                 foreach (var i in _itens)
                 {
-                    i.ClasFiscal = lkpNcmNovo.Text;
-                    // _cest keeps its last non-empty value from the new-code lookup, and stays
+                    i.ClasFiscal = _ncm;
+                    // _cest holds the related code from the last new-code lookup, and stays
                     // null until one is found.
                     i.CodigoCest = _cest;
                     // Each item is saved by its own call, and an exception ends the loop at that
@@ -130,9 +129,8 @@ namespace Zalneren.Forms.Forms.Rotina
                 ControlMessage.ShowMessage("Ncm Atual não encontrado!");
                 return;
             }   
-            // Matching is by substring, so an entered "8471" selects every item whose code
-            // contains "8471", not only exact matches.
-            _itens = managerBll.Consultar<Itens>(c => c.ClasFiscal.Contains(lkpNcmAtual.Text)).ToList(); 
+            // Matching is exact, so only items whose code equals the found code are selected.
+            _itens = managerBll.Consultar<Itens>(c => c.ClasFiscal == aux).ToList(); 
             lblQtd.Text = _itens.Count > 0 ? $"Quantidade de itens : {_itens.Count}" : "Nenhum Item encontrado com este NCM: " + lkpNcmAtual.Text;
         }
 
