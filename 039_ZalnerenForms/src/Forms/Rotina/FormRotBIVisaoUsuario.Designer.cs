@@ -52,6 +52,7 @@ namespace Zalneren.Forms.Forms.Rotina
             this.gridViewLiberados = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemSpinEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
             this.repositoryItemSpinEdit4 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
             this.repositoryItemTextEdit4 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
@@ -364,7 +365,8 @@ namespace Zalneren.Forms.Forms.Rotina
             this.gridViewLiberados.Appearance.HideSelectionRow.Options.UseForeColor = true;
             this.gridViewLiberados.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn6,
-            this.gridColumn2});
+            this.gridColumn2,
+            this.gridColumn3});
             this.gridViewLiberados.GridControl = this.grdLiberados;
             this.gridViewLiberados.GroupFormat = "{0} : [#image]{1} {2}";
             this.gridViewLiberados.Name = "gridViewLiberados";
@@ -397,6 +399,16 @@ namespace Zalneren.Forms.Forms.Rotina
             this.gridColumn2.OptionsColumn.AllowEdit = false;
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.Caption = "Título";
+            this.gridColumn3.FieldName = "Titulo";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.OptionsColumn.AllowEdit = false;
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 2;
+            this.gridColumn3.Width = 200;
             // 
             // repositoryItemSpinEdit3
             // 
@@ -785,5 +797,6 @@ namespace Zalneren.Forms.Forms.Rotina
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
     }
 }

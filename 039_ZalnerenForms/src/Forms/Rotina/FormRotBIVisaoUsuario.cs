@@ -59,7 +59,11 @@ namespace Zalneren.Forms.Forms.Rotina
             int handleUsuarioSelecionado = getUsuarioSelecionado();
             // Rows carry the BiVisaoUsuario link handle, not the view handle; revoking deletes by
             // this value.
-            bsLiberados.DataSource = new EntityManagerBLL().Consultar<BiVisaoUsuario>(c => c.HandleUsuario == handleUsuarioSelecionado).Select(s => new { s.Handle, usuario = s.HandleUsuario }).ToList();
+            EntityManagerBLL entBLL = new EntityManagerBLL();
+            bsLiberados.DataSource = entBLL.Consultar<BiVisaoUsuario>(c => c.HandleUsuario == handleUsuarioSelecionado).ToList()
+                .GroupJoin(entBLL.List<BiVisao>(), vu => vu.HandleVisao, v => v.Handle,
+                    (vu, vs) => new { vu.Handle, usuario = vu.HandleUsuario, Titulo = vs.Select(v => v.Titulo).FirstOrDefault() })
+                .ToList();
         }
 
         private void atualizaGridVisoes()
