@@ -534,7 +534,7 @@ namespace Zalneren.Forms.Forms.Rotina
             cbbSubItem.SelectedItem = -1;
             CarregarPedidos();
 
-            if (lkpPedido.EditValue != null && lkpPedido.CanFocus) lkpPedido.Focus();
+            if (lkpPedido.Properties.DataSource != null && lkpPedido.CanFocus) lkpPedido.Focus();
         }
 
         private void lkpPedido_Enter(object sender, EventArgs e)
@@ -605,7 +605,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else if (ped.FSituacao == "Pendente" || ped.FSituacao == "Baixa Parcial")
             {
                 _handlePedido = ped.Handle;
-                CarregarItensDoPedido(_handlePedido, false);
+                CarregarItensDoPedido(_handlePedido, true);
             }
         }
 
