@@ -96,6 +96,12 @@ namespace Zalneren.Forms.Forms.Rotina
         private void lkpPreOrcamento_Leave(object sender, EventArgs e)
         {
             //Carregar itens do Pre Orcamento
+            int handleInformado = 0;
+            if (!string.IsNullOrEmpty(lkpPreOrcamento.Text))
+                handleInformado = Convert.ToInt32(lkpPreOrcamento.Text.Split('|')[0]);
+            // The same quote is already loaded, so the user's ticks are kept.
+            if (handleInformado == _handlePreOrcamento)
+                return;
             _handlePreOrcamento = 0;
             // Clears the ticks on the rows still shown from the previous quote before the new one
             // loads.
