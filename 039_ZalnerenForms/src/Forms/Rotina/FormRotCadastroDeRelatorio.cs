@@ -127,6 +127,7 @@ namespace Zalneren.Forms.Forms.Rotina
             FormManRelatoriosGrupo form = new FormManRelatoriosGrupo();
             form.Operation = OperationForm.Insert;
             form.ShowDialog();
+            form.Dispose();
 
             // Refreshes whatever the dialog result was, so a cancelled insert still reloads the
             // group list.
@@ -144,6 +145,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 // Only an OK result reloads the list. Any other result leaves the grid as it was.
                 if (form.ShowDialog() == DialogResult.OK)
                     atualizaGridGrupos();
+                form.Dispose();
             }
         }
 
@@ -176,6 +178,7 @@ namespace Zalneren.Forms.Forms.Rotina
             // The new report is tied to the focused group, or to 0 when no group is focused.
             form.handleGrupo = getHandleGrupoSelecionado();
             form.ShowDialog();
+            form.Dispose();
 
             atualizaGridRelatorios();
         }
@@ -190,6 +193,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 form.Operation = OperationForm.Update;
                 if (form.ShowDialog() == DialogResult.OK)
                     atualizaGridRelatorios();
+                form.Dispose();
             }
         }
 
@@ -232,6 +236,7 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             FormRotRelatoriosUsuarios form = new FormRotRelatoriosUsuarios();
             form.ShowDialog();
+            form.Dispose();
         }
 
         public void ChamarRelatoriosTela()
