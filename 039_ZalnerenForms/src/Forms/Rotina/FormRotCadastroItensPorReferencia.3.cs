@@ -413,6 +413,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
 		private void toolStripRemoverImagem_Click(object sender, EventArgs e)
 		{
+			pcbIteFoto.ImageLocation = null;
 			pcbIteFoto.Image = null;
 		}
 
