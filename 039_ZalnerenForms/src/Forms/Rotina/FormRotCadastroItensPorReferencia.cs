@@ -460,9 +460,10 @@ namespace Zalneren.Forms.Forms.Rotina
                 FormPesClassificacaoFiscal frmPesClassificacaoFiscal = new FormPesClassificacaoFiscal();
                 frmPesClassificacaoFiscal.ShowDialog();
                 object valorClassificacaoFiscal = frmPesClassificacaoFiscal.donotlookup ? null : frmPesClassificacaoFiscal.GetValueSelectedByFieldName("class_fiscal");
+                frmPesClassificacaoFiscal.Dispose();
                 // Unlike the grouped lookups above, this assigns even when nothing was picked, so
-                // cancelling the dialog blanks the classification field. The dialog is not
-                // disposed here.
+                // cancelling the dialog blanks the classification field. The dialog is disposed
+                // once the selection has been read.
                 lkpClassificacaoFiscal.Text = valorClassificacaoFiscal != null ? valorClassificacaoFiscal.ToString() : "";
                 lkpClassificacaoFiscal.Focus();
             }
@@ -491,6 +492,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 frmPesPlanoContas.handlePlano = GlobalConfig.Config.PlnHandleFin;
                 frmPesPlanoContas.ShowDialog();
                 object valorNReduzido = frmPesPlanoContas.donotlookup ? null : frmPesPlanoContas.GetValueSelectedByFieldName("nreduzido");
+                frmPesPlanoContas.Dispose();
                 // Cancelling the dialog clears the field, because a null selection is written as
                 // an empty string. The chart searched is the financial one (PlnHandleFin), not the
                 // accounting chart used by lkpCtaCtb.
@@ -513,6 +515,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 frmPesPlanoContas.handlePlano = GlobalConfig.Config.PlnHandle;
                 frmPesPlanoContas.ShowDialog();
                 object valorNReduzido = frmPesPlanoContas.donotlookup ? null : frmPesPlanoContas.GetValueSelectedByFieldName("nreduzido");
+                frmPesPlanoContas.Dispose();
                 lkpCtaCtb.Text = valorNReduzido != null ? valorNReduzido.ToString() : "";
                 lkpCtaCtb.Focus();
             }
@@ -530,6 +533,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 frmPesPlanoContas.handlePlano = GlobalConfig.Config.PlnHandle;
                 frmPesPlanoContas.ShowDialog();
                 object valorCentroCusto = frmPesPlanoContas.donotlookup ? null : frmPesPlanoContas.GetValueSelectedByFieldName("ncdccusto");
+                frmPesPlanoContas.Dispose();
                 lkpCentroCusto.Text = valorCentroCusto != null ? valorCentroCusto.ToString() : "";
                 lkpCentroCusto.Focus();
             }
@@ -547,6 +551,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 // setValoresPadroes writing the HISTORICO parameter straight into
                 // lkpHistorico.Text.
                 object valorHistorico = frmPesHist.donotlookup ? null : frmPesHist.GetValueSelectedByFieldName("historico_descricao");
+                frmPesHist.Dispose();
                 lkpHistorico.Text = valorHistorico != null ? valorHistorico.ToString() : "";
                 lkpHistorico.Focus();
             }
@@ -562,6 +567,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 frmPesPlanoContas.handlePlano = GlobalConfig.Config.PlnHandleFin;
                 frmPesPlanoContas.ShowDialog();
                 object valorNReduzido = frmPesPlanoContas.donotlookup ? null : frmPesPlanoContas.GetValueSelectedByFieldName("nreduzido");
+                frmPesPlanoContas.Dispose();
                 lkpCtaFinAV.Text = valorNReduzido != null ? valorNReduzido.ToString() : "";
                 lkpCtaFinAV.Focus();
             }
@@ -577,6 +583,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 frmPesPlanoContas.handlePlano = GlobalConfig.Config.PlnHandle;
                 frmPesPlanoContas.ShowDialog();
                 object valorNReduzido = frmPesPlanoContas.donotlookup ? null : frmPesPlanoContas.GetValueSelectedByFieldName("nreduzido");
+                frmPesPlanoContas.Dispose();
                 lkpCtaCtbAV.Text = valorNReduzido != null ? valorNReduzido.ToString() : "";
                 lkpCtaCtbAV.Focus();
             }
@@ -592,6 +599,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 frmPesPlanoContas.handlePlano = GlobalConfig.Config.PlnHandleFin;
                 frmPesPlanoContas.ShowDialog();
                 object valorNReduzido = frmPesPlanoContas.donotlookup ? null : frmPesPlanoContas.GetValueSelectedByFieldName("nreduzido");
+                frmPesPlanoContas.Dispose();
                 lkpCtaFinAP.Text = valorNReduzido != null ? valorNReduzido.ToString() : "";
                 lkpCtaFinAP.Focus();
             }
