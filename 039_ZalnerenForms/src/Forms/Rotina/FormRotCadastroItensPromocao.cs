@@ -162,7 +162,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 ControlMessage.ShowMessageWait("Incluindo os itens na promoção, aguarde ...");
                 // This insert step always runs, even after the update step above. Group 3 is
                 // optional. The subquery skips items already linked to the promotion whose handle
-                // is _handlePromocao, so confirming again does not add them twice.
+                // is _Promocao.Handle, so confirming again does not add them twice.
                 try
                 {
                     //Consulta de Itens
@@ -170,7 +170,7 @@ namespace Zalneren.Forms.Forms.Rotina
                         " and Ite.Gr1Handle in(" + ListaHandles(edtGrupos1.Text) + ")" +
                         " and Ite.Gr2Handle in(" + ListaHandles(edtGrupos2.Text) + ")" +
                         (!string.IsNullOrEmpty(edtGrupos3.Text) ? " and Ite.Gr3Handle in(" + ListaHandles(edtGrupos3.Text) + ")" : "") +
-                        " and Ite.Handle not in(select IteHandle from PromocoesItens where PmoHandle.Handle = " + _handlePromocao.ToString() + ")"; //Verifica se o item já não foi inserido na promoção
+                        " and Ite.Handle not in(select IteHandle from PromocoesItens where PmoHandle.Handle = " + _Promocao.Handle.ToString() + ")"; //Verifica se o item já não foi inserido na promoção
 
                     IList<Itens> ltItens = new ItensBLL().QueryItens(strConFil);
 
