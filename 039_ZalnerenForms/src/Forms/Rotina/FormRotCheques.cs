@@ -189,6 +189,14 @@ namespace Zalneren.Forms.Forms.Rotina
                 return false;
             }
 
+            if (String.IsNullOrEmpty(edtPrimeiroCheque.Text))
+            {
+                ControlMessage.ShowMessage(String.Format(ResourceMessage.CampoObrigatorio, "Primeiro Cheque"));
+                if (edtPrimeiroCheque.CanFocus)
+                    edtPrimeiroCheque.Focus();
+                return false;
+            }
+
             return true;
         }
 
@@ -205,7 +213,7 @@ namespace Zalneren.Forms.Forms.Rotina
                     // "12|Description" gives 12. Text without '|' is converted whole, and it must
                     // be numeric or Convert.ToInt32 throws.
                     String[] hFmtCheque = lkpModDoCheque.Text.Split('|');
-                    // edtPrimeiroCheque is not among the fields ValidarCampos requires.
+                    // edtPrimeiroCheque is among the fields ValidarCampos requires.
                     // Convert.ToInt32 of empty text throws FormatException, while a null EditValue
                     // in the sequence fields converts to 0.
                     IList<p_Impressao_Cheque> data = new FinanceiroBLL().Impressao_Cheque(Convert.ToInt32(edtSeqInicial.EditValue),
@@ -217,8 +225,8 @@ namespace Zalneren.Forms.Forms.Rotina
                     // CHEQUE.txt sits in the system folder from AppConfig.getPathSistema(). That
                     // value is concatenated directly, so it must end with a separator.
                     string caminho = System.IO.Path.GetFullPath(AppConfig.getPathSistema() + "CHEQUE.txt");
-                    // When no lines come back, the file is not rewritten, and any CHEQUE.txt
-                    // already on disk is still copied below.
+                    // When no lines come back, the file is not rewritten, and nothing is copied
+                    // below.
                     if (data != null && data.Any())
                     {
 
@@ -230,7 +238,7 @@ namespace Zalneren.Forms.Forms.Rotina
                         file.Flush();
                         file.Close();
                     }
-                    if (System.IO.File.Exists(caminho))
+                    if (data != null && data.Any() && System.IO.File.Exists(caminho))
                         System.IO.File.Copy(caminho, lkpImpressoras.Text, true);
 
                     // The wait message is closed before the final message is shown, so it does not
