@@ -593,6 +593,8 @@ namespace Zalneren.Forms.Forms.Rotina
                     return;
                 }
 
+                int quantidadeBaixada = 0;
+
                 try
                 {
                     // Splits the statement amount across the selected documents. Every document
@@ -650,9 +652,11 @@ namespace Zalneren.Forms.Forms.Rotina
                                     // Returning here skips the reload. Documents settled earlier
                                     // in the loop stay settled, but the grids still show the old
                                     // state.
+                                    extrato.Valor = valorOriginalExtrato;
                                     return;
 
                                 }
+                                quantidadeBaixada++;
                             }
 
                         }
@@ -663,11 +667,14 @@ namespace Zalneren.Forms.Forms.Rotina
                 catch (Exception ex)
                 {
                     ControlMessage.ShowMessage("Error: " + ex.Message);
+                    btnProcessarArquivo_Click(sender, e);
+                    return;
                 }
 
                 btnProcessarArquivo_Click(sender, e);
 
-                ControlMessage.ShowMessage("Conciliação efetuada com sucesso.");
+                if (quantidadeBaixada > 0)
+                    ControlMessage.ShowMessage("Conciliação efetuada com sucesso.");
 
             }
 
@@ -686,16 +693,18 @@ namespace Zalneren.Forms.Forms.Rotina
         /// </summary>
         private void sbLancarMovBanco_Click(object sender, EventArgs e)
         {
-            var frm = new FormManTesouraria();
-            frm.extrato = gvExtratoOfx.GetFocusedRow() as Extrato;
-
-            frm.HandleBanco = handleBanco;
-
-            if (frm.ShowDialog() == DialogResult.OK)
+            using (var frm = new FormManTesouraria())
             {
-                btnProcessarArquivo_Click(sender, e);
+                frm.extrato = gvExtratoOfx.GetFocusedRow() as Extrato;
 
-                ControlMessage.ShowMessage("Conciliação efetuada com sucesso.");
+                frm.HandleBanco = handleBanco;
+
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    btnProcessarArquivo_Click(sender, e);
+
+                    ControlMessage.ShowMessage("Conciliação efetuada com sucesso.");
+                }
             }
 
         }
