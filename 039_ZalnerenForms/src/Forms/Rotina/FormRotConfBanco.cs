@@ -159,7 +159,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 string[] txtValues = cString_connection.Split(';');
                 foreach (string item in txtValues)
                 {
-                    string[] itemValues = item.Split('=');
+                    string[] itemValues = item.Split(new char[] { '=' }, 2);
                     if (itemValues.Length > 0)
                     {
                         // Keys are matched case-sensitively, and unknown keys are ignored.
