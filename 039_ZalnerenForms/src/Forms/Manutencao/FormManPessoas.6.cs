@@ -626,9 +626,8 @@ namespace Zalneren.Forms.Forms.Manutencao
                         // The grid is rebound so it shows the list instance that was just changed.
                         AtualizarGridPessoasProdutos();
 
-                        // On Insert, pessoasProdutos is the blank instance created above, so its
-                        // Handle is 0 here, not the Handle of the saved product.
-                        grid_setPosicionarRegistroNoGrid(grdvwProdutos, 0, "Handle", pessoasProdutos.Handle);                        
+                        // The grid is positioned on the Handle of the product returned by the dialog.
+                        grid_setPosicionarRegistroNoGrid(grdvwProdutos, 0, "Handle", (form.bsPessoasProdutos.DataSource as PessoasProdutos).Handle);                        
                     }
                 }
             }
