@@ -143,9 +143,9 @@ namespace Zalneren.Forms.Forms.Manutencao
             lkpLote.EditValue = itemPedido.LteHandle != null ? itemPedido.LteHandle.Handle_Lote : "";
             edtItemDescricao.EditValue = itemPedido.ItemDescricao;
             edtItemComplemento.EditValue = itemPedido.ItemComplemento;
-            // The unit comes from the product's unit record, and it is blank while no product is
-            // set.
-            edtIteUnidade.EditValue = itemPedido.IteHandle != null ? itemPedido.IteHandle.UniHandle.Sigla : "";
+            // The unit comes from the product's unit record, and it is blank while no product or
+            // unit is set.
+            edtIteUnidade.EditValue = itemPedido.IteHandle != null && itemPedido.IteHandle.UniHandle != null ? itemPedido.IteHandle.UniHandle.Sigla : "";
             edtDtEntrega.EditValue = itemPedido.PrazoEntrega;
             chkItemVendido.Checked = itemPedido.ItemVendido;
             edtItemQuant.EditValue = itemPedido.ItemQuant;
