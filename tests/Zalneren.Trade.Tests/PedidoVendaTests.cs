@@ -451,6 +451,30 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// A saved order's line of the screw, a product with no unit, reopened from the search: its
+        /// item screen opens with the line's product.
+        /// </summary>
+        [Fact]
+        public void ItemSemUnidadeAbertoNoPedido()
+        {
+            Dirigir("Incluir", new[] { ("301", 1m) }, Preencher);
+            var em = new EntityManagerBLL();
+            em.Clear();
+            var pedido = em.Consultar<GPedidos>(p => p.PesHandle.Handle == cliente.Handle).ToList().OrderBy(p => p.Handle).Last();
+            string naTela = null;
+            try
+            {
+                Dirigir("Alterar", new (string, decimal)[0], tela => Tela.Chamar(tela, "btnAlterarItemPedido_Click", tela, EventArgs.Empty),
+                    telaItem => naTela = Tela.Campo<Control>(telaItem, "edtItemDescricao").Text);
+                Assert.Equal("PARAFUSO", naTela);
+            }
+            finally
+            {
+                new PedidoBLL().ExcluirPedido(pedido.Handle, "maria");
+            }
+        }
+
+        /// <summary>
         /// An order of seven items printed from the search's Impressão Formato in its type's format of
         /// ten lines, five items a page, whose fields are saved as the format's field screen saves them
         /// (no detail flag): the items' description, a column the order lacks, from line 5, items 1-5 on
