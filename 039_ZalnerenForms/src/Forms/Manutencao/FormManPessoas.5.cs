@@ -47,8 +47,8 @@ namespace Zalneren.Forms.Forms.Manutencao
             entity.Complemento = edtComplemento.Text;
             entity.CadProRural = edtCadProRural.Text;
             // Empty text is stored as null, not zero. The number field's KeyPress handler only
-            // lets digits and backspace through.
-            entity.Numero = !string.IsNullOrEmpty(edtNumero.Text) ? Convert.ToInt32(edtNumero.Text) : (int?)null;
+            // lets digits and backspace through; pasted text that is not a number is stored as null.
+            entity.Numero = int.TryParse(edtNumero.Text, out int numero) ? numero : (int?)null;
             entity.NumeroCompl = edtNumeroCompl.Text;
             entity.Proximidade = edtProximidade.Text;
             entity.Bairro = lkpBairro.Text;
