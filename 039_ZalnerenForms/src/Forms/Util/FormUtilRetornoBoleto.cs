@@ -411,7 +411,7 @@ namespace Zalneren.Forms.Forms.Util
 
         private void edtArqRetorno_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            fdArquivoRetorno.DefaultExt = string.IsNullOrEmpty(edtArqRetorno.Text) ? System.IO.Path.GetFullPath(@".\") : edtArqRetorno.Text;
+            fdArquivoRetorno.InitialDirectory = string.IsNullOrEmpty(edtArqRetorno.Text) ? System.IO.Path.GetFullPath(@".\") : System.IO.Path.GetDirectoryName(edtArqRetorno.Text);
 
             var result = fdArquivoRetorno.ShowDialog();
             if (result == System.Windows.Forms.DialogResult.OK)
