@@ -180,11 +180,11 @@ namespace Zalneren.Forms.Forms.Manutencao
             this.edtContribPisAliq.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
             this.edtContribPisAliq.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, false, false, editorButtonImageOptions2, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject5, serializableAppearanceObject6, serializableAppearanceObject7, serializableAppearanceObject8, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
-            this.edtContribPisAliq.Properties.DisplayFormat.FormatString = "N2";
+            this.edtContribPisAliq.Properties.DisplayFormat.FormatString = "N04";
             this.edtContribPisAliq.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.edtContribPisAliq.Properties.EditFormat.FormatString = "N2";
+            this.edtContribPisAliq.Properties.EditFormat.FormatString = "N04";
             this.edtContribPisAliq.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.edtContribPisAliq.Properties.Mask.EditMask = "N02";
+            this.edtContribPisAliq.Properties.Mask.EditMask = "N04";
             this.edtContribPisAliq.Properties.MaxValue = new decimal(new int[] {
             999999999,
             0,
