@@ -554,5 +554,29 @@ namespace Zalneren.Trade.Tests
             em.Clear();
             Assert.Single(em.Consultar<LgCritrat>(c => c.NcdCriterio == 71));
         }
+
+        /// <summary>A deduction type's history cleared by its field's Delete button is saved without it.</summary>
+        [Fact]
+        public void HistoricoDoTipoDeAbatimentoApagadoPeloBotaoESalvoSemEle()
+        {
+            var em = new EntityManagerBLL();
+            var pessoa = new Pessoas { Codigo = 531, Nome = "ANA SOUZA", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(pessoa);
+            var documento = new TipoDocumento { Descricao = "BOLETO" };
+            em.InsertAutoTransaction(documento);
+            var historico = new Historicos { NcdHistorico = 31, CdescHistorico = "DESCONTO CONCEDIDO", Lativo = true };
+            em.InsertAutoTransaction(historico);
+            var tipo = new TipoAbatimento { Descricao = "DESCONTO", PesHandle = pessoa, TpdocHandle = documento, HisHandle = historico };
+            em.InsertAutoTransaction(tipo);
+            Zalneren.Forms.Util.GlobalConfig.Config = new Config { Empresa = "Abatimentos" };
+
+            using (var tela = Abrir<FormManTipoAbatimento>(tipo.Handle))
+            {
+                var campo = Tela.Campo<DevExpress.XtraEditors.ComboBoxEdit>(tela, "lkpHistorico");
+                campo.PerformClick(campo.Properties.Buttons[2]);
+                Confirmar(tela);
+            }
+            Assert.Null(Reler<TipoAbatimento>(tipo.Handle).HisHandle);
+        }
     }
 }
