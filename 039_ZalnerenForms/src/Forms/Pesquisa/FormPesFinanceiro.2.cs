@@ -843,14 +843,14 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void barBtnConsultarNota_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Only a positive invoice handle opens the invoice. Zero or below shows the
-            // select-a-record message.
+            // Only a positive invoice handle opens the invoice. A focused document without one
+            // shows the no-invoice message, and no focused row the select-a-record message.
             int handleNota = getNtaHandlePosicionadoNoGridRecPag();
-            if (handleNota > 0)
+            if (gridViewPes.GetFocusedDataRow() != null)
             {
-                if (!string.IsNullOrEmpty(handleNota.ToString()))
+                if (handleNota > 0)
                     NotasUtil.ConsultarNota(handleNota.ToString());
-                if (string.IsNullOrEmpty(handleNota.ToString()))
+                if (handleNota <= 0)
                     ControlMessage.ShowMessage("O documento não possui Nota Fiscal!");
             }
             else
