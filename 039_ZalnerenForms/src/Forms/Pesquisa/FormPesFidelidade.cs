@@ -44,17 +44,25 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // message but leaves the deletion in place.
                 if (GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
                 {
-                    var syncFidelidade = new Zalneren.Forms.Util.PedidosWhatsApp.SyncFidelidade();
-                    var retorno = syncFidelidade.Executar(fidelidade);
+                    try
+                    {
+                        var syncFidelidade = new Zalneren.Forms.Util.PedidosWhatsApp.SyncFidelidade();
+                        var retorno = syncFidelidade.Executar(fidelidade);
 
-                    if (!retorno.IsValid)
-                        Zalneren.Forms.Controls.ControlMessage.ShowMessage(retorno.Message);
+                        if (!retorno.IsValid)
+                            Zalneren.Forms.Controls.ControlMessage.ShowMessage(retorno.Message);
+                    }
+                    catch (Exception exSync)
+                    {
+                        Zalneren.Forms.Controls.ControlMessage.ShowMessage(exSync.Message);
+                    }
                 }
             }
             catch (Exception excecao)
             {
-                // Every failure, including the movement check, is reported under one fixed heading
-                // plus the message, and adds only the first inner exception's message.
+                // Every failure before the sync, including the movement check, is reported under
+                // one fixed heading plus the message, and adds only the first inner exception's
+                // message.
                 throw new Exception("Não foi possível excluir esta Fidelidade.\n" + (excecao.InnerException != null ?
                     string.Format("{0}\n\n{1}", excecao.Message, excecao.InnerException.Message) : string.Format("{0}\n", excecao.Message)));
             }
