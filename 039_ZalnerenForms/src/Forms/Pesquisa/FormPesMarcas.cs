@@ -18,18 +18,23 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         protected override void Delete(object value)
         {
+            bool vinculado = false;
             try
             {
                 // Checked first so a brand still used by a vehicle is never deleted; the bare
                 // exception just jumps to the catch.
-                if (new VeiculoBLL().MarcaEmVeiculo((int)value))
+                vinculado = new VeiculoBLL().MarcaEmVeiculo((int)value);
+                if (vinculado)
                     throw new Exception();
 
                 new EntityManagerBLL().DeleteAutoTransaction<Entity.Marcas>((int)value);
             }
             catch
             {
-                // Every failure above, not only the vehicle check, shows this message.
+                // Only a brand linked to a vehicle gets this message; any other failure is
+                // rethrown as it is.
+                if (!vinculado)
+                    throw;
                 throw new Exception("Não foi possível excluir essa marca  pois ela está vinculada a um veículo ! ");
             }
         }        
