@@ -20,16 +20,22 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         protected override void Delete(object value)
         {
+            bool vinculado = false;
             try
             {
                 // A colour still used by a vehicle is never deleted.
-                if (new VeiculoBLL().CorEmVeiculo((int)value))
+                vinculado = new VeiculoBLL().CorEmVeiculo((int)value);
+                if (vinculado)
                     throw new Exception();
 
                 new EntityManagerBLL().DeleteAutoTransaction<Entity.Cores>((int)value);
             }
             catch (Exception e)
             {
+                // Only a colour linked to a vehicle gets this message; any other failure is
+                // rethrown as it is.
+                if (!vinculado)
+                    throw;
                 throw new Exception("Não foi possível excluir essa cor pois ela está vinculada a um veículo ! ", e);
             }
         }
