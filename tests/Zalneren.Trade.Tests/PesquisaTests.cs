@@ -134,6 +134,21 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "2" }, Pesquisar(new FormPesCargas(), "numero", campos => campos[0].Text = "2"));
         }
 
+        /// <summary>The customers' current account opened without a customer, as a menu opens it: every entry is listed.</summary>
+        [Fact]
+        public void ContaCorrenteSemClienteListaOsLancamentosDeTodos()
+        {
+            var em = new EntityManagerBLL();
+            foreach (var nome in new[] { "ANA", "BIA" })
+            {
+                var pessoa = new Zalneren.Entity.Pessoas { Nome = nome, Tipo = "F", Ativo = true, Indcli = true };
+                em.InsertAutoTransaction(pessoa);
+                em.InsertAutoTransaction(new Zalneren.Entity.CcPessoa { PesHandle = pessoa, EntSai = "E", Data = DateTime.Today, Valor = 10m, Origem = "Direto", Observacao = "CREDITO " + nome });
+            }
+            em.Clear();
+            Assert.Equal(new[] { "CREDITO ANA", "CREDITO BIA" }, Pesquisar(new FormPesCCPessoa(), "observacao", campos => { }));
+        }
+
         /// <summary>
         /// The notes search (FormPesNotas) filtered in its own dialog by a lowered part of the
         /// customer's name, as FormPes lowers the filter: the note stored in upper case is found,
