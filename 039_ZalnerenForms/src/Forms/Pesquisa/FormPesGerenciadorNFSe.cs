@@ -600,10 +600,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
                             bool filtrado = false;
                             // When the search opens the filter first, a cancelled filter dialog
                             // still falls through to a plain load.
-                            if (pesquisa.AbrirTelaFiltro)
+                            if (pesquisa != null && pesquisa.AbrirTelaFiltro)
                                 filtrado = ExecutarFiltro();
 
-                            if (!filtrado)
+                            if (!filtrado && pesquisa != null)
                                 LoadData();
                         }
                         else
