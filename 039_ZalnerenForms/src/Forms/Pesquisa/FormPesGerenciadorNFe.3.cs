@@ -381,13 +381,16 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void AtualizarLayoutCamposContingencia()
         {
-            // Any mode other than NORMAL, in any case, opens the contingency fields and resets
-            // them to now with an empty reason. So revalidating the mode clears a reason already
-            // typed. NORMAL clears the fields and locks them, and TabStop follows ReadOnly.
+            // Any mode other than NORMAL, in any case, opens the contingency fields; an empty date
+            // is set to now with an empty reason, and a date already present is kept with its
+            // reason. NORMAL clears the fields and locks them, and TabStop follows ReadOnly.
             if (cbbReceitaModo.Text.ToUpper() != "NORMAL")
             {
-                edtContingenciaData.DateTime = DateTimeUtil.GetDataHoraAtual();
-                edtContingenciaJustificativa.Text = "";
+                if (string.IsNullOrEmpty(edtContingenciaData.Text))
+                {
+                    edtContingenciaData.DateTime = DateTimeUtil.GetDataHoraAtual();
+                    edtContingenciaJustificativa.Text = "";
+                }
 
                 edtContingenciaData.Properties.ReadOnly = false;
                 edtContingenciaJustificativa.Properties.ReadOnly = false;
