@@ -196,6 +196,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             System.Windows.Forms.PrintDialog pd = new System.Windows.Forms.PrintDialog();
             if (pd.ShowDialog() == DialogResult.OK)
                 edtDanfeImpressoraPadrao.Text = pd.PrinterSettings.PrinterName;
+            pd.Dispose();
         }
 
         /// <summary>
@@ -542,6 +543,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 DialogResult result = fbd.ShowDialog();
                 if (result != DialogResult.Cancel)
                     edtBackupDiretorio.Text = fbd.SelectedPath;
+                fbd.Dispose();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
                 edtBackupDiretorio.Text = string.Empty;
@@ -655,9 +657,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void btnEditarMensagemEmail_Click(object sender, EventArgs e)
         {
-            // The result of the validation is ignored, so the editor opens whether or not the file
-            // passed.
-            ValidarArquivoMensagemEmail(edtEmailArquivoMensagem,"Arquivo Mensagem");
+            // A missing file opens empty and Confirmar creates it; with no name it could not be saved.
+            if (!ValidarArquivoMensagemEmail(edtEmailArquivoMensagem,"Arquivo Mensagem") && string.IsNullOrWhiteSpace(edtEmailArquivoMensagem.Text))
+                return;
             using (FormNFeConfigMensagemEmail formMensagem = new FormNFeConfigMensagemEmail())
             {
                 formMensagem._PathArquivo = edtEmailArquivoMensagem.Text;
@@ -669,7 +671,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         private void btnEditarMensagemEmailCancelamento_Click(object sender, EventArgs e)
         {
-            ValidarArquivoMensagemEmail(edtEmailArquivoMensagemCancelamento, "Arquivo Mensagem Cancelamento");
+            if (!ValidarArquivoMensagemEmail(edtEmailArquivoMensagemCancelamento, "Arquivo Mensagem Cancelamento") && string.IsNullOrWhiteSpace(edtEmailArquivoMensagemCancelamento.Text))
+                return;
             using (FormNFeConfigMensagemEmail formMensagem = new FormNFeConfigMensagemEmail())
             {
                 formMensagem._PathArquivo = edtEmailArquivoMensagemCancelamento.Text;
