@@ -619,13 +619,15 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
-                OpenFileDialog dlg = new OpenFileDialog();
-                dlg.Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png";
-                DialogResult result = dlg.ShowDialog();
-                if (result == DialogResult.Cancel)
-                    return;
+                using (OpenFileDialog dlg = new OpenFileDialog())
+                {
+                    dlg.Filter = "JPEG Images|*.jpg|BITMAPS|*.bmp|PNG|*.png";
+                    DialogResult result = dlg.ShowDialog();
+                    if (result == DialogResult.Cancel)
+                        return;
 
-                edtDanfcePathArquivoLogotipo.Text = dlg.FileName;
+                    edtDanfcePathArquivoLogotipo.Text = dlg.FileName;
+                }
             }
             // The Delete button clears the logo path. Cancelling the file dialog leaves the
             // current path unchanged.
