@@ -150,6 +150,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             PrintDialog printDialog = new PrintDialog();
             if (printDialog.ShowDialog() == DialogResult.OK)
                 edtDanfceImpressoraPadrao.Text = printDialog.PrinterSettings.PrinterName;
+            printDialog.Dispose();
         }
 
         #endregion
@@ -474,6 +475,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 // Any result other than Cancel takes the selected path.
                 if (result != DialogResult.Cancel)
                     edtBackupDiretorio.Text = folderBrowserDialog.SelectedPath;
+                folderBrowserDialog.Dispose();
             }
 
 
