@@ -326,11 +326,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
             int _handleNota = gridViewNotasNFCe.RowCount > 0 ? (int)gridViewNotasNFCe.GetFocusedRowCellValue("handle") : 0;
             if (_handleNota > 0)
             {
-                FormAjustesFiscaisNota form = new FormAjustesFiscaisNota(_handleNota);
-                if (form.ShowDialog() == DialogResult.OK)
+                using (FormAjustesFiscaisNota form = new FormAjustesFiscaisNota(_handleNota))
                 {
-                    LoadData(_handleNota);
-                    ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                    if (form.ShowDialog() == DialogResult.OK)
+                    {
+                        LoadData(_handleNota);
+                        ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                    }
                 }
             }
             else
@@ -378,7 +380,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (File.Exists(edtPathCertificadoDigital.Text))
                 ofdGeral.InitialDirectory = Path.GetDirectoryName(edtPathCertificadoDigital.Text) + "\\";
 
-            if (ofdGeral.ShowDialog() == DialogResult.OK)
+            if (ofdGeral.ShowDialog() == DialogResult.OK && File.Exists(ofdGeral.FileName))
             {
                 edtPathCertificadoDigital.Text = ofdGeral.FileName;
 
