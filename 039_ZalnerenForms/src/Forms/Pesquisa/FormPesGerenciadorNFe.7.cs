@@ -85,17 +85,18 @@ namespace Zalneren.Forms.Forms.Pesquisa {
                                                 ", não será permitida esta operação.");
                         }
                         else {
-                            var formMudarTipoNota = new FormRotMudarTipoNota();
-                            formMudarTipoNota._Nota = nota;
-                            // The type changes only when the dialog returns OK. Cancelling leaves
-                            // the note as it was.
-                            if (formMudarTipoNota.ShowDialog() == DialogResult.OK) {
-                                new NotasBLL()
-                                    .MudarTipoNotaNaNota(nota.Handle, formMudarTipoNota._HandleTipoNota, false,
-                                        GlobalUsuario.Usuario.Login);
-                                // This reloads the grid and keeps the focus on the changed note.
-                                LoadData(nota.Handle);
-                                ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                            using (var formMudarTipoNota = new FormRotMudarTipoNota()) {
+                                formMudarTipoNota._Nota = nota;
+                                // The type changes only when the dialog returns OK. Cancelling leaves
+                                // the note as it was.
+                                if (formMudarTipoNota.ShowDialog() == DialogResult.OK) {
+                                    new NotasBLL()
+                                        .MudarTipoNotaNaNota(nota.Handle, formMudarTipoNota._HandleTipoNota, false,
+                                            GlobalUsuario.Usuario.Login);
+                                    // This reloads the grid and keeps the focus on the changed note.
+                                    LoadData(nota.Handle);
+                                    ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                                }
                             }
                         }
                     }
@@ -118,10 +119,11 @@ namespace Zalneren.Forms.Forms.Pesquisa {
         private void bbiAjustesFiscais_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             var handle = gridViewNotasNFe.RowCount > 0 ? (int) gridViewNotasNFe.GetFocusedRowCellValue("handle") : 0;
             if (handle > 0) {
-                var frmAjusteFiscal = new FormAjustesFiscaisNota(handle);
-                if (frmAjusteFiscal.ShowDialog() == DialogResult.OK) {
-                    LoadData(handle);
-                    ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                using (var frmAjusteFiscal = new FormAjustesFiscaisNota(handle)) {
+                    if (frmAjusteFiscal.ShowDialog() == DialogResult.OK) {
+                        LoadData(handle);
+                        ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                    }
                 }
             }
             else ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
@@ -176,9 +178,9 @@ namespace Zalneren.Forms.Forms.Pesquisa {
                             GlobalUsuario.Usuario.Login);
                     }
                     else {
-                        var boletoForm =
-                            new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, nota.Handle.ToString());
-                        boletoForm.ShowDialog();
+                        using (var boletoForm =
+                            new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, nota.Handle.ToString()))
+                            boletoForm.ShowDialog();
                     }
                 }
             }
@@ -312,175 +314,179 @@ namespace Zalneren.Forms.Forms.Pesquisa {
             var retornoCreateIni = docEletronicoBll.CriarConfigIni();
             if (retornoCreateIni.IsValid) {
                 ControlMessage.ShowMessageWait("Aguarde...");
-                _configNFe.ACBr_ArquivoIni = (string) retornoCreateIni.Data;
-                // Log, schema and output paths are rooted at the executable's folder, unlike the
-                // report template path, which is relative to the working directory.
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
-                    .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Principal", "LogPath",
-                        Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr\\_Logs").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Principal", "LogNivel", 3)
+                try {
+                    _configNFe.ACBr_ArquivoIni = (string) retornoCreateIni.Data;
+                    // Log, schema and output paths are rooted at the executable's folder, unlike the
+                    // report template path, which is relative to the working directory.
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
+                        .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Principal", "LogPath",
+                            Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr\\_Logs").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Principal", "LogNivel", 3)
+                            .Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
+                        .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Sistema", "Nome", Application.ProductName).Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
+                        .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Sistema", "Versao",
+                            ArquivoUtil.GetVersionFile(Application.ExecutablePath)).Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
+                        .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Sistema", "Data",
+                            ArquivoUtil.GetLastWriteTime(Application.ExecutablePath)).Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
+                        .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Sistema", "Descricao", Application.ProductName)
                         .Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
-                    .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Sistema", "Nome", Application.ProductName).Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
-                    .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Sistema", "Versao",
-                        ArquivoUtil.GetVersionFile(Application.ExecutablePath)).Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
-                    .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Sistema", "Data",
-                        ArquivoUtil.GetLastWriteTime(Application.ExecutablePath)).Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
-                    .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Sistema", "Descricao", Application.ProductName)
-                    .Data;
-                // The software-house values come from assembly metadata.
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "SoftwareHouse", "CNPJ",
-                        GlobalAssemblyMetadata.Value("CNPJ")).Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "SoftwareHouse", "RazaoSocial", GlobalAssemblyMetadata.Value("RazaoSocial")).Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "SoftwareHouse", "NomeFantasia", GlobalAssemblyMetadata.Value("NomeFantasia")).Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "SoftwareHouse", "WebSite", GlobalAssemblyMetadata.Value("WebSite")).Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "SoftwareHouse", "Email", GlobalAssemblyMetadata.Value("Email")).Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "SoftwareHouse", "Telefone", GlobalAssemblyMetadata.Value("Telefone")).Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "SoftwareHouse", "Responsavel", GlobalAssemblyMetadata.Value("Responsavel")).Data;
+                    // The software-house values come from assembly metadata.
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "SoftwareHouse", "CNPJ",
+                            GlobalAssemblyMetadata.Value("CNPJ")).Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "SoftwareHouse", "RazaoSocial", GlobalAssemblyMetadata.Value("RazaoSocial")).Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "SoftwareHouse", "NomeFantasia", GlobalAssemblyMetadata.Value("NomeFantasia")).Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "SoftwareHouse", "WebSite", GlobalAssemblyMetadata.Value("WebSite")).Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "SoftwareHouse", "Email", GlobalAssemblyMetadata.Value("Email")).Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "SoftwareHouse", "Telefone", GlobalAssemblyMetadata.Value("Telefone")).Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "SoftwareHouse", "Responsavel", GlobalAssemblyMetadata.Value("Responsavel")).Data;
 
-                // The emitter data comes from the current branch. CNPJ and phone keep only digits.
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "Emissor", "CNPJ", _filial.CgcCpf.RemoverNaoNumericos()).Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
-                        _configNFe.ACBr_ArquivoIni, "Emissor", "RazaoSocial", _filial.Razao)
-                    .Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
-                        _configNFe.ACBr_ArquivoIni, "Emissor", "NomeFantasia", _filial.Nome)
-                    .Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
-                        _configNFe.ACBr_ArquivoIni, "Emissor", "Email", _filial.Email)
-                    .Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
-                        _configNFe.ACBr_ArquivoIni, "Emissor", "Telefone", _filial.Fone.RemoverNaoNumericos())
-                    .Data;
-                // The state comes from the branch's city, so the branch needs a city with a state
-                // loaded.
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
-                        _configNFe.ACBr_ArquivoIni, "DFe", "UF", _filial.CidHandle.UfHandle.Sigla)
-                    .Data;
+                    // The emitter data comes from the current branch. CNPJ and phone keep only digits.
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "Emissor", "CNPJ", _filial.CgcCpf.RemoverNaoNumericos()).Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
+                            _configNFe.ACBr_ArquivoIni, "Emissor", "RazaoSocial", _filial.Razao)
+                        .Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
+                            _configNFe.ACBr_ArquivoIni, "Emissor", "NomeFantasia", _filial.Nome)
+                        .Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
+                            _configNFe.ACBr_ArquivoIni, "Emissor", "Email", _filial.Email)
+                        .Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
+                            _configNFe.ACBr_ArquivoIni, "Emissor", "Telefone", _filial.Fone.RemoverNaoNumericos())
+                        .Data;
+                    // The state comes from the branch's city, so the branch needs a city with a state
+                    // loaded.
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
+                            _configNFe.ACBr_ArquivoIni, "DFe", "UF", _filial.CidHandle.UfHandle.Sigla)
+                        .Data;
 
 
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "DFe", "SSLCryptLib", 1).Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "DFe", "SSLHttpLib", 3).Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "DFe", "SSLXmlSignLib", 4).Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "DFe", "SSLCryptLib", 1).Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "DFe", "SSLHttpLib", 3).Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "DFe", "SSLXmlSignLib", 4).Data;
 
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
-                        _configNFe.ACBr_ArquivoIni, "NFe", "PathSalvar",
-                        Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr\\_Logs")
-                    .Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
-                    .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "PathSchemas",
-                        Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr\\_Schemas\\NFe").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
-                        _configNFe.ACBr_ArquivoIni, "NFe", "PathNFe",
-                        Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr")
-                    .Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
-                    _configNFe.ACBr_ArquivoIni, "NFe", "PathInu",
-                    Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
-                    _configNFe.ACBr_ArquivoIni, "NFe", "PathEvento",
-                    Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "ModeloDF", "1")
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
+                            _configNFe.ACBr_ArquivoIni, "NFe", "PathSalvar",
+                            Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr\\_Logs")
                         .Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "VersaoDF", "3")
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll
+                        .ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "PathSchemas",
+                            Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr\\_Schemas\\NFe").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
+                            _configNFe.ACBr_ArquivoIni, "NFe", "PathNFe",
+                            Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr")
                         .Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "Ambiente", "1").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
-                    _configNFe.ACBr_ArquivoIni, "NFe", "EmissaoPathNFe", "1").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "SepararPorMes", "1")
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
+                        _configNFe.ACBr_ArquivoIni, "NFe", "PathInu",
+                        Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
+                        _configNFe.ACBr_ArquivoIni, "NFe", "PathEvento",
+                        Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "ModeloDF", "1")
+                            .Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "VersaoDF", "3")
+                            .Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "Ambiente", "1").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
+                        _configNFe.ACBr_ArquivoIni, "NFe", "EmissaoPathNFe", "1").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "SepararPorMes", "1")
+                            .Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "SalvarArq", "1")
+                            .Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "NFe", "AdicionarLiteral", "1").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "NFe", "SepararPorCNPJ", "1").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "NFe", "TagNT2018005", "3").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "NFe", "ForcarGerarTagRejeicao906", "3").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "SalvarEvento", "1")
+                            .Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
+                            _configNFe.ACBr_ArquivoIni, "DANFE", "PathPDF",
+                            Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr")
                         .Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "SalvarArq", "1")
-                        .Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "NFe", "AdicionarLiteral", "1").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "NFe", "SepararPorCNPJ", "1").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "NFe", "TagNT2018005", "3").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "NFe", "ForcarGerarTagRejeicao906", "3").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "NFe", "SalvarEvento", "1")
-                        .Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(
-                        _configNFe.ACBr_ArquivoIni, "DANFE", "PathPDF",
-                        Path.GetDirectoryName(Application.ExecutablePath) + "\\Plugins\\ACBr")
-                    .Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "DANFE", "UsaSeparadorPathPDF", "1").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "DANFE", "MostraPreview", "0").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "DANFENFCe", "LarguraBobina", "280").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Nome", "").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Servidor",
-                        "smtp.gmail.com").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Conta",
-                        "backup@empresa.example").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Usuario",
-                        "backup@empresa.example").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Usuario",
-                        "backup@empresa.example").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Senha",
-                        "<EMAIL_PASSWORD>").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Codificacao",
-                        "27").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Porta", "587")
-                        .Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "SSL", "0").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "TLS", "1").Data;
-                _configNFe.ACBr_ArquivoIni =
-                    (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "SSLType", "5")
-                        .Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "Email", "Timeout", "90000").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "Email", "Confirmacao", "0").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "Email", "ConfirmacaoEntrega", "0").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "Email", "SegundoPlano", "0").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "Email", "Tentativas", "1").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "Email", "IsHTML", "0").Data;
-                _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
-                    "Email", "Priority", "1").Data;
-                // The defaults are persisted right away, so a reset is not undone by leaving the
-                // screen.
-                new EntityManagerBLL().Clear();
-                new EntityManagerBLL().SaveAutoTransaction(_configNFe);
-                ControlMessage.CloseMessageWait();
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "DANFE", "UsaSeparadorPathPDF", "1").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "DANFE", "MostraPreview", "0").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "DANFENFCe", "LarguraBobina", "280").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Nome", "").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Servidor",
+                            "smtp.gmail.com").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Conta",
+                            "backup@empresa.example").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Usuario",
+                            "backup@empresa.example").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Usuario",
+                            "backup@empresa.example").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Senha",
+                            "<EMAIL_PASSWORD>").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Codificacao",
+                            "27").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "Porta", "587")
+                            .Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "SSL", "0").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "TLS", "1").Data;
+                    _configNFe.ACBr_ArquivoIni =
+                        (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni, "Email", "SSLType", "5")
+                            .Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "Email", "Timeout", "90000").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "Email", "Confirmacao", "0").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "Email", "ConfirmacaoEntrega", "0").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "Email", "SegundoPlano", "0").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "Email", "Tentativas", "1").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "Email", "IsHTML", "0").Data;
+                    _configNFe.ACBr_ArquivoIni = (string) docEletronicoBll.ConfigGravarValor(_configNFe.ACBr_ArquivoIni,
+                        "Email", "Priority", "1").Data;
+                    // The defaults are persisted right away, so a reset is not undone by leaving the
+                    // screen.
+                    new EntityManagerBLL().Clear();
+                    new EntityManagerBLL().SaveAutoTransaction(_configNFe);
+                }
+                finally {
+                    ControlMessage.CloseMessageWait();
+                }
             }
         }
 
