@@ -380,17 +380,19 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 {
                     // ClassForm must be FormManNotasTransporte or a subclass of it, otherwise the
                     // cast throws and the error is shown as a message.
-                    FormManNotasTransporte form = (FormManNotasTransporte)Activator.CreateInstance(ClassForm);
-                    form.Operation = OperationForm.Insert;
-                    // The new document defaults to the branch currently selected on this screen.
-                    form._handleFilialPadrao = _handleFilial;
-
-                    if (form.ShowDialog() == DialogResult.OK)
+                    using (FormManNotasTransporte form = (FormManNotasTransporte)Activator.CreateInstance(ClassForm))
                     {
-                        // The new key is kept so the next LoadData can focus the inserted record.
-                        if (form.KeyValue != null)
-                            handleManutencao = form.KeyValue;
-                        return true;
+                        form.Operation = OperationForm.Insert;
+                        // The new document defaults to the branch currently selected on this screen.
+                        form._handleFilialPadrao = _handleFilial;
+
+                        if (form.ShowDialog() == DialogResult.OK)
+                        {
+                            // The new key is kept so the next LoadData can focus the inserted record.
+                            if (form.KeyValue != null)
+                                handleManutencao = form.KeyValue;
+                            return true;
+                        }
                     }
                 }
             }
@@ -411,17 +413,19 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (ClassForm != null && value != null)
                 {
-                    FormManNotasTransporte form = (FormManNotasTransporte)Activator.CreateInstance(ClassForm);
-                    form.Operation = op;
-                    form._handleFilialPadrao = _handleFilial;
+                    using (FormManNotasTransporte form = (FormManNotasTransporte)Activator.CreateInstance(ClassForm))
+                    {
+                        form.Operation = op;
+                        form._handleFilialPadrao = _handleFilial;
 
-                    form.KeyValue = value;
-                    // The handle is stored before the dialog opens, so the grid refocuses this
-                    // record even when the edit is cancelled.
-                    handleManutencao = value;
+                        form.KeyValue = value;
+                        // The handle is stored before the dialog opens, so the grid refocuses this
+                        // record even when the edit is cancelled.
+                        handleManutencao = value;
 
-                    if (form.ShowDialog() == DialogResult.OK)
-                        return true;
+                        if (form.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception ex)
