@@ -350,19 +350,21 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 {
                     // ClassForm is set to FormManNotas in the constructor; any other type here
                     // would fail the cast and be reported as an error.
-                    FormManNotas formNotas = (FormManNotas)Activator.CreateInstance(this.ClassForm);
-                    formNotas.Operation = OperationForm.Insert;
-                    // 65 is the document model this screen is restricted to, matching the
-                    // MODELO_DOCTO condition in BeforeLoadData.
-                    formNotas._modeloDocto = 65;
-                    formNotas._handleFilialPadrao = _handleFilial;
-
-                    if (formNotas.ShowDialog() == DialogResult.OK)
+                    using (FormManNotas formNotas = (FormManNotas)Activator.CreateInstance(this.ClassForm))
                     {
-                        // handleManutencao is only replaced when the edit form returns a key, so
-                        // the list can refocus the new note.
-                        if (formNotas.KeyValue != null) this.handleManutencao = formNotas.KeyValue;
-                        return true;
+                        formNotas.Operation = OperationForm.Insert;
+                        // 65 is the document model this screen is restricted to, matching the
+                        // MODELO_DOCTO condition in BeforeLoadData.
+                        formNotas._modeloDocto = 65;
+                        formNotas._handleFilialPadrao = _handleFilial;
+
+                        if (formNotas.ShowDialog() == DialogResult.OK)
+                        {
+                            // handleManutencao is only replaced when the edit form returns a key, so
+                            // the list can refocus the new note.
+                            if (formNotas.KeyValue != null) this.handleManutencao = formNotas.KeyValue;
+                            return true;
+                        }
                     }
                 }
             }
@@ -381,16 +383,18 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (this.ClassForm != null && value != null)
                 {
-                    FormManNotas formNotas = (FormManNotas)Activator.CreateInstance(this.ClassForm);
-                    formNotas._modeloDocto = 65;
-                    formNotas.Operation = op;
-                    formNotas.KeyValue = value;
-                    // handleManutencao is set before the dialog opens, so it points at this note
-                    // even when the edit is cancelled.
-                    this.handleManutencao = value;
+                    using (FormManNotas formNotas = (FormManNotas)Activator.CreateInstance(this.ClassForm))
+                    {
+                        formNotas._modeloDocto = 65;
+                        formNotas.Operation = op;
+                        formNotas.KeyValue = value;
+                        // handleManutencao is set before the dialog opens, so it points at this note
+                        // even when the edit is cancelled.
+                        this.handleManutencao = value;
 
-                    if (formNotas.ShowDialog() == DialogResult.OK)
-                        return true;
+                        if (formNotas.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception ex)
