@@ -452,22 +452,23 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     // CreateInstance uses the parameterless constructor of ClassForm. A type that
                     // is not a FormManNotas fails this cast, and the catch below reports that
                     // failure.
-                    FormManNotas forms = (FormManNotas)Activator.CreateInstance(ClassForm);
-
-                    forms.Operation = OperationForm.Insert;
-                    // The new invoice defaults to the branch selected on this screen
-                    // (_handleFilial).
-                    forms._handleFilialPadrao = _handleFilial;
-                    forms._modeloDocto = 55;
-
-                    if (forms.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    using (FormManNotas forms = (FormManNotas)Activator.CreateInstance(ClassForm))
                     {
-                        // handleManutencao keeps its previous value when the dialog returns no
-                        // key. A caller that reselects the new row after an OK can then land on an
-                        // older record.
-                        if (forms.KeyValue != null)
-                            handleManutencao = forms.KeyValue;
-                        return true;
+                        forms.Operation = OperationForm.Insert;
+                        // The new invoice defaults to the branch selected on this screen
+                        // (_handleFilial).
+                        forms._handleFilialPadrao = _handleFilial;
+                        forms._modeloDocto = 55;
+
+                        if (forms.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                        {
+                            // handleManutencao keeps its previous value when the dialog returns no
+                            // key. A caller that reselects the new row after an OK can then land on an
+                            // older record.
+                            if (forms.KeyValue != null)
+                                handleManutencao = forms.KeyValue;
+                            return true;
+                        }
                     }
                 }
             }
@@ -490,20 +491,22 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (ClassForm != null && value != null)
                 {
-                    FormManNotas forms = (FormManNotas)Activator.CreateInstance(ClassForm);
-                    // op defaults to OperationForm.None. Callers pass the mode they want, such as
-                    // an edit or view operation, and the maintenance form receives it unchanged.
-                    forms.Operation = op;
-                    forms._handleFilialPadrao = _handleFilial;
-                    forms._modeloDocto = 55;
-                    forms.KeyValue = value;
-                    // handleManutencao is set before the dialog opens. It keeps pointing at this
-                    // invoice even if the user cancels or an exception occurs.
-                    handleManutencao = value;
+                    using (FormManNotas forms = (FormManNotas)Activator.CreateInstance(ClassForm))
+                    {
+                        // op defaults to OperationForm.None. Callers pass the mode they want, such as
+                        // an edit or view operation, and the maintenance form receives it unchanged.
+                        forms.Operation = op;
+                        forms._handleFilialPadrao = _handleFilial;
+                        forms._modeloDocto = 55;
+                        forms.KeyValue = value;
+                        // handleManutencao is set before the dialog opens. It keeps pointing at this
+                        // invoice even if the user cancels or an exception occurs.
+                        handleManutencao = value;
 
-                    // Any result other than OK, including a cancel, returns false.
-                    if (forms.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                        return true;
+                        // Any result other than OK, including a cancel, returns false.
+                        if (forms.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception ex)
