@@ -163,9 +163,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
             var handle = getValorRegistroPosicionadoNoGrid("handle");
             if (!string.IsNullOrEmpty(handle))
             {
-                FormRotMovimentacoesNota form = new FormRotMovimentacoesNota();
-                form._handleNota = Convert.ToInt32(handle);
-                form.ShowDialog();
+                using (FormRotMovimentacoesNota form = new FormRotMovimentacoesNota())
+                {
+                    form._handleNota = Convert.ToInt32(handle);
+                    form.ShowDialog();
+                }
             }
             else
             {
@@ -178,12 +180,14 @@ namespace Zalneren.Forms.Forms.Pesquisa
             var handle = getValorRegistroPosicionadoNoGrid("handle");
             if (!string.IsNullOrEmpty(handle))
             {
-                var form = new FormPesFinanceiro();
-                // Financial entries are looked up by origin type Nota and the note handle, not
-                // through the lookup mode.
-                form._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(handle));
-                form.isLookup = false;
-                form.ShowDialog();
+                using (var form = new FormPesFinanceiro())
+                {
+                    // Financial entries are looked up by origin type Nota and the note handle, not
+                    // through the lookup mode.
+                    form._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(handle));
+                    form.isLookup = false;
+                    form.ShowDialog();
+                }
             }
             else
             {
@@ -217,8 +221,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     }
                     else
                     {
-                        FormUtilGerenciadorBoleto formBoleto = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, notaSelecionada.Handle.ToString());
-                        formBoleto.ShowDialog();
+                        using (FormUtilGerenciadorBoleto formBoleto = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, notaSelecionada.Handle.ToString()))
+                            formBoleto.ShowDialog();
                     }
                 }
             }
