@@ -48,17 +48,16 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (new LinhasMateriaisBLL().LinhaEmReferencia((int)value))
                 {
-                    // This empty exception only jumps to the catch below. That catch reports every
-                    // failure in the block with the same reference message, including a failed
-                    // cast or a failed delete.
-                    throw new Exception();
+                    // Only a line used by a reference gets this message; any other failure in the
+                    // block reaches the caller with its own.
+                    throw new Exception("Não foi possível excluir essa linha de materiais pois ela está vinculada a uma referência ! ");
                 }
                 new EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.LinhasMateriais>((int)value);
               
             }
             catch 
             { 
-                throw new Exception("Não foi possível excluir essa linha de materiais pois ela está vinculada a uma referência ! ");
+                throw;
             }
         }
 
