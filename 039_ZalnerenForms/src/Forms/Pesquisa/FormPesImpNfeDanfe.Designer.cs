@@ -242,7 +242,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
 
             lblStatusFiltro.Visible = true;
-            lblStatusFiltro.Text = !string.IsNullOrEmpty(Filter) ? "Com Filtro" : "Sem Filtro";
+            lblStatusFiltro.Text = !string.IsNullOrEmpty(Filter) && Filter != "NFE.HANDLE > 0" ? "Com Filtro" : "Sem Filtro";
         }
 
         public override void AfterLoadData()
