@@ -1277,10 +1277,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 finally
                 {
                     ControlMessage.CloseMessageWait();
-                    // The completion message is shown even when the deletion throws, before the
-                    // exception leaves this method.
-                    ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
                 }
+                ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
             }
         }
 
