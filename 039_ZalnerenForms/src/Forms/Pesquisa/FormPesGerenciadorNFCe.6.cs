@@ -100,9 +100,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 ControlMessage.ShowMessageWait("Excluindo NFCe-s em Homologação, aguarde...");
 
-                // The finally block always closes the wait dialog, even if deletion throws. The
-                // end-of-process message is shown in that case as well, before the exception
-                // propagates.
+                // The finally block always closes the wait dialog, even if deletion throws.
                 try
                 {
                     NotasUtil.NFCe_ExcluirNotasEmHomologacao();
@@ -113,8 +111,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 finally
                 {
                     ControlMessage.CloseMessageWait();
-                    ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
                 }
+                ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
             }
         }
         
