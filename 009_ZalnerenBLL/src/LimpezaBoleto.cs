@@ -223,11 +223,11 @@ namespace Zalneren.BLL
                 else
                 {
                     Lotes lote = new EntityManagerBLL().Consultar<Lotes>(c => c.Handle == loteRemessa.LotHandle.Handle).FirstOrDefault();
-                    // The batch total and count are rebuilt from the items that remain. For
-                    // example, removing one of three items worth 100, 200 and 300 leaves a total
-                    // of 500 and a count of 2.
-                    lote.Valor = lotes.Sum(s => s.RPHandle.Valor);
-                    lote.Quantidade = lotes.Count();
+                    // The batch total and count are rebuilt from the items that remain, cancelled
+                    // ("C") ones left out. For example, removing one of three items worth 100, 200
+                    // and 300 leaves a total of 500 and a count of 2.
+                    lote.Valor = lotes.Where(s => s.Situacao != "C").Sum(s => s.RPHandle.Valor);
+                    lote.Quantidade = lotes.Count(s => s.Situacao != "C");
                     new EntityManagerBLL().SaveAutoTransaction(lote);
                 }
 
