@@ -209,6 +209,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
                                         entityManagerBLL.RollBackTransaction();
                                         ControlMessage.ShowMessageError(sqlEx.Message);
                                     }
+                                    catch
+                                    {
+                                        entityManagerBLL.RollBackTransaction();
+                                        throw;
+                                    }
 
                                     // Nothing is reported when neither call produced a note.
                                     if (pHandleNota != string.Empty)
