@@ -178,15 +178,20 @@ namespace Zalneren.Forms.Forms.Pesquisa
                             }
                             catch (System.Data.SqlClient.SqlException ex)
                             {
-                                // Only SqlException is caught here; any other exception leaves the
-                                // loop and the method, with the finally closing the wait message
-                                // and no summary shown.
+                                // Only SqlException is handled here; any other exception is rolled
+                                // back and leaves the loop and the method, with the finally closing
+                                // the wait message and no summary shown.
                                 eManager.RollBackTransaction();
 
                                 if (strErroGerarFaturamento != "")
                                     strErroGerarFaturamento += "\n";
 
                                 strErroGerarFaturamento += "Pedido " + gPedido.Handle.ToString() + " -> " + ex.Message;                                 
+                            }
+                            catch
+                            {
+                                eManager.RollBackTransaction();
+                                throw;
                             }
                         }
                     }
