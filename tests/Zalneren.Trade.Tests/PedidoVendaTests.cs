@@ -595,6 +595,57 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { (162m, vencimento) }, em.Consultar<NotaParc>(p => p.NtaHandle.Handle == notas[0].Handle).ToList().Select(p => (p.Valor, p.Vencimento.Date)));
         }
 
+        /// <summary>
+        /// A batch without a carrier invoiced order by order from the batch screen's Faturar
+        /// (FormPesPedidosLote, confirmed): each note takes its own order's carrier, so the order
+        /// without one gets none, not the carrier of the order invoiced before it.
+        /// </summary>
+        [Fact]
+        public void LoteFaturadoPelaTelaDoLoteLevaATransportadoraDeCadaPedido()
+        {
+            var em = new EntityManagerBLL();
+            var comprador = new Pessoas { FilHandle = GlobalConfig.Config.FilHandle, Codigo = 43, Nome = "ARMAZEM FRETE", Tipo = "J", Ativo = true, Indcli = true, Contribuinte = true };
+            em.InsertAutoTransaction(comprador);
+            var transportadora = new Transportadoras { Nome = "TRANSPORTES LESTE" };
+            em.InsertAutoTransaction(transportadora);
+            var lote = new PedidosLote { Descricao = "ENTREGA SABADO", Numero = 2, Data = DateTime.Today, NtaData = DateTime.Today, NtaDataSaida = DateTime.Today };
+            em.InsertAutoTransaction(lote);
+            var pedidos = new[] { transportadora, null }.Select(t =>
+            {
+                var pedido = new GPedidos { FilHandle = GlobalConfig.Config.FilHandle, PesHandle = comprador, VenHandle = vendedor, TpedHandle = tipoPedido, CndHandle = condicao, PedlHandle = lote,
+                    TraHandle = t, Modelo = tipoPedido.Modelo, Data = DateTime.Today, FSituacao = "Pendente", Financeiro = "L", TotalItens = 81m, Total = 81m };
+                em.InsertAutoTransaction(pedido);
+                em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, FilHandle = pedido.FilHandle.Handle, IteHandle = porca, ItemDescricao = porca.Descricao, ItemQuant = 3m,
+                    ItemValor = 27m, ItemSubtotal = 81m, ItemTotal = 81m, FSaldo = 3m });
+                return pedido;
+            }).ToList();
+            em.Clear();
+
+            var mensagens = new List<string>();
+            using (var pesquisa = new FormPesPedidosLote())
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f.Modal && f != pesquisa).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(c => c.GetValue(tela))
+                            .Select(v => v is DevExpress.XtraEditors.MemoEdit m ? m.Text : v as string).Where(t => !string.IsNullOrEmpty(t))));
+                        tela.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                pesquisa.gridViewPes.FocusedRowHandle = Enumerable.Range(0, pesquisa.gridViewPes.RowCount).Single(i => (int)pesquisa.gridViewPes.GetRowCellValue(i, "handle") == lote.Handle);
+                Tela.Chamar(pesquisa, "btnFaturar_Click", pesquisa, EventArgs.Empty);
+            }
+            em.Clear();
+            var notas = pedidos.Select(p => em.Consultar<NotaPedido>(n => n.GpeHandle.Handle == p.Handle).Select(n => n.NtaHandle).Distinct().ToList().SingleOrDefault()).ToList();
+            Assert.True(notas.All(n => n != null), string.Join(" | ", mensagens));
+            Assert.Equal(new int?[] { transportadora.Handle, null }, notas.Select(n => n.TraHandle?.Handle));
+        }
+
         private static f_CalculaImposto Imposto(Itens item, Pessoas pessoa, int modelo = 55) =>
             TributacaoBLL.getCalculoImpostos(modelo, tipoPedido.TnoHandle.TribAplicHandle.Handle, GlobalConfig.Config.FilHandle.Handle, parana.Handle, parana.Handle,
                 item.Handle, pessoa.Handle, 100m, 0m, 0m, 0m, 0m, DateTime.Today, 55, 0, 0, 1m).Single();
