@@ -29,6 +29,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 // is then cleared. Setting only Text leaves the matching Leave handler to resolve
                 // the entity when focus moves away.
                 var value = !f.donotlookup ? f.GetValueSelectedByFieldName("nreduzido") : null;
+                f.Dispose();
                 lkpCtaCtbAP.Text = value != null ? value.ToString() : "";
                 lkpCtaCtbAP.Focus();
             }
@@ -47,6 +48,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 // Same pattern as the account search: Text is set from the selected handle and
                 // resolved to an entity on Leave.
                 var value = !f.donotlookup ? f.GetValueSelectedByFieldName("handle") : null;
+                f.Dispose();
                 lkpTabela.Text = value != null ? value.ToString() : "";
                 lkpTabela.Focus();
             }
@@ -62,6 +64,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 FormPesFormulas f = new FormPesFormulas();
                 f.ShowDialog();
                 var value = !f.donotlookup ? f.GetValueSelectedByFieldName("handle") : null;
+                f.Dispose();
                 lkpFormula.Text = value != null ? value.ToString() : "";
                 lkpFormula.Focus();
             }
