@@ -359,10 +359,10 @@ namespace Zalneren.Util
 
                     foreach (var item in splitValor)
                     {
-                        // Splits on every '=', so a value that itself contains '=' or ';' is cut
-                        // short. An item with no '=' has no split[1]; it falls to the default case
-                        // and causes no error.
-                        var split = item.Split('=');
+                        // Splits at the first '=' only, so a value may contain '=', but one with
+                        // ';' is cut short. An item with no '=' has no split[1]; it falls to the
+                        // default case and causes no error.
+                        var split = item.Split(new char[] { '=' }, 2);
 
                         switch (split[0])
                         {
