@@ -249,18 +249,20 @@ namespace Zalneren.Forms.Pesquisa
             {
                 if (ClassForm != null)
                 {
-                    FormMan formMan = (FormMan)Activator.CreateInstance(ClassForm);
-                    formMan.Source = this;
-                    formMan.Operation = OperationForm.Insert;
-
-                    if (formMan.ShowDialog() == DialogResult.OK)
+                    using (FormMan formMan = (FormMan)Activator.CreateInstance(ClassForm))
                     {
-                        // When the detail form returns no key, the previous handleManutencao is
-                        // kept.
-                        if (formMan.KeyValue != null)
-                            handleManutencao = formMan.KeyValue;
+                        formMan.Source = this;
+                        formMan.Operation = OperationForm.Insert;
 
-                        return true;
+                        if (formMan.ShowDialog() == DialogResult.OK)
+                        {
+                            // When the detail form returns no key, the previous handleManutencao is
+                            // kept.
+                            if (formMan.KeyValue != null)
+                                handleManutencao = formMan.KeyValue;
+
+                            return true;
+                        }
                     }
                 }
             }
@@ -278,16 +280,18 @@ namespace Zalneren.Forms.Pesquisa
             {
                 if (ClassForm != null && value != null)
                 {
-                    FormMan formMan = (FormMan)Activator.CreateInstance(ClassForm);
-                    formMan.KeyValue = value;
-                    // Set before the dialog opens, so the next reload refocuses this record even
-                    // if the dialog is cancelled.
-                    handleManutencao = value;
-                    formMan.Source = this;
-                    formMan.Operation = op;
+                    using (FormMan formMan = (FormMan)Activator.CreateInstance(ClassForm))
+                    {
+                        formMan.KeyValue = value;
+                        // Set before the dialog opens, so the next reload refocuses this record even
+                        // if the dialog is cancelled.
+                        handleManutencao = value;
+                        formMan.Source = this;
+                        formMan.Operation = op;
 
-                    if (formMan.ShowDialog() == DialogResult.OK)
-                        return true;
+                        if (formMan.ShowDialog() == DialogResult.OK)
+                            return true;
+                    }
                 }
             }
             catch (Exception ex)
