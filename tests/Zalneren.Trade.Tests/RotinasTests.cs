@@ -488,6 +488,32 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// The NCM update with both codes typed by their last digits, which the lookup finds as one
+        /// classification each: only the items of the current classification move, to the new one's
+        /// full code and CEST; an item whose code merely contains the typed digits keeps its own.
+        /// </summary>
+        [Fact]
+        public void AtualizacaoDeNcmMoveSoOsItensDaClassificacaoEncontrada()
+        {
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new ClassificacaoFiscal { ClassFiscal = "73181500", Descricao = "PARAFUSOS" });
+            em.InsertAutoTransaction(new ClassificacaoFiscal { ClassFiscal = "73181600", Descricao = "PORCAS", CodigoCest = "1000600" });
+            var itens = new[] { ("901", "73181500"), ("902", "73181500"), ("903", "18150099") }.Select(i => new Itens { Codigo = i.Item1, Descricao = "ITEM " + i.Item1, ClasFiscal = i.Item2 }).ToList();
+            itens.ForEach(i => em.InsertAutoTransaction(i));
+            using (var tela = new FormRotAtualizarNcm())
+            {
+                Abrir(tela);
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "lkpNcmAtual").Text = "181500";
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "lkpNcmAtual_Validated", tela, EventArgs.Empty);
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "lkpNcmNovo").Text = "181600";
+                Zalneren.Bi.Tests.Tela.Chamar(tela, "lkpTipoNotaNovo_Validated", tela, EventArgs.Empty);
+                Assert.Equal(new[] { "Itens Atualizados com Sucesso!" }, Clicar(tela, "btnConfirmar_Click"));
+            }
+            em.Clear();
+            Assert.Equal(new[] { ("73181600", "1000600"), ("73181600", "1000600"), ("18150099", null) }, itens.Select(i => em.Load<Itens>(i.Handle)).Select(i => (i.ClasFiscal, i.CodigoCest)));
+        }
+
+        /// <summary>
         /// The people spreadsheet import (FormRotImpPessoas, a row at a time): a CPF typed without its
         /// mask is stored with it, as the duplicate check reads documents, and the person is an F.
         /// </summary>
