@@ -568,10 +568,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     // When the search config asks for the filter screen, it is shown first. Its OK
                     // already loads the grid, and cancelling falls back to loading with the saved
                     // filter.
-                    if (this.pesquisa.AbrirTelaFiltro)
+                    if (this.pesquisa != null && this.pesquisa.AbrirTelaFiltro)
                         primeiroFiltro = ExecutarFiltro();
 
-                    if (!primeiroFiltro)
+                    if (!primeiroFiltro && this.pesquisa != null)
                         this.LoadData();
 
                     this.AtualizarStatusServico();
