@@ -445,10 +445,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 finally
                 {
                     ControlMessage.CloseMessageWait();
-                    // Because this sits in the finally block, the end message is shown even when
-                    // the exclusion throws.
-                    ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
                 }
+                ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
             }
         }
 
