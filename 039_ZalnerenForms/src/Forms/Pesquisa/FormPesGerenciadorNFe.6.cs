@@ -355,10 +355,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 finally
                 {
                     ControlMessage.CloseMessageWait();
-                    // The end-of-process message is shown from finally, so it appears even if
-                    // deleting or reloading throws.
-                    ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
                 }
+                ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
             }
         }
 
