@@ -25,13 +25,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 // A work site that has weighings is never deleted.
                 if (new BalancaBLL().ObraEmBalanca((int)value))
-                    throw new Exception();
+                    throw new Exception("Não foi possível excluir essa obra pois ela está vinculada a pesagens da balança ! ");
 
                 new EntityManagerBLL().DeleteAutoTransaction<Entity.Obra>((int)value);
             }
-            catch (Exception e)
+            catch
             {
-                throw new Exception("Não foi possível excluir essa obra pois ela está vinculada a pesagens da balança ! ", e);
+                throw;
             }
         }
     }
