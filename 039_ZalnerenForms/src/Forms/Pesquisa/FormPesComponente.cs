@@ -31,19 +31,18 @@ namespace Zalneren.Forms.Forms.Pesquisa
             try
             {
                 // The service-order check runs first so that a component used in an OS is never
-                // deleted. The bare throw only jumps to the catch.
+                // deleted.
                 if (new OsBLL().ComponenteEmOs((int)value))
                 {
-                    throw new Exception();
+                    throw new Exception("Não foi possível excluir esse componente pois ele está vinculado a uma OS ! ");
                 }
 
                 new EntityManagerBLL().DeleteAutoTransaction<Componente>((int)value);
             }
-            catch (Exception e)
+            catch
             {
-                // Any failure above, including a non-int value or an error from the delete, gets
-                // this OS-link message. The original exception stays as the inner exception.
-                throw new Exception("Não foi possível excluir esse componente pois ele está vinculado a uma OS ! ", e);             
+                // Any other failure reaches the caller with its own message.
+                throw;
             }
         }
         #endregion
