@@ -49,16 +49,14 @@ namespace Zalneren.Forms.Forms.Pesquisa
             try
             {
                 var eanUtilizado = new ItensBLL().NCmEmItens(classFiscal);
-                // The bare exception only sends control to the catch below, which rethrows it with
-                // the user-facing message.
-                if (eanUtilizado) throw new Exception();
+                if (eanUtilizado) throw new Exception("Não foi possível excluir essa Classificação Fiscal, pois ela está vinculada a um ou mais Itens ! ");
                 new EntityManagerBLL().DeleteAutoTransaction<ClassificacaoFiscal>((int)value);
             }
-            catch (Exception e1)
+            catch
             {
-                // Any error, from the usage check or from the delete itself, reaches the caller
-                // with this same message and the original kept as the inner exception.
-                throw new Exception("Não foi possível excluir essa Classificação Fiscal, pois ela está vinculada a um ou mais Itens ! ", e1);
+                // Any other error, from the usage check or from the delete itself, reaches the
+                // caller with its own message.
+                throw;
             }
         }
 
