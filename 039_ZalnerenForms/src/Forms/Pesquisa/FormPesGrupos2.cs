@@ -60,17 +60,16 @@ namespace Zalneren.Forms.Forms.Pesquisa
 		}
 
 		/// <summary>
-		/// Any exception in this block, including the deliberate one below, reaches the caller with
-		/// the same linked-to-item message.
+		/// A group still used by items is refused with the linked-to-item message; any other
+		/// exception reaches the caller with its own message.
 		/// </summary>
 		protected override void Delete(object value)
 		{
 			try
 			{
 				GruposBLL bll = new GruposBLL();
-				// Groups still used by items are refused here; the empty exception only routes to
-				// the catch and its message.
-				if (bll.Grupos2EmItens((int)value)) throw new Exception();
+				// Groups still used by items are refused here.
+				if (bll.Grupos2EmItens((int)value)) throw new Exception("Não será possível excluir esse grupo pois ele está vinculado a algum Item.");
 				// The group is read before it is deleted so the sync below still has its data
 				// after the row is gone.
 				Grupos2 grupos2 = managerBll.Consultar<Grupos2>(g => g.Handle == (int)value).FirstOrDefault();
@@ -89,7 +88,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
 			}
 			catch
 			{
-				throw new Exception("Não será possível excluir esse grupo pois ele está vinculado a algum Item.");
+				throw;
 			}
 		}
 
