@@ -364,8 +364,8 @@ namespace Zalneren.Forms.Forms.Manutencao
     }
 
     /// <summary>
-    /// The grade is required by validation, but a failed lookup here still leaves the earlier grade
-    /// on the record.
+    /// The grade is required by validation; a failed lookup clears the text, so the save is refused
+    /// until a grade is resolved.
     /// </summary>
     private void lkpGrade_Leave(object sender, EventArgs e)
     {

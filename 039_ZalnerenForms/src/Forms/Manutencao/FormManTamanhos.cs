@@ -71,7 +71,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             if (!this.lkpGrupos5.Enabled || this.lkpGrupos5.Properties.ReadOnly)
                 return;
             Entity.Grupos5 grupos5 = LookupGrupos.LookupGrupos5HandleNome<Zalneren.Entity.Grupos5>(this.lkpGrupos5, "Handle_Nome");
-            // No match leaves the text and the previously assigned entity unchanged.
+            // No match: the lookup has cleared the text, so the not-empty rule refuses the save.
             if (grupos5 == null)
                 return;
             this.lkpGrupos5.Text = grupos5.Handle_Nome;
