@@ -100,9 +100,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 ControlMessage.ShowMessageWait("Excluindo NFCe-s em Homologação, aguarde...");
 
-                // The finally block always closes the wait dialog, even if deletion throws. The
-                // end-of-process message is shown in that case as well, before the exception
-                // propagates.
+                // The finally block always closes the wait dialog, even if deletion throws.
                 try
                 {
                     NotasUtil.NFCe_ExcluirNotasEmHomologacao();
@@ -113,8 +111,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 finally
                 {
                     ControlMessage.CloseMessageWait();
-                    ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
                 }
+                ControlMessage.ShowMessageInformation(ResourceMessage.FimProcesso);
             }
         }
         
@@ -163,9 +161,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
             var handle = getValorRegistroPosicionadoNoGrid("handle");
             if (!string.IsNullOrEmpty(handle))
             {
-                FormRotMovimentacoesNota form = new FormRotMovimentacoesNota();
-                form._handleNota = Convert.ToInt32(handle);
-                form.ShowDialog();
+                using (FormRotMovimentacoesNota form = new FormRotMovimentacoesNota())
+                {
+                    form._handleNota = Convert.ToInt32(handle);
+                    form.ShowDialog();
+                }
             }
             else
             {
@@ -178,12 +178,14 @@ namespace Zalneren.Forms.Forms.Pesquisa
             var handle = getValorRegistroPosicionadoNoGrid("handle");
             if (!string.IsNullOrEmpty(handle))
             {
-                var form = new FormPesFinanceiro();
-                // Financial entries are looked up by origin type Nota and the note handle, not
-                // through the lookup mode.
-                form._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(handle));
-                form.isLookup = false;
-                form.ShowDialog();
+                using (var form = new FormPesFinanceiro())
+                {
+                    // Financial entries are looked up by origin type Nota and the note handle, not
+                    // through the lookup mode.
+                    form._origemFinanceiro = new Tuple<string, int>("Nota", Convert.ToInt32(handle));
+                    form.isLookup = false;
+                    form.ShowDialog();
+                }
             }
             else
             {
@@ -217,8 +219,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     }
                     else
                     {
-                        FormUtilGerenciadorBoleto formBoleto = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, notaSelecionada.Handle.ToString());
-                        formBoleto.ShowDialog();
+                        using (FormUtilGerenciadorBoleto formBoleto = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Nota, notaSelecionada.Handle.ToString()))
+                            formBoleto.ShowDialog();
                     }
                 }
             }
@@ -326,11 +328,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
             int _handleNota = gridViewNotasNFCe.RowCount > 0 ? (int)gridViewNotasNFCe.GetFocusedRowCellValue("handle") : 0;
             if (_handleNota > 0)
             {
-                FormAjustesFiscaisNota form = new FormAjustesFiscaisNota(_handleNota);
-                if (form.ShowDialog() == DialogResult.OK)
+                using (FormAjustesFiscaisNota form = new FormAjustesFiscaisNota(_handleNota))
                 {
-                    LoadData(_handleNota);
-                    ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                    if (form.ShowDialog() == DialogResult.OK)
+                    {
+                        LoadData(_handleNota);
+                        ControlMessage.ShowMessageInformation(ResourceMessage.ProcessoExecutadoComSucesso);
+                    }
                 }
             }
             else
@@ -378,7 +382,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             if (File.Exists(edtPathCertificadoDigital.Text))
                 ofdGeral.InitialDirectory = Path.GetDirectoryName(edtPathCertificadoDigital.Text) + "\\";
 
-            if (ofdGeral.ShowDialog() == DialogResult.OK)
+            if (ofdGeral.ShowDialog() == DialogResult.OK && File.Exists(ofdGeral.FileName))
             {
                 edtPathCertificadoDigital.Text = ofdGeral.FileName;
 

@@ -242,7 +242,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
 
             lblStatusFiltro.Visible = true;
-            lblStatusFiltro.Text = !string.IsNullOrEmpty(Filter) ? "Com Filtro" : "Sem Filtro";
+            lblStatusFiltro.Text = !string.IsNullOrEmpty(Filter) && Filter != "NFE.HANDLE > 0" ? "Com Filtro" : "Sem Filtro";
         }
 
         public override void AfterLoadData()
@@ -545,6 +545,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
                         NotasDestinadasData = s.NotasDestinadasData
                     }).ToList();
                     
+                    if (NSUs.Count == 0)
+                    {
+                        ControlMessage.ShowMessage("Não foram encontradas as configurações de NF-e.\nFilial = " + form._filial.Handle.ToString());
+                        return;
+                    }
+
                     switch (NSUs[0].NotasDestinadasCstat)
                     {
                         case 137: //Ultima consulta executada sem registros
@@ -622,6 +628,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                                     _logExecucao.Add(result.msg);
                                     executarNovamente = false;
                                 }
+                                else
+                                    executarNovamente = false;
 
                                 ControlMessage.CloseMessageWait();
                                 this.ExibirLogExecucao("ConsultaDFe");

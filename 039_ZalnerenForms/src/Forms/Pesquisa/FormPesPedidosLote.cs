@@ -55,7 +55,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 // Callers see the exception wrapped inside the delete failure, not the wrapper
                 // itself.
-                throw exception.InnerException;
+                if (exception.InnerException != null)
+                    throw exception.InnerException;
+                throw;
             }
         }
 
@@ -63,7 +65,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             if (ControlMessage.ShowMessageConfirmation(ResourceMessage.ConfirmaFaturamentoRegistro))
             {
-                int handlePedLote = (int)gridViewPes.GetFocusedRowCellValue("handle");
+                object focusedHandle = gridViewPes.GetFocusedRowCellValue("handle");
+                if (focusedHandle == null) { return; }
+                int handlePedLote = (int)focusedHandle;
 
                 PedidosLote pedidoLote = new PedidosLote();
                 pedidoLote = new EntityManagerNHibernate().Load<PedidosLote>(handlePedLote);
@@ -118,6 +122,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                             // are stored without the time part.
                             try
                             {
+                                TnoHandle = 0;
+                                TraHandle = 0;
                                 //caso nao tenha no lote pegar do pedido
                                 if (pedidoLote.TnoHandle != null && pedidoLote.TnoHandle.Handle > 0)
                                     TnoHandle = pedidoLote.TnoHandle.Handle;
@@ -172,15 +178,20 @@ namespace Zalneren.Forms.Forms.Pesquisa
                             }
                             catch (System.Data.SqlClient.SqlException ex)
                             {
-                                // Only SqlException is caught here; any other exception leaves the
-                                // loop and the method, with the finally closing the wait message
-                                // and no summary shown.
+                                // Only SqlException is handled here; any other exception is rolled
+                                // back and leaves the loop and the method, with the finally closing
+                                // the wait message and no summary shown.
                                 eManager.RollBackTransaction();
 
                                 if (strErroGerarFaturamento != "")
                                     strErroGerarFaturamento += "\n";
 
                                 strErroGerarFaturamento += "Pedido " + gPedido.Handle.ToString() + " -> " + ex.Message;                                 
+                            }
+                            catch
+                            {
+                                eManager.RollBackTransaction();
+                                throw;
                             }
                         }
                     }
