@@ -46,18 +46,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // The code is read from the focused row because value carries only the record's key,
             // and the usage check needs the code.
             var classFiscal = (string)gridViewPes.GetFocusedRowCellValue("class_fiscal");
-            try
-            {
-                var eanUtilizado = new ItensBLL().NCmEmItens(classFiscal);
-                if (eanUtilizado) throw new Exception("Não foi possível excluir essa Classificação Fiscal, pois ela está vinculada a um ou mais Itens ! ");
-                new EntityManagerBLL().DeleteAutoTransaction<ClassificacaoFiscal>((int)value);
-            }
-            catch
-            {
-                // Any other error, from the usage check or from the delete itself, reaches the
-                // caller with its own message.
-                throw;
-            }
+            var eanUtilizado = new ItensBLL().NCmEmItens(classFiscal);
+            if (eanUtilizado) throw new Exception("Não foi possível excluir essa Classificação Fiscal, pois ela está vinculada a um ou mais Itens ! ");
+            new EntityManagerBLL().DeleteAutoTransaction<ClassificacaoFiscal>((int)value);
         }
 
         /// <summary>

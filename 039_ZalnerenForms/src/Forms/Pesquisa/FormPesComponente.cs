@@ -28,22 +28,14 @@ namespace Zalneren.Forms.Forms.Pesquisa
         #region Metodos
         protected override void Delete(object value)
         {
-            try
+            // The service-order check runs first so that a component used in an OS is never
+            // deleted.
+            if (new OsBLL().ComponenteEmOs((int)value))
             {
-                // The service-order check runs first so that a component used in an OS is never
-                // deleted.
-                if (new OsBLL().ComponenteEmOs((int)value))
-                {
-                    throw new Exception("Não foi possível excluir esse componente pois ele está vinculado a uma OS ! ");
-                }
+                throw new Exception("Não foi possível excluir esse componente pois ele está vinculado a uma OS ! ");
+            }
 
-                new EntityManagerBLL().DeleteAutoTransaction<Componente>((int)value);
-            }
-            catch
-            {
-                // Any other failure reaches the caller with its own message.
-                throw;
-            }
+            new EntityManagerBLL().DeleteAutoTransaction<Componente>((int)value);
         }
         #endregion
 

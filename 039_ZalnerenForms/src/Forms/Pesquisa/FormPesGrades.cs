@@ -24,26 +24,17 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         protected override void Delete(object value)
         {
-            try
-            {
-                GradesBLL bllGrades = new GradesBLL();
+            GradesBLL bllGrades = new GradesBLL();
 
-                // A grid still used by a reference is refused before any delete is attempted.
-                if (bllGrades.GradeEmReferencia((int)value))
-                {
-                    // Reported to the caller with a message about the linked reference.
-                    throw new Exception("Não foi possível excluir essa Grade pois ela está vinculada a uma Referência ! ");
-                }
-
-                EntityManagerBLL bllEntityManager = new EntityManagerBLL();
-                bllEntityManager.DeleteAutoTransaction<Grades>((int)value);
-            }
-            catch
+            // A grid still used by a reference is refused before any delete is attempted.
+            if (bllGrades.GradeEmReferencia((int)value))
             {
-                // Any failure here, including one from the delete itself, reaches the caller
-                // with its own message.
-                throw;
+                // Reported to the caller with a message about the linked reference.
+                throw new Exception("Não foi possível excluir essa Grade pois ela está vinculada a uma Referência ! ");
             }
+
+            EntityManagerBLL bllEntityManager = new EntityManagerBLL();
+            bllEntityManager.DeleteAutoTransaction<Grades>((int)value);
         }
 
         protected override void Dispose(bool disposing)

@@ -65,30 +65,23 @@ namespace Zalneren.Forms.Forms.Pesquisa
 		/// </summary>
 		protected override void Delete(object value)
 		{
-			try
+			GruposBLL bll = new GruposBLL();
+			// Groups still used by items are refused here.
+			if (bll.Grupos2EmItens((int)value)) throw new Exception("Não será possível excluir esse grupo pois ele está vinculado a algum Item.");
+			// The group is read before it is deleted so the sync below still has its data
+			// after the row is gone.
+			Grupos2 grupos2 = managerBll.Consultar<Grupos2>(g => g.Handle == (int)value).FirstOrDefault();
+			// Only this in-memory copy is changed; the delete below goes by handle.
+			grupos2.Plataforma = "Nenhuma";
+			new EntityManagerBLL().DeleteAutoTransaction<Grupos2>((int)value);
+			// The ordering-channel sync runs only when that license flag is on. A failed sync
+			// shows its message, but the group stays deleted.
+			if (GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
 			{
-				GruposBLL bll = new GruposBLL();
-				// Groups still used by items are refused here.
-				if (bll.Grupos2EmItens((int)value)) throw new Exception("Não será possível excluir esse grupo pois ele está vinculado a algum Item.");
-				// The group is read before it is deleted so the sync below still has its data
-				// after the row is gone.
-				Grupos2 grupos2 = managerBll.Consultar<Grupos2>(g => g.Handle == (int)value).FirstOrDefault();
-				// Only this in-memory copy is changed; the delete below goes by handle.
-				grupos2.Plataforma = "Nenhuma";
-				new EntityManagerBLL().DeleteAutoTransaction<Grupos2>((int)value);
-				// The ordering-channel sync runs only when that license flag is on. A failed sync
-				// shows its message, but the group stays deleted.
-				if (GlobalConfig.ConfigLicenca.PedidosWhatsAppLiberado)
-				{
-					var syncGrupo2 = new SyncGrupo2();
-					RetornoDto retornoDto = syncGrupo2.Executar(grupos2);
-					if (!retornoDto.IsValid)
-						ControlMessage.ShowMessage(retornoDto.Message);
-				}
-			}
-			catch
-			{
-				throw;
+				var syncGrupo2 = new SyncGrupo2();
+				RetornoDto retornoDto = syncGrupo2.Executar(grupos2);
+				if (!retornoDto.IsValid)
+					ControlMessage.ShowMessage(retornoDto.Message);
 			}
 		}
 

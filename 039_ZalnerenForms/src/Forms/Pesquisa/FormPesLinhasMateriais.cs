@@ -44,21 +44,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
         /// </summary>
         protected override void Delete(object value)
         {
-            try
+            if (new LinhasMateriaisBLL().LinhaEmReferencia((int)value))
             {
-                if (new LinhasMateriaisBLL().LinhaEmReferencia((int)value))
-                {
-                    // Only a line used by a reference gets this message; any other failure in the
-                    // block reaches the caller with its own.
-                    throw new Exception("Não foi possível excluir essa linha de materiais pois ela está vinculada a uma referência ! ");
-                }
-                new EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.LinhasMateriais>((int)value);
-              
+                // Only a line used by a reference gets this message; any other failure reaches
+                // the caller with its own.
+                throw new Exception("Não foi possível excluir essa linha de materiais pois ela está vinculada a uma referência ! ");
             }
-            catch 
-            { 
-                throw;
-            }
+            new EntityManagerBLL().DeleteAutoTransaction<Zalneren.Entity.LinhasMateriais>((int)value);
         }
 
         /// <summary>

@@ -21,18 +21,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         protected override void Delete(object value)
         {
-            try
-            {
-                // A work site that has weighings is never deleted.
-                if (new BalancaBLL().ObraEmBalanca((int)value))
-                    throw new Exception("Não foi possível excluir essa obra pois ela está vinculada a pesagens da balança ! ");
+            // A work site that has weighings is never deleted.
+            if (new BalancaBLL().ObraEmBalanca((int)value))
+                throw new Exception("Não foi possível excluir essa obra pois ela está vinculada a pesagens da balança ! ");
 
-                new EntityManagerBLL().DeleteAutoTransaction<Entity.Obra>((int)value);
-            }
-            catch
-            {
-                throw;
-            }
+            new EntityManagerBLL().DeleteAutoTransaction<Entity.Obra>((int)value);
         }
     }
 }
