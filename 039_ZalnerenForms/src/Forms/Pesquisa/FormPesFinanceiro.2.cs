@@ -850,7 +850,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (handleNota > 0)
                     NotasUtil.ConsultarNota(handleNota.ToString());
-                if (handleNota <= 0)
+                else
                     ControlMessage.ShowMessage("O documento não possui Nota Fiscal!");
             }
             else

@@ -157,13 +157,11 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void barBtnConsultarOS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             int handle = getOsHandlePosicionadoNoGridRecPag();
-            if (handle > 0 || gridViewPes.GetFocusedDataRow() != null)
+            if (gridViewPes.GetFocusedDataRow() != null)
             {
-
                 if (handle > 0)
                     OsUtil.ConsultarOs(handle.ToString());
-
-                if (handle <= 0)
+                else
                     ControlMessage.ShowMessage("O documento não possui Ordem de Serviço!");
             }
             else

@@ -106,8 +106,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             {
                 if (ClassForm != null)
                 {
-                    dynamic frm;
-                    using (frm = new Manutencao.FormManFoodsStatusEtq())
+                    using (var frm = new Manutencao.FormManFoodsStatusEtq())
                     {
                         frm.foodsStatus = foodsStatus;
                         frm.KeyValue = value;
