@@ -771,34 +771,27 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
             ControlMessage.ShowMessageWait("Enviando CF-e, aguarde...");
 
-            if (!string.IsNullOrEmpty(handle))
+            RetornoSat retorno;
+            try
             {
-                RetornoSat retorno;
-                try
-                {
-                    retorno = cfeBll.GerarVenda(nota);
-                }
-                finally
-                {
-                    ControlMessage.CloseMessageWait();
-                }
+                retorno = cfeBll.GerarVenda(nota);
+            }
+            finally
+            {
+                ControlMessage.CloseMessageWait();
+            }
 
-                if (retorno.IsValid)
-                {
-                    // Reloading with the handle keeps the sent note focused, so its new status is
-                    // shown.
-                    this.LoadData(Convert.ToInt32(handle));
-                    // The returned message is used as a format string, with the handle as {0}.
-                    ControlMessage.ShowMessageInformation(String.Format(retorno.Message , handle));
-                }
-                else
-                {
-                    ControlMessage.ShowMessage(String.Format("{0}", retorno.Message));
-                }
+            if (retorno.IsValid)
+            {
+                // Reloading with the handle keeps the sent note focused, so its new status is
+                // shown.
+                this.LoadData(Convert.ToInt32(handle));
+                // The returned message is used as a format string, with the handle as {0}.
+                ControlMessage.ShowMessageInformation(String.Format(retorno.Message , handle));
             }
             else
             {
-                ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
+                ControlMessage.ShowMessage(String.Format("{0}", retorno.Message));
             }
         }
 

@@ -18,25 +18,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
         protected override void Delete(object value)
         {
-            bool vinculado = false;
-            try
-            {
-                // Checked first so a brand still used by a vehicle is never deleted; the bare
-                // exception just jumps to the catch.
-                vinculado = new VeiculoBLL().MarcaEmVeiculo((int)value);
-                if (vinculado)
-                    throw new Exception();
-
-                new EntityManagerBLL().DeleteAutoTransaction<Entity.Marcas>((int)value);
-            }
-            catch
-            {
-                // Only a brand linked to a vehicle gets this message; any other failure is
-                // rethrown as it is.
-                if (!vinculado)
-                    throw;
+            // Checked first so a brand still used by a vehicle is never deleted; any other
+            // failure reaches the caller as it is.
+            if (new VeiculoBLL().MarcaEmVeiculo((int)value))
                 throw new Exception("Não foi possível excluir essa marca  pois ela está vinculada a um veículo ! ");
-            }
+
+            new EntityManagerBLL().DeleteAutoTransaction<Entity.Marcas>((int)value);
         }        
     }
 }
