@@ -24,8 +24,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 
             AtualizarCamposClasse();
             DateTime data = BLL.FuncoesBLL.getDataHoraAtualBanco();
-            bool novoItem = itemNota.Handle == 0;
-            bool itemInserido = false;
+            bool insercaoPendente = itemNota.Handle == 0;
             try
             {
                 // A zero Handle marks a line never stored: it gets a fresh handle and insert
@@ -42,7 +41,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     // by an earlier load cannot clash with the insert or update.
                     new EntityManagerBLL().Clear();
                     new EntityManagerBLL().InsertAutoTransaction(itemNota);
-                    itemInserido = true;
+                    insercaoPendente = false;
 
                     // A packaging record is only created for a new line that has prescription text
                     // and an item with both a washable flag and a material type set above zero.
@@ -129,7 +128,7 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 // Resetting the Handle when a new line's insert failed makes the next Save try an
                 // insert again instead of an update of a row that may not exist.
-                if (novoItem && !itemInserido)
+                if (insercaoPendente)
                     itemNota.Handle = 0;
                 throw ex;
             }

@@ -111,7 +111,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     edtValorParcela.Focus();
                 return false;
             }
-            int banco;
+            int banco = 0;
             if (edtChBanco.EditValue != null && edtChBanco.EditValue.ToString() != "" && !int.TryParse(edtChBanco.EditValue.ToString(), out banco))
             {
                 ControlMessage.ShowMessage("O Banco deve conter apenas números.");
@@ -139,7 +139,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 _parcela.Vencimento_da_Parcela = DateTimeUtil.RemoveHoras(edtDataVencimento.DateTime);
 
             // A null or empty bank is stored as 0.
-            _parcela.ChBanco = edtChBanco.EditValue != null && edtChBanco.EditValue.ToString() != "" ? Convert.ToInt32(edtChBanco.EditValue) : 0;
+            _parcela.ChBanco = banco;
             _parcela.ChAgencia = edtChAgencia.Text;
             _parcela.ChConta = edtChConta.Text;
             _parcela.ChCheque = edtChCheque.Text;

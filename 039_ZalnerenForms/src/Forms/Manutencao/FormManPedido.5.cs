@@ -437,23 +437,15 @@ namespace Zalneren.Forms.Forms.Manutencao {
             if (_itensPedido != null && _itensPedido.Count > 0) {
                 if (ControlMessage.ShowMessageConfirmation(Zalneren.Forms.Properties.ResourceMessage.ConfirmaAtualizarPrecoPedido)) {
                     GPedidos ped = (GPedidos)bsPedido.DataSource;
-                    bool atualizado = false;
-
-                    try {
-                        if (ped != null) {
-                            // Prices are refreshed for the whole order using its branch. The items
-                            // are then reloaded and the action is logged against G_PEDIDOS.
-                            PedidoBLL.AtualizarPrecoPedido(ped.Handle, ped.FilHandle.Handle);
-                            _itensPedido = new PedidoBLL().ListItensPedido(ped);
-                            new LogGeralBLL().setLogGeral("G_PEDIDOS", ped.Handle, "UPDATE", "O usuário confirmou a atualização do preço dos itens do pedido.", GlobalUsuario.Usuario.Login);
-                            AtualizarTotais(false);
-                            AtualizarGridItens();
-                            atualizado = true;
-                        }
-                    }
-                    finally {
-                        if (atualizado)
-                            ControlMessage.ShowMessageInformation("O preços foram atualizados.");
+                    if (ped != null) {
+                        // Prices are refreshed for the whole order using its branch. The items
+                        // are then reloaded and the action is logged against G_PEDIDOS.
+                        PedidoBLL.AtualizarPrecoPedido(ped.Handle, ped.FilHandle.Handle);
+                        _itensPedido = new PedidoBLL().ListItensPedido(ped);
+                        new LogGeralBLL().setLogGeral("G_PEDIDOS", ped.Handle, "UPDATE", "O usuário confirmou a atualização do preço dos itens do pedido.", GlobalUsuario.Usuario.Login);
+                        AtualizarTotais(false);
+                        AtualizarGridItens();
+                        ControlMessage.ShowMessageInformation("O preços foram atualizados.");
                     }
                 }
             }

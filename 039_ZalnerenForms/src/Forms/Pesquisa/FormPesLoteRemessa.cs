@@ -154,12 +154,12 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
             // Any status other than "P" counts as already sent, so regenerating needs a second
             // confirmation.
-            if (gridViewPes.GetFocusedDataRow() != null && (string)gridViewPes.GetFocusedRowCellValue("situacao") != "P")
+            DataRow dr = gridViewPes.GetFocusedDataRow();
+            if (dr != null && (string)gridViewPes.GetFocusedRowCellValue("situacao") != "P")
             {                
                 if (!ControlMessage.ShowMessageConfirmation("Lote de remessa já foi enviado. Deseja gerar novamente o arquivo de remessa?"))
                     return;
             }
-            DataRow dr = gridViewPes.GetFocusedDataRow();
             if (dr != null)
             {
                 int handle = 0;
