@@ -88,11 +88,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
                 string strErroGerarFaturamento = "";
                 string strNotaGerada = "";
                 
-                int TnoHandle = 0;
                 // The alternative invoice type applies only when the parameter is exactly "SIM"
                 // and the batch has one; otherwise 0 is passed for the whole batch.
                 int TnoHandleAlternativo = (paramPermitirTipoNotaAlternativo == "SIM" && pedidoLote.TnoHandleAlternativo != null) ? pedidoLote.TnoHandleAlternativo.Handle : 0;                
-                int TraHandle = 0;
                 DateTime dataEmissao;
                 DateTime dataSaida;
 
@@ -122,8 +120,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
                             // are stored without the time part.
                             try
                             {
-                                TnoHandle = 0;
-                                TraHandle = 0;
+                                int TnoHandle = 0;
+                                int TraHandle = 0;
                                 //caso nao tenha no lote pegar do pedido
                                 if (pedidoLote.TnoHandle != null && pedidoLote.TnoHandle.Handle > 0)
                                     TnoHandle = pedidoLote.TnoHandle.Handle;

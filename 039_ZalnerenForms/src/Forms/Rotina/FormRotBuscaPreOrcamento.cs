@@ -109,8 +109,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
             if (!string.IsNullOrEmpty(lkpPreOrcamento.Text))
             {
-                string[] text = lkpPreOrcamento.Text.Split('|');
-                _handlePreOrcamento = Convert.ToInt32(text[0]);
+                _handlePreOrcamento = handleInformado;
                 ControlMessage.ShowMessageWait("Aguarde... carregando Itens do Pré Orçamento");
                 try
                 {

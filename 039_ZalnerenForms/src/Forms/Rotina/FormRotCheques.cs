@@ -225,8 +225,7 @@ namespace Zalneren.Forms.Forms.Rotina
                     // CHEQUE.txt sits in the system folder from AppConfig.getPathSistema(). That
                     // value is concatenated directly, so it must end with a separator.
                     string caminho = System.IO.Path.GetFullPath(AppConfig.getPathSistema() + "CHEQUE.txt");
-                    // When no lines come back, the file is not rewritten, and nothing is copied
-                    // below.
+                    // When no lines come back, the file is neither rewritten nor copied.
                     if (data != null && data.Any())
                     {
 
@@ -237,9 +236,8 @@ namespace Zalneren.Forms.Forms.Rotina
                             file.WriteLine(print.linha);
                         file.Flush();
                         file.Close();
-                    }
-                    if (data != null && data.Any() && System.IO.File.Exists(caminho))
                         System.IO.File.Copy(caminho, lkpImpressoras.Text, true);
+                    }
 
                     // The wait message is closed before the final message is shown, so it does not
                     // stay over it. The finally block closes it again when an exception escapes.
