@@ -50,30 +50,31 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void atualizaGrids()
         {
-            atualizaGridBiVisaoUsuario();
-            atualizaGridVisoes();
+            IList<BiVisao> visoes = new EntityManagerBLL().List<BiVisao>();
+            atualizaGridBiVisaoUsuario(visoes);
+            atualizaGridVisoes(visoes);
         }
 
-        private void atualizaGridBiVisaoUsuario()
+        private void atualizaGridBiVisaoUsuario(IList<BiVisao> visoes)
         {
             int handleUsuarioSelecionado = getUsuarioSelecionado();
             // Rows carry the BiVisaoUsuario link handle, not the view handle; revoking deletes by
             // this value.
             EntityManagerBLL entBLL = new EntityManagerBLL();
             bsLiberados.DataSource = entBLL.Consultar<BiVisaoUsuario>(c => c.HandleUsuario == handleUsuarioSelecionado).ToList()
-                .GroupJoin(entBLL.List<BiVisao>(), vu => vu.HandleVisao, v => v.Handle,
+                .GroupJoin(visoes, vu => vu.HandleVisao, v => v.Handle,
                     (vu, vs) => new { vu.Handle, usuario = vu.HandleUsuario, Titulo = vs.Select(v => v.Titulo).FirstOrDefault() })
                 .ToList();
         }
 
-        private void atualizaGridVisoes()
+        private void atualizaGridVisoes(IList<BiVisao> visoes)
         {
             EntityManagerBLL entBLL = new EntityManagerBLL();
 
             int handleUsuarioSelecionado = getUsuarioSelecionado();
             List<int> listHandleAutorizados = entBLL.Consultar<BiVisaoUsuario>(c => c.HandleUsuario == handleUsuarioSelecionado).Select(s => s.HandleVisao).ToList();
             // All views minus those already granted to the user.
-            List<int> listHandleNaoAutorizados = entBLL.List<BiVisao>().Select(s => s.Handle).Except(listHandleAutorizados).ToList();
+            List<int> listHandleNaoAutorizados = visoes.Select(s => s.Handle).Except(listHandleAutorizados).ToList();
 
             bsNaoLiberados.DataSource = entBLL.Consultar<BiVisao>(c => listHandleNaoAutorizados.Contains(c.Handle)).Select(s => new { s.Handle, s.Titulo }).ToList();
         }
