@@ -152,7 +152,7 @@ namespace Zalneren.Forms.Forms.Manutencao
 		{
 			// Stock entries need a persisted item, so an unsaved item with Handle 0 is saved
 			// first, once.
-			if ((bsItens.DataSource as Itens).Handle > 0)
+			if ((bsItens.DataSource as Itens).Handle > 0 || Save())
 			{
 				FormManEstoque itensEstoque = new FormManEstoque();
 				itensEstoque.itens = (Itens)bsItens.DataSource;
@@ -163,20 +163,6 @@ namespace Zalneren.Forms.Forms.Manutencao
 				if (itensEstoque.DialogResult == DialogResult.OK)
 					bsEstoque.DataSource = new ItensBLL().ListEstoqueItem(bsItens.Current as Itens);
 				itensEstoque.Dispose();
-			}
-			else
-			{
-				if (Save())
-				{
-					FormManEstoque itensEstoque = new FormManEstoque();
-					itensEstoque.itens = (Itens)bsItens.DataSource;
-					itensEstoque.Operation = OperationForm.Insert;
-					itensEstoque.ShowDialog();
-
-					if (itensEstoque.DialogResult == DialogResult.OK)
-						bsEstoque.DataSource = new ItensBLL().ListEstoqueItem(bsItens.Current as Itens);
-					itensEstoque.Dispose();
-				}
 			}
 		}
 

@@ -135,7 +135,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             // The item needs a Handle before a barcode can be attached, because FormManItensBarra
             // receives it as HandleItem. An unsaved item (Handle 0) is saved first.
-            if ((bsItens.DataSource as Itens).Handle > 0)
+            if ((bsItens.DataSource as Itens).Handle > 0 || this.Save())
             {
                 var Form = new FormManItensBarra();
                 Form.HandleItem = ((Itens)bsItens.DataSource).Handle;
@@ -144,20 +144,6 @@ namespace Zalneren.Forms.Forms.Manutencao
 
                 if (Form.DialogResult == DialogResult.OK)
                     bsItensBarra.DataSource = new ItensBLL().ListItensBarra((bsItens.Current as Itens));
-            }
-            else
-            {
-                if (this.Save())
-                {
-                    var Form = new FormManItensBarra();
-                    Form.HandleItem = ((Itens)bsItens.DataSource).Handle;
-                    Form.Operation = OperationForm.Insert;
-                    Form.ShowDialog();
-
-                    if (Form.DialogResult == DialogResult.OK)
-                        bsItensBarra.DataSource = new ItensBLL().ListItensBarra((bsItens.Current as Itens));
-                }
-  
             }
 
         }
