@@ -66,7 +66,8 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (!String.IsNullOrEmpty(edtCgcCpf.Text))
             {
-                FormRotConsultaPessoaWeb fCpw = new FormRotConsultaPessoaWeb();
+                using (FormRotConsultaPessoaWeb fCpw = new FormRotConsultaPessoaWeb())
+                {
                 fCpw.edtCnpj.Text = edtCgcCpf.Text;
                 fCpw.cbbUF.Text = CidadesBLL.getUfLookupCidade(lkpCidade.Text);
 
@@ -133,6 +134,7 @@ namespace Zalneren.Forms.Forms.Rotina
                                 lkpCidade.Focus();
                         }
                     }
+                }
                 }
             }
         }
@@ -217,7 +219,7 @@ namespace Zalneren.Forms.Forms.Rotina
                         if (iniRecuperaPessoaSintegra.IniReadValue("RETORNO", "E_MAIL") != "") edtEmail.Text = iniRecuperaPessoaSintegra.IniReadValue("RETORNO", "E_MAIL");
                         edtEndereco.Text = iniRecuperaPessoaSintegra.IniReadValue("RETORNO", "LOGRADOURO");
                         // The number is kept only if it parses as an integer, so "S/N" becomes "".
-                        // This keeps Convert.ToInt32 in btnConfirmar_Click from failing on it.
+                        // This keeps non-numeric text out of the number field.
                         edtNumero.Text = Int32.TryParse(iniRecuperaPessoaSintegra.IniReadValue("RETORNO", "ENDERECO_NUMERO"), out intNumero) == true ?
                             iniRecuperaPessoaSintegra.IniReadValue("RETORNO", "ENDERECO_NUMERO") : "";
 
@@ -395,7 +397,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 return false;
             }
 
-            if (string.IsNullOrEmpty(lkpCidade.Text))
+            if (string.IsNullOrEmpty(lkpCidade.Text) || !lkpCidade.Text.Contains('|'))
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Cidade"));
                 if (lkpCidade.CanFocus)
@@ -475,9 +477,9 @@ namespace Zalneren.Forms.Forms.Rotina
                     filial.Reduzido = edtReduzido.Text;
                     filial.Email = edtEmail.Text;
                     filial.Endereco = edtEndereco.Text;
-                    // An empty number is stored as 0. Any other text must be numeric for
-                    // Convert.ToInt32. MaxLength 5 keeps it within int range.
-                    filial.Numero = !string.IsNullOrEmpty(edtNumero.Text) ? Convert.ToInt32(edtNumero.Text) : 0;
+                    // An empty or non-numeric number is stored as 0. MaxLength 5 keeps it within
+                    // int range.
+                    filial.Numero = ObterNumero(edtNumero.Text);
                     filial.Cep = edtCep.Text;
                     filial.Complemento = edtComplemento.Text;
                     filial.Bairro = edtBairro.Text;
@@ -525,7 +527,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
                     if (pc != null)
                     {
-                        new PessoasBLL().setDadosEndereco(pc.Handle, edtRazaoSocial.Text, edtEndereco.Text, edtComplemento.Text, !string.IsNullOrEmpty(edtNumero.Text) ? Convert.ToInt32(edtNumero.Text) : 0, edtCep.Text, edtCgcCpf.Text, edtInscRg.Text, cidade, edtBairro.Text);
+                        new PessoasBLL().setDadosEndereco(pc.Handle, edtRazaoSocial.Text, edtEndereco.Text, edtComplemento.Text, ObterNumero(edtNumero.Text), edtCep.Text, edtCgcCpf.Text, edtInscRg.Text, cidade, edtBairro.Text);
                         // Existing phones of the address are deleted before the single phone from
                         // the form is saved. In this order the address ends with exactly that one
                         // phone.
@@ -543,13 +545,13 @@ namespace Zalneren.Forms.Forms.Rotina
                 DialogResult = System.Windows.Forms.DialogResult.OK;
             }
 
-            // The indexes 12, 13 and 14 must be the NFC-E, NF-E and NFS-E entries of the list that
-            // CarregarListaModulos builds at Shown, not of the designer list. Any change to the
-            // order or filtering of getListaModulosLiberados changes which module each parameter
-            // reflects. These three parameters are written even when no branch exists.
-            new ParametrosBLL().setValorParametro("GERAL", "UTILIZA_MODULO_NFCE", chlModulos.GetItemChecked(12) ? "SIM" : "NÃO", GlobalUsuario.Usuario.Login);
-            new ParametrosBLL().setValorParametro("GERAL", "UTILIZA_MODULO_NFE", chlModulos.GetItemChecked(13) ? "SIM" : "NÃO", GlobalUsuario.Usuario.Login);
-            new ParametrosBLL().setValorParametro("GERAL", "UTILIZA_MODULO_NFSE", chlModulos.GetItemChecked(14) ? "SIM" : "NÃO", GlobalUsuario.Usuario.Login);
+            // The NFC-E, NF-E and NFS-E entries are looked up by name in the list that
+            // CarregarListaModulos builds at Shown, so their order does not matter. A module that
+            // is not in the list is written as not used. These three parameters are written even
+            // when no branch exists.
+            new ParametrosBLL().setValorParametro("GERAL", "UTILIZA_MODULO_NFCE", ModuloMarcado("NFC-E") ? "SIM" : "NÃO", GlobalUsuario.Usuario.Login);
+            new ParametrosBLL().setValorParametro("GERAL", "UTILIZA_MODULO_NFE", ModuloMarcado("NF-E") ? "SIM" : "NÃO", GlobalUsuario.Usuario.Login);
+            new ParametrosBLL().setValorParametro("GERAL", "UTILIZA_MODULO_NFSE", ModuloMarcado("NFS-E") ? "SIM" : "NÃO", GlobalUsuario.Usuario.Login);
         }
 
         private void btnFechar_Click(object sender, EventArgs e)
@@ -560,6 +562,22 @@ namespace Zalneren.Forms.Forms.Rotina
         private void HabilitarBtnConfirmar(bool opcao)
         {
             btnConfirmar.Enabled = opcao;
+        }
+
+        private static int ObterNumero(string texto)
+        {
+            int numero;
+            return int.TryParse(texto, out numero) ? numero : 0;
+        }
+
+        private bool ModuloMarcado(string nome)
+        {
+            foreach (CheckedListBoxItem item in chlModulos.Items)
+            {
+                if (item.Value != null && item.Value.ToString() == nome)
+                    return item.CheckState == CheckState.Checked;
+            }
+            return false;
         }
 
         #endregion
@@ -586,12 +604,14 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
-                FormPesCidades fPes = new FormPesCidades();
-                fPes.ShowDialog();
-                // donotlookup means no row was chosen. The chosen handle is placed as text, and
-                // lkpCidade_Leave resolves it when focus leaves.
-                object pk = !fPes.donotlookup ? fPes.GetValueSelectedByFieldName("handle") : null;
-                if (pk != null) lkpCidade.Text = pk.ToString();
+                using (FormPesCidades fPes = new FormPesCidades())
+                {
+                    fPes.ShowDialog();
+                    // donotlookup means no row was chosen. The chosen handle is placed as text, and
+                    // lkpCidade_Leave resolves it when focus leaves.
+                    object pk = !fPes.donotlookup ? fPes.GetValueSelectedByFieldName("handle") : null;
+                    if (pk != null) lkpCidade.Text = pk.ToString();
+                }
                 lkpCidade.Focus();
             }
 
@@ -676,8 +696,8 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void CarregarListaModulos()
         {
-            // The designer items are replaced by the released modules. This changes the positions
-            // used when saving the parameters.
+            // The designer items are replaced by the released modules. The parameters are saved by
+            // module name, so the new positions do not affect them.
             chlModulos.Items.Clear();
             var lista = new MenuItemBLL().getListaModulosLiberados();
             foreach (Modulo l in lista)
