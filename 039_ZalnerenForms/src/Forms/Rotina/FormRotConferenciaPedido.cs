@@ -54,7 +54,14 @@ namespace Zalneren.Forms.Forms.Rotina
             }
             // Order totals are summed from _itens_ped, so they must be recomputed after every
             // item's subtotal and total is set above.
-            AtualizarTotais(true, null);
+            try
+            {
+                AtualizarTotais(true, null);
+            }
+            catch (Exception)
+            {
+                return;
+            }
 
             //Salva o Pedido depois Itens para atualizar NumeroControle do item.
             managerBll.UpdateAutoTransaction(_pedido, _pedido.Handle);
@@ -106,9 +113,10 @@ namespace Zalneren.Forms.Forms.Rotina
             }
             catch (Exception ex)
             {
-                // Errors are only shown, not rethrown, so the caller still saves the order after a
+                // Errors are shown and rethrown, so the caller does not save the order after a
                 // failed recalculation.
                 ControlMessage.ShowMessage(string.Format("{0}\n\n{1}", "Ocorreu um erro ao atualizar os totais do Pedido.", ex.Message));
+                throw;
             }
         }
 
