@@ -174,14 +174,21 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (ValidarCampos())
             {
-                // Only the part before the first '|' is used, and it must be an integer, or
-                // Convert.ToInt32 throws. For example, "12|X" loads company 12.
+                // Only the part before the first '|' is used, and it must be an integer, or the
+                // company field is reported and focused. For example, "12|X" loads company 12.
                 string[] item = lkpEmpresa.Text.Split('|');
+                int handleEmpresa;
+                if (!int.TryParse(item[0], out handleEmpresa))
+                {
+                    ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Empresa"));
+                    if (lkpEmpresa.CanFocus)
+                        lkpEmpresa.Focus();
+                    return;
+                }
 
-                _list = SpedBLL.VSpediiC190(Convert.ToInt32(item[0]), edtDataInicial.DateTime, edtDataFinal.DateTime);
-                // On an empty result the grid is not rebound, so it keeps the previous rows while
-                // _list is empty, and the detail button then does nothing.
-                if (_list.Any())
+                _list = SpedBLL.VSpediiC190(handleEmpresa, edtDataInicial.DateTime, edtDataFinal.DateTime);
+                // The grid is rebound even on an empty result, so no previous rows stay visible.
+                if (_list != null)
                     AtualizarGridRegistros();
             }
         }
@@ -214,6 +221,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 // Convert.ToDecimal turns a null cell into 0, so a missing rate queries with a
                 // rate of 0.
                 decimal C190_ALIQ_ICMS =  Convert.ToDecimal(getValorRegistroPosicionadoNoGrid("C190_ALIQ_ICMS"));
+                string HANDLE_EMPRESA = Convert.ToString(getValorRegistroPosicionadoNoGrid("HANDLE_EMPRESA"));
 
                 // The tab is shown and selected before the query runs, so it appears even when no
                 // invoices match.
@@ -221,8 +229,9 @@ namespace Zalneren.Forms.Forms.Rotina
                 tabCentral.SelectedTabPage = tabDetalhado;
                 
                 // The detail query is keyed by tax situation, operation code, rate and the date
-                // fields as they are now, not by the company.
-                _listadetalhado = SpedBLL.VSpediiC190Detalhado(C190_CST_ICMS, C190_CFOP, C190_ALIQ_ICMS, edtDataInicial.DateTime, edtDataFinal.DateTime);
+                // fields as they are now, and its rows are kept only for the selected row's company.
+                _listadetalhado = SpedBLL.VSpediiC190Detalhado(C190_CST_ICMS, C190_CFOP, C190_ALIQ_ICMS, edtDataInicial.DateTime, edtDataFinal.DateTime)
+                    .Where(d => Convert.ToString(d.HANDLE_EMPRESA) == HANDLE_EMPRESA).ToList();
                 if (_listadetalhado.Any())
                     AtualizarGridRegDetalhado();
             }
