@@ -155,6 +155,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 // customer. The plate is passed through even when it is empty.
                 ListOS = new OsBLL().ListConsultaOS(PessoasBLL.GetPessoasPorHandle(Cliente.ToString()), datainicial, datafinal, VeiculoBLL.GetVeiculoPorPlaca(placa), nroOS);
                 bsOs.DataSource = ListOS;
+                bsOs_PositionChanged(bsOs, EventArgs.Empty);
             }
         }
 
