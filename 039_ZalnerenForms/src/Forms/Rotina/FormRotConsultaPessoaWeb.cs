@@ -100,6 +100,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 btnConsultar.Enabled = false;
                 ControlMessage.ShowMessageError(ex.Message);
+                btnConsultar.Enabled = true;
             }
         }
 
