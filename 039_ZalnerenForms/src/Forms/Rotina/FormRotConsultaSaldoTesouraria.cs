@@ -114,9 +114,9 @@ namespace Zalneren.Forms.Forms.Rotina
                 // Current balance is opening plus inflows minus outflows, for example 1,000.00 +
                 // 250.00 - 400.00 = 850.00, worked out the same way for all, reconciled and
                 // unreconciled entries.
-                edtTodosSaldoAtual.EditValue = saldoBancoAnt[0].Saldo + entradasBanco[0].Saldo - saidasBanco[0].Saldo;
-                edtConfSaldoAtual.EditValue = saldoBancoAntConf[0].Saldo + entradasBancoConf[0].Saldo - saidasBancoConf[0].Saldo;
-                edtNCSaldoAtual.EditValue = saldoBancoAntNConf[0].Saldo + entradasBancoNConf[0].Saldo - saidasBancoNConf[0].Saldo;
+                edtTodosSaldoAtual.EditValue = (saldoBancoAnt != null ? saldoBancoAnt[0].Saldo : 0) + (entradasBanco != null ? entradasBanco[0].Saldo : 0) - (saidasBanco != null ? saidasBanco[0].Saldo : 0);
+                edtConfSaldoAtual.EditValue = (saldoBancoAntConf != null ? saldoBancoAntConf[0].Saldo : 0) + (entradasBancoConf != null ? entradasBancoConf[0].Saldo : 0) - (saidasBancoConf != null ? saidasBancoConf[0].Saldo : 0);
+                edtNCSaldoAtual.EditValue = (saldoBancoAntNConf != null ? saldoBancoAntNConf[0].Saldo : 0) + (entradasBancoNConf != null ? entradasBancoNConf[0].Saldo : 0) - (saidasBancoNConf != null ? saidasBancoNConf[0].Saldo : 0);
             }
         }
     }
