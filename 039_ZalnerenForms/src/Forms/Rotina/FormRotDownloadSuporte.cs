@@ -59,14 +59,17 @@ namespace Zalneren.Forms.Forms.Rotina
         }
 
         /// <summary>
-        /// Runs when the asynchronous download ends. The file is unpacked only if it exists at that
-        /// point.
+        /// Runs when the asynchronous download ends. The file is unpacked only if the download
+        /// succeeded and it exists at that point.
         /// </summary>
         private void client_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             //Descompactar o arquivo file
 
-            if (File.Exists(_arquivo))
+            if (e.Error != null)
+                ControlMessage.ShowMessageInformation(e.Error.Message);
+
+            if (e.Error == null && !e.Cancelled && File.Exists(_arquivo))
             {
                 ControlMessage.ShowMessageWait("Fazendo Download. Aguarde ...");
                 try
