@@ -242,7 +242,9 @@ namespace Zalneren.Forms.Forms.Rotina
                 if (listaHandle != string.Empty && listaHandle.Any())
                     listaHandle = listaHandle.Remove(listaHandle.Length - 1);
 
-                if (!string.IsNullOrEmpty(listaHandle))
+                if (string.IsNullOrEmpty(listaHandle))
+                    ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
+                else
                 {
                     // This limit counts characters of the joined list, not rows. With two-digit
                     // handles each entry takes three characters ("10,"), so about 333 states fit.
@@ -255,6 +257,7 @@ namespace Zalneren.Forms.Forms.Rotina
                         else
                         {
                             ControlMessage.ShowMessageWait(ResourceMessage.AguardeProcessamento);
+                            string erro = null;
                             try
                             {
                                 // The branch handle is the text before the first '|', so "12|..."
@@ -275,13 +278,22 @@ namespace Zalneren.Forms.Forms.Rotina
                                 else if (tributacaoCidade != null)
                                     TributacaoBLL.ReplicaTributacaoCidade(tributacaoCidade.Handle, listaHandle, Convert.ToInt32(filial[0]));
                             }
+                            catch (Exception ex)
+                            {
+                                erro = ex.Message;
+                            }
                             finally
                             {
                                 // This block runs even when the replication throws, so the wait
-                                // message always closes and all visible ticks are cleared.
+                                // message always closes; ticks are cleared only after a successful copy.
                                 ControlMessage.CloseMessageWait();
-                                ControlMessage.ShowMessage(ResourceMessage.ProcessoExecutadoComSucesso);
-                                MarcarRegistros(false);
+                                if (erro != null)
+                                    ControlMessage.ShowMessage(erro);
+                                else
+                                {
+                                    ControlMessage.ShowMessage(ResourceMessage.ProcessoExecutadoComSucesso);
+                                    MarcarRegistros(false);
+                                }
                             }
                         }
                     }
