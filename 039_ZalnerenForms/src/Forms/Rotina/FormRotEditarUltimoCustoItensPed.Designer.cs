@@ -17,6 +17,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             this.panelControlBarra = new DevExpress.XtraEditors.PanelControl();
@@ -24,7 +25,7 @@ namespace Zalneren.Forms.Forms.Rotina
             this.btnFechar = new DevExpress.XtraEditors.SimpleButton();
             this.pnlItensPed = new DevExpress.XtraEditors.PanelControl();
             this.grdItensPed = new DevExpress.XtraGrid.GridControl();
-            this.cmsItensPed = new System.Windows.Forms.ContextMenuStrip();
+            this.cmsItensPed = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mniSalvarLayoutGrid = new System.Windows.Forms.ToolStripMenuItem();
             this.mniRestaurarLayout = new System.Windows.Forms.ToolStripMenuItem();
             this.bsItensPed = new System.Windows.Forms.BindingSource();
