@@ -158,11 +158,13 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void btnIncluiItensList_Click(object sender, EventArgs e)
         {
-            OpenFileDialog abrirarquivo = new OpenFileDialog();
-            if (abrirarquivo.ShowDialog() != DialogResult.OK)
-                return;
-            // One file per dialog. The same path can be added more than once.
-            ltbAnexos.Items.Add(abrirarquivo.FileName);
+            using (OpenFileDialog abrirarquivo = new OpenFileDialog())
+            {
+                if (abrirarquivo.ShowDialog() != DialogResult.OK)
+                    return;
+                // One file per dialog. The same path can be added more than once.
+                ltbAnexos.Items.Add(abrirarquivo.FileName);
+            }
         }
 
         private void btnCancelar_Click(object sender, EventArgs e)
