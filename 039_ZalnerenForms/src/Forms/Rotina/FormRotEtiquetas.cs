@@ -307,12 +307,14 @@ namespace Zalneren.Forms.Forms.Rotina
 
             if (e.Button.Kind == ButtonPredefines.Plus)
             {
-                Pesquisa.FormPesNotas _form = new Pesquisa.FormPesNotas();
-                _form.ShowDialog();
-                object value = (_form.donotlookup) ? null : _form.GetValueSelectedByFieldName("handle");
-                // Cancelling the search clears the field, where the filial and tabela searches
-                // keep the previous text.
-                lkpNota.Text = value != null ? value.ToString() : "";
+                using (Pesquisa.FormPesNotas _form = new Pesquisa.FormPesNotas())
+                {
+                    _form.ShowDialog();
+                    object value = (_form.donotlookup) ? null : _form.GetValueSelectedByFieldName("handle");
+                    // Cancelling the search clears the field, where the filial and tabela searches
+                    // keep the previous text.
+                    lkpNota.Text = value != null ? value.ToString() : "";
+                }
                 lkpNota.Focus();
             }
 
@@ -334,7 +336,7 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (rdgTipo.Text == "1. Item")
             {
-                edtItemQuant.ReadOnly = true;
+                edtItemQuant.ReadOnly = false;
 
                 lkpItem.Properties.ReadOnly = false;
                 // Buttons[1] is the Plus search button, and Buttons[0] is the combo arrow. The
@@ -558,10 +560,12 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (e.Button.Kind == ButtonPredefines.Plus)
             {
-                Pesquisa.FormPesPedido _form = new Pesquisa.FormPesPedido();
-                _form.ShowDialog();
-                object value = (_form.donotlookup) ? null : _form.GetValueSelectedByFieldName("handle");
-                lkpPedido.Text = value != null ? value.ToString() : "";
+                using (Pesquisa.FormPesPedido _form = new Pesquisa.FormPesPedido())
+                {
+                    _form.ShowDialog();
+                    object value = (_form.donotlookup) ? null : _form.GetValueSelectedByFieldName("handle");
+                    lkpPedido.Text = value != null ? value.ToString() : "";
+                }
                 lkpPedido.Focus();
             }
         }
