@@ -41,7 +41,7 @@ namespace Zalneren.Forms.Forms.Rotina
         private void edtArquivo_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
-                if (!string.IsNullOrEmpty(edtArquivo.Text))
+                if (!string.IsNullOrEmpty(folderBrowserDialog1.SelectedPath))
                     edtDiretorio.Text = folderBrowserDialog1.SelectedPath;
         }
 
