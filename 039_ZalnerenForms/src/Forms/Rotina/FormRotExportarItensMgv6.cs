@@ -196,6 +196,7 @@ namespace Zalneren.Forms.Forms.Rotina {
                 if (!ControlMessage.ShowMessageConfirmation("Deseja exportar os itens selecionados ?")) return;
 
                 List<DadosItensExportacao> lstDadosItensExportacao = new List<DadosItensExportacao>();
+                bool leituraConcluida = false;
                 ControlMessage.ShowMessageWait("Exportando itens, aguarde...");
                 try {
 
@@ -253,7 +254,7 @@ namespace Zalneren.Forms.Forms.Rotina {
                             lstDadosItensExportacao.Add(dados);
                         }
                     }
-
+                    leituraConcluida = true;
                 }
                 finally {
                     ControlMessage.CloseMessageWait();
@@ -263,7 +264,7 @@ namespace Zalneren.Forms.Forms.Rotina {
                     this.SalvarConfiguracoes();
 
                     // With an empty list, nothing is written and no success message is shown.
-                    if (lstDadosItensExportacao.Count > 0) {
+                    if (leituraConcluida && lstDadosItensExportacao.Count > 0) {
                         FactoryExpItensBalanca gSITEMFULLXML320blindado = null;
                         // Matches on the display text, so these labels must equal the combo items
                         // set in the designer. Any other text falls back to MGV6.
@@ -348,6 +349,7 @@ namespace Zalneren.Forms.Forms.Rotina {
                 if (result != DialogResult.Cancel) {
                     this.edtPathArquivo.Text = openFile.FileName;
                 }
+                openFile.Dispose();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) {
                 this.edtPathArquivo.Text = String.Empty;
