@@ -99,8 +99,8 @@ namespace Zalneren.Forms.Forms.Rotina
         /// </summary>
         private bool ValidarCampos()
         {
-            // Only the combo text is checked here, not whether a batch was resolved.
-            if (string.IsNullOrEmpty(lkpLoteSped.Text))
+            // The combo must have text that resolved to a batch.
+            if (string.IsNullOrEmpty(lkpLoteSped.Text) || spedLote == null)
             {
                 ControlMessage.ShowMessage(string.Format(Properties.ResourceMessage.CampoObrigatorio, "Lote SPED"));
                 if (lkpLoteSped.CanFocus) lkpLoteSped.Focus();
