@@ -58,7 +58,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 if (edtDataInicial.CanFocus)
                     edtDataInicial.Focus();
             }
-            else if (lkpCaixaTerminal.EditValue == null)
+            else if (string.IsNullOrEmpty(Convert.ToString(lkpCaixaTerminal.EditValue)))
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Caixa Terminal"));
                 if (lkpCaixaTerminal.CanFocus)
