@@ -205,7 +205,11 @@ namespace Zalneren.Forms.Forms.Rotina
                     }
                 }
                 else
+                {
+                    lkpPessoa.Text = "";
+                    _bkpHandlePessoa = 0;
                     limparDocumentos();
+                }
             }
         }
         #endregion
@@ -325,8 +329,8 @@ namespace Zalneren.Forms.Forms.Rotina
 
             try
             {
-                // The lookup text holds the code before the first '|', so Convert.ToInt32 fails if
-                // the user typed text the lookup did not normalise.
+                // The lookup text holds the code before the first '|'; lkpPessoa_Leave blanks text
+                // the lookup did not resolve.
                 String[] codigo = lkpPessoa.Text.Split('|');
 
                 Zalneren.Entity.Pessoas pessoa = PessoasBLL.GetPessoaPorCodigo(Convert.ToInt32(codigo[0]));
