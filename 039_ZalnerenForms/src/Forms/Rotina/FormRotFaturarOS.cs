@@ -178,7 +178,7 @@ namespace Zalneren.Forms.Forms.Rotina
                                 os.HandleTipoNota = OsBLL.GetTipoNotaPorHandle(Convert.ToInt32(texto[0]));
                             }
                             os.HandleCondicoes = CondicoesBLL.getCondicaoPorHandle(Convert.ToInt32(lkpCondicaoProduto.EditValue));
-                            os.BancoProduto = (int)lkpBancoProduto.EditValue;
+                            os.BancoProduto = Convert.ToInt32(lkpBancoProduto.EditValue);
                             os.PortadorProduto = (int)lkpPortadorProduto.EditValue;
                             #endregion
 
@@ -200,12 +200,12 @@ namespace Zalneren.Forms.Forms.Rotina
                             if (chkAgrupar.Checked && String.IsNullOrEmpty(lkpBancoServico.Text))
                                 os.BancoServico = (int)lkpBancoProduto.EditValue;
                             else
-                                os.BancoServico = (int)lkpBancoServico.EditValue;
+                                os.BancoServico = Convert.ToInt32(lkpBancoServico.EditValue);
 
                             if (chkAgrupar.Checked && String.IsNullOrEmpty(lkpPortadorServico.Text))
                                 os.PortadorServico = (int)lkpPortadorProduto.EditValue;
                             else
-                                os.PortadorServico = (int)lkpPortadorServico.EditValue;
+                                os.PortadorServico = Convert.ToInt32(lkpPortadorServico.EditValue);
                             #endregion
 
                             //Se não gerando título na Nota -> Informa que título do PDV será "Nota"
@@ -392,7 +392,7 @@ namespace Zalneren.Forms.Forms.Rotina
             bool resultado = true;
 
             #region Produtos
-            if (!String.IsNullOrEmpty(edtNrNotaProduto.Text))
+            if (!String.IsNullOrEmpty(edtNrNotaProduto.Text) && !String.IsNullOrEmpty(lkpTipoNotaProduto.Text))
             {
                 string[] textoP = lkpTipoNotaProduto.Text.Split('|');
                 Tiponota tiponotaproduto = OsBLL.GetTipoNotaPorHandle(Convert.ToInt32(textoP[0]));
@@ -526,7 +526,7 @@ namespace Zalneren.Forms.Forms.Rotina
         private void setarLista(string Tipo, Condicoes Condicao, decimal Valor)
         {
             //Apaga as parcelas daquele Tipo
-            if (_listpGeraParcelas != null && _listpGeraParcelas.Count > 0)
+            if (Condicao != null && _listpGeraParcelas != null && _listpGeraParcelas.Count > 0)
             {
                 //Busca as parcelas
                 IList<p_Gera_Parcelas> _listTemp = p_Gera_ParcelasBLL.getParcelas(Condicao.Handle, Valor, edtData.DateTime, Tipo, 0);
@@ -781,12 +781,12 @@ namespace Zalneren.Forms.Forms.Rotina
             decimal TotValorProd = 0;
             decimal TotValorServ = 0;
 
-            Condicoes Cond_Produto = CondicoesBLL.getCondicaoPorHandle((int)lkpCondicaoProduto.EditValue);
+            Condicoes Cond_Produto = !String.IsNullOrEmpty(lkpCondicaoProduto.Text) ? CondicoesBLL.getCondicaoPorHandle((int)lkpCondicaoProduto.EditValue) : null;
             Condicoes Cond_Servico = !String.IsNullOrEmpty(lkpCondicaoServico.Text) ? CondicoesBLL.getCondicaoPorHandle((int)lkpCondicaoServico.EditValue) : null;
 
             // Grouped instalments take their count from the product condition.
-            int QtParcelasGeral = Cond_Produto.QtParcelas;
-            int QtParcelasProdutos = Cond_Produto.QtParcelas;
+            int QtParcelasGeral = Cond_Produto == null ? 0 : Cond_Produto.QtParcelas;
+            int QtParcelasProdutos = Cond_Produto == null ? 0 : Cond_Produto.QtParcelas;
             int QtParcelasServico = Cond_Servico == null ? 0 : Cond_Servico.QtParcelas;
 
             // This is the same kind of fraction per side, left at 0 when the form-wide side total
