@@ -23,6 +23,7 @@ namespace Zalneren.Forms.Forms.Rotina
         public IList<Os> _listOS;
         public IList<Os> _listaOsSelecionadas;
         private string paramFaturarSomenteConcluido;
+        private Pessoas _pessoa;
         #endregion
         #region "Controles"
 
@@ -117,6 +118,7 @@ namespace Zalneren.Forms.Forms.Rotina
         }
         private void CarregarOS(Pessoas pessoa)
         {
+            _pessoa = pessoa;
             _listOS = new OsBLL().ListOsAFaturarPorFilialPessoa(_filial, pessoa);
             // Clearing both data sources first forces the grid to rebind to the new list.
             bsOS.DataSource = null;
@@ -127,7 +129,7 @@ namespace Zalneren.Forms.Forms.Rotina
         private void lkpPessoa_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             // Glyph is the F6 reload button. The Combo button is ignored here.
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) CarregarOS(_listaOsSelecionadas[0].HandlePessoas);            
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph && _pessoa != null) CarregarOS(_pessoa);            
         }
 
         private void MarcarRegistros(bool marcar)
