@@ -72,7 +72,7 @@ namespace Zalneren.Forms.Forms.Rotina
         /// </summary>
         private Boolean ValidarCampos()
         {
-            if ((decimal)edtValorMov.EditValue > movimentos.Valor)
+            if (movimentos != null && (decimal)edtValorMov.EditValue > movimentos.Valor)
             {
                 ControlMessage.ShowMessage("O valor do enquadramento não poder maior que" + movimentos.Valor);
                 if (edtValorMov.CanFocus) edtValorMov.Focus();
