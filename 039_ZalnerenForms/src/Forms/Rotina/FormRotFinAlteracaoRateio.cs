@@ -60,6 +60,16 @@ namespace Zalneren.Forms.Forms.Rotina
             this.Close();
         }
 
+        private void btnConfirmar_Click(object sender, EventArgs e)
+        {
+            if (rateios != null)
+            {
+                rateios.Valor = edtValorRat.Value;
+            }
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -132,6 +142,7 @@ namespace Zalneren.Forms.Forms.Rotina
             this.btnConfirmar.Text = "C&onfirmar";
             this.btnConfirmar.ToolTip = "Confirmar manutenções";
             this.btnConfirmar.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.btnConfirmar.Click += new System.EventHandler(this.btnConfirmar_Click);
             // 
             // btnFechar
             // 
