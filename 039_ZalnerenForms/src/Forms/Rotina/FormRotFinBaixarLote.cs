@@ -35,9 +35,9 @@ namespace Zalneren.Forms.Forms.Rotina
             if (_recpagLote != null)
             {
                 chkRecebimento.Checked = _recpagLote.Tipo == "Recebimento";
-                // A batch of type "Cheque" checks Pagamento. This fires
+                // A batch of type "Pagamento" or "Cheque" checks Pagamento. This fires
                 // chkPagamento_CheckStateChanged when the state actually changes.
-                chkPagamento.Checked = _recpagLote.Tipo == "Cheque";
+                chkPagamento.Checked = _recpagLote.Tipo == "Pagamento" || _recpagLote.Tipo == "Cheque";
                 chkEstorno.Checked = _recpagLote.Tipo == "Est.Recbto";
                 chkDeposito.Checked = _recpagLote.Tipo == "Deposito";
 
@@ -107,16 +107,16 @@ namespace Zalneren.Forms.Forms.Rotina
                     if (ID != null)
                         lkpBanco2.Text = (ID != null ? ID.ToString() : "");
                 }
-                lkpBanco1.Focus();
+                lkpBanco2.Focus();
             }
         }
 
         private void lkpBanco2_Leave(object sender, EventArgs e)
         {
-            if (lkpBanco1.Enabled && !lkpBanco1.Properties.ReadOnly)
+            if (lkpBanco2.Enabled && !lkpBanco2.Properties.ReadOnly)
             {
                 //busca os bancos
-                Bancos banco = new Zalneren.Forms.Util.LookupBancos().LookupBancosHandleNome<Bancos>(lkpBanco1, "Handle");
+                Bancos banco = new Zalneren.Forms.Util.LookupBancos().LookupBancosHandleNome<Bancos>(lkpBanco2, "Handle");
                 if (banco != null)
                     lkpBanco2.EditValue = banco.Handle;
             }
@@ -191,7 +191,7 @@ namespace Zalneren.Forms.Forms.Rotina
             if (lkpPessoa2.Enabled && !lkpPessoa2.Properties.ReadOnly)
             {
                 //busca a pessoa
-                Pessoas pessoa = new Zalneren.Forms.Util.LookupPessoa().LookupPessoasPorCodigoNome<Pessoas>(lkpPessoa2, "Codigo", "CLIENTE");
+                Pessoas pessoa = new Zalneren.Forms.Util.LookupPessoa().LookupPessoasPorCodigoNome<Pessoas>(lkpPessoa2, "Codigo", "");
                 if (pessoa != null)
                 {
                     lkpPessoa2.EditValue = pessoa.Codigo;
