@@ -62,20 +62,20 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (ValidarCampos())
             {
-                // The text must start with a numeric handle, e.g. "12|Atraso" loads reason 12;
-                // this runs before the try below.
-                string[] carregar = lkpMotivo.Text.Split('|');
-                MotivoBloqueio motivoBloqueio = new EntityManagerBLL().Load<MotivoBloqueio>(Convert.ToInt32(carregar[0]));
                 try
                 {
+                    // The text must start with a numeric handle, e.g. "12|Atraso" loads reason 12.
+                    string[] carregar = lkpMotivo.Text.Split('|');
+                    MotivoBloqueio motivoBloqueio = new EntityManagerBLL().Load<MotivoBloqueio>(Convert.ToInt32(carregar[0]));
                     // Only "Bloquear" means block (1); any other status, null included, records a
                     // release (0).
                     var bloqueio_liberar = status == "Bloquear" ? 1 : 0;
                     var desciption = status == "Bloquear" ? "Bloqueio" : "Liberação";
                     if (ControlMessage.ShowMessageConfirmation("Deseja gerar " + desciption + " para o registro " + handleRecPag + "?"))
+                    {
                         new FinanceiroBLL().SetBloqueioLiberacao(motivoBloqueio, handleRecPag, edtData.DateTime, edtObs.Text, GlobalUsuario.Usuario.Login, bloqueio_liberar);
-
-                    DialogResult = DialogResult.OK;
+                        DialogResult = DialogResult.OK;
+                    }
                 }
                 catch (Exception ex)
                 {
