@@ -102,7 +102,7 @@ namespace Zalneren.Forms.Forms.Rotina
                                 financeiro.Documento,
                                 Convert.ToInt16(financeiro.Docparc).ToString(),
                                 financeiro.QuantParc.ToString(),
-                                financeiro.Data.HasValue ? financeiro.Data.ToString().Substring(3) : "",
+                                financeiro.Data.HasValue ? financeiro.Data.Value.ToShortDateString().Substring(3) : "",
                                 (financeiro.BanHandle != null ? financeiro.BanHandle.Nome : ""),
                                 "",
                                 "");
