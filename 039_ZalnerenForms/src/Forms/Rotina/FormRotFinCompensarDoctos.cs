@@ -245,8 +245,9 @@ namespace Zalneren.Forms.Forms.Rotina
                     }
                     else
                         historico = 0;
-                    // listaHandle is a field and is only appended to here. Selected handles 10 and
+                    // listaHandle is a field and is cleared, then appended to here. Selected handles 10 and
                     // 25 give "10,25,", and the trailing comma is removed below.
+                    listaHandle = string.Empty;
                     foreach (Recpag folder in _doctosSelecionados)
                         listaHandle += String.Format("{0},", folder.Handle);
 
