@@ -435,17 +435,19 @@ namespace Zalneren.Forms.Forms.Rotina
                 else
                 {
                     var listaHandles = listaHandle.Split(',');
-                    // Every handle is marked as printed before the report path is looked up, so
-                    // the marks are written even when no report path is found.
-                    foreach (var lista in listaHandles)
-                    {
-                        FinanceiroBLL.MarcarDocumentoComoImpresso(Convert.ToInt32(lista));
-                    }
-
+                    // The report path is looked up first, and the handles are marked as printed
+                    // only when it is found.
                     var caminho = RelatorioBLL.getCaminhoRelatorio("FIN_IMPRESSAO_DOCTOS");
 
                     if (!string.IsNullOrEmpty(caminho))
+                    {
+                        foreach (var lista in listaHandles)
+                        {
+                            FinanceiroBLL.MarcarDocumentoComoImpresso(Convert.ToInt32(lista));
+                        }
+
                         new SistemasExternos().ExecutarRelatorio(GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", caminho, listaHandle);
+                    }
                     else
                         ControlMessage.ShowMessage(string.Format(ResourceMessage.NaoFoiEncontradoRelatorioParametro, "FIN_IMPRESSAO_DOCTOS"));
                 }
