@@ -308,7 +308,7 @@ namespace Zalneren.Forms.Forms.Rotina
                     // spaces.
                     edtHisComplemento.Text = edtHisComplemento.Text.Trim();
 
-                    if (!historicos.CdescHistorico.Contains("*CHEQUE") && string.IsNullOrEmpty(edtChequeSufixo.Text))
+                    if (!historicos.CdescHistorico.Contains("*CHEQUE") && !string.IsNullOrEmpty(edtChequeSufixo.Text))
                         this.setAtualizarChequeNoHistorico();
 
                     this._handleHistorico = historicos.Handle;
@@ -431,6 +431,15 @@ namespace Zalneren.Forms.Forms.Rotina
             if (_banco.Tipo == "3" && financeiro.Conta == "Pagar")
             {
                 ControlMessage.ShowMessage("Não pode efetuar pagamentos informando um caixa terminal");
+                return false;
+            }
+
+            int autParte2;
+            if (!string.IsNullOrEmpty(edtAutPart2.Text) && !int.TryParse(edtAutPart2.Text, out autParte2))
+            {
+                ControlMessage.ShowMessage("Autenticação inválida.");
+                if (edtAutPart2.CanFocus)
+                    edtAutPart2.Focus();
                 return false;
             }
 
@@ -589,13 +598,15 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
-                var frm = new FormPesFormaPagto();
-                frm.ShowDialog();
-                // Reloaded after the search so the chosen description is matched against the
-                // current records.
-                lkpFormaPagamento.SetDataSource<FormaPagto>(new EntityManagerBLL().List<FormaPagto>(), "Descricao", "Handle");
-                object type = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("descricao");
-                lkpFormaPagamento.Text = (type != null) ? type.ToString() : "";
+                using (var frm = new FormPesFormaPagto())
+                {
+                    frm.ShowDialog();
+                    // Reloaded after the search so the chosen description is matched against the
+                    // current records.
+                    lkpFormaPagamento.SetDataSource<FormaPagto>(new EntityManagerBLL().List<FormaPagto>(), "Descricao", "Handle");
+                    object type = frm.donotlookup ? null : frm.GetValueSelectedByFieldName("descricao");
+                    lkpFormaPagamento.Text = (type != null) ? type.ToString() : "";
+                }
 
                 lkpFormaPagamento.Focus();
             }
