@@ -318,8 +318,8 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 int vHandle = 0;
 
-                // The unboxing cast throws if no row is focused and the cell value is null.
-                vHandle = (int)grdvwRecpag.GetFocusedRowCellValue("Handle");
+                // A null cell value, when no row is focused, gives 0 and nothing is consulted.
+                vHandle = Convert.ToInt32(grdvwRecpag.GetFocusedRowCellValue("Handle"));
 
                 if (vHandle > 0)
                 {
@@ -661,6 +661,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
                     vFrmSelect.ShowDialog();
                     object valor = vFrmSelect.donotlookup == false ? vFrmSelect.GetValueSelectedByFieldName("handle_conta") : null;
+                    vFrmSelect.Dispose();
 
                     if (valor != null)
                     {
