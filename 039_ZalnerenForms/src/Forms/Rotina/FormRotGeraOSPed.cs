@@ -116,7 +116,12 @@ namespace Zalneren.Forms.Forms.Rotina
                         // The text must start with the numeric handle before any '|'. For example,
                         // "12|Venda" loads type 12.
                         itens = lkpTipoPedido.Text.Split('|');
-                        handleTipoPedido = Convert.ToInt32(itens[0]);
+                        if (!Int32.TryParse(itens[0], out handleTipoPedido))
+                        {
+                            ControlMessage.ShowMessage(String.Format(Properties.ResourceMessage.CampoObrigatorio, "Tipo de Pedido"));
+                            if (lkpTipoPedido.CanFocus) { lkpTipoPedido.Focus(); }
+                            return;
+                        }
                         tipopedido = new TipoPedidoBLL().LoadTipoPedido(handleTipoPedido);
                     }
 
@@ -127,7 +132,12 @@ namespace Zalneren.Forms.Forms.Rotina
                         // The first segment is passed to GetCentroCustoPorCod as a code. For
                         // example, "305|Manutenção" gives 305.
                         itens = lkpCentroCusto.Text.Split('|');
-                        handleCentroCusto = Convert.ToInt32(itens[0]);
+                        if (!Int32.TryParse(itens[0], out handleCentroCusto))
+                        {
+                            ControlMessage.ShowMessage(String.Format(Properties.ResourceMessage.CampoObrigatorio, "Centro de Custo"));
+                            if (lkpCentroCusto.CanFocus) { lkpCentroCusto.Focus(); }
+                            return;
+                        }
                         centrocusto = new PedidoBLL().GetCentroCustoPorCod(handleCentroCusto);
                     }
 
