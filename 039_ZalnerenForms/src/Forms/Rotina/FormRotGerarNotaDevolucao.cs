@@ -38,7 +38,6 @@ namespace Zalneren.Forms.Forms.Rotina
             if (ValidarCampos())
             {
                 // Only the part before the first '|' is used. For example, "12 | Venda" gives 12.
-                // A non-numeric first part makes Convert.ToInt32 throw.
                 string[] array = lkpNota.Text.Split('|');
                 string[] array1 = lkpTipoNota.Text.Split('|');
                 _HandleNota = Convert.ToInt32(array[0].Trim());
@@ -68,6 +67,13 @@ namespace Zalneren.Forms.Forms.Rotina
             if (String.IsNullOrEmpty(lkpTipoNota.Text))
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Tipo Nota"));
+                if (lkpTipoNota.CanFocus) lkpTipoNota.Focus();
+                return false;
+            }
+            int handleTipoNota;
+            if (!int.TryParse(lkpTipoNota.Text.Split('|')[0].Trim(), out handleTipoNota))
+            {
+                ControlMessage.ShowMessage("O tipo de nota informado não foi localizado.");
                 if (lkpTipoNota.CanFocus) lkpTipoNota.Focus();
                 return false;
             }
