@@ -443,6 +443,7 @@ namespace Zalneren.Forms.Forms.Rotina
                     catch (System.Data.SqlClient.SqlException ex)
                     {
                         entidade.RollBackTransaction();
+                        _listaHandleNotas = null;
                         ControlMessage.ShowMessageError(ex.Message);
                     }
 
