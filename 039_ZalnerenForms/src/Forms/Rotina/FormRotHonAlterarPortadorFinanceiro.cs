@@ -83,15 +83,16 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void btnConfirmar_Click(object sender, EventArgs e)
         {
+            lkpPortador_Leave(lkpPortador, EventArgs.Empty);
             if (ValidarCampos())
             {
                 if (ControlMessage.ShowMessageConfirmation("Confirma alteração do Portador nos Financeiros do Contrato ?"))
                 {
                     try
                     {
-                        // The agent handle comes from _portador, which is only set when
-                        // lkpPortador loses focus, so the lookup in lkpPortador_Leave must have
-                        // run first. Any exception is shown to the user and the dialog closes as
+                        // The agent handle comes from _portador, which the lookup in
+                        // lkpPortador_Leave resolves from the current text before validation.
+                        // Any exception is shown to the user and the dialog closes as
                         // Cancel.
                         new HonorariosBLL().setAtualizarPortadorNoFinanceiro(_handleContrato, _portador.Handle, edtVencimentoInicial.DateTime, GlobalUsuario.Usuario.Login);
                         ControlMessage.ShowMessage(Properties.ResourceMessage.ProcessoExecutadoComSucesso);
