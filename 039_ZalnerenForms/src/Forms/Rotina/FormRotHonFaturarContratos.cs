@@ -202,7 +202,8 @@ namespace Zalneren.Forms.Forms.Rotina
 
                 // Removes the temporary rows of this batch, taken from the first loaded item's
                 // LoteProcesso, so the reload that follows builds a fresh batch.
-                new HonorariosBLL().ExcluirTempHonorariosContratosPorAuxFaturamento(_listContratos[0].LoteProcesso);
+                if (_listContratos.Count > 0)
+                    new HonorariosBLL().ExcluirTempHonorariosContratosPorAuxFaturamento(_listContratos[0].LoteProcesso);
             }
             finally
             {
@@ -269,7 +270,7 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (e.KeyCode == Keys.Space)
             {
-                var gridColumnCheck = grdvwContratos.Columns.ColumnByFieldName("_AuxProc");
+                var gridColumnCheck = grdvwContratos.Columns.ColumnByFieldName("AuxProc");
                 var focusedHandleRow = grdvwContratos.FocusedRowHandle;
                 var value = grdvwContratos.GetRowCellValue(focusedHandleRow, gridColumnCheck);
                 grdvwContratos.SetRowCellValue(focusedHandleRow, gridColumnCheck, !Convert.ToBoolean(value));
@@ -362,8 +363,8 @@ namespace Zalneren.Forms.Forms.Rotina
             }
             else
             {
-                FormUtilGerenciadorBoleto tela = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Pessoas, edtListaPessoas.Text);
-                tela.ShowDialog();
+                using (FormUtilGerenciadorBoleto tela = new FormUtilGerenciadorBoleto(OrigemTelaBoletoEnum.Pessoas, edtListaPessoas.Text))
+                    tela.ShowDialog();
             }
         }
 
