@@ -285,6 +285,8 @@ namespace Zalneren.Forms.Forms.Rotina
 			{
 				if (ControlMessage.ShowMessageConfirmation("Confirma o processamento do Lote de Notas ?"))
 				{
+					if (_loteNotas == null)
+						CarregarNotasDoLote();
 					ControlMessage.ShowMessageWait("Processando o Lote, aguarde...");
 					try
 					{
@@ -615,10 +617,13 @@ namespace Zalneren.Forms.Forms.Rotina
 				}
 				try
 				{
-					FormManImpLote_Notas f = new FormManImpLote_Notas();
-					f.KeyValue = handle;
-					f.Operation = op;
-					DialogResult dlg = f.ShowDialog();
+					DialogResult dlg;
+					using (FormManImpLote_Notas f = new FormManImpLote_Notas())
+					{
+						f.KeyValue = handle;
+						f.Operation = op;
+						dlg = f.ShowDialog();
+					}
 
 					// The grid reloads only after an Update closed with OK. A View never reloads
 					// it.
