@@ -147,14 +147,16 @@ namespace Zalneren.Forms.Forms.Rotina
             if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 //Selecina a pasta
-                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
-                folderBrowserDialog.SelectedPath = edtDiretorio.Text;
-
-                DialogResult dr = folderBrowserDialog.ShowDialog();
-                if (dr != DialogResult.Cancel)
+                using (FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog())
                 {
-                    //Joga o caminho da pasta selecionada na caixa de texto
-                    edtDiretorio.Text = folderBrowserDialog.SelectedPath;
+                    folderBrowserDialog.SelectedPath = edtDiretorio.Text;
+
+                    DialogResult dr = folderBrowserDialog.ShowDialog();
+                    if (dr != DialogResult.Cancel)
+                    {
+                        //Joga o caminho da pasta selecionada na caixa de texto
+                        edtDiretorio.Text = folderBrowserDialog.SelectedPath;
+                    }
                 }
             }
 
@@ -195,7 +197,7 @@ namespace Zalneren.Forms.Forms.Rotina
         private void lkpFilial_Leave(object sender, EventArgs e)
         {
             // When the caller disables the field or makes it read-only, the preset _filial is kept
-            // and nothing is reloaded.
+            // and its settings are loaded only when that branch has not been loaded yet.
             if (lkpFilial.Enabled && !lkpFilial.Properties.ReadOnly)
             {
                 _filial = LookupFilial.LookupFilialGeral<SigFiliais>(lkpFilial, "HandleNome");
@@ -209,6 +211,12 @@ namespace Zalneren.Forms.Forms.Rotina
                     // does not show the message again.
                     _bkpHandleFilial = handleFilial;
                 }
+            }
+            else if (_filial != null && _bkpHandleFilial != _filial.Handle)
+            {
+                int handleFilialPreset = _filial.Handle;
+                carregarInformacoesFilial();
+                _bkpHandleFilial = handleFilialPreset;
             }
         }
 
