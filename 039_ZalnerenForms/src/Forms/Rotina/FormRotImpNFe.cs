@@ -213,9 +213,9 @@ namespace Zalneren.Forms.Forms.Rotina
                 if (_bkpHandleFilial != handleFilial)
                 {
                     carregarInformacoesFilial();
-                    // Stored after loading, so this also runs when the branch had no NF-e settings
-                    // and limparInformacoesFilial reset it to 0.
-                    _bkpHandleFilial = handleFilial;
+                    // Stored after loading, and only when the branch has NF-e settings, so a
+                    // branch without them is loaded again the next time the field is left.
+                    _bkpHandleFilial = _configNFe != null ? handleFilial : 0;
                 }
             }
         }
@@ -799,8 +799,8 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void btnGerarNota_Click_1(object sender, EventArgs e)
         {
-            grdvwArquivoNFe.PostEditor();
-            grdvwArquivoNFe.CloseEditor();
+            grdvwNotasImportadas.PostEditor();
+            grdvwNotasImportadas.CloseEditor();
 
             pgbImportacao.Visible = true;
             // Only marked notes step the bar in this loop, so only they are counted.
@@ -984,6 +984,11 @@ namespace Zalneren.Forms.Forms.Rotina
         private void btnVincularItem_Click(object sender, EventArgs e)
         {
             string handleSelected = getValorRegistroPosicionado(grwItens, "Handle");
+            if (string.IsNullOrEmpty(handleSelected))
+            {
+                ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
+                return;
+            }
             // Linking reloads the products grid, which resets focus. The row position is saved
             // here and restored afterwards.
             int positionRow = grdvwProdutoNotaImportada.FocusedRowHandle;
@@ -1006,8 +1011,8 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void btnExcluirNotasSelecionadas_Click(object sender, EventArgs e)
         {
-            grdvwArquivoNFe.PostEditor();
-            grdvwArquivoNFe.CloseEditor();
+            grdvwNotasImportadas.PostEditor();
+            grdvwNotasImportadas.CloseEditor();
 
             // Nothing is deleted when no note is marked. The progress maximum counts only the
             // marked notes.
@@ -1074,31 +1079,33 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             string handleSelected = getValorRegistroPosicionado(grdvwProdutoNotaImportada, "Handle");
             int positionRow = grdvwProdutoNotaImportada.FocusedRowHandle;
-            var form = new FormRotImpNfeManFator();
-            form.KeyValue = Convert.ToInt32(handleSelected);
-            form.Operation = OperationForm.Update;
-            form.managerBll = managerBll;
-            // The factor is written only when a supplier link already exists for this supplier and
-            // CProd. Otherwise the grid is just reloaded.
-            if (form.ShowDialog() == DialogResult.OK)
+            using (var form = new FormRotImpNfeManFator())
             {
-                string handleStr = getValorRegistroPosicionado(grdvwNotasImportadas, "Handle");
-
-                ImpnfePessoa impNfePessoa = managerBll.Consultar<ImpnfePessoa>(c => c.Impnfe.Handle == Convert.ToInt32(handleStr)).FirstOrDefault();
-                string codigoFornecedorStr = getValorRegistroPosicionado(grdvwProdutoNotaImportada, "CProd");
-                List<PessoasProdutos> pessoasProdList = managerBll.Consultar<PessoasProdutos>(c => c.Handle > 0 && c.PesHandle.Handle == impNfePessoa.HandleDestino && c.CodigoItemFornecedor == codigoFornecedorStr).ToList();
-                if (pessoasProdList.Any())
+                form.KeyValue = Convert.ToInt32(handleSelected);
+                form.Operation = OperationForm.Update;
+                form.managerBll = managerBll;
+                // The factor is written only when a supplier link already exists for this supplier and
+                // CProd. Otherwise the grid is just reloaded.
+                if (form.ShowDialog() == DialogResult.OK)
                 {
-                    PessoasProdutos pessoasProd = pessoasProdList.FirstOrDefault();
-                    pessoasProd.Fator = form.GetFator;
-                    pessoasProd.TipoFator = form.GetTipoFator;
-                    if (pessoasProd.Handle > 0)
-                        managerBll.UpdateAutoTransaction(pessoasProd, pessoasProd.Handle);
-                    else
-                        managerBll.InsertAutoTransaction(pessoasProd);
-                }
+                    string handleStr = getValorRegistroPosicionado(grdvwNotasImportadas, "Handle");
 
-                CarregarImpNotaProduto(handleStr);
+                    ImpnfePessoa impNfePessoa = managerBll.Consultar<ImpnfePessoa>(c => c.Impnfe.Handle == Convert.ToInt32(handleStr)).FirstOrDefault();
+                    string codigoFornecedorStr = getValorRegistroPosicionado(grdvwProdutoNotaImportada, "CProd");
+                    List<PessoasProdutos> pessoasProdList = managerBll.Consultar<PessoasProdutos>(c => c.Handle > 0 && c.PesHandle.Handle == impNfePessoa.HandleDestino && c.CodigoItemFornecedor == codigoFornecedorStr).ToList();
+                    if (pessoasProdList.Any())
+                    {
+                        PessoasProdutos pessoasProd = pessoasProdList.FirstOrDefault();
+                        pessoasProd.Fator = form.GetFator;
+                        pessoasProd.TipoFator = form.GetTipoFator;
+                        if (pessoasProd.Handle > 0)
+                            managerBll.UpdateAutoTransaction(pessoasProd, pessoasProd.Handle);
+                        else
+                            managerBll.InsertAutoTransaction(pessoasProd);
+                    }
+
+                    CarregarImpNotaProduto(handleStr);
+                }
             }
             grdvwProdutoNotaImportada.FocusedRowHandle = positionRow;
         }
@@ -1148,10 +1155,10 @@ namespace Zalneren.Forms.Forms.Rotina
                     InformationExchange(duplicarItem[0].HANDLE_ITEM, Convert.ToInt32(handleProdutoImpnfe));
                     EditarItem(duplicarItem[0].HANDLE_ITEM);
                 }
-                else
-                {
-                    ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
-                }
+            }
+            else
+            {
+                ControlMessage.ShowMessage(ResourceMessage.SelecioneUmRegistro);
             }
 
             // Reloads active items so a newly created item appears in the items grid.
@@ -1190,13 +1197,16 @@ namespace Zalneren.Forms.Forms.Rotina
                     ((Zalneren.Forms.Forms.Manutencao.FormManItens)formManutencao)._tipoItem = "Produto";
                 }
                 
-                formManutencao.KeyValue = value;
-                handleManutencao = value;
-                formManutencao.Operation = op;
-                // Returns true only when the form closes with OK, so the grid is refocused only
-                // after a confirmed edit.
-                if (formManutencao.ShowDialog() == DialogResult.OK)
-                    return true;
+                using (formManutencao)
+                {
+                    formManutencao.KeyValue = value;
+                    handleManutencao = value;
+                    formManutencao.Operation = op;
+                    // Returns true only when the form closes with OK, so the grid is refocused only
+                    // after a confirmed edit.
+                    if (formManutencao.ShowDialog() == DialogResult.OK)
+                        return true;
+                }
             }
             catch (Exception e)
             {
