@@ -41,26 +41,29 @@ namespace Zalneren.Forms.Forms.Rotina
 
             //Cst Ipi
             lkpCstIpi.SetDataSource(
-                new SpedBLL().getListCstImpostoModelo("ICMS_"),
+                new SpedBLL().getListCstImpostoModelo("IPI"),
                 "Codigo", "Codigo");
 
             //Cst Pis
             lkpCstPis.SetDataSource(
-                new SpedBLL().getListCstImpostoModelo("ICMS_"),
+                new SpedBLL().getListCstImpostoModelo("PIS_"),
                 "Codigo", "Codigo");
 
             //Cst Cofins
             lkpCstCofins.SetDataSource(
-                new SpedBLL().getListCstImpostoModelo("ICMS_"),
+                new SpedBLL().getListCstImpostoModelo("PIS_"),
                 "Codigo", "Codigo");
         }
 
         private void FormRotSimularCalculoImpostos_KeyDown(object sender, KeyEventArgs e)
         {
-            // F3 does not move focus, so the editor that has focus has not run its Leave handler
-            // yet. Its value may not be in _modelo when confirm runs.
+            // F3 does not move focus by itself, so focus is moved to the confirm button first and
+            // the editor that had focus runs its Leave handler before confirm runs.
             if (e.KeyCode == Keys.F3)
+            {
+                btnConfirmar.Focus();
                 btnConfirmar_Click(sender, e);
+            }
         }
 
         private void FormRotSimularCalculoImpostos_Shown(object sender, EventArgs e)
