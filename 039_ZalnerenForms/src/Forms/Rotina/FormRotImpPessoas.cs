@@ -49,17 +49,19 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
-                OpenFileDialog saveFileDialog = new OpenFileDialog();
-                saveFileDialog.Title = "Selecione o arquivo excel";
-                saveFileDialog.Filter = "Planilha Excel 97-2003|*.xls|Planilha Excel|*.xlsx";
-                // The name is not checked here; btnConfirmar_Click rejects a missing file.
-                saveFileDialog.CheckFileExists = false;
-                saveFileDialog.AddExtension = true;
-                DialogResult dr = saveFileDialog.ShowDialog();
-
-                if (dr != DialogResult.Cancel)
+                using (OpenFileDialog saveFileDialog = new OpenFileDialog())
                 {
-                    edtArquivoExcel.Text = saveFileDialog.FileName;
+                    saveFileDialog.Title = "Selecione o arquivo excel";
+                    saveFileDialog.Filter = "Planilha Excel 97-2003|*.xls|Planilha Excel|*.xlsx";
+                    // The name is not checked here; btnConfirmar_Click rejects a missing file.
+                    saveFileDialog.CheckFileExists = false;
+                    saveFileDialog.AddExtension = true;
+                    DialogResult dr = saveFileDialog.ShowDialog();
+
+                    if (dr != DialogResult.Cancel)
+                    {
+                        edtArquivoExcel.Text = saveFileDialog.FileName;
+                    }
                 }
             }
 
