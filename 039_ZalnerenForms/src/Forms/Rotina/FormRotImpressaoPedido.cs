@@ -255,7 +255,7 @@ namespace Zalneren.Forms.Forms.Rotina
             }
 
             this.bsPedido.DataSource = new PedidoBLL().ListPedidos(Sigfiliais as ICollection, dtInicial, dtFinal,
-                                                                          _pessoas as ICollection, _vendedores as ICollection, _tiposPedido as ICollection, qxiNum, 0, Convert.ToBoolean(_pedOcultos), PedidoBLL.ListConsultaHandlePedidoPorItens(lista) as ICollection, null);
+                                                                          _pessoas as ICollection, _vendedores as ICollection, _tiposPedido as ICollection, qxiNum, 0, !string.IsNullOrEmpty(_pedOcultos) && Convert.ToBoolean(_pedOcultos), PedidoBLL.ListConsultaHandlePedidoPorItens(lista) as ICollection, null);
         }
 
         /// <summary>
