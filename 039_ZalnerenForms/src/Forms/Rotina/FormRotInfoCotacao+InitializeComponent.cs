@@ -499,7 +499,7 @@ namespace Zalneren.Forms.Forms.Rotina
             this.labelControl27.Name = "labelControl27";
             this.labelControl27.Size = new System.Drawing.Size(34, 13);
             this.labelControl27.TabIndex = 4;
-            this.labelControl27.Text = "Total : ";
+            this.labelControl27.Text = "Sub Total : ";
             // 
             // edtQtde2
             // 
