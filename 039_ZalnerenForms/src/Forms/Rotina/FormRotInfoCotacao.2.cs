@@ -123,7 +123,7 @@ namespace Zalneren.Forms.Forms.Rotina
                     {
                         // Convert.ToInt32 parses the stored text into the integer handle that
                         // getCondicaoPorHandle expects.
-                        Condicoes cond1 = CondicoesBLL.getCondicaoPorHandle(Convert.ToInt32(cotacoesItens.CtoHandle.CndHandle02));
+                        Condicoes cond1 = CondicoesBLL.getCondicaoPorHandle(String.IsNullOrEmpty(cotacoesItens.CtoHandle.CndHandle02) ? 0 : Convert.ToInt32(cotacoesItens.CtoHandle.CndHandle02));
                         Condicoes cond2 = CondicoesBLL.getCondicaoPorHandle(cotacoesItens.CtoHandle.CndHandle12);
                         if (cond1 != null) lkpCondicao.Text = cond1.Handle_Descricao;
                         if (cond2 != null) lkpCondicao2.Text = cond2.Handle_Descricao;
