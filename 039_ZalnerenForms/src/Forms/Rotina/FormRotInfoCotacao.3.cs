@@ -205,14 +205,14 @@ namespace Zalneren.Forms.Forms.Rotina
             if ((decimal)edtPreco1Ini.EditValue > 0)
                 edtSubTotalPreco1.EditValue = (decimal)edtPreco1Ini.EditValue * (decimal)edtQtde.EditValue;
             else
-                edtSubTotalPreco1.EditValue = 0;
+                edtSubTotalPreco1.EditValue = 0m;
 
             // Derives the percentage from the discount value, rounded to 2 places. Example: 15 off
             // a subtotal of 200 gives 7.50. With no subtotal or no discount, the percentage is 0.
             if ((decimal)edtSubTotalPreco1.EditValue > 0 && (decimal)edtVlrDescPreco1.EditValue > 0)
                 edtPercDescPreco1.EditValue = decimal.Round((decimal)edtVlrDescPreco1.EditValue * 100 / (decimal)edtSubTotalPreco1.EditValue, 2);
             else
-                edtPercDescPreco1.EditValue = 0;
+                edtPercDescPreco1.EditValue = 0m;
 
             // Example: a subtotal of 200 with a discount of 15 gives 185.
             edtTotalPreco1.EditValue = (decimal)edtSubTotalPreco1.EditValue - (decimal)edtVlrDescPreco1.EditValue;
@@ -245,12 +245,12 @@ namespace Zalneren.Forms.Forms.Rotina
             if ((decimal)edtPreco2Ini.EditValue > 0)
                 edtSubTotalPreco2.EditValue = (decimal)edtPreco2Ini.EditValue * (decimal)edtQtde.EditValue;
             else
-                edtSubTotalPreco2.EditValue = 0;
+                edtSubTotalPreco2.EditValue = 0m;
 
             if ((decimal)edtSubTotalPreco2.EditValue > 0 && (decimal)edtVlrDescPreco2.EditValue > 0)
                 edtPercDescPreco2.EditValue = decimal.Round((decimal)edtVlrDescPreco2.EditValue * 100 / (decimal)edtSubTotalPreco2.EditValue, 2);
             else
-                edtPercDescPreco2.EditValue = 0;
+                edtPercDescPreco2.EditValue = 0m;
 
             edtTotalPreco2.EditValue = (decimal)edtSubTotalPreco2.EditValue - (decimal)edtVlrDescPreco2.EditValue;
 
