@@ -68,15 +68,17 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
-                System.Windows.Forms.OpenFileDialog dlgArquivo = new System.Windows.Forms.OpenFileDialog();
-                // The dialog accepts a nonexistent name; ValidarCampos rejects it on import.
-                dlgArquivo.CheckFileExists = false;
-                dlgArquivo.AddExtension = true;
+                using (System.Windows.Forms.OpenFileDialog dlgArquivo = new System.Windows.Forms.OpenFileDialog())
+                {
+                    // The dialog accepts a nonexistent name; ValidarCampos rejects it on import.
+                    dlgArquivo.CheckFileExists = false;
+                    dlgArquivo.AddExtension = true;
 
-                var result = dlgArquivo.ShowDialog();
+                    var result = dlgArquivo.ShowDialog();
 
-                if (!(result == System.Windows.Forms.DialogResult.Cancel))
-                    edtCaminhoArquivo.Text = dlgArquivo.FileName;                
+                    if (!(result == System.Windows.Forms.DialogResult.Cancel))
+                        edtCaminhoArquivo.Text = dlgArquivo.FileName;
+                }
             }
 
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
