@@ -147,7 +147,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
                 // With the divide box checked, the amount is spread over the package quantity. For
                 // example, 1.80 over 12 units gives 0.15.
-                _valorIcmsCompra = ckdDivideIcms.Checked == true ? (_icmsCalc / (decimal)edtQtdEmbalagem.EditValue) : _icmsCalc;
+                _valorIcmsCompra = ckdDivideIcms.Checked == true ? (_icmsCalc / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : _icmsCalc;
             }
             // Cost and sale price are recomputed on every leave, so they always reflect the last
             // component edited.
@@ -167,7 +167,7 @@ namespace Zalneren.Forms.Forms.Rotina
             // A typed value is used as is, or divided by the package quantity when the box is
             // checked. For example, 6.00 over 12 gives 0.50.
             if (edtValorICMSCompra.Text != "0,00")
-                _valorIcmsCompra = ckdDivideIcms.Checked == true ? ((decimal)edtValorICMSCompra.EditValue / (decimal)edtQtdEmbalagem.EditValue) : (decimal)edtValorICMSCompra.EditValue;
+                _valorIcmsCompra = ckdDivideIcms.Checked == true ? ((decimal)edtValorICMSCompra.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorICMSCompra.EditValue;
             calculoPrecoCusto();
         }
 
@@ -183,7 +183,7 @@ namespace Zalneren.Forms.Forms.Rotina
             if (edtPercPISConfins.Text != "0,00")
             {
                 var _pisConfinsCalc = (decimal)edtPercPISConfins.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
-                _valorConfis = ckdDividePisCofins.Checked == true ? (_pisConfinsCalc) / (decimal)edtQtdEmbalagem.EditValue : _pisConfinsCalc;
+                _valorConfis = ckdDividePisCofins.Checked == true ? (_pisConfinsCalc) / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue) : _pisConfinsCalc;
             }
             calculoPrecoCusto();
         }
@@ -197,7 +197,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercPISConfins.ReadOnly = false;
             if (edtValorPisCofins.Text != "0,00")
-                _valorConfis = ckdDividePisCofins.Checked == true ? ((decimal)edtValorPisCofins.EditValue / (decimal)edtQtdEmbalagem.EditValue) : (decimal)edtValorPisCofins.EditValue;
+                _valorConfis = ckdDividePisCofins.Checked == true ? ((decimal)edtValorPisCofins.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorPisCofins.EditValue;
             calculoPrecoCusto();
         }
 
@@ -214,7 +214,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 var _ipiCalc = (decimal)edtPercIPI.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
 
-                _valorIpi = ckdDivideIPI.Checked == true ? (_ipiCalc) / (decimal)edtQtdEmbalagem.EditValue : _ipiCalc;
+                _valorIpi = ckdDivideIPI.Checked == true ? (_ipiCalc) / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue) : _ipiCalc;
             }
             calculoPrecoCusto();
         }
@@ -228,7 +228,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercIPI.ReadOnly = false;
             if (edtValorIPI.Text != "0,00")
-                _valorIpi = ckdDivideIPI.Checked == true ? ((decimal)edtValorIPI.EditValue / (decimal)edtQtdEmbalagem.EditValue) : (decimal)edtValorIPI.EditValue;
+                _valorIpi = ckdDivideIPI.Checked == true ? ((decimal)edtValorIPI.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorIPI.EditValue;
             calculoPrecoCusto();
         }
 
@@ -243,7 +243,7 @@ namespace Zalneren.Forms.Forms.Rotina
             if (edtPercFrete.Text != "0,00")
             {
                 var _freteCalc = (decimal)edtPercFrete.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
-                _valorFrete = ckdDivideFrete.Checked == true ? (_freteCalc) / (decimal)edtQtdEmbalagem.EditValue : _freteCalc;
+                _valorFrete = ckdDivideFrete.Checked == true ? (_freteCalc) / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue) : _freteCalc;
             }
             calculoPrecoCusto();
 
@@ -258,7 +258,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercFrete.ReadOnly = false;
             if (edtValorFrete.Text != "0,00")
-                _valorFrete = ckdDivideFrete.Checked == true ? ((decimal)edtValorFrete.EditValue / (decimal)edtQtdEmbalagem.EditValue) : (decimal)edtValorFrete.EditValue;
+                _valorFrete = ckdDivideFrete.Checked == true ? ((decimal)edtValorFrete.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorFrete.EditValue;
             calculoPrecoCusto();
         }
 
@@ -273,7 +273,7 @@ namespace Zalneren.Forms.Forms.Rotina
             if (edtPercICMSRetido.Text != "0,00")
             {
                 var _icmsRetidoCalc = (decimal)edtPercICMSRetido.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
-                _valorIcmsRetido = ckdDivideIcmsRetido.Checked == true ? (_icmsRetidoCalc) / (decimal)edtQtdEmbalagem.EditValue : _icmsRetidoCalc;
+                _valorIcmsRetido = ckdDivideIcmsRetido.Checked == true ? (_icmsRetidoCalc) / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue) : _icmsRetidoCalc;
             }
             calculoPrecoCusto();
         }
@@ -287,7 +287,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercICMSRetido.ReadOnly = false;
             if (edtValorICMSRetido.Text != "0,00")
-                _valorIcmsRetido = ckdDivideIcmsRetido.Checked == true ? ((decimal)edtValorICMSRetido.EditValue / (decimal)edtQtdEmbalagem.EditValue) : (decimal)edtValorICMSRetido.EditValue;
+                _valorIcmsRetido = ckdDivideIcmsRetido.Checked == true ? ((decimal)edtValorICMSRetido.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorICMSRetido.EditValue;
             calculoPrecoCusto();
         }
 
@@ -303,7 +303,7 @@ namespace Zalneren.Forms.Forms.Rotina
             if (edtPercFinanceiro.Text != "0,00")
             {
                 var _finaCalc = (decimal)edtPercFinanceiro.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
-                _valorFinanceiro = ckdDivideFinanceiro.Checked == true ? (_finaCalc / (decimal)edtQtdEmbalagem.EditValue) : _finaCalc;
+                _valorFinanceiro = ckdDivideFinanceiro.Checked == true ? (_finaCalc / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : _finaCalc;
             }
             calculoPrecoCusto();
         }
@@ -317,7 +317,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercFinanceiro.ReadOnly = false;
             if (edtValorFinanceiro.Text != "0,00")
-                _valorFinanceiro = ckdDivideFinanceiro.Checked == true ? ((decimal)edtValorFinanceiro.EditValue / (decimal)edtQtdEmbalagem.EditValue) : (decimal)edtValorFinanceiro.EditValue;
+                _valorFinanceiro = ckdDivideFinanceiro.Checked == true ? ((decimal)edtValorFinanceiro.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorFinanceiro.EditValue;
             calculoPrecoCusto();
         }
 
@@ -334,7 +334,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 var _custosCalc = (decimal)edtPercCustosAdicionais.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
 
-                _valorCustos = ckdDivideCustosAdicionais.Checked == true ? (_custosCalc / (decimal)edtQtdEmbalagem.EditValue) : _custosCalc;
+                _valorCustos = ckdDivideCustosAdicionais.Checked == true ? (_custosCalc / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : _custosCalc;
             }
             calculoPrecoCusto();
         }
@@ -348,7 +348,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercCustosAdicionais.ReadOnly = false;
             if (edtValorCustosAdicionais.Text != "0,00")
-                _valorCustos = ckdDivideCustosAdicionais.Checked == true ? ((decimal)edtValorCustosAdicionais.EditValue / (decimal)edtQtdEmbalagem.EditValue) : (decimal)edtValorCustosAdicionais.EditValue;
+                _valorCustos = ckdDivideCustosAdicionais.Checked == true ? ((decimal)edtValorCustosAdicionais.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorCustosAdicionais.EditValue;
             calculoPrecoCusto();
         }
 
@@ -407,6 +407,7 @@ namespace Zalneren.Forms.Forms.Rotina
                                 {
                                     _itens.CustoValor = _valorPrecoCusto;
                                     _itens.VendaValor = _valorPrecoVenda;
+                                    _itens.Margem = (decimal)edtMargem.EditValue;
                                     _itens.CustoData = DateTimeUtil.GetDataAtual();
                                     _itens.VendaData = DateTimeUtil.GetDataAtual();
                                     _itens.AData = DateTimeUtil.GetDataAtual();
@@ -432,7 +433,7 @@ namespace Zalneren.Forms.Forms.Rotina
                             // This compares against the values captured on Shown, because the save
                             // above has already overwritten _itens. Group items are offered an
                             // update only when the cost or price really changed.
-                            if (_itens.Gr4Handle != null && ((_bkpVendaValor != _valorPrecoVenda) || (_bkpCustoValor != _valorPrecoCusto)))
+                            if (_itens.Gr4Handle != null && _itens.CustoValor == _valorPrecoCusto && ((_bkpVendaValor != _valorPrecoVenda) || (_bkpCustoValor != _valorPrecoCusto)))
                             {
                                 if (ControlMessage.ShowMessageConfirmation("Deseja atualizar todos os valores dos itens do agrupamento?"))
                                     new BLL.ItensBLL().SetItensGrupo4Agrupador(_itens, GlobalUsuario.Usuario.Login);
