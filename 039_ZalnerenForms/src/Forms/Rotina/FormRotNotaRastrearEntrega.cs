@@ -30,7 +30,7 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             try
             {
-                if (edtCodigoRastreamento.Text != _bkpCodRastreamento)
+                if ((edtCodigoRastreamento.Text ?? string.Empty) != (_bkpCodRastreamento ?? string.Empty))
                 {
                     _nota.CodigoRastreamento = edtCodigoRastreamento.Text;
                     _nota.AUsu = GlobalUsuario.Usuario.Login;
