@@ -71,7 +71,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 if (chkNaoExibir.Checked)
                 {
                     var novidadesBll = new Zalneren.BLL.NovidadesBll();
-                    novidadesBll.AtualizarNovidades();
+                    ret = novidadesBll.AtualizarNovidades();
                 }
                 if (!ret.IsValid)
                 {
