@@ -82,6 +82,9 @@ namespace Zalneren.Forms.Forms.Rotina
         /// </summary>
         private void iniciarMonitoramentoBalanca()
         {
+            if (_timerBalanca != null && _timerBalanca.Enabled)
+                return;
+
             edtQtdProducao.EditValue = 0;
 
             _timerBalanca = new System.Timers.Timer();
@@ -117,8 +120,11 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 pararMonitoramentoBalanca();
 
-                if (ControlMessage.ShowMessageConfirmation("Fim do processo de monitoramento da balança.\nDeseja continuar a monitorar o peso ?"))
-                    iniciarMonitoramentoBalanca();
+                this.Invoke(new Action(delegate
+                {
+                    if (ControlMessage.ShowMessageConfirmation("Fim do processo de monitoramento da balança.\nDeseja continuar a monitorar o peso ?"))
+                        iniciarMonitoramentoBalanca();
+                }));
             }
             else
             {
@@ -205,11 +211,9 @@ namespace Zalneren.Forms.Forms.Rotina
             XmlNodeList nodeAcaoSalvar = xmlDoc.SelectNodes("Root/Configuracoes/AcaoSalvar");
             if (nodeAcaoSalvar != null && nodeAcaoSalvar.Count > 0)
             {
-                // An empty save action also returns early and skips creating the scale.
-                if (string.IsNullOrEmpty((nodeAcaoSalvar.Item(0) as XmlElement).InnerText))
-                    return;
-
-                _acaoSalvar = (nodeAcaoSalvar.Item(0) as XmlElement).InnerText;
+                // An empty save action keeps the current _acaoSalvar.
+                if (!string.IsNullOrEmpty((nodeAcaoSalvar.Item(0) as XmlElement).InnerText))
+                    _acaoSalvar = (nodeAcaoSalvar.Item(0) as XmlElement).InnerText;
             }
 
             // _balancaFactory is set only in Shown when scale reading is on. The config button
@@ -517,6 +521,12 @@ namespace Zalneren.Forms.Forms.Rotina
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && _timerBalanca != null)
+            {
+                if (_timerBalanca.Enabled)
+                    pararMonitoramentoBalanca();
+                _timerBalanca.Dispose();
             }
             base.Dispose(disposing);
         }
