@@ -499,6 +499,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 // every tick change and every bulk mark or unmark calls UpdateTotalSummary first.
                 var sucesso = _pagamentoComissaoBll.GerarPagamento(qtdRegistrosSelecionados, listaPagamentoComissao.Where(w => w.Selecionado == "SIM").ToList(), filial, vendedor, tipoDocumento,
                     condicao, banco, portador, data, dtVencimento, valorTotalComissoesSelecionadas, GlobalUsuario.Usuario.Login);
+                if (!sucesso) return;
                 // Reruns the search with the current filters. This rebinds the grid and replaces
                 // listaPagamentoComissao. If the search now finds nothing, its warning appears
                 // before the success message.
@@ -889,7 +890,7 @@ namespace Zalneren.Forms.Forms.Rotina
             this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.OptionsColumn.ShowCaption = false;
             this.gridColumn13.OptionsColumn.ShowInCustomizationForm = false;
-            this.gridColumn13.UnboundType = DevExpress.Data.UnboundColumnType.Boolean;
+            this.gridColumn13.UnboundType = DevExpress.Data.UnboundColumnType.Bound;
             this.gridColumn13.Visible = true;
             this.gridColumn13.VisibleIndex = 0;
             this.gridColumn13.Width = 34;
