@@ -284,10 +284,17 @@ namespace Zalneren.Forms.Forms.Rotina
                     var dtCotacao = new DateTime();
                     dtCotacao = cotacoes.Data.Value;
 
+                    if (string.IsNullOrEmpty(this.lkpFornecedor.Text))
+                    {
+                        ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Fornecedor"));
+                        if (this.lkpFornecedor.CanFocus) this.lkpFornecedor.Focus();
+                        return;
+                    }
                     string[] fornecedor = this.lkpFornecedor.Text.Split('|');
                    System.Collections.Generic.IList<CotacoesItens> itensCotacoes = this.cotacoes == null ? null : new CotacoesBLL().ListItensCotacoes(this.cotacoes);
                     int codPessoa = new PessoasBLL().GetHandlePessoaFornecedorPorCodigo(Convert.ToInt32(fornecedor[0]));
                     ControlMessage.ShowMessageWait("Atualizando Informações dos Itens. Aguarde...");
+                    bool atualizado = false;
                     // The wait message is closed in finally so it does not stay on screen if the
                     // update throws.
                     try
@@ -300,14 +307,18 @@ namespace Zalneren.Forms.Forms.Rotina
                             string iteHandles = "";
                             foreach (CotacoesItens i in itensCotacoes) iteHandles += String.Format("{0},", i.Handle);
                             if (iteHandles != "") iteHandles = iteHandles.Remove(iteHandles.Length - 1);
-                            if (!String.IsNullOrEmpty(iteHandles)) CotacoesBLL.Cotacao_AtualizarItens(cotacoes.Handle, dtCotacao, codPessoa, iteHandles, GlobalUsuario.Usuario.Login, this.chkPreco2.Checked);
+                            if (!String.IsNullOrEmpty(iteHandles))
+                            {
+                                CotacoesBLL.Cotacao_AtualizarItens(cotacoes.Handle, dtCotacao, codPessoa, iteHandles, GlobalUsuario.Usuario.Login, this.chkPreco2.Checked);
+                                atualizado = true;
+                            }
                         }
                     }
                     finally
                     {
                         ControlMessage.CloseMessageWait();
-                        ControlMessage.ShowMessage(ResourceMessage.ProcessoExecutadoComSucesso);
                     }
+                    if (atualizado) ControlMessage.ShowMessage(ResourceMessage.ProcessoExecutadoComSucesso);
                 }
             }
         }
