@@ -245,11 +245,13 @@ namespace Zalneren.Forms.Forms.Rotina
         }
 
         /// <summary>
-        /// Checks the fields in screen order and stops at the first empty one. Focus moves only
+        /// Checks the fields in screen order and stops at the first empty one, or at a Filial or
+        /// Tipo Pedido whose text does not start with a numeric code. Focus moves only
         /// when the control can take it. The authoriser name is not required.
         /// </summary>
         public Boolean ValidarCampos()
         {
+            int codigo;
             if (String.IsNullOrEmpty(lkpFilial.Text))
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Filial"));
@@ -258,9 +260,23 @@ namespace Zalneren.Forms.Forms.Rotina
 
                 return false;
             }
+            else if (!int.TryParse(lkpFilial.Text.Split('|')[0], out codigo))
+            {
+                ControlMessage.ShowMessage(string.Format("Valor inválido para o campo {0}.", "Filial"));
+                if (lkpFilial.CanFocus)
+                    lkpFilial.Focus();
+                return false;
+            }
             else if (String.IsNullOrEmpty(lkpTipoPedido.Text))
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Tipo Pedido"));
+                if (lkpTipoPedido.CanFocus)
+                    lkpTipoPedido.Focus();
+                return false;
+            }
+            else if (!int.TryParse(lkpTipoPedido.Text.Split('|')[0], out codigo))
+            {
+                ControlMessage.ShowMessage(string.Format("Valor inválido para o campo {0}.", "Tipo Pedido"));
                 if (lkpTipoPedido.CanFocus)
                     lkpTipoPedido.Focus();
                 return false;
