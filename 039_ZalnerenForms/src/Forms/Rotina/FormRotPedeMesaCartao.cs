@@ -23,10 +23,10 @@ namespace Zalneren.Forms.Forms.Rotina
         }
 
         /// <summary>
-        /// Zero only when the editor holds no value; anything else goes through Convert.ToInt32,
+        /// Zero only when the editor holds no value or empty text; anything else goes through Convert.ToInt32,
         /// which throws on non-integer text.
         /// </summary>
-        public int GetNumero => edtNumeroMesaCartao.EditValue == null ? 0 : Convert.ToInt32(edtNumeroMesaCartao.EditValue);
+        public int GetNumero => string.IsNullOrEmpty(Convert.ToString(edtNumeroMesaCartao.EditValue)) ? 0 : Convert.ToInt32(edtNumeroMesaCartao.EditValue);
 
         private void btnConfirmar_Click(object sender, EventArgs e)
         {
