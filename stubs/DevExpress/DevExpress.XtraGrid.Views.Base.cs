@@ -111,6 +111,12 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
+    public partial class DataControllerInfo
+    {
+        public DataControllerInfo(int listSourceRowCount) { ListSourceRowCount = listSourceRowCount; }
+        public int ListSourceRowCount { get; private set; }
+    }
+
     public partial class ColumnViewOptionsBehavior
     {
         public bool Editable { get; set; } = true;
@@ -305,19 +311,26 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>A column reads and writes the row's field of its FieldName (a dotted one through its first part's column or property) when the row has one, unbound or not; else its own values.</summary>
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
+            return IsValidRowHandle(rowHandle) ? GetListSourceRowCellValue(rows[rowHandle], column) : null;
+        }
+        /// <summary>The value of a row of the bound list by its index there, whether the view shows the row or not.</summary>
+        public object GetListSourceRowCellValue(int listSourceRow, GridColumn column)
+        {
             if (column == null) return null;
-            object row = GetRow(rowHandle);
+            object row = list != null && listSourceRow >= 0 && listSourceRow < list.Count ? list[listSourceRow] : null;
             if (row == null) return null;
             if (!HasField(row, column.FieldName))
             {
                 Dictionary<GridColumn, object> d;
                 object stored = unboundValues.TryGetValue(row, out d) && d.ContainsKey(column) ? d[column] : null;
-                var e = new CustomColumnDataEventArgs(column, rows[rowHandle], row, stored, true);
+                var e = new CustomColumnDataEventArgs(column, listSourceRow, row, stored, true);
                 CustomUnboundColumnData?.Invoke(this, e);
                 return e.Value;
             }
             return DataHelper.GetValue(row, column.FieldName);
         }
+        /// <summary>The view's data controller: here only the count of the bound list's rows.</summary>
+        public DataControllerInfo DataController { get { return new DataControllerInfo(list != null ? list.Count : 0); } }
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             var c = columns.ColumnByFieldName(fieldName);

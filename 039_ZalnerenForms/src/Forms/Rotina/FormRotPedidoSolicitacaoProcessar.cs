@@ -337,6 +337,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 {
                     _pedidoSolicitacaoItens = new PedidoBLL().listPedidoSolicitacaoProcessar(_pedidoSolicitacao, cbbSubItem.Text);
                     atualizarGridItens();
+                    atualizarTotaisItensSelecionados();
                 }
                 finally
                 {
@@ -376,18 +377,18 @@ namespace Zalneren.Forms.Forms.Rotina
             var col2 = grdvwItens.Columns.ColumnByFieldName("_QuantidadeSolicitar");
             var col3 = grdvwItens.Columns.ColumnByFieldName("Valor");
 
-            // The sum walks the view's data rows by row handle, so it reflects what the grid
-            // holds, not _pedidoSolicitacaoItens directly.
-            int rowCount = grdvwItens.DataRowCount;
+            // The sum walks the view's list source rows, including rows hidden by a filter, so it
+            // reflects what the grid holds, not _pedidoSolicitacaoItens directly.
+            int rowCount = grdvwItens.DataController.ListSourceRowCount;
             decimal total = 0;
 
             for (int rowHandle = 0; rowHandle < rowCount; rowHandle++)
             {
-                object auxProc = grdvwItens.GetRowCellValue(rowHandle, col1);
+                object auxProc = grdvwItens.GetListSourceRowCellValue(rowHandle, col1);
                 if (Convert.ToBoolean(auxProc))
                 {
-                    object qtd = grdvwItens.GetRowCellValue(rowHandle, col2);
-                    object vlr = grdvwItens.GetRowCellValue(rowHandle, col3);
+                    object qtd = grdvwItens.GetListSourceRowCellValue(rowHandle, col2);
+                    object vlr = grdvwItens.GetListSourceRowCellValue(rowHandle, col3);
                     // Each row is rounded to 2 places, away from zero, before it is added, so the
                     // total can differ from rounding the raw sum. Two rows of 1 × 0.125 give 0.13
                     // + 0.13 = 0.26, while rounding 0.25 would give 0.25.
