@@ -32,8 +32,9 @@ namespace Zalneren.Forms.Forms.Rotina {
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject5 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject6 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject7 = new DevExpress.Utils.SerializableAppearanceObject();
+            this.components = new System.ComponentModel.Container();
             this.grdNotas = new DevExpress.XtraGrid.GridControl();
-            this.cmsGridNotas = new System.Windows.Forms.ContextMenuStrip();
+            this.cmsGridNotas = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mniGridNotasExportarExcel = new System.Windows.Forms.ToolStripMenuItem();
             this.mniGridNotasExportarTxt = new System.Windows.Forms.ToolStripMenuItem();
             this.mniGridNotasExportarPdf = new System.Windows.Forms.ToolStripMenuItem();
@@ -41,7 +42,7 @@ namespace Zalneren.Forms.Forms.Rotina {
             this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
             this.mniGridNotasSalvarLayout = new System.Windows.Forms.ToolStripMenuItem();
             this.mniGridNotasRestaurarLayout = new System.Windows.Forms.ToolStripMenuItem();
-            this.bsNotas = new System.Windows.Forms.BindingSource();
+            this.bsNotas = new System.Windows.Forms.BindingSource(this.components);
             this.grdvwNotas = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumnNtaAuxProc = new DevExpress.XtraGrid.Columns.GridColumn();
             this.chkAuxProc = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
@@ -74,7 +75,7 @@ namespace Zalneren.Forms.Forms.Rotina {
             this.pnlGrids = new DevExpress.XtraEditors.PanelControl();
             this.grpLotes = new DevExpress.XtraEditors.GroupControl();
             this.grdLotes = new DevExpress.XtraGrid.GridControl();
-            this.cmsGridLotes = new System.Windows.Forms.ContextMenuStrip();
+            this.cmsGridLotes = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mniGridLotesExportarExcel = new System.Windows.Forms.ToolStripMenuItem();
             this.mniGridLotesExportarTxt = new System.Windows.Forms.ToolStripMenuItem();
             this.mniGridLotesExportarPdf = new System.Windows.Forms.ToolStripMenuItem();
@@ -82,7 +83,7 @@ namespace Zalneren.Forms.Forms.Rotina {
             this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
             this.mniGridLotesSalvarLayout = new System.Windows.Forms.ToolStripMenuItem();
             this.mniGridLotesRestaurarLayout = new System.Windows.Forms.ToolStripMenuItem();
-            this.bsLotes = new System.Windows.Forms.BindingSource();
+            this.bsLotes = new System.Windows.Forms.BindingSource(this.components);
             this.grdvwLotes = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumnFpoAux = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
@@ -405,7 +406,7 @@ namespace Zalneren.Forms.Forms.Rotina {
             // gridColumnNtaHoraEmissao
             // 
             this.gridColumnNtaHoraEmissao.Caption = "Hora";
-            this.gridColumnNtaHoraEmissao.DisplayFormat.FormatString = "hh:mm";
+            this.gridColumnNtaHoraEmissao.DisplayFormat.FormatString = "HH:mm";
             this.gridColumnNtaHoraEmissao.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumnNtaHoraEmissao.FieldName = "HoraEmissao";
             this.gridColumnNtaHoraEmissao.Name = "gridColumnNtaHoraEmissao";
@@ -862,7 +863,7 @@ namespace Zalneren.Forms.Forms.Rotina {
             // gridColumnFpoHora
             // 
             this.gridColumnFpoHora.Caption = "Hora";
-            this.gridColumnFpoHora.DisplayFormat.FormatString = "hh:mm";
+            this.gridColumnFpoHora.DisplayFormat.FormatString = "HH:mm";
             this.gridColumnFpoHora.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumnFpoHora.FieldName = "Hora";
             this.gridColumnFpoHora.Name = "gridColumnFpoHora";
