@@ -128,7 +128,11 @@ namespace Zalneren.Forms.Forms.Rotina
             }
             // Flags are set on the entities, so the grid is rebound for the checkboxes to reflect
             // them.
+            int posPointer = bsLotes.Current is FoodsProducao ? (bsLotes.Current as FoodsProducao).Handle : 0;
             AtualizarGridLotes();
+            if (posPointer > 0)
+                grid_setPosicionarRegistroNoGrid(grdvwLotes, 0, "Handle", posPointer);
+            CarregarNotasDoLote();
         }
 
         private void MarcarRegistrosNotas(bool marcar)
