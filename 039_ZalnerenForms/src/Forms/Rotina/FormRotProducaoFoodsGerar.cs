@@ -753,7 +753,7 @@ namespace Zalneren.Forms.Forms.Rotina
             // gridColumnHoraEmissao
             // 
             this.gridColumnHoraEmissao.Caption = "Hora";
-            this.gridColumnHoraEmissao.DisplayFormat.FormatString = "hh:mm";
+            this.gridColumnHoraEmissao.DisplayFormat.FormatString = "HH:mm";
             this.gridColumnHoraEmissao.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumnHoraEmissao.FieldName = "HoraEmissao";
             this.gridColumnHoraEmissao.Name = "gridColumnHoraEmissao";
