@@ -192,6 +192,7 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (lkpCtaCtb.Enabled && !lkpCtaCtb.Properties.ReadOnly)
             {                
+                this.reduzido = string.Empty;
                 LookupPlanoCtas _LookupPlanoCtas = new LookupPlanoCtas();
                 // Runs only while the editor is editable. A null result, or a type other than "A"
                 // or "T", leaves the text as typed.
@@ -201,7 +202,7 @@ namespace Zalneren.Forms.Forms.Rotina
                     lkpCtaCtb.Text = ctaCtb.Reduzido_Descricao;
                     string[] retorno = lkpCtaCtb.Text.Split('|');
                     // reduzido is the text before the first '|', so "1234|Caixa" gives "1234". It
-                    // changes only when a type "A" account is accepted.
+                    // is cleared on each Leave and set only when a type "A" account is accepted.
                     this.reduzido = retorno[0];
                 }
                 else if (ctaCtb != null && ctaCtb.CTpConta == "T")
@@ -248,8 +249,11 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private bool ValidarCampos()
         {
-            // Only emptiness is checked here. The account type is enforced on Leave.
-            if (String.IsNullOrEmpty(lkpCtaCtb.Text))
+            // Only emptiness of the text and of the accepted code is checked here. The account type is enforced on Leave,
+            // which is run here when no code was accepted yet (e.g. text restored from the saved filter).
+            if (String.IsNullOrEmpty(this.reduzido))
+                lkpCtaCtb_Leave(null, null);
+            if (String.IsNullOrEmpty(lkpCtaCtb.Text) || String.IsNullOrEmpty(this.reduzido))
             {
                 Zalneren.Forms.Controls.ControlMessage.ShowMessage(String.Format(Zalneren.Forms.Properties.ResourceMessage.CampoObrigatorio, "Conta Contábil"));
                 if (lkpCtaCtb.CanFocus)
