@@ -87,6 +87,8 @@ namespace Zalneren.Forms.Forms.Rotina
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 ValidarFilialPreenchida();
+                if (string.IsNullOrEmpty(lkpFilial.Text))
+                    return;
                 // The branch text is expected to begin with the numeric handle, either alone or
                 // followed by '|' and more text. Only the first segment is converted.
                 string[] aFilial = lkpFilial.Text.Split('|');
@@ -191,9 +193,11 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (lkpTipoNota.Enabled && !lkpTipoNota.Properties.ReadOnly)
             {
-                // This only warns and moves focus. It returns nothing, so the split and conversion
-                // below still run.
+                // This only warns and moves focus. It returns nothing, so the branch text is
+                // checked here before the split and conversion below.
                 ValidarFilialPreenchida();
+                if (string.IsNullOrEmpty(lkpFilial.Text))
+                    return;
                 string[] aFilial = lkpFilial.Text.Split('|');
                 // The branch handle is passed so that only invoice types of that branch resolve.
                 Tiponota _tiponota = new LookupTipoNota().LookupTipoNotaHandleDescricaoPorFilial<Tiponota>(lkpTipoNota, "Handle_Descricao", Convert.ToInt32(aFilial[0]));
