@@ -68,7 +68,7 @@ namespace Zalneren.Forms.Forms.Util
             {
                 // Every column starts in the filter area; the user or a saved layout moves it
                 // elsewhere.
-                foreach (var pivotgridField in visao.Dados[0].Select(propriedade => new DevExpress.XtraPivotGrid.PivotGridField { Area = DevExpress.XtraPivotGrid.PivotArea.FilterArea, FieldName = propriedade.Key, Caption = propriedade.Key }))
+                foreach (var pivotgridField in visao.Dados.SelectMany(linha => linha).Select(propriedade => propriedade.Key).Distinct().Select(chave => new DevExpress.XtraPivotGrid.PivotGridField { Area = DevExpress.XtraPivotGrid.PivotArea.FilterArea, FieldName = chave, Caption = chave }))
                 {
                     pivotGridControl1.Fields.Add(pivotgridField);
                 }
@@ -147,7 +147,7 @@ namespace Zalneren.Forms.Forms.Util
             else
             {
                 query = biVisao.Query;
-                foreach (BiVisaoParametro p in parametros)
+                foreach (BiVisaoParametro p in parametros.OrderByDescending(x => (x.NomeParametro ?? string.Empty).Length))
                 {
                     string nomeParametro = $"@p{parametrosComando.Count}";
                     parametrosComando.Add(new SqlParameter(nomeParametro, (string.IsNullOrEmpty(p.UltimoValor) ? p.ValorDefault : p.UltimoValor) ?? string.Empty));
@@ -176,8 +176,8 @@ namespace Zalneren.Forms.Forms.Util
                             for (int i = 0; i < reader.VisibleFieldCount; i++)
                             {
                                 // Null columns are skipped, so that row has no key for them.
-                                // Fields are built from the keys of the first row only, so a
-                                // column that is null in row 0 gets no pivot field.
+                                // Fields are built from the keys of all rows, so a column
+                                // that is null in row 0 still gets a pivot field.
                                 if (reader[i] == DBNull.Value)
                                     continue;
 
@@ -193,7 +193,7 @@ namespace Zalneren.Forms.Forms.Util
                                         // with the prefix removed ("$Total" becomes "Total").
                                         // Other decimals become double and get the N02 format on
                                         // load.
-                                        if (column.Substring(0, 1) == "$")
+                                        if (column.StartsWith("$", StringComparison.Ordinal))
                                         {
                                             column = column.Replace("$", "");
                                             propertyValues[column] = Convert.ToDecimal(reader[i]);
