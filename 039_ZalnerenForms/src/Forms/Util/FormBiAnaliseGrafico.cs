@@ -239,7 +239,7 @@ namespace Zalneren.Forms.Forms.Util
 
             //associando a coluna de propriedade de cada linha do IList
             foreach( var dado in
-                visao.Dados[ 0 ].Select( propriedade => new PivotGridField {
+                ( visao.Dados.Count > 0 ? visao.Dados[ 0 ] : new ExpandoObject( ) ).Select( propriedade => new PivotGridField {
                     Area = PivotArea.FilterArea,
                     FieldName = propriedade.Key,
                     Caption = propriedade.Key,
@@ -247,8 +247,8 @@ namespace Zalneren.Forms.Forms.Util
 
                 } ) )
             {
-                // Fields come from the keys of the first row only, so an empty result makes
-                // Dados[0] throw. Every field starts in the filter area. The fields must exist
+                // Fields come from the keys of the first row only, so an empty result adds no
+                // fields. Every field starts in the filter area. The fields must exist
                 // before the saved layout below is restored over them.
                 pivotGridControl.Fields.Add( dado );
             }
