@@ -60,9 +60,9 @@ namespace Zalneren.Forms.Forms.Util
                 {
                     TempoParaExecutarAtualizacaoEmMinutos = valorConvertido;
                     // The countdown is held as a time of day on year 1 so that it can be shown as
-                    // HH:mm:ss. The DateTime constructor accepts minutes only from 0 to 59, so the
-                    // parameter has to stay within that range here. Example: 5 gives 00:05:00.
-                    TempoParaExecutarAtualizacao = new DateTime(1, 1, 1, 0, TempoParaExecutarAtualizacaoEmMinutos, 0);
+                    // HH:mm:ss. The minutes are added to the start of year 1, so any positive
+                    // parameter is accepted. Example: 5 gives 00:05:00.
+                    TempoParaExecutarAtualizacao = new DateTime(1, 1, 1).AddMinutes(TempoParaExecutarAtualizacaoEmMinutos);
 
                     TimerExecucao = new Timer();
                     // Minutes to milliseconds, e.g. 5 * 60 * 1000 = 300000.
@@ -101,7 +101,7 @@ namespace Zalneren.Forms.Forms.Util
         {
             // Resetting the countdown on every refresh lines it up with the refresh interval
             // again.
-            TempoParaExecutarAtualizacao = new DateTime(1, 1, 1, 0, TempoParaExecutarAtualizacaoEmMinutos, 0);
+            TempoParaExecutarAtualizacao = new DateTime(1, 1, 1).AddMinutes(TempoParaExecutarAtualizacaoEmMinutos);
 
             AtualizaQuadranteUm();
             AtualizaQuadranteDois();
@@ -325,13 +325,13 @@ namespace Zalneren.Forms.Forms.Util
                 else if (this.Dashboard.QuadranteUmHandleVisaoAtiva > 0 & this.Dashboard.QuadranteDoisHandleVisaoAtiva == 0 & this.Dashboard.QuadranteTresHandleVisaoAtiva == 0 & this.Dashboard.QuadranteQuatroHandleVisaoAtiva > 0)
                 {
                     pnlQuadranteUmEDois.SplitterPosition = 0;
-                    pnlQuadranteTresEQuatro.SplitterPosition = 0;
+                    pnlQuadranteTresEQuatro.SplitterPosition = largurra;
                 }
                 /* QUADRANTE (1, 3) */
                 else if (this.Dashboard.QuadranteUmHandleVisaoAtiva > 0 & this.Dashboard.QuadranteDoisHandleVisaoAtiva == 0 & this.Dashboard.QuadranteTresHandleVisaoAtiva > 0 & this.Dashboard.QuadranteQuatroHandleVisaoAtiva == 0)
                 {
                     pnlQuadranteUmEDois.SplitterPosition = largurra;
-                    pnlQuadranteTresEQuatro.SplitterPosition = 0;
+                    pnlQuadranteTresEQuatro.SplitterPosition = largurra;
                 }
                 /* QUADRANTE (1, 2) */
                 else if (this.Dashboard.QuadranteUmHandleVisaoAtiva > 0 & this.Dashboard.QuadranteDoisHandleVisaoAtiva > 0 & this.Dashboard.QuadranteTresHandleVisaoAtiva == 0 & this.Dashboard.QuadranteQuatroHandleVisaoAtiva == 0)
