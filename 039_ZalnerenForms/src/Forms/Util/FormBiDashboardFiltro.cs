@@ -62,9 +62,13 @@ namespace Zalneren.Forms.Forms.Util
                         break;
                     case 2: //DateTime
                         DateTime _data = DateTime.Now;
-                        // On a failed parse TryParse sets _data to DateTime.MinValue, so the
-                        // initial Now never survives an unreadable value.
+                        // On a failed parse TryParse sets _data to DateTime.MinValue, so Now is
+                        // set again for a missing or unreadable value.
                         bool isDate = DateTime.TryParse(visaoParametro.UltimoValor, out _data);
+                        if (!isDate)
+                        {
+                            _data = DateTime.Now;
+                        }
                         DateEdit date = new DateEdit();
                         date.Name = string.Format("edt{0}", visaoParametro.Handle.ToString());
                         date.Location = new System.Drawing.Point(100, _top * 25);
