@@ -135,7 +135,7 @@ namespace Zalneren.Forms.Forms.Util
             {
                 query = biVisao.Query;
 
-                foreach (var parametro in parametros)
+                foreach (var parametro in parametros.OrderByDescending(x => (x.NomeParametro ?? string.Empty).Length))
                 {
                     string nomeBind = string.Format("@p{0}", valoresParametros.Count);
                     // The quoted form ':Nome' is replaced first so its quotes go with it.
@@ -175,7 +175,7 @@ namespace Zalneren.Forms.Forms.Util
                                 else if (type.Name == "Int32" && !(reader[i] is System.DBNull))
                                     eoColl[name] = Convert.ToInt32(reader[i]);
                                 else if (type.Name == "DateTime" && !(reader[i] is System.DBNull))
-                                    eoColl[name] = Convert.ToDateTime(reader[i]).ToString("dd/MM/yyyy");
+                                    eoColl[name] = Convert.ToDateTime(reader[i]);
                                 else if (type.Name == "Boolean" && !(reader[i] is System.DBNull))
                                     eoColl[name] = Convert.ToBoolean(reader[i]);
                                 else if (type.Name == "Byte" && !(reader[i] is System.DBNull))
@@ -284,7 +284,7 @@ namespace Zalneren.Forms.Forms.Util
             // unchanged.
             GridViewColumnMenu menu = e.Menu as GridViewColumnMenu;
 
-            if (menu == null)
+            if (menu == null || e.HitInfo.Column == null)
                 return;
 
             var miFixedLeft = new DXMenuItem("Fixar Esquerda", new EventHandler(ChangeFixedColumnStyleLeft));
