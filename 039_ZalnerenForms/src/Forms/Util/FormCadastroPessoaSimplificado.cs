@@ -88,7 +88,7 @@ namespace Zalneren.Forms.Forms.Util
                     PessoasComplemento pessoaComplemento = new PessoasBLL().getEnderecoCobranca(_consumidorPadrao);
                     if (pessoaComplemento != null)
                     {
-                        edtCep.Text = pessoaComplemento.CidHandle.Cep;
+                        edtCep.Text = pessoaComplemento.CidHandle != null ? pessoaComplemento.CidHandle.Cep : "";
                         _cidadeEndereco = pessoaComplemento.CidHandle;
                         if (_cidadeEndereco != null)
                             lkpCidade.EditValue = _cidadeEndereco.Cidade_Uf_Ibge;
@@ -207,14 +207,16 @@ namespace Zalneren.Forms.Forms.Util
 
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
-                FormPesCidades formPesquisa = new FormPesCidades();
-                formPesquisa.ShowDialog();
+                using (FormPesCidades formPesquisa = new FormPesCidades())
+                {
+                    formPesquisa.ShowDialog();
 
-                // The search returns the city handle. lkpCidade_Leave resolves it and replaces the
-                // text with Cidade_Uf_Ibge.
-                object itemSelecionado = (!formPesquisa.donotlookup) ? formPesquisa.GetValueSelectedByFieldName("Handle") : null;
-                if (itemSelecionado != null)
-                    lkpCidade.Text = itemSelecionado.ToString();
+                    // The search returns the city handle. lkpCidade_Leave resolves it and replaces the
+                    // text with Cidade_Uf_Ibge.
+                    object itemSelecionado = (!formPesquisa.donotlookup) ? formPesquisa.GetValueSelectedByFieldName("Handle") : null;
+                    if (itemSelecionado != null)
+                        lkpCidade.Text = itemSelecionado.ToString();
+                }
 
                 lkpCidade.Focus();
             }
@@ -226,16 +228,19 @@ namespace Zalneren.Forms.Forms.Util
             string msg_log = String.Format("{2} {0:00000} {1}", seqExecucao, MethodBase.GetCurrentMethod().Name, this.Name);
             Logger.append(msg_log, Logger.TELAS);
 
-            // When the loaded person is the default consumer, both handles are reset so the save
-            // below inserts a new person instead of overwriting the default consumer's record.
-            if (_consumidorPadrao != null && _consumidorPadrao.Handle == _handlePessoa)
+            // When the loaded person is the default consumer, both handles are reset just before
+            // the save below, so it inserts a new person instead of overwriting the default
+            // consumer's record. The document check already treats it as a new person.
+            bool consumidorPadraoCarregado = _consumidorPadrao != null && _consumidorPadrao.Handle == _handlePessoa;
+            int handlePessoaCarregada = _handlePessoa;
+            if (consumidorPadraoCarregado)
             {
                 //Valida se esta tentando da um update na pessoa do consumidor padrão.
                 _handlePessoa = 0;
-                _handlePessoaEndereco = 0;
             }
 
             bool podeAtualizarDados = ValidarCnpjCnpfPessoaJaCadastrada();
+            _handlePessoa = handlePessoaCarregada;
 
             if (!podeAtualizarDados)
             {
@@ -251,18 +256,36 @@ namespace Zalneren.Forms.Forms.Util
                     if (ControlMessage.ShowMessageConfirmation("Deseja atualizar estas informações no cadastro de Pessoas ?"))
                     {
                         // The city text must have the form "name | UF ...": index 1 is the UF.
-                        // ValidarCampos(false, true) has already required a city, so the split has
-                        // content.
+                        // A text without the separator, or an unknown city or sigla, stops the
+                        // save with the field focused.
                         string[] splitCidade = lkpCidade.Text.Split('|');
                         SiglaLogradouro sigLogradouro = new SiglaLogradouroBLL().getSiglaLogradouroPorSigla(lkpLogradouro.Text);
-                        Cidades cidade = new CidadesBLL().GetCidadePorNomeUF(splitCidade[0].Trim(), splitCidade[1].Trim());
+                        Cidades cidade = splitCidade.Length > 1 ? new CidadesBLL().GetCidadePorNomeUF(splitCidade[0].Trim(), splitCidade[1].Trim()) : null;
+
+                        if (sigLogradouro == null)
+                        {
+                            ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Logradouro"));
+                            if (lkpLogradouro.CanFocus)
+                                lkpLogradouro.Focus();
+
+                            return;
+                        }
+
+                        if (cidade == null)
+                        {
+                            ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Cidade"));
+                            if (lkpCidade.CanFocus)
+                                lkpCidade.Focus();
+
+                            return;
+                        }
 
                         LgPlanoctas plano = new LgPlanosBLL().getContaPorHandle(GlobalConfig.ConfigCtb.CtaHandleCli);
                         LgPlanoctas planoFor = new LgPlanosBLL().getContaPorHandle(GlobalConfig.ConfigCtb.CtaHandleFor);
 
-                        // Computed after that reset, so a person typed over the default consumer
-                        // also counts as an insert and the dialog returns Yes.
-                        bool isInsert = _handlePessoa == 0;
+                        // A person typed over the default consumer also counts as an insert and
+                        // the dialog returns Yes.
+                        bool isInsert = _handlePessoa == 0 || consumidorPadraoCarregado;
 
                         //Verifica se foi informado novo limite de credito
                         if (Convert.ToDecimal(edtLimiteCredito.EditValue) > 0)
@@ -279,6 +302,12 @@ namespace Zalneren.Forms.Forms.Util
 
                                 return;
                             }
+                        }
+
+                        if (consumidorPadraoCarregado)
+                        {
+                            _handlePessoa = 0;
+                            _handlePessoaEndereco = 0;
                         }
 
                         // The save returns the person's handle, which is kept so the caller can
@@ -382,16 +411,18 @@ namespace Zalneren.Forms.Forms.Util
 
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
-                FormPesLogradouros formPesquisa = new FormPesLogradouros();
-                formPesquisa.ShowDialog();
+                using (FormPesLogradouros formPesquisa = new FormPesLogradouros())
+                {
+                    formPesquisa.ShowDialog();
 
-                // The sigla list is reloaded before the chosen sigla is assigned, so the text is
-                // matched against the current list.
-                lkpLogradouro.SetDataSource(new EntityManagerBLL().ListOrderBy<SiglaLogradouro>("Sigla"), "Sigla", "Handle");
+                    // The sigla list is reloaded before the chosen sigla is assigned, so the text is
+                    // matched against the current list.
+                    lkpLogradouro.SetDataSource(new EntityManagerBLL().ListOrderBy<SiglaLogradouro>("Sigla"), "Sigla", "Handle");
 
-                object itemSelecionado = (!formPesquisa.donotlookup) ? formPesquisa.GetValueSelectedByFieldName("sigla") : null;
-                // A cancelled search clears the field instead of keeping the old sigla.
-                lkpLogradouro.Text = itemSelecionado != null ? itemSelecionado.ToString() : "";
+                    object itemSelecionado = (!formPesquisa.donotlookup) ? formPesquisa.GetValueSelectedByFieldName("sigla") : null;
+                    // A cancelled search clears the field instead of keeping the old sigla.
+                    lkpLogradouro.Text = itemSelecionado != null ? itemSelecionado.ToString() : "";
+                }
                 lkpLogradouro.Focus();
             }
 
@@ -405,9 +436,11 @@ namespace Zalneren.Forms.Forms.Util
             string msg_log = String.Format("{2} {0:00000} {1}", seqExecucao, MethodBase.GetCurrentMethod().Name, this.Name);
             Logger.append(msg_log, Logger.TELAS);
 
-            FormUtilWebBrowser formWeb = new FormUtilWebBrowser();
-            formWeb.parametro = "http://www.buscacep.correios.com.br/";
-            formWeb.ShowDialog();
+            using (FormUtilWebBrowser formWeb = new FormUtilWebBrowser())
+            {
+                formWeb.parametro = "http://www.buscacep.correios.com.br/";
+                formWeb.ShowDialog();
+            }
         }
 
         private void lkpBairro_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -708,7 +741,8 @@ namespace Zalneren.Forms.Forms.Util
                 if (!string.IsNullOrEmpty(lkpCidade.Text))
                 {
                     string[] splitCidade = lkpCidade.Text.Split('|');
-                    siglaUf = splitCidade[1].Trim();
+                    if (splitCidade.Length > 1)
+                        siglaUf = splitCidade[1].Trim();
                 }
 
                 if (siglaUf != "EX" && new PessoasBLL().getCnpjCpfObrigatorio() && edtCnpjCpf.Text == "")
@@ -842,6 +876,7 @@ namespace Zalneren.Forms.Forms.Util
             lkpBairro.CancelPopup();
             // Restores the phone captured on Shown, or empty when there was none.
             edtTelefone.Text = (!string.IsNullOrEmpty(_nrTelefonePadrao) ? _nrTelefonePadrao : string.Empty);
+            edtTelCelular.Text = string.Empty;
             _cidadeEndereco = null;
             _bairroEndereco = null;
             edtKm.EditValue = null;
