@@ -538,7 +538,17 @@ namespace Zalneren.Forms.Forms.Util
             lblTotalReceberGeral.Text = "";
             lblTotalReceberAberto.Text = "";
             lblTotalReceberBaixado.Text = "";
+            edtContasAbertas.EditValue = null;
+            edtContasVencidas.EditValue = null;
+            edtDiferenca.EditValue = null;
+            edtFinanceiro.EditValue = null;
+            edtLimiteCredito.EditValue = null;
+            edtPedidosAbertos.EditValue = null;
+            edtValorAtrasado.EditValue = null;
+            edtMotivoBloqueio.EditValue = null;
+            edtPedidoAguardandoAceite.EditValue = null;
             // Fields are set to null so each grid below binds to nothing and shows empty.
+            _pessoa = null;
             _listaItensNotaEntrada = null;
             _listaItensNotaSaida = null;
             _listaNotasEntrada = null;
