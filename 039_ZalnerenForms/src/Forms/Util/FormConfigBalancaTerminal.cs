@@ -59,9 +59,12 @@ namespace Zalneren.Forms.Forms.Util
 
             var entidade = new LookupBalancaEquipamento().LookupBalancaEquipamentoporHandleDescricao<BalancaEquipamento>(lkpEquipamento, "Handle_Descricao");
 
-            // Text that does not resolve leaves Text and Tag as they were.
+            // Text that does not resolve clears Tag, so validarCampos refuses it.
             if (entidade == null)
+            {
+                lkpEquipamento.Tag = null;
                 return;
+            }
 
             lkpEquipamento.Text = entidade.Handle_Descricao;
             lkpEquipamento.Tag = entidade.Handle;
@@ -72,7 +75,7 @@ namespace Zalneren.Forms.Forms.Util
         /// </summary>
         bool validarCampos()
         {
-            if (string.IsNullOrEmpty(lkpEquipamento.Text))
+            if (string.IsNullOrEmpty(lkpEquipamento.Text) || lkpEquipamento.Tag == null)
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Equipamento"));
                 lkpEquipamento.Focus();
