@@ -145,9 +145,9 @@ namespace Zalneren.Forms.Forms.Util
                 // Tag, not the visible text, carries the chosen record's handle. Shown, Validated
                 // and the Delete button are what set it, so the text alone never changes the
                 // handle returned here.
-                _handleAcrescimo = (int) lkpAcrescimo.Tag;
-                _handleBanco = (int) lkpBanco.Tag;
-                _handlePortador = (int) lkpPortador.Tag;
+                _handleAcrescimo = lkpAcrescimo.Tag != null ? (int) lkpAcrescimo.Tag : 0;
+                _handleBanco = lkpBanco.Tag != null ? (int) lkpBanco.Tag : 0;
+                _handlePortador = lkpPortador.Tag != null ? (int) lkpPortador.Tag : 0;
                 DialogResult = System.Windows.Forms.DialogResult.OK;
             }
         }
@@ -213,6 +213,7 @@ namespace Zalneren.Forms.Forms.Util
             else if (e.Button.Kind == ButtonPredefines.Delete)
             {
                 lkpBanco.Tag = 0;
+                _banco = null;
                 lkpBanco.EditValue = null;
             }
         }
@@ -221,11 +222,11 @@ namespace Zalneren.Forms.Forms.Util
         {
             LookupBancos lookup = new LookupBancos();
             Bancos bancos = lookup.LookupBancosHandleNome<Bancos>(lkpBanco, "Handle_Nome");
-            // Assigned even when null so the inactive check in ValidarCampos follows the bank now
-            // in the field, not the one loaded at start.
-            _banco = bancos;
+            // Assigned together with Tag so the inactive check in ValidarCampos follows the bank
+            // whose handle is returned, not one whose text no longer matches.
             if (bancos != null)
             {
+                _banco = bancos;
                 lkpBanco.Tag = bancos.Handle;
                 lkpBanco.Text = bancos.Handle_Nome;
             }
