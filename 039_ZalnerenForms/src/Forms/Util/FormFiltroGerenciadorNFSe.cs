@@ -128,6 +128,7 @@ namespace Zalneren.Forms.Forms.Util
 				// handle. When donotlookup is set, the editor text is cleared.
 				var selecionado = formulario.donotlookup ? null : formulario.GetValueSelectedByFieldName("handle") + " | " + formulario.GetValueSelectedByFieldName("nome");
 				lkpGrupos1.Text = selecionado != null ? selecionado.ToString() : "";
+				formulario.Dispose();
 				lkpGrupos1.Focus();
 			}
 			// The Delete button clears the group value.
@@ -144,6 +145,7 @@ namespace Zalneren.Forms.Forms.Util
 				lkpGrupos2.SetDataSource<Grupos2>(new EntityManagerBLL().List<Grupos2>(), "Handle_Nome", "Handle");
 				var selecionado = formulario.donotlookup ? null : formulario.GetValueSelectedByFieldName("handle") + " | " + formulario.GetValueSelectedByFieldName("nome");
 				lkpGrupos2.Text = selecionado != null ? selecionado.ToString() : "";
+				formulario.Dispose();
 				lkpGrupos2.Focus();
 			}
 			if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
@@ -159,6 +161,7 @@ namespace Zalneren.Forms.Forms.Util
 				lkpGrupos3.SetDataSource<Grupos3>(new EntityManagerBLL().List<Grupos3>(), "Handle_Nome", "Handle");
 				var selecionado = formulario.donotlookup ? null : formulario.GetValueSelectedByFieldName("handle") + " | " + formulario.GetValueSelectedByFieldName("nome");
 				lkpGrupos3.Text = selecionado != null ? selecionado.ToString() : "";
+				formulario.Dispose();
 				lkpGrupos3.Focus();
 			}
 			if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
