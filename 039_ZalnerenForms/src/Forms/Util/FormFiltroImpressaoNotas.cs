@@ -201,6 +201,7 @@ namespace Zalneren.Forms.Forms.Util
                 // recover the handle.
                 object valueSelectedByFieldName = grupos.donotlookup ? null : (grupos.GetValueSelectedByFieldName("handle") + " | " + grupos.GetValueSelectedByFieldName("nome"));
                 this.lkpGrupos1.Text = (valueSelectedByFieldName != null) ? valueSelectedByFieldName.ToString() : "";
+                grupos.Dispose();
                 this.lkpGrupos1.Focus();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
@@ -219,6 +220,7 @@ namespace Zalneren.Forms.Forms.Util
                 lkpGrupos2.SetDataSource<Grupos2>(new EntityManagerBLL().List<Grupos2>(), "Handle_Nome", "Handle");
                 object valueSelectedByFieldName = grupos.donotlookup ? null : (grupos.GetValueSelectedByFieldName("handle") + " | " + grupos.GetValueSelectedByFieldName("nome"));
                 this.lkpGrupos2.Text = (valueSelectedByFieldName != null) ? valueSelectedByFieldName.ToString() : "";
+                grupos.Dispose();
                 this.lkpGrupos2.Focus();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
@@ -236,6 +238,7 @@ namespace Zalneren.Forms.Forms.Util
                 lkpGrupos3.SetDataSource<Grupos3>(new EntityManagerBLL().List<Grupos3>(), "Handle_Nome", "Handle");
                 object valueSelectedByFieldName = grupos.donotlookup ? null : (grupos.GetValueSelectedByFieldName("handle") + " | " + grupos.GetValueSelectedByFieldName("nome"));
                 this.lkpGrupos3.Text = (valueSelectedByFieldName != null) ? valueSelectedByFieldName.ToString() : "";
+                grupos.Dispose();
                 this.lkpGrupos3.Focus();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
