@@ -162,6 +162,7 @@ namespace Zalneren.Forms.Forms.Util
                 // The text must keep the "handle | nome" form that edtItem_ButtonClick splits on.
                 // When donotlookup is set, the field is cleared.
                 lkpGrupos1.Text = !formPesG1.donotlookup ? formPesG1.GetValueSelectedByFieldName("handle") + " | " + formPesG1.GetValueSelectedByFieldName("nome") : "";
+                formPesG1.Dispose();
                 lkpGrupos1.Focus();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
@@ -176,6 +177,7 @@ namespace Zalneren.Forms.Forms.Util
                 formPesG2.ShowDialog();
                 lkpGrupos2.SetDataSource<Entity.Grupos2>(new EntityManagerBLL().List<Entity.Grupos2>(), "Handle_Nome", "Handle");
                 lkpGrupos2.Text = !formPesG2.donotlookup ? formPesG2.GetValueSelectedByFieldName("handle") + " | " + formPesG2.GetValueSelectedByFieldName("nome") : "";
+                formPesG2.Dispose();
                 lkpGrupos2.Focus();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
@@ -190,6 +192,7 @@ namespace Zalneren.Forms.Forms.Util
                 formPesG3.ShowDialog();
                 lkpGrupos3.SetDataSource<Grupos3>(new EntityManagerBLL().List<Grupos3>(), "Handle_Nome", "Handle");
                 lkpGrupos3.Text = !formPesG3.donotlookup ? formPesG3.GetValueSelectedByFieldName("handle") + " | " + formPesG3.GetValueSelectedByFieldName("nome") : "";
+                formPesG3.Dispose();
                 lkpGrupos3.Focus();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
