@@ -282,6 +282,7 @@ namespace Zalneren.Forms.Forms.Util
                 // Cancelling this picker clears the field, whereas the person, seller, cost-centre
                 // and category pickers keep the old text.
                 lkpContaCtbIni.Text = donotlookup != null ? donotlookup.ToString() : "";
+                form.Dispose();
                 lkpContaCtbIni.Focus();
             }
         }
@@ -296,6 +297,7 @@ namespace Zalneren.Forms.Forms.Util
                 form.ShowDialog();
                 object donotlookup = form.donotlookup == false ? form.GetValueSelectedByFieldName("cclassificacao") : null;
                 lkpContaCtbFim.Text = donotlookup != null ? donotlookup.ToString() : "";
+                form.Dispose();
                 lkpContaCtbFim.Focus();
             }
         }
@@ -310,6 +312,7 @@ namespace Zalneren.Forms.Forms.Util
                 form.ShowDialog();
                 object donotlookup = form.donotlookup == false ? form.GetValueSelectedByFieldName("cclassificacao") : null;
                 lkpContaFinIni.Text = donotlookup != null ? donotlookup.ToString() : "";
+                form.Dispose();
                 lkpContaFinIni.Focus();
             }
         }
@@ -324,6 +327,7 @@ namespace Zalneren.Forms.Forms.Util
                 form.ShowDialog();
                 object donotlookup = form.donotlookup == false ? form.GetValueSelectedByFieldName("cclassificacao") : null;
                 lkpContaFinFim.Text = donotlookup != null ? donotlookup.ToString() : "";
+                form.Dispose();
                 lkpContaFinFim.Focus();
             }
         }
@@ -411,6 +415,7 @@ namespace Zalneren.Forms.Forms.Util
                 form.ShowDialog();
                 object donotlookup = form.donotlookup == false ? form.GetValueSelectedByFieldName("handle") : null;
                 lkpCargaInicial.Text = donotlookup != null ? donotlookup.ToString() : "";
+                form.Dispose();
                 lkpCargaInicial.Focus();
             }
         }
@@ -424,6 +429,7 @@ namespace Zalneren.Forms.Forms.Util
                 form.ShowDialog();
                 object donotlookup = form.donotlookup == false ? form.GetValueSelectedByFieldName("handle") : null;
                 lkpCargaFinal.Text = donotlookup != null ? donotlookup.ToString() : "";
+                form.Dispose();
                 lkpCargaFinal.Focus();
             }
         }
