@@ -75,6 +75,7 @@ namespace Zalneren.Forms.Forms.Util
                 // '|'. When donotlookup is set, the text is cleared instead, so no group is
                 // applied.
                 this.lkpGrupos1.Text = frm.donotlookup ? "" : frm.GetValueSelectedByFieldName("handle") + " | " + frm.GetValueSelectedByFieldName("nome");
+                frm.Dispose();
                 this.lkpGrupos1.Focus();
             }
             if (e.Button.Kind == ButtonPredefines.Delete)
@@ -93,6 +94,7 @@ namespace Zalneren.Forms.Forms.Util
                 frm.ShowDialog();
                 lkpGrupos2.SetDataSource(new EntityManagerBLL().List<Grupos2>(), "Handle_Nome", "Handle");
                 this.lkpGrupos2.Text = frm.donotlookup ? "" : frm.GetValueSelectedByFieldName("handle") + " | " + frm.GetValueSelectedByFieldName("nome");
+                frm.Dispose();
                 this.lkpGrupos2.Focus();
             }
             if (e.Button.Kind == ButtonPredefines.Delete)
@@ -109,6 +111,7 @@ namespace Zalneren.Forms.Forms.Util
                 frm.ShowDialog();
                 lkpGrupos3.SetDataSource(new EntityManagerBLL().List<Grupos3>(), "Handle_Nome", "Handle");
                 this.lkpGrupos3.Text = frm.donotlookup ? "" : frm.GetValueSelectedByFieldName("handle") + " | " + frm.GetValueSelectedByFieldName("nome");
+                frm.Dispose();
                 this.lkpGrupos3.Focus();
             }
             if (e.Button.Kind == ButtonPredefines.Delete)
