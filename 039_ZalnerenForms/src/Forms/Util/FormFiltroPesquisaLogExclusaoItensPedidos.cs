@@ -79,6 +79,7 @@ namespace Zalneren.Forms.Forms.Util
                 // donotlookup is true the text is cleared instead.
                 lkpGrupos1.Text = (!frmPesquisa.donotlookup) ? frmPesquisa.GetValueSelectedByFieldName("handle") + " | " + frmPesquisa.GetValueSelectedByFieldName("nome") : "";
                 lkpGrupos1.Focus();
+                frmPesquisa.Dispose();
             }
 
             // Clearing EditValue leaves the text empty, so the product picker stops filtering by
@@ -98,6 +99,7 @@ namespace Zalneren.Forms.Forms.Util
 
                 lkpGrupos2.Text = (!frmPesquisa.donotlookup) ? frmPesquisa.GetValueSelectedByFieldName("handle") + " | " + frmPesquisa.GetValueSelectedByFieldName("nome") : "";
                 lkpGrupos2.Focus();
+                frmPesquisa.Dispose();
             }
 
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
@@ -115,6 +117,7 @@ namespace Zalneren.Forms.Forms.Util
 
                 lkpGrupos3.Text = (!frmPesquisa.donotlookup) ? frmPesquisa.GetValueSelectedByFieldName("handle") + " | " + frmPesquisa.GetValueSelectedByFieldName("nome") : "";
                 lkpGrupos3.Focus();
+                frmPesquisa.Dispose();
             }
 
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
