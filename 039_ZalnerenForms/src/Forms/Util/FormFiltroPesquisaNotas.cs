@@ -156,6 +156,7 @@ namespace Zalneren.Forms.Forms.Util
                 // Builds the "handle | nome" text that lkpItem_ButtonClick parses, for example "12
                 // | Bebidas". When nothing is chosen the field is cleared.
                 object codigo = !frm.donotlookup ? frm.GetValueSelectedByFieldName("handle") + " | " + frm.GetValueSelectedByFieldName("nome") : null;
+                frm.Dispose();
                 lkpGrupos1.Text = codigo != null ? codigo.ToString() : "";
 
                 lkpGrupos1.Focus();
@@ -175,6 +176,7 @@ namespace Zalneren.Forms.Forms.Util
                 frm.ShowDialog();
                 lkpGrupos2.SetDataSource(new EntityManagerBLL().List<Grupos2>(), "Handle_Nome", "Handle");
                 object codigo = !frm.donotlookup ? frm.GetValueSelectedByFieldName("handle") + " | " + frm.GetValueSelectedByFieldName("nome") : null;
+                frm.Dispose();
                 lkpGrupos2.Text = codigo != null ? codigo.ToString() : "";
 
                 lkpGrupos2.Focus();
@@ -192,6 +194,7 @@ namespace Zalneren.Forms.Forms.Util
                 frm.ShowDialog();
                 lkpGrupos3.SetDataSource(new EntityManagerBLL().List<Grupos3>(), "Handle_Nome", "Handle");
                 object codigo = !frm.donotlookup ? frm.GetValueSelectedByFieldName("handle") + " | " + frm.GetValueSelectedByFieldName("nome") : null;
+                frm.Dispose();
                 lkpGrupos3.Text = codigo != null ? codigo.ToString() : "";
 
                 lkpGrupos3.Focus();
