@@ -68,15 +68,6 @@ namespace Zalneren.Forms.Forms.Util
             lkpGrupos1.SetDataSource<Entity.Grupos1>(new EntityManagerBLL().List<Entity.Grupos1>(), "Handle_Nome", "Handle");
             lkpGrupos2.SetDataSource<Entity.Grupos2>(new EntityManagerBLL().List<Entity.Grupos2>(), "Handle_Nome", "Handle");
             lkpGrupos3.SetDataSource<Entity.Grupos3>(new EntityManagerBLL().List<Entity.Grupos3>(), "Handle_Nome", "Handle");
-
-            // EntSai is read once, here. The chosen list is kept in listaTipoPedido and reused by
-            // every order-type pick, so changing EntSai later does not reload it.
-            if (EntSai == "E")
-                listaTipoPedido = new TipoPedidoBLL().ListTipoPedidoEntrada();
-            else if (EntSai == "S")
-                listaTipoPedido = new TipoPedidoBLL().ListTipoPedidoSaida();
-            else
-                listaTipoPedido = new TipoPedidoBLL().ListTipoPedido();
         }
 
         protected override void Form_LoadConfig()
@@ -210,6 +201,7 @@ namespace Zalneren.Forms.Forms.Util
                 // with donotlookup, the group is cleared rather than kept.
                 string texto = pesquisa.donotlookup ? null : pesquisa.GetValueSelectedByFieldName("handle") + " | " + pesquisa.GetValueSelectedByFieldName("nome");
                 this.lkpGrupos1.Text = texto != null ? texto.ToString() : "";
+                pesquisa.Dispose();
                 this.lkpGrupos1.Focus();
             }
             // Delete resets the value, so the group text becomes empty and no longer filters the
@@ -229,6 +221,7 @@ namespace Zalneren.Forms.Forms.Util
 
                 string texto = pesquisa.donotlookup ? null : pesquisa.GetValueSelectedByFieldName("handle") + " | " + pesquisa.GetValueSelectedByFieldName("nome");
                 this.lkpGrupos2.Text = texto != null ? texto.ToString() : "";
+                pesquisa.Dispose();
                 this.lkpGrupos2.Focus();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
@@ -246,6 +239,7 @@ namespace Zalneren.Forms.Forms.Util
 
                 string texto = pesquisa.donotlookup ? null : pesquisa.GetValueSelectedByFieldName("handle") + " | " + pesquisa.GetValueSelectedByFieldName("nome");
                 this.lkpGrupos3.Text = texto != null ? texto.ToString() : "";
+                pesquisa.Dispose();
                 this.lkpGrupos3.Focus();
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
@@ -257,7 +251,7 @@ namespace Zalneren.Forms.Forms.Util
             using (FormUtilCheckSelecao formCheck = new FormUtilCheckSelecao())
             {
                 formCheck.Tipo = typeof(Tipopedido);
-                // Uses the list loaded in the constructor, not a fresh query. Order types added
+                // Uses the list loaded when the dialog is first shown, not a fresh query. Order types added
                 // while the dialog is open do not appear.
                 formCheck._lista = listaTipoPedido;
                 formCheck._display = "Descricao";
@@ -370,6 +364,15 @@ namespace Zalneren.Forms.Forms.Util
 
         private void FormFiltroPesquisaPedido_Shown(object sender, EventArgs e)
         {
+            // EntSai is read once, here. The chosen list is kept in listaTipoPedido and reused by
+            // every order-type pick, so changing EntSai later does not reload it.
+            if (EntSai == "E")
+                listaTipoPedido = new TipoPedidoBLL().ListTipoPedidoEntrada();
+            else if (EntSai == "S")
+                listaTipoPedido = new TipoPedidoBLL().ListTipoPedidoSaida();
+            else
+                listaTipoPedido = new TipoPedidoBLL().ListTipoPedido();
+
             // Both dates are required only when no lot is pinned. With a pinned lot, empty dates
             // are accepted.
             if (_handleLote == 0)
