@@ -148,6 +148,7 @@ namespace Zalneren.Forms.Forms.Util
                 FormPesCargas tela = new FormPesCargas();
                 tela.ShowDialog();
                 var retorno = tela.donotlookup ? null : tela.GetValueSelectedByFieldName("handle");
+                tela.Dispose();
                 // Unlike the person search, closing this search without a pick clears the field.
                 this.lkpCargaIni.Text = retorno != null ? retorno.ToString() : "";
                 this.lkpCargaIni.Focus();
@@ -160,6 +161,7 @@ namespace Zalneren.Forms.Forms.Util
                 FormPesCargas tela = new FormPesCargas();
                 tela.ShowDialog();
                 var retorno = tela.donotlookup ? null : tela.GetValueSelectedByFieldName("handle");
+                tela.Dispose();
                 this.lkpCargaFim.Text = retorno != null ? retorno.ToString() : "";
                 this.lkpCargaFim.Focus();
             }
