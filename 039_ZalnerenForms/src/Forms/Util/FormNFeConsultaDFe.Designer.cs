@@ -87,6 +87,7 @@ namespace Zalneren.Forms.Forms.Util
                     if(_configNFe == null)
                     {
                         Zalneren.Forms.Controls.ControlMessage.ShowMessage("A filial informada não possui configurações de NF-e.\nFavor criar as configurações no menu 'Doctos-e | Nota Fiscal Eletrônica'");
+                        edtValorConsulta.Text = "";
                         lkpFilial.Focus();
                         return;
                     }
