@@ -185,9 +185,8 @@ namespace Zalneren.Forms.Forms.Util
                             foreach (var cliente in tradeClienteEmissao.Item2)
                             {
                                 // A default DateTime received from the service is stored as null.
-                                // Dataatualizacao must not be null at this point, or .Value
-                                // throws.
-                                if (cliente.Dataatualizacao.Value.ToString("dd/MM/yyyy") == "01/01/0001") {
+                                // A null Dataatualizacao is left as it is.
+                                if (cliente.Dataatualizacao.HasValue && cliente.Dataatualizacao.Value.ToString("dd/MM/yyyy") == "01/01/0001") {
                                     cliente.Dataatualizacao = null;
                                 }
                                 // Each client is inserted in its own transaction, so a failure
@@ -456,7 +455,7 @@ namespace Zalneren.Forms.Forms.Util
             // Caso contrário abre a tela para o usuário informar o e-mail para onde enviar (email manual).
             else
             {
-                var campo = new Forms.Rotina.FormRotEnviarEmail()
+                using (var campo = new Forms.Rotina.FormRotEnviarEmail()
                 {
                     // Parâmetro e-mail...
                     ConfigFilNome = filial.Nome,
@@ -472,7 +471,8 @@ namespace Zalneren.Forms.Forms.Util
                     Assunto = string.Format("{0} [{1}]", emailAssunto, nomePessoa),
                     Mensagem = corpoEmail,
                     InformarMensagemSucessoEmail = false
-                };
+                })
+                {
 
                 campo.PathAnexos.Add(pathArquivoBoleto);
 
@@ -481,6 +481,7 @@ namespace Zalneren.Forms.Forms.Util
                 {
                     enviouEmail = true;
                     emailBoleto = campo.EmailDestinatario;
+                }
                 }
             }
 
