@@ -97,9 +97,9 @@ namespace Zalneren.Forms.Forms.Util
                 boletoDTO.DocPrevisaoOriginal = boletoDTO.DocVencimento;
 
             // Days past the first-recorded due date, not the current one, so recalculating twice
-            // never compounds the delay. A new date earlier than that gives a negative count, and
-            // so negative interest.
-            int qtdDiasPorAtraso = (novaPrevisao - (DateTime)boletoDTO.DocPrevisaoOriginal.Value).Days;
+            // never compounds the delay. A new date earlier than that counts as zero days, and
+            // so no interest.
+            int qtdDiasPorAtraso = Math.Max(0, (novaPrevisao - (DateTime)boletoDTO.DocPrevisaoOriginal.Value).Days);
 
             if (calcMulta)
                 valMulta = ((boletoDTO.DocValorOriginal ?? default(decimal)) * cedenteDTO.PercMultaAtraso) / 100; ;
