@@ -45,20 +45,21 @@ namespace Zalneren.Forms.Forms.Util {
                                 cedente.Impressora.Destino = DestinoImpressao;
                             }
 
-                            // Likewise one entry per distinct payer name, visited in name order
-                            // below.
-                            var documentos = (from s in (listaBoleto.Where(det => det.Selecionado == SiNaoEnum.SIM.ToDatabase()).ToList()) select new { Nome = s.SacadoNome }).ToList().Distinct();
+                            // Likewise one entry per distinct payer name of this bank, visited
+                            // in name order below.
+                            var documentos = (from s in (listaBoleto.Where(det => det.Selecionado == SiNaoEnum.SIM.ToDatabase() && det.DocBancoHandle == banco.DocBancoHandle).ToList()) select new { Nome = s.SacadoNome }).ToList().Distinct();
                             AtualizarInformacoesListaBoleto(cedente);
                             var boletoBll = new BoletoBLL(GlobalUsuario.Usuario.Login);
 
                             foreach (var pessoa in documentos.OrderBy(o => o.Nome)) {
                                 if (cedente.UtilizaApi) {
-                                    var result = boletoBll.CancelarBoleto(cedente, listaBoleto.Where(deu => deu.Selecionado == SiNaoEnum.SIM.ToDatabase()).ToList(), true);
+                                    var result = boletoBll.CancelarBoleto(cedente, listaBoleto.Where(deu => deu.Selecionado == SiNaoEnum.SIM.ToDatabase() && deu.DocBancoHandle == banco.DocBancoHandle && deu.SacadoNome == pessoa.Nome).ToList(), true);
                                     // A failed cancellation becomes an exception, so the outer
                                     // catch reports the service's message.
                                     if (!result.Item1)
                                         throw new Exception(result.Item2);
 
+                                    executePesquisa = true;
                                     ControlMessage.ShowMessage("Boleto Cancelado com Sucesso!");
                                     continue;
                                 }                           
