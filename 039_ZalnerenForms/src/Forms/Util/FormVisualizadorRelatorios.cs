@@ -67,8 +67,8 @@ namespace Zalneren.Forms.Forms.Util
             // Choosing "Ambos" sends an empty engine filter, so both engines are listed.
             var relatorios = RelatorioBLL.ListRelatoriosParaVisualizador(rdgGerenciador.Text == "Ambos" ? "" : rdgGerenciador.Text, GlobalUsuario.Usuario.Nome);
 
-            // An empty result leaves the previously bound rows on screen.
-            if (relatorios.Any())
+            // An empty result is bound as well, so the previously bound rows leave the screen.
+            if (relatorios != null)
             {
                 // Both sources are cleared before reassignment so the grid rebinds to the new
                 // list.
