@@ -221,7 +221,7 @@ namespace Zalneren.Forms.IfoodMerchant
             {
                 Handle = s.Handle,
                 HandleWeb = s.HandleWeb,
-                Item = s.IteHandle.Descricao,
+                Item = s.IteHandle != null ? s.IteHandle.Descricao : s.NomeItem,
                 Quantidade = s.Quantidade,
                 Valor = s.Valor,
                 Total = s.Total
