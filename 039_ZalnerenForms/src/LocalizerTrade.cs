@@ -23,7 +23,7 @@ namespace Zalneren.Forms
                 case StringId.MsgButtonNo:
                     return "&Não";
                 case StringId.MsgButtonAbort:
-                    return "&Sobre";
+                    return "&Abortar";
                 case StringId.MsgButtonRetry:
                     return "&Tentar novamente";
                 case StringId.MsgButtonIgnore:
@@ -33,7 +33,7 @@ namespace Zalneren.Forms
                 case StringId.LabelFormatFindPanelInfo:
                     return "Registro {0} de {1}";
                 case StringId.NavigatorTextInfo:
-                    return "Próximo";
+                    return "Registro {0} de {1}";
                 case StringId.NavigatorTextItemIndex:
                     return "Anterior";
                 case StringId.NavigatorNextPageTip:
