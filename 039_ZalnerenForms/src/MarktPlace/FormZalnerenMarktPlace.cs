@@ -116,6 +116,7 @@ namespace Zalneren.Forms.MarktPlace
             if (empresas.IsValid)
             {
                 lkpEmpresa.SetDataSource((List<Empresa>)empresas.Data, "Nome", "Handle");
+                dadosRalriDex.Empresas = (List<Empresa>)empresas.Data;
             }
 
             // Zero and empty strings are what the other calls send when a filter is blank, so this
@@ -188,12 +189,17 @@ namespace Zalneren.Forms.MarktPlace
             tileView2.MovePrevPage();
         }
         /// <summary>
-        /// Page only changes by one step at a time, so the equality test against TotalPag stops it
+        /// Page only changes by one step at a time, so the test against TotalPag stops it
         /// at the last page.
         /// </summary>
         private void btnProximaPagina_Click(object sender, EventArgs e)
         {
-            if (ralriDexManager.Page == dadosRalriDex.ProdutoInfo.TotalPag)
+            if (dadosRalriDex.ProdutoInfo == null)
+            {
+                pesquisaItem();
+                return;
+            }
+            if (ralriDexManager.Page >= dadosRalriDex.ProdutoInfo.TotalPag)
             {
 
                 ControlMessage.ShowMessageInformation("Você já está na última página.");
@@ -201,7 +207,7 @@ namespace Zalneren.Forms.MarktPlace
             }
             else
             {
-                // Page is advanced before the request is made, and it stays advanced if the
+                // Page is advanced before the request is made, and it is stepped back if the
                 // request is not valid.
                 ralriDexManager.Page = ralriDexManager.Page + 1;
                 // Filters are read from the controls at click time. An unsearched edit to the text
@@ -210,6 +216,7 @@ namespace Zalneren.Forms.MarktPlace
                 var produtos = ralriDexManager.GetProdutos(txtPesquisaItem.Text, (lkpEmpresa.Text == "" ? 0 : (int)lkpEmpresa.EditValue), (lkpRamo.Text == "" ? 0 : (int)lkpRamo.EditValue), edtClassificacao.Text, ralriDexManager.Page);
                 if (!produtos.IsValid)
                 {
+                    ralriDexManager.Page = ralriDexManager.Page - 1;
                     ControlMessage.ShowMessageError("Erro ao pesquisar produtos.");
                     return;
                 }
@@ -237,6 +244,7 @@ namespace Zalneren.Forms.MarktPlace
                 var produtos = ralriDexManager.GetProdutos(txtPesquisaItem.Text, (lkpEmpresa.Text == "" ? 0 : (int)lkpEmpresa.EditValue), (lkpRamo.Text == "" ? 0 : (int)lkpRamo.EditValue), edtClassificacao.Text, ralriDexManager.Page);
                 if (!produtos.IsValid)
                 {
+                    ralriDexManager.Page = ralriDexManager.Page + 1;
                     ControlMessage.ShowMessageError("Erro ao pesquisar produtos.");
                     return;
                 }
@@ -313,6 +321,11 @@ namespace Zalneren.Forms.MarktPlace
                 // The classification list is fetched again from the service every time the dialog
                 // opens.
                 var classifitemMarketPlace = ralriDexManager.GetItemClassificacao();
+                if (!classifitemMarketPlace.IsValid)
+                {
+                    ControlMessage.ShowMessageError("Erro ao pesquisar classificações.");
+                    return;
+                }
                 frm._lista = (System.Collections.IEnumerable)classifitemMarketPlace.Data;
                 frm._display = "Descricao";
                 frm._value = "Handle";
