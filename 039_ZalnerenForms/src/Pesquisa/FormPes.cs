@@ -15,6 +15,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
@@ -198,17 +199,17 @@ namespace Zalneren.Forms.Pesquisa
 
                 try
                 {
-                    // The modified statement takes precedence over the base one. Lowercasing first
-                    // makes the placeholder search case-insensitive.
-                    string instrucaosql = !string.IsNullOrEmpty(pesquisa.InstrucaosqlModificada) ? pesquisa.InstrucaosqlModificada.ToLower() : pesquisa.Instrucaosql.ToLower();
+                    // The modified statement takes precedence over the base one. The placeholder
+                    // search is case-insensitive.
+                    string instrucaosql = !string.IsNullOrEmpty(pesquisa.InstrucaosqlModificada) ? pesquisa.InstrucaosqlModificada : pesquisa.Instrucaosql;
                     // Without a default branch for the user, the placeholder stays in the
                     // statement unchanged.
-                    if (instrucaosql.Contains("{filial_padrao_usuario}") && GlobalUsuario.FilialPadraoUsuario != null)
-                        instrucaosql = instrucaosql.Replace("{filial_padrao_usuario}", GlobalUsuario.FilialPadraoUsuario.Handle.ToString());
+                    if (instrucaosql.IndexOf("{filial_padrao_usuario}", StringComparison.OrdinalIgnoreCase) >= 0 && GlobalUsuario.FilialPadraoUsuario != null)
+                        instrucaosql = Regex.Replace(instrucaosql, Regex.Escape("{filial_padrao_usuario}"), GlobalUsuario.FilialPadraoUsuario.Handle.ToString(), RegexOptions.IgnoreCase);
 
-                    // The filter is lowercased as well, so any literal it carries reaches
-                    // NativeQuery in lower case.
-                    gridControlPes.DataSource = new BLL.FilterBLL(managerBll).NativeQuery(instrucaosql, query.ToLower());
+                    // The filter is passed as is, so any literal it carries reaches NativeQuery
+                    // with its original case.
+                    gridControlPes.DataSource = new BLL.FilterBLL(managerBll).NativeQuery(instrucaosql, query);
                     gridControlPes.RefreshDataSource();
 
                     // Refocuses the record just maintained. Without handleManutencao, the row
@@ -549,7 +550,7 @@ namespace Zalneren.Forms.Pesquisa
                         barReportButton.Id = relatorio.Handle;
                         barReportButton.Tag = -1;
                         barReportButton.Name = $"btnReport{relatorio.Handle}";
-                        barReportButton.Caption = string.Format(relatorio.Descricao);
+                        barReportButton.Caption = relatorio.Descricao;
                         barReportButton.DropDownControl = popReport;
                         barReportButton.ItemPress += reportItem_ItemPress;
                         popReport.AddItem(barReportButton);
