@@ -101,7 +101,7 @@ namespace Zalneren.Forms.Pesquisa
         {
             Relatorios relatorio = RelatorioBLL.LoadRelatoriosPorHandle(e.Item.Id);
 
-            int handle = this.gridViewPes.RowCount > 0 ? (int)this.gridViewPes.GetFocusedRowCellValue("handle") : 0;
+            int handle = this.gridViewPes.RowCount > 0 && this.gridViewPes.GetFocusedRowCellValue("handle") is int ? (int)this.gridViewPes.GetFocusedRowCellValue("handle") : 0;
             new SistemasExternos().ExecutarRelatorio(GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", relatorio.Base, handle.ToString());
         }
 
@@ -468,7 +468,7 @@ namespace Zalneren.Forms.Pesquisa
                             Id = rel.Handle,
                             Tag = -1,
                             Name = string.Format("btnReport{0}", rel.Handle),
-                            Caption = string.Format(rel.Descricao),
+                            Caption = rel.Descricao,
                             DropDownControl = this.popReport
                         };
                         item.ItemPress += new ItemClickEventHandler(reportItem_ItemPress);
@@ -479,7 +479,7 @@ namespace Zalneren.Forms.Pesquisa
                     this.btnReport.Visible = false;
 
                 bool result = false;
-                if ((pesquisa.AbrirTelaFiltro) && (this.btnFiltro.Visible) && (this.btnFiltro.Enabled))
+                if ((pesquisa != null) && (pesquisa.AbrirTelaFiltro) && (this.btnFiltro.Visible) && (this.btnFiltro.Enabled))
                 {
                     result = ExecutarFiltro();
                     if (result == false)
@@ -643,12 +643,12 @@ namespace Zalneren.Forms.Pesquisa
                 }
 
                 if (String.IsNullOrEmpty(carregar))
-                    return this.pesquisa.CarregarRegistrosAuto;
+                    return this.pesquisa != null && this.pesquisa.CarregarRegistrosAuto;
                 else
                     return carregar.ToLower() == "true" ? true : false;
             }
             else
-                return false;
+                return this.pesquisa != null && this.pesquisa.CarregarRegistrosAuto;
         }
 
 
