@@ -25,7 +25,8 @@ namespace Zalneren.Forms.Pesquisa
             this.btnEdit = new DevExpress.XtraEditors.SimpleButton();
             this.btnInsert = new DevExpress.XtraEditors.SimpleButton();
             this.gridControlPes = new DevExpress.XtraGrid.GridControl();
-            this.cmsGrid = new System.Windows.Forms.ContextMenuStrip();
+            this.components = new System.ComponentModel.Container();
+            this.cmsGrid = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mniExpGridPesExcel = new System.Windows.Forms.ToolStripMenuItem();
             this.mniExpGridPesTXT = new System.Windows.Forms.ToolStripMenuItem();
             this.mniExpGridPesPDF = new System.Windows.Forms.ToolStripMenuItem();
