@@ -69,6 +69,8 @@ namespace Zalneren.Forms.Pesquisa
 
         protected void LoadData()
         {
+            if (pesquisa == null)
+                return;
             this.BeforeLoadData();
             try
             {
@@ -84,8 +86,8 @@ namespace Zalneren.Forms.Pesquisa
                 {
                     // Both the configured query and the filter are lowercased before running, so
                     // literal values inside Filter lose their case. `pesquisa` must already be
-                    // loaded from Chave. If the search was not found it stays null and this line
-                    // throws.
+                    // loaded from Chave. If the search was not found it stays null and LoadData
+                    // returns before reaching this line.
                     this.gridControlPes.DataSource = new FilterBLL().NativeQuery(pesquisa.Instrucaosql.ToLower(), sql_principal.ToLower());
                     this.gridControlPes.RefreshDataSource();
 
