@@ -47,7 +47,7 @@ namespace Zalneren.Forms.Rotina {
                             Id = item.Handle,
                             Tag = -1,
                             Name = string.Format("btnReport{0}", item.Handle),
-                            Caption = string.Format(item.Descricao)
+                            Caption = item.Descricao
                         };
                         reportItem.DropDownControl = this.popReport;
                         reportItem.ItemPress += this.reportItem_ItemPress;
