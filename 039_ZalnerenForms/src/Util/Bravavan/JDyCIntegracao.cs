@@ -65,11 +65,28 @@ namespace Zalneren.Forms.Util.Bravavan
                     else
                     {
                         // Error responses are parsed the same way as success, so the API's own
-                        // message is returned either way. A body that is not this JSON throws or
-                        // gives null data.
-                        var data = JsonConvert.DeserializeObject<RetornoApi>(response.Content.ReadAsStringAsync().Result);
-                        retorno.IsValid = data.IsValid;
-                        retorno.Message = data.Message;
+                        // message is returned when present. A body that is not this JSON gives a
+                        // failure result with the HTTP status.
+                        RetornoApi data = null;
+                        try
+                        {
+                            data = JsonConvert.DeserializeObject<RetornoApi>(response.Content.ReadAsStringAsync().Result);
+                        }
+                        catch (JsonException)
+                        {
+                            data = null;
+                        }
+
+                        if (data != null)
+                        {
+                            retorno.IsValid = data.IsValid;
+                            retorno.Message = data.Message;
+                        }
+                        else
+                        {
+                            retorno.IsValid = false;
+                            retorno.Message = $"{(int)response.StatusCode} {response.ReasonPhrase}";
+                        }
                     }
 
                     return retorno;
