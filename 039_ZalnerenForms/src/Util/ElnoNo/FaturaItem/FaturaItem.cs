@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using System.Globalization;
 
 namespace Zalneren.Forms.Util.ElnoNo.FaturaItem
 {
@@ -62,24 +63,24 @@ namespace Zalneren.Forms.Util.ElnoNo.FaturaItem
         [System.Xml.Serialization.XmlElementAttribute("quantidade")]
         public string QuantidadeString
         {
-            get { return this.Quantidade.ToString("N2"); }
-            set { this.Quantidade = decimal.Parse(value); }
+            get { return this.Quantidade.ToString(CultureInfo.InvariantCulture); }
+            set { this.Quantidade = decimal.Parse(value, CultureInfo.InvariantCulture); }
         }
         [System.Xml.Serialization.XmlIgnore]
         public decimal ValorTotal { get; set; }
         [System.Xml.Serialization.XmlElementAttribute("valor_total")]
         public string ValorTotalString
         {
-            get { return this.ValorTotal.ToString("N2"); }
-            set { this.ValorTotal = decimal.Parse(value); }
+            get { return this.ValorTotal.ToString(CultureInfo.InvariantCulture); }
+            set { this.ValorTotal = decimal.Parse(value, CultureInfo.InvariantCulture); }
         }
         [System.Xml.Serialization.XmlIgnore]
         public decimal ValorUnidade { get; set; }
         [System.Xml.Serialization.XmlElementAttribute("valor_unidade")]
         public string ValorUnidadeString
         {
-            get { return this.ValorUnidade.ToString("N2"); }
-            set { this.ValorUnidade = decimal.Parse(value); }
+            get { return this.ValorUnidade.ToString(CultureInfo.InvariantCulture); }
+            set { this.ValorUnidade = decimal.Parse(value, CultureInfo.InvariantCulture); }
         }
         [System.Xml.Serialization.XmlElementAttribute("codigo")]
         public string Codigo { get; set; }
@@ -92,8 +93,8 @@ namespace Zalneren.Forms.Util.ElnoNo.FaturaItem
         [System.Xml.Serialization.XmlElementAttribute("pontos")]
         public string PontosString
         {
-            get { return this.Pontos.ToString("N2"); }
-            set { this.Pontos = decimal.Parse(value); }
+            get { return this.Pontos.ToString(CultureInfo.InvariantCulture); }
+            set { this.Pontos = decimal.Parse(value, CultureInfo.InvariantCulture); }
         }
   
     }
