@@ -106,8 +106,8 @@ namespace Zalneren.Forms.Util.ElnoNo
                     var condicaoMapeada = managerBLL.Consultar<IntegracoesCondicoes>(c => c.HandleIntegracao.Handle == integracao.Handle && c.CodigoFornecedor == item.Tipo).FirstOrDefault();
                     if (condicaoMapeada == null)
                     {
-                        // This result is built without item.Id, unlike the other failure results.
-                        webRetorno.Add(new RetornoDto(false, $"A condição de pagamento ({item.Tipo}) não foi mapeada. Fatura [{item.Id}]"));
+                        // This result carries item.Id, like the other failure results.
+                        webRetorno.Add(new RetornoDto(false, $"A condição de pagamento ({item.Tipo}) não foi mapeada. Fatura [{item.Id}]", item.Id));
                         continue;
                     }
 
@@ -360,10 +360,11 @@ namespace Zalneren.Forms.Util.ElnoNo
                     webPessoa = new WebPessoa { ClienteNovo = true };
 
 
-                // Accents are removed before a case-insensitive substring match; the first city
-                // whose name contains the text wins.
+                // Accents are removed before a case-insensitive match; an exact name wins, otherwise
+                // the first city whose name contains the text.
                 dadosCadastro.Cidade = dadosCadastro.Cidade.RemoverAcentos();
-                var cidade = managerBLL.Consultar<Cidades>(c => c.Nome.ToLower().Contains(dadosCadastro.Cidade.ToLower())).FirstOrDefault();
+                var cidade = managerBLL.Consultar<Cidades>(c => c.Nome.ToLower() == dadosCadastro.Cidade.ToLower()).FirstOrDefault()
+                             ?? managerBLL.Consultar<Cidades>(c => c.Nome.ToLower().Contains(dadosCadastro.Cidade.ToLower())).FirstOrDefault();
                 if (cidade == null)
                 {
                     erro.AppendLine($"Não foi encontrato a cidade [{dadosCadastro.Cidade}]. Fatura [{item.Id}]");
@@ -389,8 +390,8 @@ namespace Zalneren.Forms.Util.ElnoNo
                     webPessoa.Logradouro = $"{dadosCadastro.Logradouro} {dadosCadastro.Endereco}".TrimStart();
 
                 webPessoa.NomeFantasia = dadosCadastro.Nome;
-                // A blank or non-numeric house number throws FormatException and aborts the batch.
-                webPessoa.Numero = Convert.ToInt32(dadosCadastro.Numero);
+                // A blank or non-numeric house number is stored as 0.
+                webPessoa.Numero = int.TryParse(Convert.ToString(dadosCadastro.Numero), out var numeroCadastro) ? numeroCadastro : 0;
                 // Company name is preferred for RazaoSocial; the person's name is the fallback.
                 webPessoa.RazaoSocial = string.IsNullOrEmpty(dadosCadastro.NomeEmpresa) ? dadosCadastro.Nome : dadosCadastro.NomeEmpresa;
                 webPessoa.Sincronizado = 0;
@@ -419,7 +420,8 @@ namespace Zalneren.Forms.Util.ElnoNo
 
 
                 dadosConsumidor.Cidade = dadosConsumidor.Cidade.RemoverAcentos();
-                var cidade = managerBLL.Consultar<Cidades>(c => c.Nome.ToLower().Contains(dadosConsumidor.Cidade.ToLower())).FirstOrDefault();
+                var cidade = managerBLL.Consultar<Cidades>(c => c.Nome.ToLower() == dadosConsumidor.Cidade.ToLower()).FirstOrDefault()
+                             ?? managerBLL.Consultar<Cidades>(c => c.Nome.ToLower().Contains(dadosConsumidor.Cidade.ToLower())).FirstOrDefault();
                 if (cidade == null)
                 {
                     erro.AppendLine($"Não foi encontrato a cidade [{dadosConsumidor.Cidade}]. Fatura [{item.Id}]");
@@ -438,7 +440,7 @@ namespace Zalneren.Forms.Util.ElnoNo
                 webPessoa.HandleWeb = Convert.ToInt32(item.IdConsumidor);
                 webPessoa.Logradouro = dadosConsumidor.Endereco;
                 webPessoa.NomeFantasia = dadosConsumidor.Nome;
-                webPessoa.Numero = Convert.ToInt32(dadosConsumidor.Numero);
+                webPessoa.Numero = int.TryParse(Convert.ToString(dadosConsumidor.Numero), out var numeroConsumidor) ? numeroConsumidor : 0;
                 webPessoa.RazaoSocial = dadosConsumidor.Nome;
                 webPessoa.Sincronizado = 0;
                 webPessoa.Telefone = dadosConsumidor.Telefone;
