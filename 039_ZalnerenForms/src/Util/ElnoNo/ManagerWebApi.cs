@@ -28,6 +28,7 @@ namespace Zalneren.Forms.Util.ElnoNo
 
         public RetornoApiCalbeVo ObterFaturas(List<KeyValuePair<string, string>> param= null)
         {
+            tentativasParaToken = 5;
             var retorno = new RetornoApiCalbeVo { IsValid = true };
 
             if (string.IsNullOrEmpty(tokenAcesso))
@@ -139,6 +140,7 @@ namespace Zalneren.Forms.Util.ElnoNo
 
         public RetornoApiCalbeVo ObterDadosCadastro(List<KeyValuePair<string, string>> param = null)
         {
+            tentativasParaToken = 5;
             var retorno = new RetornoApiCalbeVo { IsValid = true };
 
             if (string.IsNullOrEmpty(tokenAcesso))
@@ -249,6 +251,7 @@ namespace Zalneren.Forms.Util.ElnoNo
 
         public RetornoApiCalbeVo ObterDadosConsumidor(List<KeyValuePair<string, string>> param = null)
         {
+            tentativasParaToken = 5;
             var retorno = new RetornoApiCalbeVo { IsValid = true };
 
             if (string.IsNullOrEmpty(tokenAcesso))
@@ -360,6 +363,7 @@ namespace Zalneren.Forms.Util.ElnoNo
 
         public RetornoApiCalbeVo ObterItensDaFatura(List<KeyValuePair<string, string>> param = null)
         {
+            tentativasParaToken = 5;
             var retorno = new RetornoApiCalbeVo { IsValid = true };
 
             if (string.IsNullOrEmpty(tokenAcesso))
@@ -478,7 +482,7 @@ namespace Zalneren.Forms.Util.ElnoNo
             try
             {
                 client.BaseAddress = new Uri(_url);
-                var url = string.Format("login/authapiuser?login={0}&senha={1}", _login,_senha);
+                var url = string.Format("login/authapiuser?login={0}&senha={1}", Uri.EscapeDataString(_login), Uri.EscapeDataString(_senha));
                 HttpRequestMessage tokenRequest = new HttpRequestMessage(HttpMethod.Post, url);
                 var values = new List<KeyValuePair<string, string>>();
                 tokenRequest.Content = new FormUrlEncodedContent(values);
