@@ -10,11 +10,13 @@ namespace Zalneren.Forms.Util
     {
         public static void ConsultarFinanceiro(int handlefin)
         {
-            FormManFinanceiroAlt form = new FormManFinanceiroAlt();
-            form.KeyValue = handlefin;
-            form.Text = "Financeiro";
-            form.Operation = OperationForm.View;
-            form.ShowDialog();
+            using (FormManFinanceiroAlt form = new FormManFinanceiroAlt())
+            {
+                form.KeyValue = handlefin;
+                form.Text = "Financeiro";
+                form.Operation = OperationForm.View;
+                form.ShowDialog();
+            }
         }
 
         /// <summary>
