@@ -374,14 +374,14 @@ namespace Zalneren.Forms.Util
 
                 foreach (InclusaoItensPedido itemInclusao in listaItensInclusao)
                 {
-                    // A true return means the combo path inserted the items itself; every item
-                    // then on the scratch order is read back and appended.
+                    // A true return means the combo path inserted the items itself; the items on
+                    // the scratch order are read back and those not yet in the list are appended.
                     if (new PedidoBLL().incluirItensComboTempPedido(tempPedido, itemInclusao.Item, itemInclusao.Vendedor, itemInclusao.QuantidadeItem, itemInclusao.Observacao, GlobalUsuario.Usuario.Login))
                     {
                         IList<TempPedidosItem> listaItensCombo = new FoodsBLL().ListTempPedidosItemFoods(tempPedido);
                         foreach (TempPedidosItem tmpPedItem in listaItensCombo)
                         {
-                            listaItens.Add(tmpPedItem);
+                            if (!listaItens.Any(x => x.Handle.Equals(tmpPedItem.Handle))) listaItens.Add(tmpPedItem);
                         }
                     }
                     else
