@@ -1827,6 +1827,12 @@ namespace DevExpress.XtraEditors
     {
         public object SourceControl { get; set; }
         public string FilterString { get; set; }
+        /// <summary>Gives FilterString to the source grid's main view as its active filter.</summary>
+        public void ApplyFilter()
+        {
+            var view = (SourceControl as DevExpress.XtraGrid.GridControl)?.MainView as DevExpress.XtraGrid.Views.Base.ColumnView;
+            if (view != null) view.ActiveFilterString = FilterString;
+        }
     }
 
     public partial class NavigatorButton

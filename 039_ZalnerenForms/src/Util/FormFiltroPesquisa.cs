@@ -48,6 +48,12 @@ namespace Zalneren.Forms.Util
             filterControl.Refresh();
         }
 
+        private void btnAplicarFiltroPermanente_Click(object sender, EventArgs e)
+        {
+            where = filterControl.FilterString;
+            filterControl.ApplyFilter();
+        }
+
         private void btnFechar_Click_1(object sender, EventArgs e)
         {
             Close();
@@ -120,6 +126,7 @@ namespace Zalneren.Forms.Util
             this.btnAplicarFiltroPermanente.TabIndex = 77;
             this.btnAplicarFiltroPermanente.Tag = "0";
             this.btnAplicarFiltroPermanente.Text = "A&plicar";
+            this.btnAplicarFiltroPermanente.Click += new System.EventHandler(this.btnAplicarFiltroPermanente_Click);
             // 
             // btnLimparFiltroPermanente
             // 
