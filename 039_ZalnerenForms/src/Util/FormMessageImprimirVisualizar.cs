@@ -110,7 +110,7 @@ namespace Zalneren.Forms.Util
             this.edtMensagem.Properties.Appearance.Options.UseForeColor = true;
             this.edtMensagem.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.edtMensagem.Properties.ReadOnly = true;
-            this.edtMensagem.Properties.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
+            this.edtMensagem.Properties.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.edtMensagem.Size = new System.Drawing.Size(322, 91);
             this.edtMensagem.TabIndex = 1;
             this.edtMensagem.TabStop = false;
