@@ -75,7 +75,8 @@ namespace Zalneren.Forms.Util
             this.edtLoginGerente = new DevExpress.XtraEditors.TextEdit();
             this.edtSenhaGerente = new DevExpress.XtraEditors.TextEdit();
             this.lblSenhaGerente = new DevExpress.XtraEditors.LabelControl();
-            this.toolTipController1 = new DevExpress.Utils.ToolTipController();
+            this.components = new System.ComponentModel.Container();
+            this.toolTipController1 = new DevExpress.Utils.ToolTipController(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.panelControlPrincipal)).BeginInit();
             this.panelControlPrincipal.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panelControlBarra)).BeginInit();
