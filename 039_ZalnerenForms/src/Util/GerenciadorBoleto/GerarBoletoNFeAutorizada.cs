@@ -65,6 +65,7 @@ namespace Zalneren.Forms.Util.GerenciadorBoleto
                 };
                 // Modal, so the caller waits until printing ends.
                 gerenciadorBoleto.ShowDialog();
+                gerenciadorBoleto.Dispose();
             }
         }
     }
