@@ -26,8 +26,11 @@ namespace Zalneren.Forms.Util.GerenciadorBoleto
                 .Select(h => { int valor; return int.TryParse(h.Trim(), out valor) ? valor.ToString() : null; })
                 .Where(h => h != null));
 
+            if (handlesValidos.Length == 0)
+                return new List<Recpag>().AsQueryable();
+
             // Open receivables only: account 'Receber' with balance above zero, in handle order.
-            // An empty id list yields "IN ()".
+            // An empty id list returns no rows without querying.
             var retorno = Repositorio.Query<Recpag>(@"SELECT RPG 
                            FROM Recpag RPG 
                            WHERE RPG.PesHandle IN (" + handlesValidos + @") 
@@ -105,13 +108,16 @@ namespace Zalneren.Forms.Util.GerenciadorBoleto
                     ListBoleto.Add(boleto);
                 }
 
-                // This pass uses the raw list again, so an entry that is not numeric, which the
-                // query step skipped, makes Convert.ToInt32 throw here.
+                // This pass uses the raw list again and, like the query step, skips any entry
+                // that is not numeric.
                 string[] handlePessoasSeparadasPorVirgula = listHandlePessoas.Split(',');
                 FinanceiroBLL financeiroBLL = new FinanceiroBLL();
 
                 foreach (string handlePessoa in handlePessoasSeparadasPorVirgula)
                 {
+                    int handlePessoaValido;
+                    if (!int.TryParse(handlePessoa.Trim(), out handlePessoaValido))
+                        continue;
                     // Billing address and overdue data are read once for each person and copied
                     // onto all of that person's slips.
                     PessoasComplemento pessoaComplemento = new PessoasBLL().getEnderecoCobrancaPorHandlePessoa(Convert.ToInt32(handlePessoa));
