@@ -75,6 +75,9 @@ namespace Zalneren.Forms.Util.GerenciadorFrete
         {
             List<TabelaFreteKm> tabelaFreteKm = null;
 
+            if (!ehParaConsiderarDistanciaArmazenada && pessoasComplemento.Km <= 0 && teltevoMapFactory == null)
+                throw new Exception("Não foi encontrado valor no parâmetro TIPO_API_FRETE_KM.");
+
             try
             {
                 if (!ehParaConsiderarDistanciaArmazenada)
