@@ -35,7 +35,7 @@ namespace Zalneren.Forms.Util.Google
                 // Throws if Rows is null, which happens when the default empty instance is
                 // returned on a non-OK HTTP status.
                 if (Rows.Any() && Rows[0].Elements.Any())
-                    _returno = (Rows[0].Elements[0].Distance.ValueKm);
+                    _returno = (Rows[0].Elements[0].Distance?.ValueKm ?? 0);
 
                 return _returno;
             }
@@ -49,7 +49,7 @@ namespace Zalneren.Forms.Util.Google
 
                 // Same first-element rule as the distance; 0 when nothing came back.
                 if (Rows.Any() && Rows[0].Elements.Any())
-                    _returno = (Rows[0].Elements[0].Duration.ValueMin);
+                    _returno = (Rows[0].Elements[0].Duration?.ValueMin ?? 0);
 
                 return _returno;
             }
@@ -63,7 +63,7 @@ namespace Zalneren.Forms.Util.Google
 
                 // Empty string when there are no rows or elements.
                 if (Rows.Any() && Rows[0].Elements.Any())
-                    _returno = (Rows[0].Elements[0].Distance.Text);
+                    _returno = (Rows[0].Elements[0].Distance?.Text ?? "");
 
                 return _returno;
             }
