@@ -32,6 +32,11 @@ namespace Zalneren.Forms.Util.Google
             string url = string.Format("{0}?origins={1}&destinations={2}&language=pt-BR&key={3}&mode={4}",
                 googleDistanceMatrix, originAddress, destinationAddress, this.apiKey, mode);
 
+            if (!string.IsNullOrEmpty(departureTime))
+                url += "&departure_time=" + departureTime;
+            if (!string.IsNullOrEmpty(trafficModel))
+                url += "&traffic_model=" + trafficModel;
+
             try
             {
                 httpClient.BaseAddress = new Uri(this.apiGoogle);
@@ -59,6 +64,10 @@ namespace Zalneren.Forms.Util.Google
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                httpClient.Dispose();
             }
 
             return _return;
