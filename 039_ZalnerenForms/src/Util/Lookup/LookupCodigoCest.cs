@@ -27,7 +27,7 @@ namespace Zalneren.Forms.Util.Lookup
                     list = new EntityManagerBLL().List<CodigoCest>(new[] { Restrictions.Eq("Cest", edit.Text) });
 
                     if (list.Count == 0)
-                        list = new EntityManagerBLL().List<CodigoCest>(new[] { Restrictions.Like("Descricao", "%" + edit.Text) });
+                        list = new EntityManagerBLL().List<CodigoCest>(new[] { Restrictions.Like("Descricao", "%" + edit.Text + "%") });
 
                     // The combo is refilled with the results, so the user can choose when there is
                     // more than one.
