@@ -31,10 +31,11 @@ namespace Zalneren.Forms.Util
         {
             if (edit.SelectedIndex != -1)
             {
-                // A selected entry does not return here, so the typed-text search below still runs
+                // A selected entry returns here, so the typed-text search below does not run
                 // afterwards.
                 source.DataSource.GetType().GetProperty(propertyName).SetValue(source.DataSource, ((ItemLookUpValue)edit.SelectedItem).Item, null);
                 source.ResetBindings(false);
+                return;
             }
 
             if (!String.IsNullOrEmpty(edit.Text))
