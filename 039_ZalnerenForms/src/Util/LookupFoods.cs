@@ -12,11 +12,13 @@ namespace Zalneren.Forms.Util
         public const string CODIGO = "Codigo";
 
         /// <summary>
-        /// Unlike the other lookups, a dropdown selection is ignored: the typed text is always
-        /// searched again, first as a numeric Handle, then as a Codigo prefix.
+        /// A picked dropdown entry wins; otherwise the typed text is searched,
+        /// first as a numeric Handle, then as a Codigo prefix.
         /// </summary>
         public static T LookupCartaoHandleCodigo<T>(DevExpress.XtraEditors.ComboBoxEdit edit, string displayMember) where T : class, new()
         {
+            if (edit.SelectedIndex != -1)
+                return (T)((ItemLookUpValue)edit.SelectedItem).Item;
             if (!string.IsNullOrEmpty(edit.Text))
             {
                 IList<FoodsCartoes> items = new List<FoodsCartoes>();
