@@ -40,7 +40,7 @@ namespace Zalneren.Forms.Util
                             var AUX = edit.Text.Split('|');
                             if (IsInteger(AUX[0]))
                             {
-                                objeto = new LgPlanosBLL().QueryHistoricos(String.Format(SELECT_INTEGER, typeof(T).Name, NCDHISTORICO, AUX[0]) + HgrHandle);
+                                objeto = new LgPlanosBLL().QueryHistoricos(String.Format(SELECT_INTEGER, typeof(T).Name, HANDLE, AUX[0], HANDLE) + HgrHandle);
                             }
                             else
                             {
