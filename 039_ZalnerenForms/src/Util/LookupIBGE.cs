@@ -85,6 +85,7 @@ namespace Zalneren.Forms.Util
                     foreach (DataRow row in dt.Rows) in1 += "," + ((int)row["Handle"]).ToString();
 
                     ListaUF = new EntityManagerNHibernate().Query<Uf>("select u from Uf u where u.Handle in (" + in1 + ")");
+                    edit.Properties.Items.Clear();
 
                     foreach (var item in ListaUF)
                     {
