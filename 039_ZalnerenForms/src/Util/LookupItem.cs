@@ -79,6 +79,7 @@ namespace Zalneren.Forms.Util
                 IList<Itens> lst_filtro = new List<Itens>();
 
                 string[] e = edit.Text.Split('|');
+                e[0] = e[0].Replace("'", "''");
                 int codigo = 0;
 
                 if (GlobalConfig.Config.ItemCodtam > 0
@@ -144,6 +145,7 @@ namespace Zalneren.Forms.Util
                 IList<Itens> lst_filtro = new List<Itens>();
 
                 string[] e = edit.Text.Split('|');
+                e[0] = e[0].Replace("'", "''");
                 int codigo = 0;
 
                 if (GlobalConfig.Config.ItemCodtam > 0
@@ -208,6 +210,7 @@ namespace Zalneren.Forms.Util
                 IList<Itens> lst_filtro = new List<Itens>();
 
                 string[] e = edit.Text.Split('|');
+                e[0] = e[0].Replace("'", "''");
                 int codigo = 0;
 
                 if (GlobalConfig.Config.ItemCodtam > 0
@@ -320,21 +323,21 @@ namespace Zalneren.Forms.Util
                 }
 
                 if (lst.Count == 0)
-                    lst = new ItensBLL().QueryItens(string.Format(SELECT_STRING_IGUAL, typeof(T).Name, CODIGO, e[0].Trim()) + strFiltroGrupo);
+                    lst = new ItensBLL().QueryItens(string.Format(SELECT_STRING_IGUAL, typeof(T).Name, CODIGO, e[0].Trim().Replace("'", "''")) + strFiltroGrupo);
 
                 if (lst.Count == 0)
-                    lst = new ItensBLL().QueryItens(string.Format(SELECT_STRING_LIKE, typeof(T).Name, CODIGO, e[0].Trim()) + strFiltroGrupo);
+                    lst = new ItensBLL().QueryItens(string.Format(SELECT_STRING_LIKE, typeof(T).Name, CODIGO, e[0].Trim().Replace("'", "''")) + strFiltroGrupo);
 
                 if (lst.Count == 0)
-                    lst = new ItensBLL().QueryItens(string.Format(strLike, typeof(T).Name, DESCRICAO, e[0], DESCRICAO) + strFiltroGrupo);
+                    lst = new ItensBLL().QueryItens(string.Format(strLike, typeof(T).Name, DESCRICAO, e[0].Replace("'", "''"), DESCRICAO) + strFiltroGrupo);
 
                 if (!itensComVariosCodigosDeBarra)
                 {
                     if (lst.Count == 0)
-                        lst = new ItensBLL().QueryItens(string.Format(SELECT_STRING_IGUAL, typeof(T).Name, BARRA, codigoBarra) + strFiltroGrupo);
+                        lst = new ItensBLL().QueryItens(string.Format(SELECT_STRING_IGUAL, typeof(T).Name, BARRA, codigoBarra.Replace("'", "''")) + strFiltroGrupo);
 
                     if (lst.Count == 0)
-                        lst = new ItensBLL().QueryItens(string.Format(SELECT_STRING_LIKE, typeof(T).Name, BARRA, codigoBarra) + strFiltroGrupo);
+                        lst = new ItensBLL().QueryItens(string.Format(SELECT_STRING_LIKE, typeof(T).Name, BARRA, codigoBarra.Replace("'", "''")) + strFiltroGrupo);
                 }
 
 
@@ -415,7 +418,7 @@ namespace Zalneren.Forms.Util
                 if (codigo.Length > qtdDigitosBarra)
                     codigo = codigo.Substring(0, qtdDigitosBarra);
 
-                lst = new ItensBLL().QueryItens(string.Format(SELECT_STRING_IGUAL, typeof(T).Name, BARRA, codigo) + strFiltroGrupo);
+                lst = new ItensBLL().QueryItens(string.Format(SELECT_STRING_IGUAL, typeof(T).Name, BARRA, codigo.Replace("'", "''")) + strFiltroGrupo);
 
                 bool blnListaSemItensInativos = lst.Count == 1;
 
