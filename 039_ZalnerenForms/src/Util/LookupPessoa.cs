@@ -266,8 +266,12 @@ namespace Zalneren.Forms.Util {
                         list = new PessoasBLL().QueryPessoas(string.Format(SELECT_INTEGER, typeof(T).Name, LookupPessoa.CODIGO, nCodigo, LookupPessoa.CODIGO) + whereEspecPessoa);
                     else {
                         string Cnpj_Cpf = Validacao.RemoverMascara(itemEdit[0].Trim());
-                        if (Cnpj_Cpf.Length == 11 || Cnpj_Cpf.Length == 14)
-                            list = new PessoasBLL().QueryPessoas(string.Format(SELECT_STRING_IGUAL, typeof(T).Name, LookupPessoa.CPF_CNPJ, EscaparAspas(itemEdit[0].Trim()), LookupPessoa.CPF_CNPJ) + whereEspecPessoa);
+                        if (Cnpj_Cpf.Length == 11 || Cnpj_Cpf.Length == 14) {
+                            list = new PessoasBLL().QueryPessoas(string.Format(SELECT_STRING_IGUAL, typeof(T).Name, LookupPessoa.CPF_CNPJ, EscaparAspas(Cnpj_Cpf), LookupPessoa.CPF_CNPJ) + whereEspecPessoa);
+                            ulong digitos;
+                            if (list.Count != 1 && ulong.TryParse(Cnpj_Cpf, out digitos))
+                                list = new PessoasBLL().QueryPessoas(string.Format(SELECT_STRING_IGUAL, typeof(T).Name, LookupPessoa.CPF_CNPJ, Cnpj_Cpf.Length == 11 ? Validacao.FormatarCPF(Cnpj_Cpf) : Validacao.FormatarCNPJ(Cnpj_Cpf), LookupPessoa.CPF_CNPJ) + whereEspecPessoa);
+                        }
 
                         if (list == null || list.Count != 1)
                             list = new PessoasBLL().QueryPessoas(string.Format(SELECT_STRING_LIKE, typeof(T).Name, LookupPessoa.NOME, EscaparAspas(itemEdit[0].Trim()), LookupPessoa.NOME) + whereEspecPessoa);
