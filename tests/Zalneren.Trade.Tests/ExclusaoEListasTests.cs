@@ -230,5 +230,26 @@ namespace Zalneren.Trade.Tests
             em.Clear();
             Assert.Equal(new[] { "RJ", "SP" }, em.Consultar<TributacaoGeral>(t => t.FilHandle.Handle == filial.Handle).ToList().Select(t => t.UfDestino.Sigla).OrderBy(s => s));
         }
+
+        /// <summary>A general tax rule of PR, no state ticked: Confirmar asks for a record.</summary>
+        [Fact]
+        public void SemEstadoMarcadoPedeUmRegistro()
+        {
+            var em = new EntityManagerBLL();
+            var uf = new Uf { Sigla = "PR", Nome = "Paraná" };
+            em.InsertAutoTransaction(uf);
+            var filial = new SigFiliais { Nome = "Loja Sem Estado" };
+            em.InsertAutoTransaction(filial);
+            var regra = new TributacaoGeral { FilHandle = filial, UfOrigem = uf, UfDestino = uf, ContribCfop = "5102", NcontribCfop = "5102" };
+            em.InsertAutoTransaction(regra);
+
+            using (var tela = new FormRotDuplicarTributacao { tributacaoGeral = regra })
+            {
+                tela.Show();
+                Application.DoEvents();
+                Tela.Campo<BaseEdit>(tela, "lkpFilial").Text = filial.Handle.ToString();
+                Assert.Equal(new[] { "Selecione um registro." }, Clicar(tela, typeof(FormRotDuplicarTributacao), "btnConfirmar_Click"));
+            }
+        }
     }
 }
