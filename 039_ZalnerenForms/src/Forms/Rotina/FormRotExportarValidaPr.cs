@@ -79,7 +79,7 @@ namespace Zalneren.Forms.Forms.Rotina
         /// </summary>
         private bool ValidarCampos()
         {
-            if (this.lkpFilial.EditValue == null)
+            if (string.IsNullOrEmpty(Convert.ToString(this.lkpFilial.EditValue)))
             {
                 ControlMessage.ShowMessage("A Filial deve ser informada!");
                 return false;
