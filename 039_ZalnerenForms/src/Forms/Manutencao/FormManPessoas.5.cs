@@ -361,7 +361,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 return false;
             }
 
-            if (string.IsNullOrEmpty(lkpCidade.Text))
+            if (string.IsNullOrEmpty(lkpCidade.Text) || !lkpCidade.Text.Contains("|"))
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Cidade"));
                 pgcPessoas.SelectedTabPage = tabCadPes;
