@@ -141,6 +141,13 @@ namespace Zalneren.Forms.Forms.Manutencao
             {
                 // The city text must have the form "NAME | UF". For example, "CAMPINAS | SP" gives
                 // Cidade "CAMPINAS" and UF "SP" after trimming.
+                if (!lkpCidade.Text.Contains("|"))
+                {
+                    ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Cidade"));
+                    if (lkpCidade.CanFocus)
+                        lkpCidade.Focus();
+                    return false;
+                }
                 aux = lkpCidade.Text.Split('|');
 
                 string Cidade = aux[0].Trim();
