@@ -206,10 +206,9 @@ namespace Zalneren.Forms.Forms.Rotina
                 if (_bkpHandleFilial != handleFilial)
                 {
                     carregarInformacoesFilial();
-                    // Assigned after loading, so it overrides the 0 that limparInformacoesFilial
-                    // sets when the branch has no settings. Leaving again with the same branch
-                    // does not show the message again.
-                    _bkpHandleFilial = handleFilial;
+                    // Stored after loading, and only when the branch has NFC-e settings, so a
+                    // branch without them is loaded again the next time the field is left.
+                    _bkpHandleFilial = _configNFCe != null ? handleFilial : 0;
                 }
             }
             else if (_filial != null && _bkpHandleFilial != _filial.Handle)
