@@ -174,5 +174,31 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal((10m, 13m, 30m), (itens.CustoValor, itens.VendaValor, itens.Margem));
             }
         }
+
+        /// <summary>
+        /// The Markup dialog as the items search opens it: a cost below the item's, confirmed, saves the
+        /// margin with the cost and price.
+        /// </summary>
+        [Fact]
+        public void MarkupComCustoMenorConfirmadoGravaAMargem()
+        {
+            var em = new EntityManagerBLL();
+            var item = new Itens { Codigo = "2004", Descricao = "DETERGENTE", CustoValor = 12m, VendaValor = 18m, Margem = 50m };
+            em.InsertAutoTransaction(item);
+            em.Clear();
+            using (var markup = new Zalneren.Forms.Forms.Rotina.FormRotMarkupItem { _itens = em.Load<Itens>(item.Handle), _tipoTela = "Pesquisa" })
+            {
+                RotinasTests.Abrir(markup);
+                Tela.Campo<BaseEdit>(markup, "edtPrecoEmbalagem").EditValue = 120m;
+                Tela.Campo<BaseEdit>(markup, "edtQtdEmbalagem").EditValue = 12m;
+                Tela.Campo<BaseEdit>(markup, "edtPrecoUnitario").EditValue = 10m;
+                Tela.Campo<BaseEdit>(markup, "edtMargem").EditValue = 30m;
+                Tela.Chamar(markup, "calculoPrecoCusto");
+                RotinasTests.Clicar(markup, "btnSalvar_Click");
+            }
+            em.Clear();
+            var salvo = em.Load<Itens>(item.Handle);
+            Assert.Equal((10m, 13m, 30m), (salvo.CustoValor, salvo.VendaValor, salvo.Margem));
+        }
     }
 }
