@@ -194,17 +194,31 @@ namespace Zalneren.Forms.Forms.Rotina
         /// <returns>True quando OK ou False quando Invalido</returns>
         public bool ValidarCampos()
         {
-            // Fields are checked in screen order and the first empty one gets focus. The supplier
+            // Fields are checked in screen order and the first empty one, or a Filial or Tipo
+            // Pedido without a leading numeric code, gets focus. The supplier
             // is only required in "Especifico" mode.
+            int codigo;
             if (string.IsNullOrEmpty(this.lkpFilial.Text))
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Filial"));
                 if (this.lkpFilial.CanFocus) this.lkpFilial.Focus();
                 return false;
             }
+            else if (!int.TryParse(this.lkpFilial.Text.Split('|')[0], out codigo))
+            {
+                ControlMessage.ShowMessage(string.Format("Valor inválido para o campo {0}.", "Filial"));
+                if (this.lkpFilial.CanFocus) this.lkpFilial.Focus();
+                return false;
+            }
             else if (string.IsNullOrEmpty(this.lkpTipoPedido.Text))
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Tipo Pedido"));
+                if (this.lkpTipoPedido.CanFocus) this.lkpTipoPedido.Focus();
+                return false;
+            }
+            else if (!int.TryParse(this.lkpTipoPedido.Text.Split('|')[0], out codigo))
+            {
+                ControlMessage.ShowMessage(string.Format("Valor inválido para o campo {0}.", "Tipo Pedido"));
                 if (this.lkpTipoPedido.CanFocus) this.lkpTipoPedido.Focus();
                 return false;
             }
