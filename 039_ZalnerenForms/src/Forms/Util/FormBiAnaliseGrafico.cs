@@ -103,7 +103,7 @@ namespace Zalneren.Forms.Forms.Util
             {
                 query = biVisao.Query;
 
-                foreach( var parametro in parametros )
+                foreach( var parametro in parametros.OrderByDescending( x => ( x.NomeParametro ?? string.Empty ).Length ) )
                 {
                     var marcador = $":{parametro.NomeParametro}";
                     // Parameters whose marker is not in the query are skipped before a number is
