@@ -27,7 +27,7 @@ namespace Zalneren.Trade.Tests
         const string Consulta = "SELECT 'Lasanha' AS produto, 'Jan' AS mes, 30.5 AS valor UNION ALL SELECT 'Pizza', 'Jan', 12 UNION ALL SELECT 'Lasanha', 'Fev', 10";
 
         /// <summary>Opens the dashboard of a new view of the query, of the kind given (4 the chart, 5 the listing), shown by itself.</summary>
-        static T Abrir<T>(int tipo, string titulo) where T : System.Windows.Forms.Form
+        static T Abrir<T>(int tipo, string titulo, string consulta = Consulta) where T : System.Windows.Forms.Form
         {
             var em = new EntityManagerBLL();
             GlobalUsuario.Usuario = em.Localizar<Usuario>(u => u.Login == BancoLoginFixture.Login);
@@ -35,7 +35,7 @@ namespace Zalneren.Trade.Tests
             var dashboard = em.Consultar<BiDashboard>(d => d.Titulo == titulo).FirstOrDefault();
             if (visao == null)
             {
-                visao = new BiVisao { Titulo = titulo, FonteDados = 2, Query = Consulta, TipoGrafico = 2, Paleta = "", CorFundo = "" };
+                visao = new BiVisao { Titulo = titulo, FonteDados = 2, Query = consulta, TipoGrafico = 2, Paleta = "", CorFundo = "" };
                 em.InsertAutoTransaction(visao);
                 dashboard = new BiDashboard { Titulo = titulo, Tipo = tipo, ShowModal = 1 };
                 em.InsertAutoTransaction(dashboard);
@@ -109,6 +109,18 @@ namespace Zalneren.Trade.Tests
                 // Back to the filter area, the months leave the chart.
                 Arrastar(pivot, "mes", PivotArea.FilterArea);
                 Assert.Equal(new[] { "Lasanha - valor: 40.5", "Pizza - valor: 12" }, Grafico(tela));
+            }
+        }
+
+        /// <summary>A view whose query gives no rows for the filter opens an empty analysis.</summary>
+        [Fact]
+        public void GraficoDeVisaoSemLinhasAbreVazio()
+        {
+            using (var tela = Abrir<FormBiAnaliseGrafico>(4, "Vendas sem linhas", "SELECT 'Lasanha' AS produto, 30.5 AS valor WHERE 1 = 0"))
+            {
+                var pivot = Tela.Campo<PivotGridControl>(tela, "pivotGridControl");
+                Assert.Empty((System.Collections.IList)pivot.DataSource);
+                Assert.Empty(pivot.Fields);
             }
         }
 
