@@ -64,7 +64,7 @@ namespace Zalneren.Integracao.Foods
                     PessoasComplemento pacomTmp = new PessoasBLL().getEnderecoCobranca(_consumidorPadrao);
                     if (pacomTmp != null)
                     {
-                        edtCep.Text = pacomTmp.CidHandle.Cep;
+                        edtCep.Text = pacomTmp.CidHandle != null ? pacomTmp.CidHandle.Cep : "";
                         _cidadeEndereco = pacomTmp.CidHandle;
 
                         if (_cidadeEndereco != null)
