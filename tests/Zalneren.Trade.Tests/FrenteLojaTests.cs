@@ -292,5 +292,32 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(("JOANA LIMA", "DAS FLORES", "São Paulo"), (joana.Nome, new PessoasBLL().getEnderecoCobranca(joana).Endereco, new PessoasBLL().getEnderecoCobranca(joana).CidHandle.Nome));
             Assert.Equal((joana.Handle, "JOANA LIMA", "529.982.247-25"), (cliente.Handle, cliente.Nome, cliente.CnpjCpf));
         }
+
+        /// <summary>
+        /// The quick customer form opened for a phone alone, as the delivery screens open it,
+        /// pre-fills the consumer's billing address, which here has no city: it opens with no city.
+        /// </summary>
+        [Fact]
+        public void ClienteRapidoPeloTelefoneComConsumidorSemCidadeAbre()
+        {
+            Configurar();
+            var consumidor = new EntityManagerBLL().Consultar<Pessoas>(p => p.Nome == "CONSUMIDOR" && p.FilHandle.Handle == 9501).First();
+            Exception erro = null;
+            string cidade = null;
+            using (var form = new FormCadastroPessoaSimplificado { _informarEndereco = true, _consumidorPadrao = consumidor, _handleFilial = 9501 })
+            using (var fechar = new System.Windows.Forms.Timer { Interval = 500 })
+            {
+                form.edtCnpjCpf.Text = "999.999.999-99";
+                form.edtTelCelular.Text = "11999998888";
+                fechar.Tick += (s, e) => { fechar.Stop(); cidade = form.lkpCidade.Text; form.Close(); };
+                ThreadExceptionEventHandler falha = (o, a) => erro = erro ?? a.Exception;
+                Application.ThreadException += falha;
+                fechar.Start();
+                form.ShowDialog();
+                Application.ThreadException -= falha;
+            }
+            Assert.Null(erro);
+            Assert.Equal("", cidade);
+        }
     }
 }
