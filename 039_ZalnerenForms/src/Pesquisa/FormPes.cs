@@ -113,9 +113,8 @@ namespace Zalneren.Forms.Pesquisa
             // FormPes_Shown, so it maps straight back to the Relatorios record.
             Relatorios r = managerBll.Localizar<Relatorios>(c => c.Handle == e.Item.Id);
 
-            // With an empty grid the report receives handle 0. The "handle" column must hold an
-            // int for the cast to succeed.
-            int handle = gridViewPes.RowCount > 0 ? (int)gridViewPes.GetFocusedRowCellValue("handle") : 0;
+            // With an empty grid, or a group row focused, the report receives handle 0.
+            int handle = gridViewPes.RowCount > 0 && gridViewPes.GetFocusedRowCellValue("handle") is int ? (int)gridViewPes.GetFocusedRowCellValue("handle") : 0;
 
             new SistemasExternos().ExecutarRelatorio(GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", r.Base, handle.ToString());
         }
