@@ -104,6 +104,8 @@ namespace Zalneren.Forms.Forms.Util
                             BoletoBLL boletoBLL = new BoletoBLL(GlobalUsuario.Usuario.Login);
                             // Only rows marked "SIM" are sent for settlement.
                             Tuple<bool, string> gravarBoletoBaixa = boletoBLL.PrepararBoletoBaixa(GlobalUsuario.Usuario.Login, handleBanco, handleHistorico, listaBoleto.Where(w => w.Selecionado == "SIM").ToList());
+                            alterou = true;
+                            abrirForm = true;
 
                             if (!gravarBoletoBaixa.Item1)
                             {
@@ -112,8 +114,6 @@ namespace Zalneren.Forms.Forms.Util
                         }
                         finally
                         {
-                            alterou = true;
-                            abrirForm = true;
                             ControlMessage.CloseMessageWait();
                         }
                     }
@@ -144,10 +144,10 @@ namespace Zalneren.Forms.Forms.Util
                             {
                                 throw new Exception(gravarBoletoBaixa.Item2);
                             }
+                            alterou = true;
                         }
                         finally
                         {
-                            alterou = true;
                             ControlMessage.CloseMessageWait();
                         }
                     }
@@ -175,10 +175,10 @@ namespace Zalneren.Forms.Forms.Util
                             {
                                 throw new Exception(gravarBoletoBaixa.Item2);
                             }
+                            alterou = true;
                         }
                         finally
                         {
-                            alterou = true;
                             ControlMessage.CloseMessageWait();
                         }
                     }
@@ -256,6 +256,13 @@ namespace Zalneren.Forms.Forms.Util
 
                 ControlMessage.ShowMessageWait("Lendo o aquivo de retorno selecionado...");
 
+                if (string.IsNullOrEmpty(lkpBanco.Text))
+                {
+                    ControlMessage.ShowMessageError("Deve ser selecionado um banco antes de filtrar os registros.");
+                    lkpBanco.Focus();
+                    return;
+                }
+
                 int handleBanco = Convert.ToInt32(lkpBanco.EditValue.ToString().Split('|')[0]);
                 // Yields false when the bank has no collection config row, which sends the read
                 // down the file branch.
@@ -263,13 +270,6 @@ namespace Zalneren.Forms.Forms.Util
 
                 if (utilizaApi)
                 {
-                    if (string.IsNullOrEmpty(lkpBanco.Text))
-                    {
-                        ControlMessage.ShowMessageError("Deve ser selecionado um banco antes de filtrar os registros.");
-                        lkpBanco.Focus();
-                        return;
-                    }
-
                     #region validar periodo
 
                     try
@@ -442,7 +442,7 @@ namespace Zalneren.Forms.Forms.Util
             Bancos banco = new LookupBancos().LookupBancosHandleNome<Bancos>(lkpBanco, "Handle_Nome");
             lkpBanco.Text = banco?.Handle_Nome ?? "";
 
-            BancosCfgcobranca oBancosCfgcobranca = managerBll.Consultar<BancosCfgcobranca>(c => c.BcoHandle.Handle == banco.Handle).FirstOrDefault();
+            BancosCfgcobranca oBancosCfgcobranca = banco == null ? null : managerBll.Consultar<BancosCfgcobranca>(c => c.BcoHandle.Handle == banco.Handle).FirstOrDefault();
             AtualizarInformacaoCedente();
             if (oBancosCfgcobranca?.UtilizaApi ?? false)
             {
