@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using System.Globalization;
 
 
 namespace Zalneren.Forms.Util.ElnoNo.Fatura
@@ -53,27 +54,26 @@ namespace Zalneren.Forms.Util.ElnoNo.Fatura
         [XmlIgnore]
         public Decimal Valor { get; set; }
         /// <summary>
-        /// "N2" uses the current culture, so it adds group separators and the local decimal mark,
-        /// e.g. 1234.5 becomes "1,234.50" under en-US; reading back goes through Decimal.Parse with
-        /// the same culture.
+        /// Read and written with the invariant culture, so the service's "1234.5" stays 1234.5
+        /// whatever the machine's culture.
         /// </summary>
         [XmlElement("valor")]
-        public string ValorString { get { return Valor.ToString("N2"); } set { Valor = Decimal.Parse(value); } }
+        public string ValorString { get { return Valor.ToString(CultureInfo.InvariantCulture); } set { Valor = Decimal.Parse(value, CultureInfo.InvariantCulture); } }
 
         [XmlIgnore]
         public Decimal ValorFrete { get; set; }
         [XmlElement("valor_frete")]
-        public string ValorFreteString { get { return ValorFrete.ToString("N2"); } set { ValorFrete = Decimal.Parse(value); } }
+        public string ValorFreteString { get { return ValorFrete.ToString(CultureInfo.InvariantCulture); } set { ValorFrete = Decimal.Parse(value, CultureInfo.InvariantCulture); } }
 
         [XmlIgnore]
         public Decimal ValorDesconto { get; set; }
         [XmlElement("valor_desconto")]
-        public string ValorDescontoString { get { return ValorDesconto.ToString("N2"); } set { ValorDesconto = Decimal.Parse(value); } }
+        public string ValorDescontoString { get { return ValorDesconto.ToString(CultureInfo.InvariantCulture); } set { ValorDesconto = Decimal.Parse(value, CultureInfo.InvariantCulture); } }
 
         [XmlIgnore]
         public Decimal ValorCredito { get; set; }
         [XmlElement("valor_creditos")]
-        public string ValorCreditoString { get { return ValorCredito.ToString("N2"); } set { ValorCredito = Decimal.Parse(value); } }
+        public string ValorCreditoString { get { return ValorCredito.ToString(CultureInfo.InvariantCulture); } set { ValorCredito = Decimal.Parse(value, CultureInfo.InvariantCulture); } }
 
         [XmlElement("codigo")]
         public string Codigo { get; set; }
@@ -116,12 +116,12 @@ namespace Zalneren.Forms.Util.ElnoNo.Fatura
         public string PesoTotal { get; set; }
 
         /// <summary>
-        /// Points are carried as a decimal with the same "N2" round trip as the amounts.
+        /// Points are carried as a decimal with the same invariant round trip as the amounts.
         /// </summary>
         [XmlIgnore]
         public Decimal Pontos { get; set; }
         [XmlElement("pontos")]
-        public string PontosString { get { return Pontos.ToString("N2"); } set { Pontos = Decimal.Parse(value); } }
+        public string PontosString { get { return Pontos.ToString(CultureInfo.InvariantCulture); } set { Pontos = Decimal.Parse(value, CultureInfo.InvariantCulture); } }
 
         [XmlElement("tipo_envio")]
         public string TipoEnvio { get; set; }
