@@ -84,11 +84,10 @@ namespace Zalneren.Forms.Pesquisa
                 ControlMessage.ShowMessageWait(Properties.ResourceMessage.AguardeCarregandoRegistros);
                 try
                 {
-                    // Both the configured query and the filter are lowercased before running, so
-                    // literal values inside Filter lose their case. `pesquisa` must already be
-                    // loaded from Chave. If the search was not found it stays null and LoadData
-                    // returns before reaching this line.
-                    this.gridControlPes.DataSource = new FilterBLL().NativeQuery(pesquisa.Instrucaosql.ToLower(), sql_principal.ToLower());
+                    // The configured query and the filter run as given, so literal values keep
+                    // their case. `pesquisa` must already be loaded from Chave. If the search was
+                    // not found it stays null and LoadData returns before reaching this line.
+                    this.gridControlPes.DataSource = new FilterBLL().NativeQuery(pesquisa.Instrucaosql, sql_principal);
                     this.gridControlPes.RefreshDataSource();
 
                     // Relocates the record last inserted, edited or viewed by its "handle" column,
