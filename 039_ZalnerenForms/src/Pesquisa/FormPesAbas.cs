@@ -171,12 +171,12 @@ namespace Zalneren.Forms.Pesquisa
                 ControlMessage.ShowMessageWait(ResourceMessage.AguardeCarregandoRegistros);
                 try
                 {
-                    string sqlPesquisa = pesquisa.Instrucaosql.ToLower();
+                    string sqlPesquisa = pesquisa.Instrucaosql;
 
-                    if ((sqlPesquisa.Contains("{filial_padrao_usuario}")) && (GlobalUsuario.FilialPadraoUsuario != null))
-                        sqlPesquisa = sqlPesquisa.Replace("{filial_padrao_usuario}", GlobalUsuario.FilialPadraoUsuario.Handle.ToString());
+                    if ((sqlPesquisa.IndexOf("{filial_padrao_usuario}", StringComparison.OrdinalIgnoreCase) >= 0) && (GlobalUsuario.FilialPadraoUsuario != null))
+                        sqlPesquisa = System.Text.RegularExpressions.Regex.Replace(sqlPesquisa, System.Text.RegularExpressions.Regex.Escape("{filial_padrao_usuario}"), GlobalUsuario.FilialPadraoUsuario.Handle.ToString(), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-                    gridControlPes.DataSource = new FilterBLL().NativeQuery(sqlPesquisa, filter.ToLower());
+                    gridControlPes.DataSource = new FilterBLL().NativeQuery(sqlPesquisa, filter);
                     gridControlPes.RefreshDataSource();
 
                     if (this.handleManutencao != null)
