@@ -121,9 +121,8 @@ namespace Zalneren.Forms.Pesquisa
 
         private void LoadDataPesquisa(string chave)
         {
-            // With an empty Chave nothing is loaded and pesquisa stays null. LoadData,
-            // FormPes_Shown and getGridCarregarRegistros all read pesquisa, so Chave must be set
-            // before the form loads.
+            // With an empty Chave nothing is loaded and pesquisa stays null. LoadData reads
+            // pesquisa, so Chave must be set before the form loads.
             if (!string.IsNullOrEmpty(chave))
             {
                 pesquisa = managerBll.Localizar<Zalneren.Entity.Pesquisa>(l => l.Chave.Equals(chave));
@@ -562,7 +561,7 @@ namespace Zalneren.Forms.Pesquisa
 
                 // The filter screen opens only when the filter button is usable. A false result
                 // closes the form before any data is loaded.
-                if (pesquisa.AbrirTelaFiltro && btnFiltro.Visible && btnFiltro.Enabled)
+                if (pesquisa != null && pesquisa.AbrirTelaFiltro && btnFiltro.Visible && btnFiltro.Enabled)
                 {
                     r = ExecutarFiltro();
 
@@ -707,13 +706,13 @@ namespace Zalneren.Forms.Pesquisa
                 }
 
                 if (string.IsNullOrEmpty(carregarGridAuto))
-                    return pesquisa.CarregarRegistrosAuto;
+                    return pesquisa != null && pesquisa.CarregarRegistrosAuto;
                 else
                     return (carregarGridAuto.ToLower() == "true") ? true : false;
             }
             else
             {
-                return pesquisa.CarregarRegistrosAuto;
+                return pesquisa != null && pesquisa.CarregarRegistrosAuto;
             }
         }
 
