@@ -564,7 +564,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     // the press handler can tell which report was chosen.
                     relatorio.Tag = -1;
                     relatorio.Name = string.Format("btnReport{0}", item.Handle);
-                    relatorio.Caption = string.Format(item.Descricao);
+                    relatorio.Caption = item.Descricao;
                     relatorio.DropDownControl = popReport;
                     relatorio.ItemPress += new ItemClickEventHandler(reportItem_ItemPress);
                     popReport.AddItem(relatorio);
