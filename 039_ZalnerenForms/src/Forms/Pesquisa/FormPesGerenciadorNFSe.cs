@@ -1498,7 +1498,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     bb.Id = r.Handle;
                     bb.Tag = -1;
                     bb.Name = string.Format("btnReport{0}", r.Handle);
-                    bb.Caption = string.Format(r.Descricao);
+                    bb.Caption = r.Descricao;
                     bb.DropDownControl = popReport;
                     bb.ItemPress += new ItemClickEventHandler(reportItem_ItemPress);
                     popReport.AddItem(bb);
