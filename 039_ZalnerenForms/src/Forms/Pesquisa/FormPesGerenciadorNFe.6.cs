@@ -723,7 +723,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
                     // Id is the report handle, and Tag is set to -1 on every report item.
                     itemRelatorio.Tag = -1;
                     itemRelatorio.Name = $"btnReport{relatorio.Handle}";
-                    itemRelatorio.Caption = string.Format(relatorio.Descricao);
+                    itemRelatorio.Caption = relatorio.Descricao;
                     itemRelatorio.DropDownControl = popReport;
                     itemRelatorio.ItemPress += reportItem_ItemPress;
                     popReport.AddItem(itemRelatorio);
