@@ -361,10 +361,9 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void reportItem_ItemPress(object sender, ItemClickEventArgs e)
         {
             Relatorios rel = RelatorioBLL.LoadRelatoriosPorHandle(e.Item.Id);
-            // With no rows there is no focused record, so 0 is passed as the record handle and the
-            // report runs without one. The cast requires the focused row's "handle" cell to hold a
-            // boxed int; any other type throws here.
-            int handleRegistro = gridViewNotasCTe.RowCount > 0 ? (int)gridViewNotasCTe.GetFocusedRowCellValue("handle") : 0;
+            // With no rows, or a group row focused, there is no focused record, so 0 is passed as
+            // the record handle and the report runs without one.
+            int handleRegistro = gridViewNotasCTe.RowCount > 0 && gridViewNotasCTe.GetFocusedRowCellValue("handle") is int ? (int)gridViewNotasCTe.GetFocusedRowCellValue("handle") : 0;
             new SistemasExternos().ExecutarRelatorio(GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", rel.Base, handleRegistro.ToString());
         }
 
