@@ -211,8 +211,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void reportItem_ItemPress(object sender, ItemClickEventArgs e)
         {
             Relatorios r = RelatorioBLL.LoadRelatoriosPorHandle(e.Item.Id);
-            // Passes 0 as the note handle when the grid is empty.
-            int ntaHandle = gridViewNotasNFSe.RowCount > 0 ? (int)gridViewNotasNFSe.GetFocusedRowCellValue("handle") : 0;
+            // Passes 0 as the note handle when the grid is empty or a group row is focused.
+            int ntaHandle = gridViewNotasNFSe.RowCount > 0 && gridViewNotasNFSe.GetFocusedRowCellValue("handle") is int ? (int)gridViewNotasNFSe.GetFocusedRowCellValue("handle") : 0;
 
             new SistemasExternos().ExecutarRelatorio(
                 GlobalUsuario.Usuario.Login,
