@@ -424,9 +424,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
         private void reportItem_ItemPress(object sender, ItemClickEventArgs e)
         {
             Relatorios relatorio = RelatorioBLL.LoadRelatoriosPorHandle(e.Item.Id);
-            // With an empty grid the handle sent is 0. Otherwise the focused row's "handle" cell
-            // is unboxed straight to int, so that cell must hold an int.
-            int handle = this.gridViewNotasNFe.RowCount > 0 ? (int)gridViewNotasNFe.GetFocusedRowCellValue("handle") : 0;
+            // With an empty grid, or a group row focused, the handle sent is 0.
+            int handle = this.gridViewNotasNFe.RowCount > 0 && gridViewNotasNFe.GetFocusedRowCellValue("handle") is int ? (int)gridViewNotasNFe.GetFocusedRowCellValue("handle") : 0;
 
             Zalneren.Forms.Util.SistemasExternos relExterno = new Zalneren.Forms.Util.SistemasExternos();
             // The report receives the user login, the company, the fixed "Trade" argument, the
