@@ -125,5 +125,27 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal(new[] { "Vendas do dia" }, Tela.Campo<BindingSource>(form, "bsRelatorios").List.Cast<Relatorios>().Select(r => r.Descricao));
             }
         }
+
+        /// <summary>The viewer reloaded on a manager the user has no report of: the list empties, so no report of the earlier choice stays to open.</summary>
+        [Fact]
+        public void VisualizadorRecarregadoSemRelatoriosDoGerenciadorFicaVazio()
+        {
+            var em = new EntityManagerBLL();
+            var estoque = new Relatorios { Descricao = "Estoque atual", Gerenciador = "DevExpress", Base = "estoque.repx" };
+            em.InsertAutoTransaction(estoque);
+            em.InsertAutoTransaction(new RelatoriosUsuarios { RelHandle = estoque, UsuarioFirstname = "Conferente" });
+            GlobalUsuario.Usuario = new Usuario { Login = "conferente", Nome = "Conferente" };
+
+            using (var form = new Zalneren.Forms.Forms.Util.FormVisualizadorRelatorios())
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal(new[] { "Estoque atual" }, Tela.Campo<BindingSource>(form, "bsRelatorios").List.Cast<Relatorios>().Select(r => r.Descricao));
+                Tela.Campo<DevExpress.XtraEditors.RadioGroup>(form, "rdgGerenciador").EditValue = "Crystal";
+                Tela.Campo<DevExpress.XtraEditors.SimpleButton>(form, "btnCarregar").PerformClick();
+                Application.DoEvents();
+                Assert.Empty(Tela.Campo<BindingSource>(form, "bsRelatorios").List);
+            }
+        }
     }
 }
