@@ -30,7 +30,7 @@ namespace Zalneren.Forms.Util.TeltevoMap
 
             // Only the first row and element are used, that is, the first origin to the first
             // destination.
-            if (distanceMatrixDto.Rows.Any() && distanceMatrixDto.Rows[0].Elements.Any())
+            if (distanceMatrixDto.Rows.Any() && distanceMatrixDto.Rows[0].Elements.Any() && distanceMatrixDto.Rows[0].Elements[0].Distance != null)
             {
                 var distancia = new DistanciaDto
                 {
