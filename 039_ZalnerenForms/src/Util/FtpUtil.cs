@@ -124,7 +124,7 @@ namespace Zalneren.Forms.Util
                 // Ten seconds here, against the two minutes set for Download.
                 ftpRequest.Timeout = 10000;
                 /* Open a File Stream to Read the File for Upload; Open fails when the local file is missing, before the request stream is opened */
-                FileStream localFileStream = new FileStream(localFile, FileMode.Open);
+                FileStream localFileStream = new FileStream(localFile, FileMode.Open, FileAccess.Read);
                 ftpStream = null;
                 /* Buffer for the Uploaded Data */
                 byte[] byteBuffer = new byte[bufferSize];
@@ -367,10 +367,10 @@ namespace Zalneren.Forms.Util
                 /* Read Each Line of the Response and Append a Pipe to Each Line for Easy Parsing */
                 try
                 {
-                    while (ftpReader.Peek() != -1)
+                    for (string line = ftpReader.ReadLine(); line != null; line = ftpReader.ReadLine())
                     {
                         // Every line gets a trailing "|", the last one included.
-                        directoryRaw += ftpReader.ReadLine() + "|";
+                        directoryRaw += line + "|";
                     }
                 }
                 catch (Exception ex) {
@@ -378,9 +378,12 @@ namespace Zalneren.Forms.Util
                     else throw;
                 }
                 /* Resource Cleanup */
-                ftpReader.Close();
-                ftpStream.Close();
-                ftpResponse.Close();
+                finally
+                {
+                    ftpReader.Close();
+                    ftpStream.Close();
+                    ftpResponse.Close();
+                }
                 ftpRequest = null;
                 /* Return the Directory Listing as a string Array by Parsing 'directoryRaw' with the Appended Delimiter */
                 try
@@ -433,9 +436,9 @@ namespace Zalneren.Forms.Util
                 /* Read Each Line of the Response and Append a Pipe to Each Line for Easy Parsing */
                 try
                 {
-                    while (ftpReader.Peek() != -1)
+                    for (string line = ftpReader.ReadLine(); line != null; line = ftpReader.ReadLine())
                     {
-                        directoryRaw += ftpReader.ReadLine() + "|";
+                        directoryRaw += line + "|";
                     }
                 }
                 catch (Exception ex) {
@@ -443,9 +446,12 @@ namespace Zalneren.Forms.Util
                     else throw;
                 }
                 /* Resource Cleanup */
-                ftpReader.Close();
-                ftpStream.Close();
-                ftpResponse.Close();
+                finally
+                {
+                    ftpReader.Close();
+                    ftpStream.Close();
+                    ftpResponse.Close();
+                }
                 ftpRequest = null;
                 /* Return the Directory Listing as a string Array by Parsing 'directoryRaw' with the Appended Delimiter */
                 try
