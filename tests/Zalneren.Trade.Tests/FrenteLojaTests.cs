@@ -246,6 +246,29 @@ namespace Zalneren.Trade.Tests
             Assert.Equal((2m, -25m), (devolvida, total));
         }
 
+        /// <summary>A customer's CPF typed as digits alone, though saved formatted, makes them the sale's customer.</summary>
+        [Fact]
+        public void CpfDigitadoSemMascaraAchaOCliente()
+        {
+            Configurar();
+            var em = new EntityManagerBLL();
+            var paulo = em.Consultar<Pessoas>(p => p.CgcCpf == "935.411.347-80").FirstOrDefault();
+            if (paulo == null)
+            {
+                paulo = new Pessoas { Codigo = 93, Nome = "PAULO SOUZA", Tipo = "F", CgcCpf = "935.411.347-80", Ativo = true, Indcli = true };
+                em.InsertAutoTransaction(paulo);
+                em.InsertAutoTransaction(new PessoasComplemento { PesHandle = paulo, Cobranca = 1 });
+            }
+            Zalneren.EDoc.Entity.InformacoesPessoa cliente = null;
+            AbrirVenda(tela =>
+            {
+                Tela.Campo<Control>(tela, "lkpCliente").Text = "93541134780";
+                Tela.Chamar(tela, "lkpCliente_Validated", tela, EventArgs.Empty);
+                cliente = Tela.Campo<Zalneren.EDoc.Entity.InformacoesPessoa>(tela, "_infoPessoa");
+            });
+            Assert.Equal((paulo.Handle, "PAULO SOUZA"), (cliente.Handle, cliente.Nome));
+        }
+
         /// <summary>
         /// F4 opens the quick customer form on the sale's consumer; a new customer's name, CPF and
         /// address saved there (F3) become the sale's customer.
