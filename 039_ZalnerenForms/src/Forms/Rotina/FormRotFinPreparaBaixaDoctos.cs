@@ -781,6 +781,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 // dialog's choice.
                 lkpFormaPagamento.SetDataSource(new EntityManagerBLL().List<FormaPagto>(), "Descricao", "Handle");
                 object valor = !frmPesquisar.donotlookup ? frmPesquisar.GetValueSelectedByFieldName("descricao") : null;
+                frmPesquisar.Dispose();
                 // Unlike the bank and history searches, closing this dialog without a choice
                 // clears the field.
                 lkpFormaPagamento.Text = valor != null ? valor.ToString() : "";
@@ -810,7 +811,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 lkpHistorico.Text = hist.Historico_Descricao;
                 // With the date shown as dd/MM/yyyy, Substring(3) drops the day and passes
-                // MM/yyyy. A date field with fewer than 3 characters makes Substring throw.
+                // MM/yyyy. A date field with fewer than 3 characters passes an empty text.
                 edtHisComplemento.Text = ControlComplementoHistorico.ComplementarHistorico(hist.CdescHistorico,
                                                                                             "",
                                                                                             "",
@@ -824,7 +825,7 @@ namespace Zalneren.Forms.Forms.Rotina
                                                                                             edtData.Text.Length > 3 ? edtData.Text.Substring(3) : "",
                                                                                             _banco != null ? _banco.Nome : "", "", "");
 
-                if (!hist.CdescHistorico.Contains("*CHEQUE") && string.IsNullOrEmpty(edtChequeSufixo.Text))
+                if (!hist.CdescHistorico.Contains("*CHEQUE") && !string.IsNullOrEmpty(edtChequeSufixo.Text))
                     setAtualizarChequeNoHistorico();
 
                 // Remembered so that leaving the field again with the same history does not
