@@ -328,7 +328,7 @@ namespace Zalneren.Forms.Forms.Rotina
                         this.financeiro.Documento,
                         Convert.ToInt16(this.financeiro.Docparc).ToString(),
                         this.financeiro.QuantParc.ToString(),
-                        this.financeiro.Data.ToString().Substring(3),
+                        this.financeiro.Data.Value.ToShortDateString().Substring(3),
                         this.financeiro.BanHandle.Nome,
                         "",
                         "");

@@ -292,7 +292,7 @@ namespace Zalneren.Forms.Forms.Rotina
                     fantasia = ((financeiro.PesHandle != null) && (financeiro.PesHandle.Tipo == "F")) ? financeiro.PesHandle.Apelido : financeiro.PesHandle.Fantasia;
 
                     // Drops the first three characters of the date's culture-dependent text.
-                    data = (financeiro.Data != null) ? financeiro.Data.ToString().Substring(3) : "";
+                    data = (financeiro.Data != null) ? financeiro.Data.Value.ToShortDateString().Substring(3) : "";
 
                     lkpHistorico.Text = historicos.Historico_Descricao;
                     // Prefix and, for a reversal, a leading "Estorno " are added around the text
