@@ -130,7 +130,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                 fornecliente = (_financeiro.PesHandle == null ? "" : _financeiro.PesHandle.Tipo == "F" ? _financeiro.PesHandle.Apelido : _financeiro.PesHandle.Fantasia);
                 // This drops the first three characters of Data's current-culture text, so the
                 // result depends on the culture's date format.
-                conhis = (_financeiro.Data != null ? _financeiro.Data.ToString().Substring(3) : "");
+                conhis = (_financeiro.Data != null ? _financeiro.Data.Value.ToShortDateString().Substring(3) : "");
 
                 LookupHistoricos _lookupHistoricos = new LookupHistoricos();
                 Historicos _entity = _lookupHistoricos.LookupHistoricoCodigoDescricao<Zalneren.Entity.Historicos>(lkpHistorico, "Historico_Descricao");

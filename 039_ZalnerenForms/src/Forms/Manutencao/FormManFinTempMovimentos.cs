@@ -408,7 +408,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                     "",
                     _tempFin.Documento,
                     "", "",
-                    _tempFin.Data.HasValue ? _tempFin.Data.ToString().Substring(3) : "",
+                    _tempFin.Data.HasValue ? _tempFin.Data.Value.ToShortDateString().Substring(3) : "",
                     _tempFin.BanHandle != null ? _tempFin.BanHandle.Nome : "",
                     "", "");
 

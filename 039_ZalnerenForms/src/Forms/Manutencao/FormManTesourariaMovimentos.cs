@@ -262,7 +262,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                                                                                                 _movBanco.PessoaNome,
                                                                                                 "",
                                                                                                 "", "", _movBanco.TpdocHandle != null ? _movBanco.TpdocHandle.Descricao : "",
-                                                                                                "", _movBanco.Documento, "", "", _movBanco.Data.ToString().Substring(3),
+                                                                                                "", _movBanco.Documento, "", "", _movBanco.Data.ToShortDateString().Substring(3),
                                                                                                 _movBanco.BanHandle != null ? _movBanco.BanHandle.Nome : "", "", "");
 
                 _handleHistorico = historico.Handle;
