@@ -121,6 +121,42 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// An OS of a service only, invoiced ungrouped on FormRotFaturarOS with no product note type
+        /// or bank: the confirm closes with OK and saves the service's instalment.
+        /// </summary>
+        [Fact]
+        public void OsSoDeServicoFaturadaSemBancoDeProduto()
+        {
+            PessoaDaPesquisaTests.Entrar();
+            var em = new EntityManagerBLL();
+            var filial = GlobalConfig.Config.FilHandle;
+            var servicos = new Tiponota { Descricao = "SÓ SERVIÇOS", FilHandle = filial, Mostra = 1, NfOrigem = "P", NfServico = true, RpGera = 1 };
+            var banco = new Bancos { Nome = "BANCO DO SERVIÇO" };
+            var portador = new Portadores { Nome = "COBRANÇA" };
+            var documento = new TipoDocumento { Descricao = "CARNÊ" };
+            var condicao = new Condicoes { Descricao = "15 DIAS", ParcCentavo = 1, QtParcelas = 1 };
+            var cliente = new Pessoas { Codigo = 80, Nome = "CLIENTE DO SERVIÇO", Tipo = "F", Ativo = true, Indcli = true };
+            foreach (object registro in new object[] { servicos, banco, portador, documento, condicao, cliente })
+                em.InsertAutoTransaction(registro);
+            em.InsertAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D", Dia = 15 });
+            var os = new Os { HandleFiliais = filial, HandlePessoas = cliente, HandleOsStatus = em.Load<OsStatus>(3), Data = DateTime.Today, HandleTipoNotaServico = servicos,
+                HandleCondicoes = condicao, HandleCondicoesServicos = condicao, BancoServico = banco.Handle, PortadorProduto = portador.Handle, PortadorServico = portador.Handle, ValorTotalServicos = 80m, ValotTotalGeral = 80m };
+            em.InsertAutoTransaction(os);
+            em.InsertAutoTransaction(new OsParcelas { HandleOs = os, Tipo = "Serviço", Valor = 80m, DataVencimento = DateTime.Today.AddDays(15), HandleTipoDocumento = documento });
+            em.Clear();
+
+            using (var tela = new FormRotFaturarOS())
+            {
+                tela._listaOs.Add(new OsBLL().LoadOs(os.Handle));
+                RotinasTests.Abrir(tela);
+                var mensagens = RotinasTests.Clicar(tela, "btnConfirmar_Click");
+                Assert.True(tela.DialogResult == DialogResult.OK, string.Join(" | ", mensagens));
+            }
+            em.Clear();
+            Assert.Contains(("Serviço", 80m), em.Consultar<OsParcelas>(p => p.HandleOs.Handle == os.Handle).ToList().Select(p => (p.Tipo, p.Valor)));
+        }
+
+        /// <summary>
         /// An OS of a part and a service reopened with the OS search's Alterar: its products and
         /// services grids read each line's item code and the service's mechanic after the screen's
         /// loading has cleared the session.
