@@ -246,6 +246,29 @@ namespace Zalneren.Trade.Tests
             Assert.Equal((2m, -25m), (devolvida, total));
         }
 
+        /// <summary>A customer's CPF typed as digits alone, though saved formatted, makes them the sale's customer.</summary>
+        [Fact]
+        public void CpfDigitadoSemMascaraAchaOCliente()
+        {
+            Configurar();
+            var em = new EntityManagerBLL();
+            var paulo = em.Consultar<Pessoas>(p => p.CgcCpf == "935.411.347-80").FirstOrDefault();
+            if (paulo == null)
+            {
+                paulo = new Pessoas { Codigo = 93, Nome = "PAULO SOUZA", Tipo = "F", CgcCpf = "935.411.347-80", Ativo = true, Indcli = true };
+                em.InsertAutoTransaction(paulo);
+                em.InsertAutoTransaction(new PessoasComplemento { PesHandle = paulo, Cobranca = 1 });
+            }
+            Zalneren.EDoc.Entity.InformacoesPessoa cliente = null;
+            AbrirVenda(tela =>
+            {
+                Tela.Campo<Control>(tela, "lkpCliente").Text = "93541134780";
+                Tela.Chamar(tela, "lkpCliente_Validated", tela, EventArgs.Empty);
+                cliente = Tela.Campo<Zalneren.EDoc.Entity.InformacoesPessoa>(tela, "_infoPessoa");
+            });
+            Assert.Equal((paulo.Handle, "PAULO SOUZA"), (cliente.Handle, cliente.Nome));
+        }
+
         /// <summary>
         /// F4 opens the quick customer form on the sale's consumer; a new customer's name, CPF and
         /// address saved there (F3) become the sale's customer.
@@ -291,6 +314,33 @@ namespace Zalneren.Trade.Tests
             var joana = em.Consultar<Pessoas>(p => p.CgcCpf == "529.982.247-25").Single();
             Assert.Equal(("JOANA LIMA", "DAS FLORES", "São Paulo"), (joana.Nome, new PessoasBLL().getEnderecoCobranca(joana).Endereco, new PessoasBLL().getEnderecoCobranca(joana).CidHandle.Nome));
             Assert.Equal((joana.Handle, "JOANA LIMA", "529.982.247-25"), (cliente.Handle, cliente.Nome, cliente.CnpjCpf));
+        }
+
+        /// <summary>
+        /// The quick customer form opened for a phone alone, as the delivery screens open it,
+        /// pre-fills the consumer's billing address, which here has no city: it opens with no city.
+        /// </summary>
+        [Fact]
+        public void ClienteRapidoPeloTelefoneComConsumidorSemCidadeAbre()
+        {
+            Configurar();
+            var consumidor = new EntityManagerBLL().Consultar<Pessoas>(p => p.Nome == "CONSUMIDOR" && p.FilHandle.Handle == 9501).First();
+            Exception erro = null;
+            string cidade = null;
+            using (var form = new FormCadastroPessoaSimplificado { _informarEndereco = true, _consumidorPadrao = consumidor, _handleFilial = 9501 })
+            using (var fechar = new System.Windows.Forms.Timer { Interval = 500 })
+            {
+                form.edtCnpjCpf.Text = "999.999.999-99";
+                form.edtTelCelular.Text = "11999998888";
+                fechar.Tick += (s, e) => { fechar.Stop(); cidade = form.lkpCidade.Text; form.Close(); };
+                ThreadExceptionEventHandler falha = (o, a) => erro = erro ?? a.Exception;
+                Application.ThreadException += falha;
+                fechar.Start();
+                form.ShowDialog();
+                Application.ThreadException -= falha;
+            }
+            Assert.Null(erro);
+            Assert.Equal("", cidade);
         }
     }
 }

@@ -15,6 +15,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
@@ -112,18 +113,16 @@ namespace Zalneren.Forms.Pesquisa
             // FormPes_Shown, so it maps straight back to the Relatorios record.
             Relatorios r = managerBll.Localizar<Relatorios>(c => c.Handle == e.Item.Id);
 
-            // With an empty grid the report receives handle 0. The "handle" column must hold an
-            // int for the cast to succeed.
-            int handle = gridViewPes.RowCount > 0 ? (int)gridViewPes.GetFocusedRowCellValue("handle") : 0;
+            // With an empty grid, or a group row focused, the report receives handle 0.
+            int handle = gridViewPes.RowCount > 0 && gridViewPes.GetFocusedRowCellValue("handle") is int ? (int)gridViewPes.GetFocusedRowCellValue("handle") : 0;
 
             new SistemasExternos().ExecutarRelatorio(GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", r.Base, handle.ToString());
         }
 
         private void LoadDataPesquisa(string chave)
         {
-            // With an empty Chave nothing is loaded and pesquisa stays null. LoadData,
-            // FormPes_Shown and getGridCarregarRegistros all read pesquisa, so Chave must be set
-            // before the form loads.
+            // With an empty Chave nothing is loaded and pesquisa stays null. LoadData reads
+            // pesquisa, so Chave must be set before the form loads.
             if (!string.IsNullOrEmpty(chave))
             {
                 pesquisa = managerBll.Localizar<Zalneren.Entity.Pesquisa>(l => l.Chave.Equals(chave));
@@ -198,17 +197,17 @@ namespace Zalneren.Forms.Pesquisa
 
                 try
                 {
-                    // The modified statement takes precedence over the base one. Lowercasing first
-                    // makes the placeholder search case-insensitive.
-                    string instrucaosql = !string.IsNullOrEmpty(pesquisa.InstrucaosqlModificada) ? pesquisa.InstrucaosqlModificada.ToLower() : pesquisa.Instrucaosql.ToLower();
+                    // The modified statement takes precedence over the base one. The placeholder
+                    // search is case-insensitive.
+                    string instrucaosql = !string.IsNullOrEmpty(pesquisa.InstrucaosqlModificada) ? pesquisa.InstrucaosqlModificada : pesquisa.Instrucaosql;
                     // Without a default branch for the user, the placeholder stays in the
                     // statement unchanged.
-                    if (instrucaosql.Contains("{filial_padrao_usuario}") && GlobalUsuario.FilialPadraoUsuario != null)
-                        instrucaosql = instrucaosql.Replace("{filial_padrao_usuario}", GlobalUsuario.FilialPadraoUsuario.Handle.ToString());
+                    if (instrucaosql.IndexOf("{filial_padrao_usuario}", StringComparison.OrdinalIgnoreCase) >= 0 && GlobalUsuario.FilialPadraoUsuario != null)
+                        instrucaosql = Regex.Replace(instrucaosql, Regex.Escape("{filial_padrao_usuario}"), GlobalUsuario.FilialPadraoUsuario.Handle.ToString(), RegexOptions.IgnoreCase);
 
-                    // The filter is lowercased as well, so any literal it carries reaches
-                    // NativeQuery in lower case.
-                    gridControlPes.DataSource = new BLL.FilterBLL(managerBll).NativeQuery(instrucaosql, query.ToLower());
+                    // The filter is passed as is, so any literal it carries reaches NativeQuery
+                    // with its original case.
+                    gridControlPes.DataSource = new BLL.FilterBLL(managerBll).NativeQuery(instrucaosql, query);
                     gridControlPes.RefreshDataSource();
 
                     // Refocuses the record just maintained. Without handleManutencao, the row
@@ -549,7 +548,7 @@ namespace Zalneren.Forms.Pesquisa
                         barReportButton.Id = relatorio.Handle;
                         barReportButton.Tag = -1;
                         barReportButton.Name = $"btnReport{relatorio.Handle}";
-                        barReportButton.Caption = string.Format(relatorio.Descricao);
+                        barReportButton.Caption = relatorio.Descricao;
                         barReportButton.DropDownControl = popReport;
                         barReportButton.ItemPress += reportItem_ItemPress;
                         popReport.AddItem(barReportButton);
@@ -562,7 +561,7 @@ namespace Zalneren.Forms.Pesquisa
 
                 // The filter screen opens only when the filter button is usable. A false result
                 // closes the form before any data is loaded.
-                if (pesquisa.AbrirTelaFiltro && btnFiltro.Visible && btnFiltro.Enabled)
+                if (pesquisa != null && pesquisa.AbrirTelaFiltro && btnFiltro.Visible && btnFiltro.Enabled)
                 {
                     r = ExecutarFiltro();
 
@@ -707,13 +706,13 @@ namespace Zalneren.Forms.Pesquisa
                 }
 
                 if (string.IsNullOrEmpty(carregarGridAuto))
-                    return pesquisa.CarregarRegistrosAuto;
+                    return pesquisa != null && pesquisa.CarregarRegistrosAuto;
                 else
                     return (carregarGridAuto.ToLower() == "true") ? true : false;
             }
             else
             {
-                return pesquisa.CarregarRegistrosAuto;
+                return pesquisa != null && pesquisa.CarregarRegistrosAuto;
             }
         }
 

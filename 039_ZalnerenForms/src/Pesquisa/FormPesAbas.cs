@@ -101,7 +101,7 @@ namespace Zalneren.Forms.Pesquisa
         {
             Relatorios relatorio = RelatorioBLL.LoadRelatoriosPorHandle(e.Item.Id);
 
-            int handle = this.gridViewPes.RowCount > 0 ? (int)this.gridViewPes.GetFocusedRowCellValue("handle") : 0;
+            int handle = this.gridViewPes.RowCount > 0 && this.gridViewPes.GetFocusedRowCellValue("handle") is int ? (int)this.gridViewPes.GetFocusedRowCellValue("handle") : 0;
             new SistemasExternos().ExecutarRelatorio(GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", relatorio.Base, handle.ToString());
         }
 
@@ -171,12 +171,12 @@ namespace Zalneren.Forms.Pesquisa
                 ControlMessage.ShowMessageWait(ResourceMessage.AguardeCarregandoRegistros);
                 try
                 {
-                    string sqlPesquisa = pesquisa.Instrucaosql.ToLower();
+                    string sqlPesquisa = pesquisa.Instrucaosql;
 
-                    if ((sqlPesquisa.Contains("{filial_padrao_usuario}")) && (GlobalUsuario.FilialPadraoUsuario != null))
-                        sqlPesquisa = sqlPesquisa.Replace("{filial_padrao_usuario}", GlobalUsuario.FilialPadraoUsuario.Handle.ToString());
+                    if ((sqlPesquisa.IndexOf("{filial_padrao_usuario}", StringComparison.OrdinalIgnoreCase) >= 0) && (GlobalUsuario.FilialPadraoUsuario != null))
+                        sqlPesquisa = System.Text.RegularExpressions.Regex.Replace(sqlPesquisa, System.Text.RegularExpressions.Regex.Escape("{filial_padrao_usuario}"), GlobalUsuario.FilialPadraoUsuario.Handle.ToString(), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-                    gridControlPes.DataSource = new FilterBLL().NativeQuery(sqlPesquisa, filter.ToLower());
+                    gridControlPes.DataSource = new FilterBLL().NativeQuery(sqlPesquisa, filter);
                     gridControlPes.RefreshDataSource();
 
                     if (this.handleManutencao != null)
@@ -468,7 +468,7 @@ namespace Zalneren.Forms.Pesquisa
                             Id = rel.Handle,
                             Tag = -1,
                             Name = string.Format("btnReport{0}", rel.Handle),
-                            Caption = string.Format(rel.Descricao),
+                            Caption = rel.Descricao,
                             DropDownControl = this.popReport
                         };
                         item.ItemPress += new ItemClickEventHandler(reportItem_ItemPress);
@@ -479,7 +479,7 @@ namespace Zalneren.Forms.Pesquisa
                     this.btnReport.Visible = false;
 
                 bool result = false;
-                if ((pesquisa.AbrirTelaFiltro) && (this.btnFiltro.Visible) && (this.btnFiltro.Enabled))
+                if ((pesquisa != null) && (pesquisa.AbrirTelaFiltro) && (this.btnFiltro.Visible) && (this.btnFiltro.Enabled))
                 {
                     result = ExecutarFiltro();
                     if (result == false)
@@ -643,12 +643,12 @@ namespace Zalneren.Forms.Pesquisa
                 }
 
                 if (String.IsNullOrEmpty(carregar))
-                    return this.pesquisa.CarregarRegistrosAuto;
+                    return this.pesquisa != null && this.pesquisa.CarregarRegistrosAuto;
                 else
                     return carregar.ToLower() == "true" ? true : false;
             }
             else
-                return false;
+                return this.pesquisa != null && this.pesquisa.CarregarRegistrosAuto;
         }
 
 

@@ -245,8 +245,9 @@ namespace Zalneren.Forms.Forms.Rotina
                     }
                     else
                         historico = 0;
-                    // listaHandle is a field and is only appended to here. Selected handles 10 and
+                    // listaHandle is a field and is cleared, then appended to here. Selected handles 10 and
                     // 25 give "10,25,", and the trailing comma is removed below.
+                    listaHandle = string.Empty;
                     foreach (Recpag folder in _doctosSelecionados)
                         listaHandle += String.Format("{0},", folder.Handle);
 
@@ -327,7 +328,7 @@ namespace Zalneren.Forms.Forms.Rotina
                         this.financeiro.Documento,
                         Convert.ToInt16(this.financeiro.Docparc).ToString(),
                         this.financeiro.QuantParc.ToString(),
-                        this.financeiro.Data.ToString().Substring(3),
+                        this.financeiro.Data.Value.ToShortDateString().Substring(3),
                         this.financeiro.BanHandle.Nome,
                         "",
                         "");

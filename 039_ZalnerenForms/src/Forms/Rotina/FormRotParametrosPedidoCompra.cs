@@ -194,17 +194,31 @@ namespace Zalneren.Forms.Forms.Rotina
         /// <returns>True quando OK ou False quando Invalido</returns>
         public bool ValidarCampos()
         {
-            // Fields are checked in screen order and the first empty one gets focus. The supplier
+            // Fields are checked in screen order and the first empty one, or a Filial or Tipo
+            // Pedido without a leading numeric code, gets focus. The supplier
             // is only required in "Especifico" mode.
+            int codigo;
             if (string.IsNullOrEmpty(this.lkpFilial.Text))
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Filial"));
                 if (this.lkpFilial.CanFocus) this.lkpFilial.Focus();
                 return false;
             }
+            else if (!int.TryParse(this.lkpFilial.Text.Split('|')[0], out codigo))
+            {
+                ControlMessage.ShowMessage(string.Format("Valor inválido para o campo {0}.", "Filial"));
+                if (this.lkpFilial.CanFocus) this.lkpFilial.Focus();
+                return false;
+            }
             else if (string.IsNullOrEmpty(this.lkpTipoPedido.Text))
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Tipo Pedido"));
+                if (this.lkpTipoPedido.CanFocus) this.lkpTipoPedido.Focus();
+                return false;
+            }
+            else if (!int.TryParse(this.lkpTipoPedido.Text.Split('|')[0], out codigo))
+            {
+                ControlMessage.ShowMessage(string.Format("Valor inválido para o campo {0}.", "Tipo Pedido"));
                 if (this.lkpTipoPedido.CanFocus) this.lkpTipoPedido.Focus();
                 return false;
             }
@@ -284,10 +298,17 @@ namespace Zalneren.Forms.Forms.Rotina
                     var dtCotacao = new DateTime();
                     dtCotacao = cotacoes.Data.Value;
 
+                    if (string.IsNullOrEmpty(this.lkpFornecedor.Text))
+                    {
+                        ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Fornecedor"));
+                        if (this.lkpFornecedor.CanFocus) this.lkpFornecedor.Focus();
+                        return;
+                    }
                     string[] fornecedor = this.lkpFornecedor.Text.Split('|');
                    System.Collections.Generic.IList<CotacoesItens> itensCotacoes = this.cotacoes == null ? null : new CotacoesBLL().ListItensCotacoes(this.cotacoes);
                     int codPessoa = new PessoasBLL().GetHandlePessoaFornecedorPorCodigo(Convert.ToInt32(fornecedor[0]));
                     ControlMessage.ShowMessageWait("Atualizando Informações dos Itens. Aguarde...");
+                    bool atualizado = false;
                     // The wait message is closed in finally so it does not stay on screen if the
                     // update throws.
                     try
@@ -300,14 +321,18 @@ namespace Zalneren.Forms.Forms.Rotina
                             string iteHandles = "";
                             foreach (CotacoesItens i in itensCotacoes) iteHandles += String.Format("{0},", i.Handle);
                             if (iteHandles != "") iteHandles = iteHandles.Remove(iteHandles.Length - 1);
-                            if (!String.IsNullOrEmpty(iteHandles)) CotacoesBLL.Cotacao_AtualizarItens(cotacoes.Handle, dtCotacao, codPessoa, iteHandles, GlobalUsuario.Usuario.Login, this.chkPreco2.Checked);
+                            if (!String.IsNullOrEmpty(iteHandles))
+                            {
+                                CotacoesBLL.Cotacao_AtualizarItens(cotacoes.Handle, dtCotacao, codPessoa, iteHandles, GlobalUsuario.Usuario.Login, this.chkPreco2.Checked);
+                                atualizado = true;
+                            }
                         }
                     }
                     finally
                     {
                         ControlMessage.CloseMessageWait();
-                        ControlMessage.ShowMessage(ResourceMessage.ProcessoExecutadoComSucesso);
                     }
+                    if (atualizado) ControlMessage.ShowMessage(ResourceMessage.ProcessoExecutadoComSucesso);
                 }
             }
         }
