@@ -68,73 +68,73 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 using (FormRotConsultaPessoaWeb fCpw = new FormRotConsultaPessoaWeb())
                 {
-                fCpw.edtCnpj.Text = edtCgcCpf.Text;
-                fCpw.cbbUF.Text = CidadesBLL.getUfLookupCidade(lkpCidade.Text);
+                    fCpw.edtCnpj.Text = edtCgcCpf.Text;
+                    fCpw.cbbUF.Text = CidadesBLL.getUfLookupCidade(lkpCidade.Text);
 
-                if (fCpw.ShowDialog() == DialogResult.OK)
-                {
-                    InformacoesPessoa ip = fCpw._informacoesPessoa;
-
-                    if (ip != null && ControlMessage.ShowMessageConfirmation("Deseja preencher os dados da pessoa ?"))
+                    if (fCpw.ShowDialog() == DialogResult.OK)
                     {
-                        edtRazaoSocial.Text = ip.Nome;
-                        edtFantasia.Text = ip.FantasiaApelido;
+                        InformacoesPessoa ip = fCpw._informacoesPessoa;
 
-                        // Falls back to the company name when the trade name is empty. The web
-                        // result must give a non-null string here.
-                        if (ip.FantasiaApelido.Length == 0)
-                            edtFantasia.Text = ip.Nome;
-
-                        edtCgcCpf.Text = ip.CnpjCpf;
-                        edtInscRg.Text = ip.InscRG;
-
-                        edtEmail.Text = ip.Email;
-
-                        if (!string.IsNullOrEmpty(ip.SiglaLogradouro))
-                            edtEndereco.Text = ip.SiglaLogradouro + " " + ip.Endereco;
-                        else
-                            edtEndereco.EditValue = ip.Endereco;
-
-                        edtNumero.EditValue = ip.Numero;
-
-                        edtComplemento.Text = ip.Complemento;
-                        edtBairro.Text = ip.Bairro;
-                        edtCep.Properties.Mask.EditMask = ResourceMask.CEP;
-                        edtCep.Text = ip.Cep;
-
-                        if (!string.IsNullOrEmpty(ip.Telefone))
+                        if (ip != null && ControlMessage.ShowMessageConfirmation("Deseja preencher os dados da pessoa ?"))
                         {
-                            string telefones = ip.Telefone;
-                            // With several phones joined by '/', only the first one is kept. "(11)
-                            // 1111-1111 / (11) 2222-2222" becomes "(11) 1111-1111".
-                            if (telefones.Contains('/'))
-                            {
-                                string[] telefonesSplit = telefones.Split('/');
-                                edtTelResidencial.Text = telefonesSplit[0].Trim();
-                            }
+                            edtRazaoSocial.Text = ip.Nome;
+                            edtFantasia.Text = ip.FantasiaApelido;
+
+                            // Falls back to the company name when the trade name is empty. The web
+                            // result must give a non-null string here.
+                            if (ip.FantasiaApelido.Length == 0)
+                                edtFantasia.Text = ip.Nome;
+
+                            edtCgcCpf.Text = ip.CnpjCpf;
+                            edtInscRg.Text = ip.InscRG;
+
+                            edtEmail.Text = ip.Email;
+
+                            if (!string.IsNullOrEmpty(ip.SiglaLogradouro))
+                                edtEndereco.Text = ip.SiglaLogradouro + " " + ip.Endereco;
                             else
-                                edtTelResidencial.Text = ip.Telefone;
-                        }
+                                edtEndereco.EditValue = ip.Endereco;
 
-                        string cidade = ip.Cidade + " | " + ip.UF;
-                        if (!string.IsNullOrEmpty(cidade))
-                        {
-                            lkpCidade.Text = cidade;
-                            lkpCidade_Leave(sender, e);
-                        }
+                            edtNumero.EditValue = ip.Numero;
 
-                        // An empty text after the lookup is treated as no match. The typed text is
-                        // put back so the user can correct it.
-                        if (!string.IsNullOrEmpty(cidade) && string.IsNullOrEmpty(lkpCidade.Text))
-                        {
-                            lkpCidade.Text = cidade;
-                            ControlMessage.ShowMessage("A Cidade (" + cidade + ") não foi encontrada.\n\nVerifique se existe no cadastro de cidades (atenção com nomes abreviados).");
+                            edtComplemento.Text = ip.Complemento;
+                            edtBairro.Text = ip.Bairro;
+                            edtCep.Properties.Mask.EditMask = ResourceMask.CEP;
+                            edtCep.Text = ip.Cep;
 
-                            if (lkpCidade.CanFocus)
-                                lkpCidade.Focus();
+                            if (!string.IsNullOrEmpty(ip.Telefone))
+                            {
+                                string telefones = ip.Telefone;
+                                // With several phones joined by '/', only the first one is kept. "(11)
+                                // 1111-1111 / (11) 2222-2222" becomes "(11) 1111-1111".
+                                if (telefones.Contains('/'))
+                                {
+                                    string[] telefonesSplit = telefones.Split('/');
+                                    edtTelResidencial.Text = telefonesSplit[0].Trim();
+                                }
+                                else
+                                    edtTelResidencial.Text = ip.Telefone;
+                            }
+
+                            string cidade = ip.Cidade + " | " + ip.UF;
+                            if (!string.IsNullOrEmpty(cidade))
+                            {
+                                lkpCidade.Text = cidade;
+                                lkpCidade_Leave(sender, e);
+                            }
+
+                            // An empty text after the lookup is treated as no match. The typed text is
+                            // put back so the user can correct it.
+                            if (!string.IsNullOrEmpty(cidade) && string.IsNullOrEmpty(lkpCidade.Text))
+                            {
+                                lkpCidade.Text = cidade;
+                                ControlMessage.ShowMessage("A Cidade (" + cidade + ") não foi encontrada.\n\nVerifique se existe no cadastro de cidades (atenção com nomes abreviados).");
+
+                                if (lkpCidade.CanFocus)
+                                    lkpCidade.Focus();
+                            }
                         }
                     }
-                }
                 }
             }
         }

@@ -184,10 +184,9 @@ namespace Zalneren.Forms.Forms.Rotina
                         nomePessoa = "";
 
                     lkpHistorico.Text = historico.Historico_Descricao;
-                    // A competence text shorter than three characters passes an empty period,
-                    // since Substring(3) throws on anything shorter. Dropping the first three characters turns a
-                    // day-first text such as 15/03/2024 into 03/2024, the period passed to the
-                    // history complement.
+                    // Dropping the first three characters turns a day-first text such as 15/03/2024 into
+                    // 03/2024, the period passed to the history complement. A text shorter than three
+                    // characters, on which Substring(3) would throw, passes an empty period.
                     memHistorico.Text = ControlComplementoHistorico.ComplementarHistorico(historico.CdescHistorico, nomePessoa, "", "", "", "", "", "", "", "", edtCompetencia.Text.Length >= 3 ? edtCompetencia.Text.Substring(3) : "", "", "", "");
                     handleHistorico = historico.Handle;
                 }

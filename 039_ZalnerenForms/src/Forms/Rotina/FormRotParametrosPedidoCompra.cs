@@ -195,8 +195,8 @@ namespace Zalneren.Forms.Forms.Rotina
         public bool ValidarCampos()
         {
             // Fields are checked in screen order and the first empty one, or a Filial or Tipo
-            // Pedido without a leading numeric code, gets focus. The supplier
-            // is only required in "Especifico" mode.
+            // Pedido without a leading numeric code, gets focus. The supplier is only required
+            // in "Especifico" mode.
             int codigo;
             if (string.IsNullOrEmpty(this.lkpFilial.Text))
             {
@@ -241,7 +241,7 @@ namespace Zalneren.Forms.Forms.Rotina
         private void PrepararDados()
         {
             // PrepararDados reads each handle from the text before the first '|', so "12|Matriz"
-            // gives 12. If that part is not numeric, Convert.ToInt32 throws.
+            // gives 12. ValidarCampos has already checked that both parts are numeric.
             string[] filial = this.lkpFilial.Text.Split('|');
             string[] tipoPedido = this.lkpTipoPedido.Text.Split('|');
             this.filial = Convert.ToInt32(filial[0]);

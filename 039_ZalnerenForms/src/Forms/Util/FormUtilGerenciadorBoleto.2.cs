@@ -473,15 +473,14 @@ namespace Zalneren.Forms.Forms.Util
                     InformarMensagemSucessoEmail = false
                 })
                 {
+                    campo.PathAnexos.Add(pathArquivoBoleto);
 
-                campo.PathAnexos.Add(pathArquivoBoleto);
-
-                // The address typed by the user becomes the one recorded for the slips.
-                if (campo.ShowDialog() == System.Windows.Forms.DialogResult.OK) 
-                {
-                    enviouEmail = true;
-                    emailBoleto = campo.EmailDestinatario;
-                }
+                    // The address typed by the user becomes the one recorded for the slips.
+                    if (campo.ShowDialog() == System.Windows.Forms.DialogResult.OK) 
+                    {
+                        enviouEmail = true;
+                        emailBoleto = campo.EmailDestinatario;
+                    }
                 }
             }
 
