@@ -82,6 +82,9 @@ namespace Zalneren.Forms.Forms.Rotina
             _bkpVendaValor = _itens.VendaValor;
         }
 
+        // The package quantity to divide by; a quantity showing "0,00" divides by 1.
+        private decimal QtdEmbalagemDivisor => edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue;
+
         private void edtPrecoEmbalagem_Leave(object sender, EventArgs e)
         {
             // Unit price is package price over package quantity, and a quantity showing "0,00"
@@ -147,7 +150,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
                 // With the divide box checked, the amount is spread over the package quantity. For
                 // example, 1.80 over 12 units gives 0.15.
-                _valorIcmsCompra = ckdDivideIcms.Checked == true ? (_icmsCalc / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : _icmsCalc;
+                _valorIcmsCompra = ckdDivideIcms.Checked == true ? (_icmsCalc / QtdEmbalagemDivisor) : _icmsCalc;
             }
             // Cost and sale price are recomputed on every leave, so they always reflect the last
             // component edited.
@@ -167,7 +170,7 @@ namespace Zalneren.Forms.Forms.Rotina
             // A typed value is used as is, or divided by the package quantity when the box is
             // checked. For example, 6.00 over 12 gives 0.50.
             if (edtValorICMSCompra.Text != "0,00")
-                _valorIcmsCompra = ckdDivideIcms.Checked == true ? ((decimal)edtValorICMSCompra.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorICMSCompra.EditValue;
+                _valorIcmsCompra = ckdDivideIcms.Checked == true ? ((decimal)edtValorICMSCompra.EditValue / QtdEmbalagemDivisor) : (decimal)edtValorICMSCompra.EditValue;
             calculoPrecoCusto();
         }
 
@@ -183,7 +186,7 @@ namespace Zalneren.Forms.Forms.Rotina
             if (edtPercPISConfins.Text != "0,00")
             {
                 var _pisConfinsCalc = (decimal)edtPercPISConfins.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
-                _valorConfis = ckdDividePisCofins.Checked == true ? (_pisConfinsCalc) / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue) : _pisConfinsCalc;
+                _valorConfis = ckdDividePisCofins.Checked == true ? (_pisConfinsCalc) / QtdEmbalagemDivisor : _pisConfinsCalc;
             }
             calculoPrecoCusto();
         }
@@ -197,7 +200,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercPISConfins.ReadOnly = false;
             if (edtValorPisCofins.Text != "0,00")
-                _valorConfis = ckdDividePisCofins.Checked == true ? ((decimal)edtValorPisCofins.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorPisCofins.EditValue;
+                _valorConfis = ckdDividePisCofins.Checked == true ? ((decimal)edtValorPisCofins.EditValue / QtdEmbalagemDivisor) : (decimal)edtValorPisCofins.EditValue;
             calculoPrecoCusto();
         }
 
@@ -214,7 +217,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 var _ipiCalc = (decimal)edtPercIPI.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
 
-                _valorIpi = ckdDivideIPI.Checked == true ? (_ipiCalc) / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue) : _ipiCalc;
+                _valorIpi = ckdDivideIPI.Checked == true ? (_ipiCalc) / QtdEmbalagemDivisor : _ipiCalc;
             }
             calculoPrecoCusto();
         }
@@ -228,7 +231,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercIPI.ReadOnly = false;
             if (edtValorIPI.Text != "0,00")
-                _valorIpi = ckdDivideIPI.Checked == true ? ((decimal)edtValorIPI.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorIPI.EditValue;
+                _valorIpi = ckdDivideIPI.Checked == true ? ((decimal)edtValorIPI.EditValue / QtdEmbalagemDivisor) : (decimal)edtValorIPI.EditValue;
             calculoPrecoCusto();
         }
 
@@ -243,7 +246,7 @@ namespace Zalneren.Forms.Forms.Rotina
             if (edtPercFrete.Text != "0,00")
             {
                 var _freteCalc = (decimal)edtPercFrete.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
-                _valorFrete = ckdDivideFrete.Checked == true ? (_freteCalc) / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue) : _freteCalc;
+                _valorFrete = ckdDivideFrete.Checked == true ? (_freteCalc) / QtdEmbalagemDivisor : _freteCalc;
             }
             calculoPrecoCusto();
 
@@ -258,7 +261,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercFrete.ReadOnly = false;
             if (edtValorFrete.Text != "0,00")
-                _valorFrete = ckdDivideFrete.Checked == true ? ((decimal)edtValorFrete.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorFrete.EditValue;
+                _valorFrete = ckdDivideFrete.Checked == true ? ((decimal)edtValorFrete.EditValue / QtdEmbalagemDivisor) : (decimal)edtValorFrete.EditValue;
             calculoPrecoCusto();
         }
 
@@ -273,7 +276,7 @@ namespace Zalneren.Forms.Forms.Rotina
             if (edtPercICMSRetido.Text != "0,00")
             {
                 var _icmsRetidoCalc = (decimal)edtPercICMSRetido.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
-                _valorIcmsRetido = ckdDivideIcmsRetido.Checked == true ? (_icmsRetidoCalc) / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue) : _icmsRetidoCalc;
+                _valorIcmsRetido = ckdDivideIcmsRetido.Checked == true ? (_icmsRetidoCalc) / QtdEmbalagemDivisor : _icmsRetidoCalc;
             }
             calculoPrecoCusto();
         }
@@ -287,7 +290,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercICMSRetido.ReadOnly = false;
             if (edtValorICMSRetido.Text != "0,00")
-                _valorIcmsRetido = ckdDivideIcmsRetido.Checked == true ? ((decimal)edtValorICMSRetido.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorICMSRetido.EditValue;
+                _valorIcmsRetido = ckdDivideIcmsRetido.Checked == true ? ((decimal)edtValorICMSRetido.EditValue / QtdEmbalagemDivisor) : (decimal)edtValorICMSRetido.EditValue;
             calculoPrecoCusto();
         }
 
@@ -303,7 +306,7 @@ namespace Zalneren.Forms.Forms.Rotina
             if (edtPercFinanceiro.Text != "0,00")
             {
                 var _finaCalc = (decimal)edtPercFinanceiro.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
-                _valorFinanceiro = ckdDivideFinanceiro.Checked == true ? (_finaCalc / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : _finaCalc;
+                _valorFinanceiro = ckdDivideFinanceiro.Checked == true ? (_finaCalc / QtdEmbalagemDivisor) : _finaCalc;
             }
             calculoPrecoCusto();
         }
@@ -317,7 +320,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercFinanceiro.ReadOnly = false;
             if (edtValorFinanceiro.Text != "0,00")
-                _valorFinanceiro = ckdDivideFinanceiro.Checked == true ? ((decimal)edtValorFinanceiro.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorFinanceiro.EditValue;
+                _valorFinanceiro = ckdDivideFinanceiro.Checked == true ? ((decimal)edtValorFinanceiro.EditValue / QtdEmbalagemDivisor) : (decimal)edtValorFinanceiro.EditValue;
             calculoPrecoCusto();
         }
 
@@ -334,7 +337,7 @@ namespace Zalneren.Forms.Forms.Rotina
             {
                 var _custosCalc = (decimal)edtPercCustosAdicionais.EditValue / 100 * (edtPrecoUnitario.Text == "0,00" ? 1 : (decimal)edtPrecoUnitario.EditValue);
 
-                _valorCustos = ckdDivideCustosAdicionais.Checked == true ? (_custosCalc / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : _custosCalc;
+                _valorCustos = ckdDivideCustosAdicionais.Checked == true ? (_custosCalc / QtdEmbalagemDivisor) : _custosCalc;
             }
             calculoPrecoCusto();
         }
@@ -348,7 +351,7 @@ namespace Zalneren.Forms.Forms.Rotina
             else
                 edtPercCustosAdicionais.ReadOnly = false;
             if (edtValorCustosAdicionais.Text != "0,00")
-                _valorCustos = ckdDivideCustosAdicionais.Checked == true ? ((decimal)edtValorCustosAdicionais.EditValue / (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue)) : (decimal)edtValorCustosAdicionais.EditValue;
+                _valorCustos = ckdDivideCustosAdicionais.Checked == true ? ((decimal)edtValorCustosAdicionais.EditValue / QtdEmbalagemDivisor) : (decimal)edtValorCustosAdicionais.EditValue;
             calculoPrecoCusto();
         }
 
