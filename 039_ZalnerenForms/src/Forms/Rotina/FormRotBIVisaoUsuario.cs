@@ -51,28 +51,27 @@ namespace Zalneren.Forms.Forms.Rotina
         private void atualizaGrids()
         {
             IList<BiVisao> visoes = new EntityManagerBLL().List<BiVisao>();
-            atualizaGridBiVisaoUsuario(visoes);
-            atualizaGridVisoes(visoes);
+            int handleUsuarioSelecionado = getUsuarioSelecionado();
+            List<BiVisaoUsuario> liberados = new EntityManagerBLL().Consultar<BiVisaoUsuario>(c => c.HandleUsuario == handleUsuarioSelecionado).ToList();
+            atualizaGridBiVisaoUsuario(visoes, liberados);
+            atualizaGridVisoes(visoes, liberados);
         }
 
-        private void atualizaGridBiVisaoUsuario(IList<BiVisao> visoes)
+        private void atualizaGridBiVisaoUsuario(IList<BiVisao> visoes, List<BiVisaoUsuario> liberados)
         {
-            int handleUsuarioSelecionado = getUsuarioSelecionado();
             // Rows carry the BiVisaoUsuario link handle, not the view handle; revoking deletes by
             // this value.
-            EntityManagerBLL entBLL = new EntityManagerBLL();
-            bsLiberados.DataSource = entBLL.Consultar<BiVisaoUsuario>(c => c.HandleUsuario == handleUsuarioSelecionado).ToList()
+            bsLiberados.DataSource = liberados
                 .GroupJoin(visoes, vu => vu.HandleVisao, v => v.Handle,
                     (vu, vs) => new { vu.Handle, usuario = vu.HandleUsuario, Titulo = vs.Select(v => v.Titulo).FirstOrDefault() })
                 .ToList();
         }
 
-        private void atualizaGridVisoes(IList<BiVisao> visoes)
+        private void atualizaGridVisoes(IList<BiVisao> visoes, List<BiVisaoUsuario> liberados)
         {
             EntityManagerBLL entBLL = new EntityManagerBLL();
 
-            int handleUsuarioSelecionado = getUsuarioSelecionado();
-            List<int> listHandleAutorizados = entBLL.Consultar<BiVisaoUsuario>(c => c.HandleUsuario == handleUsuarioSelecionado).Select(s => s.HandleVisao).ToList();
+            List<int> listHandleAutorizados = liberados.Select(s => s.HandleVisao).ToList();
             // All views minus those already granted to the user.
             List<int> listHandleNaoAutorizados = visoes.Select(s => s.Handle).Except(listHandleAutorizados).ToList();
 
