@@ -47,13 +47,14 @@ namespace Zalneren.Forms.Forms.Util {
 
                             // Likewise one entry per distinct payer name of this bank, visited
                             // in name order below.
-                            var documentos = (from s in (listaBoleto.Where(det => det.Selecionado == SiNaoEnum.SIM.ToDatabase() && det.DocBancoHandle == banco.DocBancoHandle).ToList()) select new { Nome = s.SacadoNome }).ToList().Distinct();
+                            var selecionadosBanco = listaBoleto.Where(det => det.Selecionado == SiNaoEnum.SIM.ToDatabase() && det.DocBancoHandle == banco.DocBancoHandle).ToList();
+                            var documentos = (from s in selecionadosBanco select new { Nome = s.SacadoNome }).ToList().Distinct();
                             AtualizarInformacoesListaBoleto(cedente);
                             var boletoBll = new BoletoBLL(GlobalUsuario.Usuario.Login);
 
                             foreach (var pessoa in documentos.OrderBy(o => o.Nome)) {
                                 if (cedente.UtilizaApi) {
-                                    var result = boletoBll.CancelarBoleto(cedente, listaBoleto.Where(deu => deu.Selecionado == SiNaoEnum.SIM.ToDatabase() && deu.DocBancoHandle == banco.DocBancoHandle && deu.SacadoNome == pessoa.Nome).ToList(), true);
+                                    var result = boletoBll.CancelarBoleto(cedente, selecionadosBanco.Where(deu => deu.SacadoNome == pessoa.Nome).ToList(), true);
                                     // A failed cancellation becomes an exception, so the outer
                                     // catch reports the service's message.
                                     if (!result.Item1)

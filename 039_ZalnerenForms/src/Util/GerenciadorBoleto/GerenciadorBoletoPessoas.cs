@@ -120,10 +120,10 @@ namespace Zalneren.Forms.Util.GerenciadorBoleto
                         continue;
                     // Billing address and overdue data are read once for each person and copied
                     // onto all of that person's slips.
-                    PessoasComplemento pessoaComplemento = new PessoasBLL().getEnderecoCobrancaPorHandlePessoa(Convert.ToInt32(handlePessoa));
-                    InformacaoFinanceiraPessoaDto informacaoFinanceira = financeiroBLL.GetInformacaoFinanceiraPessoa(Convert.ToInt32(handlePessoa), DateTimeUtil.GetDataAtual());
+                    PessoasComplemento pessoaComplemento = new PessoasBLL().getEnderecoCobrancaPorHandlePessoa(handlePessoaValido);
+                    InformacaoFinanceiraPessoaDto informacaoFinanceira = financeiroBLL.GetInformacaoFinanceiraPessoa(handlePessoaValido, DateTimeUtil.GetDataAtual());
 
-                    foreach (BoletoDTO boletoDTO in ListBoleto.Where(w => w.PessoaHandle == Convert.ToInt32(handlePessoa)))
+                    foreach (BoletoDTO boletoDTO in ListBoleto.Where(w => w.PessoaHandle == handlePessoaValido))
                     {
                         boletoDTO.SacadoBairro = pessoaComplemento.Bairro;
                         boletoDTO.SacadoCep = pessoaComplemento.Cep;
