@@ -114,7 +114,7 @@ namespace Zalneren.Forms.Pesquisa
             Relatorios r = managerBll.Localizar<Relatorios>(c => c.Handle == e.Item.Id);
 
             // With an empty grid, or a group row focused, the report receives handle 0.
-            int handle = gridViewPes.RowCount > 0 && gridViewPes.GetFocusedRowCellValue("handle") is int ? (int)gridViewPes.GetFocusedRowCellValue("handle") : 0;
+            int handle = gridViewPes.RowCount > 0 && gridViewPes.GetFocusedRowCellValue("handle") is int focado ? focado : 0;
 
             new SistemasExternos().ExecutarRelatorio(GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", r.Base, handle.ToString());
         }

@@ -101,7 +101,7 @@ namespace Zalneren.Forms.Pesquisa
         {
             Relatorios relatorio = RelatorioBLL.LoadRelatoriosPorHandle(e.Item.Id);
 
-            int handle = this.gridViewPes.RowCount > 0 && this.gridViewPes.GetFocusedRowCellValue("handle") is int ? (int)this.gridViewPes.GetFocusedRowCellValue("handle") : 0;
+            int handle = this.gridViewPes.RowCount > 0 && this.gridViewPes.GetFocusedRowCellValue("handle") is int focado ? focado : 0;
             new SistemasExternos().ExecutarRelatorio(GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", relatorio.Base, handle.ToString());
         }
 

@@ -363,7 +363,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             Relatorios rel = RelatorioBLL.LoadRelatoriosPorHandle(e.Item.Id);
             // With no rows, or a group row focused, there is no focused record, so 0 is passed as
             // the record handle and the report runs without one.
-            int handleRegistro = gridViewNotasCTe.RowCount > 0 && gridViewNotasCTe.GetFocusedRowCellValue("handle") is int ? (int)gridViewNotasCTe.GetFocusedRowCellValue("handle") : 0;
+            int handleRegistro = gridViewNotasCTe.RowCount > 0 && gridViewNotasCTe.GetFocusedRowCellValue("handle") is int focado ? focado : 0;
             new SistemasExternos().ExecutarRelatorio(GlobalUsuario.Usuario.Login, GlobalConfig.Config.Empresa, "Trade", rel.Base, handleRegistro.ToString());
         }
 

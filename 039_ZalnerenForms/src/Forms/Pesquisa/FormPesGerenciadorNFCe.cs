@@ -330,8 +330,8 @@ namespace Zalneren.Forms.Forms.Pesquisa
             Relatorios relatorio = RelatorioBLL.LoadRelatoriosPorHandle(Convert.ToInt32(e.Item.Id));
 
             // With an empty grid or a group row focused the report receives code 0, not a handle.
-            int codigo = this.gridViewNotasNFCe.RowCount > 0 && this.gridViewNotasNFCe.GetFocusedRowCellValue("handle") is int
-                            ? (int)this.gridViewNotasNFCe.GetFocusedRowCellValue("handle")
+            int codigo = this.gridViewNotasNFCe.RowCount > 0 && this.gridViewNotasNFCe.GetFocusedRowCellValue("handle") is int focado
+                            ? focado
                             : 0;
 
             new Zalneren.Forms.Util.SistemasExternos().ExecutarRelatorio(

@@ -212,7 +212,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             Relatorios r = RelatorioBLL.LoadRelatoriosPorHandle(e.Item.Id);
             // Passes 0 as the note handle when the grid is empty or a group row is focused.
-            int ntaHandle = gridViewNotasNFSe.RowCount > 0 && gridViewNotasNFSe.GetFocusedRowCellValue("handle") is int ? (int)gridViewNotasNFSe.GetFocusedRowCellValue("handle") : 0;
+            int ntaHandle = gridViewNotasNFSe.RowCount > 0 && gridViewNotasNFSe.GetFocusedRowCellValue("handle") is int focado ? focado : 0;
 
             new SistemasExternos().ExecutarRelatorio(
                 GlobalUsuario.Usuario.Login,

@@ -425,7 +425,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             Relatorios relatorio = RelatorioBLL.LoadRelatoriosPorHandle(e.Item.Id);
             // With an empty grid, or a group row focused, the handle sent is 0.
-            int handle = this.gridViewNotasNFe.RowCount > 0 && gridViewNotasNFe.GetFocusedRowCellValue("handle") is int ? (int)gridViewNotasNFe.GetFocusedRowCellValue("handle") : 0;
+            int handle = this.gridViewNotasNFe.RowCount > 0 && gridViewNotasNFe.GetFocusedRowCellValue("handle") is int focado ? focado : 0;
 
             Zalneren.Forms.Util.SistemasExternos relExterno = new Zalneren.Forms.Util.SistemasExternos();
             // The report receives the user login, the company, the fixed "Trade" argument, the
