@@ -86,8 +86,7 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
-                ValidarFilialPreenchida();
-                if (string.IsNullOrEmpty(lkpFilial.Text))
+                if (!ValidarFilialPreenchida())
                     return;
                 // The branch text is expected to begin with the numeric handle, either alone or
                 // followed by '|' and more text. Only the first segment is converted.
@@ -193,10 +192,9 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             if (lkpTipoNota.Enabled && !lkpTipoNota.Properties.ReadOnly)
             {
-                // This only warns and moves focus. It returns nothing, so the branch text is
-                // checked here before the split and conversion below.
-                ValidarFilialPreenchida();
-                if (string.IsNullOrEmpty(lkpFilial.Text))
+                // An empty branch is warned of and focused, and the split and conversion below
+                // do not run.
+                if (!ValidarFilialPreenchida())
                     return;
                 string[] aFilial = lkpFilial.Text.Split('|');
                 // The branch handle is passed so that only invoice types of that branch resolve.
@@ -221,14 +219,16 @@ namespace Zalneren.Forms.Forms.Rotina
         /// Warns when no branch has been entered. Callers that must stop have to check the text
         /// themselves.
         /// </summary>
-        private void ValidarFilialPreenchida()
+        private bool ValidarFilialPreenchida()
         {
             if (string.IsNullOrEmpty(lkpFilial.Text))
             {
                 ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Filial"));
                 if (lkpFilial.CanFocus)
                     lkpFilial.Focus();
+                return false;
             }
+            return true;
         }
 
         /// <summary>
