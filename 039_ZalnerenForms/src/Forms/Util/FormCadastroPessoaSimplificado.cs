@@ -232,15 +232,9 @@ namespace Zalneren.Forms.Forms.Util
             // the save below, so it inserts a new person instead of overwriting the default
             // consumer's record. The document check already treats it as a new person.
             bool consumidorPadraoCarregado = _consumidorPadrao != null && _consumidorPadrao.Handle == _handlePessoa;
-            int handlePessoaCarregada = _handlePessoa;
-            if (consumidorPadraoCarregado)
-            {
-                //Valida se esta tentando da um update na pessoa do consumidor padrão.
-                _handlePessoa = 0;
-            }
 
-            bool podeAtualizarDados = ValidarCnpjCnpfPessoaJaCadastrada();
-            _handlePessoa = handlePessoaCarregada;
+            //Valida se esta tentando da um update na pessoa do consumidor padrão.
+            bool podeAtualizarDados = ValidarCnpjCnpfPessoaJaCadastrada(consumidorPadraoCarregado ? 0 : _handlePessoa);
 
             if (!podeAtualizarDados)
             {
@@ -814,17 +808,17 @@ namespace Zalneren.Forms.Forms.Util
         }
 
         /// <summary>
-        /// Rejects a document already used by another person, excluding _handlePessoa. The check
+        /// Rejects a document already used by another person, excluding handlePessoa. The check
         /// applies only when document validation is on, and an empty document always passes.
         /// </summary>
-        private bool ValidarCnpjCnpfPessoaJaCadastrada()
+        private bool ValidarCnpjCnpfPessoaJaCadastrada(int handlePessoa)
         {
             string documento = Validacao.RemoverMascara(edtCnpjCpf.Text);
             bool validarDocumento = new PessoasBLL().getValidarCnpjCpf();
 
             if (documento != "")
             {
-                if (validarDocumento && new PessoasBLL().getPessoaJaCadastrada(documento, _handlePessoa))
+                if (validarDocumento && new PessoasBLL().getPessoaJaCadastrada(documento, handlePessoa))
                 {
                     ControlMessage.ShowMessage(ResourceMessage.JaExistePessoaComCpfCnpj);
 
