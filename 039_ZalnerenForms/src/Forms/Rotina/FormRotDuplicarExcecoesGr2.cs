@@ -135,12 +135,6 @@ namespace Zalneren.Forms.Forms.Rotina
         private void btnConfirmar_Click(object sender, EventArgs e)
         {
             var grupos2 = LookupGrupos.LookupGrupos2HandleNome<Grupos2>(lkpGrupos2, "Handle_Nome");
-            if (grupos2 == null && !string.IsNullOrEmpty(lkpGrupos2.Text))
-            {
-                ControlMessage.ShowMessage(string.Format(Properties.ResourceMessage.CampoObrigatorio, "Grupo Destino"));
-                if (lkpGrupos2.CanFocus) lkpGrupos2.Focus();
-                return;
-            }
             if (ValidarCampos())
             {
                 var colAuxProc = gridViewExcecoes.Columns.ColumnByFieldName("AuxProc");
