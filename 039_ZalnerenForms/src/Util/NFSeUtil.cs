@@ -77,8 +77,8 @@ namespace Zalneren.Forms.Util
                     string msgSimulacao = FaturamentoBLL.Simular_Cancelamento_Faturamento(handleNota, DateTime.Now);
                     if (msgSimulacao != "")
                         throw new Exception("Não será possível cancelar o Faturamento.\n\n" + msgSimulacao);
-                    else
-                        new NFSeUtil().CancelarNFSe(nota.FilHandle, handleNota, numeroNFSe);
+                    else if (!new NFSeUtil().CancelarNFSe(nota.FilHandle, handleNota, numeroNFSe))
+                        throw new Exception("Não será possível cancelar a NFS-e.");
                 }
 
                 // Only the date part of the cancellation date is kept. The time of day is dropped
@@ -170,7 +170,7 @@ namespace Zalneren.Forms.Util
                     infNfse.NumeroEnderecoPrestador = _nota.FilHandle.Numero.ToString();
                     infNfse.RazaoSocialPrestador = _nota.FilHandle.Razao;
                     infNfse.TelefonePrestador = _nota.FilHandle.Fone;
-                    infNfse.UfPrestador = _nota.FilHandle.CidHandle.Sigla_Uf;
+                    infNfse.UfPrestador = _nota.FilHandle.CidHandle != null ? _nota.FilHandle.CidHandle.Sigla_Uf : "";
                 }
 
                 using (var nfseHelper = new NFSeXHelper(NFSeBLL.setConfiguracoes(configNFSe)))
@@ -237,7 +237,7 @@ namespace Zalneren.Forms.Util
                         if (_nfse.Situacao == "AUTORIZADA")
                             arquivoXML = Encoding.UTF8.GetString(_nfse.Arquivo);
                         else if (_nfse.Situacao == "CANCELADA")
-                            arquivoXML = Encoding.UTF8.GetString(_nfse.ArquivoCancelamento);
+                            arquivoXML = Encoding.UTF8.GetString(_nfse.ArquivoCancelamento ?? _nfse.Arquivo);
 
                         // The file name is the invoice number zero-padded to six digits, so
                         // invoice 42 becomes "NFSe000042". Numbers longer than six digits are kept
@@ -456,7 +456,7 @@ namespace Zalneren.Forms.Util
 
                         Byte[] xmlByte = Encoding.UTF8.GetBytes(notaRetorno.XML);
 
-                        DateTime dtCancelamento = Convert.ToDateTime(notaRetorno.DataCancelamento);
+                        DateTime dtCancelamento = string.IsNullOrEmpty(notaRetorno.DataCancelamento) ? DateTime.MinValue : Convert.ToDateTime(notaRetorno.DataCancelamento);
 
                         // The cancellation is only saved when the status is SUCESSO and a
                         // cancellation date came back. Any other non-empty status raises an error
@@ -478,9 +478,8 @@ namespace Zalneren.Forms.Util
                 throw;
             }
 
-            // The result is true whenever no exception was thrown, including when the service call
-            // itself returned false.
-            return true;
+            // The result is whether the service call itself reported success.
+            return cancelou;
         }
         /// <summary>
         /// Entry point for cancellation. Only invoices with status AUTORIZADA are passed on, and a
@@ -542,8 +541,8 @@ namespace Zalneren.Forms.Util
             return "";
         }
         /// <summary>
-        /// Queries the city service again and overwrites the local record as AUTORIZADA when the
-        /// query succeeds. It returns whether the query succeeded.
+        /// Queries the city service again and, unless the local record is cancelled, overwrites it
+        /// as AUTORIZADA when the query succeeds. It returns whether the query succeeded.
         /// </summary>
         public bool SincronizarNFSe(int ntaHandle)
         {
@@ -567,7 +566,7 @@ namespace Zalneren.Forms.Util
                         var consultar = nfse.Consultar(_nfse.NumeroNfSe.ToString(), "", "", "", _nfse.NrProtEnvio);
                         versanoatual = consultar.Item1;
 
-                        if (versanoatual)
+                        if (versanoatual && _nfse.Situacao != "CANCELADA")
                         {
                             var notaRetorno = consultar.Item2;
 
