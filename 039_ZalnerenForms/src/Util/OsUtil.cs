@@ -16,6 +16,7 @@ namespace Zalneren.Forms.Util
             formManOS.Text = "Os";
             formManOS.Operation = OperationForm.View;
             formManOS.ShowDialog();
+            formManOS.Dispose();
 
         }
     }
