@@ -133,6 +133,7 @@ namespace Zalneren.Forms.Util
                     return false;
             }
 
+            Cotacoes cotacao = null;
             if (op == OperationForm.Delete)
             {
                 if (pedido.FSituacao == "Baixa Parcial")
@@ -141,17 +142,14 @@ namespace Zalneren.Forms.Util
                     return false;
                 }
 
-                // Deleting a quotation-generated order updates the quotation's status right here,
-                // before the remaining delete rules run. If a later rule then refuses the delete,
-                // that status update has already happened.
+                // For a quotation-generated order the quotation is looked up here, and its status
+                // is updated only after every remaining rule has passed.
                 if (new CotacoesBLL().getPedidoGeradoPorCotacao(pedido.Handle) == true)
                 {
                     if (ControlMessage.ShowMessageConfirmation("Este Pedido foi originado por uma Cotação.\nDeseja continuar a exclusão ?") == false)
                         return false;
 
-                    Cotacoes cotacao = new CotacoesBLL().getCotacaoPorPedido(pedido.Handle);
-                    if (cotacao != null)
-                        new CotacoesBLL().AtualizarCotacaoStatus(cotacao);
+                    cotacao = new CotacoesBLL().getCotacaoPorPedido(pedido.Handle);
                 }
 
                 if (new PedidoBLL().PedidoRelacionadoComWebPedido(pedido.Handle))
@@ -190,6 +188,9 @@ namespace Zalneren.Forms.Util
                         return false;
             }
 
+            if (cotacao != null)
+                new CotacoesBLL().AtualizarCotacaoStatus(cotacao);
+
             return true;
         }
 
@@ -208,7 +209,7 @@ namespace Zalneren.Forms.Util
                 campo.Properties.Items.Add(s);
 
             campo.Text = "";
-            campo.SelectedItem = -1;
+            campo.SelectedIndex = -1;
         }
 
         /// <summary>
@@ -539,7 +540,10 @@ namespace Zalneren.Forms.Util
                 int handleTipoNotaAlternativo = 0;
                 int handleTransportadora = 0;
                 if (msgValidacoesFaturamento != "")
+                {
                     ControlMessage.ShowMessage(msgValidacoesFaturamento);
+                    return false;
+                }
                 else
                 {
                     if(!ValidarCaixaTerminal.Executar())
@@ -991,9 +995,16 @@ namespace Zalneren.Forms.Util
                     retorno_CFe == "2" && ControlMessage.ShowMessageConfirmation(String.Format("Foi gerada a nota {0}\n\nDeseja enviar o CF-e desta nota ?", (nota.Handle).ToString())))
                 {
                     ControlMessage.ShowMessageWait("Enviando CF-e, aguarde...");
-                    CFeBll bllCFe = new CFeBll();
-                    RetornoSat retorno = bllCFe.GerarVenda(nota);
-                    ControlMessage.CloseMessageWait();
+                    RetornoSat retorno;
+                    try
+                    {
+                        CFeBll bllCFe = new CFeBll();
+                        retorno = bllCFe.GerarVenda(nota);
+                    }
+                    finally
+                    {
+                        ControlMessage.CloseMessageWait();
+                    }
 
                     if (!retorno.IsValid)
                         ControlMessage.ShowMessage(String.Format("{0}", retorno.Message));                    
