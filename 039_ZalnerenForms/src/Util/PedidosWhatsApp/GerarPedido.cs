@@ -276,12 +276,12 @@ namespace Zalneren.Forms.Util.PedidosWhatsApp
 
                             managerBLL.Save(webpedidoItemexcecao);
                         }
-                        // For composed items the extras' values are added onto Total after the row
+                        // For composed items the extras' totals are added onto Total after the row
                         // was first saved, so the row is saved again.
                         if (item.Excecoes.Count() > 0)
                             if (itens.Gr2Handle.PossuiComposicao)
                             {
-                                webpedidoItem.ValorAcrescimo = item.Excecoes.Sum(s => s.Valor) ?? 0;
+                                webpedidoItem.ValorAcrescimo = item.Excecoes.Sum(s => s.Total) ?? 0;
                                 webpedidoItem.Total += webpedidoItem.ValorAcrescimo;
                                 managerBLL.Save(webpedidoItem);
                             }
