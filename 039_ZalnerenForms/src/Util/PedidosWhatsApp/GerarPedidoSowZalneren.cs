@@ -40,11 +40,11 @@ namespace Zalneren.Forms.Util.PedidosWhatsApp
 
             var pedidoSowZalneren = managerBLL.Consultar<PlugBotPedido>(c => c.HandleWeb == pedido.Handle).FirstOrDefault();
 
-            // An order whose web handle is already recorded is treated as done and reports
-            // success, so repeated calls for the same order never create a second record.
+            // An order whose web handle is already recorded is not stored again; only its web
+            // order is linked, as a link that failed after the commit leaves it to be fetched again.
             if (pedidoSowZalneren != null)
             {
-                return new RetornoDto(true);
+                return new SetVinculoIntegracao().Executar(new WebPedidoDto { HandleWeb = (int)pedido.Handle, HandleGPedidos = 0 }, null, null);
             }
 
             // The session is cleared again so the duplicate lookup leaves no tracked entity behind
@@ -165,9 +165,7 @@ namespace Zalneren.Forms.Util.PedidosWhatsApp
                             if (!string.IsNullOrEmpty(siglaAuxiliar))
                                 siglaLogradouro = managerBLL.Consultar<SiglaLogradouro>(c => c.Sigla == siglaAuxiliar || c.Descricao == siglaAuxiliar).ToList().FirstOrDefault();
 
-                            if (siglaLogradouro != null && siglaLogradouro.Handle > 0)
-                                filial.Endereco = filial.Endereco.Substring(filial.Endereco.IndexOf(" ")).Trim();
-                            else
+                            if (siglaLogradouro == null || siglaLogradouro.Handle <= 0)
                                 siglaLogradouro = managerBLL.Consultar<SiglaLogradouro>(c => c.Handle > 0).FirstOrDefault();
                         }
 
@@ -323,13 +321,12 @@ namespace Zalneren.Forms.Util.PedidosWhatsApp
                     var filiais = managerBLL.Consultar<SigFiliais>(c => c.Handle > 0).ToList();
 
                     // The commit comes before the web links so that the remote calls only refer to
-                    // stored records; if one of them throws afterwards, the catch calls Rollback
+                    // stored records; if one of them throws afterwards, the catch skips Rollback
                     // on a transaction that is already committed.
                     trans.Commit();
 
                     var vinculoPessoa = new SetVinculoPessoa();
 
-                    // Casting HandlePessoaWeb throws when it is null.
                     var retornoPessoaVinculo = vinculoPessoa.Executar((int)pedido.HandlePessoaWeb, pessoa.Handle, pessoa.Codigo);
 
                     // The buyer is marked as belonging to this platform only once the web side has
@@ -345,14 +342,20 @@ namespace Zalneren.Forms.Util.PedidosWhatsApp
                     var vinculo = new SetVinculoIntegracao();
 
                     var pedidoWhatsApp = new WebPedidoDto { HandleWeb = (int)pedido.Handle, HandleGPedidos = 0 };
-                    // The web order is linked with HandleGPedidos 0, and the result of this call
-                    // is not checked.
-                    vinculo.Executar(pedidoWhatsApp, null, null);
+                    // The web order is linked with HandleGPedidos 0, and a failed link is
+                    // reported to the caller.
+                    var retornoVinculo = vinculo.Executar(pedidoWhatsApp, null, null);
+                    if (!retornoVinculo.IsValid)
+                    {
+                        retorno.IsValid = false;
+                        retorno.Message = retornoVinculo.Message;
+                    }
                     
                 }
                 catch (Exception ex)
                 {
-                    trans.Rollback();
+                    if (trans.IsActive)
+                        trans.Rollback();
                     retorno.IsValid = false;
                     retorno.Data = null;
                     retorno.Message = ex.Message;
