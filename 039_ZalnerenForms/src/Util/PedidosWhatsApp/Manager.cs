@@ -79,6 +79,8 @@ namespace Zalneren.Forms.Util.PedidosWhatsApp
             formMessageProgress.ValorMaximoProgressBar = syncDto.ValoresMarcados;
 
             StringBuilder erro = new StringBuilder();
+            try
+            {
             if (syncDto.Formula)
             {
                 var resultRetorno = SyncFormula();
@@ -304,7 +306,11 @@ namespace Zalneren.Forms.Util.PedidosWhatsApp
                 formMessageProgress.Update();
             }
 
-            formMessageProgress.Close();
+            }
+            finally
+            {
+                formMessageProgress.Close();
+            }
 
             if (erro.Length > 0)
             {
