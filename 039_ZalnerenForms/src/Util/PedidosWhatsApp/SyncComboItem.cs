@@ -67,11 +67,11 @@ namespace Zalneren.Forms.Util.PedidosWhatsApp
                 Quantidade = comboItem.Quantidade,
                 Ordem = comboItem.Ordem,
                 UtilizarValorCombo = comboItem.UtilizarValorCombo,
-                PrecoValor = comboItem.UtilizarValorCombo
+                PrecoValor = comboItem.UtilizarValorCombo || comboItem.IteHandle == null
                     ? comboItem.PrecoValor : comboItem.IteHandle.PrecoValor,
-                CustoValor = comboItem.UtilizarValorCombo 
+                CustoValor = comboItem.UtilizarValorCombo || comboItem.IteHandle == null
                     ? comboItem.CustoValor:comboItem.IteHandle.CustoValor,
-                VendaValor = comboItem.UtilizarValorCombo
+                VendaValor = comboItem.UtilizarValorCombo || comboItem.IteHandle == null
                     ? comboItem.VendaValor : comboItem.IteHandle.VendaValor
 
             };
