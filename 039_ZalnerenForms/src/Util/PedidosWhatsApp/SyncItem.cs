@@ -150,7 +150,7 @@ namespace Zalneren.Forms.Util.PedidosWhatsApp
                 ComposicaoBarra = item.ComposicaoBarra,
                 NaoPermiteDesconto = item.NaoPermiteDesconto,
                 DescricaoDif = item.DescricaoDif,
-                Plataforma = item.Plataforma,
+                Plataforma = item.Inativo == 1 ? "" : item.Plataforma,
                 Foto = foto,
                 VendaValor = item.VendaValor,
                 CustoValor = item.CustoValor,
