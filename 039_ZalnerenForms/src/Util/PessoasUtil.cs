@@ -96,6 +96,7 @@ namespace Zalneren.Forms.Util
             form.Text = "Pessoas";
             form.Operation = OperationForm.View;
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
