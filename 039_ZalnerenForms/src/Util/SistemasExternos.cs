@@ -328,9 +328,8 @@ namespace Zalneren.Forms.Util
             }
             catch (Exception exc)
             {
-                // Only the inner exception is rethrown; when there is none, the throw raises
-                // NullReferenceException and the original error is lost.
-                throw exc.InnerException;
+                // The inner exception is rethrown, or the original error when there is none.
+                throw exc.InnerException ?? exc;
             }
         }
 
@@ -444,7 +443,7 @@ namespace Zalneren.Forms.Util
             }
             catch (Exception exc)
             {
-                throw exc.InnerException;
+                throw exc.InnerException ?? exc;
             }
 
             // Returned even when the viewer executable was missing and nothing was written.
@@ -492,7 +491,7 @@ namespace Zalneren.Forms.Util
             }
             catch (Exception exc)
             {
-                throw exc.InnerException;
+                throw exc.InnerException ?? exc;
             }
         }
 
@@ -516,7 +515,7 @@ namespace Zalneren.Forms.Util
             }
             catch (Exception exc)
             {
-                throw exc.InnerException;
+                throw exc.InnerException ?? exc;
             }
         }
 
@@ -543,7 +542,7 @@ namespace Zalneren.Forms.Util
             }
             catch (Exception exc)
             {
-                throw exc.InnerException;
+                throw exc.InnerException ?? exc;
             }
         }
 
@@ -567,7 +566,7 @@ namespace Zalneren.Forms.Util
             }
             catch (Exception exc)
             {
-                throw exc.InnerException;
+                throw exc.InnerException ?? exc;
             }
         }
 
@@ -597,7 +596,7 @@ namespace Zalneren.Forms.Util
             }
             catch (Exception exc)
             {
-                throw exc.InnerException;
+                throw exc.InnerException ?? exc;
             }
 
             return exitCode;
@@ -620,7 +619,7 @@ namespace Zalneren.Forms.Util
             }
             catch (Exception exc)
             {
-                throw exc.InnerException;
+                throw exc.InnerException ?? exc;
             }
         }
 
@@ -677,7 +676,7 @@ namespace Zalneren.Forms.Util
             }
             catch (Exception exc)
             {
-                throw exc.InnerException;
+                throw exc.InnerException ?? exc;
             }
         }
 
@@ -723,7 +722,7 @@ namespace Zalneren.Forms.Util
             }
             catch (Exception exc)
             {
-                throw exc.InnerException;
+                throw exc.InnerException ?? exc;
             }
         }
     }
