@@ -40,9 +40,13 @@ namespace Zalneren.Forms.Util
                 }
                 finally
                 {
-                    // In non-modal mode Show returns at once, so the report is closed straight
-                    // after the designer opens.
-                    designPanel.CloseReport();
+                    // In non-modal mode Show returns at once, so the report is left open with the
+                    // designer.
+                    if (showDialog)
+                    {
+                        designPanel.CloseReport();
+                        designForm.Dispose();
+                    }
                 }
             }
             finally
