@@ -129,9 +129,8 @@ namespace Zalneren.Forms.WhatsApp
             List<int> listaIntegracoes = new List<int>();
             if (String.IsNullOrEmpty(listaIntegracao))
             {
-                // HandleIntegracao.Value throws here if any loaded order has no integration
-                // handle.
-                listaIntegracoes = lista.Select(s => s.HandleIntegracao.Value).Distinct().ToList();
+                // An order with no integration handle is counted as integration 0.
+                listaIntegracoes = lista.Select(s => s.HandleIntegracao ?? 0).Distinct().ToList();
             }
             else
             {
@@ -141,7 +140,7 @@ namespace Zalneren.Forms.WhatsApp
             // The identifier prefers IfoodId, then AcconDeliveryId, then OrigemIntegracaoId when
             // the origin contains ANOTAAI (case-sensitive here, unlike the query), and otherwise
             // HandleWeb as text.
-            this.ListaWebPedido = lista.ToList().Where(w => listaIntegracoes.Any(a => a == w.HandleIntegracao.Value)).Select(s => new WebPedidoDto
+            this.ListaWebPedido = lista.ToList().Where(w => listaIntegracoes.Any(a => a == (w.HandleIntegracao ?? 0))).Select(s => new WebPedidoDto
             {
                 Handle = s.Handle,
                 HandleWeb = s.HandleWeb,
@@ -278,7 +277,7 @@ namespace Zalneren.Forms.WhatsApp
             {
                 Handle = s.Handle,
                 HandleWeb = s.HandleWeb,
-                Item = s.IteHandle.Descricao,
+                Item = s.IteHandle != null ? s.IteHandle.Descricao : s.NomeItem,
                 Quantidade = s.Quantidade,
                 Valor = s.Valor,
                 Total = s.Total
