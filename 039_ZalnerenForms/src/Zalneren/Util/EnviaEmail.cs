@@ -15,9 +15,11 @@ namespace Zalneren.Util
         public static bool EnviarEmail(string emailHost, string emailUsuario, string emailSenha, int emailPorta, int timeout, bool emailAtivarSsl, string nomeRemetente,
                                        string emailDestinatario, string emailComCopia, string tituloDoEmail, string corpoDoEmail, List<string> listaAnexos = null, bool informarMensagemSucesso = true)
         {
+            SmtpClient cliente = null;
+            MailMessage mail = null;
             try
             {
-                    SmtpClient cliente = new SmtpClient();
+                    cliente = new SmtpClient();
                     cliente.Host = emailHost;
 
                     cliente.EnableSsl = emailAtivarSsl;
@@ -32,7 +34,7 @@ namespace Zalneren.Util
                 cliente.UseDefaultCredentials = false;
                     cliente.Credentials = new System.Net.NetworkCredential(emailUsuario, emailSenha);
 
-                    MailMessage mail = new MailMessage();
+                    mail = new MailMessage();
                     // The login name is also the sender address, so emailUsuario must be a valid
                     // e-mail address.
                     mail.Sender = new MailAddress(emailUsuario, nomeRemetente);
@@ -81,8 +83,8 @@ namespace Zalneren.Util
                     }
 
                     cliente.Send(mail);
-                    // Releases the attachment file handles after sending; on failure they stay
-                    // open until collected.
+                    // Releases the attachment file handles after sending; on failure they are
+                    // released when the message is disposed.
                     mail.Attachments.Dispose();
 
                     if (informarMensagemSucesso)
@@ -98,6 +100,13 @@ namespace Zalneren.Util
                 ControlMessage.ShowMessageError("Não foi possível enviar o e-mail!\r\n" + mensagemErro);
 
                 return false;
+            }
+            finally
+            {
+                if (mail != null)
+                    mail.Dispose();
+                if (cliente != null)
+                    cliente.Dispose();
             }
         }
     }
