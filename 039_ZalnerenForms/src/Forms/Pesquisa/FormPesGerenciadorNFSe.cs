@@ -1612,13 +1612,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
 
                         string fileBase64 = string.Empty;
 
-                        // A cancelled note sends the cancellation file instead of the
+                        // A cancelled note sends the cancellation file, when one is stored, instead of the
                         // authorization file. The bytes are decoded as UTF-8 and written out as
                         // the XML text.
                         if (notaNfse.Situacao == "AUTORIZADA")
                             fileBase64 = Encoding.UTF8.GetString(notaNfse.Arquivo);
                         else if (notaNfse.Situacao == "CANCELADA")
-                            fileBase64 = Encoding.UTF8.GetString(notaNfse.ArquivoCancelamento);
+                            fileBase64 = Encoding.UTF8.GetString(notaNfse.ArquivoCancelamento ?? notaNfse.Arquivo);
 
                         //Salva o XML para exportar para o PDF
                         string nomeXml = "NFSe" + notaNfse.NumeroNfSe.ToString().PadLeft(6, '0');
