@@ -275,5 +275,26 @@ namespace Zalneren.Trade.Tests
             // The cancelled note's items are back in stock.
             Assert.Equal(new[] { 0, 0 }, estoque());
         }
+
+        [Fact]
+        public void NFSeQueOMunicipioNaoCancelaMantemOFaturamento()
+        {
+            Tela.Garantir();
+            TradeBanco.CriarUsuario("fiscal", "s3nha!", true);
+            GlobalUsuario.Usuario = new EntityManagerBLL().Localizar<Usuario>(u => u.Login == "fiscal");
+            int nota = Nota(9361, 1);
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new ConfigNfse { FilHandle = em.Load<SigFiliais>(nota), Cidade = "São Paulo", CertificadoTipo = "0" });
+            em.InsertAutoTransaction(new NotaNfse { NtaHandle = em.Load<NotasDTO>(nota), Situacao = "AUTORIZADA", NumeroNfSe = 45, ChaveCancelamento = "45" });
+            // The city service (the fiscal components' stand-in) refuses the cancellation, as the NFS-e manager's Cancelar asks it.
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) => Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.OK);
+                timer.Start();
+                Assert.Equal("Não será possível cancelar a NFS-e.", Assert.ThrowsAny<Exception>(() => new Zalneren.Forms.Util.NFSeUtil().CancelarNotaServico(nota, DateTime.Now, "Cancelamento NFS-e")).Message);
+            }
+            new EntityManagerBLL().Clear();
+            Assert.Null(new EntityManagerBLL().Load<Notas>(nota).CancData);
+        }
     }
 }
