@@ -113,6 +113,37 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// An order whose order type names no note type, invoiced as the orders search's Faturar
+        /// does it: the reason is shown and FaturarPedido reports the order as not invoiced.
+        /// </summary>
+        [Fact]
+        public void PedidoSemTipoDeNotaNaoEFaturado()
+        {
+            Tela.Garantir();
+            var em = new EntityManagerBLL();
+            var tipoPedido = new Tipopedido { Descricao = "SEM NOTA" };
+            em.InsertAutoTransaction(tipoPedido);
+            var pedido = new GPedidos { TpedHandle = tipoPedido, Data = DateTime.Today, FSituacao = "Pendente", Financeiro = "L" };
+            em.InsertAutoTransaction(pedido);
+            em.Clear();
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                Assert.False(new Zalneren.Forms.Util.PedidosUtil().FaturarPedido(pedido.Handle, false));
+            }
+            Assert.Contains(mensagens, m => m.Contains("não informado Tipo de Nota"));
+        }
+
+        /// <summary>
         /// The notes screen, opened after the program's session clears: the note type gives the
         /// series' next number, the customer her default seller, two items confirmed on the item
         /// screen get their taxes from the tax rule, the 30/60 condition its two instalments, and
