@@ -407,6 +407,51 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// An order made from a quotation, its deletion confirmed but refused as the order generated
+        /// a purchase request (the search's Excluir validates it so): its quotation keeps its status;
+        /// without the request the deletion passes and reopens the quotation.
+        /// </summary>
+        [Fact]
+        public void ExclusaoDoPedidoDaCotacaoSoReabreACotacaoQuandoAceita()
+        {
+            var em = new EntityManagerBLL();
+            var cotacao = new Cotacoes { CotacaoStatus = "Fechada" };
+            em.InsertAutoTransaction(cotacao);
+            var itemCotacao = new CotacoesItens { CtoHandle = cotacao, IteHandle = parafuso, Quantidade = 1m };
+            em.InsertAutoTransaction(itemCotacao);
+            var pedido = new GPedidos { TpedHandle = tipoPedido, Modelo = em.Load<Modelos>(151), Data = DateTime.Today, FSituacao = "Pendente", Financeiro = "L" };
+            em.InsertAutoTransaction(pedido);
+            var item = new GItensPed { GpeHandle = pedido, IteHandle = parafuso, ItemQuant = 1m, FSaldo = 1m };
+            em.InsertAutoTransaction(item);
+            em.InsertAutoTransaction(new GipCtoi { GipHandle = item, CtoiHandle = itemCotacao });
+            var solicitacao = new PedidoSolicitacao { GpeHandleVenda = pedido, DataInclusao = DateTime.Today, DataAprovacao = DateTime.Today };
+            em.InsertAutoTransaction(solicitacao);
+            em.Clear();
+            var mensagens = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                Assert.False(PedidosUtil.ValidarManutencaoPedido(new PedidoBLL().LoadPedido(pedido.Handle), Zalneren.Forms.OperationForm.Delete));
+                Assert.Contains(mensagens, m => m.Contains("Solicitação de Compra"));
+                em.Clear();
+                Assert.Equal("Fechada", em.Load<Cotacoes>(cotacao.Handle).CotacaoStatus);
+                em.DeleteAutoTransaction(solicitacao);
+                em.Clear();
+                Assert.True(PedidosUtil.ValidarManutencaoPedido(new PedidoBLL().LoadPedido(pedido.Handle), Zalneren.Forms.OperationForm.Delete));
+            }
+            em.Clear();
+            Assert.Equal("Aberta", em.Load<Cotacoes>(cotacao.Handle).CotacaoStatus);
+        }
+
+        /// <summary>
         /// A saved order of two lines with their lots, reopened from the search: each line's item screen
         /// opened after the other (the first one's close clears the session) shows its lot (issue 194).
         /// </summary>
