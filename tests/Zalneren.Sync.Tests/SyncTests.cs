@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Whats = Zalneren.Entity.DTO.WhatsApp;
 using Xunit;
 using Zalneren.Bi.Tests;
 using Zalneren.DAL;
@@ -110,6 +112,34 @@ namespace Zalneren.Sync.Tests
 
                 Assert.NotNull(chamada);
                 Assert.Contains("\"site\":\"loja-whats\"", chamada.Item2);
+            }
+        }
+
+        [Fact]
+        public void PedidoWhatsApp_item_composto_soma_o_total_de_cada_adicional()
+        {
+            using (var escuta = new Escuta("{}"))
+            {
+                var vendedor = new Vendedores();
+                var tipoPedido = new Tipopedido();
+                var grupo = new Grupos2 { PossuiComposicao = true };
+                var pizza = new Itens { Codigo = "10", Descricao = "Pizza", Gr2Handle = grupo };
+                var borda = new Grupos2Excecoes { Excecao = "Borda", Gr2Handle = grupo };
+                var forma = new FormaPagto { Descricao = "Dinheiro" };
+                var condicao = new Condicoes { FpgtoHandle = forma };
+                Salvar(vendedor, tipoPedido, grupo, pizza, borda, forma, condicao,
+                       new Integracoes { TipoIntegracao = "Pedido Whatsapp", Url = escuta.Url, HandleFiliais = filial, TipoPedido = tipoPedido },
+                       new Parametros { Modulo = "WEB", Descricao = "API_CEP", Valor = escuta.Url });
+                GlobalUsuario.Usuario = new Usuario { Login = "caixa", VenHandle = vendedor };
+                var item = new Whats.PedidoItem { Sequencia = 1, HandleItem = pizza.Handle, ItemQuant = 1, ItemSubtotal = 30, ItemTotal = 30, ItemValor = 30,
+                    Excecoes = new List<Whats.PedidoItemExcecoes> { new Whats.PedidoItemExcecoes { HandleGrupo2Excecao = borda.Handle, Quantidade = 2, Valor = 3, Total = 6 } } };
+
+                // An order as the tray sync hands each new one to the manager: the pizza and two edges of 3.00.
+                var retorno = new Zalneren.Forms.Util.PedidosWhatsApp.Manager().GerarPedido(new Whats.Pedido { Handle = 7, HandleCondicao = condicao.Handle,
+                    Data = DateTime.Now, CliNome = "Ana", CliCep = "01001-000", TipoEntrega = "Retirada", Total = 36, Itens = new List<Whats.PedidoItem> { item } });
+
+                Assert.True(retorno.IsValid, retorno.Message);
+                Assert.Equal(36m, new EntityManagerNHibernate().List<WebPedidoItem>().Single().Total);
             }
         }
     }
