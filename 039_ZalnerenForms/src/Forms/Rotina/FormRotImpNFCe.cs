@@ -213,9 +213,8 @@ namespace Zalneren.Forms.Forms.Rotina
             }
             else if (_filial != null && _bkpHandleFilial != _filial.Handle)
             {
-                int handleFilialPreset = _filial.Handle;
                 carregarInformacoesFilial();
-                _bkpHandleFilial = handleFilialPreset;
+                _bkpHandleFilial = _filial.Handle;
             }
         }
 
