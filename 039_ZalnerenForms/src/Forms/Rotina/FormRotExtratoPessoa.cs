@@ -206,7 +206,6 @@ namespace Zalneren.Forms.Forms.Rotina
                 }
                 else
                 {
-                    lkpPessoa.Text = "";
                     _bkpHandlePessoa = 0;
                     limparDocumentos();
                 }
@@ -329,8 +328,8 @@ namespace Zalneren.Forms.Forms.Rotina
 
             try
             {
-                // The lookup text holds the code before the first '|'; lkpPessoa_Leave blanks text
-                // the lookup did not resolve.
+                // The lookup text holds the code before the first '|'; the person lookup blanks
+                // text it did not resolve.
                 String[] codigo = lkpPessoa.Text.Split('|');
 
                 Zalneren.Entity.Pessoas pessoa = PessoasBLL.GetPessoaPorCodigo(Convert.ToInt32(codigo[0]));
