@@ -68,15 +68,11 @@ namespace Zalneren.Forms.Forms.Util
             var relatorios = RelatorioBLL.ListRelatoriosParaVisualizador(rdgGerenciador.Text == "Ambos" ? "" : rdgGerenciador.Text, GlobalUsuario.Usuario.Nome);
 
             // An empty result is bound as well, so the previously bound rows leave the screen.
-            if (relatorios != null)
-            {
-                // Both sources are cleared before reassignment so the grid rebinds to the new
-                // list.
-                bsRelatorios.DataSource = null;
-                bsRelatorios.DataSource = relatorios;
-                grdRelatorios.DataSource = null;
-                grdRelatorios.DataSource = bsRelatorios;
-            }
+            // Both sources are cleared before reassignment so the grid rebinds to the new list.
+            bsRelatorios.DataSource = null;
+            bsRelatorios.DataSource = relatorios;
+            grdRelatorios.DataSource = null;
+            grdRelatorios.DataSource = bsRelatorios;
 
             // Rows are grouped by the "Grupo" column, and every load starts with all groups
             // collapsed.
