@@ -84,14 +84,13 @@ namespace Zalneren.Forms.Forms.Util
                     edtCodOrgao.Text = BLL.FiliaisBLL.getCodigoIbgeUfFilial(_filial);
 
                     _configNFe = BLL.NFeBLL.getConfiguracoesPorFilial(_filial);
+                    AtualizarUltimoNSU();
                     if(_configNFe == null)
                     {
                         Zalneren.Forms.Controls.ControlMessage.ShowMessage("A filial informada não possui configurações de NF-e.\nFavor criar as configurações no menu 'Doctos-e | Nota Fiscal Eletrônica'");
-                        edtValorConsulta.Text = "";
                         lkpFilial.Focus();
                         return;
                     }
-                    AtualizarUltimoNSU();
                 }
                 else
                 {
