@@ -363,8 +363,7 @@ namespace Zalneren.Forms.Util.ElnoNo
                 // Accents are removed before a case-insensitive match; an exact name wins, otherwise
                 // the first city whose name contains the text.
                 dadosCadastro.Cidade = dadosCadastro.Cidade.RemoverAcentos();
-                var cidade = managerBLL.Consultar<Cidades>(c => c.Nome.ToLower() == dadosCadastro.Cidade.ToLower()).FirstOrDefault()
-                             ?? managerBLL.Consultar<Cidades>(c => c.Nome.ToLower().Contains(dadosCadastro.Cidade.ToLower())).FirstOrDefault();
+                var cidade = LocalizarCidade(dadosCadastro.Cidade);
                 if (cidade == null)
                 {
                     erro.AppendLine($"Não foi encontrato a cidade [{dadosCadastro.Cidade}]. Fatura [{item.Id}]");
@@ -391,7 +390,7 @@ namespace Zalneren.Forms.Util.ElnoNo
 
                 webPessoa.NomeFantasia = dadosCadastro.Nome;
                 // A blank or non-numeric house number is stored as 0.
-                webPessoa.Numero = int.TryParse(Convert.ToString(dadosCadastro.Numero), out var numeroCadastro) ? numeroCadastro : 0;
+                webPessoa.Numero = int.TryParse(dadosCadastro.Numero, out var numeroCadastro) ? numeroCadastro : 0;
                 // Company name is preferred for RazaoSocial; the person's name is the fallback.
                 webPessoa.RazaoSocial = string.IsNullOrEmpty(dadosCadastro.NomeEmpresa) ? dadosCadastro.Nome : dadosCadastro.NomeEmpresa;
                 webPessoa.Sincronizado = 0;
@@ -420,8 +419,7 @@ namespace Zalneren.Forms.Util.ElnoNo
 
 
                 dadosConsumidor.Cidade = dadosConsumidor.Cidade.RemoverAcentos();
-                var cidade = managerBLL.Consultar<Cidades>(c => c.Nome.ToLower() == dadosConsumidor.Cidade.ToLower()).FirstOrDefault()
-                             ?? managerBLL.Consultar<Cidades>(c => c.Nome.ToLower().Contains(dadosConsumidor.Cidade.ToLower())).FirstOrDefault();
+                var cidade = LocalizarCidade(dadosConsumidor.Cidade);
                 if (cidade == null)
                 {
                     erro.AppendLine($"Não foi encontrato a cidade [{dadosConsumidor.Cidade}]. Fatura [{item.Id}]");
@@ -440,7 +438,7 @@ namespace Zalneren.Forms.Util.ElnoNo
                 webPessoa.HandleWeb = Convert.ToInt32(item.IdConsumidor);
                 webPessoa.Logradouro = dadosConsumidor.Endereco;
                 webPessoa.NomeFantasia = dadosConsumidor.Nome;
-                webPessoa.Numero = int.TryParse(Convert.ToString(dadosConsumidor.Numero), out var numeroConsumidor) ? numeroConsumidor : 0;
+                webPessoa.Numero = int.TryParse(dadosConsumidor.Numero, out var numeroConsumidor) ? numeroConsumidor : 0;
                 webPessoa.RazaoSocial = dadosConsumidor.Nome;
                 webPessoa.Sincronizado = 0;
                 webPessoa.Telefone = dadosConsumidor.Telefone;
@@ -476,6 +474,13 @@ namespace Zalneren.Forms.Util.ElnoNo
             var retorno = new RetornoDto(true);
             retorno.Data = new RetornoDataImpPessoa { webPessoa = webPessoa, webPessoaComplemento = webPessoaComplemento };
             return retorno;
+        }
+
+        // Case-insensitive: an exact name wins, otherwise the first city whose name contains the text.
+        private Cidades LocalizarCidade(string nome)
+        {
+            return managerBLL.Consultar<Cidades>(c => c.Nome.ToLower() == nome.ToLower()).FirstOrDefault()
+                   ?? managerBLL.Consultar<Cidades>(c => c.Nome.ToLower().Contains(nome.ToLower())).FirstOrDefault();
         }
     }
 }
