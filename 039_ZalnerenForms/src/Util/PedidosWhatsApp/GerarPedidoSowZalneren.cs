@@ -344,12 +344,7 @@ namespace Zalneren.Forms.Util.PedidosWhatsApp
                     var pedidoWhatsApp = new WebPedidoDto { HandleWeb = (int)pedido.Handle, HandleGPedidos = 0 };
                     // The web order is linked with HandleGPedidos 0, and a failed link is
                     // reported to the caller.
-                    var retornoVinculo = vinculo.Executar(pedidoWhatsApp, null, null);
-                    if (!retornoVinculo.IsValid)
-                    {
-                        retorno.IsValid = false;
-                        retorno.Message = retornoVinculo.Message;
-                    }
+                    retorno = vinculo.Executar(pedidoWhatsApp, null, null);
                     
                 }
                 catch (Exception ex)
