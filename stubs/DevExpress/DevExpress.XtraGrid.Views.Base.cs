@@ -311,7 +311,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>A column reads and writes the row's field of its FieldName (a dotted one through its first part's column or property) when the row has one, unbound or not; else its own values.</summary>
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
-            return IsValidRowHandle(rowHandle) ? GetListSourceRowCellValue(rows[rowHandle], column) : null;
+            return GetListSourceRowCellValue(GetDataSourceRowIndex(rowHandle), column);
         }
         /// <summary>The value of a row of the bound list by its index there, whether the view shows the row or not.</summary>
         public object GetListSourceRowCellValue(int listSourceRow, GridColumn column)
