@@ -89,15 +89,13 @@ namespace Zalneren.Forms.Forms.Rotina
         {
             // Unit price is package price over package quantity, and a quantity showing "0,00"
             // divides by 1. For example, 120.00 for 12 units gives 10.00.
-            var precoUnitario = edtPrecoEmbalagem.Text == "0" ? 1 : (decimal)edtPrecoEmbalagem.EditValue /
-                                (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue);
+            var precoUnitario = edtPrecoEmbalagem.Text == "0" ? 1 : (decimal)edtPrecoEmbalagem.EditValue / QtdEmbalagemDivisor;
             edtPrecoUnitario.EditValue = precoUnitario;
         }
 
         private void edtQtdEmbalagem_Leave(object sender, EventArgs e)
         {
-            var precoUnitario = edtPrecoEmbalagem.Text == "0" ? 1 : (decimal)edtPrecoEmbalagem.EditValue /
-                                (edtQtdEmbalagem.Text == "0,00" ? 1 : (decimal)edtQtdEmbalagem.EditValue);
+            var precoUnitario = edtPrecoEmbalagem.Text == "0" ? 1 : (decimal)edtPrecoEmbalagem.EditValue / QtdEmbalagemDivisor;
             edtPrecoUnitario.EditValue = precoUnitario;
         }
 
