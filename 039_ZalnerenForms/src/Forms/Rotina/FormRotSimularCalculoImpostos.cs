@@ -216,8 +216,7 @@ namespace Zalneren.Forms.Forms.Rotina
         }
 
         /// <summary>
-        /// Warns when no branch has been entered. Callers that must stop have to check the text
-        /// themselves.
+        /// Warns and focuses Filial when no branch has been entered; returns whether one was.
         /// </summary>
         private bool ValidarFilialPreenchida()
         {

@@ -233,7 +233,6 @@ namespace Zalneren.Forms.Forms.Util
             // consumer's record. The document check already treats it as a new person.
             bool consumidorPadraoCarregado = _consumidorPadrao != null && _consumidorPadrao.Handle == _handlePessoa;
 
-            //Valida se esta tentando da um update na pessoa do consumidor padrão.
             bool podeAtualizarDados = ValidarCnpjCnpfPessoaJaCadastrada(consumidorPadraoCarregado ? 0 : _handlePessoa);
 
             if (!podeAtualizarDados)
@@ -300,6 +299,7 @@ namespace Zalneren.Forms.Forms.Util
 
                         if (consumidorPadraoCarregado)
                         {
+                            //Valida se esta tentando da um update na pessoa do consumidor padrão.
                             _handlePessoa = 0;
                             _handlePessoaEndereco = 0;
                         }
