@@ -934,7 +934,7 @@ namespace Zalneren.Programas.Tests
 
         /// <summary>
         /// Bina's first start, with no connection stored, opens the connection screen, which needs no
-        /// session: the connection typed there is stored and the login opens on it (issue 184).
+        /// session: the connection typed there is stored and the login opens on it.
         /// </summary>
         [Fact]
         public void Bina_sem_conexao_abre_a_configuracao_do_banco()
@@ -978,8 +978,7 @@ namespace Zalneren.Programas.Tests
 
         /// <summary>
         /// Bina's start with a wrong connection stored opens the login, which needs no session; its
-        /// Confirmar shows the database's error in the error window, which closed goes back to the login
-        /// (issue 188).
+        /// Confirmar shows the database's error in the error window, which closed goes back to the login.
         /// </summary>
         [Fact]
         public void Bina_com_conexao_errada_abre_o_login()

@@ -17,7 +17,7 @@ namespace Zalneren.Trade.Tests
         public BalancaTests() { PessoaDaPesquisaTests.Entrar(); }
 
         /// <summary>
-        /// A customer's code typed on Cliente, after the vehicle's plate, and left (issue 187) sets
+        /// A customer's code typed on Cliente, after the vehicle's plate, and left sets
         /// the customer on the weighing and shows its fantasy name.
         /// </summary>
         [Fact]
@@ -39,7 +39,7 @@ namespace Zalneren.Trade.Tests
             }
         }
 
-        /// <summary>A driver's code typed on Motorista and left (issue 192) sets the driver on the weighing.</summary>
+        /// <summary>A driver's code typed on Motorista and left sets the driver on the weighing.</summary>
         [Fact]
         public void MotoristaDigitadoPeloCodigoVaiParaAPesagem()
         {

@@ -16,7 +16,7 @@ namespace Zalneren.Trade.Tests
 {
     /// <summary>
     /// A lookup's search button, the one its designer gives the F5 shortcut, opens its search on a
-    /// screen opened as its caller opens it (issue 183).
+    /// screen opened as its caller opens it.
     /// </summary>
     public class BotoesDePesquisaTests : IClassFixture<BancoPesquisaFixture>
     {

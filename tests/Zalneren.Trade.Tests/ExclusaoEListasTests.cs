@@ -22,7 +22,7 @@ namespace Zalneren.Trade.Tests
 {
     /// <summary>
     /// Records deleted from their searches with their child rows, and the program's error window on what the
-    /// database refuses (issue 123, item 2 and its "also seen").
+    /// database refuses.
     /// </summary>
     public class ExclusaoComFilhosTests : IClassFixture<BancoPesquisaFixture>
     {
@@ -90,7 +90,7 @@ namespace Zalneren.Trade.Tests
             var pessoa = new Pessoas { Nome = "PESSOA COM ENDERECO", Codigo = 8101, Tipo = "F", Ativo = true, Indcli = true };
             em.InsertAutoTransaction(pessoa);
             em.InsertAutoTransaction(new PessoasComplemento { PesHandle = pessoa, Endereco = "Rua A", Numero = 10, Cobranca = 1 });
-            // Her link to her customer account, as the person screen's save writes it (issue 149).
+            // Her link to her customer account, as the person screen's save writes it.
             var clientes = new LgPlanoctas { NReduzido = 8101, CDsConta = "Clientes", CTpConta = "A" };
             em.InsertAutoTransaction(clientes);
             em.InsertAutoTransaction(new PessoasLgPlanoctas { Handle = new HandleBLL().GeraHandle("PESSOAS_LG_PLANOCTAS", 1), PesHandle = pessoa, LgPctaHandle = clientes, Tipo = "Cliente" });
@@ -143,7 +143,7 @@ namespace Zalneren.Trade.Tests
 
     /// <summary>
     /// The setup database's integration types in Integrações' Tipo list, and one state ticked in Duplicar
-    /// Tributação (issue 123, items 3 and 5).
+    /// Tributação.
     /// </summary>
     public class ListasETributacaoTests : IClassFixture<BancoPesquisaFixture>
     {

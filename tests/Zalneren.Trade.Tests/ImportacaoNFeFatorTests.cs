@@ -16,7 +16,7 @@ namespace Zalneren.Trade.Tests
     {
         /// <summary>
         /// The note's line of 10 boxes linked to its item, then Alterar Fator: 12, Multiplica; Gerar Nota makes
-        /// it 120 units at the box's price over 12 (issue 123, item 4), its Tipo reading Multiplica. The other line, of
+        /// it 120 units at the box's price over 12, its Tipo reading Multiplica. The other line, of
         /// factor 1, stays.
         /// </summary>
         [Fact]
@@ -55,7 +55,7 @@ namespace Zalneren.Trade.Tests
                     Tela.Chamar(tela, "btnAlterarFator_Click", tela, EventArgs.Empty);
                 }
                 // The grid's Tipo names each line's factor type as the factor dialog does: F1's 12 multiplies, the
-                // other line's new link divides by its 1 (issue 131, item 4).
+                // other line's new link divides by its 1.
                 Assert.Equal(new[] { ("A1", "Divide"), ("F1", "Multiplica") }, Enumerable.Range(0, produtos.RowCount)
                     .Select(i => (Convert.ToString(produtos.GetRowCellValue(i, "CProd")), produtos.GetRowCellDisplayText(i, "TipoFatorStr"))).OrderBy(l => l.Item1));
                 Assert.Equal(new[] { "Fim processo." }, RotinasTests.Clicar(tela, "btnGerarNota_Click_1"));

@@ -14,7 +14,7 @@ using Tela = Zalneren.Bi.Tests.Tela;
 namespace Zalneren.Trade.Tests
 {
     /// <summary>
-    /// Notes imported from files as their routines' buttons import them (issue 118), on the routines'
+    /// Notes imported from files as their routines' buttons import them, on the routines'
     /// database: a branch in Curitiba and the logged-in user.
     /// </summary>
     public class ImportacaoNotasTests : IClassFixture<RotinasTests.Banco>
@@ -115,7 +115,7 @@ namespace Zalneren.Trade.Tests
         }
     }
 
-    /// <summary>The multiple-choice dialog as a promotion's group field opens it (issue 116): its list and buttons take the clicks.</summary>
+    /// <summary>The multiple-choice dialog as a promotion's group field opens it: its list and buttons take the clicks.</summary>
     public class SelecaoMultiplaTests : IClassFixture<BancoPesquisaFixture>
     {
         public SelecaoMultiplaTests() { PessoaDaPesquisaTests.Entrar(); }

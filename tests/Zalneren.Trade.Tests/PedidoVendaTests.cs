@@ -319,7 +319,7 @@ namespace Zalneren.Trade.Tests
         /// A new order of a type with its own cost centre: F6 opens Busca Pré-Orçamento, a pre-budget of
         /// the customer with another cost centre, an observation and two items, loaded and confirmed.
         /// The dialog's close clears the session; the order takes the pre-budget's customer, cost
-        /// centre, observation and items (issue 131, item 1) and is saved with them.
+        /// centre, observation and items and is saved with them.
         /// </summary>
         [Fact]
         public void PreOrcamentoTrazidoPeloF6AoNovoPedido()
@@ -453,7 +453,7 @@ namespace Zalneren.Trade.Tests
 
         /// <summary>
         /// A saved order of two lines with their lots, reopened from the search: each line's item screen
-        /// opened after the other (the first one's close clears the session) shows its lot (issue 194).
+        /// opened after the other (the first one's close clears the session) shows its lot.
         /// </summary>
         [Fact]
         public void ItensComLoteAbertosUmAposOutro()

@@ -611,7 +611,7 @@ namespace Zalneren.Trade.Tests
         /// <summary>
         /// The imported note's type chosen from its Tipo Nota cell's list (a click on the cell, on its editor's button,
         /// on the type's row, then Enter), its two products linked to an item: Gerar Nota makes the note of that type, the
-        /// branch's entry of the supplier's exit (issue 146): the note and its items "E", its duplicate an instalment to pay.
+        /// branch's entry of the supplier's exit: the note and its items "E", its duplicate an instalment to pay.
         /// </summary>
         [Fact]
         public void ImportacaoNFeGeraANotaDoTipoEscolhidoNaGrade()
