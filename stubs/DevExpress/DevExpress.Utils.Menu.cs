@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.Utils.Menu, written from the project's calls (not the vendor's code).
-// DXMenuItem itself (caption, tag, click) is declared in More/Bi.cs; here: the constructor with a click handler
-// and a popup menu shown as a System.Windows.Forms.ContextMenuStrip.
+// A menu item (caption, tag, click) and a popup menu shown as a System.Windows.Forms.ContextMenuStrip.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -10,7 +9,18 @@ namespace DevExpress.Utils.Menu
 {
     public partial class DXMenuItem
     {
+        public DXMenuItem() { }
+        public DXMenuItem(string caption) { Caption = caption; }
         public DXMenuItem(string caption, EventHandler click) : this(caption) { if (click != null) Click += click; }
+        public string Caption { get; set; }
+        public object Tag { get; set; }
+        public bool BeginGroup { get; set; }
+        public bool Enabled { get; set; } = true;
+        public bool Visible { get; set; } = true;
+        public event EventHandler Click;
+
+        /// <summary>Lets a menu shown for the item (a popup menu, a TreeList node menu) run its Click.</summary>
+        internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
     }
 
     public partial class DXPopupMenu
@@ -30,7 +40,7 @@ namespace DevExpress.Utils.Menu
                 if (item.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
                 var dx = item;
                 var mi = new ToolStripMenuItem(item.Caption) { Enabled = item.Enabled };
-                mi.Click += (s, e) => dx.RaiseClickBi();
+                mi.Click += (s, e) => dx.RaiseClick();
                 strip.Items.Add(mi);
             }
             strip.Show(control, point);

@@ -222,3 +222,11 @@ namespace DevExpress.Utils
         public DevExpress.Utils.Animation.BaseTransition TransitionType { get; set; }
     }
 }
+
+namespace DevExpress.Utils
+{
+    public partial class OptionsLayoutBase
+    {
+        public static OptionsLayoutBase FullLayout { get; } = new OptionsLayoutBase();
+    }
+}

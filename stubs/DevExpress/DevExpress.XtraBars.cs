@@ -494,3 +494,8 @@ namespace DevExpress.XtraBars
         public string MenuCaption { get; set; }
     }
 }
+
+namespace DevExpress.XtraBars
+{
+    public partial class PopupMenu : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
+}

@@ -467,3 +467,8 @@ namespace DevExpress.XtraEditors.Repository
 
 
 }
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItem : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
+}

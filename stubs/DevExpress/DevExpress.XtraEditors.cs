@@ -1859,3 +1859,19 @@ namespace DevExpress.XtraEditors
     }
 
 }
+
+// The BI screens' designer code calls BeginInit/EndInit on these through ISupportInitialize.
+namespace DevExpress.XtraEditors
+{
+    public partial class StyleController : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
+    public partial class PanelControl : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public partial class TextEdit
+    {
+        /// <summary>Selects length characters from start in the inner text box (the screens put the caret at the end).</summary>
+        public void Select(int start, int length) => textBox.Select(start, length);
+    }
+}

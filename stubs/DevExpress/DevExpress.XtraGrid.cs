@@ -226,3 +226,13 @@ namespace DevExpress.XtraGrid
         public const int AutoFilterRowHandle = GridControlConst.AutoFilterRowHandle;
     }
 }
+
+namespace DevExpress.XtraGrid
+{
+    public partial class GridGroupSummaryItem
+    {
+        /// <summary>Group summary shown under showInGroupColumnFooter, carrying tag.</summary>
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat, object tag)
+            : this(summaryType, fieldName, showInGroupColumnFooter, displayFormat) { Tag = tag; }
+    }
+}

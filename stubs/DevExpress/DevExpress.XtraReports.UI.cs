@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraReports.UI, written from the project's calls (not the vendor's code).
 // No report renderer: a report binds its DataSource and its "document" is the bound values plainly, one line
 // per data row (every public property / column); preview shows them in a text window, Print prints them.
-// (LoadLayout, DataSource, ShowPrintMarginsWarning and ExportToPdf are in More/Portal.cs.)
+// ExportToPdf writes the bound values (a JSON source's text filled in) plainly to the file asked for.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -111,5 +111,35 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreview() { report.ShowPreview(); }
         public void Print() { report.Print(); }
         public void Print(string printerName) { report.Print(printerName); }
+    }
+}
+
+namespace DevExpress.XtraReports.UI
+{
+    public partial class XtraReport
+    {
+        public string LayoutPath { get; private set; }
+
+        public object DataSource { get; set; }
+
+        public bool ShowPrintMarginsWarning { get; set; }
+
+        public void LoadLayout(string fileName)
+        {
+            if (!File.Exists(fileName))
+                throw new FileNotFoundException("Layout do relatório não encontrado.", fileName);
+            LayoutPath = fileName;
+        }
+
+        public void ExportToPdf(string path)
+        {
+            var valores = DataSource is DevExpress.DataAccess.Json.JsonDataSource json
+                ? json.Values
+                : Convert.ToString(DataSource);
+            var pasta = Path.GetDirectoryName(path);
+            if (!string.IsNullOrEmpty(pasta))
+                Directory.CreateDirectory(pasta);
+            File.WriteAllText(path, valores);
+        }
     }
 }

@@ -207,3 +207,8 @@ namespace DevExpress.XtraTab
         }
     }
 }
+
+namespace DevExpress.XtraTab
+{
+    public partial class XtraTabControl : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
+}
