@@ -486,16 +486,12 @@ namespace DevExpress.XtraBars
         public void ShowPopup(BarManager manager, Point screenPoint) { ShowPopup(screenPoint); }
     }
 
-    public partial class PopupMenu : PopupMenuBase
+    public partial class PopupMenu : PopupMenuBase, ISupportInitialize
     {
+        public void BeginInit() { } public void EndInit() { } // ISupportInitialize, which designer code calls
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
         public PopupMenu(BarManager manager) { Manager = manager; }
         public string MenuCaption { get; set; }
     }
-}
-
-namespace DevExpress.XtraBars
-{
-    public partial class PopupMenu : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
 }

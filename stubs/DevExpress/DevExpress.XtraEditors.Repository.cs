@@ -13,8 +13,9 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public partial class RepositoryItem : Component
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
+        public void BeginInit() { } public void EndInit() { } // ISupportInitialize, which designer code calls
         BaseEdit owner;
         bool readOnly;
         readonly AppearanceObject appearance = new AppearanceObject();
@@ -466,9 +467,4 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemRichTextEdit : RepositoryItem { public bool ShowCaretInReadOnly { get; set; } }
 
 
-}
-
-namespace DevExpress.XtraEditors.Repository
-{
-    public partial class RepositoryItem : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
 }

@@ -435,8 +435,9 @@ namespace DevExpress.XtraEditors
 
     public enum LabelAutoSizeMode { None, Default, Horizontal, Vertical }
 
-    public partial class PanelControl : Panel
+    public partial class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { } public void EndInit() { } // ISupportInitialize, which designer code calls
         public PanelControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
@@ -761,6 +762,8 @@ namespace DevExpress.XtraEditors
     /// <summary>Text editor: a TextBox whose text is the display form of EditValue.</summary>
     public partial class TextEdit : BaseEdit
     {
+        /// <summary>Selects length characters from start in the inner text box (the screens put the caret at the end).</summary>
+        public void Select(int start, int length) => textBox.Select(start, length);
         protected readonly TextBox textBox;
         bool updatingText;
 
@@ -911,8 +914,9 @@ namespace DevExpress.XtraEditors
         AppearanceObject Appearance { get; }
     }
 
-    public partial class StyleController : Component, IStyleController
+    public partial class StyleController : Component, IStyleController, ISupportInitialize
     {
+        public void BeginInit() { } public void EndInit() { } // ISupportInitialize, which designer code calls
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -1858,20 +1862,4 @@ namespace DevExpress.XtraEditors
         public bool ShowAdvancedButtons { get; set; }
     }
 
-}
-
-// The BI screens' designer code calls BeginInit/EndInit on these through ISupportInitialize.
-namespace DevExpress.XtraEditors
-{
-    public partial class StyleController : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
-    public partial class PanelControl : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
-}
-
-namespace DevExpress.XtraEditors
-{
-    public partial class TextEdit
-    {
-        /// <summary>Selects length characters from start in the inner text box (the screens put the caret at the end).</summary>
-        public void Select(int start, int length) => textBox.Select(start, length);
-    }
 }

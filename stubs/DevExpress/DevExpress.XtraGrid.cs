@@ -47,6 +47,9 @@ namespace DevExpress.XtraGrid
     {
         public GridGroupSummaryItem() { }
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
+        /// <summary>Group summary shown under showInGroupColumnFooter, carrying tag.</summary>
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat, object tag)
+            : this(summaryType, fieldName, showInGroupColumnFooter, displayFormat) { Tag = tag; }
         public GridColumn ShowInGroupColumnFooter { get; set; }
     }
 
@@ -224,15 +227,5 @@ namespace DevExpress.XtraGrid
         public const int InvalidRowHandle = GridControlConst.InvalidRowHandle;
         public const int NewItemRowHandle = GridControlConst.NewItemRowHandle;
         public const int AutoFilterRowHandle = GridControlConst.AutoFilterRowHandle;
-    }
-}
-
-namespace DevExpress.XtraGrid
-{
-    public partial class GridGroupSummaryItem
-    {
-        /// <summary>Group summary shown under showInGroupColumnFooter, carrying tag.</summary>
-        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat, object tag)
-            : this(summaryType, fieldName, showInGroupColumnFooter, displayFormat) { Tag = tag; }
     }
 }

@@ -52,6 +52,30 @@ namespace DevExpress.XtraReports.UI
 
     public partial class XtraReport : XtraReportBase
     {
+        public string LayoutPath { get; private set; }
+
+        public object DataSource { get; set; }
+
+        public bool ShowPrintMarginsWarning { get; set; }
+
+        public void LoadLayout(string fileName)
+        {
+            if (!File.Exists(fileName))
+                throw new FileNotFoundException("Layout do relatório não encontrado.", fileName);
+            LayoutPath = fileName;
+        }
+
+        public void ExportToPdf(string path)
+        {
+            var valores = DataSource is DevExpress.DataAccess.Json.JsonDataSource json
+                ? json.Values
+                : Convert.ToString(DataSource);
+            var pasta = Path.GetDirectoryName(path);
+            if (!string.IsNullOrEmpty(pasta))
+                Directory.CreateDirectory(pasta);
+            File.WriteAllText(path, valores);
+        }
+
         public ParameterCollection Parameters { get; } = new ParameterCollection();
         public bool RequestParameters { get; set; } = true;
         public string[] ScriptReferences { get; set; }
@@ -111,35 +135,5 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreview() { report.ShowPreview(); }
         public void Print() { report.Print(); }
         public void Print(string printerName) { report.Print(printerName); }
-    }
-}
-
-namespace DevExpress.XtraReports.UI
-{
-    public partial class XtraReport
-    {
-        public string LayoutPath { get; private set; }
-
-        public object DataSource { get; set; }
-
-        public bool ShowPrintMarginsWarning { get; set; }
-
-        public void LoadLayout(string fileName)
-        {
-            if (!File.Exists(fileName))
-                throw new FileNotFoundException("Layout do relatório não encontrado.", fileName);
-            LayoutPath = fileName;
-        }
-
-        public void ExportToPdf(string path)
-        {
-            var valores = DataSource is DevExpress.DataAccess.Json.JsonDataSource json
-                ? json.Values
-                : Convert.ToString(DataSource);
-            var pasta = Path.GetDirectoryName(path);
-            if (!string.IsNullOrEmpty(pasta))
-                Directory.CreateDirectory(pasta);
-            File.WriteAllText(path, valores);
-        }
     }
 }

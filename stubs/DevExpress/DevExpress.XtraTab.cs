@@ -66,8 +66,9 @@ namespace DevExpress.XtraTab
         public bool AlwaysScrollActiveControlIntoView { get; set; }
     }
 
-    public partial class XtraTabControl : TabControl
+    public partial class XtraTabControl : TabControl, ISupportInitialize
     {
+        public void BeginInit() { } public void EndInit() { } // ISupportInitialize, which designer code calls
         readonly List<XtraTabPage> allPages = new List<XtraTabPage>();
         XtraTabPage lastPage;
         bool changingVisibility;
@@ -206,9 +207,4 @@ namespace DevExpress.XtraTab
             }
         }
     }
-}
-
-namespace DevExpress.XtraTab
-{
-    public partial class XtraTabControl : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
 }
