@@ -48,7 +48,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
             {
                 contexto.Database.ExecuteSqlCommand(((IObjectContextAdapter)contexto).ObjectContext.CreateDatabaseScript());
                 Zalneren.EntityFramework.Setup.Program.Funcoes(contexto);
-                contexto.Database.ExecuteSqlCommand("DELETE FROM CupomDesconto; DELETE FROM Bairro; DELETE FROM HorarioFuncionamento; DELETE FROM Filial; "
+                contexto.Database.ExecuteSqlCommand("DELETE FROM Cobranca; DELETE FROM CupomDesconto; DELETE FROM Bairro; DELETE FROM HorarioFuncionamento; DELETE FROM Filial; "
                     + "DELETE FROM Usuario; DELETE FROM Condicao; DELETE FROM Item; DELETE FROM PedidoItem; DELETE FROM Pedido; DELETE FROM Grupo2; DELETE FROM IteTabFor");
             }
         }
@@ -218,6 +218,33 @@ namespace Zalneren.PedidoWhatsapp.Api.Tests
                 var operador = (string)JObject.Parse(PedirToken(client, "caixa", "456").Content.ReadAsStringAsync().Result)["access_token"];
                 Assert.Equal(HttpStatusCode.OK, Postar(client, "api/Bairro/GetAll", "{\"SiteName\":\"pizzaria\"}", operador).StatusCode);
                 Assert.Equal(HttpStatusCode.Unauthorized, Postar(client, "api/Pedido/Insert", "{\"SiteName\":\"pizzaria\"}", operador).StatusCode);
+            }
+        }
+
+        [Fact]
+        public void Cobranca_Lida_So_Com_Token_E_O_Retorno_Do_Pagamento_Recebido_Sem_Ele()
+        {
+            LojaComUsuarios();
+            using (var contexto = new ApiDataContext())
+            {
+                var pedido = new Pedido { HandleFilial = contexto.Filial.Single().Handle, CliNome = "Joana" };
+                contexto.Pedido.Add(pedido);
+                contexto.SaveChanges();
+                contexto.Cobranca.Add(new Cobranca { HandlePedido = pedido.Handle, Id = "ch_1", Situacao = "pending" });
+                contexto.SaveChanges();
+            }
+
+            using (var client = Cliente())
+            {
+                // The charge is refused without a token and read with a user's.
+                Assert.Equal(HttpStatusCode.Unauthorized, Postar(client, "api/PagamentoOnLine/GetBySituacaoCobranca", "{\"CobrancaId\":\"ch_1\"}").StatusCode);
+                var operador = (string)JObject.Parse(PedirToken(client, "caixa", "456").Content.ReadAsStringAsync().Result)["access_token"];
+                var lida = JObject.Parse(Postar(client, "api/PagamentoOnLine/GetBySituacaoCobranca", "{\"CobrancaId\":\"ch_1\"}", operador).Content.ReadAsStringAsync().Result);
+                Assert.Equal("pending", (string)lida["Data"]["Situacao"]);
+
+                // The gateway's postback comes without a token.
+                var retorno = JObject.Parse(Postar(client, "api/PagamentoOnLine/PaymentReturnPagarMe", "{\"data\":{\"id\":\"ch_1\",\"status\":\"paid\"}}").Content.ReadAsStringAsync().Result);
+                Assert.True((bool)retorno["IsValid"], retorno.ToString());
             }
         }
     }

@@ -73,6 +73,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
         }
 
         [HttpPost]
+        [Authorize]
         public RetornoApi GetBySituacaoCobranca(Parametros parametros)
         {
             RetornoApi retorno = new RetornoApi(true);
@@ -92,6 +93,7 @@ namespace Zalneren.PedidoWhatsapp.Api.Controllers
         }
 
         [HttpPost]
+        [Authorize]
         public RetornoApi SetEnviarPagamento(Parametros parametros)
         {
             RetornoApi result = new RetornoApi(true);
