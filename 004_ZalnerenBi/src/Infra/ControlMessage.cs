@@ -144,7 +144,7 @@ namespace Zalneren.Bi.Infra
 			int num = fileName.LastIndexOf(".") + 1;
 			if (num > 0)
 			{
-				fileName = fileName.Substring(num, fileName.Length - num);
+				fileName = fileName.Substring(0, num - 1);
 			}
 			using (SaveFileDialog saveFileDialog = new SaveFileDialog())
 			{
