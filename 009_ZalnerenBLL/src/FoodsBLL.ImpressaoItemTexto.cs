@@ -157,6 +157,7 @@ namespace Zalneren.BLL
                 itemPedidoImprimir.EhComposicao = false;
                 itemPedidoImprimir.Composicao = string.Empty;
                 itemPedidoImprimir.Handle = item.Handle;
+                itemPedidoImprimir.DestinoImpressao1 = cfgHandleImpressora?.Caminho;
                 itemPedidoImprimir.Observacao = mesaCartao.Observacao.ToUpper().RemoverAcentos();
                 
                 // The item note is added after the exception list, separated by ", ". If there is

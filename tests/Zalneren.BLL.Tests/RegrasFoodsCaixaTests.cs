@@ -1,10 +1,12 @@
 using System;
+using System.IO;
+using System.Linq;
 using Xunit;
 using Zalneren.Entity;
 
 namespace Zalneren.BLL.Tests
 {
-    /// <summary>Restaurant (Foods) order kind and cash-register opening checks.</summary>
+    /// <summary>Restaurant (Foods) order kind, cash-register opening and kitchen ticket checks.</summary>
     [Collection("banco")]
     public class RegrasFoodsCaixaTests
     {
@@ -15,6 +17,37 @@ namespace Zalneren.BLL.Tests
             Assert.Equal("Mesa", FoodsBLL.getModeloLancamentoPedido(new GPedidos { FoodsMesaHandle = 4, FoodsDelivery = true }));
             Assert.Equal("Balcão", FoodsBLL.getModeloLancamentoPedido(new GPedidos { FoodsBalcao = true }));
             Assert.Equal("", FoodsBLL.getModeloLancamentoPedido(new GPedidos()));
+        }
+
+        /// <summary>
+        /// A counter order whose type prints its items with a text template: the ticket is written
+        /// in the folder of the type's printer and the item is marked printed.
+        /// </summary>
+        [Fact]
+        public void PedidoComModeloTextoGravaOTicketNaPastaDaImpressoraDoTipo()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "cozinha" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            string modelo = Path.Combine(pasta, "modelo.txt");
+            File.WriteAllLines(modelo, new[] { "[Mesa            ]", "[Qtd] [DescricaoItem       ]" });
+            var em = new EntityManagerBLL();
+            var impressora = new Impressoras { Descricao = "COZINHA", Caminho = pasta };
+            em.InsertAutoTransaction(impressora);
+            var tipo = new Tipopedido { Descricao = "BALCAO", EhParaImprimirPedidoItem = true, PathModeloPedidoFoods = modelo, DestinoImpressao = impressora };
+            em.InsertAutoTransaction(tipo);
+            var pedido = new GPedidos { Numero = 601, TpedHandle = tipo, FoodsBalcao = true, FoodsBalcaoSenha = 12 };
+            em.InsertAutoTransaction(pedido);
+            var lanche = new Itens { Codigo = "L1", Descricao = "X-SALADA" };
+            em.InsertAutoTransaction(lanche);
+            var item = new GItensPed { GpeHandle = pedido, IteHandle = lanche, ItemDescricao = "X-SALADA", ItemQuant = 2, ItemValor = 15m, ItemSubtotal = 30m };
+            em.InsertAutoTransaction(item);
+
+            Assert.True(new FoodsBLL().ImprimirPedidoItem(pedido.Handle, false, false, "Balcão", false, "ADMIN"));
+
+            string ticket = Directory.GetFiles(pasta, "Trade_*").Single();
+            Assert.Contains("Senha: 12", File.ReadAllText(ticket));
+            Assert.Contains("X-SALADA", File.ReadAllText(ticket));
+            Assert.True(new EntityManagerBLL("conferencia", true).Load<GItensPed>(item.Handle).Impresso);
         }
 
         [Fact]
