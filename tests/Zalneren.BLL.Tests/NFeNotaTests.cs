@@ -60,5 +60,28 @@ namespace Zalneren.BLL.Tests
             Assert.Equal("45.50", doc.SelectSingleNode("//total/vNF").InnerText);
             Assert.Equal("45.50", doc.SelectSingleNode("//dup/cobr/vDup").InnerText);
         }
+
+        /// <summary>
+        /// A branch set up for NFC-e alone, with no NF-e settings: its NFC-e settings are prepared
+        /// with the branch's token and state, and no ACBr ini.
+        /// </summary>
+        [Fact]
+        public void ConfiguracaoDaNFCeDeFilialSemConfiguracaoDeNFe()
+        {
+            var em = new EntityManagerBLL();
+            var uf = new Uf { Sigla = "MG", Nome = "Minas Gerais" };
+            em.InsertAutoTransaction(uf);
+            var cidade = new Cidades { Nome = "Uberaba", UfHandle = uf };
+            em.InsertAutoTransaction(cidade);
+            var filial = new SigFiliais { Nome = "Lanchonete", CgcCpf = "11.222.333/0001-81", CidHandle = cidade };
+            em.InsertAutoTransaction(filial);
+            em.InsertAutoTransaction(new ConfigNfce { FilHandle = filial, ReceitaAmbiente = "HOMOLOGAÇÃO", TokenId = "000001", TokenNumero = "CSC123" });
+
+            var config = new Zalneren.BLL.DocumentoEletronico.PrepararConfig().Executar(65, filial.Handle, "");
+
+            Assert.Equal("CSC123", config.TokenNumero);
+            Assert.Equal("MG", config.Filial.Estado);
+            Assert.Null(config.ACBr_ArquivoIni);
+        }
     }
 }

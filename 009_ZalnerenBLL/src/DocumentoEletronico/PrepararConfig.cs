@@ -71,15 +71,15 @@ namespace Zalneren.BLL.DocumentoEletronico
                     ConfigNfce cfg = managerBll.Consultar<ConfigNfce>(x => x.FilHandle.Handle == handleFilial).FirstOrDefault();
                     if (cfg == null)
                         throw new Exception("Configuração de NFC-e não encontrada para a filial.");
-                    // The NFC-e path also needs the NF-e settings of the same branch, because the
-                    // ini file path is kept only there.
+                    // The NFC-e path takes the ini file from the NF-e settings of the same branch,
+                    // because it is kept only there; a branch without them has none.
                     ConfigNfe cfgNfe = managerBll.Consultar<ConfigNfe>(x => x.FilHandle.Handle == handleFilial).FirstOrDefault();
                     config = (Componentes.eDoc.Dto.Config)Ferramenta.CopiaPropriedades(cfg, config);
                     // NFC-e keeps its PDF attachment and printer settings under Danfce names, so
                     // they are mapped onto the shared Danfe properties.
                     config.EmailAnexarDanfePdf = cfg.EmailAnexarDanfcePdf;
                     config.DanfeImpressoraPadrao = getImpressoraPadraoUsuarioNaFilial(cfg.FilHandle.Handle, cfg.DanfceImpressoraPadrao, usuario);
-                    config.ACBr_ArquivoIni = cfgNfe.ACBr_ArquivoIni;
+                    config.ACBr_ArquivoIni = cfgNfe?.ACBr_ArquivoIni;
                     config.Filial = new Componentes.eDoc.Dto.Filial() { Cidade = cfg.FilHandle.CidHandle.Nome, CnpjCpf = cfg.FilHandle.CgcCpf, Estado = cfg.FilHandle.CidHandle.UfHandle.Sigla, Handle = cfg.FilHandle.Handle };
                     config.TokenId = cfg.TokenId;
                     config.TokenNumero = cfg.TokenNumero;
