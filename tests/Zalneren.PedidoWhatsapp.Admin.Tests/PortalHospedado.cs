@@ -148,6 +148,30 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
             }
         }
 
+        /// <summary>A customer of another branch and a customer of the seller's branch synced with Trade; their handles.</summary>
+        public long[] UsarPessoasAlheias()
+        {
+            string conexao = System.Configuration.ConfigurationManager.ConnectionStrings["WebApiConectionString"].ConnectionString;
+            using (var contexto = new Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto.DataContext(conexao))
+            {
+                var filial = contexto.Set<Filial>().Single(f => f.Nome == "Matriz Sow").Handle;
+                var sow = Zalneren.PedidoWhatsapp.Admin.Model.Enum.PlataformaEnum.SowZalneren;
+                var outra = new Pessoa { Nome = "Cliente da Outra Filial", HandleFilial = filial + 1, Plataforma = sow };
+                var sincronizada = new Pessoa { Nome = "Cliente do Trade", HandleFilial = filial, HandleTrade = 5, Plataforma = sow };
+                contexto.Set<Pessoa>().AddRange(new[] { outra, sincronizada });
+                contexto.SaveChanges();
+                return new[] { outra.Handle, sincronizada.Handle };
+            }
+        }
+
+        /// <summary>The names of the customers as stored.</summary>
+        public string[] Pessoas()
+        {
+            string conexao = System.Configuration.ConfigurationManager.ConnectionStrings["WebApiConectionString"].ConnectionString;
+            using (var contexto = new Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto.DataContext(conexao))
+                return contexto.Set<Pessoa>().OrderBy(p => p.Nome).Select(p => p.Nome).ToArray();
+        }
+
         public string[] Cidades()
         {
             string conexao = System.Configuration.ConfigurationManager.ConnectionStrings["WebApiConectionString"].ConnectionString;

@@ -1,5 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
+using System.Web;
 using Xunit;
 
 namespace Zalneren.PedidoWhatsapp.Admin.Tests
@@ -49,6 +50,35 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
             Assert.Matches("<td>DEPOSITO</td>\\s*<td>10,00</td>\\s*<td>3,00</td>\\s*<td>7,00</td>", lista.Corpo);
             Assert.True(pagina.Status == 200, pagina.Corpo);
             Assert.Matches("QuantidadeEstoque\">10,00<[\\s\\S]*QuantidadePedidoVenda\">3,00<[\\s\\S]*QuantidadeDisponivel\">7,00<", pagina.Corpo);
+        }
+
+        [Fact]
+        public void Cliente_de_outra_filial_ou_do_Trade_nao_e_mostrado_alterado_nem_excluido_e_o_proprio_e_alterado()
+        {
+            var cookie = Entrar();
+            var alheias = portal.UsarPessoasAlheias();
+            var propria = Regex.Match(portal.Requisitar("GET", "/SowZalneren/Pessoa", cookie, null).Corpo, "/SowZalneren/Pessoa/Edit/(\\d+)").Groups[1].Value;
+            // Her own customer's form gives the token that the posts carry.
+            var formulario = portal.Requisitar("GET", "/SowZalneren/Pessoa/Edit/" + propria, cookie, null);
+            var token = Regex.Match(formulario.Corpo, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            var cookieToken = Regex.Match(formulario.Cabecalhos["Set-Cookie"], "(__RequestVerificationToken[^=]*=[^;]+)").Groups[1].Value;
+            Resposta Postar(string acao, string handle) => portal.Requisitar("POST", "/SowZalneren/Pessoa/" + acao + "/" + handle, cookie + "; " + cookieToken,
+                "__RequestVerificationToken=" + HttpUtility.UrlEncode(token) + "&Entidade.Handle=" + handle
+                + "&Entidade.Nome=Alterado&Entidade.CnpjCpf=99999999999&Entidade.Telefone=4430001000&Entidade.Cep=87000000&Entidade.Cidade=Maringa&Entidade.Uf=PR&Entidade.Bairro=Centro");
+
+            Assert.DoesNotContain("Outra Filial", portal.Requisitar("GET", "/SowZalneren/Pessoa/Details/" + alheias[0], cookie, null).Corpo);
+            Assert.DoesNotContain("Outra Filial", portal.Requisitar("POST", "/SowZalneren/Pessoa/ValidacaoPessoaBloqueada", cookie, "handlePessoa=" + alheias[0]).Corpo);
+            foreach (var handle in alheias)
+            {
+                Postar("Edit", handle.ToString());
+                Postar("Delete", handle.ToString());
+            }
+            Assert.Equal(new[] { "Cliente", "Cliente da Outra Filial", "Cliente do Trade" }, portal.Pessoas());
+
+            var salvo = Postar("Edit", propria);
+            Assert.True(salvo.Status == 302, salvo.Corpo);
+            Assert.Equal("/SowZalneren/Pessoa/Details/" + propria, salvo.Cabecalhos["Location"]);
+            Assert.Contains("Alterado", portal.Requisitar("GET", salvo.Cabecalhos["Location"], cookie, null).Corpo);
         }
     }
 }

@@ -93,7 +93,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [AuthorizeFilter(Roles = "Zalneren, Administrador, Gerente, Operador, Consulta")]
         public ActionResult Details(RotaCadastroEnum? rota, int? origem, int id)
         {
-            var entidade = businessLayer.Consultar(c => c.Handle == id).FirstOrDefault();
+            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
+            var entidade = businessLayer.Consultar(c => c.Handle == id && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
             var viewModel = new DetailViewModel()
             {
                 Entidade = entidade,
@@ -110,7 +111,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [AuthorizeFilter(Roles = "Zalneren, Administrador, Gerente, Operador")]
         public ActionResult Edit(RotaCadastroEnum? rota, int? origem, int id)
         {
-            var entidade = businessLayer.Consultar(c => c.Handle == id).FirstOrDefault();
+            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
+            var entidade = businessLayer.Consultar(c => c.Handle == id && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
             var listaCondicao = businessLayerCondicao.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && ((int)c.Plataforma == 4 || (int)c.Plataforma == 3));
             var viewModel = new EditViewModel()
             {
@@ -120,7 +122,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             if (viewModel.Entidade.HandleTrade != null)
             {
                 this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Não será possível editar esta pessoa pois ela já está sincronizada com o Trade.", true);
-                return RedirectToAction("Details", new { rota = rota, origem = origem, viewModel.Entidade.Handle });
+                return RedirectToAction("Details", new { rota = rota, origem = origem, id = viewModel.Entidade.Handle });
             }
             GerarBreadcrumb(entidade, "Alterando Registro");
             return View(viewModel);
@@ -217,6 +219,16 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             }
             #endregion
             Acesso acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
+            var salvo = businessLayer.Consultar(c => c.Handle == viewModel.Entidade.Handle && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
+            if (salvo == null)
+            {
+                return HttpNotFound();
+            }
+            if (salvo.HandleTrade != null)
+            {
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Não será possível editar esta pessoa pois ela já está sincronizada com o Trade.", true);
+                return RedirectToAction("Details", new { rota = rota, origem = origem, id = salvo.Handle });
+            }
 
             if (ModelState.IsValid)
             {
@@ -254,7 +266,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
                     var retorno = this.businessLayer.Update(viewModel.Entidade);
                     if (retorno.IsValid)
                     {
-                        return RedirectToAction("Details", new { rota = rota, origem = origem, viewModel.Entidade.Handle });
+                        return RedirectToAction("Details", new { rota = rota, origem = origem, id = viewModel.Entidade.Handle });
                     }
                     this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, retorno.Msg, true);
 
@@ -405,7 +417,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
                     var retorno = this.businessLayer.Insert(viewModel.Entidade);
                     if (retorno.IsValid)
                     {
-                        return RedirectToAction("Details", new { rota = rota, origem = origem, viewModel.Entidade.Handle });
+                        return RedirectToAction("Details", new { rota = rota, origem = origem, id = viewModel.Entidade.Handle });
                     }
                     this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, retorno.Msg, true);
 
@@ -423,7 +435,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [AuthorizeFilter(Roles = "Zalneren, Administrador, Gerente, Operador")]
         public ActionResult Delete(RotaCadastroEnum? rota, int? origem, int id)
         {
-            var entidade = businessLayer.Consultar(c => c.Handle == id).FirstOrDefault();
+            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
+            var entidade = businessLayer.Consultar(c => c.Handle == id && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
             var viewModel = new DeleteViewModel()
             {
                 Entidade = entidade
@@ -431,7 +444,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             if (viewModel.Entidade.HandleTrade != null)
             {
                 this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Não será possível excluir esta pessoa pois ela já está sincronizada com o Trade.", true);
-                return RedirectToAction("Details", new { rota = rota, origem = origem, viewModel.Entidade.Handle });
+                return RedirectToAction("Details", new { rota = rota, origem = origem, id = viewModel.Entidade.Handle });
             }
             GerarBreadcrumb(entidade, "Deletando Registro");
             return View(viewModel);
@@ -444,6 +457,17 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [AuthorizeFilter(Roles = "Zalneren, Administrador, Gerente, Operador")]
         public ActionResult Delete(RotaCadastroEnum? rota, int? origem, DeleteViewModel viewModel)
         {
+            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
+            var salvo = businessLayer.Consultar(c => c.Handle == viewModel.Entidade.Handle && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
+            if (salvo == null)
+            {
+                return HttpNotFound();
+            }
+            if (salvo.HandleTrade != null)
+            {
+                this.ShowMessage(Zalneren.PedidoWhatsapp.Admin.Infra.Mvc.Controllers.MessageType.Error, "Não será possível excluir esta pessoa pois ela já está sincronizada com o Trade.", true);
+                return RedirectToAction("Details", new { rota = rota, origem = origem, id = salvo.Handle });
+            }
             if (ModelState.IsValid)
             {
                 var listaPedidos = businessLayerPedido.Consultar(c => c.HandlePessoa == viewModel.Entidade.Handle).FirstOrDefault();
@@ -651,7 +675,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
         public JsonResult ValidacaoPessoaBloqueada(long handlePessoa = 0)
         {
-            var pessoa = businessLayer.Consultar(c => c.Handle == handlePessoa).FirstOrDefault();
+            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
+            var pessoa = businessLayer.Consultar(c => c.Handle == handlePessoa && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
             if (pessoa != null && pessoa.Bloqueado == true)
             {
                 return Json(new RetornoApi(false, "Pessoa selecionada está bloqueada para lançamento! OBSERVAÇÃO: *" + pessoa.ObservacaoPessoa + "*"));
@@ -671,7 +696,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [AuthorizeFilter(Roles = "Zalneren, Administrador, Gerente, Operador, Consulta")]
         public ActionResult PessoasItens(RotaCadastroEnum? rota, int? origem, int id)
         {
-            var entidade = businessLayer.Consultar(c => c.Handle == id).FirstOrDefault();
+            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
+            var entidade = businessLayer.Consultar(c => c.Handle == id && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
             var lstresult = businessLayerPessoasItens.Consultar(c => c.PessoaHandle == entidade.Handle).ToList();
             var viewModel = new PessoasItensViewModel()
             {
