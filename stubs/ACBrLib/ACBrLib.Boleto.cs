@@ -284,6 +284,7 @@ namespace ACBrLib.Boleto.Config
         public DiretorioConfig Diretorio { get; } = new DiretorioConfig();
         public EmailConfig Email { get; } = new EmailConfig();
         public CedenteWebserviceConfig CedenteWebservice { get; } = new CedenteWebserviceConfig();
+        public WebserviceConfig Webservice { get; } = new WebserviceConfig();
     }
 
 
@@ -348,5 +349,16 @@ namespace ACBrLib.Boleto.Config
         public bool IndicadorPix { get; set; }
         public string Scope { get; set; }
         public string KeyUser { get; set; }
+    }
+
+    public class WebserviceConfig
+    {
+        public string ArquivoCRT { get; set; }
+        public string ArquivoKEY { get; set; }
+        public string SSLType { get; set; }
+        public string SSLHttpLib { get; set; }
+        public int Timeout { get; set; }
+        public string VersaoDF { get; set; }
+        public bool UseCertificateHTTP { get; set; }
     }
 }

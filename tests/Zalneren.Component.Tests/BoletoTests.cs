@@ -1,10 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using Xunit;
 using Zalneren.Component.Boleto.Zalneren;
 using Zalneren.Component.Boleto.Zalneren.Dto;
+using GerenciarApi = Zalneren.Component.Boleto.ACBr.Gerenciar;
 
 namespace Zalneren.Component.Tests
 {
@@ -257,6 +259,30 @@ namespace Zalneren.Component.Tests
 
             Assert.Equal(123, pago.NossoNumero);
             Assert.Equal(1234.56m, pago.ValorTitulo);
+        }
+
+        [Fact]
+        public void GerenciarApi_LevaCertificadoETimeoutDoCedenteAoWebservice()
+        {
+            var cedente = NovoCedente(1, "17-019", "1234", "5678", 1234567);
+            cedente.UtilizaApi = true;
+            cedente.ArquivoCRT = "cedente.crt";
+            cedente.ArquivoKEY = "cedente.key";
+            cedente.SSLType = "LT_TLSv1_2";
+            cedente.TimeOut = "30000";
+            cedente.UseCertificateHTTP = true;
+
+            var gerenciar = new GerenciarApi(cedente, NovoBoleto(1, "123"));
+
+            // The library's settings after the manager set it up: the webservice has the cedente's
+            // certificate and timeout, and the e-mail SSL stays as the settings file gives it.
+            var config = ((ACBrLib.Boleto.ACBrBoleto)typeof(GerenciarApi).GetField("ACBrBoleto", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(gerenciar)).Config;
+            Assert.Equal("cedente.crt", config.Webservice.ArquivoCRT);
+            Assert.Equal("cedente.key", config.Webservice.ArquivoKEY);
+            Assert.Equal("LT_TLSv1_2", config.Webservice.SSLType);
+            Assert.Equal(30000, config.Webservice.Timeout);
+            Assert.True(config.Webservice.UseCertificateHTTP);
+            Assert.False(config.Email.SSL);
         }
     }
 

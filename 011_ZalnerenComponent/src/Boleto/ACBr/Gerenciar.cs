@@ -150,7 +150,14 @@ namespace Zalneren.Component.Boleto.ACBr
                 ClientSecret = ACBrBoleto.Config.CedenteWebservice.ClientSecret,
                 IndicadorPix = ACBrBoleto.Config.CedenteWebservice.IndicadorPix,
                 Scope = ACBrBoleto.Config.CedenteWebservice.Scope,
-                KeyUser = ACBrBoleto.Config.CedenteWebservice.KeyUser
+                KeyUser = ACBrBoleto.Config.CedenteWebservice.KeyUser,
+                ArquivoCRT = ACBrBoleto.Config.Webservice.ArquivoCRT,
+                ArquivoKEY = ACBrBoleto.Config.Webservice.ArquivoKEY,
+                SSLType = ACBrBoleto.Config.Webservice.SSLType,
+                SSLHttpLib = ACBrBoleto.Config.Webservice.SSLHttpLib,
+                Timeout = ACBrBoleto.Config.Webservice.Timeout,
+                VersaoDF = ACBrBoleto.Config.Webservice.VersaoDF,
+                UseCertificateHTTP = ACBrBoleto.Config.Webservice.UseCertificateHTTP
             };
         }
 
@@ -218,6 +225,14 @@ namespace Zalneren.Component.Boleto.ACBr
             ACBrBoleto.Config.CedenteWebservice.IndicadorPix = _config.IndicadorPix;
             ACBrBoleto.Config.CedenteWebservice.Scope = _config.Scope;
             ACBrBoleto.Config.CedenteWebservice.KeyUser = _config.KeyUser;
+
+            ACBrBoleto.Config.Webservice.ArquivoCRT = _config.ArquivoCRT;
+            ACBrBoleto.Config.Webservice.ArquivoKEY = _config.ArquivoKEY;
+            ACBrBoleto.Config.Webservice.SSLType = _config.SSLType;
+            ACBrBoleto.Config.Webservice.SSLHttpLib = _config.SSLHttpLib;
+            ACBrBoleto.Config.Webservice.Timeout = _config.Timeout;
+            ACBrBoleto.Config.Webservice.VersaoDF = _config.VersaoDF;
+            ACBrBoleto.Config.Webservice.UseCertificateHTTP = _config.UseCertificateHTTP;
             // An empty path makes the library write to the configuration file it currently has
             // loaded.
             ACBrBoleto.ConfigGravar("");
@@ -239,7 +254,7 @@ namespace Zalneren.Component.Boleto.ACBr
                 _config.VersaoDF = _cedente.VersaoDF;
                 _config.ArquivoKEY = _cedente.ArquivoKEY;
                 _config.SSLType = _cedente.SSLType;
-                _config.SSL = _cedente.UseCertificateHTTP;
+                _config.UseCertificateHTTP = _cedente.UseCertificateHTTP;
                 _config.SSLHttpLib = _cedente.SSLHTTPLib;
                 _config.VersaoDF = _cedente.VersaoDF;
                 _config.Timeout = Convert.ToInt32(_cedente.TimeOut);

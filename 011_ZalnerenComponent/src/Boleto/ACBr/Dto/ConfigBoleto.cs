@@ -98,6 +98,7 @@ namespace Zalneren.Component.Boleto.ACBr.Dto
         public string ArquivoKEY { get; set; }
 
         public string SSLHttpLib { get; set; }
+        public bool UseCertificateHTTP { get; set; }
         #endregion
 
         /// <summary>
