@@ -82,7 +82,7 @@ namespace Zalneren.Atualizador.Classes
             int indOf = fileName.LastIndexOf(".") + 1;
             if (indOf > 0)
             {
-                fileName = fileName.Substring(indOf, fileName.Length - indOf);
+                fileName = fileName.Substring(0, indOf - 1);
             }
 
             SaveFileDialog sfd = new SaveFileDialog();
