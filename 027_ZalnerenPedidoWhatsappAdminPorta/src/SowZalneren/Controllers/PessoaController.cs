@@ -57,6 +57,16 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         #endregion
         #endregion
 
+        /// <summary>
+        /// The person of this handle among those that Index lists to the user: of the user's branch, the
+        /// user's own or no user's; null for any other.
+        /// </summary>
+        private Pessoa ConsultarDoAcesso(long handle)
+        {
+            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
+            return businessLayer.Consultar(c => c.Handle == handle && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
+        }
+
         #region MÉTODOS MVC
         #region snippet5
         [HttpGet]
@@ -93,8 +103,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [AuthorizeFilter(Roles = "Zalneren, Administrador, Gerente, Operador, Consulta")]
         public ActionResult Details(RotaCadastroEnum? rota, int? origem, int id)
         {
-            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
-            var entidade = businessLayer.Consultar(c => c.Handle == id && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
+            var entidade = ConsultarDoAcesso(id);
             var viewModel = new DetailViewModel()
             {
                 Entidade = entidade,
@@ -111,8 +120,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [AuthorizeFilter(Roles = "Zalneren, Administrador, Gerente, Operador")]
         public ActionResult Edit(RotaCadastroEnum? rota, int? origem, int id)
         {
-            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
-            var entidade = businessLayer.Consultar(c => c.Handle == id && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
+            var entidade = ConsultarDoAcesso(id);
             var listaCondicao = businessLayerCondicao.Lookup(c => c.HandleFilial == GlobalAcesso.UsuarioLogado.HandleFilial && ((int)c.Plataforma == 4 || (int)c.Plataforma == 3));
             var viewModel = new EditViewModel()
             {
@@ -219,7 +227,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
             }
             #endregion
             Acesso acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
-            var salvo = businessLayer.Consultar(c => c.Handle == viewModel.Entidade.Handle && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
+            var salvo = ConsultarDoAcesso(viewModel.Entidade.Handle);
             if (salvo == null)
             {
                 return HttpNotFound();
@@ -435,8 +443,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [AuthorizeFilter(Roles = "Zalneren, Administrador, Gerente, Operador")]
         public ActionResult Delete(RotaCadastroEnum? rota, int? origem, int id)
         {
-            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
-            var entidade = businessLayer.Consultar(c => c.Handle == id && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
+            var entidade = ConsultarDoAcesso(id);
             var viewModel = new DeleteViewModel()
             {
                 Entidade = entidade
@@ -457,8 +464,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [AuthorizeFilter(Roles = "Zalneren, Administrador, Gerente, Operador")]
         public ActionResult Delete(RotaCadastroEnum? rota, int? origem, DeleteViewModel viewModel)
         {
-            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
-            var salvo = businessLayer.Consultar(c => c.Handle == viewModel.Entidade.Handle && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
+            var salvo = ConsultarDoAcesso(viewModel.Entidade.Handle);
             if (salvo == null)
             {
                 return HttpNotFound();
@@ -675,8 +681,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
 
         public JsonResult ValidacaoPessoaBloqueada(long handlePessoa = 0)
         {
-            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
-            var pessoa = businessLayer.Consultar(c => c.Handle == handlePessoa && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
+            var pessoa = ConsultarDoAcesso(handlePessoa);
             if (pessoa != null && pessoa.Bloqueado == true)
             {
                 return Json(new RetornoApi(false, "Pessoa selecionada está bloqueada para lançamento! OBSERVAÇÃO: *" + pessoa.ObservacaoPessoa + "*"));
@@ -696,8 +701,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Controllers
         [AuthorizeFilter(Roles = "Zalneren, Administrador, Gerente, Operador, Consulta")]
         public ActionResult PessoasItens(RotaCadastroEnum? rota, int? origem, int id)
         {
-            var acesso = JsonConvert.DeserializeObject<Acesso>(System.Web.HttpContext.Current.User.Identity.Name);
-            var entidade = businessLayer.Consultar(c => c.Handle == id && c.HandleFilial == acesso.HandleFilial && (c.HandleUsuario == null || c.HandleUsuario == acesso.UsuarioId)).FirstOrDefault();
+            var entidade = ConsultarDoAcesso(id);
             var lstresult = businessLayerPessoasItens.Consultar(c => c.PessoaHandle == entidade.Handle).ToList();
             var viewModel = new PessoasItensViewModel()
             {
