@@ -153,24 +153,7 @@ namespace Zalneren.Bi.Tests
         [Fact]
         public void Exportacao_Propoe_O_Nome_Dado_Com_A_Extensao_Do_Filtro()
         {
-            // The dialog (no window manager makes it active) is given the input focus and Return pressed until it takes the proposed name; it is closed after 12 s.
-            IntPtr x = EventosX.XOpenDisplay(IntPtr.Zero);
-            string arquivo;
-            using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
-            {
-                int vezes = 0;
-                timer.Tick += (s, e) =>
-                {
-                    var caixa = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Text.StartsWith("Exportar para"));
-                    if (caixa == null) return;
-                    if (++vezes > 40) caixa.Close();
-                    else if (vezes % 2 == 1) { EventosX.XSetInputFocus(x, caixa.Handle, 2, IntPtr.Zero); EventosX.XFlush(x); }
-                    else { EventosX.Tecla(x, 0xff0d); EventosX.XFlush(x); } // Return
-                };
-                timer.Start();
-                arquivo = ControlMessage.ShowSaveFileDialog("Documento Excel", "Dre.xls", "Arquivos Excel Xls|*.xls");
-            }
-            EventosX.XCloseDisplay(x);
+            string arquivo = Tela.AceitarExportacao(() => ControlMessage.ShowSaveFileDialog("Documento Excel", "Dre.xls", "Arquivos Excel Xls|*.xls"));
             Assert.Equal("Dre.xls", System.IO.Path.GetFileName(arquivo));
         }
     }

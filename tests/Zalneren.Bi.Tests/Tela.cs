@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 
@@ -27,6 +28,33 @@ namespace Zalneren.Bi.Tests
                     if (!string.IsNullOrEmpty(numero)) Environment.SetEnvironmentVariable("DISPLAY", ":" + numero.Trim());
                 }
             }
+        }
+
+        /// <summary>
+        /// Takes the name that the export's save dialog (opened by abrir) proposes, as Return does: no window manager makes
+        /// the dialog active, so it (found by its title among the other tests' forms) is given the input focus and Return
+        /// pressed until it closes; it is closed after 12 s. Gives the path abrir returns.
+        /// </summary>
+        public static string AceitarExportacao(Func<string> abrir)
+        {
+            IntPtr x = EventosX.XOpenDisplay(IntPtr.Zero);
+            string arquivo;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
+            {
+                int vezes = 0;
+                timer.Tick += (s, e) =>
+                {
+                    var caixa = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Text.StartsWith("Exportar para"));
+                    if (caixa == null) return;
+                    if (++vezes > 40) caixa.Close();
+                    else if (vezes % 2 == 1) { EventosX.XSetInputFocus(x, caixa.Handle, 2, IntPtr.Zero); EventosX.XFlush(x); }
+                    else { EventosX.Tecla(x, 0xff0d); EventosX.XFlush(x); } // Return
+                };
+                timer.Start();
+                arquivo = abrir();
+            }
+            EventosX.XCloseDisplay(x);
+            return arquivo;
         }
 
         /// <summary>Calls a screen's own (private) method, as its buttons and handlers do.</summary>

@@ -66,24 +66,7 @@ namespace Zalneren.Programas.Tests
         [Fact]
         public void Atualizador_exportacao_propoe_o_nome_dado_com_a_extensao_do_filtro()
         {
-            // As BI's: the dialog (by its title, among the other tests' forms) is given the input focus and Return pressed until it takes the proposed name; it is closed after 12 s.
-            IntPtr x = XOpenDisplay(IntPtr.Zero);
-            string arquivo;
-            using (var timer = new Timer { Interval = 300 })
-            {
-                int vezes = 0;
-                timer.Tick += (s, e) =>
-                {
-                    var caixa = Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Text.StartsWith("Exportar para"));
-                    if (caixa == null) return;
-                    if (++vezes > 40) caixa.Close();
-                    else if (vezes % 2 == 1) { XSetInputFocus(x, caixa.Handle, 2, IntPtr.Zero); XFlush(x); }
-                    else { Tecla(x, 0xff0d); XFlush(x); } // Return
-                };
-                timer.Start();
-                arquivo = Zalneren.Atualizador.Classes.ControlMessage.ShowSaveFileDialog("Documento Texto", "Resultado.txt", "Arquivos Texto|*.txt");
-            }
-            XCloseDisplay(x);
+            string arquivo = Tela.AceitarExportacao(() => Zalneren.Atualizador.Classes.ControlMessage.ShowSaveFileDialog("Documento Texto", "Resultado.txt", "Arquivos Texto|*.txt"));
             Assert.Equal("Resultado.txt", Path.GetFileName(arquivo));
         }
 
