@@ -30,15 +30,6 @@ namespace Zalneren.BLL.Tests
             config.AddAssembly("Zalneren.Entity");
             config.SetProperty("connection.connection_string", AppConfig.getStringConexaoNativa());
             new SchemaExport(config).Create(false, true);
-
-            // The parameter lookup (EntityManagerBLL.GetValorParametro) runs the product database's
-            // function f_RetornaValorParametro, in its plainest form: the parameter's value or null.
-            using (var sessao = config.BuildSessionFactory().OpenSession())
-                sessao.CreateSQLQuery(
-                    "create or replace function f_RetornaValorParametro(pModulo varchar, pDescricao varchar) " +
-                    "returns table(Resultado varchar) language sql as " +
-                    "$$ select (select p.VALOR from PARAMETROS p where p.MODULO = pModulo and p.DESCRICAO = pDescricao limit 1) $$")
-                    .ExecuteUpdate();
         }
     }
 

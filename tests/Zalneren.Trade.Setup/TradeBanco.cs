@@ -42,17 +42,6 @@ namespace Zalneren.Trade.Setup
             config.AddFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "vAPListaOS.hbm.xml"));
             config.SetProperty("connection.connection_string", AppConfig.getStringConexaoNativa());
             new SchemaExport(config).Create(false, true);
-
-            // The parameter lookup of the business layer (ParametrosBLL.getValorParametro) runs
-            // the database function f_RetornaValorParametro, which lives in the product database
-            // and not in the mappings: here it is its plainest form, one row with the value of
-            // the parameter (null when there is none).
-            using (var sessao = config.BuildSessionFactory().OpenSession())
-                sessao.CreateSQLQuery(
-                    "create or replace function f_RetornaValorParametro(pModulo varchar, pDescricao varchar) " +
-                    "returns table(Resultado varchar) language sql as " +
-                    "$$ select (select p.VALOR from PARAMETROS p where p.MODULO = pModulo and p.DESCRICAO = pDescricao limit 1) $$")
-                    .ExecuteUpdate();
         }
 
         /// <summary>
