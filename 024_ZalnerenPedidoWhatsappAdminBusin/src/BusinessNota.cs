@@ -276,7 +276,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.BusinessLayer
 
             var corpoEmail = filial.MensagemPedidoEmail
                 .Replace("*num_pedido", $"{ pedido.Numero:00000}")
-                .Replace("*total_pedido", $"{ pedido.Numero:C2}")
+                .Replace("*total_pedido", $"{ pedido.Total:C2}")
                 .Replace("*data_pedido", $"{pedido.Data:dd/MM/yyyy}")
                 .Replace("*nome_cliente", pedido.Pessoa.Nome ?? "")
                 .Replace("*nome_fantasia_cliente", pedido.Pessoa.Fantasia ?? "")

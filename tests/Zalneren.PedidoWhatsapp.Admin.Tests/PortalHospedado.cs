@@ -164,6 +164,30 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
             }
         }
 
+        /// <summary>
+        /// The seller's order of 20.25, numbered 7, made ready to e-mail: her customer's address, a price table of her branch, and the
+        /// branch's message with the total, report layout and SMTP server on a loopback port; its handle.
+        /// </summary>
+        public long UsarEmailDoPedido(string layout, int porta)
+        {
+            string conexao = System.Configuration.ConfigurationManager.ConnectionStrings["WebApiConectionString"].ConnectionString;
+            using (var contexto = new Zalneren.PedidoWhatsapp.Admin.DataLayer.Contexto.DataContext(conexao))
+            {
+                var pedido = contexto.Set<Pedido>().Single(p => p.Total == 20.25m);
+                var filial = contexto.Set<Filial>().Single(f => f.Handle == pedido.HandleFilial);
+                pedido.Numero = 7;
+                filial.MensagemPedidoEmail = "Total: *total_pedido";
+                filial.PathRelPedidoSowZalneren = layout;
+                filial.EmailHost = "127.0.0.1";
+                filial.EmailPorta = porta;
+                filial.EmailUsuario = "loja@exemplo.com";
+                pedido.Pessoa.Email = "cliente@exemplo.com";
+                pedido.TabelaPreco = new Tabela { Descricao = "VAREJO", Filial = filial, Plataforma = PlataformaEnum.SowZalneren };
+                contexto.SaveChanges();
+                return pedido.Handle;
+            }
+        }
+
         /// <summary>The names of the customers as stored.</summary>
         public string[] Pessoas()
         {

@@ -1,5 +1,10 @@
 using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using System.Web;
 using Xunit;
 
@@ -79,6 +84,50 @@ namespace Zalneren.PedidoWhatsapp.Admin.Tests
             Assert.True(salvo.Status == 302, salvo.Corpo);
             Assert.Equal("/SowZalneren/Pessoa/Details/" + propria, salvo.Cabecalhos["Location"]);
             Assert.Contains("Alterado", portal.Requisitar("GET", salvo.Cabecalhos["Location"], cookie, null).Corpo);
+        }
+
+        [Fact]
+        public void Pedido_enviado_por_email_leva_o_seu_total_na_mensagem()
+        {
+            var cookie = Entrar();
+            var pasta = Path.Combine(Path.GetTempPath(), "pedido-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(pasta, "_pdf"));
+            File.WriteAllText(Path.Combine(pasta, "pedido.repx"), "");
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            // The branch's layout is stored with Windows separators; the PDF goes to its folder's _pdf.
+            var pedido = portal.UsarEmailDoPedido(pasta + "\\pedido.repx", ((IPEndPoint)escuta.LocalEndpoint).Port);
+            // An SMTP server that accepts one message and gives back its text.
+            var mensagem = Task.Run(() =>
+            {
+                using (var cliente = escuta.AcceptTcpClient())
+                {
+                    var leitor = new StreamReader(cliente.GetStream());
+                    var escritor = new StreamWriter(cliente.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
+                    var dados = new StringBuilder();
+                    var corpo = false;
+                    escritor.WriteLine("220 ok");
+                    for (string linha; (linha = leitor.ReadLine()) != null && linha != "QUIT";)
+                    {
+                        if (corpo && linha != ".")
+                        {
+                            dados.AppendLine(linha);
+                            continue;
+                        }
+                        corpo = linha == "DATA";
+                        escritor.WriteLine(corpo ? "354 go" : "250 ok");
+                    }
+                    escritor.WriteLine("221 bye");
+                    return dados.ToString();
+                }
+            });
+
+            var resposta = portal.Requisitar("GET", "/SowZalneren/Pedido/Email/" + pedido, cookie, null);
+
+            Assert.True(mensagem.Wait(TimeSpan.FromSeconds(30)), resposta.Corpo);
+            escuta.Stop();
+            Directory.Delete(pasta, true);
+            Assert.Contains("Total: R$ 20,25", mensagem.Result);
         }
     }
 }
