@@ -127,8 +127,8 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
                     break;
             }
 
-            // Passes true no matter what disposing was.
-            base.Dispose(true);
+            // The dialog opened no form element, so the base disposal, which writes a closing
+            // form tag and clears the form context, is not called.
         }
 
         /// <summary>
