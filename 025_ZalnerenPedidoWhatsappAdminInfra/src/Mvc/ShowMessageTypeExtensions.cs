@@ -4,11 +4,11 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
     {
 
         /// <summary>
-        /// Convert Enum para string.
+        /// Convert Enum para a classe CSS do alerta (Enum.ToString, da instância, encobriria uma extensão ToString).
         /// </summary>
         /// <param name="showmessage">Enum Show Type.</param>
         /// <returns>extensao Show type.</returns>
-        public static string ToString(this ShowMessageType showmessage)
+        public static string ToCssClass(this ShowMessageType showmessage)
         {
             string messagetype;
             switch (showmessage)
