@@ -3,10 +3,10 @@ using Zalneren.PedidoWhatsapp.Admin.Model;
 namespace Zalneren.PedidoWhatsapp.Admin.Portal.Areas.SowZalneren.Models.TipoPedidos
 {
     /// <summary>
-    /// Edit form model; its Entidade is typed as Item.
+    /// Edit form model for a TipoPedido.
     /// </summary>
     public class EditViewModel
     {
-        public Item Entidade { get; set; }
+        public TipoPedido Entidade { get; set; }
     }
 }
