@@ -64,7 +64,7 @@ namespace Zalneren.Component.Boleto.Bancos.BancoDoBrasil.Retorno.Modelo240
 
         [FieldFixedLength(1)]
         [FieldAlign(AlignMode.Right, '0')]
-        public long DigitoContaCorrente;
+        public string DigitoContaCorrente;
 
         [FieldFixedLength(1)]
         public string DigitoContaCorrenteAg;
