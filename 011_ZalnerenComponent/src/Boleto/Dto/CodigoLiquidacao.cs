@@ -26,8 +26,8 @@ namespace Zalneren.Component.Boleto.Dto
         /// </summary>
         public override string Codigo
         {
-            // This works only when the constructor assigned the field, which happens only for bank
-            // 341.
+            // This works only when the constructor assigned the field, which it does for banks 1,
+            // 104 and 341.
             get
             {
                 // Retorna o valor da propriedade.
@@ -82,8 +82,8 @@ namespace Zalneren.Component.Boleto.Dto
         internal CodigoLiquidacao(){}
 
         /// <summary>
-        /// Only code 341 assigns the delegate. Codes 1 and 104 pass without throwing, and the field
-        /// stays unassigned.
+        /// Codes 1 and 104 assign a delegate that keeps the code as given, with empty Descricao and
+        /// Recurso; code 341 assigns the Itaú one.
         /// </summary>
         private void InstanciaOcorrencia(int codigoBanco, string codigoLiquidacao)
         {
@@ -92,11 +92,11 @@ namespace Zalneren.Component.Boleto.Dto
                 // Avalia o código do banco informado.
                 switch (codigoBanco)
                 {
-                    // Banco do Brasil and Caixa build nothing here. Properties on an instance for
-                    // these codes have no delegate behind them.
+                    // Banco do Brasil and Caixa have no descriptions here: the delegate keeps the
+                    // code as given.
                     case 1: // BANCO DO BRASIL
-                        break;
                     case 104: // CAIXA ECONOMICA FEDERAL
+                        _codigoLiquidacao = new AbstractCodigoLiquidacao { Codigo = codigoLiquidacao, Descricao = string.Empty, Recurso = string.Empty };
                         break;
                     case 341: // ITAU
                         _codigoLiquidacao = new Component.Boleto.Bancos.Itau.CodigoLiquidacao(codigoLiquidacao);
