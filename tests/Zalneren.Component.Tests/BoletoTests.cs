@@ -164,6 +164,15 @@ namespace Zalneren.Component.Tests
         }
 
         [Fact]
+        public void CodigoLiquidacao_DoBancoDoBrasilGuardaOCodigoInformado()
+        {
+            var liquidacao = new CodigoLiquidacao(1, "06");
+
+            Assert.Equal("06", liquidacao.Codigo);
+            Assert.Equal(string.Empty, liquidacao.Recurso);
+        }
+
+        [Fact]
         public void LerRetorno_LeArquivoCnab400NosSeusRegistros()
         {
             var arquivo = Path.Combine(Path.GetTempPath(), "retorno-" + Guid.NewGuid().ToString("N") + ".ret");

@@ -13,8 +13,8 @@ namespace Zalneren.Component.Boleto.Zalneren.Dto
     public class CodigoLiquidacao : AbstractCodigoLiquidacao, ICodigoLiquidacao
     {
         /// <summary>
-        /// Holds the bank-specific settlement code. It is only assigned for Itaú (341), so Codigo,
-        /// Descricao and Recurso need an Itaú instance.
+        /// Holds the bank-specific settlement code. Banco do Brasil (1) and Caixa (104) keep the
+        /// code as given, with empty Descricao and Recurso; Itaú (341) builds its own.
         /// </summary>
         private ICodigoLiquidacao _codigoLiquidacao;
 
@@ -26,14 +26,14 @@ namespace Zalneren.Component.Boleto.Zalneren.Dto
         private void InstanciaOcorrencia(int codigoBanco, string codigoLiquidacao)
         {
             try {
-                // Codes 1 and 104 pass without building an object. Only 341 sets one, and any
-                // other code throws.
+                // Codes 1 and 104 keep the code as given, 341 builds the Itaú object, and other
+                // codes throw.
                 switch (codigoBanco) {
                     // Banco do Brasil
                     case 1:
-                        break;
                     // Caixa Econômica
                     case 104:
+                        _codigoLiquidacao = new AbstractCodigoLiquidacao { Codigo = codigoLiquidacao, Descricao = string.Empty, Recurso = string.Empty };
                         break;
                     // Itaú
                     case 341:
@@ -56,7 +56,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Dto
         /// <param name="codigoBanco">Código do banco</param>
         public CodigoLiquidacao(int codigoBanco)
         {
-            // Without a settlement code, the Itaú object is built from "0".
+            // Without a settlement code, the bank's object is built from "0".
             try { InstanciaOcorrencia(codigoBanco, "0"); }
             catch (Exception ex) { throw new Exception("Erro ao instanciar objeto.", ex); }
         }
@@ -96,7 +96,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Dto
         /// </summary>
         public override string Recurso
         {
-            // Recurso is read from the Itaú settlement object, just like Codigo and Descricao.
+            // Recurso is read from the bank's settlement object, just like Codigo and Descricao.
             get => _codigoLiquidacao.Recurso;
             set => _codigoLiquidacao.Recurso = value;
         }
