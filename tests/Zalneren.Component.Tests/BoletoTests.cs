@@ -151,6 +151,19 @@ namespace Zalneren.Component.Tests
         }
 
         [Fact]
+        public void GerarRemessa_Cbr643EscreveArquivoDe400Posicoes()
+        {
+            var cedente = NovoCedente(341, "109", "0057", "12345");
+            cedente.TipoArquivoRemessa = EnumTipoArquivo.Cbr643;
+            var gerenciar = new Gerenciar(cedente, NovoBoleto(341, "12345678"));
+
+            gerenciar.GerarBoletos();
+            gerenciar.GerarRemessa();
+
+            Assert.All(File.ReadAllLines(cedente.DiretorioPadraoArquivoRemessa + "\\R3410001.txt"), l => Assert.Equal(400, l.Length));
+        }
+
+        [Fact]
         public void CancelarBoleto_EscreveRemessaComPedidoDeBaixa()
         {
             var cedente = NovoCedente(341, "109", "0057", "12345");

@@ -20,7 +20,7 @@ namespace Zalneren.Component.Boleto.Zalneren
         public void Executar(IList<BoletosDTO> listaBoleto)
         {
             // The file type is read from the cedente on every call, so each batch follows its
-            // current setting.
+            // current setting. Cbr643 is written in the 400-position layout.
             switch (_cedente.TipoArquivoRemessa)
             {
                 case EnumTipoArquivo.Cnab240:
@@ -30,6 +30,7 @@ namespace Zalneren.Component.Boleto.Zalneren
                     _modeloRemessa = new Remessa400(_cedente);
                     break;
                 case EnumTipoArquivo.Cbr643:
+                    _modeloRemessa = new Remessa400(_cedente);
                     break;
             }
 
