@@ -164,6 +164,17 @@ namespace Zalneren.Component.Tests
         }
 
         [Fact]
+        public void LerRetorno_Cbr643LeArquivoDe400Posicoes()
+        {
+            var arquivo = Path.Combine(Path.GetTempPath(), "retorno-" + Guid.NewGuid().ToString("N") + ".ret");
+            File.WriteAllLines(arquivo, new[] { Febraban.Linha('0', (1, "02RETORNO01COBRANCA       "), (77, "341"), (95, "141226"), (395, "000001")), Febraban.Linha('0', (1, "9201341"), (395, "000002")) });
+            var cedente = NovoCedente(341, "109", "0057", "12345");
+            cedente.TipoArquivoRemessa = EnumTipoArquivo.Cbr643;
+
+            Assert.Empty(new Gerenciar(cedente, NovoBoleto(341, "1")).LerRetorno(arquivo));
+        }
+
+        [Fact]
         public void CancelarBoleto_EscreveRemessaComPedidoDeBaixa()
         {
             var cedente = NovoCedente(341, "109", "0057", "12345");

@@ -15,7 +15,7 @@ namespace Zalneren.Component.Boleto.Zalneren
 
         /// <summary>
         /// The reader is chosen from the same TipoArquivoRemessa setting that governs remittance.
-        /// Cbr643 assigns nothing here, leaving whatever reader the field already holds.
+        /// Cbr643 is read in the 400-position layout.
         /// </summary>
         public IList<BoletoRetorno> Executar(string pathCompletoArquivoRetorno)
         {
@@ -28,6 +28,7 @@ namespace Zalneren.Component.Boleto.Zalneren
                     _modeloRetorno = new Retorno400(_cedente);
                     break;
                 case EnumTipoArquivo.Cbr643:
+                    _modeloRetorno = new Retorno400(_cedente);
                     break;
             }
             return _modeloRetorno.LerArquivo(pathCompletoArquivoRetorno);
