@@ -4,7 +4,7 @@ namespace Zalneren.PedidoWhatsapp.Admin.Infra.Mvc
     {
 
         /// <summary>
-        /// Convert Enum para a classe CSS do alerta (Enum.ToString, da instância, encobriria uma extensão ToString).
+        /// Convert Enum para a classe CSS do alerta.
         /// </summary>
         /// <param name="showmessage">Enum Show Type.</param>
         /// <returns>extensao Show type.</returns>
