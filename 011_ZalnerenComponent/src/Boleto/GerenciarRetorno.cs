@@ -16,10 +16,11 @@ namespace Zalneren.Component.Boleto
         public IList<BoletoRetorno> Executar(string pathCompletoArquivoRetorno)
         {
             // The reader is chosen again on every call from the same TipoArquivoRemessa used for
-            // remittance. Cbr643 assigns none. The path goes to the bank unchanged.
+            // remittance. Cbr643 is read in the 400-position layout. The path goes to the bank unchanged.
             switch (_cedente.TipoArquivoRemessa)
             {
                 case EnumTipoArquivo.Cbr643:
+                    _modeloRetorno = new Retorno400(_cedente);
                     break;
                 case EnumTipoArquivo.Cnab240:
                     _modeloRetorno = new Retorno240(_cedente);
