@@ -32,6 +32,22 @@ namespace Zalneren.EDoc.Tests
             Assert.Equal("7891234567895", doc.GetElementsByTagName("cEAN")[0].InnerText);
             Assert.Contains("Dinheiro", doc.GetElementsByTagName("xMP")[0].InnerText);
         }
+
+        [Fact]
+        public void GerarXmlVenda_ItemPesadoLevaAQuantidadeComTresCasas()
+        {
+            var item = NFeTests.Item();
+            item.Quantidade = 0.125m;
+            item.Valor = 40m;
+
+            var retorno = FactoryCFe.Create(TipoCFeEnum.MaxFacil).GerarXmlVenda("", "", NFeTests.Nota(59), new List<v_NFe_ItemNota> { item },
+                new List<v_NFCe_Parcela> { Dados.Linha<v_NFCe_Parcela>() }, new List<v_NFe_InfAdicionais>());
+
+            var doc = new XmlDocument();
+            doc.LoadXml(Encoding.UTF8.GetString((byte[])retorno.Object));
+            Assert.Equal(0.125m, decimal.Parse(doc.GetElementsByTagName("qCom")[0].InnerText));
+            Assert.Equal("5.00", doc.GetElementsByTagName("vItem")[0].InnerText);
+        }
     
 
         [Fact]

@@ -47,7 +47,7 @@ namespace Zalneren.EDoc.CFE.MaxFacil
                 sNCM = item.Ncm,
                 sCFOP = string.IsNullOrEmpty(item.Cfop) ? "" : item.Cfop,
                 sUnComercial = item.IteUnid,
-                sQtdComercial = string.Format("{0:N2}", item.Quantidade),
+                sQtdComercial = string.Format("{0:N4}", item.Quantidade),
                 sValUnitComercial = string.Format("{0:N2}", item.Valor),
                 sIndRegraCalc = "A",
                 dValDescontoItem = string.Format("{0:N2}", item.Desconto),
