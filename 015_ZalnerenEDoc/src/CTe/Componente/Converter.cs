@@ -440,9 +440,9 @@ namespace Zalneren.EDoc.CTe.Componente
             {
                 foreach (Zalneren.Entity.v_CTe_Nota_DocAnt docAnterior in docAnteriores)
                 {
-                    // Issuer data is written outside any IncluirParte block, so with several prior
-                    // documents each one overwrites the same fields and only the last issuer
-                    // remains.
+                    // Each prior document goes in its own issuer part, with its paper or
+                    // electronic identification inside it.
+                    DataSetX.IncluirParte("emiDocAnt");
                     DataSetX.SetCampo("CNPJ_284", docAnterior.Cnpj.RemoverNaoNumericos(""));
                     DataSetX.SetCampo("CPF_285", docAnterior.Cpf.RemoverNaoNumericos(""));
                     string ie = docAnterior.Ie.RemoverNaoNumericos("");
@@ -475,6 +475,7 @@ namespace Zalneren.EDoc.CTe.Componente
                             DataSetX.SetCampo("chave_297", docAnterior.chave.RemoverNaoNumericos(""));
                         DataSetX.SalvarParte("idDocAntEle");
                     }
+                    DataSetX.SalvarParte("emiDocAnt");
                 }
             }
         }
