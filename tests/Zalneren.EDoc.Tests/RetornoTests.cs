@@ -34,6 +34,25 @@ namespace Zalneren.EDoc.Tests
             var desconhecida = helper.ConsultarPorChave(new string('1', 44));
             Assert.Equal(217, desconhecida.cStat);
         }
+
+        [Fact]
+        public void ListarCertificadosDepoisDeConfigurar_EnviaComOComponenteConfigurado()
+        {
+            var config = Dados.ConfigNfe();
+            var nfe = NFeTests.Nota();
+            nfe.NfeNumero = "779";
+            var vazio = new ResponsavelTecnico(new List<TradeListas>());
+            var helper = new NFeHelper();
+            helper.ConfigurarComponente(config, vazio);
+            helper.GetListarCertificados();
+
+            var enviado = helper.Enviar(config, nfe, new List<v_NFe_ItemNota> { NFeTests.Item() }, new List<v_NFe_Parcela>(),
+                new List<v_NFe_InfAdicionais>(), new List<v_NFe_InfComplementares>(), new List<v_NFe_Transporte>(),
+                new List<v_NFe_NotaReferenciada>(), new List<v_NFe_NotaEndereco>(), vazio);
+
+            Assert.True(enviado.Sucesso, enviado.MensagemFalha);
+            Assert.Equal(2, enviado.tpAmb);
+        }
     
 
         [Fact]

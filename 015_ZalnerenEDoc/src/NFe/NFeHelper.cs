@@ -669,9 +669,9 @@ namespace Zalneren.EDoc.NFe
         /// </summary>
         public string GetListarCertificados()
         {
-            // Replaces the configured component with a bare one; after this call Componente no
-            // longer carries the settings from ConfigurarComponente.
-            componente = new spdNFeX();
+            // A bare component of its own lists them, so Componente keeps the settings from
+            // ConfigurarComponente.
+            var componente = new spdNFeX();
             componente.ConfigurarSoftwareHouse("<CNPJ_SOFTWARE_HOUSE>", "<TOKEN_SOFTWARE_HOUSE>");
             return componente.ListarCertificados("|");
         }
