@@ -479,8 +479,8 @@ namespace Zalneren.Componentes.eDoc.Tecnospeed
             }
         }
 
-        public string GetArquivoMensagemEmail => GetArquivoMensagemEmail;
+        public string GetArquivoMensagemEmail => configDir.GetArquivoMensagemEmail;
 
-        public string GetArquivoMensagemEmailCancelamento => GetArquivoMensagemEmailCancelamento;
+        public string GetArquivoMensagemEmailCancelamento => configDir.GetArquivoMensagemEmailCancelamento;
     }
 }
