@@ -694,7 +694,7 @@ namespace Zalneren.EDoc.NFCe
         /// <returns>Retorna uma string, pois o retorno de certificados sempre é delimitado com determinado caracteres.</returns>
         public string GetListarCertificados()
         {
-            componente = new spdNFCeX();
+            var componente = new spdNFCeX();
 
             //Usando as mesmas chaves para configuração.
             componente.ConfigurarSoftwareHouse("SOFTWARE_HOUSE_CNPJ", "SOFTWARE_HOUSE_TOKEN");
