@@ -665,14 +665,13 @@ namespace Zalneren.EDoc.CTe
         }
 
         /// <summary>
-        /// Replaces the configured component with a fresh, unconfigured one; ConfigurarComponente
-        /// must be called again before any other operation.
+        /// Lists them with a component of its own, so the configured one keeps its settings.
         /// </summary>
         public string GetListarCertificados()
         {
             try
             {
-                componente = new CTeX.spdCTeX();
+                var componente = new CTeX.spdCTeX();
                 return componente.ListarCertificados();
             }
             catch (System.Exception)
