@@ -99,6 +99,21 @@ namespace Zalneren.TaskManager.Tests
         }
 
         [Fact]
+        public void Update_Grava_O_Usuario_Com_Outros_Na_Tabela()
+        {
+            long handle;
+            using (var contexto = new ApiDataContext())
+                handle = contexto.Usuario.Single(u => u.Login == "caixa").Handle;
+            var entidade = new JObject { ["Handle"] = handle, ["Login"] = "caixa", ["Senha"] = Crypto.Encrypt("456"), ["Nome"] = "Caixa 2", ["Role"] = "Operador" };
+
+            var retorno = JObject.Parse(Postar("api/Usuario/Update", Token("admin", "123"), new { Handle = handle, Entity = entidade.ToString() }).Content.ReadAsStringAsync().Result);
+
+            Assert.True((bool)retorno["IsValid"], (string)retorno["Message"]);
+            using (var contexto = new ApiDataContext())
+                Assert.Equal("Caixa 2", contexto.Usuario.Single(u => u.Handle == handle).Nome);
+        }
+
+        [Fact]
         public void EnviarCobrancaJob_Enfileira_O_Envio_Das_Cobrancas_Da_Chave()
         {
             JobStorage.Current = new InMemoryStorage();

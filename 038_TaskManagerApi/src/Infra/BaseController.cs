@@ -236,7 +236,7 @@ namespace TaskManager.Api.Infra
         {
             RetornoApi retorno = new RetornoApi(true);
 
-            var existeRegistro = repositorio.Consultar(c => c.Handle != entity.Handle).Any();
+            var existeRegistro = repositorio.Consultar(c => c.Handle != entity.Handle && c.Handle == entityParam.Handle).Any();
 
             if (existeRegistro)
             {
@@ -516,7 +516,7 @@ namespace TaskManager.Api.Infra
         {
             RetornoApi retorno = new RetornoApi(true);
 
-            var existeRegistro = repositorio.Consultar(c => c.Handle != entity.Handle).Any();
+            var existeRegistro = repositorio.Consultar(c => c.Handle != entity.Handle && c.Handle == entityParam.Handle).Any();
 
             if (existeRegistro)
             {
