@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Zalneren.Util.Api.ServiceTEF.Dto.Aditum
 {
     /// <summary>
-    /// Merchant identity returned in init and merchant settings replies.
+    /// Merchant identity returned in init replies.
     /// </summary>
     public class MerchantInfo
     {

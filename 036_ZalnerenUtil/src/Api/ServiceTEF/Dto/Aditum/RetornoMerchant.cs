@@ -8,7 +8,7 @@ namespace Zalneren.Util.Api.ServiceTEF.Dto.Aditum
     public class RetornoMerchant
     {
         public List<Error> errors { get; set; }
-        public MerchantInfo merchant { get; set; }
+        public Merchant merchant { get; set; }
         public string status { get; set; }
         public bool? success { get; set; }
     }
