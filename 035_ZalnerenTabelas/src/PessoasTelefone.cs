@@ -29,12 +29,8 @@ namespace Zalneren.Tabelas
         [Column("NUMERO_SEM_MASCARA", TypeName = "varchar"), StringLength(20)]
         public string Numero { get; set; }
 
-        /// <summary>
-        /// The column is smallint but the property is byte; values outside 0 to 255 cannot be held
-        /// here.
-        /// </summary>
         [Column("ORDEM", TypeName = "smallint")]
-        public byte Ordem { get; set; }
+        public short Ordem { get; set; }
 
         [Column("OBS", TypeName = "varchar"), StringLength(50)]
         public string Observacao { get; set; }
