@@ -18,8 +18,11 @@ namespace Zalneren.Trade.Tests
     /// typed there opens the seller screen in card mode and the card screen, which takes the branch's consumer as
     /// its customer while its wait windows come and go; an item typed and F3 save the card's order for the consumer.
     /// </summary>
-    public class FoodsCartaoTests : IClassFixture<BackupDocumentosTests.Banco>
+    public class FoodsCartaoTests
     {
+        /// <summary>Each test on a new schema.</summary>
+        public FoodsCartaoTests() { new BackupDocumentosTests.Banco(); }
+
         [Fact]
         public void CartaoDigitadoNoPainelSalvoComOConsumidor()
         {
@@ -130,6 +133,62 @@ namespace Zalneren.Trade.Tests
             var pedido = em.Consultar<GPedidos>(p => p.Handle == cartao.GpeHandle).Single();
             Assert.Equal(consumidor.Handle, pedido.PesHandle.Handle);
             Assert.Equal(new[] { "X-BURGER" }, em.Consultar<GItensPed>(i => i.GpeHandle.Handle == pedido.Handle).Select(i => i.ItemDescricao).ToList());
+        }
+
+        /// <summary>
+        /// The card panel's product launch dialog (as abrirTelaLancamentoProduto opens it) on a free card: a product kept
+        /// by lots, one of its lots and Salvar; the card's order line carries that lot.
+        /// </summary>
+        [Fact]
+        public void ProdutoComLoteLancadoNoCartaoLevaOLote()
+        {
+            var em = new EntityManagerBLL();
+            FoodsMesaTests.Cardapio(em);
+            em.ExecuteNonQuery("update FOODS_CONFIG_FILIAL set HandleTipoPedidoCartao = HandleTipoPedidoMesa, HandleTipoNotaCartao = HandleTipoNotaMesa; update TIPOPEDIDO set FIL_HANDLE = 9401; update ITENS set LOTE = true where CODIGO = '101'");
+            var lote = new LoteEstoque { IteHandle = em.Consultar<Itens>(i => i.Codigo == "101").Single().Handle, Lote = "L-1", Data = DateTime.Today };
+            em.InsertAutoTransaction(lote);
+            em.InsertAutoTransaction(new FoodsCartoes { Codigo = "16", Status = "LIVRE", Ativo = true });
+            em.Clear();
+
+            var mensagens = new List<string>();
+            Exception erro = null;
+            var resultado = DialogResult.None;
+            using (var timer = new Timer { Interval = 200 })
+            using (var frm = new FormFoodsIncluirItemCartaoMesa { _modeloLancamento = "Cartão", _cartao = em.Consultar<FoodsCartoes>(c => c.Codigo == "16").Single() })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && !(f is FormFoodsIncluirItemCartaoMesa)).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                    if (!frm.Visible || frm.Tag != null)
+                        return;
+                    frm.Tag = "lançado";
+                    frm.BeginInvoke(new Action(() =>
+                    {
+                        try
+                        {
+                            Tela.Campo<Control>(frm, "lkpItem").Text = "101";
+                            Tela.Chamar(frm, "lkpItem_Leave", frm, EventArgs.Empty);
+                            Tela.Campo<Control>(frm, "lkpLoteEstoque").Text = lote.Handle.ToString();
+                            Tela.Chamar(frm, "lkpLoteEstoque_Leave", frm, EventArgs.Empty);
+                            Tela.Campo<DevExpress.XtraEditors.BaseEdit>(frm, "edtItemQuant").EditValue = 1m;
+                            Tela.Chamar(frm, "btnSalvar_Click", frm, EventArgs.Empty);
+                        }
+                        catch (Exception ex) { erro = ex; frm.Close(); }
+                    }));
+                };
+                timer.Start();
+                resultado = frm.ShowDialog();
+            }
+            if (erro != null)
+                throw new Exception(string.Join(" | ", mensagens), erro);
+            Assert.True(resultado == DialogResult.OK, string.Join(" | ", mensagens));
+            em.Clear();
+            var cartao = em.Consultar<FoodsCartoes>(c => c.Codigo == "16").Single();
+            Assert.Equal(lote.Handle, em.Consultar<GItensPed>(i => i.GpeHandle.Handle == cartao.GpeHandle).Single().LteHandle?.Handle);
         }
     }
 }

@@ -288,6 +288,7 @@ namespace Zalneren.Forms.Forms.Foods
                 var itemPedido = new InclusaoItensPedido();
 
                 itemPedido.Item = _item;
+                itemPedido.Lote = _loteEstoque;
                 itemPedido.QuantidadeItem = (Decimal)edtItemQuant.EditValue;
                 itemPedido.Vendedor = _vendedorItem;
                 lstItemPedido.Add(itemPedido);
