@@ -44,7 +44,10 @@ namespace Zalneren.Integracao.Foods.Tests
             repo.SaveAutoTransaction(integracao);
         }
 
-        /// <summary>One placed order whose details the platform fails to give (500).</summary>
+        /// <summary>
+        /// One placed order whose details the platform fails to give (500). The polling with any
+        /// token but "tok" is refused (401, no body); the token renewal gives "tok".
+        /// </summary>
         private void Responder()
         {
             while (listener.IsListening)
@@ -53,8 +56,10 @@ namespace Zalneren.Integracao.Foods.Tests
                 try { contexto = listener.GetContext(); } catch (HttpListenerException) { return; }
                 string caminho = contexto.Request.Url.AbsolutePath;
                 lock (chamadas) chamadas.Add(contexto.Request.HttpMethod + " " + caminho);
-                string corpo = caminho.EndsWith("events:polling") ? @"[{""id"":""ev-1"",""code"":""PLC"",""fullCode"":""PLACED"",""orderId"":""o-1"",""createdAt"":""2026-12-14T15:00:00Z""}]" : "{}";
-                contexto.Response.StatusCode = caminho.EndsWith("/orders/o-1") ? 500 : caminho.EndsWith("acknowledgment") ? 202 : 200;
+                bool recusado = caminho.EndsWith("events:polling") && contexto.Request.Headers["Authorization"] != "bearer tok";
+                string corpo = recusado ? "" : caminho.EndsWith("events:polling") ? @"[{""id"":""ev-1"",""code"":""PLC"",""fullCode"":""PLACED"",""orderId"":""o-1"",""createdAt"":""2026-12-14T15:00:00Z""}]"
+                    : caminho.EndsWith("oauth/token") ? @"{""accessToken"":""tok"",""refreshToken"":""r2""}" : "{}";
+                contexto.Response.StatusCode = recusado ? 401 : caminho.EndsWith("/orders/o-1") ? 500 : caminho.EndsWith("acknowledgment") ? 202 : 200;
                 byte[] bytes = Encoding.UTF8.GetBytes(corpo);
                 contexto.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 contexto.Response.Close();
@@ -71,6 +76,23 @@ namespace Zalneren.Integracao.Foods.Tests
             Assert.False(retorno.Sucesso);
             Assert.Equal("Um erro aconteceu nos sistemas do IFood.", retorno.Erro);
             lock (chamadas) Assert.DoesNotContain(chamadas, c => c.EndsWith("acknowledgment"));
+        }
+
+        /// <summary>The access token has expired: the polling's 401 without a body renews it, and the polling goes on.</summary>
+        [Fact]
+        public void PollingRefusedWithoutBodyRenewsTheToken()
+        {
+            var repo = new EntityManagerBLL();
+            var aplicacao = new AplicacaoIfood { NomeApp = "app", UrlApi = integracao.Url };
+            repo.SaveAutoTransaction(aplicacao);
+            integracao.AplicacaoIfood = aplicacao;
+            integracao.AccessToken = "vencido";
+            repo.UpdateAutoTransaction(integracao, integracao.Handle);
+
+            var retorno = Assert.Single(new Gerenciador(integracao).ImportarPedidos());
+
+            Assert.Equal("Um erro aconteceu nos sistemas do IFood.", retorno.Erro);
+            lock (chamadas) Assert.Contains("POST /authentication/v1.0/oauth/token", chamadas);
         }
     }
 }

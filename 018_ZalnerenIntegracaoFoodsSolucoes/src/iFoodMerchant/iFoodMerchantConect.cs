@@ -635,13 +635,12 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                         return new RetornoIntegracao() { Sucesso = true, Mensagem = "", Objeto = null };
                     case HttpStatusCode.Unauthorized:
                         // On 401 these methods read the error body into RetornoMessage, only to
-                        // log its Message. If the body is empty, DeserializeObject returns null
-                        // and reading Message throws. The generic catch then returns a failure
-                        // without Unauthorized set, so a caller that reacts only to Unauthorized
-                        // would not refresh the token in that case.
+                        // log its Message. An empty body or one that is not a JSON object logs the
+                        // fixed text instead, so the result still sets Unauthorized.
                         var apiErro = response.Content.ReadAsStringAsync().Result;
-                        RetornoMessage returnMessage = JsonConvert.DeserializeObject<RetornoMessage>(apiErro);
-                        iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", returnMessage.Message, Handle);
+                        RetornoMessage returnMessage = null;
+                        try { returnMessage = JsonConvert.DeserializeObject<RetornoMessage>(apiErro); } catch (JsonException) { }
+                        iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", returnMessage?.Message ?? "Autenticação é obrigatória.", Handle);
                         // Unauthorized = true is set only on 401. It is the one flag that lets a
                         // caller tell an expired token apart from other failures.
                         return new RetornoIntegracao() { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
@@ -727,8 +726,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                         // The 401 body is parsed only for logging, and the returned message is
                         // fixed text. See the note on Merchants about an empty 401 body.
                         var apiErro = response.Content.ReadAsStringAsync().Result;
-                        RetornoMessage returnMessage = JsonConvert.DeserializeObject<RetornoMessage>(apiErro);
-                        iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", returnMessage.Message, Handle);
+                        RetornoMessage returnMessage = null;
+                        try { returnMessage = JsonConvert.DeserializeObject<RetornoMessage>(apiErro); } catch (JsonException) { }
+                        iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", returnMessage?.Message ?? "Autenticação é obrigatória.", Handle);
                         return new RetornoIntegracao() { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
                     case HttpStatusCode.BadRequest:
                         iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", "Sintaxe incorreta para requisição.", Handle);
@@ -812,8 +812,9 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                         return new RetornoIntegracao() { Sucesso = true, Mensagem = "", Objeto = null };
                     case HttpStatusCode.Unauthorized:
                         var apiErro = response.Content.ReadAsStringAsync().Result;
-                        RetornoMessage returnMessage = JsonConvert.DeserializeObject<RetornoMessage>(apiErro);
-                        iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", returnMessage.Message, Handle);
+                        RetornoMessage returnMessage = null;
+                        try { returnMessage = JsonConvert.DeserializeObject<RetornoMessage>(apiErro); } catch (JsonException) { }
+                        iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", returnMessage?.Message ?? "Autenticação é obrigatória.", Handle);
                         return new RetornoIntegracao() { Sucesso = false, Erro = "Autenticação é obrigatória.", Unauthorized = true };
                     case HttpStatusCode.BadRequest:
                         iFoodMerchantLog.Gravar(linkIntegracao, "Sucesso", "Sintaxe incorreta para requisição.", Handle);
