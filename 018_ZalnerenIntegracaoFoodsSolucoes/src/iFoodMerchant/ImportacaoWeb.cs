@@ -558,11 +558,10 @@ namespace Zalneren.Integracao.Foods.Solucoes.iFoodMerchant
                                     webPedidoSubItem.ValorAcrescimo = decimal.Zero;
 
 
-                                // Valor is the highest component price times the number of
-                                // components, so the shares give back one highest price per unit.
-                                // Example: prices 10 and 14 with 2 components gives Valor 28, and
-                                // each 0.5 share has a subtotal of 14.
-                                webPedidoSubItem.Valor = valorFracionadoComposicao * quantidadeComposicao;
+                                // Valor is the highest component price, so the shares give back
+                                // one highest price per unit. Example: prices 10 and 14 with 2
+                                // components gives Valor 14, and each 0.5 share has a subtotal of 7.
+                                webPedidoSubItem.Valor = valorFracionadoComposicao;
                                 webPedidoSubItem.Subtotal = webPedidoSubItem.Quantidade * webPedidoSubItem.Valor;
                                 webPedidoSubItem.Total = webPedidoSubItem.Subtotal + webPedidoSubItem.ValorAcrescimo;
 
