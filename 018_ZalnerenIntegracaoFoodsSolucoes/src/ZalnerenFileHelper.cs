@@ -129,8 +129,8 @@ namespace Zalneren.Integracao.Foods.Solucoes
 
         public static Image ScaleImage(Image image, int maxWidth, int maxHeight)
         {
-            // Returns an unscaled copy unless both sides exceed the limit.
-            if (image.Width <= maxWidth || image.Height <= maxHeight)
+            // Returns an unscaled copy unless either side exceeds its limit.
+            if (image.Width <= maxWidth && image.Height <= maxHeight)
             {
                 var bitmap2 = new Bitmap(image.Width, image.Height);
                 using (var graphics = Graphics.FromImage(bitmap2)) graphics.DrawImage(image, 0, 0, image.Width, image.Height);
