@@ -101,8 +101,8 @@ namespace Zalneren.Integracao.Foods
             var handlePedido = _repositorio.Consultar<WebPedido>(c => c.Handle == pedido.Handle).First().GpeHandle;
             var listaPedido = _repositorio.Consultar<GPedidos>(c => c.Handle == handlePedido).ToList();
             var isBalcao = listaPedido[0].TraHandle == null;
-            // Callers always receive "Delivery" as the launch model from this method.
-            modeloLancamento = "Delivery";
+            // An order without a carrier is a counter order and is launched as such.
+            modeloLancamento = isBalcao ? "Balcão" : "Delivery";
             return listaPedido;
         }
 

@@ -40,6 +40,7 @@ namespace Zalneren.Integracao.Foods.Tests
         private readonly HttpListener listener = new HttpListener();
         private readonly string url;
         private readonly Itens pizza = new Itens { Descricao = "PIZZA" }, suco = new Itens { Descricao = "SUCO" };
+        private readonly FoodsConfigFilial configuracaoFoods;
 
         public GerenciadorPedidosTests()
         {
@@ -74,6 +75,8 @@ namespace Zalneren.Integracao.Foods.Tests
             repo.SaveAutoTransaction(forma);
             var condicao = new Condicoes { Descricao = "DINHEIRO", FpgtoHandle = forma, VisivelModuloFoods = true };
             repo.SaveAutoTransaction(consumidor);
+            // The consumer's billing address, which the delivery screen reads for a counter order.
+            repo.SaveAutoTransaction(new PessoasComplemento { PesHandle = consumidor, Cobranca = 1, Endereco = "Rua A", Bairro = "Centro", Cep = "01001-000", CidHandle = cidade });
             repo.SaveAutoTransaction(tipo);
             repo.SaveAutoTransaction(condicao);
             repo.SaveAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D" });
@@ -84,7 +87,11 @@ namespace Zalneren.Integracao.Foods.Tests
             repo.SaveAutoTransaction(suco);
             var vendedor = new Vendedores { Nome = "LOJA" };
             repo.SaveAutoTransaction(vendedor);
-            repo.SaveAutoTransaction(new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo, HandleTipoNotaDelivery = nota, HandleVendedor = vendedor });
+            // The branch's carrier, which the polled delivery orders take: they are accepted as delivery orders.
+            var transportadora = new Transportadoras { Nome = "ENTREGA" };
+            repo.SaveAutoTransaction(transportadora);
+            configuracaoFoods = new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo, HandleTipoNotaDelivery = nota, HandleVendedor = vendedor, HandleTransportadora = transportadora };
+            repo.SaveAutoTransaction(configuracaoFoods);
             repo.SaveAutoTransaction(new Parametros { Modulo = "WEB", Descricao = "API_CEP", Valor = url });
             // The delivery screen's user branch, PDV and NF-e settings and the technical contact it reads.
             repo.SaveAutoTransaction(new SigFiliaisUsu { FilHandle = filial, Usuario = "admin", Padrao = 1 });
@@ -232,6 +239,40 @@ namespace Zalneren.Integracao.Foods.Tests
                 Assert.Equal(new[] { ("PIZZA", 1m, 32m), ("SUCO", 2m, 12m) },
                     repo.Consultar<GItensPed>(i => i.GpeHandle.Handle == visto.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.IteHandle.Descricao, i.ItemQuant, i.ItemTotal)));
             }
+        }
+
+        /// <summary>
+        /// "Aceitar e visualizar" on an order without a carrier (no carrier is set for the branch):
+        /// the screen opens it as a counter order.
+        /// </summary>
+        [Fact]
+        public void PedidoSemTransportadoraAbreComoBalcao()
+        {
+            configuracaoFoods.HandleTransportadora = null;
+            new EntityManagerBLL().UpdateAutoTransaction(configuracaoFoods, configuracaoFoods.Handle);
+            string modelo = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            using (var form = new FormGerenciadorReceberPedidos())
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        caixa.DialogResult = DialogResult.Yes;
+                    foreach (var entrega in Application.OpenForms.OfType<FormFoodsLancamentoDeliveryBalcao>().Where(f => f.Visible && f.Tag == null).ToList())
+                    {
+                        entrega.Tag = modelo = entrega._modeloLancamento;
+                        entrega.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                form.Show();
+                var pedidos = Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsWebPedido");
+                for (var limite = DateTime.Now.AddSeconds(90); DateTime.Now < limite && (pedidos.DataSource as IList<WebPedidoDto>)?.Count != 3; Thread.Sleep(50))
+                    Application.DoEvents();
+                foreach (var pedido in (IList<WebPedidoDto>)pedidos.DataSource) pedido.Selecionado = pedido.IdentificadorPedidoWeb == "ped-1001" ? "SIM" : "NÃO";
+                Zalneren.Bi.Tests.Tela.Chamar(form, "btnAceitarVisualizarPedido_Click", form, EventArgs.Empty);
+            }
+            Assert.Equal("Balcão", modelo);
         }
 
         /// <summary>
