@@ -167,6 +167,7 @@ namespace Zalneren.Integracao.Foods
                                     {
                                         transaction.Begin();
                                         AceitarPedidoSelecionado(pedido, transaction);
+                                        if (transaction.IsActive) transaction.Commit();
                                         var mensagemSucesso = $"Pedido Integrado com Sucesso: #{pedido.HandleWeb}";
                                         memoEdit1.Text += System.Environment.NewLine + mensagemSucesso;
                                     }
@@ -280,8 +281,8 @@ namespace Zalneren.Integracao.Foods
                                         }
 
                                         // Invoicing runs after the ticket, the delivery send and
-                                        // the success log line. A false result throws, but the
-                                        // acceptance committed earlier remains.
+                                        // the success log line. A false result throws, and the
+                                        // acceptance, not yet committed, is rolled back.
                                         bool faturado = new PedidosUtil().FaturarPedido(listaPedidoIntegracao[0].Handle, false);
                                         if (!faturado)
                                         {
@@ -296,6 +297,7 @@ namespace Zalneren.Integracao.Foods
                                             FoodsBLL f2 = new FoodsBLL();
                                             f2.ImprimirExtratoPedidoTotal(listaPedidoIntegracao[0].Handle, modeloLancamento, GlobalUsuario.getImpressoraExtratoUsuario(), false);
                                         }
+                                        if (transaction.IsActive) transaction.Commit();
                                     }
                                     catch (Exception ex)
                                     {
@@ -372,6 +374,7 @@ namespace Zalneren.Integracao.Foods
                                             _modeloLancamento = modeloLancamento,
                                             ListaPedidoIntegracao = listaPedidoIntegracao
                                         };
+                                        if (transaction.IsActive) transaction.Commit();
                                         // Modal, with one dialog per accepted order. The next
                                         // order and the next cycle wait until it is closed.
                                         f.ShowDialog();
@@ -463,7 +466,7 @@ namespace Zalneren.Integracao.Foods
                                                 }
                                             }
                                         }
-
+                                        if (transaction.IsActive) transaction.Commit();
                                     }
                                     catch (Exception ex)
                                     {
@@ -538,11 +541,9 @@ namespace Zalneren.Integracao.Foods
             query.SetResultTransformer(new AliasToBeanConstructorResultTransformer(typeof(pWEB_Atualizar).GetConstructors()[0]));
             // The rows are discarded; List is called only to execute the procedure.
             query.List<pWEB_Atualizar>();
-            // The accept is committed here, inside the helper, before any ticket, delivery send or
-            // invoice runs. When the caller later hits an exception and calls Rollback, the
-            // procedure's work is already committed, so the order stays accepted even if printing
-            // or invoicing fails.
-            transaction.Commit();
+            // The accept is left in the caller's transaction, which commits it once its ticket,
+            // delivery send and invoice have run. When one of them fails, the caller's Rollback
+            // undoes it, so the order is accepted again on the next cycle.
 
             managerBll.Clear();
             // First throws if the web order row cannot be found after the procedure.

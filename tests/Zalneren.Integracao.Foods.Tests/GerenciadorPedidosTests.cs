@@ -41,6 +41,7 @@ namespace Zalneren.Integracao.Foods.Tests
         private readonly string url;
         private readonly Itens pizza = new Itens { Descricao = "PIZZA" }, suco = new Itens { Descricao = "SUCO" };
         private readonly FoodsConfigFilial configuracaoFoods;
+        private string eventos = @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-1001""},{""id"":""ev-2"",""code"":""PLACED"",""correlationId"":""ped-1002""},{""id"":""ev-3"",""code"":""PLACED"",""correlationId"":""ped-1003""}]";
 
         public GerenciadorPedidosTests()
         {
@@ -115,7 +116,7 @@ namespace Zalneren.Integracao.Foods.Tests
                 HttpListenerContext contexto;
                 try { contexto = listener.GetContext(); } catch (HttpListenerException) { return; }
                 string caminho = contexto.Request.Url.AbsolutePath;
-                string corpo = caminho == "/v3.0/events:polling" ? @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-1001""},{""id"":""ev-2"",""code"":""PLACED"",""correlationId"":""ped-1002""},{""id"":""ev-3"",""code"":""PLACED"",""correlationId"":""ped-1003""}]"
+                string corpo = caminho == "/v3.0/events:polling" ? eventos
                     : caminho == "/v3.0/orders/ped-1001" || caminho == "/v3.0/orders/ped-1003" ? Pedido(caminho.Substring(13), @"{""name"":""Pizza"",""quantity"":1,""price"":32.0,""totalPrice"":32.0,""externalCode"":""" + pizza.Handle + @"""},{""name"":""Suco"",""quantity"":2,""price"":6.0,""totalPrice"":12.0,""externalCode"":""" + suco.Handle + @"""}")
                     : caminho == "/v3.0/orders/ped-1002" ? Pedido("ped-1002", "")
                     : caminho.StartsWith("/ws/") ? @"{""cep"":""01001-000"",""logradouro"":""Rua A"",""bairro"":""Centro"",""localidade"":""São Paulo"",""uf"":""SP"",""ibge"":""3550308""}"
@@ -273,6 +274,39 @@ namespace Zalneren.Integracao.Foods.Tests
                 Zalneren.Bi.Tests.Tela.Chamar(form, "btnAceitarVisualizarPedido_Click", form, EventArgs.Empty);
             }
             Assert.Equal("Balcão", modelo);
+        }
+
+        /// <summary>
+        /// The iFood window set to Faturar (1) polls one order, accepts it and asks to invoice it;
+        /// the user declines: the acceptance is undone, so the order stays pending for the next poll.
+        /// </summary>
+        [Fact]
+        public void JanelaIFoodDesfazOAceiteQuandoOFaturamentoENegado()
+        {
+            eventos = @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-1001""}]";
+            new EntityManagerBLL().SaveAutoTransaction(new Parametros { Modulo = "FRENTE_LOJA / FOODS", Descricao = "ACAO_INTEGRACAO_IFOOD_CONFIRMED", Valor = "1" });
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            using (var form = new FormIFoodConfirmed())
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        caixa.DialogResult = (string)caixa.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(caixa) == "Confirma faturamento registro." ? DialogResult.No : DialogResult.Yes;
+                };
+                timer.Start();
+                form.Show();
+                // The poll is run at once, its 15-second countdown stopped.
+                var contagem = Zalneren.Bi.Tests.Tela.Campo<System.Timers.Timer>(form, "_tempo");
+                for (var limite = DateTime.Now.AddSeconds(10); DateTime.Now < limite && !contagem.Enabled; Thread.Sleep(50)) Application.DoEvents();
+                contagem.Stop();
+                Zalneren.Bi.Tests.Tela.Chamar(form, "Teste");
+                contagem.Stop();
+                for (var limite = DateTime.Now.AddSeconds(2); DateTime.Now < limite; Thread.Sleep(50)) Application.DoEvents();
+            }
+            var repo = new EntityManagerBLL();
+            repo.Clear();
+            Assert.Equal(("Liberado", 0), repo.Consultar<WebPedido>(c => c.IfoodId == "ped-1001").ToList().Select(p => (p.Status, p.GpeHandle)).Single());
+            Assert.Empty(repo.Consultar<GPedidos>(c => c.Handle > 0).ToList());
         }
 
         /// <summary>
