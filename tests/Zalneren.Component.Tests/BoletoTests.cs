@@ -151,6 +151,30 @@ namespace Zalneren.Component.Tests
         }
 
         [Fact]
+        public void GerarRemessa_Cbr643EscreveArquivoDe400Posicoes()
+        {
+            var cedente = NovoCedente(341, "109", "0057", "12345");
+            cedente.TipoArquivoRemessa = EnumTipoArquivo.Cbr643;
+            var gerenciar = new Gerenciar(cedente, NovoBoleto(341, "12345678"));
+
+            gerenciar.GerarBoletos();
+            gerenciar.GerarRemessa();
+
+            Assert.All(File.ReadAllLines(cedente.DiretorioPadraoArquivoRemessa + "\\R3410001.txt"), l => Assert.Equal(400, l.Length));
+        }
+
+        [Fact]
+        public void LerRetorno_Cbr643LeArquivoDe400Posicoes()
+        {
+            var arquivo = Path.Combine(Path.GetTempPath(), "retorno-" + Guid.NewGuid().ToString("N") + ".ret");
+            File.WriteAllLines(arquivo, new[] { Febraban.Linha('0', (1, "02RETORNO01COBRANCA       "), (77, "341"), (95, "141226"), (395, "000001")), Febraban.Linha('0', (1, "9201341"), (395, "000002")) });
+            var cedente = NovoCedente(341, "109", "0057", "12345");
+            cedente.TipoArquivoRemessa = EnumTipoArquivo.Cbr643;
+
+            Assert.Empty(new Gerenciar(cedente, NovoBoleto(341, "1")).LerRetorno(arquivo));
+        }
+
+        [Fact]
         public void CancelarBoleto_EscreveRemessaComPedidoDeBaixa()
         {
             var cedente = NovoCedente(341, "109", "0057", "12345");
@@ -161,6 +185,15 @@ namespace Zalneren.Component.Tests
             Assert.Equal("02", boleto.Ocorrencia.Codigo);
             var detalhe = File.ReadAllLines(cedente.DiretorioPadraoArquivoRemessa + "\\R3410001.txt")[1];
             Assert.Equal("02", detalhe.Substring(108, 2));
+        }
+
+        [Fact]
+        public void CodigoLiquidacao_DoBancoDoBrasilGuardaOCodigoInformado()
+        {
+            var liquidacao = new CodigoLiquidacao(1, "06");
+
+            Assert.Equal("06", liquidacao.Codigo);
+            Assert.Equal(string.Empty, liquidacao.Recurso);
         }
 
         [Fact]

@@ -40,6 +40,8 @@ namespace Zalneren.Integracao.Foods.Tests
         private readonly HttpListener listener = new HttpListener();
         private readonly string url;
         private readonly Itens pizza = new Itens { Descricao = "PIZZA" }, suco = new Itens { Descricao = "SUCO" };
+        private readonly FoodsConfigFilial configuracaoFoods;
+        private string eventos = @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-1001""},{""id"":""ev-2"",""code"":""PLACED"",""correlationId"":""ped-1002""},{""id"":""ev-3"",""code"":""PLACED"",""correlationId"":""ped-1003""}]";
 
         public GerenciadorPedidosTests()
         {
@@ -74,6 +76,8 @@ namespace Zalneren.Integracao.Foods.Tests
             repo.SaveAutoTransaction(forma);
             var condicao = new Condicoes { Descricao = "DINHEIRO", FpgtoHandle = forma, VisivelModuloFoods = true };
             repo.SaveAutoTransaction(consumidor);
+            // The consumer's billing address, which the delivery screen reads for a counter order.
+            repo.SaveAutoTransaction(new PessoasComplemento { PesHandle = consumidor, Cobranca = 1, Endereco = "Rua A", Bairro = "Centro", Cep = "01001-000", CidHandle = cidade });
             repo.SaveAutoTransaction(tipo);
             repo.SaveAutoTransaction(condicao);
             repo.SaveAutoTransaction(new CondicoesParc { CndHandle = condicao, MesDia = "D" });
@@ -84,7 +88,11 @@ namespace Zalneren.Integracao.Foods.Tests
             repo.SaveAutoTransaction(suco);
             var vendedor = new Vendedores { Nome = "LOJA" };
             repo.SaveAutoTransaction(vendedor);
-            repo.SaveAutoTransaction(new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo, HandleTipoNotaDelivery = nota, HandleVendedor = vendedor });
+            // The branch's carrier, which the polled delivery orders take: they are accepted as delivery orders.
+            var transportadora = new Transportadoras { Nome = "ENTREGA" };
+            repo.SaveAutoTransaction(transportadora);
+            configuracaoFoods = new FoodsConfigFilial { HandleFiliais = filial, HandleConsumidor = consumidor, HandleTipoPedidoDelivery = tipo, HandleTipoPedidoBalcao = tipo, HandleTipoNotaDelivery = nota, HandleVendedor = vendedor, HandleTransportadora = transportadora };
+            repo.SaveAutoTransaction(configuracaoFoods);
             repo.SaveAutoTransaction(new Parametros { Modulo = "WEB", Descricao = "API_CEP", Valor = url });
             // The delivery screen's user branch, PDV and NF-e settings and the technical contact it reads.
             repo.SaveAutoTransaction(new SigFiliaisUsu { FilHandle = filial, Usuario = "admin", Padrao = 1 });
@@ -108,7 +116,7 @@ namespace Zalneren.Integracao.Foods.Tests
                 HttpListenerContext contexto;
                 try { contexto = listener.GetContext(); } catch (HttpListenerException) { return; }
                 string caminho = contexto.Request.Url.AbsolutePath;
-                string corpo = caminho == "/v3.0/events:polling" ? @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-1001""},{""id"":""ev-2"",""code"":""PLACED"",""correlationId"":""ped-1002""},{""id"":""ev-3"",""code"":""PLACED"",""correlationId"":""ped-1003""}]"
+                string corpo = caminho == "/v3.0/events:polling" ? eventos
                     : caminho == "/v3.0/orders/ped-1001" || caminho == "/v3.0/orders/ped-1003" ? Pedido(caminho.Substring(13), @"{""name"":""Pizza"",""quantity"":1,""price"":32.0,""totalPrice"":32.0,""externalCode"":""" + pizza.Handle + @"""},{""name"":""Suco"",""quantity"":2,""price"":6.0,""totalPrice"":12.0,""externalCode"":""" + suco.Handle + @"""}")
                     : caminho == "/v3.0/orders/ped-1002" ? Pedido("ped-1002", "")
                     : caminho.StartsWith("/ws/") ? @"{""cep"":""01001-000"",""logradouro"":""Rua A"",""bairro"":""Centro"",""localidade"":""São Paulo"",""uf"":""SP"",""ibge"":""3550308""}"
@@ -232,6 +240,73 @@ namespace Zalneren.Integracao.Foods.Tests
                 Assert.Equal(new[] { ("PIZZA", 1m, 32m), ("SUCO", 2m, 12m) },
                     repo.Consultar<GItensPed>(i => i.GpeHandle.Handle == visto.Handle).OrderBy(i => i.Handle).ToList().Select(i => (i.IteHandle.Descricao, i.ItemQuant, i.ItemTotal)));
             }
+        }
+
+        /// <summary>
+        /// "Aceitar e visualizar" on an order without a carrier (no carrier is set for the branch):
+        /// the screen opens it as a counter order.
+        /// </summary>
+        [Fact]
+        public void PedidoSemTransportadoraAbreComoBalcao()
+        {
+            configuracaoFoods.HandleTransportadora = null;
+            new EntityManagerBLL().UpdateAutoTransaction(configuracaoFoods, configuracaoFoods.Handle);
+            string modelo = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            using (var form = new FormGerenciadorReceberPedidos())
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        caixa.DialogResult = DialogResult.Yes;
+                    foreach (var entrega in Application.OpenForms.OfType<FormFoodsLancamentoDeliveryBalcao>().Where(f => f.Visible && f.Tag == null).ToList())
+                    {
+                        entrega.Tag = modelo = entrega._modeloLancamento;
+                        entrega.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                form.Show();
+                var pedidos = Zalneren.Bi.Tests.Tela.Campo<BindingSource>(form, "bsWebPedido");
+                for (var limite = DateTime.Now.AddSeconds(90); DateTime.Now < limite && (pedidos.DataSource as IList<WebPedidoDto>)?.Count != 3; Thread.Sleep(50))
+                    Application.DoEvents();
+                foreach (var pedido in (IList<WebPedidoDto>)pedidos.DataSource) pedido.Selecionado = pedido.IdentificadorPedidoWeb == "ped-1001" ? "SIM" : "NÃO";
+                Zalneren.Bi.Tests.Tela.Chamar(form, "btnAceitarVisualizarPedido_Click", form, EventArgs.Empty);
+            }
+            Assert.Equal("Balcão", modelo);
+        }
+
+        /// <summary>
+        /// The iFood window set to Faturar (1) polls one order, accepts it and asks to invoice it;
+        /// the user declines: the acceptance is undone, so the order stays pending for the next poll.
+        /// </summary>
+        [Fact]
+        public void JanelaIFoodDesfazOAceiteQuandoOFaturamentoENegado()
+        {
+            eventos = @"[{""id"":""ev-1"",""code"":""PLACED"",""correlationId"":""ped-1001""}]";
+            new EntityManagerBLL().SaveAutoTransaction(new Parametros { Modulo = "FRENTE_LOJA / FOODS", Descricao = "ACAO_INTEGRACAO_IFOOD_CONFIRMED", Valor = "1" });
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            using (var form = new FormIFoodConfirmed())
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        caixa.DialogResult = (string)caixa.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(caixa) == "Confirma faturamento registro." ? DialogResult.No : DialogResult.Yes;
+                };
+                timer.Start();
+                form.Show();
+                // The poll is run at once, its 15-second countdown stopped.
+                var contagem = Zalneren.Bi.Tests.Tela.Campo<System.Timers.Timer>(form, "_tempo");
+                for (var limite = DateTime.Now.AddSeconds(10); DateTime.Now < limite && !contagem.Enabled; Thread.Sleep(50)) Application.DoEvents();
+                contagem.Stop();
+                Zalneren.Bi.Tests.Tela.Chamar(form, "Teste");
+                contagem.Stop();
+                for (var limite = DateTime.Now.AddSeconds(2); DateTime.Now < limite; Thread.Sleep(50)) Application.DoEvents();
+            }
+            var repo = new EntityManagerBLL();
+            repo.Clear();
+            Assert.Equal(("Liberado", 0), repo.Consultar<WebPedido>(c => c.IfoodId == "ped-1001").ToList().Select(p => (p.Status, p.GpeHandle)).Single());
+            Assert.Empty(repo.Consultar<GPedidos>(c => c.Handle > 0).ToList());
         }
 
         /// <summary>
