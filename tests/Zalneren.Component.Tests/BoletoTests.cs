@@ -53,9 +53,11 @@ namespace Zalneren.Component.Tests
         // Itaú carteira 109: carteira, nosso número, its DAC (mod 10 of agência+conta+carteira+nosso
         // número = 0), agência, conta, DAC of agência+conta (7), "000".
         // Banco do Brasil, 7-digit convênio: "000000", convênio, nosso número (10), carteira.
+        // Santander carteira ECR: "9", convênio, nosso número (12) and its DV, "0", the modality 101.
         [Theory]
         [InlineData(341, "109", "0057", "12345", 0, "12345678", "1091234567800057123457000")]
         [InlineData(1, "17-019", "1234", "5678", 1234567, "123", "0000001234567000000012317")]
+        [InlineData(33, "ECR", "1234", "5678", 1234567, "123", "9123456700000000012360101")]
         public void GerarHtml_PreencheCodigoDeBarrasLinhaDigitavelEPagina(int banco, string carteira, string agencia, string conta, int convenio, string nossoNumero, string campoLivre)
         {
             var boleto = NovoBoleto(banco, nossoNumero);

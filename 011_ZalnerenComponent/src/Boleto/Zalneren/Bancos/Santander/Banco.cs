@@ -92,7 +92,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Santander
 				var valorCalculo = boleto.ValorBoleto.ToString("f").Replace(",", "").Replace(".", "");
 				valorCalculo = valorCalculo.CompletarZerosEsquerda(10);
 				boleto.CodigoBarra =
-					$"{Codigo.ToString().CompletarZerosEsquerda(3)}{boleto.Moeda}{FatorVencimento(boleto)}{valorCalculo}{9}{boleto.Cedente.Convenio.ToString().CompletarZerosEsquerda(7)}{boleto.NossoNumero + boleto.DigitoNossoNumero}{0}{boleto.Carteira}";
+					$"{Codigo.ToString().CompletarZerosEsquerda(3)}{boleto.Moeda}{FatorVencimento(boleto)}{valorCalculo}{9}{boleto.Cedente.Convenio.ToString().CompletarZerosEsquerda(7)}{boleto.NossoNumero + boleto.DigitoNossoNumero}{0}{CodigoCarteira(boleto.Carteira)}";
 				// The check digit is computed over the 43-character string before it is inserted.
 				// The slice below puts it at index 4, so the final barcode has 44 characters.
 				// Right(…, 39) only keeps the tail intact if the pieces above add up to exactly
@@ -125,7 +125,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Santander
 				$"{boleto.Cedente.Convenio.ToString().CompletarZerosEsquerda(7).Substring(4, 3)}{boleto.NossoNumeroOriginal.Substring(0, 7)}";
 			campo3 += Mod10(campo3).ToString();
 			campo3 = campo3.Insert(5, ".");
-			campo4 = $"{boleto.NossoNumeroOriginal.Substring(7, 5)}{boleto.DigitoNossoNumero}{0}{boleto.Carteira}";
+			campo4 = $"{boleto.NossoNumeroOriginal.Substring(7, 5)}{boleto.DigitoNossoNumero}{0}{CodigoCarteira(boleto.Carteira)}";
 			campo4 += Mod10(campo4).ToString();
 			campo4 = campo4.Insert(5, ".");
 			// Index 4 of the barcode holds the general check digit inserted by FormataCodigoBarra.
@@ -144,6 +144,13 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Santander
 			// suffix added below.
 			boleto.NossoNumeroOriginal = boleto.NossoNumero;
 			boleto.NossoNumero = $"{boleto.NossoNumeroOriginal}-{boleto.DigitoNossoNumero}";
+		}
+
+		// The letter carteiras name the modality on the slip; the barcode and the typeable line carry its
+		// number (ECR and COB with registration, 101; CSR without, 102).
+		private static string CodigoCarteira(string carteira)
+		{
+			return carteira == "CSR" ? "102" : carteira == "ECR" || carteira == "COB" ? "101" : carteira;
 		}
 
 		public override IList<BoletoRetorno> LerArquivoRetorno400(string pathCompletoArquivoRetorno)
