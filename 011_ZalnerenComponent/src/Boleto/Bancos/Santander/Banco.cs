@@ -40,8 +40,8 @@ namespace Zalneren.Component.Boleto.Bancos.Santander
 			try
 			{
 				var carteiraDisponivel = new[] { "101", "102", "201", "COB", "CSR", "ECR" };
-				// Only these carteiras are accepted, and the value is later placed as-is at the
-				// end of the barcode and in field 3 of the typeable line.
+				// Only these carteiras are accepted; the barcode and field 3 of the typeable line
+				// end with the carteira's number.
 				if (!carteiraDisponivel.Any(a => a == boleto.Carteira))
 				{
 					throw new Exception($"Somente carteiras {string.Join(", ", carteiraDisponivel)} estão disponíveis. Verifique.");
@@ -119,7 +119,7 @@ namespace Zalneren.Component.Boleto.Bancos.Santander
 				// culture, e.g. 123.45 -> "12345" -> "0000012345".
 				var valor = boleto.ValorBoleto.ToString("f").Replace(",", "").Replace(".", "");
 				valor = valor.CompletarZerosEsquerda(10);
-				boleto.CodigoBarra = $"{Codigo.ToString().CompletarZerosEsquerda(3)}{boleto.Moeda}{FatorVencimento(boleto)}{valor}{9}{boleto.Cedente.Convenio}{boleto.NossoNumero + boleto.DigitoNossoNumero}0{boleto.Carteira}";
+				boleto.CodigoBarra = $"{Codigo.ToString().CompletarZerosEsquerda(3)}{boleto.Moeda}{FatorVencimento(boleto)}{valor}{9}{boleto.Cedente.Convenio}{boleto.NossoNumero + boleto.DigitoNossoNumero}0{CodigoCarteira(boleto.Carteira)}";
 
 				// The check digit is computed on the barcode before it is inserted. It then goes
 				// in right after the first 4 characters, so a 43-character body becomes 44
@@ -154,7 +154,7 @@ namespace Zalneren.Component.Boleto.Bancos.Santander
 
 			campo2 += Mod10(campo2);
 			campo2 = campo2.Insert(5, ".");
-			campo3 = $"{boleto.NossoNumeroOriginal.Substring(7, 5)}{boleto.DigitoNossoNumero}0{boleto.Carteira}";
+			campo3 = $"{boleto.NossoNumeroOriginal.Substring(7, 5)}{boleto.DigitoNossoNumero}0{CodigoCarteira(boleto.Carteira)}";
 			campo3 += Mod10(campo3);
 			campo3 = campo3.Insert(5, ".");
 			// Field 4 is the general barcode check digit, so the barcode must already be
@@ -173,6 +173,13 @@ namespace Zalneren.Component.Boleto.Bancos.Santander
 			// This runs after FormataCodigoBarra, so DigitoNossoNumero is already set. The result
 			// is the printed form "000000000123-4".
 			boleto.NossoNumero = $"{boleto.NossoNumeroOriginal}-{boleto.DigitoNossoNumero}";
+		}
+
+		// The letter carteiras name the modality on the slip; the barcode and the typeable line carry its
+		// number (ECR and COB with registration, 101; CSR without, 102).
+		private static string CodigoCarteira(string carteira)
+		{
+			return carteira == "CSR" ? "102" : carteira == "ECR" || carteira == "COB" ? "101" : carteira;
 		}
 
 		public override IList<BoletoRetorno> LerArquivoRetorno400(string pathCompletoArquivoRetorno)
