@@ -98,15 +98,17 @@ namespace Zalneren.Forms.Forms.Rotina
                         // With no pending issues the order status is left unchanged.
                         if (listaPendenciasPessoa.Count > 0)
                         {
-                            // Each pending issue issues its own status update on the same order,
-                            // so the last issue in the list decides the final status. A blocking
-                            // reason with financial status "A" blocks; anything else releases with
-                            // "L" and the current login.
+                            // A blocking reason with financial status "A" blocks the order and ends
+                            // the loop, so a later issue cannot release it; anything else releases
+                            // with "L" and the current login.
                             foreach (f_RetornarPendenciasPessoa pendencia in listaPendenciasPessoa)
                             {
                                 alterouPura = !string.IsNullOrEmpty(pendencia.MotivoBloqueio) && pendencia.Financeiro == "A";
                                 if (alterouPura)
+                                {
                                     new PedidoBLL().AlterarStatusPedido(_pedido.Handle, pendencia.MotivoBloqueio, pendencia.Financeiro, null, null);
+                                    break;
+                                }
                                 else
                                     new PedidoBLL().AlterarStatusPedido(_pedido.Handle, null, "L", null, GlobalUsuario.Usuario.Login);
                             }
