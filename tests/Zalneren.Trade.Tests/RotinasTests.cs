@@ -452,6 +452,21 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(lista, File.ReadAllText(aberto).Trim());
         }
 
+        /// <summary>A branch text that names no branch's key is refused as the missing branch at Confirmar.</summary>
+        [Fact]
+        public void NumerosAusentesComFilialNaoResolvidaPedemAFilial()
+        {
+            using (var tela = new FormRotListaNotasNumerosAusentes())
+            {
+                Abrir(tela);
+                tela.lkpFilial.Text = "Loja Centro";
+                tela.edtDataEmissaoIni.EditValue = new DateTime(2026, 12, 1);
+                tela.edtDataEmissaoFim.EditValue = new DateTime(2026, 12, 31);
+                Assert.Equal(new[] { "Campo obrigatório: Filial." }, Clicar(tela, "btnConfirmar_Click"));
+            }
+        }
+
+
         /// <summary>
         /// The inventory lot screen (the lots search's Incluir) saves the lot with the date typed in
         /// its date editor, which writes the lot only through its ParseEditValue (it causes no

@@ -258,7 +258,7 @@ namespace Zalneren.Forms.Forms.Rotina
                 salvarFiltro = true;
 
                 // The id is the text before the first '|', e.g. "12|Loja Centro" gives "12".
-                // Convert.ToInt32 below throws if that part is not numeric.
+                // ValidarCampos has refused a text whose id part is not numeric.
                 string filialNumerica = lkpFilial.Text.Split('|')[0];
                 ControlMessage.ShowMessageWait(ResourceMessage.AguardeProcessamento);
 
@@ -292,7 +292,7 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private bool ValidarCampos()
         {
-            if (String.IsNullOrEmpty(lkpFilial.Text))
+            if (String.IsNullOrEmpty(lkpFilial.Text) || !Int32.TryParse(lkpFilial.Text.Split('|')[0], out _))
             {
                 ControlMessage.ShowMessage(String.Format(ResourceMessage.CampoObrigatorio, "Filial"));
                 // The return is not part of the if: validation fails whether or not the control
