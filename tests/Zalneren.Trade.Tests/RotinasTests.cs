@@ -466,6 +466,19 @@ namespace Zalneren.Trade.Tests
             }
         }
 
+        /// <summary>The SIAGRO file asked for before any load is written empty and reported as not generated.</summary>
+        [Fact]
+        public void ArquivoSiagroAntesDeCarregarNaoEGerado()
+        {
+            string arquivo = Path.Combine(Pasta("siagro"), "siagro.txt");
+            using (var tela = new FormRotNotasSiagro())
+            {
+                Abrir(tela);
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "edtPathArquivo").Text = arquivo;
+                Assert.Equal("Arquivo não Gerado, verifique!", Clicar(tela, "btnGerarArquivo_Click").Last());
+            }
+            Assert.True(File.Exists(arquivo));
+        }
 
         /// <summary>
         /// The inventory lot screen (the lots search's Incluir) saves the lot with the date typed in

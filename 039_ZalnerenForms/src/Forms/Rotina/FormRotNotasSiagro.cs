@@ -29,10 +29,10 @@ namespace Zalneren.Forms.Forms.Rotina
     {
         #region Fields
         /// <summary>
-        /// This stays null until the first successful load and is replaced by a new list on every
+        /// This stays empty until the first successful load and is replaced by a new list on every
         /// load.
         /// </summary>
-        List<ExportacaoDTO> _listaExportacao;
+        List<ExportacaoDTO> _listaExportacao = new List<ExportacaoDTO>();
         /// <summary>
         /// Zero means no branch has been resolved.
         /// </summary>
@@ -682,8 +682,8 @@ namespace Zalneren.Forms.Forms.Rotina
         private void btnAplicarCpf_Click(object sender, EventArgs e)
         {
             // Only rows without an agronomist CPF are filled, with the lookup text passed through
-            // RemoverFormatacao. Rows that already have a CPF keep it. This requires data to have
-            // been loaded first.
+            // RemoverFormatacao. Rows that already have a CPF keep it. Before a load there are no
+            // rows to fill.
             foreach (ExportacaoDTO record in _listaExportacao)
             {
                 if (record.CpfAgronomo == null || record.CpfAgronomo == "")
