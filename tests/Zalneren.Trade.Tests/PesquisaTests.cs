@@ -189,6 +189,25 @@ namespace Zalneren.Trade.Tests
             finally { GlobalUsuario.Usuario = usuario; }
         }
 
+        /// <summary>The loyalty search's Condição column shows the program's payment condition, not its description.</summary>
+        [Fact]
+        public void PesquisaDeFidelidadeMostraACondicao()
+        {
+            var em = new EntityManagerBLL();
+            var condicao = new Zalneren.Entity.Condicoes { Descricao = "A VISTA" };
+            em.InsertAutoTransaction(condicao);
+            var fidelidade = new Zalneren.Entity.Fidelidade { Descricao = "CLUBE", HandleCondicao = condicao, Plataforma = "Nenhuma" };
+            em.InsertAutoTransaction(fidelidade);
+            em.Clear();
+            using (var pesquisa = new FormPesFidelidade())
+            {
+                RotinasTests.Abrir(pesquisa);
+                PesquisasAcrescentadasTests.Filtrar(pesquisa);
+                var coluna = pesquisa.gridViewPes.Columns.Single(c => c.Caption == "Condição");
+                Assert.Equal(condicao.Handle.ToString(), Convert.ToString(pesquisa.gridViewPes.GetRowCellValue(pesquisa.gridViewPes.LocateByValue("handle", fidelidade.Handle), coluna)));
+            }
+        }
+
         [Fact]
         public void TodaDefinicaoEnviadaRodaNoBanco()
         {

@@ -279,7 +279,7 @@ namespace Zalneren.Forms.Forms.Pesquisa
             // gridColumn7
             // 
             this.gridColumn7.Caption = "Condição";
-            this.gridColumn7.FieldName = "descricao";
+            this.gridColumn7.FieldName = "handlecondicao";
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 6;
