@@ -44,9 +44,10 @@ namespace Zalneren.Forms.Forms.Pesquisa
             }
             catch (Exception e)
             {
-                // Only the inner exception reaches the caller, so the message shows the underlying
-                // cause.
-                throw e.InnerException;
+                // The inner exception reaches the caller when there is one, so the message shows
+                // the underlying cause.
+                if (e.InnerException != null) throw e.InnerException;
+                throw;
             }
         }
         protected override bool Insert()
