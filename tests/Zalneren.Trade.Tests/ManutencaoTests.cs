@@ -578,5 +578,34 @@ namespace Zalneren.Trade.Tests
             }
             Assert.Null(Reler<TipoAbatimento>(tipo.Handle).HisHandle);
         }
+
+        /// <summary>
+        /// A new loyalty program confirmed while the sync program can't be restarted (it is not in the program's folder):
+        /// the error is shown, and confirming again saves the same record (before, its key was cleared: inserted again, refused).
+        /// </summary>
+        [Fact]
+        public void FidelidadeIncluidaSemOSyncConfirmadaDeNovoNoMesmoRegistro()
+        {
+            var em = new EntityManagerBLL();
+            var condicao = new Condicoes { Descricao = "A VISTA", ParcCentavo = 1 };
+            em.InsertAutoTransaction(condicao);
+            Zalneren.Forms.Util.GlobalConfig.ConfigLicenca = new ConfigLicenca { CnpjCpfCliente = "12.345.678/0001-95" };
+            using (var tela = new FormManFidelidade { Operation = OperationForm.Insert })
+            {
+                tela.Show();
+                Application.DoEvents();
+                Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtDescricao").EditValue = "CLUBE DE PONTOS";
+                Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "cbbRegra").EditValue = "Pontos";
+                Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "edtFatorConversao").EditValue = 1m;
+                var condicoes = Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela, "lkpCondicoes");
+                condicoes.Text = condicao.Handle.ToString();
+                Tela.Chamar(tela, "lkpCondicoes_Leave", condicoes, EventArgs.Empty);
+                Assert.Throws<TargetInvocationException>(() => Confirmar(tela));
+                Assert.Empty(Confirmar(tela));
+                Assert.Equal(DialogResult.OK, tela.DialogResult);
+            }
+            em.Clear();
+            Assert.Single(em.Consultar<Fidelidade>(f => f.Descricao == "CLUBE DE PONTOS"));
+        }
     }
 }

@@ -47,13 +47,13 @@ namespace Zalneren.Forms.Forms.Manutencao {
                 try {
                     (bsFidelidade.DataSource as Fidelidade).Handle = new HandleBLL().GeraHandle("Fidelidade", 1);
                     new EntityManagerBLL().InsertAutoTransaction(bsFidelidade.DataSource as Fidelidade);
-                    // Runs only for new programs; updates do not restart the sync process.
-                    ReiniciarFidelidadeSync();
                 }
                 catch (Exception) {
                     (bsFidelidade.DataSource as Fidelidade).Handle = 0;
                     throw;
                 }
+                // Runs only for new programs; updates do not restart the sync process.
+                ReiniciarFidelidadeSync();
             }
             // Atualizar
             else
