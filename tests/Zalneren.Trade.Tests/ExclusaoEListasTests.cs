@@ -251,5 +251,38 @@ namespace Zalneren.Trade.Tests
                 Assert.Equal(new[] { "Selecione um registro." }, Clicar(tela, typeof(FormRotDuplicarTributacao), "btnConfirmar_Click"));
             }
         }
+
+        /// <summary>
+        /// An iFood Merchant link (beside the WhatsApp one it needs) with its out-for-delivery and delivered statuses chosen and no pick-up status: saved with
+        /// the statuses' codes (the lookups' values), none for pick-up.
+        /// </summary>
+        [Fact]
+        public void IfoodMerchantSemStatusDeRetiradaGravaOsCodigosDosStatus()
+        {
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new FoodsStatus { Codigo = 3, Descricao = "SAIU PARA ENTREGA" });
+            em.InsertAutoTransaction(new FoodsStatus { Codigo = 4, Descricao = "ENTREGUE" });
+            var filial = new SigFiliais { Nome = "Loja iFood" };
+            em.InsertAutoTransaction(filial);
+            em.InsertAutoTransaction(new Integracoes { TipoIntegracao = "Pedido Whatsapp" });
+            using (var tela = new FormManIntegracoes { Operation = OperationForm.Insert })
+            {
+                tela.Show();
+                Application.DoEvents();
+                var lkpFilial = Tela.Campo<BaseEdit>(tela, "lkpFilial");
+                lkpFilial.Text = filial.Handle.ToString();
+                Tela.Chamar(tela, "lkpFilial_Validated", lkpFilial, EventArgs.Empty);
+                var tipo = Tela.Campo<LookUpEdit>(tela, "lkpTipoIntegracao");
+                tipo.EditValue = "Ifood Merchant";
+                tipo.DataBindings["EditValue"].WriteValue();
+                Tela.Campo<BaseEdit>(tela, "edtCodigoiFood").EditValue = "1234";
+                Tela.Campo<LookUpEdit>(tela, "lkpFoodsStatusSaiuEntrega").EditValue = 3;
+                Tela.Campo<LookUpEdit>(tela, "lkpFoodsStatusEntregue").EditValue = 4;
+                Assert.Empty(Clicar(tela, typeof(FormMan), "btnConfirmar_Click_1"));
+            }
+            em.Clear();
+            var integracao = em.Consultar<Integracoes>(i => i.HandleFiliais.Handle == filial.Handle).Single();
+            Assert.Equal((3, 4, 0), (integracao.HandleFoodsStatusSaiuEntrega, integracao.HandleFoodsStatusEntregue, integracao.HandleFoodsStatusRetirar));
+        }
     }
 }

@@ -77,13 +77,14 @@ namespace Zalneren.Forms.Forms.Manutencao {
                                     }
                                     else {
                                         // Each delivery status is looked up by the text shown in
-                                        // its lookup, and .Handle is read directly, so a
-                                        // description with no match throws here.
+                                        // its lookup and stored by its Codigo, the lookups' value;
+                                        // ValidateBeforeSave requires the first two, and a Retirar
+                                        // status left empty or unmatched is stored as 0 (none).
                                         if ((this.bsIntegracoes.DataSource as Integracoes).TipoIntegracao == "Ifood Merchant") {
                                             (this.bsIntegracoes.DataSource as Integracoes).Codigo = Convert.ToInt32(this.edtCodigoiFood.EditValue);
-                                            (this.bsIntegracoes.DataSource as Integracoes).HandleFoodsStatusSaiuEntrega = this.foodsStatusBll.getFoodsStatusPorDescricao(this.lkpFoodsStatusSaiuEntrega.Text).Handle;
-                                            (this.bsIntegracoes.DataSource as Integracoes).HandleFoodsStatusEntregue = this.foodsStatusBll.getFoodsStatusPorDescricao(this.lkpFoodsStatusEntregue.Text).Handle;
-                                            (this.bsIntegracoes.DataSource as Integracoes).HandleFoodsStatusRetirar = this.foodsStatusBll.getFoodsStatusPorDescricao(this.lkpFoodsStatusRetirar.Text).Handle;
+                                            (this.bsIntegracoes.DataSource as Integracoes).HandleFoodsStatusSaiuEntrega = this.foodsStatusBll.getFoodsStatusPorDescricao(this.lkpFoodsStatusSaiuEntrega.Text).Codigo;
+                                            (this.bsIntegracoes.DataSource as Integracoes).HandleFoodsStatusEntregue = this.foodsStatusBll.getFoodsStatusPorDescricao(this.lkpFoodsStatusEntregue.Text).Codigo;
+                                            (this.bsIntegracoes.DataSource as Integracoes).HandleFoodsStatusRetirar = this.foodsStatusBll.getFoodsStatusPorDescricao(this.lkpFoodsStatusRetirar.Text)?.Codigo ?? 0;
                                             (this.bsIntegracoes.DataSource as Integracoes).Url = Convert.ToString(this.edtUrlIfoodMerchant.EditValue);
                                             (this.bsIntegracoes.DataSource as Integracoes).ImprimeExtratoAceitarPedido = new bool?(this.chkImprimeExtratoAceitarPedidoiFoodMerchant.Checked);
                                             // The order type is re-resolved only when the lookup
