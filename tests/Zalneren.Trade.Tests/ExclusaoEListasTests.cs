@@ -284,5 +284,22 @@ namespace Zalneren.Trade.Tests
             var integracao = em.Consultar<Integracoes>(i => i.HandleFiliais.Handle == filial.Handle).Single();
             Assert.Equal((3, 4, 0), (integracao.HandleFoodsStatusSaiuEntrega, integracao.HandleFoodsStatusEntregue, integracao.HandleFoodsStatusRetirar));
         }
+
+        /// <summary>A JDyC link switched to anotaAI: the anotaAI tab is shown with the record's address, store and token.</summary>
+        [Fact]
+        public void IntegracaoTrocadaParaAnotaAIMostraASuaAba()
+        {
+            var integracao = new Integracoes { TipoIntegracao = "JDyC", Url = "http://127.0.0.1/anotaai", Empresa = "LOJA 7", Chave = "TOKEN7" };
+            new EntityManagerBLL().InsertAutoTransaction(integracao);
+            using (var tela = new FormManIntegracoes { Operation = OperationForm.Update, KeyValue = integracao.Handle })
+            {
+                tela.Show();
+                Application.DoEvents();
+                Tela.Campo<LookUpEdit>(tela, "lkpTipoIntegracao").EditValue = "anotaAI";
+                Assert.Equal("tabanotaAI", Tela.Campo<DevExpress.XtraTab.XtraTabControl>(tela, "tbcMarketPlace").SelectedTabPage.Name);
+                Assert.Equal(new object[] { "http://127.0.0.1/anotaai", "LOJA 7", "TOKEN7" },
+                    new[] { "edtUrlanotaAI", "edtIDLojaanotaAI", "edtTokenanotaAI" }.Select(c => Tela.Campo<BaseEdit>(tela, c).EditValue));
+            }
+        }
     }
 }

@@ -226,10 +226,10 @@ namespace Zalneren.Forms.Forms.Manutencao
             }
             else if (Convert.ToString(lkpTipoIntegracao.EditValue) == "anotaAI")//Copiado do JDyc
             {
-                edtUrlJDyC.EditValue = (bsIntegracoes.DataSource as Entity.Integracoes).Url;
-                edtKeyJDyC.EditValue = (bsIntegracoes.DataSource as Entity.Integracoes).Empresa;
-                edtTokenJDyC.EditValue = (bsIntegracoes.DataSource as Entity.Integracoes).Chave;
-                tbcMarketPlace.SelectedTabPage = tabJDyC;
+                edtUrlanotaAI.EditValue = (bsIntegracoes.DataSource as Entity.Integracoes).Url;
+                edtIDLojaanotaAI.EditValue = (bsIntegracoes.DataSource as Entity.Integracoes).Empresa;
+                edtTokenanotaAI.EditValue = (bsIntegracoes.DataSource as Entity.Integracoes).Chave;
+                tbcMarketPlace.SelectedTabPage = tabanotaAI;
                 tabReinventt.PageVisible = false;
                 tabiFood.PageVisible = false;
                 tabZalneren.PageVisible = false;
