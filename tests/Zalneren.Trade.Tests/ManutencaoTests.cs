@@ -607,5 +607,22 @@ namespace Zalneren.Trade.Tests
             em.Clear();
             Assert.Single(em.Consultar<Fidelidade>(f => f.Descricao == "CLUBE DE PONTOS"));
         }
+
+        /// <summary>A new commission type confirmed after another one is saved: it gets a key of its own table.</summary>
+        [Fact]
+        public void TipoDeComissaoNovoGravadoAoLadoDeOutro()
+        {
+            var em = new EntityManagerBLL();
+            em.InsertAutoTransaction(new TipoComissao { Descricao = "VENDAS BALCAO" });
+            using (var tela = new FormManTipoComissao { Operation = OperationForm.Insert })
+            {
+                tela.Show();
+                Application.DoEvents();
+                Tela.Campo<DevExpress.XtraEditors.TextEdit>(tela, "edtDescricao").EditValue = "VENDAS EXTERNAS";
+                Assert.Empty(Confirmar(tela));
+            }
+            em.Clear();
+            Assert.Equal(new[] { "VENDAS BALCAO", "VENDAS EXTERNAS" }, em.Consultar<TipoComissao>(t => t.Handle > 0).ToList().Select(t => t.Descricao).OrderBy(d => d));
+        }
     }
 }

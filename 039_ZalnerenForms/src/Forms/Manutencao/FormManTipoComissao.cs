@@ -88,7 +88,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         {
             try
             {
-                (bsTipoComissao.DataSource as TipoComissao).Handle = new HandleBLL().GeraHandle("Comissao_Tipo_Venda", 1);
+                (bsTipoComissao.DataSource as TipoComissao).Handle = new HandleBLL().GeraHandle("TipoComissao", 1);
                 managerBll.InsertAutoTransaction((bsTipoComissao.DataSource as TipoComissao));
 
             }
