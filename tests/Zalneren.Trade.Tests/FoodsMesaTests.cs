@@ -257,6 +257,82 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// Table 7 with a saved order of two items, on the table screen: the burger's Alterar, Excluir in the change dialog
+        /// and the deletion confirmed; the order saved keeps the drinks alone.
+        /// </summary>
+        [Fact]
+        public void ItemExcluidoPelaAlteracaoDoPedidoSalvoComDoisItens()
+        {
+            var em = new EntityManagerBLL();
+            var (filial, tipoMesa, consumidor, _, mesa) = Cardapio(em);
+            var pedido = new GPedidos { FilHandle = filial, PesHandle = consumidor, TpedHandle = tipoMesa, Data = DateTime.Today, FSituacao = "Pendente", FoodsMesaHandle = mesa.Handle, TotalItens = 30m, Total = 30m };
+            em.InsertAutoTransaction(pedido);
+            foreach (var (codigo, quantidade, valor) in new[] { ("101", 1m, 18m), ("102", 2m, 6m) })
+            {
+                var item = em.Consultar<Itens>(i => i.Codigo == codigo).Single();
+                em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, FilHandle = filial.Handle, TpedHandle = tipoMesa.Handle, IteHandle = item, ItemDescricao = item.Descricao,
+                    ItemQuant = quantidade, QtdContratada = quantidade, FSaldo = quantidade, ItemValor = valor, ItemSubtotal = quantidade * valor, ItemTotal = quantidade * valor });
+            }
+            em.ExecuteNonQuery($"update FOODS_MESAS set STATUS = 'OCUPADA', GPEHANDLE = {pedido.Handle} where HANDLE = {mesa.Handle}");
+            em.Clear();
+
+            var mensagens = new List<string>();
+            Exception erro = null;
+            using (var timer = new Timer { Interval = 200 })
+            using (var vendedores = new FormFoodsVendedor { modeloTela = 1 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var tela in Application.OpenForms.OfType<FormFoodsLancamentoCartaoMesa>().Where(f => f.Visible && f.Tag == null).ToList())
+                    {
+                        tela.Tag = "aberta";
+                        tela.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                Tela.Campo<Control>(tela, "lkpCartaoMesa").Text = "7";
+                                Tela.Chamar(tela, "lkpCartaoMesa_Validated", tela, EventArgs.Empty);
+                                var burger = Tela.Campo<IList<TempPedidosItem>>(tela, "_pedidoItem").Single(i => i.ItemDescricao == "X-BURGER");
+                                Tela.Chamar(tela, "executarOperacaoItem", burger, "Alterar");
+                                Tela.Chamar(tela, "btnSalvarPedido_Click", tela, EventArgs.Empty);
+                            }
+                            catch (Exception ex) { erro = erro ?? ex; }
+                            if (tela.Visible) tela.Close();
+                        }));
+                    }
+                    // The change dialog answers Excluir, the deletion's reason dialog is confirmed, messages are read.
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible && f.Tag == null && !(f is FormFoodsLancamentoCartaoMesa)).ToList())
+                    {
+                        caixa.Tag = "lida";
+                        if (caixa is FormFoodsPedidoItemAlteracao)
+                        {
+                            Tela.Chamar(caixa, "btnExcluir_Click", caixa, EventArgs.Empty);
+                            continue;
+                        }
+                        if (caixa is FormFoodsPedidoItemCancelamento)
+                        {
+                            caixa.DialogResult = DialogResult.OK;
+                            continue;
+                        }
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                };
+                System.Threading.ThreadExceptionEventHandler falha = (o, a) => erro = erro ?? a.Exception;
+                Application.ThreadException += falha;
+                timer.Start();
+                vendedores.Show();
+                Application.DoEvents();
+                Application.ThreadException -= falha;
+            }
+            if (erro != null)
+                throw new Exception(string.Join(" | ", mensagens), erro);
+            em.Clear();
+            var salvo = em.Load<FoodsMesas>(mesa.Handle).GpeHandle;
+            Assert.True(em.Consultar<GItensPed>(i => i.GpeHandle.Handle == salvo).ToList().Select(i => i.ItemDescricao).SequenceEqual(new[] { "REFRIGERANTE" }), string.Join(" | ", mensagens));
+        }
+
+        /// <summary>
         /// On the table screen: table 7 taken, two items and an unknown code typed with Return on the item box through the
         /// X server's keyboard, each added, Salvar.
         /// </summary>

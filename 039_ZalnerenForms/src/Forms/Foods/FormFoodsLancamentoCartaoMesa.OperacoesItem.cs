@@ -355,11 +355,9 @@ namespace Zalneren.Forms.Forms.Foods
                             else if (retorno == System.Windows.Forms.DialogResult.Yes)
                             {
                                 // A Yes result from the composition dialog requests deletion of
-                                // the item. When the order has a GpeHandle above zero, this test
-                                // is true for every item, because the last term repeats the first.
-                                // Deletion from the dialog is therefore refused for all items of
-                                // such an order.
-                                if (_pedido.GpeHandle > 0 && (bsPedidoItem.Count <= 1 || (bsPedidoItem.Current as TempPedidosItem).GipHandleAux <= 0 || _pedido.GpeHandle > 0))
+                                // the item. Once the order is saved (GpeHandle above zero), its
+                                // last remaining item cannot be deleted.
+                                if (_pedido.GpeHandle > 0 && (bsPedidoItem.Count <= 1 && ((bsPedidoItem.Current as TempPedidosItem).GipHandleAux > 0 || _pedido.GpeHandle > 0)))
                                     ControlMessage.ShowMessage("Operação não permita quando o pedido possuir somente um item");                                    
                                 else
                                 {
@@ -397,9 +395,8 @@ namespace Zalneren.Forms.Forms.Foods
                             else if (retorno == System.Windows.Forms.DialogResult.Yes)
                             {
                                 // A Yes result from the alteration dialog requests deletion, under
-                                // the same guard as the composition branch. When GpeHandle is
-                                // above zero, deletion from this dialog is always refused.
-                                if (_pedido.GpeHandle > 0 && (bsPedidoItem.Count <= 1 || (bsPedidoItem.Current as TempPedidosItem).GipHandleAux <= 0 || _pedido.GpeHandle > 0))
+                                // the same guard as the composition branch.
+                                if (_pedido.GpeHandle > 0 && (bsPedidoItem.Count <= 1 && ((bsPedidoItem.Current as TempPedidosItem).GipHandleAux > 0 || _pedido.GpeHandle > 0)))
                                     ControlMessage.ShowMessage("Operação não permita quando o pedido possuir somente um item");
                                 else
                                 {
