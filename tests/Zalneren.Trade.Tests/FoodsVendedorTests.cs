@@ -261,6 +261,47 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { ("REFRIGERANTE", 1m, 6m, 6m) }, linhas.Select(i => (i.ItemDescricao, i.ItemQuant, i.ItemValor, i.ItemTotal)));
         }
 
+        /// <summary>
+        /// The delivery screen as the scheduled orders' Incluir opens it, with each customer's own seller
+        /// (UTILIZAR_VENDEDOR_PESSOA = SIM), on the user's branch that has no Foods settings: the screen opens.
+        /// </summary>
+        [Fact]
+        public void DeliveryDaFilialSemConfiguracaoFoodsAbreComOVendedorDaPessoa()
+        {
+            var em = new EntityManagerBLL();
+            var (filial, _, _, _, _) = FoodsMesaTests.Cardapio(em);
+            em.ExecuteNonQuery("delete from FOODS_CONFIG_FILIAL; insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (9409, 'FRENTE_LOJA / FOODS', 'UTILIZAR_VENDEDOR_PESSOA', 'SIM')");
+            Zalneren.Forms.GlobalUsuario.FilialPadraoUsuario = filial;
+            em.InsertAutoTransaction(new PdvConfig());
+            em.InsertAutoTransaction(new PdvConfigFilial { HandleFiliais = filial });
+            em.Clear();
+
+            var mensagens = new List<string>();
+            bool aberta = false;
+            using (var timer = new Timer { Interval = 300 })
+            using (var tela = new FormFoodsLancamentoDeliveryBalcao { _modeloLancamento = "Delivery" })
+            {
+                var limite = DateTime.Now.AddSeconds(60);
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f.Visible && f != tela).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                    aberta |= tela.Visible;
+                    if (tela.Visible || DateTime.Now > limite) tela.Close();
+                };
+                timer.Start();
+                System.Threading.ThreadExceptionEventHandler falha = (o, a) => mensagens.Add(a.Exception.ToString());
+                Application.ThreadException += falha;
+                try { tela.ShowDialog(); }
+                catch (Exception ex) { mensagens.Add(ex.ToString()); }
+                Application.ThreadException -= falha;
+            }
+            Assert.True(aberta && !mensagens.Any(m => m.Contains("Exception")), string.Join(" | ", mensagens));
+        }
+
         /// <summary>A click through the X server on a grid's first row, in a column's cell.</summary>
         static void ClicarNaCelula(IntPtr x, FormFoodsLancamentoDeliveryBalcao balcao, string grid, string coluna)
         {

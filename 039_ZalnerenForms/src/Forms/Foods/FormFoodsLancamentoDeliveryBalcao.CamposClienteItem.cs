@@ -84,10 +84,8 @@ namespace Zalneren.Forms.Forms.Foods
                 _filial = new UsuarioBLL().getFilialPadraoDoUsuario(GlobalUsuario.Usuario.Login);
                 _foodsConfigFilial = _filial != null ? new FoodsBLL().getConfigFilial(_filial) : null;
             }
-            if (_paramUtilizarVendedorPessoa)
+            if (_paramUtilizarVendedorPessoa && _foodsConfigFilial != null)
             {
-                // This reads _foodsConfigFilial before the null check below, so it depends on a
-                // branch configuration being present.
                 _vendedor = _foodsConfigFilial.HandleVendedor;
                 _vendedorAberturaTela = _vendedor;
                 atualizaTextForm();
@@ -121,7 +119,8 @@ namespace Zalneren.Forms.Forms.Foods
                 _frete = "TER";
                 _indicadorPresenca = 4;
             }
-            _vendedorItem = FoodsBLL.getVendedorDoItem(_foodsConfigFilial, _vendedor, GlobalUsuario.Usuario.VenHandle);
+            // Without a branch configuration there is no seller screen: the user's seller is used.
+            _vendedorItem = _foodsConfigFilial != null ? FoodsBLL.getVendedorDoItem(_foodsConfigFilial, _vendedor, GlobalUsuario.Usuario.VenHandle) : GlobalUsuario.Usuario.VenHandle;
 
             // Counter orders start with ticket 0 and the default consumer already selected.
             // Delivery orders get the default courier instead.
