@@ -376,7 +376,7 @@ namespace Zalneren.BLL
                                 vendedor = managerBll.Consultar<Vendedores>(c => c.Handle == item.VenHandle).FirstOrDefault() ??
                                 new Vendedores();
 
-                                pedido.NomeGarcom = !string.IsNullOrEmpty(vendedor.Apelido.Trim()) ? vendedor.Apelido.Trim() : vendedor.Nome.Trim();
+                                pedido.NomeGarcom = !string.IsNullOrEmpty(vendedor.Apelido?.Trim()) ? vendedor.Apelido.Trim() : vendedor.Nome?.Trim();
                             }
 
                             #endregion

@@ -50,6 +50,33 @@ namespace Zalneren.BLL.Tests
             Assert.True(new EntityManagerBLL("conferencia", true).Load<GItensPed>(item.Handle).Impresso);
         }
 
+        /// <summary>
+        /// A counter order's item without a seller, routed to its counter printer: the ticket is made with no waiter
+        /// and the item is marked printed.
+        /// </summary>
+        [Fact]
+        public void ItemSemVendedorNaImpressoraDoItemEImpresso()
+        {
+            var em = new EntityManagerBLL();
+            var impressora = new Impressoras { Descricao = "CHAPA", Caminho = "CHAPA" };
+            em.InsertAutoTransaction(impressora);
+            var tipo = new Tipopedido { Descricao = "BALCAO CHAPA", EhParaImprimirPedidoItem = true };
+            em.InsertAutoTransaction(tipo);
+            var pedido = new GPedidos { Numero = 602, TpedHandle = tipo, FoodsBalcao = true, FoodsBalcaoSenha = 13, IHora = DateTime.Now };
+            em.InsertAutoTransaction(pedido);
+            var grupo = new Grupos2 { Nome = "CHAPA" };
+            em.InsertAutoTransaction(grupo);
+            var lanche = new Itens { Codigo = "L2", Descricao = "X-EGG", Gr2Handle = grupo, ImprimirFoods = true };
+            em.InsertAutoTransaction(lanche);
+            em.InsertAutoTransaction(new ItensImpressoras { Item = lanche, Impressora = impressora, EhBalcao = true, DataHoraInclusao = DateTime.Now, DataHoraAlteracao = DateTime.Now });
+            var item = new GItensPed { GpeHandle = pedido, IteHandle = lanche, ItemDescricao = "X-EGG", ItemQuant = 1, ItemValor = 20m, ItemSubtotal = 20m };
+            em.InsertAutoTransaction(item);
+
+            Assert.True(new FoodsBLL().ImprimirPedidoItem(pedido.Handle, false, false, "Balcão", false, "ADMIN"));
+
+            Assert.True(new EntityManagerBLL("conferencia", true).Load<GItensPed>(item.Handle).Impresso);
+        }
+
         [Fact]
         public void AberturaDeCaixaRecusaSemBancoOuComBancoQueNaoEhCaixa()
         {
