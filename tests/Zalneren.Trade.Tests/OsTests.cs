@@ -287,5 +287,93 @@ namespace Zalneren.Trade.Tests
             Assert.True(linha.Count == 1, string.Join(" | ", mensagens));
             Assert.Equal(("VELA", 2m, 30m, 60m), (linha[0].DescricaoItem, linha[0].Quantidade, linha[0].ValorUnitario, linha[0].ValorTotal));
         }
+
+        /// <summary>
+        /// An OS of a part of 100.00 with two attachments, reopened with the OS search's Alterar:
+        /// one attachment deleted and confirmed, the other is listed, and a surcharge of 5.00 typed
+        /// afterwards brings the total to 105.00 from the OS's items.
+        /// </summary>
+        [Fact]
+        public void AnexoExcluidoDaOsMantemSeusItensNoTotal()
+        {
+            PessoaDaPesquisaTests.Entrar();
+            var em = new EntityManagerBLL();
+            var cliente = new Pessoas { Codigo = 80, Nome = "CLIENTE DO ANEXO", Tipo = "F", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(cliente);
+            var vendedor = new Vendedores { Nome = "ANEXOS" };
+            em.InsertAutoTransaction(vendedor);
+            em.InsertAutoTransaction(new UsuarioVendedores { UsuHandle = Zalneren.Forms.GlobalUsuario.Usuario, VenHandle = vendedor });
+            var os = new Os { HandleFiliais = GlobalConfig.Config.FilHandle, HandlePessoas = cliente, HandleVendedor = vendedor, HandleOsStatus = em.Load<OsStatus>(1), Data = DateTime.Today, Hora = DateTime.Now,
+                ValorTotalProdutos = 100m, ValotTotalGeral = 100m };
+            em.InsertAutoTransaction(os);
+            var grupo = new Grupos1 { Nome = "PEÇAS DO ANEXO", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var pneu = new Itens { Codigo = "801", Descricao = "PNEU", Gr1Handle = grupo };
+            em.InsertAutoTransaction(pneu);
+            em.InsertAutoTransaction(new OsItens { HandleOs = os, HandleItem = pneu, DescricaoItem = "PNEU", TipoItem = "Produto", Quantidade = 1, ValorUnitario = 100m, ValorTotal = 100m });
+            foreach (var descricao in new[] { "FOTO 1", "FOTO 2" })
+                em.InsertAutoTransaction(new OsImagem { HandleOs = os, Descricao = descricao, Caminho = descricao + ".jpg", IData = DateTime.Today, IHora = DateTime.Now, AData = DateTime.Today, AHora = DateTime.Now });
+            // The surcharge applies to the products.
+            em.ExecuteNonQuery("insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (4101, 'OS', 'APLICAR_DESCONTO_ACRESCIMO_EM', '1')");
+            em.Clear();
+
+            var anexos = new List<object>();
+            object total = null;
+            var mensagens = new List<string>();
+            Exception falha = null;
+            using (var pesquisa = new FormPesOS())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var telas = Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f != pesquisa && (string)f.Tag != "lido").ToList();
+                    foreach (var tela in telas)
+                    {
+                        if (tela is Zalneren.Forms.Forms.Manutencao.FormManOS manutencao)
+                        {
+                            if (manutencao.Tag == null || telas.Count(t => t.Modal) > 1)
+                            {
+                                manutencao.Tag = "visto";
+                                continue;
+                            }
+                            manutencao.Tag = "lido";
+                            manutencao.BeginInvoke(new Action(() =>
+                            {
+                                try
+                                {
+                                    Tela.Chamar(manutencao, "btnExcluirAnexo_Click", manutencao, EventArgs.Empty);
+                                    var vista = Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(manutencao, "grdvwAnexos");
+                                    anexos.AddRange(Enumerable.Range(0, vista.RowCount).Select(i => vista.GetRowCellValue(i, "Descricao")));
+                                    Tela.Campo<DevExpress.XtraEditors.BaseEdit>(manutencao, "edtAcrescimo").EditValue = 5m;
+                                    Tela.Chamar(manutencao, "edtAcrescimo_Leave", manutencao, EventArgs.Empty);
+                                    total = Tela.Campo<DevExpress.XtraEditors.BaseEdit>(manutencao, "edtTotalGeral").EditValue;
+                                }
+                                catch (Exception ex) { falha = ex; }
+                                if (manutencao.Visible) manutencao.Close();
+                            }));
+                        }
+                        else if (tela.Tag == null && tela is FormFiltroPesquisaOS filtro)
+                            filtro.BeginInvoke(new Action(() => typeof(FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtro, new object[] { filtro, EventArgs.Empty })));
+                        else if (tela.Modal && !(tela is FormFiltroPesquisaOS))
+                        {
+                            mensagens.Add(string.Join(" ", tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(c => c.GetValue(tela) as string).Where(t => !string.IsNullOrEmpty(t))));
+                            tela.DialogResult = DialogResult.Yes;
+                        }
+                        tela.Tag = tela.Tag ?? "visto";
+                    }
+                };
+                timer.Start();
+                pesquisa.Show();
+                Application.DoEvents();
+                pesquisa.gridViewPes.FocusedRowHandle = Enumerable.Range(0, pesquisa.gridViewPes.RowCount).Single(i => Convert.ToInt32(pesquisa.gridViewPes.GetRowCellValue(i, "handle")) == os.Handle);
+                typeof(FormPesOS).GetMethod("Alterar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, null);
+            }
+            em.ExecuteNonQuery("delete from PARAMETROS where HANDLE = 4101");
+            Assert.True(falha == null, falha + " | " + string.Join(" | ", mensagens));
+            Assert.Equal(new object[] { "FOTO 2" }, anexos);
+            em.Clear();
+            Assert.Equal(new[] { "FOTO 2" }, em.Consultar<OsImagem>(i => i.HandleOs.Handle == os.Handle).ToList().Select(i => i.Descricao));
+            Assert.Equal(105m, total);
+        }
     }
 }

@@ -493,7 +493,7 @@ namespace Zalneren.Forms.Forms.Manutencao
                         managerBll.Clear();
                         managerBll.DeleteAutoTransaction(bsAnexos.Current);
                         bsAnexos.RemoveCurrent();
-                        bsOsItens.DataSource = getAnexosOs((bsOs.DataSource as Os).Handle);
+                        bsAnexos.DataSource = getAnexosOs((bsOs.DataSource as Os).Handle);
 
                         if (grdvwAnexos.DataRowCount > index)
                             grid_setPosicionarRegistroNoGrid(grdvwAnexos, index, "", 0);
