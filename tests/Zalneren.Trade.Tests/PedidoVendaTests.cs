@@ -739,5 +739,26 @@ namespace Zalneren.Trade.Tests
             }
             Assert.Equal(new[] { "Estoque insuficiente para o item PARAFUSO.\nDisponível: 10\nSolicitado: 11" }, mensagens.Select(m => m.Replace(Environment.NewLine, "\n")));
         }
+
+        /// <summary>
+        /// With the order's equipment enabled (PEDIDO | HABILITAR_EQUIPAMENTO = SIM), a new order
+        /// left without one is refused as missing a required field: no item screen opens and
+        /// nothing is saved.
+        /// </summary>
+        [Fact]
+        public void EquipamentoHabilitadoEObrigatorioNoPedido()
+        {
+            var em = new EntityManagerBLL();
+            int pedidos = em.Consultar<GPedidos>(p => p.PesHandle.Handle == cliente.Handle).Count();
+            em.ExecuteNonQuery("insert into PARAMETROS (HANDLE, MODULO, DESCRICAO, VALOR) values (4002, 'PEDIDO', 'HABILITAR_EQUIPAMENTO', 'SIM')");
+            try
+            {
+                var mensagens = Dirigir("Incluir", new[] { ("301", 1m) }, Preencher);
+                Assert.Contains(mensagens, m => m.StartsWith("Preencha todos campos obrigatórios."));
+                em.Clear();
+                Assert.Equal(pedidos, em.Consultar<GPedidos>(p => p.PesHandle.Handle == cliente.Handle).Count());
+            }
+            finally { em.ExecuteNonQuery("delete from PARAMETROS where HANDLE = 4002"); }
+        }
     }
 }

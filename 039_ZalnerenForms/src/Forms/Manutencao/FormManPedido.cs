@@ -431,14 +431,14 @@ namespace Zalneren.Forms.Forms.Manutencao
             dxValidationProvider.SetValidationRule(lkpTabela, ValidationRuleNotEmpty);
             dxValidationProvider.SetValidationRule(cbbPreco, ValidationRuleNotEmpty);
             dxValidationProvider.SetValidationRule(cbbFrete, ValidationRuleNotEmpty);
-            // The equipment rule depends on the string "SIM" exactly. Any other value, including
-            // null or a different case, leaves the field optional.
+
+            // Defaults are applied after every binding exists, so values placed on the bound
+            // entity reach the controls. They also read the parameters used below.
+            setValoresPadroes();
+            // The equipment rule depends on the parameter being "SIM" (upper-cased when read).
+            // Any other value leaves the field optional.
             if (_paramHabilitarEquipamento == "SIM")
                 dxValidationProvider.SetValidationRule(lkpEquipamento, ValidationRuleNotEmpty);
-
-            // Defaults are applied last, after every binding and validation rule exists, so values
-            // placed on the bound entity reach the controls.
-            setValoresPadroes();
         }
     }
 }
