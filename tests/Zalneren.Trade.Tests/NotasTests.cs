@@ -682,6 +682,95 @@ namespace Zalneren.Trade.Tests
             }
         }
 
+        /// <summary>
+        /// A note started on the notes screen, its item screen given a packaging (saved with no
+        /// item yet) and left, then the note left with Sair and its cancel confirmed: the note and
+        /// its packaging are deleted, while another note's packaging still without its item stays.
+        /// </summary>
+        [Fact]
+        public void NotaCanceladaApagaSoAsSuasEmbalagensSemItem()
+        {
+            Tela.Garantir();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            GlobalUsuario.Usuario = new Usuario { Login = "caixa", Administrador = true };
+            var em = new EntityManagerBLL();
+            NFeEnvioTests.FilialComNFCe(9661);
+            var filial = em.Load<SigFiliais>(9661);
+            Zalneren.Forms.Util.GlobalConfig.setAtualizarGlobalConfig(new Config { ArredondaQtd = 0.001m, ArredondaVlr = 0.01m, FilHandle = filial });
+            Zalneren.Forms.Program.editarCaixaAlta = "NÃO";
+            em.ExecuteNonQuery("insert into Modelos (HANDLE, DESCRICAO) values (56, 'Venda Embalagem')");
+            var serie = new Series { Codigo = "6" };
+            em.InsertAutoTransaction(serie);
+            var tipoNota = new Tiponota { Descricao = "VENDA EMBALAGEM", FilHandle = filial, Mostra = 1, Modelo = em.Load<Modelos>(56), ModeloDocto = 55, NfOrigem = "P", SnfHandle = serie };
+            em.InsertAutoTransaction(tipoNota);
+            em.InsertAutoTransaction(new Pessoas { Codigo = 13, Nome = "CLIENTE EMBALAGEM", Tipo = "J", CgcCpf = "98.765.432/0001-98", Ativo = true, Indcli = true });
+            em.InsertAutoTransaction(new ItensNotaEmbalagem { CodigoSequencial = 1, QtdEmbalagem = 5, Lote = "OUTRA NOTA" });
+            em.Clear();
+
+            var mensagens = new List<string>();
+            Exception falha = null;
+            int salvas = 0;
+            using (var timer = new Timer { Interval = 200 })
+            using (var dirigir = new Timer { Interval = 300 })
+            using (var tela = new FormManNotas { _modeloTelaNota = "56", Operation = OperationForm.Insert })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal && f != tela && !(f is FormManNotasItem) && !(f is FormManItensNotaEmbalagem)).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa) as string)));
+                        caixa.DialogResult = DialogResult.Yes;
+                    }
+                };
+                // The item screen's packaging is typed and confirmed, then the item screen left with its Sair.
+                dirigir.Tick += (s, e) =>
+                {
+                    var tela2 = Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Visible && f.Tag == null && (f is FormManNotasItem || f is FormManItensNotaEmbalagem));
+                    if (tela2 == null) return;
+                    tela2.Tag = "feito";
+                    tela2.BeginInvoke(new Action(() =>
+                    {
+                        try
+                        {
+                            if (tela2 is FormManItensNotaEmbalagem)
+                            {
+                                foreach (var (campo, valor) in new (string, object)[] { ("rdgLavavel", 1), ("edtQtdEmbalagem", 2), ("lkpTipoMaterial", 1), ("edtLote", "L1") })
+                                {
+                                    Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela2, campo).EditValue = valor;
+                                    Tela.Campo<DevExpress.XtraEditors.BaseEdit>(tela2, campo).DataBindings[0].WriteValue();
+                                }
+                                typeof(FormMan).GetMethod("btnConfirmar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela2, new object[] { tela2, EventArgs.Empty });
+                                if (tela2.Visible) tela2.Close();
+                                return;
+                            }
+                            Tela.Chamar(tela2, "btnIncluirItemNotaEmbalagem_Click", tela2, EventArgs.Empty);
+                        }
+                        catch (Exception ex) { falha = falha ?? ex; }
+                        typeof(FormMan).GetMethod("btnFechar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela2, new object[] { tela2, EventArgs.Empty });
+                    }));
+                };
+                tela.Shown += (s, e) => tela.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        PreencherCabecalho(tela, ("lkpTipoNota", tipoNota.Handle.ToString()), ("lkpPessoa", "13"));
+                        Tela.Chamar(tela, "btnIncluirItemNota_Click", tela, EventArgs.Empty);
+                        salvas = new EntityManagerBLL().Consultar<ItensNotaEmbalagem>(c => c.Lote == "L1" && c.INO_HANDLE == null).Count();
+                    }
+                    catch (Exception ex) { falha = falha ?? ex; }
+                    typeof(FormMan).GetMethod("btnFechar_Click_1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+                }));
+                timer.Start();
+                dirigir.Start();
+                tela.ShowDialog();
+            }
+            if (falha != null) throw new Exception(string.Join(" | ", mensagens), falha);
+            Assert.True(salvas == 1 && mensagens.Any(m => m.Contains("Deseja realmente cancelar a inclusão da Nota ?")), string.Join(" | ", mensagens));
+            em.Clear();
+            Assert.Empty(em.Consultar<Notas>(n => n.FilHandle.Handle == filial.Handle).ToList());
+            Assert.Equal(new[] { "OUTRA NOTA" }, em.Consultar<ItensNotaEmbalagem>(c => c.Lote == "OUTRA NOTA" || c.Lote == "L1").ToList().Select(c => c.Lote));
+        }
+
         /// <summary>The note's header: each lookup typed by its code and left, then the price number chosen from its list.</summary>
         private static void PreencherCabecalho(FormManNotas tela, params (string campo, string texto)[] campos)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Zalneren.BLL;
 using Zalneren.Util;
@@ -22,6 +23,9 @@ namespace Zalneren.Forms.Forms.Manutencao
 {
     public partial class FormManNotas : FormMan
     {
+        // Packagings saved by item screens that were left on insert: they have no item link yet.
+        private List<ItensNotaEmbalagem> _embalagensSemItem = new List<ItensNotaEmbalagem>();
+
         #region Métodos
 
         /**
@@ -190,11 +194,11 @@ namespace Zalneren.Forms.Forms.Manutencao
                 {
                     if (ControlMessage.ShowMessageConfirmationDefaultNo("Deseja realmente cancelar a inclusão da Nota ?"))
                     {
-                        // Before the note itself is deleted, packaging rows that have no item link
-                        // (a null INO_HANDLE or a handle of 0) are removed. The filter is not
-                        // limited to this note, so it matches every such orphan row in the table,
-                        // not just the ones created in this session.
-                        var itensNota = managerBll.Consultar<ItensNotaEmbalagem>(c => c.INO_HANDLE.Handle == 0 || c.INO_HANDLE == null).ToList();
+                        // Before the note itself is deleted, the packaging rows that this note's
+                        // left item screens saved and that still have no item link (a null
+                        // INO_HANDLE or a handle of 0) are removed. Other notes' rows stay.
+                        var handlesEmbalagens = _embalagensSemItem.Select(c => c.Handle).ToList();
+                        var itensNota = managerBll.Consultar<ItensNotaEmbalagem>(c => (c.INO_HANDLE.Handle == 0 || c.INO_HANDLE == null) && handlesEmbalagens.Contains(c.Handle)).ToList();
                         foreach (var itemEmbalagem in itensNota)
                         {
                             managerBll.DeleteAutoTransaction(itemEmbalagem);

@@ -374,6 +374,10 @@ namespace Zalneren.Forms.Forms.Manutencao
                     {
                         formItensNota.ShowDialog();
                         result = formItensNota.DialogResult;
+                        // Packagings saved on a new item that was then left stay unlinked; they
+                        // are kept so that cancelling the note removes them.
+                        if (op == OperationForm.Insert && result != DialogResult.OK && itemNota.Embalagens != null)
+                            _embalagensSemItem.AddRange(itemNota.Embalagens);
                         if (result == DialogResult.OK)
                         {
                             // A new item joins the list only after the editor returns OK, so a
