@@ -177,6 +177,16 @@ namespace Zalneren.Component.Tests
         }
 
         [Fact]
+        public void OcorrenciaRetorno_BancoDoBrasilUsaAsSuasOcorrencias()
+        {
+            var todas = OcorrenciaRetorno.CarregaTodas(1);
+
+            Assert.Contains(todas, o => o.Codigo == "11" && o.Descricao == "Títulos em Carteira (Em Ser)");
+            Assert.DoesNotContain(todas, o => o.Codigo == "01");
+            Assert.Equal("Títulos em Carteira (Em Ser)", new OcorrenciaRetorno(1, "11").Descricao);
+        }
+
+        [Fact]
         public void CancelarBoleto_EscreveRemessaComPedidoDeBaixa()
         {
             var cedente = NovoCedente(341, "109", "0057", "12345");

@@ -30,11 +30,13 @@ namespace Zalneren.Component.Boleto.Zalneren.Dto
         private void InstanciaOcorrencia(int codigoBanco, string ocorrencia)
         {
             try {
-                // Codes 1 and 104 use the Caixa return occurrence, as in CarregaTodas, Itaú (341)
-                // builds its own, and other codes throw.
+                // Codes 1, 104 and 341 each build their bank's return occurrence, as in
+                // CarregaTodas, and other codes throw.
                 switch (codigoBanco) {
                     // Banco do Brasil
                     case 1:
+                        _iOcorrencia = new Bancos.BancoDoBrasil.OcorrenciaRetorno(ocorrencia);
+                        break;
                     // Caixa Econômica
                     case 104:
                         _iOcorrencia = new Bancos.Caixa.OcorrenciaRetorno(ocorrencia);
@@ -96,19 +98,16 @@ namespace Zalneren.Component.Boleto.Zalneren.Dto
         }
 
         /// <summary>
-        /// Lists every return occurrence for a bank. Unlike the constructors, banks 1 and 104 get a
-        /// list here.
+        /// Lists every return occurrence for a bank, for the same banks as the constructors.
         /// </summary>
         public static List<IOcorrencia> CarregaTodas(int codigoBanco)
         {
             try {
                 switch (codigoBanco) {
                     // Banco do Brasil
-                    case 1:
+                    case 1: return Bancos.BancoDoBrasil.OcorrenciaRetorno.CarregaTodas();
                     // Caixa Econômica
                     case 104:
-                        // Case 1 has no body and falls into case 104, so Banco do Brasil receives
-                        // the Caixa return list.
                         return Bancos.Caixa.OcorrenciaRetorno.CarregaTodas();
                     // Itaú
                     case 341: return Bancos.Itau.OcorrenciaRetorno.CarregaTodas();
