@@ -72,8 +72,10 @@ namespace Zalneren.Component.Boleto.Dto
                 // Avalia o código do banco informado.
                 switch (codigoBanco)
                 {
-                    // Banco do Brasil and Caixa share the Caixa occurrences, as in CarregaTodas.
+                    // Banco do Brasil and Caixa each build their own occurrences, as in CarregaTodas.
                     case 1: // BANCO DO BRASIL
+                        _iOcorrencia = new Component.Boleto.Bancos.BancoDoBrasil.OcorrenciaRetorno(ocorrencia);
+                        break;
                     case 104: // CAIXA ECONOMICA FEDERAL
                         _iOcorrencia = new Component.Boleto.Bancos.Caixa.OcorrenciaRetorno(ocorrencia);
                         break;
@@ -137,16 +139,14 @@ namespace Zalneren.Component.Boleto.Dto
         /// <returns>Retonar a lista de objetos do tipo IOcorrencia.</returns>
         public static List<IOcorrencia> CarregaTodas(int codigoBanco)
         {
-            // The banks this supports differ from InstanciaOcorrencia. Listing and instantiation
-            // are not interchangeable per bank.
+            // The same banks as InstanciaOcorrencia, each with its own list.
             try
             {
                 // Avalia o código do banco informado.
                 switch (codigoBanco)
                 {
-                    // Case 1 has no body and falls through, so Banco do Brasil gets the Caixa
-                    // return-occurrence list.
                     case 1: // BANCO DO BRASIL
+                        return Component.Boleto.Bancos.BancoDoBrasil.OcorrenciaRetorno.CarregaTodas();
                     case 104: // CAIXA ECONOMICA FEDERAL
                         return Component.Boleto.Bancos.Caixa.OcorrenciaRetorno.CarregaTodas();
                     case 341: // ITAU
