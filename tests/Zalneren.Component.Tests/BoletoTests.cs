@@ -177,6 +177,17 @@ namespace Zalneren.Component.Tests
         }
 
         [Fact]
+        public void SegmentoR_ItauLeDatasZeradasDoDescontoEDaMulta()
+        {
+            var engine = new FileHelpers.FileHelperEngine<Zalneren.Component.Boleto.Zalneren.Bancos.Itau.Remessa.Modelo240.SegmentoR>();
+
+            var segmento = engine.ReadString(Febraban.Linha240((1, "3410001300001R 01"))).Single();
+
+            Assert.Null(segmento.DataDesconto3);
+            Assert.Null(segmento.DataMulta);
+        }
+
+        [Fact]
         public void OcorrenciaRetorno_BancoDoBrasilUsaAsSuasOcorrencias()
         {
             var todas = OcorrenciaRetorno.CarregaTodas(1);

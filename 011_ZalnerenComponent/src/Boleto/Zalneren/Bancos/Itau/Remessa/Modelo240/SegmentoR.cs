@@ -37,8 +37,8 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Itau.Remessa.Modelo240
         [FieldAlign(AlignMode.Right, '0')]
         public Int64 ComplementoRegistro2;
         /// <summary>
-        /// The second discount date is nullable. The third discount date and the fine date below
-        /// are not, so they always hand a DateTime value to the converter.
+        /// The second and third discount dates and the fine date are nullable, so an absent date
+        /// reads back from an all-zero field as null.
         /// </summary>
         [FieldFixedLength(8)]
         [FieldConverter(typeof(DateConverter), "ddMMyyyy")]
@@ -52,7 +52,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Itau.Remessa.Modelo240
         public Int64 ComplementoRegistro3;
         [FieldFixedLength(8)]
         [FieldConverter(typeof(DateConverter), "ddMMyyyy")]
-        public DateTime DataDesconto3;
+        public DateTime? DataDesconto3;
         [FieldFixedLength(15)]
         [FieldAlign(AlignMode.Right, '0')]
         [FieldConverter(typeof(DecimalConverter))]
@@ -65,7 +65,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Itau.Remessa.Modelo240
         public Int64 CodigMulta;
         [FieldFixedLength(8)]
         [FieldConverter(typeof(DateConverter), "ddMMyyyy")]
-        public DateTime DataMulta;
+        public DateTime? DataMulta;
         /// <summary>
         /// The fine amount is 15 columns wide, like the other money fields in these
         /// segments.
