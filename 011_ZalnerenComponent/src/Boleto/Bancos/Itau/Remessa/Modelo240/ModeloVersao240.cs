@@ -894,7 +894,7 @@ namespace Zalneren.Component.Boleto.Bancos.Itau.Remessa.Modelo240
         /// </summary>
         [FieldConverter(typeof(DateConverter), "ddMMyyyy")]
         [FieldFixedLength(8)]
-        public DateTime DataDesconto3;
+        public DateTime? DataDesconto3;
         /// <summary>
         /// Valor Percentual a ser Concedido
         /// </summary>
@@ -914,7 +914,7 @@ namespace Zalneren.Component.Boleto.Bancos.Itau.Remessa.Modelo240
         /// </summary>
         [FieldConverter(typeof(DateConverter), "ddMMyyyy")]
         [FieldFixedLength(8)]
-        public DateTime DataMulta;
+        public DateTime? DataMulta;
         /// <summary>
         /// Valor/Percentual a ser Aplicado
         /// </summary>
