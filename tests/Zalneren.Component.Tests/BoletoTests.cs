@@ -177,6 +177,22 @@ namespace Zalneren.Component.Tests
         }
 
         [Fact]
+        public void GerarRemessa_Cnab240SantanderSemDataDeJuros()
+        {
+            var cedente = NovoCedente(33, "ECR", "1234", "5678", 1234567);
+            cedente.TipoArquivoRemessa = EnumTipoArquivo.Cnab240;
+            var gerenciar = new Gerenciar(cedente, NovoBoleto(33, "123"));
+
+            gerenciar.GerarBoletos();
+            gerenciar.GerarRemessa();
+
+            // Segment P leaves the interest date (columns 119-126) empty.
+            var detalheP = File.ReadAllLines(cedente.DiretorioPadraoArquivoRemessa + "\\R0330001.txt")[2];
+            Assert.Equal("P", detalheP.Substring(13, 1));
+            Assert.Equal(new string(' ', 8), detalheP.Substring(118, 8));
+        }
+
+        [Fact]
         public void SegmentoR_ItauLeDatasZeradasDoDescontoEDaMulta()
         {
             var engine = new FileHelpers.FileHelperEngine<Zalneren.Component.Boleto.Zalneren.Bancos.Itau.Remessa.Modelo240.SegmentoR>();

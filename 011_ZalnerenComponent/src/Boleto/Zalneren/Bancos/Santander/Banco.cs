@@ -329,7 +329,7 @@ namespace Zalneren.Component.Boleto.Zalneren.Bancos.Santander
 				Aceite = boleto.Aceite,
 				DataEmissaoTitulo = boleto.DataDocumento,
 				CodigoDoJuros = 1L,
-				DataJurosMora = boleto.DataJurosMora.Value.AddDays(-1.0),
+				DataJurosMora = boleto.DataJurosMora?.AddDays(-1.0),
 				JurosUmDia = boleto.JurosMora,
 				ValorDesconto = boleto.ValorDesconto,
 				DataDesconto = boleto.DataDesconto,
