@@ -48,6 +48,22 @@ namespace Zalneren.EDoc.Tests
             Assert.Equal(0.125m, decimal.Parse(doc.GetElementsByTagName("qCom")[0].InnerText));
             Assert.Equal("5.00", doc.GetElementsByTagName("vItem")[0].InnerText);
         }
+
+        /// <summary>
+        /// An item of a company outside the simplified regime (IteTrib filled, IteTribSn empty)
+        /// with taxed PIS and COFINS carries their codes in the plain CST fields.
+        /// </summary>
+        [Fact]
+        public void GerarXmlVenda_ItemDoRegimeNormalLevaOCstDoPisECofins()
+        {
+            var retorno = FactoryCFe.Create(TipoCFeEnum.MaxFacil).GerarXmlVenda("", "", NFeTests.Nota(59), new List<v_NFe_ItemNota> { NFeTests.Item() },
+                new List<v_NFCe_Parcela> { Dados.Linha<v_NFCe_Parcela>() }, new List<v_NFe_InfAdicionais>());
+
+            var doc = new XmlDocument();
+            doc.LoadXml(Encoding.UTF8.GetString((byte[])retorno.Object));
+            Assert.Equal("01", doc.SelectSingleNode("//det/imposto/PIS/CST")?.InnerText);
+            Assert.Equal("01", doc.SelectSingleNode("//det/imposto/COFINS/CST")?.InnerText);
+        }
     
 
         [Fact]

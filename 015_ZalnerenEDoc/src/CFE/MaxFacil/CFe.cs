@@ -74,9 +74,9 @@ namespace Zalneren.EDoc.CFE.MaxFacil
             }
             else
             {
-                // An empty IteTribSn sends the code to the SN field, and a filled one sends it to
-                // the plain field.
-                if (string.IsNullOrEmpty(item.IteTribSn))
+                // A filled IteTribSn (simplified regime) sends the code to the SN field, and an
+                // empty one sends it to the plain field.
+                if (!string.IsNullOrEmpty(item.IteTribSn))
                 {
                     vendaSat.sCSTPISSN = string.IsNullOrEmpty(item.PisTrib) ? "" : item.PisTrib;
                     vendaSat.sCSTPIS = string.Empty;
@@ -111,7 +111,7 @@ namespace Zalneren.EDoc.CFE.MaxFacil
             }
             else
             {
-                if (string.IsNullOrEmpty(item.IteTribSn))
+                if (!string.IsNullOrEmpty(item.IteTribSn))
                 {
                     vendaSat.sCSTCOFINSSN = string.IsNullOrEmpty(item.CofinsTrib) ? "" : item.CofinsTrib;
                     vendaSat.sCSTCOFINS = string.Empty;
