@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Whats = Zalneren.Entity.DTO.WhatsApp;
 using Xunit;
@@ -97,6 +98,25 @@ namespace Zalneren.Sync.Tests
 
                 Assert.NotNull(chamada);
                 Assert.Contains("\"empresa\":\"loja-7\"", chamada.Item2);
+            }
+        }
+
+        /// <summary>A new customer's street without a known type prefix takes the first one listed, and the street stays whole.</summary>
+        [Fact]
+        public void RalriDex_endereco_sem_sigla_conhecida_fica_com_a_primeira_sigla()
+        {
+            var rua = new SiglaLogradouro { Sigla = "R", Descricao = "Rua" };
+            var pessoa = new Pessoas { Nome = "Ana" };
+            Salvar(rua, pessoa);
+            var pedido = new RalriDexApi.Dto.PedidoDto { Cliente = new RalriDexApi.Dto.ClienteDto { Endereco = "Sete de Setembro", Numero = "10", Cep = "01001-000" } };
+
+            using (var form = new RalriDex.Sync.FormMainSync { managerBll = new Zalneren.BLL.EntityManagerBLL() })
+            {
+                var endereco = (PessoasComplemento)typeof(RalriDex.Sync.FormMainSync).GetMethod("incluirEndereco", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { pedido, filial, pessoa });
+
+                Assert.Equal(rua.Handle, endereco.SigHandle.Handle);
+                Assert.Equal("Sete de Setembro", endereco.Endereco);
             }
         }
 

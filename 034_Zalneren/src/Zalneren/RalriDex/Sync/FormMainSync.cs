@@ -496,7 +496,7 @@ namespace Zalneren.RalriDex.Sync
 
                 // When the prefix is found it is removed from the DTO's street. "Rua das Flores"
                 // is stored as "das Flores" with the matching SiglaLogradouro.
-                if (objSiglaLogradouro.Handle > 0)
+                if (objSiglaLogradouro != null && objSiglaLogradouro.Handle > 0)
                     pedidoDto.Cliente.Endereco = pedidoDto.Cliente.Endereco.Substring(pedidoDto.Cliente.Endereco.IndexOf(" ")).Trim();
                 else
                     objSiglaLogradouro = managerBll.Consultar<SiglaLogradouro>(c => c.Handle > 0).FirstOrDefault();  //Aqui pega o primeiro endereço da tabela SiglaLogradouro
@@ -510,7 +510,7 @@ namespace Zalneren.RalriDex.Sync
                 if (!string.IsNullOrEmpty(siglaAuxiliar))
                     objSiglaLogradouro = managerBll.Consultar<SiglaLogradouro>(c => c.Sigla == siglaAuxiliar || c.Descricao == siglaAuxiliar).ToList().FirstOrDefault();
 
-                if (objSiglaLogradouro.Handle > 0)
+                if (objSiglaLogradouro != null && objSiglaLogradouro.Handle > 0)
                     filial.Endereco = filial.Endereco.Substring(filial.Endereco.IndexOf(" ")).Trim();
                 else
                     objSiglaLogradouro = managerBll.Consultar<SiglaLogradouro>(c => c.Handle > 0).FirstOrDefault();  //Aqui pega o primeiro endereço da tabela SiglaLogradouro
