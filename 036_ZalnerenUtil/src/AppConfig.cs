@@ -114,9 +114,9 @@ namespace Zalneren.Util
         {
             if (!String.IsNullOrEmpty(servidor))
             {
-                // The match is case-sensitive, so a server written as "(localdb)\MSSQLLocalDB" is
-                // not treated as LocalDB.
-                if (servidor.Contains("(LocalDb)"))
+                // The match ignores case, so "(localdb)\MSSQLLocalDB" and "(LocalDb)\v11.0" are
+                // both LocalDB.
+                if (servidor.IndexOf("(LocalDb)", StringComparison.OrdinalIgnoreCase) >= 0)
                     return true;
             }
 

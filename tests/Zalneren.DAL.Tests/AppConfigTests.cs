@@ -40,6 +40,17 @@ namespace Zalneren.DAL.Tests
             }
         }
 
+        /// <summary>A LocalDB server written in lower case, as it usually is, is stored with its database file attached.</summary>
+        [Fact]
+        public void ServidorLocalDbEmMinusculasGravaOArquivoDoBanco()
+        {
+            TradeConfig.Reiniciar();
+
+            Assert.True(AppConfig.atualizarConexaoBanco("Insert", "4", "Local", @"(localdb)\MSSQLLocalDB", "ZALNEREN", @"C:\Dados\Zalneren.mdf", "", ""));
+
+            Assert.Equal(@"Data Source=(localdb)\MSSQLLocalDB;Initial Catalog=ZALNEREN;AttachDbFilename=C:\Dados\Zalneren.mdf;Integrated Security=True", AppConfig.getStringConexaoNativa());
+        }
+
         private static void LerConexoes()
         {
             var lista = AppConfig.getListConexoesBD();
