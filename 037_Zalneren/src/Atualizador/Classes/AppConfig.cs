@@ -100,7 +100,7 @@ namespace Zalneren.Atualizador.Classes
 
         public static bool getBdIsLocalDB(string servidor)
         {
-            if (!string.IsNullOrEmpty(servidor) && servidor.Contains("(LocalDb)")) 
+            if (!string.IsNullOrEmpty(servidor) && servidor.IndexOf("(LocalDb)", StringComparison.OrdinalIgnoreCase) >= 0) 
                 return true;
             else
                 return false;
