@@ -34,8 +34,8 @@ namespace Zalneren.Programas.Tests
         /// <summary>
         /// The Atualizador's Conectar stores the typed connection in its own settings and where the
         /// session manager reads it, tests it on SQL Server's catalog (the stand-in's master views)
-        /// and shows the update history; with a wrong password it shows its error and stays
-        /// disconnected, and connects on the next try.
+        /// and shows the update history; with a wrong password, twice, it shows its error each
+        /// time and stays disconnected, and connects on the next try.
         /// </summary>
         [Fact]
         public void Atualizador_Conectar_grava_a_conexao_digitada()
@@ -44,6 +44,7 @@ namespace Zalneren.Programas.Tests
             {
                 try
                 {
+                    Assert.StartsWith("Ocorreu um erro ao conectar o banco de dados.", Assert.Single(Conectar(tela, "errada")));
                     Assert.StartsWith("Ocorreu um erro ao conectar o banco de dados.", Assert.Single(Conectar(tela, "errada")));
                     Assert.Equal("DESCONECTADO", Tela.Campo<Control>(tela, "edtStatus").Text);
                     string[] mensagens = Conectar(tela);
@@ -110,6 +111,36 @@ namespace Zalneren.Programas.Tests
                     Assert.Contains("tabela_que_nao_existe", mensagens[0]);
                     Assert.Equal(new[] { "0003|False", "0004|False" }, scripts.ConvertAll(s => s.Num + "|" + s.Executado));
                     Assert.Equal(1, new EntityManagerNHibernate().NativeQuery("SELECT HANDLE FROM TESTE_ATUALIZADOR").Rows.Count);
+                }
+                finally
+                {
+                    TradeBanco.GravarConexao("127.0.0.1", BancoFixture.Banco, "zalneren", "zalneren");
+                    NHibernateSessionManager.Instance.CloseConection();
+                    Directory.Delete(pasta, true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A failed reconnect while a folder's scripts are listed shows its error, and the actions
+        /// that need the database are disabled.
+        /// </summary>
+        [Fact]
+        public void Atualizador_Conectar_com_falha_desabilita_as_acoes_com_scripts_listados()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "atualizador-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            File.WriteAllText(Path.Combine(pasta, "0005.sql"), "SELECT 1\nGO\nINSERT INTO ATUALIZACOES\nSELECT MAX(HANDLE) + 1,'0005','2026-12-15','TESTE_ATUALIZADOR',CURRENT_TIMESTAMP,'1.0.0.1','2026.12','2026.12','ZALNEREN','ZALNEREN' FROM ATUALIZACOES\nGO\n");
+            using (var tela = new Zalneren.Atualizador.Telas.FormAtualizadorScripts())
+            {
+                try
+                {
+                    Conectar(tela);
+                    IncluirPasta(tela, pasta);
+
+                    Assert.StartsWith("Ocorreu um erro ao conectar o banco de dados.", Assert.Single(Conectar(tela, "errada")));
+                    Assert.Equal("DESCONECTADO", Tela.Campo<Control>(tela, "edtStatus").Text);
+                    Assert.False(Tela.Campo<Control>(tela, "btnExecutarScripts").Enabled);
                 }
                 finally
                 {

@@ -99,10 +99,12 @@ namespace Zalneren.Atualizador.Telas
 
             // The connection string is stored encrypted in the config file and in the database
             // setting that NHibernateSessionManager reads; the open connection is closed before
-            // testarConexao creates a new EntityManagerNHibernate.
+            // testarConexao creates a new EntityManagerNHibernate. After a failed attempt there is
+            // none to close, and opening one from the new setting may fail here; testarConexao
+            // then shows that error.
             AppConfig.setValorChave("/configuration/appSettings", "string_conexao", Crypto._Encrypt(connectionString, true));
             Zalneren.Util.AppConfig.setValorChave("/configuration/appSettings", "connection_string_native", Zalneren.Component.Infra.Util.Crypto._Encrypt(connectionString, true));
-            NHibernateSessionManager.Instance.CloseConection();
+            try { NHibernateSessionManager.Instance.CloseConection(); } catch (Exception) { }
             testarConexao();
         }
 
@@ -630,13 +632,13 @@ namespace Zalneren.Atualizador.Telas
             }
             finally
             {
-                // The flags and the layout are refreshed whether the test succeeded or not. Only
-                // on success does the view switch to the SQL tab and load the update history,
-                // which overwrites _dtResultado from the test query.
-                atualizarScritpsExecutados();
+                // The layout is refreshed whether the test succeeded or not. Only on success are
+                // the executed flags read again, and the view switches to the SQL tab and loads the
+                // update history, which overwrites _dtResultado from the test query.
                 atualizarLayout();
                 if (edtStatus.Text == "CONECTADO")
                 {
+                    atualizarScritpsExecutados();
                     tabControlPrincipal.SelectedTabPage = tabSQL;
                     btnAtualizacoes_Click(null, null);
                 }
