@@ -633,9 +633,9 @@ namespace Zalneren.BLL
                                     {
                                         var itensDoPedidoNovo = new List<Component.Foods.Report.Model.PedidoItem>();
                                         
-                                        // This mutates the item held in pedido.ItensDoPedido, so
-                                        // after the first pass of the outer vias loop every item
-                                        // has Qtd 1 and later vias print one ticket per item.
+                                        // This mutates the item held in pedido.ItensDoPedido; the
+                                        // original quantity is put back after the loop, so later
+                                        // vias again print one ticket per unit.
                                         itensDoPedido.Qtd = 1;
                                         itensDoPedidoNovo.Add(itensDoPedido);
                                         
@@ -643,6 +643,7 @@ namespace Zalneren.BLL
 
                                         report.Imprimir(pedidoIndividualizado, imp.Destino, pathModeloPedidoFoods);
                                     }
+                                    itensDoPedido.Qtd = qtd;
                                 }
                             }
                         }

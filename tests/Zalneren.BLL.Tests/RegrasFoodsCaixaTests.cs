@@ -77,6 +77,43 @@ namespace Zalneren.BLL.Tests
             Assert.True(new EntityManagerBLL("conferencia", true).Load<GItensPed>(item.Handle).Impresso);
         }
 
+        /// <summary>
+        /// A counter order whose type prints two copies, with an item of quantity 2 on a printer that prints one
+        /// ticket per unit: each copy has a ticket per unit, four in all (previewed, as the printer has no destination).
+        /// </summary>
+        [Fact]
+        public void ImpressoraPorUnidadeImprimeUmTicketPorUnidadeEmCadaVia()
+        {
+            string modelo = Path.Combine(Path.GetTempPath(), "pedido" + Guid.NewGuid().ToString("N") + ".repx");
+            File.WriteAllText(modelo, "<XtraReportsLayoutSerializer />");
+            var em = new EntityManagerBLL();
+            var impressora = new Impressoras { Descricao = "FICHAS", Caminho = "FICHAS", ImprimePorUnidade = true };
+            em.InsertAutoTransaction(impressora);
+            var tipo = new Tipopedido { Descricao = "BALCAO FICHAS", EhParaImprimirPedidoItem = true, PathModeloPedidoFoods = modelo, QtdViasPedidoFoods = 2 };
+            em.InsertAutoTransaction(tipo);
+            var pedido = new GPedidos { Numero = 603, TpedHandle = tipo, FoodsBalcao = true, FoodsBalcaoSenha = 14, IHora = DateTime.Now };
+            em.InsertAutoTransaction(pedido);
+            var grupo = new Grupos2 { Nome = "FICHAS" };
+            em.InsertAutoTransaction(grupo);
+            var refri = new Itens { Codigo = "R1", Descricao = "REFRI", Gr2Handle = grupo, ImprimirFoods = true };
+            em.InsertAutoTransaction(refri);
+            em.InsertAutoTransaction(new ItensImpressoras { Item = refri, Impressora = impressora, EhBalcao = true, DataHoraInclusao = DateTime.Now, DataHoraAlteracao = DateTime.Now });
+            em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, IteHandle = refri, ItemDescricao = "REFRI", ItemQuant = 2, ItemValor = 5m, ItemSubtotal = 10m });
+
+            int tickets = 0;
+            using (var fechar = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                fechar.Tick += (s, e) =>
+                {
+                    foreach (var previa in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList()) { tickets++; previa.Close(); }
+                };
+                fechar.Start();
+                Assert.True(new FoodsBLL().ImprimirPedidoItem(pedido.Handle, false, false, "Balcão", false, "ADMIN"));
+            }
+
+            Assert.Equal(4, tickets);
+        }
+
         [Fact]
         public void AberturaDeCaixaRecusaSemBancoOuComBancoQueNaoEhCaixa()
         {
