@@ -1204,7 +1204,7 @@ namespace Zalneren.BLL
                 Doc = recpag.NotaNumero,
 
                 //Dados do cliente
-                HandleCliente = recpag.PesHandle.Nome,
+                HandleCliente = recpag.PesHandle.Handle,
                 NomeCliente = string.IsNullOrEmpty(recpag.PesHandle.Fantasia) ? recpag.PesHandle.Nome : recpag.PesHandle.Fantasia,
                 Endereco = enderecoCobranca.Endereco,
                 Numero = enderecoCobranca.Numero,

@@ -48,5 +48,29 @@ namespace Zalneren.BLL.Tests
             Assert.Equal(documentos.Select(r => r.Valor), documentos.Select(r => new FinanceiroBLL().ListMovimentosPorFinanceiro(r).Sum(m => m.Valor)));
             Assert.Null(lido.Consultar<TempFinanceiro>(t => t.Handle == temp.Handle).FirstOrDefault());
         }
+
+        /// <summary>An open receivable as it is sent to the dashboard: the client's handle and name go in their own fields.</summary>
+        [Fact]
+        public void ContaAReceberEnviadaAoPainelLevaOHandleDoCliente()
+        {
+            var em = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "LOJA CENTRO", CgcCpf = "12.345.678/0001-99" };
+            em.InsertAutoTransaction(filial);
+            var uf = new Uf { Sigla = "SP" };
+            em.InsertAutoTransaction(uf);
+            var cidade = new Cidades { Nome = "CAMPINAS", UfHandle = uf };
+            em.InsertAutoTransaction(cidade);
+            var cliente = new Pessoas { Nome = "MERCADO LUA", Ativo = true };
+            em.InsertAutoTransaction(cliente);
+            em.InsertAutoTransaction(new PessoasComplemento { PesHandle = cliente, Cobranca = 1, Endereco = "RUA A", CidHandle = cidade });
+            var conta = new Recpag { FilHandle = filial, PesHandle = cliente, Conta = "Receber", Situacao = "Aberto", Valor = 80m, Saldo = 80m };
+            em.InsertAutoTransaction(conta);
+
+            var preparar = typeof(CalbeVoBll).GetMethod("PrepararRecPagSync", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            var envio = preparar.Invoke(new CalbeVoBll("12.345.678/0001-99", em), new object[] { new TeltevoDashExportar { HandleRegistro = conta.Handle, HandleFilial = filial.Handle }, em });
+
+            Assert.Equal<object>(cliente.Handle, envio.GetType().GetProperty("HandleCliente").GetValue(envio));
+            Assert.Equal<object>("MERCADO LUA", envio.GetType().GetProperty("NomeCliente").GetValue(envio));
+        }
     }
 }
