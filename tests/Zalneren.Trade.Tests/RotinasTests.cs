@@ -481,6 +481,41 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// The order conference (the orders search's Conferência) with the counts typed in its grid: A 3 of 2 and
+        /// B 2 of 3 make the right total but match no row, so the order is not checked; A 2 and B 3 check it.
+        /// </summary>
+        [Fact]
+        public void ConferenciaDePedidoRecusaItensQueSoBatemNoTotal()
+        {
+            var em = new EntityManagerBLL();
+            if (!em.Consultar<Parametros>(p => p.Modulo == "SISTEMA" && p.Descricao == "VALIDAR_PENDENCIAS_PESSOA").Any())
+                em.InsertAutoTransaction(new Parametros { Modulo = "SISTEMA", Descricao = "VALIDAR_PENDENCIAS_PESSOA", Valor = "NÃO" });
+            var pedido = new GPedidos { FilHandle = banco.Filial, Data = DateTime.Today, FSituacao = "Pendente" };
+            em.InsertAutoTransaction(pedido);
+            foreach (var (codigo, contratada) in new[] { ("CONFA", 2m), ("CONFB", 3m) })
+            {
+                var item = new Itens { Codigo = codigo, Descricao = "ITEM " + codigo };
+                em.InsertAutoTransaction(item);
+                em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, IteHandle = item, ItemDescricao = item.Descricao, ItemQuant = contratada, QtdContratada = contratada });
+            }
+            em.Clear();
+            using (var tela = new FormRotConferenciaPed { _handlePedido = pedido.Handle })
+            {
+                Abrir(tela);
+                var linhas = (List<GItensPed>)Zalneren.Bi.Tests.Tela.Campo<BindingSource>(tela, "bsItensSolicitacao").DataSource;
+                void Contar(decimal a, decimal b) { linhas[0].ItemQuant = a; linhas[1].ItemQuant = b; }
+                Contar(3m, 2m);
+                Assert.Equal(new[] { "Existem inconsistências no pedido, verifique!" }, Clicar(tela, "btnConfirmar_Click"));
+                em.Clear();
+                Assert.False(em.Load<GPedidos>(pedido.Handle).PedidoEstaConferido);
+                Contar(2m, 3m);
+                Assert.Equal(new[] { "Conferência efetuada com sucesso." }, Clicar(tela, "btnConfirmar_Click"));
+            }
+            em.Clear();
+            Assert.True(em.Load<GPedidos>(pedido.Handle).PedidoEstaConferido);
+        }
+
+        /// <summary>
         /// The inventory lot screen (the lots search's Incluir) saves the lot with the date typed in
         /// its date editor, which writes the lot only through its ParseEditValue (it causes no
         /// validation, so its binding never writes); Processar lists the group's stock on that day.

@@ -60,14 +60,16 @@ namespace Zalneren.Forms.Forms.Rotina
 
             decimal totContratada = 0;
             decimal totInformada = 0;
+            bool itensConferem = true;
             foreach (GItensPed item in _itens_ped)
             {
                 totContratada += item.QtdContratada;
                 totInformada += item.ItemQuant;
+                itensConferem = itensConferem && item.QtdContratada == item.ItemQuant;
             }
-            // Only the grand totals are compared. Rows that differ but cancel out still pass, for
-            // example A 2/3 and B 3/2.
-            if (totContratada == totInformada)
+            // Every row must match, so rows that differ but cancel out in the totals, for example
+            // A 2/3 and B 3/2, are refused.
+            if (itensConferem && totContratada == totInformada)
             {
                 try
                 {
@@ -79,6 +81,9 @@ namespace Zalneren.Forms.Forms.Rotina
                     _pedido.HoraConferencia = DateTimeUtil.RemoveData(DateTime.Now);
                     _pedido.UsuarioConferencia = GlobalUsuario.Usuario.Login;
                     _pedido.PedidoEstaConferido = true;
+                    // Loading the items cleared the session and read the order again, so the session
+                    // is cleared before this copy is saved.
+                    managerBll.Clear();
                     managerBll.UpdateAutoTransaction(_pedido, _pedido.Handle);
 
                     // The parameter value is upper-cased first, so "sim" also enables this path.
