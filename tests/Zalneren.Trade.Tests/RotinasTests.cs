@@ -516,6 +516,36 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// The imported note's template confirmed twice: its product keeps the note's own CFOP (5102) as the
+        /// original, not the template's 1102 that the first confirm gave it.
+        /// </summary>
+        [Fact]
+        public void ModeloDaNotaImportadaConfirmadoDuasVezesGuardaOCfopOriginal()
+        {
+            var em = new EntityManagerBLL();
+            var tipoNota = new Tiponota { Descricao = "Compra Modelo", ModeloDocto = 55, FilHandle = banco.Filial, Mostra = 1 };
+            var portador = new Portadores { Nome = "Carteira" };
+            var tipoDocumento = new TipoDocumento { Descricao = "Boleto" };
+            var tabela = new Tabelas { Descricao = "MODELO" };
+            var bancoModelo = new Bancos { Nome = "Banco Modelo" };
+            var impnfe = new Impnfe { Chave = "41261298765432000198550010000055661000055661", Nnf = 5566, Modelo = "55" };
+            foreach (var registro in new object[] { tipoNota, portador, tipoDocumento, tabela, bancoModelo, impnfe, new CodFiscal { Cfop = "1102", Descricao = "COMPRA PARA COMERCIALIZAÇÃO", EntSai = "E" } })
+                em.InsertAutoTransaction(registro);
+            var produto = new ImpnfeProduto { Impnfe = impnfe, NItem = 1, CProd = "A1", XProd = "Arroz 5kg", Cfop = 5102 };
+            em.InsertAutoTransaction(produto);
+            for (int vez = 0; vez < 2; vez++)
+                using (var tela = new FormRotImpNFeModeloNota { _impnfe = new InformacaoArquivoNFe { Handle = impnfe.Handle, Numero = "5566", Cfop = "1102" },
+                    _modelo = new ImpnfeModelo { Tiponota = tipoNota, Portadores = portador, TipoDocumento = tipoDocumento, Tabelas = tabela, Bancos = bancoModelo, SigFiliais = banco.Filial } })
+                {
+                    Abrir(tela);
+                    Assert.Equal(new[] { "Alterações executadas com sucesso!" }, Clicar(tela, "btnConfirmar_Click"));
+                }
+            em.Clear();
+            var gravado = em.Load<ImpnfeProduto>(produto.Handle);
+            Assert.Equal((1102, 5102), (gravado.Cfop, gravado.CfopOriginal));
+        }
+
+        /// <summary>
         /// The inventory lot screen (the lots search's Incluir) saves the lot with the date typed in
         /// its date editor, which writes the lot only through its ParseEditValue (it causes no
         /// validation, so its binding never writes); Processar lists the group's stock on that day.

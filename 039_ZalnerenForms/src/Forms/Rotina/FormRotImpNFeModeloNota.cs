@@ -173,10 +173,11 @@ namespace Zalneren.Forms.Forms.Rotina
                 // financial links stay on the header.
                 foreach (ImpnfeProduto impnfeProduto in impProduto)
                 {
-                    // CfopOriginal is overwritten on every confirm. If an item has 5102 and the
-                    // template has 1102, the first confirm stores 5102 as original, but a second
-                    // confirm stores 1102.
-                    impnfeProduto.CfopOriginal = impnfeProduto.Cfop;
+                    // The import leaves CfopOriginal at 0, so only the first confirm stores the
+                    // item's own code there. If an item has 5102 and the template has 1102, later
+                    // confirms keep 5102 as original.
+                    if (impnfeProduto.CfopOriginal == 0)
+                        impnfeProduto.CfopOriginal = impnfeProduto.Cfop;
                     // Only the empty string keeps the item's own code. A null Cfop goes through
                     // Convert.ToInt32 as 0, and text that is not a whole number throws
                     // FormatException partway through the loop.
