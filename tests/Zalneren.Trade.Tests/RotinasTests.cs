@@ -546,6 +546,31 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// Inactivating people without movement, all of them ticked: the reload after Processar lists no one, so the
+        /// grid is emptied and a second Processar finds no one to inactivate again.
+        /// </summary>
+        [Fact]
+        public void InativarPessoasEsvaziaAListaQuandoTodasForamInativadas()
+        {
+            var em = new EntityManagerBLL();
+            var pessoa = new Pessoas { Nome = "Pessoa Parada", Tipo = "F", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(pessoa);
+            using (var tela = new FormRotInativarPessoas())
+            {
+                Abrir(tela);
+                Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.CheckEdit>(tela, "chkFinanceiro").Checked = true;
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "edtDias").Text = "30";
+                Assert.Empty(Clicar(tela, "btnCarregarDados_Click"));
+                Clicar(tela, "btnTodos_Click");
+                Assert.Equal(new[] { "Deseja inativar as pessoas selecionadas ?", "Processo executado com sucesso." }, Clicar(tela, "btnProcessar_Click"));
+                Assert.Equal(0, Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwPessoas").RowCount);
+                Assert.Equal(new[] { "Selecione um registro." }, Clicar(tela, "btnProcessar_Click"));
+            }
+            em.Clear();
+            Assert.False(em.Load<Pessoas>(pessoa.Handle).Ativo);
+        }
+
+        /// <summary>
         /// The inventory lot screen (the lots search's Incluir) saves the lot with the date typed in
         /// its date editor, which writes the lot only through its ParseEditValue (it causes no
         /// validation, so its binding never writes); Processar lists the group's stock on that day.

@@ -74,9 +74,9 @@ namespace Zalneren.Forms.Forms.Rotina
 
         private void SetMovPessoas(IList<p_Verificar_Movimentacao_Pessoas> listMovPessoas)
         {
-            // On a null or empty result, _pessoas and the grid keep the previous list.
-            if (listMovPessoas != null && listMovPessoas.Count > 0)
-                SetValueItem(listMovPessoas);
+            // On a null or empty result, _pessoas and the grid are emptied, so no one from the
+            // previous list stays marked for processing.
+            SetValueItem(listMovPessoas ?? new List<p_Verificar_Movimentacao_Pessoas>());
         }
 
         private bool ValidarCampos()
@@ -128,8 +128,7 @@ namespace Zalneren.Forms.Forms.Rotina
                     _listInativar = new List<p_Verificar_Movimentacao_Pessoas>();
                     // edtDias is limited to whole numbers up to 999999999, which fits in an int.
                     _listInativar = PessoasBLL.Verificar_Movimentacao_Pessoas(chkBalanca.Checked, chkFinanceiro.Checked, chkNotas.Checked, chkOS.Checked, Convert.ToInt32(edtDias.Text));
-                    if (_listInativar != null && _listInativar.Any())
-                        SetMovPessoas(_listInativar);
+                    SetMovPessoas(_listInativar);
                 }
                 finally
                 {
@@ -164,8 +163,8 @@ namespace Zalneren.Forms.Forms.Rotina
                     progressBarControl1.ResetText();
 
                     ControlMessage.ShowMessage(ResourceMessage.ProcessoExecutadoComSucesso);
-                    // Reloads with the current filter. If no rows come back, the grid keeps
-                    // showing the previous list.
+                    // Reloads with the current filter. If no rows come back, the grid is
+                    // emptied.
                     btnCarregarDados_Click(sender, e);
                 }
 
