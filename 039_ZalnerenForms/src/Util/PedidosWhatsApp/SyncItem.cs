@@ -159,9 +159,8 @@ namespace Zalneren.Forms.Util.PedidosWhatsApp
             };
 
 
-            // The supplier price entry is looked up by the item's handle, not by a handle of its
-            // own.
-            var iteTabFor = managerBLL.Consultar<Itetabfor>(c => c.Handle == item.Handle).FirstOrDefault();
+            // The supplier price entry is looked up by its item reference, the item's handle.
+            var iteTabFor = managerBLL.Consultar<Itetabfor>(c => c.IteHandle.Handle == item.Handle).FirstOrDefault();
             if(iteTabFor != null)
             {
                 SyncIteTabFor syncIteTabFor = new SyncIteTabFor();
