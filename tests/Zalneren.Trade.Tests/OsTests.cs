@@ -375,5 +375,36 @@ namespace Zalneren.Trade.Tests
             Assert.Equal(new[] { "FOTO 2" }, em.Consultar<OsImagem>(i => i.HandleOs.Handle == os.Handle).ToList().Select(i => i.Descricao));
             Assert.Equal(105m, total);
         }
+
+        /// <summary>
+        /// A new OS with its branch field emptied: the service note type's search button asks for
+        /// the branch, as the product note type's does.
+        /// </summary>
+        [Fact]
+        public void TipoNotaServicoPesquisadoSemFilialPedeAFilial()
+        {
+            PessoaDaPesquisaTests.Entrar();
+            var mensagens = new List<string>();
+            using (var tela = new Zalneren.Forms.Forms.Manutencao.FormManOS { Operation = Zalneren.Forms.OperationForm.Insert })
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        mensagens.Add((string)caixa.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(caixa));
+                        caixa.Close();
+                    }
+                };
+                timer.Start();
+                // The screen's opening warns that no layout model is set.
+                RotinasTests.Abrir(tela);
+                mensagens.Clear();
+                Tela.Campo<Control>(tela, "lkpFilial").Text = "";
+                var campo = Tela.Campo<DevExpress.XtraEditors.ComboBoxEdit>(tela, "lkpTipoNotaServico");
+                Tela.Chamar(tela, "lkpTipoNotaServico_ButtonClick", campo, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(campo.Properties.Buttons[1]));
+            }
+            Assert.Equal(new[] { "Campo obrigatório: Filial." }, mensagens);
+        }
     }
 }

@@ -117,7 +117,7 @@ namespace Zalneren.Forms.Forms.Manutencao
         }
         private void lkpTipoNotaServico_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus && !string.IsNullOrEmpty(lkpFilial.Text))
             {
                 string[] filial = new string[0];
                 filial = lkpFilial.Text.Split('|');
@@ -136,6 +136,11 @@ namespace Zalneren.Forms.Forms.Manutencao
                     }
                 }
                 lkpTipoNotaServico.Focus();
+            }
+            else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            {
+                ControlMessage.ShowMessage(string.Format(ResourceMessage.CampoObrigatorio, "Filial"));
+                if (lkpFilial.CanFocus) lkpFilial.Focus();
             }
         }
         private void lkpTipoNotaServico_Validated_1(object sender, EventArgs e)
