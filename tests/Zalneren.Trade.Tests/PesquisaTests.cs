@@ -266,6 +266,50 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// The bundle items search opened with no item: the item box's search button, the item
+        /// picked and the box left, selects that item.
+        /// </summary>
+        [Fact]
+        public void ItemDoComboEscolhidoNaPesquisaDoBotao()
+        {
+            PessoaDaPesquisaTests.Entrar();
+            var em = new EntityManagerBLL();
+            var grupo = new Zalneren.Entity.Grupos1 { Nome = "COMBOS", Tipo = "Produto" };
+            em.InsertAutoTransaction(grupo);
+            var item = new Zalneren.Entity.Itens { Codigo = "9101", Descricao = "COMBO DA PESQUISA", Gr1Handle = grupo };
+            em.InsertAutoTransaction(item);
+            using (var combo = new FormPesItensCombo())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                RotinasTests.Abrir(combo);
+                var caixa = Tela.Campo<ComboBoxEdit>(combo, "lkpItem");
+                // The search's filter is applied as it is, then the item is picked in the search.
+                timer.Tick += (s, e) =>
+                {
+                    var abertas = Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && f.Modal && f.Tag == null).ToList();
+                    foreach (var tela in abertas)
+                    {
+                        if (tela is Zalneren.Forms.Forms.Util.FormUtilFiltro filtro)
+                            filtro.BeginInvoke(new Action(() => typeof(Zalneren.Forms.Forms.Util.FormUtilFiltro).GetMethod("btnAplicaFiltro_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtro, new object[] { filtro, EventArgs.Empty })));
+                        else if (!(tela is FormPes pesquisa) || abertas.Any(f => f is Zalneren.Forms.Forms.Util.FormUtilFiltro))
+                            continue;
+                        else
+                            pesquisa.BeginInvoke(new Action(() =>
+                            {
+                                pesquisa.UserClosing = (pesquisa.gridViewPes.FocusedRowHandle = pesquisa.gridViewPes.LocateByValue("handle", item.Handle)) >= 0;
+                                pesquisa.Close();
+                            }));
+                        tela.Tag = "visto";
+                    }
+                };
+                timer.Start();
+                caixa.PerformClick(caixa.Properties.Buttons[1]);
+                Tela.Chamar(combo, "lkpItem_Leave", caixa, EventArgs.Empty);
+                Assert.Equal(item.Handle, Tela.Campo<Zalneren.Entity.Itens>(combo, "_item")?.Handle);
+            }
+        }
+
+        /// <summary>
         /// The main window's navigation bar shortcut "Pesquisa" opens Localizar with the menu's entries that
         /// open a screen, sorted by their parent menu and name, its list open for typing; the one picked opens with Abrir.
         /// </summary>

@@ -115,13 +115,13 @@ namespace Zalneren.Forms.Forms.Pesquisa
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             {
-                using (FormPesPessoas form = new FormPesPessoas() { tipoPessoa = "CLIENTE" })
+                using (FormPesItens form = new FormPesItens())
                 {
                     form.chkInativos.Visible = false;
                     form.ShowDialog();
-                    // Only the chosen name is copied into the text; the item itself is resolved
+                    // Only the chosen code is copied into the text; the item itself is resolved
                     // when the field is left.
-                    object value = form.donotlookup ? null : form.GetValueSelectedByFieldName("nome");
+                    object value = form.donotlookup ? null : form.GetValueSelectedByFieldName("codigo");
                     if (value != null) lkpItem.Text = value.ToString();
                 }
                 ((Control)lkpItem).Focus();
