@@ -84,6 +84,7 @@ namespace Zalneren.BLL.Tests
         [Fact]
         public void ImpressoraPorUnidadeImprimeUmTicketPorUnidadeEmCadaVia()
         {
+            Zalneren.Bi.Tests.Tela.Garantir();
             string modelo = Path.Combine(Path.GetTempPath(), "pedido" + Guid.NewGuid().ToString("N") + ".repx");
             File.WriteAllText(modelo, "<XtraReportsLayoutSerializer />");
             var em = new EntityManagerBLL();
