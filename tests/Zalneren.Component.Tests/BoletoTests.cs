@@ -177,6 +177,43 @@ namespace Zalneren.Component.Tests
         }
 
         [Fact]
+        public void GerarRemessa_Cnab240SantanderSemDataDeJuros()
+        {
+            var cedente = NovoCedente(33, "ECR", "1234", "5678", 1234567);
+            cedente.TipoArquivoRemessa = EnumTipoArquivo.Cnab240;
+            var gerenciar = new Gerenciar(cedente, NovoBoleto(33, "123"));
+
+            gerenciar.GerarBoletos();
+            gerenciar.GerarRemessa();
+
+            // Segment P leaves the interest date (columns 119-126) empty.
+            var detalheP = File.ReadAllLines(cedente.DiretorioPadraoArquivoRemessa + "\\R0330001.txt")[2];
+            Assert.Equal("P", detalheP.Substring(13, 1));
+            Assert.Equal(new string(' ', 8), detalheP.Substring(118, 8));
+        }
+
+        [Fact]
+        public void SegmentoR_ItauLeDatasZeradasDoDescontoEDaMulta()
+        {
+            var engine = new FileHelpers.FileHelperEngine<Zalneren.Component.Boleto.Zalneren.Bancos.Itau.Remessa.Modelo240.SegmentoR>();
+
+            var segmento = engine.ReadString(Febraban.Linha240((1, "3410001300001R 01"))).Single();
+
+            Assert.Null(segmento.DataDesconto3);
+            Assert.Null(segmento.DataMulta);
+        }
+
+        [Fact]
+        public void OcorrenciaRetorno_BancoDoBrasilUsaAsSuasOcorrencias()
+        {
+            var todas = OcorrenciaRetorno.CarregaTodas(1);
+
+            Assert.Contains(todas, o => o.Codigo == "11" && o.Descricao == "Títulos em Carteira (Em Ser)");
+            Assert.DoesNotContain(todas, o => o.Codigo == "01");
+            Assert.Equal("Títulos em Carteira (Em Ser)", new OcorrenciaRetorno(1, "11").Descricao);
+        }
+
+        [Fact]
         public void CancelarBoleto_EscreveRemessaComPedidoDeBaixa()
         {
             var cedente = NovoCedente(341, "109", "0057", "12345");

@@ -481,6 +481,141 @@ namespace Zalneren.Trade.Tests
         }
 
         /// <summary>
+        /// The order conference (the orders search's Conferência) with the counts typed in its grid: A 3 of 2 and
+        /// B 2 of 3 make the right total but match no row, so the order is not checked; A 2 and B 3 check it.
+        /// </summary>
+        [Fact]
+        public void ConferenciaDePedidoRecusaItensQueSoBatemNoTotal()
+        {
+            var em = new EntityManagerBLL();
+            if (!em.Consultar<Parametros>(p => p.Modulo == "SISTEMA" && p.Descricao == "VALIDAR_PENDENCIAS_PESSOA").Any())
+                em.InsertAutoTransaction(new Parametros { Modulo = "SISTEMA", Descricao = "VALIDAR_PENDENCIAS_PESSOA", Valor = "NÃO" });
+            var pedido = new GPedidos { FilHandle = banco.Filial, Data = DateTime.Today, FSituacao = "Pendente" };
+            em.InsertAutoTransaction(pedido);
+            foreach (var (codigo, contratada) in new[] { ("CONFA", 2m), ("CONFB", 3m) })
+            {
+                var item = new Itens { Codigo = codigo, Descricao = "ITEM " + codigo };
+                em.InsertAutoTransaction(item);
+                em.InsertAutoTransaction(new GItensPed { GpeHandle = pedido, IteHandle = item, ItemDescricao = item.Descricao, ItemQuant = contratada, QtdContratada = contratada });
+            }
+            em.Clear();
+            using (var tela = new FormRotConferenciaPed { _handlePedido = pedido.Handle })
+            {
+                Abrir(tela);
+                var linhas = (List<GItensPed>)Zalneren.Bi.Tests.Tela.Campo<BindingSource>(tela, "bsItensSolicitacao").DataSource;
+                void Contar(decimal a, decimal b) { linhas[0].ItemQuant = a; linhas[1].ItemQuant = b; }
+                Contar(3m, 2m);
+                Assert.Equal(new[] { "Existem inconsistências no pedido, verifique!" }, Clicar(tela, "btnConfirmar_Click"));
+                em.Clear();
+                Assert.False(em.Load<GPedidos>(pedido.Handle).PedidoEstaConferido);
+                Contar(2m, 3m);
+                Assert.Equal(new[] { "Conferência efetuada com sucesso." }, Clicar(tela, "btnConfirmar_Click"));
+            }
+            em.Clear();
+            Assert.True(em.Load<GPedidos>(pedido.Handle).PedidoEstaConferido);
+        }
+
+        /// <summary>
+        /// The imported note's template confirmed twice: its product keeps the note's own CFOP (5102) as the
+        /// original, not the template's 1102 that the first confirm gave it.
+        /// </summary>
+        [Fact]
+        public void ModeloDaNotaImportadaConfirmadoDuasVezesGuardaOCfopOriginal()
+        {
+            var em = new EntityManagerBLL();
+            var tipoNota = new Tiponota { Descricao = "Compra Modelo", ModeloDocto = 55, FilHandle = banco.Filial, Mostra = 1 };
+            var portador = new Portadores { Nome = "Carteira" };
+            var tipoDocumento = new TipoDocumento { Descricao = "Boleto" };
+            var tabela = new Tabelas { Descricao = "MODELO" };
+            var bancoModelo = new Bancos { Nome = "Banco Modelo" };
+            var impnfe = new Impnfe { Chave = "41261298765432000198550010000055661000055661", Nnf = 5566, Modelo = "55" };
+            foreach (var registro in new object[] { tipoNota, portador, tipoDocumento, tabela, bancoModelo, impnfe, new CodFiscal { Cfop = "1102", Descricao = "COMPRA PARA COMERCIALIZAÇÃO", EntSai = "E" } })
+                em.InsertAutoTransaction(registro);
+            var produto = new ImpnfeProduto { Impnfe = impnfe, NItem = 1, CProd = "A1", XProd = "Arroz 5kg", Cfop = 5102 };
+            em.InsertAutoTransaction(produto);
+            for (int vez = 0; vez < 2; vez++)
+                using (var tela = new FormRotImpNFeModeloNota { _impnfe = new InformacaoArquivoNFe { Handle = impnfe.Handle, Numero = "5566", Cfop = "1102" },
+                    _modelo = new ImpnfeModelo { Tiponota = tipoNota, Portadores = portador, TipoDocumento = tipoDocumento, Tabelas = tabela, Bancos = bancoModelo, SigFiliais = banco.Filial } })
+                {
+                    Abrir(tela);
+                    Assert.Equal(new[] { "Alterações executadas com sucesso!" }, Clicar(tela, "btnConfirmar_Click"));
+                }
+            em.Clear();
+            var gravado = em.Load<ImpnfeProduto>(produto.Handle);
+            Assert.Equal((1102, 5102), (gravado.Cfop, gravado.CfopOriginal));
+        }
+
+        /// <summary>
+        /// Inactivating people without movement, all of them ticked: the reload after Processar lists no one, so the
+        /// grid is emptied and a second Processar finds no one to inactivate again.
+        /// </summary>
+        [Fact]
+        public void InativarPessoasEsvaziaAListaQuandoTodasForamInativadas()
+        {
+            var em = new EntityManagerBLL();
+            var pessoa = new Pessoas { Nome = "Pessoa Parada", Tipo = "F", Ativo = true, Indcli = true };
+            em.InsertAutoTransaction(pessoa);
+            using (var tela = new FormRotInativarPessoas())
+            {
+                Abrir(tela);
+                Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraEditors.CheckEdit>(tela, "chkFinanceiro").Checked = true;
+                Zalneren.Bi.Tests.Tela.Campo<Control>(tela, "edtDias").Text = "30";
+                Assert.Empty(Clicar(tela, "btnCarregarDados_Click"));
+                Clicar(tela, "btnTodos_Click");
+                Assert.Equal(new[] { "Deseja inativar as pessoas selecionadas ?", "Processo executado com sucesso." }, Clicar(tela, "btnProcessar_Click"));
+                Assert.Equal(0, Zalneren.Bi.Tests.Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "grdvwPessoas").RowCount);
+                Assert.Equal(new[] { "Selecione um registro." }, Clicar(tela, "btnProcessar_Click"));
+            }
+            em.Clear();
+            Assert.False(em.Load<Pessoas>(pessoa.Handle).Ativo);
+        }
+
+        /// <summary>
+        /// The WhatsApp orders' full sync of an item sends, before the item, the item's own price-formula row
+        /// (ITETABFOR, found by its item), to the service the integration names (the test's listener).
+        /// </summary>
+        [Fact]
+        public void SincronizacaoTotalDoItemEnviaAPrecoDoProprioItem()
+        {
+            var chamadas = new System.Collections.Concurrent.ConcurrentQueue<(string, string)>();
+            var porta = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            porta.Start();
+            string url = $"http://127.0.0.1:{((System.Net.IPEndPoint)porta.LocalEndpoint).Port}/";
+            porta.Stop();
+            var em = new EntityManagerBLL();
+            var filial = new SigFiliais { Nome = "Loja Whats", CgcCpf = "12.345.678/0001-95", CidHandle = banco.Filial.CidHandle, SiteName = "loja-whats" };
+            var tabela = new Tabelas { Descricao = "WHATS" };
+            var outro = new Itens { Codigo = "WHA", Descricao = "OUTRO ITEM" };
+            var item = new Itens { Codigo = "WHB", Descricao = "ITEM SINCRONIZADO" };
+            foreach (var registro in new object[] { filial, tabela, outro, item, new Integracoes { TipoIntegracao = "Pedido Whatsapp", Url = url, Empresa = "e", Chave = "k", HandleFiliais = filial } })
+                em.InsertAutoTransaction(registro);
+            em.InsertAutoTransaction(new Itetabfor { IteHandle = item, TabHandle = tabela, Valor11 = 7m });
+            em.InsertAutoTransaction(new Itetabfor { IteHandle = outro, TabHandle = tabela, Valor11 = 5m });
+            using (var api = new System.Net.HttpListener())
+            {
+                api.Prefixes.Add(url);
+                api.Start();
+                new Thread(() =>
+                {
+                    while (api.IsListening)
+                        try
+                        {
+                            var contexto = api.GetContext();
+                            using (var leitor = new StreamReader(contexto.Request.InputStream)) chamadas.Enqueue((contexto.Request.Url.AbsolutePath, leitor.ReadToEnd()));
+                            byte[] resposta = System.Text.Encoding.UTF8.GetBytes("{\"IsValid\":true}");
+                            contexto.Response.OutputStream.Write(resposta, 0, resposta.Length);
+                            contexto.Response.Close();
+                        }
+                        catch (Exception) { }
+                }) { IsBackground = true }.Start();
+                var sync = new Zalneren.Forms.Util.PedidosWhatsApp.SyncItem(new Zalneren.Util.Api.PedidosWhatsApp.PedidoWhatsAppManager("loja-whats", url, "e", "k"), em);
+                Assert.True(sync.ExecutarSyncTotal(em.Load<Itens>(item.Handle)).IsValid);
+            }
+            var preco = Newtonsoft.Json.Linq.JObject.Parse(Assert.Single(chamadas, c => c.Item1 == "/pbl/itetabfor/insert").Item2)["apiParameters"];
+            Assert.Equal((item.Handle, 7m), ((int)preco["IteHandle"]["Handle"], (decimal)preco["Valor11"]));
+        }
+
+        /// <summary>
         /// The inventory lot screen (the lots search's Incluir) saves the lot with the date typed in
         /// its date editor, which writes the lot only through its ParseEditValue (it causes no
         /// validation, so its binding never writes); Processar lists the group's stock on that day.
