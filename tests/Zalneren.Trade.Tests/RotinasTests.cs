@@ -577,42 +577,22 @@ namespace Zalneren.Trade.Tests
         [Fact]
         public void SincronizacaoTotalDoItemEnviaAPrecoDoProprioItem()
         {
-            var chamadas = new System.Collections.Concurrent.ConcurrentQueue<(string, string)>();
-            var porta = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            porta.Start();
-            string url = $"http://127.0.0.1:{((System.Net.IPEndPoint)porta.LocalEndpoint).Port}/";
-            porta.Stop();
-            var em = new EntityManagerBLL();
-            var filial = new SigFiliais { Nome = "Loja Whats", CgcCpf = "12.345.678/0001-95", CidHandle = banco.Filial.CidHandle, SiteName = "loja-whats" };
-            var tabela = new Tabelas { Descricao = "WHATS" };
-            var outro = new Itens { Codigo = "WHA", Descricao = "OUTRO ITEM" };
-            var item = new Itens { Codigo = "WHB", Descricao = "ITEM SINCRONIZADO" };
-            foreach (var registro in new object[] { filial, tabela, outro, item, new Integracoes { TipoIntegracao = "Pedido Whatsapp", Url = url, Empresa = "e", Chave = "k", HandleFiliais = filial } })
-                em.InsertAutoTransaction(registro);
-            em.InsertAutoTransaction(new Itetabfor { IteHandle = item, TabHandle = tabela, Valor11 = 7m });
-            em.InsertAutoTransaction(new Itetabfor { IteHandle = outro, TabHandle = tabela, Valor11 = 5m });
-            using (var api = new System.Net.HttpListener())
+            using (var api = new Zalneren.Sync.Tests.Escuta("{\"IsValid\":true}"))
             {
-                api.Prefixes.Add(url);
-                api.Start();
-                new Thread(() =>
-                {
-                    while (api.IsListening)
-                        try
-                        {
-                            var contexto = api.GetContext();
-                            using (var leitor = new StreamReader(contexto.Request.InputStream)) chamadas.Enqueue((contexto.Request.Url.AbsolutePath, leitor.ReadToEnd()));
-                            byte[] resposta = System.Text.Encoding.UTF8.GetBytes("{\"IsValid\":true}");
-                            contexto.Response.OutputStream.Write(resposta, 0, resposta.Length);
-                            contexto.Response.Close();
-                        }
-                        catch (Exception) { }
-                }) { IsBackground = true }.Start();
-                var sync = new Zalneren.Forms.Util.PedidosWhatsApp.SyncItem(new Zalneren.Util.Api.PedidosWhatsApp.PedidoWhatsAppManager("loja-whats", url, "e", "k"), em);
+                var em = new EntityManagerBLL();
+                var filial = new SigFiliais { Nome = "Loja Whats", CgcCpf = "12.345.678/0001-95", CidHandle = banco.Filial.CidHandle, SiteName = "loja-whats" };
+                var tabela = new Tabelas { Descricao = "WHATS" };
+                var outro = new Itens { Codigo = "WHA", Descricao = "OUTRO ITEM" };
+                var item = new Itens { Codigo = "WHB", Descricao = "ITEM SINCRONIZADO" };
+                foreach (var registro in new object[] { filial, tabela, outro, item, new Integracoes { TipoIntegracao = "Pedido Whatsapp", Url = api.Url, Empresa = "e", Chave = "k", HandleFiliais = filial } })
+                    em.InsertAutoTransaction(registro);
+                em.InsertAutoTransaction(new Itetabfor { IteHandle = item, TabHandle = tabela, Valor11 = 7m });
+                em.InsertAutoTransaction(new Itetabfor { IteHandle = outro, TabHandle = tabela, Valor11 = 5m });
+                var sync = new Zalneren.Forms.Util.PedidosWhatsApp.SyncItem(new Zalneren.Util.Api.PedidosWhatsApp.PedidoWhatsAppManager("loja-whats", api.Url, "e", "k"), em);
                 Assert.True(sync.ExecutarSyncTotal(em.Load<Itens>(item.Handle)).IsValid);
+                var preco = Newtonsoft.Json.Linq.JObject.Parse(Assert.Single(api.Chamadas, c => c.Item1 == "/pbl/itetabfor/insert").Item2)["apiParameters"];
+                Assert.Equal((item.Handle, 7m), ((int)preco["IteHandle"]["Handle"], (decimal)preco["Valor11"]));
             }
-            var preco = Newtonsoft.Json.Linq.JObject.Parse(Assert.Single(chamadas, c => c.Item1 == "/pbl/itetabfor/insert").Item2)["apiParameters"];
-            Assert.Equal((item.Handle, 7m), ((int)preco["IteHandle"]["Handle"], (decimal)preco["Valor11"]));
         }
 
         /// <summary>
